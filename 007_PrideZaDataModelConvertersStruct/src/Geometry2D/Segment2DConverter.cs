@@ -1,0 +1,30 @@
+using System;
+using PrideZa.DataModel.Common.Geometry2D;
+
+namespace PrideZa.DataModel.Converters.StructuralModel.Geometry2D;
+
+public class Segment2DConverter
+{
+    /// <summary>
+    /// Converts a CI.Geometry2D.ISegment2D to PrideZa.DataModel.Common.Geometry2D.Segment2D.
+    /// </summary>
+    /// <param name="segment">Source segment (CI type).</param>
+    /// <returns>Converted segment (LineSegment2D or ArcSegment2D).</returns>
+    public Segment2D Convert(GALVENO.Geometry2D.ISegment2D segment)
+    {
+        // Only end points are copied; each segment starts where the previous one ended, and arcs
+        // keep no other geometry here.
+        return segment switch
+        {
+            GALVENO.Geometry2D.LineSegment2D lineSegment => new Common.Geometry2D.LineSegment2D
+            {
+                EndPoint = new Point2D { X = lineSegment.EndPoint.X, Y = lineSegment.EndPoint.Y }
+            },
+            GALVENO.Geometry2D.CircularArcSegment2D arcSegment => new Common.Geometry2D.ArcSegment2D
+            {
+                EndPoint = new Point2D { X = arcSegment.EndPoint.X, Y = arcSegment.EndPoint.Y }
+            },
+            _ => throw new NotSupportedException($"Segment type '{segment.GetType().Name}' is not supported.")
+        };
+    }
+}

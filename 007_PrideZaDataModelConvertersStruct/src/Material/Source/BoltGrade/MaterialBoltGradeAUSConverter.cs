@@ -1,0 +1,67 @@
+using GALVENO.StructModel.Libraries.Material;
+using PrideZa.DataModel.Converters.Geometric.Diagnostics;
+using PrideZa.DataModel.Source.Materials.BoltGrade;
+using System;
+
+namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
+{
+    /// <summary>
+    /// Australian bolt grade converter.
+    /// </summary>
+    public sealed class MaterialBoltGradeAUSConverter : ModelItemConverter<IMatBoltGrade, GALVENO.DataModel.IModelItem, MaterialBoltGradeAUS, PrideZa.DataModel.Entity>
+    {
+        /// <summary>
+        /// Shared with the other bolt-grade converters when they are built by
+        /// MaterialBoltGradeConverter.
+        /// </summary>
+        private readonly IMaterialConverterLogger _logger;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="MaterialBoltGradeAUSConverter"/> class.
+        /// </summary>
+        /// <param name="logger">The logger.</param>
+        public MaterialBoltGradeAUSConverter(IMaterialConverterLogger logger)
+        {
+            this._logger = logger;
+        }
+
+        protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null)
+        {
+            // An item of the wrong type throws InvalidCastException. A null item passes the cast
+            // and is caught by the check below.
+            IMatBoltGrade source = (IMatBoltGrade)obj;
+
+            if (source == null)
+            {
+                throw new ArgumentNullException(nameof(source));
+            }
+
+            // Logged before any property is read, so a failure during copying leaves a start entry
+            // with no matching success entry.
+            this._logger.MaterialStarted(source.Id);
+
+            MaterialBoltGradeAUS target = new MaterialBoltGradeAUS();
+
+            target.Name = source.Name;
+            target.OriginalId = source.Id;
+            target.E = source.E;
+            target.Poisson = source.Poisson;
+            target.UnitMass = source.UnitMass;
+            target.SpecificHeatCapacity = source.SpecificHeat;
+            target.ThermalExpansion = source.ThermalExpansion;
+            target.ThermalConductivity = source.ThermalConductivity;
+            target.IsDefaultMaterial = source.IsDefaultMaterial;
+
+            // Australian grades also carry Elongation, unlike the Chinese converter.
+            target.Fyb = source.fyb;
+            target.Fub = source.fub;
+            target.Elongation = source.Elongation;
+
+            // Logs the new entity's Id, not the source Id; the source Id is kept only in
+            // OriginalId.
+            this._logger.MaterialSucceeded(target.Id);
+
+            return target;
+        }
+    }
+}

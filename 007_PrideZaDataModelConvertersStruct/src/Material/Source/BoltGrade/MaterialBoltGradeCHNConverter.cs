@@ -1,0 +1,59 @@
+using GALVENO.StructModel.Libraries.Material;
+using PrideZa.DataModel.Converters.Geometric.Diagnostics;
+using PrideZa.DataModel.Source.Materials.BoltGrade;
+using System;
+
+namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
+{
+    /// <summary>
+    /// Chinese bolt grade converter.
+    /// </summary>
+    public sealed class MaterialBoltGradeCHNConverter : ModelItemConverter<IMatBoltGrade, GALVENO.DataModel.IModelItem, MaterialBoltGradeCHN, PrideZa.DataModel.Entity>
+    {
+        private readonly IMaterialConverterLogger _logger;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="MaterialBoltGradeCHNConverter"/> class.
+        /// </summary>
+        /// <param name="logger">The logger.</param>
+        public MaterialBoltGradeCHNConverter(IMaterialConverterLogger logger)
+        {
+            this._logger = logger;
+        }
+
+        protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null)
+        {
+            // An item of the wrong type throws InvalidCastException. A null item passes the cast
+            // and is caught by the check below.
+            IMatBoltGrade source = (IMatBoltGrade)obj;
+
+            if (source == null)
+            {
+                throw new ArgumentNullException(nameof(source));
+            }
+
+            this._logger.MaterialStarted(source.Id);
+
+            MaterialBoltGradeCHN target = new MaterialBoltGradeCHN();
+
+            target.Name = source.Name;
+            target.OriginalId = source.Id;
+            target.E = source.E;
+            target.Poisson = source.Poisson;
+            target.UnitMass = source.UnitMass;
+            target.SpecificHeatCapacity = source.SpecificHeat;
+            target.ThermalExpansion = source.ThermalExpansion;
+            target.ThermalConductivity = source.ThermalConductivity;
+            target.IsDefaultMaterial = source.IsDefaultMaterial;
+
+            // Only Fyb and Fub are copied here; Elongation is not set for Chinese grades.
+            target.Fyb = source.fyb;
+            target.Fub = source.fub;
+
+            // Logs the new entity's Id; the source Id is kept in OriginalId.
+            this._logger.MaterialSucceeded(target.Id);
+
+            return target;
+        }
+    }
+}

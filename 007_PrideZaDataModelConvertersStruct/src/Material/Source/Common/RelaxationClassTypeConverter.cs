@@ -1,0 +1,21 @@
+using PrideZa.DataModel.Source.Materials.PrestressSteel;
+using System;
+
+namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Common
+{
+    /// <summary>
+    /// Maps the library's European relaxation class to the data-model type.
+    /// </summary>
+    public class RelaxationClassTypeConverter
+    {
+        /// <summary>
+        /// Converts between different type objects.
+        /// </summary>
+        /// <param name="source">Source object.</param>
+        public RelaxationClassType Convert(GALVENO.StructModel.Libraries.Material.ECEN.RelaxationClassType source)
+        {
+            // Relies on an implicit conversion from the library type to the data-model type.
+            return source;
+        }
+    }
+}

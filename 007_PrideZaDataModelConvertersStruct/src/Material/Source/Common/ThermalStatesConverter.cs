@@ -1,0 +1,32 @@
+using GALVENO.StructModel.Libraries.Material;
+using PrideZa.DataModel.Source.Materials.ThermalStates;
+
+
+namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Common
+{
+    /// <summary>
+    /// Thermal states converter.
+    /// </summary>
+    public class ThermalStatesConverter
+    {
+        /// <summary>
+        /// Converts between different type objects.
+        /// </summary>
+        /// <param name="material">Source object.</param>
+        public ThermalMaterialStates Convert(IMaterial material)
+        {
+            // Conductivity and expansion are cast through int, so the two enums must keep matching
+            // numeric values. A source value with no matching member passes through as an
+            // undefined enum value rather than failing. The other three states are assigned
+            // directly. A null material throws NullReferenceException here.
+            return  new ThermalMaterialStates()
+            {
+                Conductivity = (ThermalConductivityState)(int)material.ThermalConductivity,
+                Expansion = (ThermalExpansionState)(int)material.ThermalExpansion,
+                SpecificHeat = material.StateOfThermalSpecificHeat,
+                Strain = material.StateOfThermalStrain,
+                StressStrain = material.StateOfThermalStressStrain
+            };
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+using GALVENO.StructModel.Libraries.Material.AUS;
+using PrideZa.DataModel.Converters.Geometric.Diagnostics;
+using PrideZa.DataModel.Converters.StructuralModel.Material.Source.Common;
+using PrideZa.DataModel.Source.Materials.PrestressSteel;
+
+namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.PrestressSteel
+{
+    /// <summary>
+    ///    Represents a converter for mapping a source item from the structural model to an entity of type <see cref="MaterialPrestressSteelAUS"/>.
+    /// </summary> 
+    public sealed class MaterialPrestressSteelAUSConverter : ModelItemConverter<IMatPrestressingAUS, GALVENO.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.PrestressSteel.MaterialPrestressSteelAUS, Entity>
+    {
+        private  ReinforcementDiagramTypeConverter _diagramTypeConverter;
+        private  PrestressSteelTypeAUSConverter _prestressSteelTypeConverter;
+        private  ProductionTypeAUSConverter _productionTypeConverter;
+        private  RelaxationClassTypeAUSConverter _relaxationClassTypeConverter;
+        private  RelaxationTableTypeAUSConverter _relaxationTableTypeConverter;
+        IMaterialConverterLogger _logger;
+
+        public MaterialPrestressSteelAUSConverter(ReinforcementDiagramTypeConverter diagramTypeConverter,  PrestressSteelTypeAUSConverter prestressSteelTypeConverter,  ProductionTypeAUSConverter productionTypeConverter, RelaxationClassTypeAUSConverter relaxationClassTypeConverter, RelaxationTableTypeAUSConverter relaxationTableTypeConverter, IMaterialConverterLogger logger)
+        {
+            _diagramTypeConverter = diagramTypeConverter;
+            _prestressSteelTypeConverter = prestressSteelTypeConverter;
+            _productionTypeConverter = productionTypeConverter;
+            _relaxationClassTypeConverter = relaxationClassTypeConverter;
+            _relaxationTableTypeConverter = relaxationTableTypeConverter;
+            _logger = logger; 
+        }
+        /// <summary>
+        /// The AUS prestress converter uses AUS-specific converters for steel type, production,
+        /// relaxation class and relaxation table, but shares the diagram type converter with the
+        /// reinforcement converters.
+        /// </summary>
+        protected override Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null) 
+        {
+            var source = obj as IMatPrestressingAUS;
+            if (source == null)
+            {
+                throw new ArgumentNullException(nameof(source));
+            }
+
+            // Started is logged before any property is read, so a failure in any of the five
+            // nested converters leaves a Started entry with no matching Succeeded.
+            _logger.MaterialStarted(source.Id);
+            var materialPrestressSteelAUS = new PrideZa.DataModel.Source.Materials.PrestressSteel.MaterialPrestressSteelAUS();
+            materialPrestressSteelAUS.Name = source.Name;
+            materialPrestressSteelAUS.OriginalId = source.Id;
+            materialPrestressSteelAUS.E = source.E;
+            materialPrestressSteelAUS.Poisson = source.Poisson;
+            materialPrestressSteelAUS.UnitMass = source.UnitMass;
+            materialPrestressSteelAUS.SpecificHeatCapacity = source.SpecificHeat;
+            materialPrestressSteelAUS.ThermalExpansion = source.ThermalExpansion;
+            materialPrestressSteelAUS.ThermalConductivity = source.ThermalConductivity;
+            materialPrestressSteelAUS.IsDefaultMaterial = source.IsDefaultMaterial;
+            // Diameter, Area and EquivalentDiameter are each copied separately, with no check here
+            // that they agree with one another.
+            materialPrestressSteelAUS.Diameter = source.Diameter;
+            materialPrestressSteelAUS.Area = source.Area;
+            materialPrestressSteelAUS.EquivalentDiameter = source.EquivalentDiameter;
+            materialPrestressSteelAUS.Fpy = source.Fpy;
+            materialPrestressSteelAUS.Fpb = source.Fpb;
+            materialPrestressSteelAUS.EpsilonPy = source.EpsilonPy;
+            materialPrestressSteelAUS.EpsilonPb = source.EpsilonPb;
+            materialPrestressSteelAUS.Type = _prestressSteelTypeConverter.Convert(source.Type);
+            materialPrestressSteelAUS.Production = _productionTypeConverter.Convert(source.Production);
+            // The relaxation class and the relaxation table type are converted separately, so each
+            // must be valid for the source value on its own.
+            materialPrestressSteelAUS.RelaxationClass = _relaxationClassTypeConverter.Convert(source.RelaxationClass);
+            materialPrestressSteelAUS.RelaxationTableType = _relaxationTableTypeConverter.Convert(source.RelaxationTableType);
+            // Rho1000 is copied as a plain number, apart from the relaxation classifications
+            // above.
+            materialPrestressSteelAUS.Rho1000 = source.Rho1000;
+            materialPrestressSteelAUS.DiagramType = _diagramTypeConverter.Convert(source.DiagramType);
+            // Succeeded is logged with the id of the new record, which is not the source id used
+            // for Started.
+            _logger.MaterialSucceeded(materialPrestressSteelAUS.Id);
+            return materialPrestressSteelAUS;
+        }    
+    }
+}

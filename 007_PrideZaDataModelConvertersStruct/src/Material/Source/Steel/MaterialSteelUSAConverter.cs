@@ -1,0 +1,63 @@
+using System;
+using PrideZa.DataModel.Converters.Geometric.Diagnostics;
+using PrideZa.DataModel.Source.Materials.Steel;
+
+namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Steel
+{
+    /// <summary>
+    ///    Represents a converter for mapping a source item from the structural model to an entity of type <see cref="MaterialSteelUSA"/>.
+    /// </summary>
+    /// <remarks>
+    ///    The source item must implement the <see cref="IMatSteelASTM"/> interface, which contains the
+    ///    properties required to map.
+    /// </remarks>
+    public sealed class MaterialSteelUSAConverter : ModelItemConverter<GALVENO.StructModel.Libraries.Material.American.IMatSteelASTM, GALVENO.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelUSA, Entity>
+    {
+        IMaterialConverterLogger _logger;
+        public MaterialSteelUSAConverter(IMaterialConverterLogger logger)
+        {
+            _logger = logger;
+        }
+        /// <summary>
+        /// The cast rejects both a null item and an item of another type with the same exception,
+        /// so callers cannot tell the two cases apart; nothing is logged in either case.
+        /// </summary>
+        protected override  Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null)
+        {
+            var source = obj as GALVENO.StructModel.Libraries.Material.American.IMatSteelASTM;
+            if (source == null)
+            {
+                throw new ArgumentNullException(nameof(source));
+            }
+
+            // Started is logged with the source id, but Succeeded is logged with the id of the new
+            // record, so the two log entries need not carry the same id.
+            _logger.MaterialStarted(source.Id);
+            var materialSteelUSA = new PrideZa.DataModel.Source.Materials.Steel.MaterialSteelUSA();
+            materialSteelUSA.Name = source.Name;
+            // OriginalId keeps the source id so the created record can be traced back to the item
+            // it came from.
+            materialSteelUSA.OriginalId = source.Id;
+            materialSteelUSA.E = source.E;
+            materialSteelUSA.Poisson = source.Poisson;
+            materialSteelUSA.UnitMass = source.UnitMass;
+            materialSteelUSA.SpecificHeatCapacity = source.SpecificHeat;
+            materialSteelUSA.ThermalExpansion = source.ThermalExpansion;
+            materialSteelUSA.ThermalConductivity = source.ThermalConductivity;
+            materialSteelUSA.IsDefaultMaterial = source.IsDefaultMaterial;
+            // The source uses lower-case fy, fu, fy40 and fu40; these are copied unchanged under
+            // their upper-case names.
+            materialSteelUSA.Fy = source.fy;
+            materialSteelUSA.Fu = source.fu;
+            materialSteelUSA.Fy40 = source.fy40;
+            materialSteelUSA.Fu40 = source.fu40;
+            materialSteelUSA.Ry = source.Ry;
+            materialSteelUSA.Rt = source.Rt;
+
+            // Succeeded is logged only when every assignment above has completed; an exception in
+            // any of them leaves a Started entry with no matching Succeeded.
+            _logger.MaterialSucceeded(materialSteelUSA.Id);
+            return materialSteelUSA;
+        }
+    }
+}

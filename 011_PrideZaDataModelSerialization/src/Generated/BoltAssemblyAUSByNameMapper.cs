@@ -1,0 +1,48 @@
+using PrideZa.DataModel.Source.Physical.Entities.Fasteners;
+using PrideZa.DataModel.Serialization.Dto.Source.Physical.Entities.Fasteners;
+using System.Runtime.CompilerServices;
+
+namespace PrideZa.DataModel.Serialization.Generated;
+
+/// <summary>
+/// Converts an AUS bolt assembly chosen by name to its version 1 record and back. Only Id,
+/// SourceIdToken and Name are saved.
+/// </summary>
+internal sealed class BoltAssemblyAUSByNameMapper : IEntityDtoMapper<BoltAssemblyAUSByName, BoltAssemblyAUSByNameDto_v1>
+{
+    public string TypeId => "source-bolt-assembly-aus-by-name";
+    public int Version => 1;
+    public Type DomainType => typeof(BoltAssemblyAUSByName);
+    public Type DtoType => typeof(BoltAssemblyAUSByNameDto_v1);
+
+    public BoltAssemblyAUSByNameDto_v1 ToDto(BoltAssemblyAUSByName source, IDtoCaptureContext context)
+    {
+        BoltAssemblyAUSByNameDto_v1 target = new BoltAssemblyAUSByNameDto_v1();
+        target.Id = source.Id;
+        target.SourceIdToken = ((BoltAssemblyBase)source).SourceIdToken;
+        target.Name = ((BoltAssemblyBase)source).Name;
+        return target;
+    }
+
+    /// <summary>
+    /// Name is required, and a null value throws a DtoFormatException. SourceIdToken is copied as
+    /// it is, so a null token is allowed.
+    /// </summary>
+    public BoltAssemblyAUSByName ToDomain(BoltAssemblyAUSByNameDto_v1 source, IDtoRestoreContext context)
+    {
+        var v_Instance = new BoltAssemblyAUSByName
+        {
+            Id = source.Id
+        };
+        ((BoltAssemblyBase)v_Instance).SourceIdToken = source.SourceIdToken;
+        ((BoltAssemblyBase)v_Instance).Name = source.Name ?? throw new DtoFormatException("'source-bolt-assembly-aus-by-name' is missing the required member 'Name'.");
+        return v_Instance;
+    }
+
+    /// <summary>
+    /// This type holds no entity links, so there is nothing to wire.
+    /// </summary>
+    public void WireReferences(BoltAssemblyAUSByName entity, BoltAssemblyAUSByNameDto_v1 source)
+    {
+    }
+}

@@ -1,0 +1,47 @@
+using PrideZa.DataModel;
+using PrideZa.DataModel.Serialization;
+using PrideZa.DataModel.Serialization.Dto.Source.Physical.Entities;
+using PrideZa.DataModel.Source.Materials;
+using PrideZa.DataModel.Source.Physical.Entities;
+
+namespace PrideZa.DataModel.Serialization.Generated;
+
+/// <summary>
+/// Maps a named pin to and from its version 1 record; the type id and version are what a stored
+/// record is matched against, so changing either stops older data from loading.
+/// </summary>
+internal sealed class PinHKGByNameMapper : IEntityDtoMapper<PinHKGByName, PinHKGByNameDto_v1>
+{
+    public string TypeId => "source-pin-hkg-by-name";
+    public int Version => 1;
+    public Type DomainType => typeof(PinHKGByName);
+    public Type DtoType => typeof(PinHKGByNameDto_v1);
+
+    public PinHKGByNameDto_v1 ToDto(PinHKGByName source, IDtoCaptureContext context)
+    {
+        return new PinHKGByNameDto_v1
+        {
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            Name = source.Name,
+            Material = source.Material?.Id,
+        };
+    }
+
+    public PinHKGByName ToDomain(PinHKGByNameDto_v1 source, IDtoRestoreContext context)
+    {
+        var target = new PinHKGByName { Id = source.Id };
+        target.SourceIdToken = source.SourceIdToken;
+        // Name is required, so a record without it fails here with a format error instead of
+        // yielding a pin with no name.
+        target.Name = source.Name ?? throw new DtoFormatException("'source-pin-hkg-by-name' is missing the required member 'Name'.");
+        return target;
+    }
+
+    public void WireReferences(PinHKGByName entity, PinHKGByNameDto_v1 source)
+    {
+        // The material is restored only by id and only after all entities exist; a record with no
+        // material leaves the reference unset.
+        if (source.Material is Guid MaterialId) { EntityRestore.SetReferenceById(entity, "Material", MaterialId, typeof(MaterialBase)); }
+    }
+    }

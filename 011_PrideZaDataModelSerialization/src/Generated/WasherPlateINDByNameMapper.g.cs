@@ -1,0 +1,45 @@
+namespace PrideZa.DataModel.Serialization.Generated;
+
+internal sealed class WasherPlateINDByNameMapper 
+    : IEntityDtoMapper<PrideZa.DataModel.Source.Physical.Entities.Fasteners.WasherPlateINDByName,
+                       PrideZa.DataModel.Serialization.Dto.Source.Physical.Entities.Fasteners.WasherPlateINDByNameDto_v1>
+{
+    public string TypeId => "washer-plate-ind-by-name";
+
+    public int Version => 1;
+
+    public global::System.Type DomainType => typeof(PrideZa.DataModel.Source.Physical.Entities.Fasteners.WasherPlateINDByName);
+
+    public global::System.Type DtoType => typeof(PrideZa.DataModel.Serialization.Dto.Source.Physical.Entities.Fasteners.WasherPlateINDByNameDto_v1);
+
+    public PrideZa.DataModel.Serialization.Dto.Source.Physical.Entities.Fasteners.WasherPlateINDByNameDto_v1 ToDto(PrideZa.DataModel.Source.Physical.Entities.Fasteners.WasherPlateINDByName source, IDtoCaptureContext context)
+    {
+        return new PrideZa.DataModel.Serialization.Dto.Source.Physical.Entities.Fasteners.WasherPlateINDByNameDto_v1
+        {
+            Id = source.Id,
+            WasherPlateShape = source.WasherPlateShape,
+            WasherSize = source.WasherSize,
+            EmbedmentDepth = source.EmbedmentDepth,
+            SourceIdToken = source.SourceIdToken,
+            Name = source.Name,
+        };
+    }
+
+    public PrideZa.DataModel.Source.Physical.Entities.Fasteners.WasherPlateINDByName ToDomain(PrideZa.DataModel.Serialization.Dto.Source.Physical.Entities.Fasteners.WasherPlateINDByNameDto_v1 source, IDtoRestoreContext context)
+    {
+        var entity = new PrideZa.DataModel.Source.Physical.Entities.Fasteners.WasherPlateINDByName
+        {
+            Id = source.Id,
+        };
+        entity.WasherPlateShape = source.WasherPlateShape;
+        entity.WasherSize = source.WasherSize;
+        entity.EmbedmentDepth = source.EmbedmentDepth;
+        entity.SourceIdToken = source.SourceIdToken;
+        entity.Name = source.Name ?? throw new DtoFormatException("'washer-plate-ind-by-name' is missing the required member 'Name'.");
+        return entity;
+    }
+
+    public void WireReferences(PrideZa.DataModel.Source.Physical.Entities.Fasteners.WasherPlateINDByName entity, PrideZa.DataModel.Serialization.Dto.Source.Physical.Entities.Fasteners.WasherPlateINDByNameDto_v1 source)
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using PrideZa.SharedSettings.Attributes;
+
+namespace PrideZa.DetailSharedSettings.UI.Codes.Sections.Canadian
+{
+	/// <summary>
+	/// Anchorage length reduction factor for transversal bars
+	/// </summary>
+	[KeyPrefix("CAN")]
+	public class AnchorageLengthReductionFactorForTransversalBarsCAN : AnchorageLengthReductionFactorForTransversalBars
+	{
+		/// <summary>
+		/// Gets or sets 90° Degree  hook
+		/// </summary>
+		public double DegreeHook90 { get; set; }
+
+
+		/// <summary>
+		/// Gets or sets 135° Degree  hook
+		/// </summary>
+		public double DegreeHook135 { get; set; }
+	}
+}

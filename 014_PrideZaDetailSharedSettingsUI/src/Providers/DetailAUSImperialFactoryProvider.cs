@@ -1,0 +1,28 @@
+using PrideZa.DetailSharedSettings.UI.Codes;
+using PrideZa.DetailSharedSettings.UI.Providers.Defaults;
+using PrideZa.SharedSettings;
+using PrideZa.SharedSettings.Providers;
+
+namespace PrideZa.DetailSharedSettings.UI.Providers
+{
+    public class DetailAUSImperialFactoryProvider : UnitSystemFactoryProvider<DetailAUS>
+    {
+        public DetailAUSImperialFactoryProvider(IKeyBuilder keyBuilder, IValuesToObjectTreeConverter valuesToObjectTreeConverter) :
+            base(keyBuilder, valuesToObjectTreeConverter)
+        {
+        }
+
+        /// <summary>
+        /// A new tree is built on every read, so no instance is shared between callers.
+        /// </summary>
+        protected override DetailAUS TreeData
+        {
+            get
+            {
+                // The same values class serves both unit-system providers for AUS.
+                DetailAUSUnitSystemFactoryValues UnitFactoryData = new DetailAUSUnitSystemFactoryValues();
+                return UnitFactoryData.GetData();
+            }
+        }
+    }
+}

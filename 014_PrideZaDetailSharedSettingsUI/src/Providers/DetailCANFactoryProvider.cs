@@ -1,0 +1,23 @@
+using PrideZa.DetailSharedSettings.UI.Codes;
+using PrideZa.SharedSettings;
+using PrideZa.SharedSettings.Attributes;
+using PrideZa.SharedSettings.Models;
+using PrideZa.SharedSettings.Providers;
+
+namespace PrideZa.DetailSharedSettings.UI.Providers
+{
+    /// <summary>
+    /// Picks the CAN defaults from the metric or imperial provider, using the unit system in the
+    /// general settings.
+    /// </summary>
+    public class DetailCANFactoryProvider : FactoryProvider<DetailCAN>
+    {
+        /// <summary>
+        /// General settings are resolved through the providers named in the attribute.
+        /// </summary>
+        public DetailCANFactoryProvider(DetailCANMetricFactoryProvider metricFactoryProvider, DetailCANImperialFactoryProvider imperialFactoryProvider, [UseProviders(typeof(WindowsUserProvider), typeof(GeneralSettingsMetricFactoryProvider))] ISettings<GeneralSettings> generalSettings)
+            : base(metricFactoryProvider, imperialFactoryProvider, generalSettings)
+        {
+        }
+    }
+}

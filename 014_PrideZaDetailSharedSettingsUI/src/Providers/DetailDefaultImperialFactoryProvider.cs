@@ -1,0 +1,28 @@
+using PrideZa.DetailSharedSettings.UI.Codes;
+using PrideZa.DetailSharedSettings.UI.Providers.Defaults;
+using PrideZa.SharedSettings;
+using PrideZa.SharedSettings.Providers;
+
+namespace PrideZa.DetailSharedSettings.UI.Providers
+{
+    public class DetailDefaultImperialFactoryProvider : UnitSystemFactoryProvider<DetailDefault>
+    {
+        public DetailDefaultImperialFactoryProvider(IKeyBuilder keyBuilder, IValuesToObjectTreeConverter valuesToObjectTreeConverter) :
+            base(keyBuilder, valuesToObjectTreeConverter)
+        {
+        }
+
+        /// <summary>
+        /// A new tree is built on every read, so no instance is shared between callers.
+        /// </summary>
+        protected override DetailDefault TreeData
+        {
+            get
+            {
+                // The same values class serves both unit-system providers for DetailDefault.
+                DetailDefaultUnitSystemFactoryValues UnitFactoryData = new DetailDefaultUnitSystemFactoryValues();
+                return UnitFactoryData.GetData();
+            }
+        }
+    }
+}

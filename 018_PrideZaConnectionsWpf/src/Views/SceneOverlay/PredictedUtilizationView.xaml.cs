@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace PrideZa.Connections.Wpf.Views.SceneOverlay
+{
+	public partial class PredictedUtilizationView : UserControl
+	{
+		/// <summary>
+		/// Code-behind only loads the XAML; behaviour comes from bindings.
+		/// </summary>
+		public PredictedUtilizationView()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using GALVENO.StructModel.Libraries.CrossSection;
+using GALVENO.StructModel.Libraries.Material;
+using SyneLin.WsLibCssService;
+
+namespace PrideZa.UserMprl.StructModelAdapter.Serialization;
+
+public interface ICssAssembler
+{
+	/// <summary>
+	/// Lists the material types the caller must supply, one per slot.
+	/// </summary>
+	IReadOnlyList<MaterialType> MaterialSlotTypes { get; }
+	/// <summary>
+	/// Expects materials in the same order as the listed slot types.
+	/// </summary>
+	ICrossSection Create(IReadOnlyList<IMaterial> materialSlots);
+}

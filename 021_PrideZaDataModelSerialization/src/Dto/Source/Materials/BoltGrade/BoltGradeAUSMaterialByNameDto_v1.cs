@@ -1,0 +1,21 @@
+using PrideZa.DataModel.Serialization;
+using PrideZa.DataModel.Source.Materials.BoltGrade;
+
+namespace PrideZa.DataModel.Serialization.Dto.Source.Materials.BoltGrade
+{
+    /// <summary>
+    /// Refers to an AUS bolt grade by Name alone, holding no material properties.
+    /// </summary>
+    internal sealed class BoltGradeAUSMaterialByNameDto_v1 : EntityDto
+    {
+        /// <summary>
+        /// Persisted identifier; it must stay unique and unchanged.
+        /// </summary>
+        public override string TypeId => "bolt-grade-aus-material-by-name";
+        public override int Version => 1;
+
+        public string? SourceIdToken { get; set; }
+        public string? Name { get; set; }
+        public int OriginalId { get; set; }
+    }
+}

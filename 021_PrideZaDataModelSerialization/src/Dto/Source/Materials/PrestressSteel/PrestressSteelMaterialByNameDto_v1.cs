@@ -1,0 +1,19 @@
+using PrideZa.DataModel.Serialization.Dto;
+
+namespace PrideZa.DataModel.Serialization.Dto.Source.Materials.PrestressSteel;
+
+/// <summary>
+/// Reference by Name to a prestressing steel catalogue material; its TypeId carries no code suffix.
+/// </summary>
+internal sealed class PrestressSteelMaterialByNameDto_v1 : EntityDto
+{
+	public override string TypeId => "prestress-steel-material-by-name";
+
+	public override int Version => 1;
+
+	public string SourceIdToken { get; set; }
+
+	public string Name { get; set; }
+
+	public int OriginalId { get; set; }
+}

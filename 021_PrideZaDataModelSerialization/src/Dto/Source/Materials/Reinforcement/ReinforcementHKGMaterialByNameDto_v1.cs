@@ -1,0 +1,19 @@
+using PrideZa.DataModel.Serialization.Dto;
+
+namespace PrideZa.DataModel.Serialization.Dto.Source.Materials.Reinforcement;
+
+/// <summary>
+/// Reference to an HKG reinforcement catalogue material by Name instead of inline properties.
+/// </summary>
+internal sealed class ReinforcementHKGMaterialByNameDto_v1 : EntityDto
+{
+	public override string TypeId => "reinforcement-hkg-material-by-name";
+
+	public override int Version => 1;
+
+	public string SourceIdToken { get; set; }
+
+	public string Name { get; set; }
+
+	public int OriginalId { get; set; }
+}

@@ -1,0 +1,21 @@
+using PrideZa.DataModel.Serialization.Dto;
+using PrideZa.DataModel.Serialization.Dto.Common;
+using PrideZa.DataModel.Source.Materials.Steel;
+using System;
+
+namespace PrideZa.DataModel.Serialization.Dto.Source.Materials.Steel
+{
+	/// <summary>
+	/// Points at a CHN steel grade through SourceIdToken, Name and OriginalId, without carrying any
+	/// of its properties.
+	/// </summary>
+	internal sealed class SteelCHNMaterialByNameDto_v1 : EntityDto
+	{
+		public override string TypeId { get { return "steel-chn-material-by-name"; } }
+
+public override int Version { get { return 1; } }
+		public string SourceIdToken { get; set; }
+		public string Name { get; set; }
+		public int OriginalId { get; set; }
+	}
+}

@@ -1,0 +1,31 @@
+using PrideZa.DataModel.Common.Enums;
+using PrideZa.DataModel.Serialization.Dto;
+using PrideZa.DataModel.Serialization.Dto.Common;
+using PrideZa.DataModel.Serialization.Dto.Source.Materials;
+using PrideZa.DataModel.Source.Materials.Welding;
+using System;
+
+namespace PrideZa.DataModel.Serialization.Dto.Source.Materials.Welding
+{
+	/// <summary>
+	/// Weld electrode record for the AUS code. It carries only the shared strength and physical
+	/// properties, with none of the extra weld fields that the CHN, EN, HKG and RUS records add.
+	/// </summary>
+	internal sealed class MaterialWeldingAUSDto_v1 : EntityDto
+	{
+		public override string TypeId { get { return "source-material-welding-aus"; } }
+public override int Version { get { return 1; } }
+		public double Fy { get; set; }
+		public double Fu { get; set; }
+		public double E { get; set; }
+		public double Poisson { get; set; }
+		public double UnitMass { get; set; }
+		public double SpecificHeatCapacity { get; set; }
+		public double ThermalExpansion { get; set; }
+		public double ThermalConductivity { get; set; }
+		public bool IsDefaultMaterial { get; set; }
+		public string SourceIdToken { get; set; }
+		public string Name { get; set; }
+		public int OriginalId { get; set; }
+	}
+}

@@ -1,0 +1,90 @@
+using System;
+using PrideZa.DataModel;
+using PrideZa.DataModel.Serialization.Dto.Source.Materials.BoltGrade;
+using PrideZa.DataModel.Source.Materials;
+using PrideZa.DataModel.Source.Materials.BoltGrade;
+
+namespace PrideZa.DataModel.Serialization.Generated;
+
+/// <summary>
+/// Mapper <see cref="MaterialBoltGradeEN"/> ↔ <see cref="MaterialBoltGradeENDto_v1"/>.
+/// </summary>
+internal sealed class MaterialBoltGradeENMapper : IEntityDtoMapper<MaterialBoltGradeEN, MaterialBoltGradeENDto_v1>
+{
+	/// <summary>
+	/// Identifies this record kind in saved data; changing it would leave previously saved records
+	/// without a matching mapper.
+	/// </summary>
+	public string TypeId => "source-material-bolt-grade-en";
+
+	/// <summary>
+	/// Paired with the record type name suffix _v1; a changed record shape needs a new version
+	/// rather than editing this one.
+	/// </summary>
+	public int Version => 1;
+
+	public Type DomainType => typeof(MaterialBoltGradeEN);
+
+	public Type DtoType => typeof(MaterialBoltGradeENDto_v1);
+
+	/// <summary>
+	/// Copies every strength, elastic, thermal and naming value as is; the context is not used
+	/// because bolt grades hold no references.
+	/// </summary>
+	public MaterialBoltGradeENDto_v1 ToDto(MaterialBoltGradeEN source, IDtoCaptureContext context)
+	{
+		return new MaterialBoltGradeENDto_v1
+		{
+			Id = ((Entity)source).Id,
+			Fub = ((MaterialBoltGrade)source).Fub,
+			Fyb = ((MaterialBoltGrade)source).Fyb,
+			Elongation = ((MaterialBoltGrade)source).Elongation,
+			E = ((MaterialParametricBase)source).E,
+			Poisson = ((MaterialParametricBase)source).Poisson,
+			UnitMass = ((MaterialParametricBase)source).UnitMass,
+			SpecificHeatCapacity = ((MaterialParametricBase)source).SpecificHeatCapacity,
+			ThermalExpansion = ((MaterialParametricBase)source).ThermalExpansion,
+			ThermalConductivity = ((MaterialParametricBase)source).ThermalConductivity,
+			IsDefaultMaterial = ((MaterialParametricBase)source).IsDefaultMaterial,
+			SourceIdToken = ((MaterialBase)source).SourceIdToken,
+			Name = ((MaterialBase)source).Name,
+			OriginalId = ((MaterialBase)source).OriginalId
+		};
+	}
+
+	/// <summary>
+	/// Name is the only member checked; a null Name fails with a format error, while every other
+	/// value is taken unchecked.
+	/// </summary>
+	public MaterialBoltGradeEN ToDomain(MaterialBoltGradeENDto_v1 source, IDtoRestoreContext context)
+	{
+		MaterialBoltGradeEN materialBoltGradeEN = new MaterialBoltGradeEN
+		{
+			Id = source.Id
+		};
+		((MaterialBoltGrade)materialBoltGradeEN).Fub = source.Fub;
+		((MaterialBoltGrade)materialBoltGradeEN).Fyb = source.Fyb;
+		((MaterialBoltGrade)materialBoltGradeEN).Elongation = source.Elongation;
+		((MaterialParametricBase)materialBoltGradeEN).E = source.E;
+		((MaterialParametricBase)materialBoltGradeEN).Poisson = source.Poisson;
+		((MaterialParametricBase)materialBoltGradeEN).UnitMass = source.UnitMass;
+		((MaterialParametricBase)materialBoltGradeEN).SpecificHeatCapacity = source.SpecificHeatCapacity;
+		((MaterialParametricBase)materialBoltGradeEN).ThermalExpansion = source.ThermalExpansion;
+		((MaterialParametricBase)materialBoltGradeEN).ThermalConductivity = source.ThermalConductivity;
+		((MaterialParametricBase)materialBoltGradeEN).IsDefaultMaterial = source.IsDefaultMaterial;
+		((MaterialBase)materialBoltGradeEN).SourceIdToken = source.SourceIdToken;
+		((MaterialBase)materialBoltGradeEN).Name = source.Name ?? throw new DtoFormatException("'source-material-bolt-grade-en' is missing the required member 'Name'.");
+		((MaterialBase)materialBoltGradeEN).OriginalId = source.OriginalId;
+		// Name is assigned after the other members, so a missing Name throws before the entity is
+		// returned and nothing partial escapes.
+		return materialBoltGradeEN;
+	}
+
+	/// <summary>
+	/// Left empty because a bolt grade refers to no other entity, so there is nothing to resolve
+	/// after all records exist.
+	/// </summary>
+	public void WireReferences(MaterialBoltGradeEN entity, MaterialBoltGradeENDto_v1 source)
+	{
+	}
+}

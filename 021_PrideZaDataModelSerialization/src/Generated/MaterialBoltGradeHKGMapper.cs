@@ -1,0 +1,96 @@
+using System;
+using PrideZa.DataModel;
+using PrideZa.DataModel.Serialization.Dto.Source.Materials.BoltGrade;
+using PrideZa.DataModel.Source.Materials;
+using PrideZa.DataModel.Source.Materials.BoltGrade;
+
+namespace PrideZa.DataModel.Serialization.Generated;
+
+/// <summary>
+/// Mapper <see cref="MaterialBoltGradeHKG"/> ↔ <see cref="MaterialBoltGradeHKGDto_v1"/>.
+/// </summary>
+internal sealed class MaterialBoltGradeHKGMapper : IEntityDtoMapper<MaterialBoltGradeHKG, MaterialBoltGradeHKGDto_v1>
+{
+	/// <summary>
+	/// Identifies this record kind in saved data; changing it would leave previously saved records
+	/// without a matching mapper.
+	/// </summary>
+	public string TypeId => "source-material-bolt-grade-hkg";
+
+	/// <summary>
+	/// Paired with the record type name suffix _v1; a changed record shape needs a new version
+	/// rather than editing this one.
+	/// </summary>
+	public int Version => 1;
+
+	public Type DomainType => typeof(MaterialBoltGradeHKG);
+
+	public Type DtoType => typeof(MaterialBoltGradeHKGDto_v1);
+
+	/// <summary>
+	/// Besides the shared bolt grade values, this code also writes Ps, Pbb and Pt, which are
+	/// declared on the HKG type itself and need no cast.
+	/// </summary>
+	public MaterialBoltGradeHKGDto_v1 ToDto(MaterialBoltGradeHKG source, IDtoCaptureContext context)
+	{
+		return new MaterialBoltGradeHKGDto_v1
+		{
+			Id = ((Entity)source).Id,
+			Ps = source.Ps,
+			Pbb = source.Pbb,
+			Pt = source.Pt,
+			Fub = ((MaterialBoltGrade)source).Fub,
+			Fyb = ((MaterialBoltGrade)source).Fyb,
+			Elongation = ((MaterialBoltGrade)source).Elongation,
+			E = ((MaterialParametricBase)source).E,
+			Poisson = ((MaterialParametricBase)source).Poisson,
+			UnitMass = ((MaterialParametricBase)source).UnitMass,
+			SpecificHeatCapacity = ((MaterialParametricBase)source).SpecificHeatCapacity,
+			ThermalExpansion = ((MaterialParametricBase)source).ThermalExpansion,
+			ThermalConductivity = ((MaterialParametricBase)source).ThermalConductivity,
+			IsDefaultMaterial = ((MaterialParametricBase)source).IsDefaultMaterial,
+			SourceIdToken = ((MaterialBase)source).SourceIdToken,
+			Name = ((MaterialBase)source).Name,
+			OriginalId = ((MaterialBase)source).OriginalId
+		};
+	}
+
+	/// <summary>
+	/// Name is the only member checked; a null Name fails with a format error, while Ps, Pbb, Pt
+	/// and the rest are taken unchecked.
+	/// </summary>
+	public MaterialBoltGradeHKG ToDomain(MaterialBoltGradeHKGDto_v1 source, IDtoRestoreContext context)
+	{
+		MaterialBoltGradeHKG materialBoltGradeHKG = new MaterialBoltGradeHKG
+		{
+			Id = source.Id,
+			Ps = source.Ps,
+			Pbb = source.Pbb,
+			Pt = source.Pt
+		};
+		((MaterialBoltGrade)materialBoltGradeHKG).Fub = source.Fub;
+		((MaterialBoltGrade)materialBoltGradeHKG).Fyb = source.Fyb;
+		((MaterialBoltGrade)materialBoltGradeHKG).Elongation = source.Elongation;
+		((MaterialParametricBase)materialBoltGradeHKG).E = source.E;
+		((MaterialParametricBase)materialBoltGradeHKG).Poisson = source.Poisson;
+		((MaterialParametricBase)materialBoltGradeHKG).UnitMass = source.UnitMass;
+		((MaterialParametricBase)materialBoltGradeHKG).SpecificHeatCapacity = source.SpecificHeatCapacity;
+		((MaterialParametricBase)materialBoltGradeHKG).ThermalExpansion = source.ThermalExpansion;
+		((MaterialParametricBase)materialBoltGradeHKG).ThermalConductivity = source.ThermalConductivity;
+		((MaterialParametricBase)materialBoltGradeHKG).IsDefaultMaterial = source.IsDefaultMaterial;
+		((MaterialBase)materialBoltGradeHKG).SourceIdToken = source.SourceIdToken;
+		((MaterialBase)materialBoltGradeHKG).Name = source.Name ?? throw new DtoFormatException("'source-material-bolt-grade-hkg' is missing the required member 'Name'.");
+		((MaterialBase)materialBoltGradeHKG).OriginalId = source.OriginalId;
+		// Name is assigned near the end, so a missing Name throws before the entity is returned
+		// and nothing partial escapes.
+		return materialBoltGradeHKG;
+	}
+
+	/// <summary>
+	/// Left empty because a bolt grade refers to no other entity, so there is nothing to resolve
+	/// after all records exist.
+	/// </summary>
+	public void WireReferences(MaterialBoltGradeHKG entity, MaterialBoltGradeHKGDto_v1 source)
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace PrideZa.License.Tools;
+
+public enum LicenseRunMode
+{
+    AuthenticateUser,
+    ShowLicenseFeatures,
+    OfflineActivation
+}

@@ -1,0 +1,13 @@
+namespace PrideZa.SteelCommon.Materials.PresentationLogic;
+
+using System;
+
+/// <summary>
+/// Shared selection for the tab; null means nothing selected.
+/// </summary>
+public interface IMaterialsTabState
+{
+    Guid? SelectedEntryId { get; set; }
+
+    event Action SelectedEntryChanged;
+}

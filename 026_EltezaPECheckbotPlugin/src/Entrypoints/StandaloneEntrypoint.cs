@@ -1,0 +1,29 @@
+using Elteza.PE.Checkbot.Plugin.Models;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Elteza.PE.Checkbot.Plugin.Entrypoints;
+
+[ExcludeFromCodeCoverage]
+public class StandaloneEntrypoint
+{
+    [STAThread]
+    public static void Entrypoint()
+    {
+        // Runs on a worker thread and waits on it. Application.Run there takes over that thread
+        // for the form's message loop.
+        Task.Run(() =>
+        {
+            // CEF must be initialized before the Plugin and the BrowserForm are created.
+            Program.CefCommonInit();
+            var plugin = new Plugin(new PluginConfig
+            {
+                Debug = true,
+                RanFromCheckbot = false
+            }, null);
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.SetHighDpiMode(HighDpiMode.SystemAware);
+            Application.Run(new BrowserForm(plugin));
+        }).Wait();
+    }
+}

@@ -1,0 +1,25 @@
+using PrideZa.Common;
+
+namespace PrideZa.PropertyGrid.Controls {
+    public static class SharedResources {
+
+        private static IPictureSelectionService PictureSelectionService { get; set; }
+
+        public static void Fill(PrideZa.PropertyGrid.Creator.PropertyGridCreator creator, PrideZa.PropertyGrid.Common.IPGNumberStepsService numberStepsService)
+		{
+            PrideZa.PropertyGrid.UI.Resources.SharedResources.Fill(creator, numberStepsService);
+            GALVENO.UI.Common.Services.CustomerLogoSelector pictureService = new GALVENO.UI.Common.Services.CustomerLogoSelector();
+            // Registered with int.MinValue as its ordering value, after the shared UI resources
+            // are filled, so these editors sit at the extreme of the creator's ordering.
+            creator.Add(new PrideZa.PropertyGrid.Controls.PresenterBuilder(pictureService),int.MinValue);
+        }
+
+        /// <summary>
+        /// Returns the PictureSelectionService property, which Fill does not assign; the logo
+        /// selector created in Fill goes only to the PresenterBuilder.
+        /// </summary>
+        public static IPictureSelectionService PictureSelection() {
+            return PictureSelectionService; 
+        }
+    }
+}

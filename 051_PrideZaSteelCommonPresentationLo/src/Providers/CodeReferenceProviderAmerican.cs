@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using GALVENO.StructModel.CodeEditions;
+using PrideZa.SteelCommon.PresentationLogic.CodeReferences.Loader;
+using PrideZa.SteelCommon.PresentationLogic.Properties;
+
+namespace PrideZa.SteelCommon.PresentationLogic.CodeReferences.Providers;
+
+/// <summary>
+/// Resolves clause references for American steel and concrete editions, with every edition table
+/// built once at construction.
+/// </summary>
+public class CodeReferenceProviderAmerican : CodeReferenceProviderBase, ICodeReferenceProvider
+
+{
+    private readonly Dictionary<ReferenceConcrete, string> aci_318_14;
+    private readonly Dictionary<ReferenceConcrete, string> aci_318_19;
+    private readonly Dictionary<ReferenceConcrete, string> aci_318_25;
+    private readonly Dictionary<ReferenceSteel, string> aisc_360_10;
+    private readonly Dictionary<ReferenceSteel, string> aisc_360_16;
+    private readonly Dictionary<ReferenceSteel, string> aisc_360_22;
+    private readonly Dictionary<ReferenceCommon, string> common;
+    private readonly SteelCodeEdition steelCodeEdition;
+    private readonly ConcreteCodeEdition concreteCodeEdition;
+    private readonly CultureInfo cultureInfo; 
+    
+    public CodeReferenceProviderAmerican(
+        CodeEditionData codeEditionData,
+        ICodeReferenceLoader loader,
+        CultureInfo cultureInfo)
+    {
+        // ToDictionary throws on a repeated key, so each enum value may appear in only one row of
+        // a file.
+        aci_318_14 = loader.CodeReferencesConcrete.ToDictionary(x => x.Key, x => x.ACI_318_14);
+        aci_318_19 = loader.CodeReferencesConcrete.ToDictionary(x => x.Key, x => x.ACI_318_19);
+        aci_318_25 = loader.CodeReferencesConcrete.ToDictionary(x => x.Key, x => x.ACI_318_25);
+        aisc_360_10 = loader.CodeReferencesSteel.ToDictionary(x => x.Key, x => x.AISC_360_10);
+        aisc_360_16 = loader.CodeReferencesSteel.ToDictionary(x => x.Key, x => x.AISC_360_16);
+        aisc_360_22 = loader.CodeReferencesSteel.ToDictionary(x => x.Key, x => x.AISC_360_22);
+        common = loader.CodeReferencesCommon.ToDictionary(x => x.Key, x => x.American);
+        steelCodeEdition = codeEditionData.SteelEdition;
+        concreteCodeEdition = codeEditionData.ConcreteEdition;
+        this.cultureInfo = cultureInfo;
+    }
+
+    public string GetSteel(ReferenceSteel key)
+        => GetReference(key, GetSteelResource(steelCodeEdition), cultureInfo);
+
+    public string GetConcrete(ReferenceConcrete key)
+        => GetReference(key, GetConcreteResource(concreteCodeEdition), cultureInfo);
+
+    public string GetCommon(ReferenceCommon key)
+        => GetReference(key, common, cultureInfo);
+
+    /// <summary>
+    /// Several editions share one table here, so AISC360_2005 reads the 360-10 column and
+    /// AISC360_2022 reads the 360-16 column.
+    /// </summary>
+    private Dictionary<ReferenceSteel, string> GetSteelResource(SteelCodeEdition codeEdition)
+        => codeEdition switch
+        {
+            SteelCodeEdition.AISC360_2005 => aisc_360_10,
+            SteelCodeEdition.AISC360_2010 => aisc_360_10,
+            SteelCodeEdition.AISC360_2016 => aisc_360_16,
+            SteelCodeEdition.AISC360_2022 => aisc_360_16,
+            SteelCodeEdition.AISC360_2028 => aisc_360_22,
+            SteelCodeEdition.AISC360_2032 => aisc_360_22,
+            _ => null,
+        };
+
+    private Dictionary<ReferenceConcrete, string> GetConcreteResource(ConcreteCodeEdition codeEdition)
+        => codeEdition switch
+        {
+            ConcreteCodeEdition.ACI318_2014 => aci_318_14,
+            ConcreteCodeEdition.ACI318_2019 => aci_318_19,
+            ConcreteCodeEdition.ACI318_2025 => aci_318_25,
+            _ => null,
+        };
+}

@@ -1,0 +1,198 @@
+using PrideZa.SteelCommon.PresentationLogic.CodeReferences.Providers;
+
+namespace PrideZa.SteelCommon.PresentationLogic.CodeReferences;
+
+/// <summary>
+/// Keys for clause references shown beside steel connection checks, such as bolts, welds, pins,
+/// anchors and stand-offs.
+/// </summary>
+public enum ReferenceSteel
+{
+    AnchorGapBendingResistance,
+
+    AnchorGapCompressiveResistance,
+
+    AnchorGapMomentResistance,
+
+    AnchorGapShearResistance,
+
+    AnchorGapTensionResistance,
+
+    AnchorHookMaximumYieldStrengh,
+
+    AnchorSteelGeneral,
+
+    /// <summary>
+    /// Several pairs, such as BoltShear and BoltShearResistance, are separate keys and each may map
+    /// to its own clause.
+    /// </summary>
+    AnchorSteelInCompositeComponents,
+
+    BaseShearCheckCode,
+
+    BearingStrengthForThroughBolts,
+
+    BoltAnchorDetailing,
+
+    BoltBear,
+
+    BoltBearingResistance,
+
+    BoltDesignResistances,
+
+    BoltDesignResistancesFire,
+
+    BoltDesignResistancesSlipResistance,
+
+    BoltDesignResistancesThinPlates,
+
+    BoltDetailing,
+
+    BoltDetailingDistanceBetween,
+
+    BoltDetailingDistanceEdge,
+
+    BoltInteractionTensionShear,
+
+    BoltInterTensShear,
+
+    BoltShear,
+
+    BoltShearResistance,
+
+    BoltSlipResistance,
+
+    BoltTearOut,
+
+    BoltTension,
+
+    BoltTensionResistance,
+
+    BracedSystemStiffness,
+
+    ConcreteBlockCompressiveResistance,
+
+    CorrelationFactorForFilletWelds,
+
+    ModifiedCorrelationFactorForFilletWelds,
+
+    CrtBlock,
+
+    CrtBlockRes,
+
+    DeformationBoltHole,
+
+    DesignOfJoints,
+
+    DetailingBearingBoltsAndWeldsUsedTogether,
+
+    DetailingBoltsMaximumPlateThicknessDuctility,
+
+    DetailingBoltsMinimumPlateThickness,
+
+    DetailingPinMinimumClearDistance,
+
+    DetailingPreloadedBoltsAndBearingBoltsUsedTogether,
+
+    DetailingWeldMaximumUltimateStrength,
+
+    DetailingWeldMinimumThickness,
+
+    DetailingWeldMinimumThicknessDuctility,
+
+    DetailingWeldMinimumThicknessRecommended,
+
+    DetailingWeldsMinimumPlateThickness,
+
+    DistDiamBetween,
+
+    DistDiamEdge,
+
+    FillersReductionFactor,
+
+    FireDesignSteel,
+
+    FoundationJointMaterialCoefficient,
+
+    /// <summary>
+    /// HollowSectionReduction, HollowSectionYieldLimit and OverstrengthFactor also exist as common
+    /// keys; the two sets are looked up separately.
+    /// </summary>
+    HollowSectionReduction,
+
+    HollowSectionYieldLimit,
+
+    InterCheck,
+
+    LugShearCheckCode,
+
+    NominalShearStress,
+
+    NominalTensileStress,
+
+    OverstrengthFactor,
+
+    PartialSafetyFactor,
+
+    PartialSafetyFactorForFire,
+
+    PartialSafetyFactorsForJoints,
+
+    PinContactBearingStress,
+
+    PinDesignCriteria,
+
+    PlatedStructuralElements,
+
+    PreBoltFrictionCoefficient,
+
+    PreBoltInterTensShear,
+
+    PreBoltShear,
+
+    PreBoltTension,
+
+    ResistanceFactorBolts,
+
+    ResistanceFactorForSteelMaterial,
+
+    ResistanceFactors,
+
+    ResistanceFactorWelds,
+
+    SafetyFactorForSteelMaterial,
+
+    SlipFactorForPreloadedBolts,
+
+    StandOffBending,
+
+    StandOffCompression,
+
+    StandOffLinearInteractionSteel,
+
+    StandOffShear,
+
+    StandOffTension,
+
+    UnprotectedInternalSteelwork,
+
+    Weld,
+
+    WeldBaseMetal,
+
+    WeldDetailing,
+
+    WeldDetailingPJP,
+
+    WeldResistance,
+
+    WeldResistanceForButtWeld,
+
+    WeldResistanceForFilletWeld,
+
+    WeldResistanceForFilletWeldFire,
+
+    WeldResistanceForPJPWeld,
+
+    WeldStrength
+}

@@ -1,0 +1,8 @@
+namespace PrideZa.DataModel.Materials.HeadedStudGrade;
+
+/// <summary>
+/// Australian Standard
+/// </summary>
+public record MaterialHeadedStudGradeAUS : MaterialHeadedStudGrade
+{
+}

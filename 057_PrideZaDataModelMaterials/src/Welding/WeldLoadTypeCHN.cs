@@ -1,0 +1,17 @@
+namespace PrideZa.DataModel.Materials.Welding;
+
+/// <summary>
+/// Load type in welding
+/// </summary>
+public enum WeldLoadTypeCHN
+{
+	/// <summary>
+	/// Static
+	/// </summary>
+	Static,
+
+	/// <summary>
+	/// Dynamic
+	/// </summary>
+	Dynamic
+}

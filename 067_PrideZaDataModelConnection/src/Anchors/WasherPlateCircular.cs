@@ -1,0 +1,8 @@
+namespace PrideZa.DataModel.Connection.Anchors;
+
+/// <summary>
+/// A circle shape washer plate
+/// </summary>
+public record WasherPlateCircular : WasherPlate
+{ 
+}

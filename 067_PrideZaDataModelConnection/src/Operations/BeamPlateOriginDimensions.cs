@@ -1,0 +1,30 @@
+namespace PrideZa.DataModel.Connection.Operations;
+
+/// <summary>
+/// Specifies the dimensions of the widener plate
+/// </summary>
+public enum BeamPlateOriginDimensions
+{
+    /// <summary>
+    /// width and height are identical to the  parent profile's dimensions measured to the axis of centroid of the profile
+    /// </summary>
+    Identical = 0,
+
+    /// <summary>
+    /// editable width and height are prefilled with  the parent profile's dimensions measured to the centroid  axis.
+    /// </summary>
+    ToProfile = 1,
+
+    /// <summary>
+    /// editable width and height are prefilled with the parent profile's dimensions and  symmetrically aligned to the axis
+    /// </summary>
+    ToProfileSymmetrical = 2,
+
+    /// <summary> Editable width and height</summary>
+    Rectangle = 3,
+
+    /// <summary>
+    /// editable width and height with symmetrical  alignment to the axis
+    /// </summary>
+    RectangleSymmetrical = 4
+}

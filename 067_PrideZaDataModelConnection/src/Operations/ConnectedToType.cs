@@ -1,0 +1,27 @@
+namespace PrideZa.DataModel.Connection.Operations;
+
+/// <summary>
+/// enum for baseplate connection object
+/// </summary>
+public enum ConnectedToType
+{
+    /// <summary>
+    /// created new plate is connected to previously created joint part with the same material. So the part should be same material as input material…
+    /// </summary>
+    NewPlate = 0,
+
+    /// <summary>
+    /// baseplate is connected to existing one
+    /// </summary>
+    ExistingPlate = 1,
+
+    /// <summary>
+    /// baseplate is connected to column flange
+    /// </summary>
+    Flange = 2,
+
+    /// <summary>
+    /// baseplate is connected to two sides of previously created joint part. 
+    /// </summary>
+    NewPlate2x = 3,
+}

@@ -1,0 +1,17 @@
+namespace PrideZa.DataModel.Connection.Operations;
+
+/// <summary>
+/// Used to set up stiffness types for restraints
+/// </summary>
+public enum RestraintStiffnessType
+{
+    /// <summary>
+    /// Rigid restrait type, according to the main direction
+    /// </summary>
+    Rigid = 0,
+
+    /// <summary>
+    /// Flexible
+    /// </summary>
+    Flexible = 1
+}

@@ -1,0 +1,17 @@
+namespace PrideZa.DataModel.Connection.Operations;
+/// <summary>
+/// Specifies the band type
+/// In the DataModel the plates are non struct
+/// </summary>
+public enum StiffeningPlateType
+{
+    /// <summary>
+    /// In the api the plates are non struct
+    /// </summary>
+    Structural = 0,
+
+    /// <summary>
+    /// In the api the plates are non struct
+    /// </summary>
+    Negative = 1
+}

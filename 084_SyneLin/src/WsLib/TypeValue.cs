@@ -1,0 +1,19 @@
+namespace SyneLin.WsLib
+{
+    public enum TypeValue
+    {
+        /// <summary>
+        /// Groupe is zero and so is the default; the other members follow in order, and inserting
+        /// one would shift every later value.
+        /// </summary>
+        Groupe = 0,
+        String,
+        Int,
+        Double,
+        Bool,
+        Enum,
+        Object,
+        Expression,
+        EnumRadioButtons
+    }
+}

@@ -1,0 +1,54 @@
+using PrideZa.CssData.Shapes;
+using PrideZa.PropertyGrid.Builder;
+using PrideZa.PropertyGrid.Common;
+using PrideZa.PropertyGrid.Toolkit.Units;
+
+namespace PrideZa.LibItemsInProjectEditor.Resources
+{
+	/// <summary>
+	/// Identifies how a shape's UI is built.
+	/// </summary>
+	internal class ShapeThinWalledZResource : ICssShapeResource<ShapeThinWalledZ>
+	{
+		/// <inheritdoc />
+		public void Setup(PGBuilder<ShapeThinWalledZ> builder)
+		{
+			// MirrorZ is placed in the general group, apart from the geometry dimensions.
+			builder.AddProperty(x => x.MirrorZ)
+				.WithGroup(SharedCssModelResource.GeneralGroup)
+				.WithName(() => PrideZa.LibItemsInProjectEditor.Properties.Resources.CssMirrorZ)
+				.WithTooltip(() => LibItemsInProjectEditor.Properties.Resources.CssMirrorZ);
+
+			// This shape has no lip, so every dimension only has to be at least 0.001. No check
+			// relates the dimensions to one another.
+			builder.AddProperty(x => x.Height)
+				.WithUnit(PGUnitType.Dimension)
+				.WithGroup(SharedCssModelResource.GeometryGroup)
+				.WithName(() => PrideZa.LibItemsInProjectEditor.Properties.Resources.Height)
+				.WithTooltip(() => LibItemsInProjectEditor.Properties.Resources.Height)
+				.WithCssMinValueValidation(0.001);
+
+			builder.AddProperty(x => x.Width)
+				.WithUnit(PGUnitType.Dimension)
+				.WithGroup(SharedCssModelResource.GeometryGroup)
+				.WithName(() => PrideZa.LibItemsInProjectEditor.Properties.Resources.Width)
+				.WithTooltip(() => LibItemsInProjectEditor.Properties.Resources.Width)
+				.WithCssMinValueValidation(0.001);
+
+			builder.AddProperty(x => x.Thickness)
+				.WithUnit(PGUnitType.Dimension)
+				.WithGroup(SharedCssModelResource.GeometryGroup)
+				.WithName(() => PrideZa.LibItemsInProjectEditor.Properties.Resources.Thickness)
+				.WithTooltip(() => LibItemsInProjectEditor.Properties.Resources.Thickness)
+				.WithCssMinValueValidation(0.001);
+
+			// Radius is labelled as the inner radius, as on the other thin-walled shapes.
+			builder.AddProperty(x => x.Radius)
+				.WithUnit(PGUnitType.Dimension)
+				.WithGroup(SharedCssModelResource.GeometryGroup)
+				.WithName(() => PrideZa.LibItemsInProjectEditor.Properties.Resources.InnerRadius)
+				.WithTooltip(() => LibItemsInProjectEditor.Properties.Resources.InnerRadius)
+				.WithCssMinValueValidation(0.001);
+		}
+	}
+}

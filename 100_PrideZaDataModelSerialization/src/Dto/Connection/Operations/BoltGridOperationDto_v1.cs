@@ -1,0 +1,30 @@
+#nullable enable
+using System;
+using System.Collections.Generic;
+using C = PrideZa.DataModel.Connection;
+
+namespace PrideZa.DataModel.Serialization.Dto.Connection.Operations;
+
+/// <summary>
+/// Removed member names are listed so older files that carry them still load.
+/// </summary>
+[SerializedMemberRemoved("SourceId")]
+[SerializedMemberRemoved("OriginalModelId")]
+[SerializedMemberRemoved("IsUserEdited")]
+[SerializedMemberRemoved("IsUserAdded")]
+[SerializedMemberRemoved("IsGenerated")]
+[SerializedMemberRemoved("BaselineSignature")]
+internal sealed class BoltGridOperationDto_v1 : EntityDto
+{
+    public override string TypeId => "bolt-grid-operation";
+    public override int Version => 1;
+    public List<Guid> ConnectedItems { get; set; }
+    public Guid? BoltGrid { get; set; }
+    /// <summary>
+    /// DefinedBy decides how the CoordinateSystem value is read.
+    /// </summary>
+    public C.Operations.DefinedBy DefinedBy { get; set; }
+    public ValueDto CoordinateSystem { get; set; }
+    public string Name { get; set; }
+    public bool IsActive { get; set; }
+}

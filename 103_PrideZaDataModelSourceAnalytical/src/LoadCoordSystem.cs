@@ -1,0 +1,7 @@
+namespace PrideZa.DataModel.Source.Analytical;
+
+public enum LoadCoordSystem
+{
+	Local,
+	Global
+}

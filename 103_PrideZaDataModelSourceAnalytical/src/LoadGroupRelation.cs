@@ -1,0 +1,8 @@
+namespace PrideZa.DataModel.Source.Analytical;
+
+public enum LoadGroupRelation
+{
+	Standard,
+	Exclusive,
+	Together
+}

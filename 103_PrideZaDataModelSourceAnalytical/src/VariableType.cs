@@ -1,0 +1,14 @@
+namespace PrideZa.DataModel.Source.Analytical;
+
+public enum VariableType
+{
+	Standard,
+	MobileEnvelope,
+	Seismicity,
+	Earthquake_ForNothing,
+
+	/// <summary>
+	/// NotSet comes last, so it is not the default value zero; default is Standard.
+	/// </summary>
+	NotSet
+}

@@ -1,0 +1,16 @@
+using ConDesignBrowserUI.Utilities;
+using PrideZa.Common.Tools;
+
+namespace ConDesignBrowserUI
+{
+    /// <summary>
+    /// Supplies TimerUI wherever an ITimer is requested through this factory.
+    /// </summary>
+    class SystemResourcesFactory : ISystemResourcesFactory
+    {
+        public ITimer CreateTimer()
+        {
+            return new TimerUI();
+        }
+    }
+}

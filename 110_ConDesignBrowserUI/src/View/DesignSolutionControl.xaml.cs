@@ -1,0 +1,23 @@
+using ConDesignBrowserUI.ViewModel;
+using PrideZa.ConDesignProposer.Common;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ConDesignBrowserUI.View
+{
+    /// <summary>
+    /// Interaction logic for DesignSolutionControl.xaml
+    /// </summary>
+    public partial class DesignSolutionControl : UserControl
+    {
+
+        /// <summary>
+        /// Only loads the XAML; no behaviour is defined in code-behind.
+        /// </summary>
+        public DesignSolutionControl()
+        {
+            InitializeComponent();
+        }
+
+    }
+}

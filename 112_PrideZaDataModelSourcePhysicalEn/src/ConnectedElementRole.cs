@@ -1,0 +1,23 @@
+namespace PrideZa.DataModel.Source.Physical.Entities
+{
+	/// <summary>
+	/// Represents a role of the connected element in the connection.
+	/// </summary>
+	public enum ConnectedElementRole
+	{
+		/// <summary>
+		/// Structural element increasing the cross-section area without adding any loads to the structure.
+		/// </summary>
+		Structural,
+		
+		/// <summary>
+		/// Stiffening element increasing the cross-section area.
+		/// </summary>
+		Stiffening,
+
+		/// <summary>
+		/// Negative element decreasing the cross-section area without adding any loads to the structure.
+		/// </summary>
+		Negative
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using PrideZa.DataModel.Serialization;
+
+namespace PrideZa.DataModel.Serialization.Dto.CrossSections.Shapes
+{
+    /// <summary>
+    /// Stored record for a cold-formed L shape, which can be mirrored about both axes.
+    /// </summary>
+    internal sealed class SteelColdFormedLDto_v1 : EntityDto
+    {
+        public override string TypeId => "steel-cold-formed-l";
+        public override int Version => 1;
+
+        public double Width { get; set; }
+        public double Height { get; set; }
+        public double Thickness { get; set; }
+        public double Radius { get; set; }
+        public bool MirrorY { get; set; }
+        public bool MirrorZ { get; set; }
+    }
+}

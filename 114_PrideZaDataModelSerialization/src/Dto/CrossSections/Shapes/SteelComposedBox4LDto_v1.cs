@@ -1,0 +1,16 @@
+using System;
+using PrideZa.DataModel.Serialization;
+
+namespace PrideZa.DataModel.Serialization.Dto.CrossSections.Shapes
+{
+    /// <summary>
+    /// Stored record for a composed box of four L shapes; it holds only a subshape id.
+    /// </summary>
+    internal sealed class SteelComposedBox4LDto_v1 : EntityDto
+    {
+        public override string TypeId => "steel-composed-box-4l";
+        public override int Version => 1;
+
+        public Guid? Subshape { get; set; }
+    }
+}

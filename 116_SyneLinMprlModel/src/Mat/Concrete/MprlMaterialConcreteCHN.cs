@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using GALVENO;
+using GALVENO.StructModel.CodeEditions;
+using SyneLin.MprlModel.Material;
+
+namespace SyneLin.MprlModel.Mat.Concrete
+{
+	/// <summary>
+	/// CHN concrete material
+	/// </summary>
+	public class MprlMaterialConcreteCHN : MprlMaterialConcrete, SyneLin.MprlModel.Material.IMprlMaterialConcreteCHN, GALVENO.DataModel.IPropertyBuild
+	{
+		/// <summary>
+		/// Ctor. Create an instance
+		/// </summary>
+		public MprlMaterialConcreteCHN()
+			: base()
+		{
+			// The base constructor runs first and sets the dependent-values flag, then these
+			// assignments set the type and country.
+			MaterialType = MaterialType.MatConc;
+			CountryCode = CountryCode.CHINA;
+		}
+
+		#region Private Member
+		/// <summary>
+		/// These doubles have no initializer, so they start at 0.
+		/// </summary>
+		private double fc;
+		private double ft;
+		private double fckCube;
+		#endregion
+
+		#region Public Function
+		/// <summary>
+		/// Concrete strength fc
+		/// </summary>
+		public double Fc
+		{
+			get { return fc; }
+			set { fc = value; }
+		}
+
+		/// <summary>
+		/// Stored as given; Ft is not derived from Fc here.
+		/// </summary>
+		public double Ft
+		{
+			get
+			{
+				return ft;
+			}
+			set
+			{
+				ft = value;
+			}
+		}
+
+		/// <summary>
+		/// Stored as given; Fc is not derived from FckCube here.
+		/// </summary>
+		public double FckCube
+		{
+			get
+			{
+				return fckCube;
+			}
+			set
+			{
+				fckCube = value;
+			}
+		}
+		#endregion
+
+		#region ICloneable Members
+
+		override public object Clone()
+		{
+			// MemberwiseClone makes a shallow copy, so any reference-type fields would be shared
+			// with the original.
+			return base.MemberwiseClone();
+		}
+
+		#endregion
+
+		#region IComparable Members
+		/// <summary>
+		/// Compares the current instance with another object of the same type and returns an integer that indicates whether
+		/// the current instance precedes, follows, or occurs in the same position in the sort order as the other object.
+		/// </summary>
+		/// <param name="obj">An object to compare with this instance.</param>
+		/// <returns>A 32-bit signed integer that indicates the relative order of the comparands.</returns>
+		public int CompareTo(Object obj)
+		{
+			// A non-null object that is not IMprlMaterialConcreteCHN makes the cast return null,
+			// and reading Fc from it throws. The comparison is reversed, so sorting puts higher
+			// strengths first.
+			if (obj == null) return 1;
+
+			// Otherwise, just compare the concrete strengths.
+			return (obj as SyneLin.MprlModel.Material.IMprlMaterialConcreteCHN).Fc.CompareTo(Fc);
+		}
+		#endregion
+
+		#region IPropertyBuild Members
+
+		/// <summary>
+		/// Returns a list of properties that must be updated in the context of the current object
+		/// </summary>
+		/// <returns>The list of changed properties.</returns>
+		public List<string> PrepareProperty()
+		{
+			// FckCube is not listed. OrderInCode is listed but is not defined in this class.
+			return new List<string> { "Name", "Fc", "Ft", "E", "G", "Poisson", "UnitMass", "SpecificHeat", "ThermalExpansion", "ThermalConductivity", "OrderInCode" };
+		}
+		/// <summary>
+		/// Rebuilds the values of properties that depend on other part of the ProMaterial class
+		/// </summary>
+		/// <returns>True if any values have been updated; otherwise, false.</returns>
+		public bool Rebuild()
+		{
+			// Nothing is derived, so this always returns true without changing state.
+			return true;
+		}
+		#endregion
+	}
+}

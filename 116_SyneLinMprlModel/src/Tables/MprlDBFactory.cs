@@ -1,0 +1,117 @@
+using SyneLin.MprlModel;
+using SyneLin.MprlModel.Tables.Xml;
+using System.Linq;
+using System;
+
+
+namespace SyneLin.MprlModel.Tables
+{
+    public class MprlDBFactory
+    {
+        public static MprlDBRoot CreateDBRoot()
+        {
+            return new MprlDBRoot();
+        }
+
+        /// <summary>
+        /// Returns false and leaves the root unchanged when a container of this type already
+        /// exists, so each type appears at most once.
+        /// </summary>
+        public static bool CreateContainer(MprlDBRoot root, TableContainerType containerType)
+        {
+            var containerTyp = root.TableTypeContainerList.Where(item => item.ContainerType == containerType).FirstOrDefault();
+
+            if (containerTyp != null) return false;
+
+            root.TableTypeContainerList.Add(new MprlTableTypeContainer(containerType));
+            return true;
+        }
+              
+        /// <summary>
+        /// Creates the container and the named group on demand, then finds or creates the table;
+        /// repeated calls with the same arguments return the same table id.
+        /// </summary>
+        public static Guid CreateElementHeaderTable(MprlDBRoot root, TableContainerType containerType, string tableGroupName, string tableName, Guid tableUniqueID)
+        {
+            var containerTyp = root.TableTypeContainerList.Where(item => item.ContainerType == containerType).FirstOrDefault();
+
+            if (containerTyp == null)
+            {
+                MprlDBFactory.CreateContainer(root, containerType);
+            }
+
+            // First is safe here because the container was either found or added just above.
+            var containerTypenew = root.TableTypeContainerList.Where(item => item.ContainerType == containerType).First();
+
+            // Groups are matched by name only; the first group with that name is reused.
+            var group = containerTypenew.Groups.Where(item => item.Name == tableGroupName).FirstOrDefault();
+
+            if (group == null)
+            {
+                group = new MprlTableGroup();
+                group.Name = tableGroupName;
+
+                containerTypenew.Groups.Add(group);
+            }
+
+            return CreateElementHeaderTable(containerTypenew, group, tableName, tableUniqueID);
+        }
+
+        public static Guid CreateElementHeaderTable(MprlTableTypeContainer container, MprlTableGroup group, string tableName, Guid tableUniqueID)
+        {
+            IMprlElementHeaderTable tableDB = null;
+
+            // An empty id means lookup by table name; otherwise the id alone decides and the name
+            // is ignored for matching.
+            if (tableUniqueID == Guid.Empty)
+            {
+                tableDB = group.Tables.Where(item => item.Name == tableName).FirstOrDefault();
+            }
+            else
+            {
+                tableDB = group.Tables.Where(item => item.UniqueTableID == tableUniqueID).FirstOrDefault();
+            }
+
+            if (tableDB == null)
+            {
+                // The container type picks the header table class; MaterialGroup1 and
+                // MaterialGroup2 share the material table, and unlisted types fall back to
+                // cross-section tables.
+                switch (container.ContainerType)
+                {
+                    case TableContainerType.CrossSectionGroup1:
+                        tableDB = new MprlCssElementHeaderTable();
+                        break;
+                    case TableContainerType.MaterialGroup1:
+                        tableDB = new MprlMaterialElementHeaderTable();
+                        break;
+                    case TableContainerType.PlateThicknessGroup1:
+                        tableDB = new MprlPlateThicknessHeaderTable();
+                        break;
+                    case TableContainerType.MaterialGroup2:
+                        tableDB = new MprlMaterialElementHeaderTable();
+                        break;
+                    case TableContainerType.FasteningElementGroup1:
+                        tableDB = new MprlFastenerElementHeaderTable();
+                        break;
+
+                    default:
+                        tableDB = new MprlCssElementHeaderTable();
+                        break;
+                }
+                tableDB.Name = tableName;
+
+                // With an empty id the table keeps the fresh Guid made in its constructor, and
+                // that new id is returned.
+                if (tableUniqueID != Guid.Empty)
+                {
+                    tableDB.UniqueTableID = tableUniqueID;
+                }
+
+                group.Tables.Add(tableDB);
+            }
+
+            return tableDB.UniqueTableID;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System.Linq;
+using System.Text.Json;
+using GALVENO;
+using SyneLin.MprlModel;
+using SyneLin.MprlModel.DataContract;
+using SyneLin.MprlModel.Mat.Concrete;
+using SyneLin.MprlModel.Material;
+
+namespace SyneLin.MprlModel.Tables
+{
+	/// <summary>
+	/// Builds an AASHTO concrete material from stored property records, or returns null when the
+	/// compressive strength record is absent.
+	/// </summary>
+	internal static class MprlElementDataConverterConcreteAASHTO
+	{
+		public static IMprlElement ConvertMaterialConcrete(MprlElementData source)
+		{
+			IMprlMatConcreteAASHTO obj = new MprlMaterialConcreteAASHTO();
+			// FirstOrDefault takes the first record with this name, so any later duplicates are
+			// ignored.
+			PropertyDescriptor property = source.Data.FirstOrDefault(x => x.Name == "IMprlMatConcreteAASHTO.Fc");
+			if (property == null)
+			{
+				return null;
+			}
+			obj.Fc = (double)property.Value;
+			// Eps_0 is optional; when its record is absent the property keeps its default from the
+			// constructor.
+			property = source.Data.FirstOrDefault(x => x.Name == "IMprlMatConcreteAASHTO.Eps_0");
+			if (property != null)
+			{
+				obj.Eps_0 = (double)property.Value;
+			}
+			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.Code_AASHTO_2012, source);
+			MprlElementDataConverterCommon.FillCommonMprlElementProperties(obj as IMprlElement, source);
+			return obj as IMprlElement;
+		}
+	}
+}

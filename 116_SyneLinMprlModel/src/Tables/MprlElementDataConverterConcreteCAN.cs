@@ -1,0 +1,60 @@
+using System.Linq;
+using System.Text.Json;
+using GALVENO;
+using SyneLin.MprlModel;
+using SyneLin.MprlModel.DataContract;
+using SyneLin.MprlModel.Mat.Concrete;
+using SyneLin.MprlModel.Material;
+
+namespace SyneLin.MprlModel.Tables
+{
+	/// <summary>
+	/// Builds a CSA A23.3 concrete material where only Fc is required and five further values are
+	/// optional.
+	/// </summary>
+	internal static class MprlElementDataConverterConcreteCAN
+	{
+		public static IMprlElement ConvertMaterialConcrete(MprlElementData source)
+		{
+			IMprlMaterialConcreteCAN obj = new MprlMaterialConcreteCAN();
+			PropertyDescriptor property = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteCAN.Fc");
+			if (property == null)
+			{
+				return null;
+			}
+			obj.Fc = (double)property.Value;
+			// Each optional record that is absent leaves the matching property at its constructor
+			// default rather than zero.
+			property = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteCAN.Fr");
+			if (property != null)
+			{
+				obj.Fr = (double)property.Value;
+			}
+			property = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteCAN.Fct");
+			if (property != null)
+			{
+				obj.Fct = (double)property.Value;
+			}
+			property = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteCAN.Epscp");
+			if (property != null)
+			{
+				obj.Epscp = (double)property.Value;
+			}
+			property = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteCAN.Epscu");
+			if (property != null)
+			{
+				obj.Epscu = (double)property.Value;
+			}
+			// This record is unboxed as bool, so a stored value of any other type throws.
+			property = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteCAN.CalculateDependentValues");
+			if (property != null)
+			{
+				obj.CalculateDependentValues = (bool)property.Value;
+			}
+			// Common data is filled after the specific values, so it runs only when Fc was found.
+			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.Code_CAN_A23_3_94, source);
+			MprlElementDataConverterCommon.FillCommonMprlElementProperties(obj as IMprlElement, source);
+			return obj as IMprlElement;
+		}
+	}
+}

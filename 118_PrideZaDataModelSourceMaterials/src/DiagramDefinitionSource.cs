@@ -1,0 +1,11 @@
+namespace PrideZa.DataModel.Source.Materials
+{
+	/// <summary>
+	/// Tells whether a diagram comes from the design code or from user input.
+	/// </summary>
+	public enum DiagramDefinitionSource
+	{
+		DefinedByDesignCode,
+		DefinedByUser
+	}
+}

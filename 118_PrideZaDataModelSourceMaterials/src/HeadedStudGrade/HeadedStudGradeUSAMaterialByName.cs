@@ -1,0 +1,7 @@
+namespace PrideZa.DataModel.Source.Materials.HeadedStudGrade;
+
+
+/// <summary>
+/// Represents a USA headed stud grade material given by name.
+/// </summary>
+public record HeadedStudGradeUSAMaterialByName : HeadedStudGradeMaterialByName;

@@ -1,0 +1,276 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace Zennefen.Api.Rfem.ConcreteFoundations {
+
+/// <summary>Holder for reflection information generated from zennefen/api/rfem/concrete_foundations/isolated_foundation.proto</summary>
+public static class IsolatedFoundationReflection {
+
+  #region Descriptor
+  /// <summary>
+  /// This is assigned only in the static constructor and never changes after that. All message and
+  /// enum descriptors of this file are obtained through it.
+  /// </summary>
+  private static pbr::FileDescriptor descriptor;
+
+  /// <summary>
+  /// This is the entry point that other files' reflection classes pass as a dependency when they
+  /// import this proto file.
+  /// </summary>
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
+  /// <summary>
+  /// The static constructor builds the descriptor once, under the runtime's type-initialization
+  /// lock. Reading Descriptor before this completes is not possible from outside, because the first
+  /// access triggers it.
+  /// </summary>
+  static IsolatedFoundationReflection() {
+    // The serialized file descriptor is embedded as base64 split across string literals and joined
+    // before decoding. A FormatException here would surface as a TypeInitializationException on
+    // first use of any type in this file, so the text must stay byte-exact.
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "Cj5kbHViYWwvYXBpL3JmZW0vY29uY3JldGVfZm91bmRhdGlvbnMvaXNvbGF0",
+          "ZWRfZm91bmRhdGlvbi5wcm90bxIkZGx1YmFsLmFwaS5yZmVtLmNvbmNyZXRl",
+          "X2ZvdW5kYXRpb25zGh5kbHViYWwvYXBpL2NvbW1vbi9jb21tb24ucHJvdG8a",
+          "J2RsdWJhbC9hcGkvcmZlbS9yZWZlcmVuY2VkX29iamVjdC5wcm90byLTRwoS",
+          "SXNvbGF0ZWRGb3VuZGF0aW9uEg8KAm5vGAEgASgFSACIAQESZQoPZm91bmRh",
+          "dGlvbl90eXBlGAIgASgOMkcuZGx1YmFsLmFwaS5yZmVtLmNvbmNyZXRlX2Zv",
+          "dW5kYXRpb25zLklzb2xhdGVkRm91bmRhdGlvbi5Gb3VuZGF0aW9uVHlwZUgB",
+          "iAEBEiYKGXVzZXJfZGVmaW5lZF9uYW1lX2VuYWJsZWQYAyABKAhIAogBARIR",
+          "CgRuYW1lGAQgASgJSAOIAQESLAoObm9kYWxfc3VwcG9ydHMYBSADKAVCFMLz",
+          "GBAIJRIMTm9kYWxTdXBwb3J0Ei0KDnBsYXRlX21hdGVyaWFsGAYgASgFQhDC",
+          "8xgMCBUSCE1hdGVyaWFsSASIAQESLgoPYnVja2V0X21hdGVyaWFsGAcgASgF",
+          "QhDC8xgMCBUSCE1hdGVyaWFsSAWIAQESJgoZZGVzaWduX3Byb3BlcnRpZXNf",
+          "ZW5hYmxlZBgIIAEoCEgGiAEBEm4KD2dlb21ldHJ5X2NvbmZpZxgJIAEoCzJQ",
+          "LmRsdWJhbC5hcGkucmZlbS5jb25jcmV0ZV9mb3VuZGF0aW9ucy5Jc29sYXRl",
+          "ZEZvdW5kYXRpb24uR2VvbWV0cnlDb25maWdUcmVlVGFibGVIB4gBARKDAQoa",
+          "cGxhdGVfcmVpbmZvcmNlbWVudF9jb25maWcYCiABKAsyWi5kbHViYWwuYXBp",
+          "LnJmZW0uY29uY3JldGVfZm91bmRhdGlvbnMuSXNvbGF0ZWRGb3VuZGF0aW9u",
+          "LlBsYXRlUmVpbmZvcmNlbWVudENvbmZpZ1RyZWVUYWJsZUgIiAEBEoUBChti",
+          "dWNrZXRfcmVpbmZvcmNlbWVudF9jb25maWcYCyABKAsyWy5kbHViYWwuYXBp",
+          "LnJmZW0uY29uY3JldGVfZm91bmRhdGlvbnMuSXNvbGF0ZWRGb3VuZGF0aW9u",
+          "LkJ1Y2tldFJlaW5mb3JjZW1lbnRDb25maWdUcmVlVGFibGVICYgBARKQAQoh",
+          "cm91Z2hfYnVja2V0X3JlaW5mb3JjZW1lbnRfY29uZmlnGAwgASgLMmAuZGx1",
+          "YmFsLmFwaS5yZmVtLmNvbmNyZXRlX2ZvdW5kYXRpb25zLklzb2xhdGVkRm91",
+          "bmRhdGlvbi5Sb3VnaEJ1Y2tldFJlaW5mb3JjZW1lbnRDb25maWdUcmVlVGFi",
+          "bGVICogBARKFAQobcG9ja2V0X3JlaW5mb3JjZW1lbnRfY29uZmlnGA0gASgL",
+          "MlsuZGx1YmFsLmFwaS5yZmVtLmNvbmNyZXRlX2ZvdW5kYXRpb25zLklzb2xh",
+          "dGVkRm91bmRhdGlvbi5Qb2NrZXRSZWluZm9yY2VtZW50Q29uZmlnVHJlZVRh",
+          "YmxlSAuIAQESNQoWcmVpbmZvcmNlbWVudF9tYXRlcmlhbBgOIAEoBUIQwvMY",
+          "DAgVEghNYXRlcmlhbEgMiAEBEmsKEnJlaW5mb3JjZW1lbnRfdHlwZRgPIAEo",
+          "DjJKLmRsdWJhbC5hcGkucmZlbS5jb25jcmV0ZV9mb3VuZGF0aW9ucy5Jc29s",
+          "YXRlZEZvdW5kYXRpb24uUmVpbmZvcmNlbWVudFR5cGVIDYgBARI2CilwbGF0",
+          "ZV9yZWluZm9yY2VtZW50X2F1dG9tYXRpY2FsbHlfZW5hYmxlZBgQIAEoCEgO",
+          "iAEBEnYKGGhvcml6b250YWxfc3RpcnJ1cHNfdHlwZRgRIAEoDjJPLmRsdWJh",
+          "bC5hcGkucmZlbS5jb25jcmV0ZV9mb3VuZGF0aW9ucy5Jc29sYXRlZEZvdW5k",
+          "YXRpb24uSG9yaXpvbnRhbFN0aXJydXBzVHlwZUgPiAEBEj4KMWJ1Y2tldF9w",
+          "b2NrZXRfcmVpbmZvcmNlbWVudF9hdXRvbWF0aWNhbGx5X2VuYWJsZWQYEiAB",
+          "KAhIEIgBARIwCiNjb25jcmV0ZV9jb3Zlcl91c2VyX2RlZmluZWRfZW5hYmxl",
+          "ZBgTIAEoCEgRiAEBEkQKN2NvbmNyZXRlX2NvdmVyX2RpZmZlcmVudF9hdF9j",
+          "cm9zc19zZWN0aW9uX3NpZGVzX2VuYWJsZWQYFCABKAhIEogBARIbCg5jb25j",
+          "cmV0ZV9jb3ZlchgVIAEoAUgTiAEBEicKGmNvbmNyZXRlX2NvdmVyX3N1cmZh",
+          "Y2VfdG9wGBYgASgBSBSIAQESKgodY29uY3JldGVfY292ZXJfc3VyZmFjZV9i",
+          "b3R0b20YFyABKAFIFYgBARIoChtjb25jcmV0ZV9jb3Zlcl9zdXJmYWNlX3Np",
+          "ZGUYGCABKAFIFogBARIsCh9jb25jcmV0ZV9jb3Zlcl9idWNrZXRfb3JfcG9j",
+          "a2V0GBkgASgBSBeIAQESHwoSY29uY3JldGVfY292ZXJfbWluGBogASgBSBiI",
+          "AQESKwoeY29uY3JldGVfY292ZXJfbWluX3N1cmZhY2VfdG9wGBsgASgBSBmI",
+          "AQESLgohY29uY3JldGVfY292ZXJfbWluX3N1cmZhY2VfYm90dG9tGBwgASgB",
+          "SBqIAQESLAofY29uY3JldGVfY292ZXJfbWluX3N1cmZhY2Vfc2lkZRgdIAEo",
+          "AUgbiAEBEjAKI2NvbmNyZXRlX2NvdmVyX21pbl9idWNrZXRfb3JfcG9ja2V0",
+          "GB4gASgBSByIAQESPAoTY29uY3JldGVfZHVyYWJpbGl0eRgfIAEoBUIawvMY",
+          "Fgh/EhJDb25jcmV0ZUR1cmFiaWxpdHlIHYgBARJICh9jb25jcmV0ZV9kdXJh",
+          "YmlsaXR5X3N1cmZhY2VfdG9wGCAgASgFQhrC8xgWCH8SEkNvbmNyZXRlRHVy",
+          "YWJpbGl0eUgeiAEBEksKImNvbmNyZXRlX2R1cmFiaWxpdHlfc3VyZmFjZV9i",
+          "b3R0b20YISABKAVCGsLzGBYIfxISQ29uY3JldGVEdXJhYmlsaXR5SB+IAQES",
+          "SQogY29uY3JldGVfZHVyYWJpbGl0eV9zdXJmYWNlX3NpZGUYIiABKAVCGsLz",
+          "GBYIfxISQ29uY3JldGVEdXJhYmlsaXR5SCCIAQESQwoaY29uY3JldGVfZHVy",
+          "YWJpbGl0eV9idWNrZXQYIyABKAVCGsLzGBYIfxISQ29uY3JldGVEdXJhYmls",
+          "aXR5SCGIAQESbgoUc29pbF9kZWZpbml0aW9uX3R5cGUYJCABKA4ySy5kbHVi",
+          "YWwuYXBpLnJmZW0uY29uY3JldGVfZm91bmRhdGlvbnMuSXNvbGF0ZWRGb3Vu",
+          "ZGF0aW9uLlNvaWxEZWZpbml0aW9uVHlwZUgiiAEBEnIKFnN1YnNvaWxfY29u",
+          "ZGl0aW9uX3R5cGUYJSABKA4yTS5kbHViYWwuYXBpLnJmZW0uY29uY3JldGVf",
+          "Zm91bmRhdGlvbnMuSXNvbGF0ZWRGb3VuZGF0aW9uLlN1YnNvaWxDb25kaXRp",
+          "b25UeXBlSCOIAQESMAoRc29pbF9sYXllcl9ib3R0b20YJiABKAVCEMLzGAwI",
+          "FRIITWF0ZXJpYWxIJIgBARIwChFzb2lsX2xheWVyX21pZGRsZRgnIAEoBUIQ",
+          "wvMYDAgVEghNYXRlcmlhbEgliAEBEi0KDnNvaWxfbGF5ZXJfdG9wGCggASgF",
+          "QhDC8xgMCBUSCE1hdGVyaWFsSCaIAQESbgoPc29pbF9wYXJhbWV0ZXJzGCkg",
+          "ASgLMlAuZGx1YmFsLmFwaS5yZmVtLmNvbmNyZXRlX2ZvdW5kYXRpb25zLklz",
+          "b2xhdGVkRm91bmRhdGlvbi5Tb2lsUGFyYW1ldGVyc1RyZWVUYWJsZUgniAEB",
+          "EhYKCXRvX2Rlc2lnbhgqIAEoCEgoiAEBEiQKDnNlbGVjdGVkX25vZGVzGCsg",
+          "AygFQgzC8xgICBgSBE5vZGUSJQoPbm9kZXNfdG9fZGVzaWduGCwgAygFQgzC",
+          "8xgICBgSBE5vZGUSLwoZbm9kZXNfcmVtb3ZlZF9mcm9tX2Rlc2lnbhgtIAMo",
+          "BUIMwvMYCAgYEgROb2RlEjEKG25vdF92YWxpZF9kZWFjdGl2YXRlZF9ub2Rl",
+          "cxguIAMoBUIMwvMYCAgYEgROb2RlEiAKE2FsbF9ub2Rlc190b19kZXNpZ24Y",
+          "LyABKAhIKYgBARJQCh1jb25jcmV0ZV9kZXNpZ25fY29uZmlndXJhdGlvbhgw",
+          "IAEoBUIkwvMYIAj2ARIbQ29uY3JldGVEZXNpZ25Db25maWd1cmF0aW9uSCqI",
+          "AQESWAohZ2VvdGVjaG5pY2FsX2Rlc2lnbl9jb25maWd1cmF0aW9uGDEgASgF",
+          "QijC8xgkCPUBEh9HZW90ZWNobmljYWxEZXNpZ25Db25maWd1cmF0aW9uSCuI",
+          "AQESKAoIYm9yZWhvbGUYMiABKAVCEcLzGA0IggESCEJvcmVob2xlSCyIAQES",
+          "cwoUYm9yZWhvbGVfc29pbF9sYXllcnMYMyABKAsyUC5kbHViYWwuYXBpLnJm",
+          "ZW0uY29uY3JldGVfZm91bmRhdGlvbnMuSXNvbGF0ZWRGb3VuZGF0aW9uLkJv",
+          "cmVob2xlU29pbExheWVyc1RhYmxlSC2IAQESGQoMaXNfZ2VuZXJhdGVkGDQg",
+          "ASgISC6IAQESGQoMZ2VuZXJhdGVkX2J5GDUgASgJSC+IAQESFAoHY29tbWVu",
+          "dBg2IAEoCUgwiAEBEiEKFGlkX2Zvcl9leHBvcnRfaW1wb3J0GDcgASgJSDGI",
+          "AQESJwoabWV0YWRhdGFfZm9yX2V4cG9ydF9pbXBvcnQYOCABKAlIMogBARp8",
+          "ChdHZW9tZXRyeUNvbmZpZ1RyZWVUYWJsZRJhCgRyb3dzGAEgAygLMlMuZGx1",
+          "YmFsLmFwaS5yZmVtLmNvbmNyZXRlX2ZvdW5kYXRpb25zLklzb2xhdGVkRm91",
+          "bmRhdGlvbi5HZW9tZXRyeUNvbmZpZ1RyZWVUYWJsZVJvdxqvAgoaR2VvbWV0",
+          "cnlDb25maWdUcmVlVGFibGVSb3cSEAoDa2V5GAEgASgJSACIAQESFAoHY2Fw",
+          "dGlvbhgCIAEoCUgBiAEBEhMKBnN5bWJvbBgDIAEoCUgCiAEBEiwKBXZhbHVl",
+          "GAQgASgLMhguZGx1YmFsLmFwaS5jb21tb24uVmFsdWVIA4gBARIRCgR1bml0",
+          "GAUgASgJSASIAQESYQoEcm93cxgGIAMoCzJTLmRsdWJhbC5hcGkucmZlbS5j",
+          "b25jcmV0ZV9mb3VuZGF0aW9ucy5Jc29sYXRlZEZvdW5kYXRpb24uR2VvbWV0",
+          "cnlDb25maWdUcmVlVGFibGVSb3dCBgoEX2tleUIKCghfY2FwdGlvbkIJCgdf",
+          "c3ltYm9sQggKBl92YWx1ZUIHCgVfdW5pdBqQAQohUGxhdGVSZWluZm9yY2Vt",
+          "ZW50Q29uZmlnVHJlZVRhYmxlEmsKBHJvd3MYASADKAsyXS5kbHViYWwuYXBp",
+          "LnJmZW0uY29uY3JldGVfZm91bmRhdGlvbnMuSXNvbGF0ZWRGb3VuZGF0aW9u",
+          "LlBsYXRlUmVpbmZvcmNlbWVudENvbmZpZ1RyZWVUYWJsZVJvdxrDAgokUGxh",
+          "dGVSZWluZm9yY2VtZW50Q29uZmlnVHJlZVRhYmxlUm93EhAKA2tleRgBIAEo",
+          "CUgAiAEBEhQKB2NhcHRpb24YAiABKAlIAYgBARITCgZzeW1ib2wYAyABKAlI",
+          "AogBARIsCgV2YWx1ZRgEIAEoCzIYLmRsdWJhbC5hcGkuY29tbW9uLlZhbHVl",
+          "SAOIAQESEQoEdW5pdBgFIAEoCUgEiAEBEmsKBHJvd3MYBiADKAsyXS5kbHVi",
+          "YWwuYXBpLnJmZW0uY29uY3JldGVfZm91bmRhdGlvbnMuSXNvbGF0ZWRGb3Vu",
+          "ZGF0aW9uLlBsYXRlUmVpbmZvcmNlbWVudENvbmZpZ1RyZWVUYWJsZVJvd0IG",
+          "CgRfa2V5QgoKCF9jYXB0aW9uQgkKB19zeW1ib2xCCAoGX3ZhbHVlQgcKBV91",
+          "bml0GpIBCiJCdWNrZXRSZWluZm9yY2VtZW50Q29uZmlnVHJlZVRhYmxlEmwK",
+          "BHJvd3MYASADKAsyXi5kbHViYWwuYXBpLnJmZW0uY29uY3JldGVfZm91bmRh",
+          "dGlvbnMuSXNvbGF0ZWRGb3VuZGF0aW9uLkJ1Y2tldFJlaW5mb3JjZW1lbnRD",
+          "b25maWdUcmVlVGFibGVSb3caxQIKJUJ1Y2tldFJlaW5mb3JjZW1lbnRDb25m",
+          "aWdUcmVlVGFibGVSb3cSEAoDa2V5GAEgASgJSACIAQESFAoHY2FwdGlvbhgC",
+          "IAEoCUgBiAEBEhMKBnN5bWJvbBgDIAEoCUgCiAEBEiwKBXZhbHVlGAQgASgL",
+          "MhguZGx1YmFsLmFwaS5jb21tb24uVmFsdWVIA4gBARIRCgR1bml0GAUgASgJ",
+          "SASIAQESbAoEcm93cxgGIAMoCzJeLmRsdWJhbC5hcGkucmZlbS5jb25jcmV0",
+          "ZV9mb3VuZGF0aW9ucy5Jc29sYXRlZEZvdW5kYXRpb24uQnVja2V0UmVpbmZv",
+          "cmNlbWVudENvbmZpZ1RyZWVUYWJsZVJvd0IGCgRfa2V5QgoKCF9jYXB0aW9u",
+          "QgkKB19zeW1ib2xCCAoGX3ZhbHVlQgcKBV91bml0GpwBCidSb3VnaEJ1Y2tl",
+          "dFJlaW5mb3JjZW1lbnRDb25maWdUcmVlVGFibGUScQoEcm93cxgBIAMoCzJj",
+          "LmRsdWJhbC5hcGkucmZlbS5jb25jcmV0ZV9mb3VuZGF0aW9ucy5Jc29sYXRl",
+          "ZEZvdW5kYXRpb24uUm91Z2hCdWNrZXRSZWluZm9yY2VtZW50Q29uZmlnVHJl",
+          "ZVRhYmxlUm93Gs8CCipSb3VnaEJ1Y2tldFJlaW5mb3JjZW1lbnRDb25maWdU",
+          "cmVlVGFibGVSb3cSEAoDa2V5GAEgASgJSACIAQESFAoHY2FwdGlvbhgCIAEo",
+          "CUgBiAEBEhMKBnN5bWJvbBgDIAEoCUgCiAEBEiwKBXZhbHVlGAQgASgLMhgu",
+          "ZGx1YmFsLmFwaS5jb21tb24uVmFsdWVIA4gBARIRCgR1bml0GAUgASgJSASI",
+          "AQEScQoEcm93cxgGIAMoCzJjLmRsdWJhbC5hcGkucmZlbS5jb25jcmV0ZV9m",
+          "b3VuZGF0aW9ucy5Jc29sYXRlZEZvdW5kYXRpb24uUm91Z2hCdWNrZXRSZWlu",
+          "Zm9yY2VtZW50Q29uZmlnVHJlZVRhYmxlUm93QgYKBF9rZXlCCgoIX2NhcHRp",
+          "b25CCQoHX3N5bWJvbEIICgZfdmFsdWVCBwoFX3VuaXQakgEKIlBvY2tldFJl",
+          "aW5mb3JjZW1lbnRDb25maWdUcmVlVGFibGUSbAoEcm93cxgBIAMoCzJeLmRs",
+          "dWJhbC5hcGkucmZlbS5jb25jcmV0ZV9mb3VuZGF0aW9ucy5Jc29sYXRlZEZv",
+          "dW5kYXRpb24uUG9ja2V0UmVpbmZvcmNlbWVudENvbmZpZ1RyZWVUYWJsZVJv",
+          "dxrFAgolUG9ja2V0UmVpbmZvcmNlbWVudENvbmZpZ1RyZWVUYWJsZVJvdxIQ",
+          "CgNrZXkYASABKAlIAIgBARIUCgdjYXB0aW9uGAIgASgJSAGIAQESEwoGc3lt",
+          "Ym9sGAMgASgJSAKIAQESLAoFdmFsdWUYBCABKAsyGC5kbHViYWwuYXBpLmNv",
+          "bW1vbi5WYWx1ZUgDiAEBEhEKBHVuaXQYBSABKAlIBIgBARJsCgRyb3dzGAYg",
+          "AygLMl4uZGx1YmFsLmFwaS5yZmVtLmNvbmNyZXRlX2ZvdW5kYXRpb25zLklz",
+          "b2xhdGVkRm91bmRhdGlvbi5Qb2NrZXRSZWluZm9yY2VtZW50Q29uZmlnVHJl",
+          "ZVRhYmxlUm93QgYKBF9rZXlCCgoIX2NhcHRpb25CCQoHX3N5bWJvbEIICgZf",
+          "dmFsdWVCBwoFX3VuaXQafAoXU29pbFBhcmFtZXRlcnNUcmVlVGFibGUSYQoE",
+          "cm93cxgBIAMoCzJTLmRsdWJhbC5hcGkucmZlbS5jb25jcmV0ZV9mb3VuZGF0",
+          "aW9ucy5Jc29sYXRlZEZvdW5kYXRpb24uU29pbFBhcmFtZXRlcnNUcmVlVGFi",
+          "bGVSb3carwIKGlNvaWxQYXJhbWV0ZXJzVHJlZVRhYmxlUm93EhAKA2tleRgB",
+          "IAEoCUgAiAEBEhQKB2NhcHRpb24YAiABKAlIAYgBARITCgZzeW1ib2wYAyAB",
+          "KAlIAogBARIsCgV2YWx1ZRgEIAEoCzIYLmRsdWJhbC5hcGkuY29tbW9uLlZh",
+          "bHVlSAOIAQESEQoEdW5pdBgFIAEoCUgEiAEBEmEKBHJvd3MYBiADKAsyUy5k",
+          "bHViYWwuYXBpLnJmZW0uY29uY3JldGVfZm91bmRhdGlvbnMuSXNvbGF0ZWRG",
+          "b3VuZGF0aW9uLlNvaWxQYXJhbWV0ZXJzVHJlZVRhYmxlUm93QgYKBF9rZXlC",
+          "CgoIX2NhcHRpb25CCQoHX3N5bWJvbEIICgZfdmFsdWVCBwoFX3VuaXQadwoX",
+          "Qm9yZWhvbGVTb2lsTGF5ZXJzVGFibGUSXAoEcm93cxgBIAMoCzJOLmRsdWJh",
+          "bC5hcGkucmZlbS5jb25jcmV0ZV9mb3VuZGF0aW9ucy5Jc29sYXRlZEZvdW5k",
+          "YXRpb24uQm9yZWhvbGVTb2lsTGF5ZXJzUm93GrcCChVCb3JlaG9sZVNvaWxM",
+          "YXllcnNSb3cSDwoCbm8YASABKAVIAIgBARIVCghsYXllcl9ubxgCIAEoBUgB",
+          "iAEBEhoKDXNvaWxfbWF0ZXJpYWwYAyABKAVIAogBARISCgVkZXB0aBgEIAEo",
+          "AUgDiAEBEiUKGGJvdHRvbV9vcmRpbmF0ZV9iZWxvd19nbBgFIAEoAUgEiAEB",
+          "Ei0KIGJvdHRvbV9vcmRpbmF0ZV9iZWxvd19mb3VuZGF0aW9uGAYgASgBSAWI",
+          "AQFCBQoDX25vQgsKCV9sYXllcl9ub0IQCg5fc29pbF9tYXRlcmlhbEIICgZf",
+          "ZGVwdGhCGwoZX2JvdHRvbV9vcmRpbmF0ZV9iZWxvd19nbEIjCiFfYm90dG9t",
+          "X29yZGluYXRlX2JlbG93X2ZvdW5kYXRpb24irQMKDkZvdW5kYXRpb25UeXBl",
+          "EhsKF0ZPVU5EQVRJT05fVFlQRV9VTktOT1dOEAASMQotRk9VTkRBVElPTl9U",
+          "WVBFX0JVQ0tFVF9GT1VOREFUSU9OX1JPVUdIX1dBTExTEAYSMgouRk9VTkRB",
+          "VElPTl9UWVBFX0JVQ0tFVF9GT1VOREFUSU9OX1NNT09USF9XQUxMUxAFEiIK",
+          "HkZPVU5EQVRJT05fVFlQRV9QQURfRk9VTkRBVElPThABEi8KK0ZPVU5EQVRJ",
+          "T05fVFlQRV9QQURfRk9VTkRBVElPTl9VTlJFSU5GT1JDRUQQAhIxCi1GT1VO",
+          "REFUSU9OX1RZUEVfUE9DS0VUX0ZPVU5EQVRJT05fUk9VR0hfV0FMTFMQBBIy",
+          "Ci5GT1VOREFUSU9OX1RZUEVfUE9DS0VUX0ZPVU5EQVRJT05fU01PT1RIX1dB",
+          "TExTEAMSJgoiRk9VTkRBVElPTl9UWVBFX1NURVBQRURfRk9VTkRBVElPThAH",
+          "EjMKL0ZPVU5EQVRJT05fVFlQRV9TVEVQUEVEX0ZPVU5EQVRJT05fVU5SRUlO",
+          "Rk9SQ0VEEAgidwoRUmVpbmZvcmNlbWVudFR5cGUSJgoiUkVJTkZPUkNFTUVO",
+          "VF9UWVBFX01FU0hfQU5EX1JFQkFSUxAAEhsKF1JFSU5GT1JDRU1FTlRfVFlQ",
+          "RV9NRVNIEAESHQoZUkVJTkZPUkNFTUVOVF9UWVBFX1JFQkFSUxACIoUBChZI",
+          "b3Jpem9udGFsU3RpcnJ1cHNUeXBlEi0KKUhPUklaT05UQUxfU1RJUlJVUFNf",
+          "VFlQRV9FTkNMT1NJTkdfQ09MVU1OEAASPAo4SE9SSVpPTlRBTF9TVElSUlVQ",
+          "U19UWVBFX0VOVElSRUxZX0xPQ0FURURfSU5fQlVDS0VUX1dBTEwQASKgAQoS",
+          "U29pbERlZmluaXRpb25UeXBlEicKI1NPSUxfREVGSU5JVElPTl9UWVBFX1NJ",
+          "TkdMRV9MQVlFUkVEEAASLgoqU09JTF9ERUZJTklUSU9OX1RZUEVfTVVMVElM",
+          "QVlFUkVEX0JPUkVIT0xFEAISMQotU09JTF9ERUZJTklUSU9OX1RZUEVfTVVM",
+          "VElMQVlFUkVEX1NPSUxfTUFTU0lGEAEiYAoUU3Vic29pbENvbmRpdGlvblR5",
+          "cGUSIgoeU1VCU09JTF9DT05ESVRJT05fVFlQRV9EUkFJTkVEEAASJAogU1VC",
+          "U09JTF9DT05ESVRJT05fVFlQRV9VTkRSQUlORUQQAUIFCgNfbm9CEgoQX2Zv",
+          "dW5kYXRpb25fdHlwZUIcChpfdXNlcl9kZWZpbmVkX25hbWVfZW5hYmxlZEIH",
+          "CgVfbmFtZUIRCg9fcGxhdGVfbWF0ZXJpYWxCEgoQX2J1Y2tldF9tYXRlcmlh",
+          "bEIcChpfZGVzaWduX3Byb3BlcnRpZXNfZW5hYmxlZEISChBfZ2VvbWV0cnlf",
+          "Y29uZmlnQh0KG19wbGF0ZV9yZWluZm9yY2VtZW50X2NvbmZpZ0IeChxfYnVj",
+          "a2V0X3JlaW5mb3JjZW1lbnRfY29uZmlnQiQKIl9yb3VnaF9idWNrZXRfcmVp",
+          "bmZvcmNlbWVudF9jb25maWdCHgocX3BvY2tldF9yZWluZm9yY2VtZW50X2Nv",
+          "bmZpZ0IZChdfcmVpbmZvcmNlbWVudF9tYXRlcmlhbEIVChNfcmVpbmZvcmNl",
+          "bWVudF90eXBlQiwKKl9wbGF0ZV9yZWluZm9yY2VtZW50X2F1dG9tYXRpY2Fs",
+          "bHlfZW5hYmxlZEIbChlfaG9yaXpvbnRhbF9zdGlycnVwc190eXBlQjQKMl9i",
+          "dWNrZXRfcG9ja2V0X3JlaW5mb3JjZW1lbnRfYXV0b21hdGljYWxseV9lbmFi",
+          "bGVkQiYKJF9jb25jcmV0ZV9jb3Zlcl91c2VyX2RlZmluZWRfZW5hYmxlZEI6",
+          "CjhfY29uY3JldGVfY292ZXJfZGlmZmVyZW50X2F0X2Nyb3NzX3NlY3Rpb25f",
+          "c2lkZXNfZW5hYmxlZEIRCg9fY29uY3JldGVfY292ZXJCHQobX2NvbmNyZXRl",
+          "X2NvdmVyX3N1cmZhY2VfdG9wQiAKHl9jb25jcmV0ZV9jb3Zlcl9zdXJmYWNl",
+          "X2JvdHRvbUIeChxfY29uY3JldGVfY292ZXJfc3VyZmFjZV9zaWRlQiIKIF9j",
+          "b25jcmV0ZV9jb3Zlcl9idWNrZXRfb3JfcG9ja2V0QhUKE19jb25jcmV0ZV9j",
+          "b3Zlcl9taW5CIQofX2NvbmNyZXRlX2NvdmVyX21pbl9zdXJmYWNlX3RvcEIk",
+          "CiJfY29uY3JldGVfY292ZXJfbWluX3N1cmZhY2VfYm90dG9tQiIKIF9jb25j",
+          "cmV0ZV9jb3Zlcl9taW5fc3VyZmFjZV9zaWRlQiYKJF9jb25jcmV0ZV9jb3Zl",
+          "cl9taW5fYnVja2V0X29yX3BvY2tldEIWChRfY29uY3JldGVfZHVyYWJpbGl0",
+          "eUIiCiBfY29uY3JldGVfZHVyYWJpbGl0eV9zdXJmYWNlX3RvcEIlCiNfY29u",
+          "Y3JldGVfZHVyYWJpbGl0eV9zdXJmYWNlX2JvdHRvbUIjCiFfY29uY3JldGVf",
+          "ZHVyYWJpbGl0eV9zdXJmYWNlX3NpZGVCHQobX2NvbmNyZXRlX2R1cmFiaWxp",
+          "dHlfYnVja2V0QhcKFV9zb2lsX2RlZmluaXRpb25fdHlwZUIZChdfc3Vic29p",
+          "bF9jb25kaXRpb25fdHlwZUIUChJfc29pbF9sYXllcl9ib3R0b21CFAoSX3Nv",
+          "aWxfbGF5ZXJfbWlkZGxlQhEKD19zb2lsX2xheWVyX3RvcEISChBfc29pbF9w",
+          "YXJhbWV0ZXJzQgwKCl90b19kZXNpZ25CFgoUX2FsbF9ub2Rlc190b19kZXNp",
+          "Z25CIAoeX2NvbmNyZXRlX2Rlc2lnbl9jb25maWd1cmF0aW9uQiQKIl9nZW90",
+          "ZWNobmljYWxfZGVzaWduX2NvbmZpZ3VyYXRpb25CCwoJX2JvcmVob2xlQhcK",
+          "FV9ib3JlaG9sZV9zb2lsX2xheWVyc0IPCg1faXNfZ2VuZXJhdGVkQg8KDV9n",
+          "ZW5lcmF0ZWRfYnlCCgoIX2NvbW1lbnRCFwoVX2lkX2Zvcl9leHBvcnRfaW1w",
+          "b3J0Qh0KG19tZXRhZGF0YV9mb3JfZXhwb3J0X2ltcG9ydGIGcHJvdG8z"));
+    // The dependency array must list the imported files' descriptors in the same order as the
+    // imports recorded in the serialized data. Touching those descriptors here also runs their
+    // static constructors first, so the types this file refers to can be resolved while it is
+    // built.
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { global::Zennefen.Api.Common.CommonReflection.Descriptor, global::Zennefen.Api.Rfem.ReferencedObjectReflection.Descriptor, },
+        new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation), global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Parser, new[]{ "No", "FoundationType", "UserDefinedNameEnabled", "Name", "NodalSupports", "PlateMaterial", "BucketMaterial", "DesignPropertiesEnabled", "GeometryConfig", "PlateReinforcementConfig", "BucketReinforcementConfig", "RoughBucketReinforcementConfig", "PocketReinforcementConfig", "ReinforcementMaterial", "ReinforcementType", "PlateReinforcementAutomaticallyEnabled", "HorizontalStirrupsType", "BucketPocketReinforcementAutomaticallyEnabled", "ConcreteCoverUserDefinedEnabled", "ConcreteCoverDifferentAtCrossSectionSidesEnabled", "ConcreteCover", "ConcreteCoverSurfaceTop", "ConcreteCoverSurfaceBottom", "ConcreteCoverSurfaceSide", "ConcreteCoverBucketOrPocket", "ConcreteCoverMin", "ConcreteCoverMinSurfaceTop", "ConcreteCoverMinSurfaceBottom", "ConcreteCoverMinSurfaceSide", "ConcreteCoverMinBucketOrPocket", "ConcreteDurability", "ConcreteDurabilitySurfaceTop", "ConcreteDurabilitySurfaceBottom", "ConcreteDurabilitySurfaceSide", "ConcreteDurabilityBucket", "SoilDefinitionType", "SubsoilConditionType", "SoilLayerBottom", "SoilLayerMiddle", "SoilLayerTop", "SoilParameters", "ToDesign", "SelectedNodes", "NodesToDesign", "NodesRemovedFromDesign", "NotValidDeactivatedNodes", "AllNodesToDesign", "ConcreteDesignConfiguration", "GeotechnicalDesignConfiguration", "Borehole", "BoreholeSoilLayers", "IsGenerated", "GeneratedBy", "Comment", "IdForExportImport", "MetadataForExportImport" }, new[]{ "No", "FoundationType", "UserDefinedNameEnabled", "Name", "PlateMaterial", "BucketMaterial", "DesignPropertiesEnabled", "GeometryConfig", "PlateReinforcementConfig", "BucketReinforcementConfig", "RoughBucketReinforcementConfig", "PocketReinforcementConfig", "ReinforcementMaterial", "ReinforcementType", "PlateReinforcementAutomaticallyEnabled", "HorizontalStirrupsType", "BucketPocketReinforcementAutomaticallyEnabled", "ConcreteCoverUserDefinedEnabled", "ConcreteCoverDifferentAtCrossSectionSidesEnabled", "ConcreteCover", "ConcreteCoverSurfaceTop", "ConcreteCoverSurfaceBottom", "ConcreteCoverSurfaceSide", "ConcreteCoverBucketOrPocket", "ConcreteCoverMin", "ConcreteCoverMinSurfaceTop", "ConcreteCoverMinSurfaceBottom", "ConcreteCoverMinSurfaceSide", "ConcreteCoverMinBucketOrPocket", "ConcreteDurability", "ConcreteDurabilitySurfaceTop", "ConcreteDurabilitySurfaceBottom", "ConcreteDurabilitySurfaceSide", "ConcreteDurabilityBucket", "SoilDefinitionType", "SubsoilConditionType", "SoilLayerBottom", "SoilLayerMiddle", "SoilLayerTop", "SoilParameters", "ToDesign", "AllNodesToDesign", "ConcreteDesignConfiguration", "GeotechnicalDesignConfiguration", "Borehole", "BoreholeSoilLayers", "IsGenerated", "GeneratedBy", "Comment", "IdForExportImport", "MetadataForExportImport" }, new[]{ typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.FoundationType), typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.ReinforcementType), typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.HorizontalStirrupsType), typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.SoilDefinitionType), typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.SubsoilConditionType) }, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.GeometryConfigTreeTable), global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.GeometryConfigTreeTable.Parser, new[]{ "Rows" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.GeometryConfigTreeTableRow), global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.GeometryConfigTreeTableRow.Parser, new[]{ "Key", "Caption", "Symbol", "Value", "Unit", "Rows" }, new[]{ "Key", "Caption", "Symbol", "Value", "Unit" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.PlateReinforcementConfigTreeTable), global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.PlateReinforcementConfigTreeTable.Parser, new[]{ "Rows" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.PlateReinforcementConfigTreeTableRow), global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.PlateReinforcementConfigTreeTableRow.Parser, new[]{ "Key", "Caption", "Symbol", "Value", "Unit", "Rows" }, new[]{ "Key", "Caption", "Symbol", "Value", "Unit" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.BucketReinforcementConfigTreeTable), global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.BucketReinforcementConfigTreeTable.Parser, new[]{ "Rows" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.BucketReinforcementConfigTreeTableRow), global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.BucketReinforcementConfigTreeTableRow.Parser, new[]{ "Key", "Caption", "Symbol", "Value", "Unit", "Rows" }, new[]{ "Key", "Caption", "Symbol", "Value", "Unit" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.RoughBucketReinforcementConfigTreeTable), global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.RoughBucketReinforcementConfigTreeTable.Parser, new[]{ "Rows" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.RoughBucketReinforcementConfigTreeTableRow), global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.RoughBucketReinforcementConfigTreeTableRow.Parser, new[]{ "Key", "Caption", "Symbol", "Value", "Unit", "Rows" }, new[]{ "Key", "Caption", "Symbol", "Value", "Unit" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.PocketReinforcementConfigTreeTable), global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.PocketReinforcementConfigTreeTable.Parser, new[]{ "Rows" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.PocketReinforcementConfigTreeTableRow), global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.PocketReinforcementConfigTreeTableRow.Parser, new[]{ "Key", "Caption", "Symbol", "Value", "Unit", "Rows" }, new[]{ "Key", "Caption", "Symbol", "Value", "Unit" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.SoilParametersTreeTable), global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.SoilParametersTreeTable.Parser, new[]{ "Rows" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.SoilParametersTreeTableRow), global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.SoilParametersTreeTableRow.Parser, new[]{ "Key", "Caption", "Symbol", "Value", "Unit", "Rows" }, new[]{ "Key", "Caption", "Symbol", "Value", "Unit" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.BoreholeSoilLayersTable), global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.BoreholeSoilLayersTable.Parser, new[]{ "Rows" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.BoreholeSoilLayersRow), global::Zennefen.Api.Rfem.ConcreteFoundations.IsolatedFoundation.Types.BoreholeSoilLayersRow.Parser, new[]{ "No", "LayerNo", "SoilMaterial", "Depth", "BottomOrdinateBelowGl", "BottomOrdinateBelowFoundation" }, new[]{ "No", "LayerNo", "SoilMaterial", "Depth", "BottomOrdinateBelowGl", "BottomOrdinateBelowFoundation" }, null, null, null)
+          })
+        }));
+  }
+  #endregion
+
+}
+
+}
+#endregion Designer generated code

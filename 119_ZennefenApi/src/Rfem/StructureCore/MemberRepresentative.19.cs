@@ -1,0 +1,787 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+using pb = global::Google.Protobuf;
+namespace Zennefen.Api.Rfem.StructureCore {
+
+  #region Messages
+  public sealed partial class MemberRepresentative : pb::IMessage<MemberRepresentative>, pb::IMessage, global::System.IEquatable<MemberRepresentative>, pb::IDeepCloneable<MemberRepresentative>, pb::IBufferMessage {
+      public static partial class Types {
+        public sealed partial class ConcreteLongitudinalReinforcementItemsRow : pb::IMessage<ConcreteLongitudinalReinforcementItemsRow>, pb::IMessage, global::System.IEquatable<ConcreteLongitudinalReinforcementItemsRow>, pb::IDeepCloneable<ConcreteLongitudinalReinforcementItemsRow>, pb::IBufferMessage {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void MergeFrom(ConcreteLongitudinalReinforcementItemsRow other) {
+              // A null source is a no-op and does not throw. This lets callers merge optional rows
+              // without checking them first.
+              if (other == null) {
+                return;
+              }
+              // Each scalar is copied only when the other row marks it as present. A field the
+              // other row explicitly set to zero, false or an empty string still overwrites this
+              // row's value. A field the other row never set leaves this row's value unchanged.
+              // Merging never clears a field.
+              if (other.HasNo) {
+                No = other.No;
+              }
+              if (other.HasName) {
+                Name = other.Name;
+              }
+              if (other.HasRebarType) {
+                RebarType = other.RebarType;
+              }
+              if (other.HasMaterial) {
+                Material = other.Material;
+              }
+              if (other.HasReinforcementPlacedInBendingCornerEnabled) {
+                ReinforcementPlacedInBendingCornerEnabled = other.ReinforcementPlacedInBendingCornerEnabled;
+              }
+              if (other.HasBarCountSymmetrical) {
+                BarCountSymmetrical = other.BarCountSymmetrical;
+              }
+              // Calculated values are merged like user inputs. A merged row can therefore carry a
+              // computed count from the other row next to an input count from this one, if only
+              // one of the pair was present.
+              if (other.HasBarCountSymmetricalCalculated) {
+                BarCountSymmetricalCalculated = other.BarCountSymmetricalCalculated;
+              }
+              // The auto settings (enabled, minimum, maximum, increment, priority) are copied one
+              // by one. A merge can combine a minimum from one row with a maximum from the other,
+              // and nothing here checks that the minimum stays below the maximum.
+              if (other.HasBarCountSymmetricalAutoEnabled) {
+                BarCountSymmetricalAutoEnabled = other.BarCountSymmetricalAutoEnabled;
+              }
+              if (other.HasBarCountSymmetricalAutoMinimum) {
+                BarCountSymmetricalAutoMinimum = other.BarCountSymmetricalAutoMinimum;
+              }
+              if (other.HasBarCountSymmetricalAutoMaximum) {
+                BarCountSymmetricalAutoMaximum = other.BarCountSymmetricalAutoMaximum;
+              }
+              if (other.HasBarCountSymmetricalAutoIncrement) {
+                BarCountSymmetricalAutoIncrement = other.BarCountSymmetricalAutoIncrement;
+              }
+              if (other.HasBarCountSymmetricalAutoPriority) {
+                BarCountSymmetricalAutoPriority = other.BarCountSymmetricalAutoPriority;
+              }
+              if (other.HasBarCountUnsymmetricalAtSide) {
+                BarCountUnsymmetricalAtSide = other.BarCountUnsymmetricalAtSide;
+              }
+              if (other.HasBarCountUnsymmetricalTopSide) {
+                BarCountUnsymmetricalTopSide = other.BarCountUnsymmetricalTopSide;
+              }
+              if (other.HasBarCountUnsymmetricalTopSideCalculated) {
+                BarCountUnsymmetricalTopSideCalculated = other.BarCountUnsymmetricalTopSideCalculated;
+              }
+              if (other.HasBarCountUnsymmetricalTopSideAutoEnabled) {
+                BarCountUnsymmetricalTopSideAutoEnabled = other.BarCountUnsymmetricalTopSideAutoEnabled;
+              }
+              if (other.HasBarCountUnsymmetricalTopSideAutoMinimum) {
+                BarCountUnsymmetricalTopSideAutoMinimum = other.BarCountUnsymmetricalTopSideAutoMinimum;
+              }
+              if (other.HasBarCountUnsymmetricalTopSideAutoMaximum) {
+                BarCountUnsymmetricalTopSideAutoMaximum = other.BarCountUnsymmetricalTopSideAutoMaximum;
+              }
+              if (other.HasBarCountUnsymmetricalTopSideAutoIncrement) {
+                BarCountUnsymmetricalTopSideAutoIncrement = other.BarCountUnsymmetricalTopSideAutoIncrement;
+              }
+              if (other.HasBarCountUnsymmetricalTopSideAutoPriority) {
+                BarCountUnsymmetricalTopSideAutoPriority = other.BarCountUnsymmetricalTopSideAutoPriority;
+              }
+              if (other.HasBarCountUnsymmetricalBottomSide) {
+                BarCountUnsymmetricalBottomSide = other.BarCountUnsymmetricalBottomSide;
+              }
+              if (other.HasBarCountUnsymmetricalBottomSideCalculated) {
+                BarCountUnsymmetricalBottomSideCalculated = other.BarCountUnsymmetricalBottomSideCalculated;
+              }
+              if (other.HasBarCountUnsymmetricalBottomSideAutoEnabled) {
+                BarCountUnsymmetricalBottomSideAutoEnabled = other.BarCountUnsymmetricalBottomSideAutoEnabled;
+              }
+              if (other.HasBarCountUnsymmetricalBottomSideAutoMinimum) {
+                BarCountUnsymmetricalBottomSideAutoMinimum = other.BarCountUnsymmetricalBottomSideAutoMinimum;
+              }
+              if (other.HasBarCountUnsymmetricalBottomSideAutoMaximum) {
+                BarCountUnsymmetricalBottomSideAutoMaximum = other.BarCountUnsymmetricalBottomSideAutoMaximum;
+              }
+              if (other.HasBarCountUnsymmetricalBottomSideAutoIncrement) {
+                BarCountUnsymmetricalBottomSideAutoIncrement = other.BarCountUnsymmetricalBottomSideAutoIncrement;
+              }
+              if (other.HasBarCountUnsymmetricalBottomSideAutoPriority) {
+                BarCountUnsymmetricalBottomSideAutoPriority = other.BarCountUnsymmetricalBottomSideAutoPriority;
+              }
+              if (other.HasBarCountTopSide) {
+                BarCountTopSide = other.BarCountTopSide;
+              }
+              if (other.HasBarCountTopSideCalculated) {
+                BarCountTopSideCalculated = other.BarCountTopSideCalculated;
+              }
+              if (other.HasBarCountTopSideAutoEnabled) {
+                BarCountTopSideAutoEnabled = other.BarCountTopSideAutoEnabled;
+              }
+              if (other.HasBarCountTopSideAutoMinimum) {
+                BarCountTopSideAutoMinimum = other.BarCountTopSideAutoMinimum;
+              }
+              if (other.HasBarCountTopSideAutoMaximum) {
+                BarCountTopSideAutoMaximum = other.BarCountTopSideAutoMaximum;
+              }
+              if (other.HasBarCountTopSideAutoIncrement) {
+                BarCountTopSideAutoIncrement = other.BarCountTopSideAutoIncrement;
+              }
+              if (other.HasBarCountTopSideAutoPriority) {
+                BarCountTopSideAutoPriority = other.BarCountTopSideAutoPriority;
+              }
+              if (other.HasBarCountBottomSide) {
+                BarCountBottomSide = other.BarCountBottomSide;
+              }
+              if (other.HasBarCountBottomSideCalculated) {
+                BarCountBottomSideCalculated = other.BarCountBottomSideCalculated;
+              }
+              if (other.HasBarCountBottomSideAutoEnabled) {
+                BarCountBottomSideAutoEnabled = other.BarCountBottomSideAutoEnabled;
+              }
+              if (other.HasBarCountBottomSideAutoMinimum) {
+                BarCountBottomSideAutoMinimum = other.BarCountBottomSideAutoMinimum;
+              }
+              if (other.HasBarCountBottomSideAutoMaximum) {
+                BarCountBottomSideAutoMaximum = other.BarCountBottomSideAutoMaximum;
+              }
+              if (other.HasBarCountBottomSideAutoIncrement) {
+                BarCountBottomSideAutoIncrement = other.BarCountBottomSideAutoIncrement;
+              }
+              if (other.HasBarCountBottomSideAutoPriority) {
+                BarCountBottomSideAutoPriority = other.BarCountBottomSideAutoPriority;
+              }
+              if (other.HasBarCountUniformlySurrounding) {
+                BarCountUniformlySurrounding = other.BarCountUniformlySurrounding;
+              }
+              if (other.HasBarCountUniformlySurroundingCalculated) {
+                BarCountUniformlySurroundingCalculated = other.BarCountUniformlySurroundingCalculated;
+              }
+              if (other.HasBarCountUniformlySurroundingAutoEnabled) {
+                BarCountUniformlySurroundingAutoEnabled = other.BarCountUniformlySurroundingAutoEnabled;
+              }
+              if (other.HasBarCountUniformlySurroundingAutoMinimum) {
+                BarCountUniformlySurroundingAutoMinimum = other.BarCountUniformlySurroundingAutoMinimum;
+              }
+              if (other.HasBarCountUniformlySurroundingAutoMaximum) {
+                BarCountUniformlySurroundingAutoMaximum = other.BarCountUniformlySurroundingAutoMaximum;
+              }
+              if (other.HasBarCountUniformlySurroundingAutoIncrement) {
+                BarCountUniformlySurroundingAutoIncrement = other.BarCountUniformlySurroundingAutoIncrement;
+              }
+              if (other.HasBarCountUniformlySurroundingAutoPriority) {
+                BarCountUniformlySurroundingAutoPriority = other.BarCountUniformlySurroundingAutoPriority;
+              }
+              if (other.HasBarCountLine) {
+                BarCountLine = other.BarCountLine;
+              }
+              if (other.HasBarCountLineCalculated) {
+                BarCountLineCalculated = other.BarCountLineCalculated;
+              }
+              if (other.HasBarCountLineAutoEnabled) {
+                BarCountLineAutoEnabled = other.BarCountLineAutoEnabled;
+              }
+              if (other.HasBarCountLineAutoMinimum) {
+                BarCountLineAutoMinimum = other.BarCountLineAutoMinimum;
+              }
+              if (other.HasBarCountLineAutoMaximum) {
+                BarCountLineAutoMaximum = other.BarCountLineAutoMaximum;
+              }
+              if (other.HasBarCountLineAutoIncrement) {
+                BarCountLineAutoIncrement = other.BarCountLineAutoIncrement;
+              }
+              if (other.HasBarCountLineAutoPriority) {
+                BarCountLineAutoPriority = other.BarCountLineAutoPriority;
+              }
+              if (other.HasBarCountCorner) {
+                BarCountCorner = other.BarCountCorner;
+              }
+              if (other.HasBarSizeDesignationSymmetrical) {
+                BarSizeDesignationSymmetrical = other.BarSizeDesignationSymmetrical;
+              }
+              if (other.HasBarSizeDesignationSymmetricalCalculated) {
+                BarSizeDesignationSymmetricalCalculated = other.BarSizeDesignationSymmetricalCalculated;
+              }
+              if (other.HasBarDiameterSymmetrical) {
+                BarDiameterSymmetrical = other.BarDiameterSymmetrical;
+              }
+              if (other.HasBarDiameterSymmetricalCalculated) {
+                BarDiameterSymmetricalCalculated = other.BarDiameterSymmetricalCalculated;
+              }
+              if (other.HasBarDiameterSymmetricalAutoEnabled) {
+                BarDiameterSymmetricalAutoEnabled = other.BarDiameterSymmetricalAutoEnabled;
+              }
+              // Size-designation bounds and diameter bounds are separate fields. Merging one of
+              // them does not update the other, so they can disagree after a merge.
+              if (other.HasBarSizeDesignationSymmetricalAutoMinimum) {
+                BarSizeDesignationSymmetricalAutoMinimum = other.BarSizeDesignationSymmetricalAutoMinimum;
+              }
+              if (other.HasBarDiameterSymmetricalAutoMinimum) {
+                BarDiameterSymmetricalAutoMinimum = other.BarDiameterSymmetricalAutoMinimum;
+              }
+              if (other.HasBarSizeDesignationSymmetricalAutoMaximum) {
+                BarSizeDesignationSymmetricalAutoMaximum = other.BarSizeDesignationSymmetricalAutoMaximum;
+              }
+              if (other.HasBarDiameterSymmetricalAutoMaximum) {
+                BarDiameterSymmetricalAutoMaximum = other.BarDiameterSymmetricalAutoMaximum;
+              }
+              // The diameters-enabled flag is merged on its own presence bit. The size and
+              // diameter lists below are appended even when the merged flag is false.
+              if (other.HasBarDiameterSymmetricalAutoDiametersEnabled) {
+                BarDiameterSymmetricalAutoDiametersEnabled = other.BarDiameterSymmetricalAutoDiametersEnabled;
+              }
+              // Repeated lists are appended, not replaced. If this row holds bar sizes [a] and
+              // other holds [b, c], the result is [a, b, c], and a size present in both rows
+              // appears twice. To replace the list instead, clear it before merging.
+              barDiameterSymmetricalAutoBarSizes_.Add(other.barDiameterSymmetricalAutoBarSizes_);
+              // The diameter list is appended on its own, separate from the bar-size list above.
+              // The two lists can therefore grow to different lengths if the rows held different
+              // counts.
+              barDiameterSymmetricalAutoDiameters_.Add(other.barDiameterSymmetricalAutoDiameters_);
+              if (other.HasBarDiameterSymmetricalAutoPriority) {
+                BarDiameterSymmetricalAutoPriority = other.BarDiameterSymmetricalAutoPriority;
+              }
+              if (other.HasBarSizeDesignationUnsymmetricalAtSide) {
+                BarSizeDesignationUnsymmetricalAtSide = other.BarSizeDesignationUnsymmetricalAtSide;
+              }
+              if (other.HasBarDiameterUnsymmetricalAtSide) {
+                BarDiameterUnsymmetricalAtSide = other.BarDiameterUnsymmetricalAtSide;
+              }
+              if (other.HasBarSizeDesignationUnsymmetricalTopSide) {
+                BarSizeDesignationUnsymmetricalTopSide = other.BarSizeDesignationUnsymmetricalTopSide;
+              }
+              if (other.HasBarSizeDesignationUnsymmetricalTopSideCalculated) {
+                BarSizeDesignationUnsymmetricalTopSideCalculated = other.BarSizeDesignationUnsymmetricalTopSideCalculated;
+              }
+              if (other.HasBarDiameterUnsymmetricalTopSide) {
+                BarDiameterUnsymmetricalTopSide = other.BarDiameterUnsymmetricalTopSide;
+              }
+              if (other.HasBarDiameterUnsymmetricalTopSideCalculated) {
+                BarDiameterUnsymmetricalTopSideCalculated = other.BarDiameterUnsymmetricalTopSideCalculated;
+              }
+              if (other.HasBarDiameterUnsymmetricalTopSideAutoEnabled) {
+                BarDiameterUnsymmetricalTopSideAutoEnabled = other.BarDiameterUnsymmetricalTopSideAutoEnabled;
+              }
+              if (other.HasBarSizeDesignationUnsymmetricalTopSideAutoMinimum) {
+                BarSizeDesignationUnsymmetricalTopSideAutoMinimum = other.BarSizeDesignationUnsymmetricalTopSideAutoMinimum;
+              }
+              if (other.HasBarDiameterUnsymmetricalTopSideAutoMinimum) {
+                BarDiameterUnsymmetricalTopSideAutoMinimum = other.BarDiameterUnsymmetricalTopSideAutoMinimum;
+              }
+              if (other.HasBarSizeDesignationUnsymmetricalTopSideAutoMaximum) {
+                BarSizeDesignationUnsymmetricalTopSideAutoMaximum = other.BarSizeDesignationUnsymmetricalTopSideAutoMaximum;
+              }
+              if (other.HasBarDiameterUnsymmetricalTopSideAutoMaximum) {
+                BarDiameterUnsymmetricalTopSideAutoMaximum = other.BarDiameterUnsymmetricalTopSideAutoMaximum;
+              }
+              if (other.HasBarDiameterUnsymmetricalTopSideAutoDiametersEnabled) {
+                BarDiameterUnsymmetricalTopSideAutoDiametersEnabled = other.BarDiameterUnsymmetricalTopSideAutoDiametersEnabled;
+              }
+              // Same append rule as for the symmetrical lists: the top-side sizes and diameters
+              // are concatenated, and duplicates are kept.
+              barDiameterUnsymmetricalTopSideAutoBarSizes_.Add(other.barDiameterUnsymmetricalTopSideAutoBarSizes_);
+              barDiameterUnsymmetricalTopSideAutoDiameters_.Add(other.barDiameterUnsymmetricalTopSideAutoDiameters_);
+              if (other.HasBarDiameterUnsymmetricalTopSideAutoPriority) {
+                BarDiameterUnsymmetricalTopSideAutoPriority = other.BarDiameterUnsymmetricalTopSideAutoPriority;
+              }
+              if (other.HasBarSizeDesignationUnsymmetricalBottomSide) {
+                BarSizeDesignationUnsymmetricalBottomSide = other.BarSizeDesignationUnsymmetricalBottomSide;
+              }
+              if (other.HasBarSizeDesignationUnsymmetricalBottomSideCalculated) {
+                BarSizeDesignationUnsymmetricalBottomSideCalculated = other.BarSizeDesignationUnsymmetricalBottomSideCalculated;
+              }
+              if (other.HasBarDiameterUnsymmetricalBottomSide) {
+                BarDiameterUnsymmetricalBottomSide = other.BarDiameterUnsymmetricalBottomSide;
+              }
+              if (other.HasBarDiameterUnsymmetricalBottomSideCalculated) {
+                BarDiameterUnsymmetricalBottomSideCalculated = other.BarDiameterUnsymmetricalBottomSideCalculated;
+              }
+              if (other.HasBarDiameterUnsymmetricalBottomSideAutoEnabled) {
+                BarDiameterUnsymmetricalBottomSideAutoEnabled = other.BarDiameterUnsymmetricalBottomSideAutoEnabled;
+              }
+              if (other.HasBarSizeDesignationUnsymmetricalBottomSideAutoMinimum) {
+                BarSizeDesignationUnsymmetricalBottomSideAutoMinimum = other.BarSizeDesignationUnsymmetricalBottomSideAutoMinimum;
+              }
+              if (other.HasBarDiameterUnsymmetricalBottomSideAutoMinimum) {
+                BarDiameterUnsymmetricalBottomSideAutoMinimum = other.BarDiameterUnsymmetricalBottomSideAutoMinimum;
+              }
+              if (other.HasBarSizeDesignationUnsymmetricalBottomSideAutoMaximum) {
+                BarSizeDesignationUnsymmetricalBottomSideAutoMaximum = other.BarSizeDesignationUnsymmetricalBottomSideAutoMaximum;
+              }
+              if (other.HasBarDiameterUnsymmetricalBottomSideAutoMaximum) {
+                BarDiameterUnsymmetricalBottomSideAutoMaximum = other.BarDiameterUnsymmetricalBottomSideAutoMaximum;
+              }
+              if (other.HasBarDiameterUnsymmetricalBottomSideAutoDiametersEnabled) {
+                BarDiameterUnsymmetricalBottomSideAutoDiametersEnabled = other.BarDiameterUnsymmetricalBottomSideAutoDiametersEnabled;
+              }
+              // Bottom-side lists are appended. Nothing is deduplicated or replaced.
+              barDiameterUnsymmetricalBottomSideAutoBarSizes_.Add(other.barDiameterUnsymmetricalBottomSideAutoBarSizes_);
+              barDiameterUnsymmetricalBottomSideAutoDiameters_.Add(other.barDiameterUnsymmetricalBottomSideAutoDiameters_);
+              if (other.HasBarDiameterUnsymmetricalBottomSideAutoPriority) {
+                BarDiameterUnsymmetricalBottomSideAutoPriority = other.BarDiameterUnsymmetricalBottomSideAutoPriority;
+              }
+              if (other.HasBarSizeDesignationTopSide) {
+                BarSizeDesignationTopSide = other.BarSizeDesignationTopSide;
+              }
+              if (other.HasBarSizeDesignationTopSideCalculated) {
+                BarSizeDesignationTopSideCalculated = other.BarSizeDesignationTopSideCalculated;
+              }
+              if (other.HasBarDiameterTopSide) {
+                BarDiameterTopSide = other.BarDiameterTopSide;
+              }
+              if (other.HasBarDiameterTopSideCalculated) {
+                BarDiameterTopSideCalculated = other.BarDiameterTopSideCalculated;
+              }
+              if (other.HasBarDiameterTopSideAutoEnabled) {
+                BarDiameterTopSideAutoEnabled = other.BarDiameterTopSideAutoEnabled;
+              }
+              if (other.HasBarSizeDesignationTopSideAutoMinimum) {
+                BarSizeDesignationTopSideAutoMinimum = other.BarSizeDesignationTopSideAutoMinimum;
+              }
+              if (other.HasBarDiameterTopSideAutoMinimum) {
+                BarDiameterTopSideAutoMinimum = other.BarDiameterTopSideAutoMinimum;
+              }
+              if (other.HasBarSizeDesignationTopSideAutoMaximum) {
+                BarSizeDesignationTopSideAutoMaximum = other.BarSizeDesignationTopSideAutoMaximum;
+              }
+              if (other.HasBarDiameterTopSideAutoMaximum) {
+                BarDiameterTopSideAutoMaximum = other.BarDiameterTopSideAutoMaximum;
+              }
+              if (other.HasBarDiameterTopSideAutoDiametersEnabled) {
+                BarDiameterTopSideAutoDiametersEnabled = other.BarDiameterTopSideAutoDiametersEnabled;
+              }
+              // Top-side lists are concatenated with the other row's values.
+              barDiameterTopSideAutoBarSizes_.Add(other.barDiameterTopSideAutoBarSizes_);
+              barDiameterTopSideAutoDiameters_.Add(other.barDiameterTopSideAutoDiameters_);
+              if (other.HasBarDiameterTopSideAutoPriority) {
+                BarDiameterTopSideAutoPriority = other.BarDiameterTopSideAutoPriority;
+              }
+              if (other.HasBarSizeDesignationBottomSide) {
+                BarSizeDesignationBottomSide = other.BarSizeDesignationBottomSide;
+              }
+              if (other.HasBarSizeDesignationBottomSideCalculated) {
+                BarSizeDesignationBottomSideCalculated = other.BarSizeDesignationBottomSideCalculated;
+              }
+              if (other.HasBarDiameterBottomSide) {
+                BarDiameterBottomSide = other.BarDiameterBottomSide;
+              }
+              if (other.HasBarDiameterBottomSideCalculated) {
+                BarDiameterBottomSideCalculated = other.BarDiameterBottomSideCalculated;
+              }
+              if (other.HasBarDiameterBottomSideAutoEnabled) {
+                BarDiameterBottomSideAutoEnabled = other.BarDiameterBottomSideAutoEnabled;
+              }
+              if (other.HasBarSizeDesignationBottomSideAutoMinimum) {
+                BarSizeDesignationBottomSideAutoMinimum = other.BarSizeDesignationBottomSideAutoMinimum;
+              }
+              if (other.HasBarDiameterBottomSideAutoMinimum) {
+                BarDiameterBottomSideAutoMinimum = other.BarDiameterBottomSideAutoMinimum;
+              }
+              if (other.HasBarSizeDesignationBottomSideAutoMaximum) {
+                BarSizeDesignationBottomSideAutoMaximum = other.BarSizeDesignationBottomSideAutoMaximum;
+              }
+              if (other.HasBarDiameterBottomSideAutoMaximum) {
+                BarDiameterBottomSideAutoMaximum = other.BarDiameterBottomSideAutoMaximum;
+              }
+              if (other.HasBarDiameterBottomSideAutoDiametersEnabled) {
+                BarDiameterBottomSideAutoDiametersEnabled = other.BarDiameterBottomSideAutoDiametersEnabled;
+              }
+              // Bottom-side lists are concatenated with the other row's values.
+              barDiameterBottomSideAutoBarSizes_.Add(other.barDiameterBottomSideAutoBarSizes_);
+              barDiameterBottomSideAutoDiameters_.Add(other.barDiameterBottomSideAutoDiameters_);
+              if (other.HasBarDiameterBottomSideAutoPriority) {
+                BarDiameterBottomSideAutoPriority = other.BarDiameterBottomSideAutoPriority;
+              }
+              if (other.HasBarSizeDesignationUniformlySurrounding) {
+                BarSizeDesignationUniformlySurrounding = other.BarSizeDesignationUniformlySurrounding;
+              }
+              if (other.HasBarSizeDesignationUniformlySurroundingCalculated) {
+                BarSizeDesignationUniformlySurroundingCalculated = other.BarSizeDesignationUniformlySurroundingCalculated;
+              }
+              if (other.HasBarDiameterUniformlySurrounding) {
+                BarDiameterUniformlySurrounding = other.BarDiameterUniformlySurrounding;
+              }
+              if (other.HasBarDiameterUniformlySurroundingCalculated) {
+                BarDiameterUniformlySurroundingCalculated = other.BarDiameterUniformlySurroundingCalculated;
+              }
+              if (other.HasBarDiameterUniformlySurroundingAutoEnabled) {
+                BarDiameterUniformlySurroundingAutoEnabled = other.BarDiameterUniformlySurroundingAutoEnabled;
+              }
+              if (other.HasBarSizeDesignationUniformlySurroundingAutoMinimum) {
+                BarSizeDesignationUniformlySurroundingAutoMinimum = other.BarSizeDesignationUniformlySurroundingAutoMinimum;
+              }
+              if (other.HasBarDiameterUniformlySurroundingAutoMinimum) {
+                BarDiameterUniformlySurroundingAutoMinimum = other.BarDiameterUniformlySurroundingAutoMinimum;
+              }
+              if (other.HasBarSizeDesignationUniformlySurroundingAutoMaximum) {
+                BarSizeDesignationUniformlySurroundingAutoMaximum = other.BarSizeDesignationUniformlySurroundingAutoMaximum;
+              }
+              if (other.HasBarDiameterUniformlySurroundingAutoMaximum) {
+                BarDiameterUniformlySurroundingAutoMaximum = other.BarDiameterUniformlySurroundingAutoMaximum;
+              }
+              if (other.HasBarDiameterUniformlySurroundingAutoDiametersEnabled) {
+                BarDiameterUniformlySurroundingAutoDiametersEnabled = other.BarDiameterUniformlySurroundingAutoDiametersEnabled;
+              }
+              // Uniformly-surrounding lists are concatenated with the other row's values.
+              barDiameterUniformlySurroundingAutoBarSizes_.Add(other.barDiameterUniformlySurroundingAutoBarSizes_);
+              barDiameterUniformlySurroundingAutoDiameters_.Add(other.barDiameterUniformlySurroundingAutoDiameters_);
+              if (other.HasBarDiameterUniformlySurroundingAutoPriority) {
+                BarDiameterUniformlySurroundingAutoPriority = other.BarDiameterUniformlySurroundingAutoPriority;
+              }
+              if (other.HasBarSizeDesignationLine) {
+                BarSizeDesignationLine = other.BarSizeDesignationLine;
+              }
+              if (other.HasBarSizeDesignationLineCalculated) {
+                BarSizeDesignationLineCalculated = other.BarSizeDesignationLineCalculated;
+              }
+              if (other.HasBarDiameterLine) {
+                BarDiameterLine = other.BarDiameterLine;
+              }
+              if (other.HasBarDiameterLineCalculated) {
+                BarDiameterLineCalculated = other.BarDiameterLineCalculated;
+              }
+              if (other.HasBarDiameterLineAutoEnabled) {
+                BarDiameterLineAutoEnabled = other.BarDiameterLineAutoEnabled;
+              }
+              if (other.HasBarSizeDesignationLineAutoMinimum) {
+                BarSizeDesignationLineAutoMinimum = other.BarSizeDesignationLineAutoMinimum;
+              }
+              if (other.HasBarDiameterLineAutoMinimum) {
+                BarDiameterLineAutoMinimum = other.BarDiameterLineAutoMinimum;
+              }
+              if (other.HasBarSizeDesignationLineAutoMaximum) {
+                BarSizeDesignationLineAutoMaximum = other.BarSizeDesignationLineAutoMaximum;
+              }
+              if (other.HasBarDiameterLineAutoMaximum) {
+                BarDiameterLineAutoMaximum = other.BarDiameterLineAutoMaximum;
+              }
+              if (other.HasBarDiameterLineAutoDiametersEnabled) {
+                BarDiameterLineAutoDiametersEnabled = other.BarDiameterLineAutoDiametersEnabled;
+              }
+              // Line lists are concatenated with the other row's values.
+              barDiameterLineAutoBarSizes_.Add(other.barDiameterLineAutoBarSizes_);
+              barDiameterLineAutoDiameters_.Add(other.barDiameterLineAutoDiameters_);
+              if (other.HasBarDiameterLineAutoPriority) {
+                BarDiameterLineAutoPriority = other.BarDiameterLineAutoPriority;
+              }
+              if (other.HasBarSizeDesignationSingle) {
+                BarSizeDesignationSingle = other.BarSizeDesignationSingle;
+              }
+              if (other.HasBarSizeDesignationSingleCalculated) {
+                BarSizeDesignationSingleCalculated = other.BarSizeDesignationSingleCalculated;
+              }
+              if (other.HasBarDiameterSingle) {
+                BarDiameterSingle = other.BarDiameterSingle;
+              }
+              if (other.HasBarDiameterSingleCalculated) {
+                BarDiameterSingleCalculated = other.BarDiameterSingleCalculated;
+              }
+              if (other.HasBarDiameterSingleAutoEnabled) {
+                BarDiameterSingleAutoEnabled = other.BarDiameterSingleAutoEnabled;
+              }
+              if (other.HasBarSizeDesignationSingleAutoMinimum) {
+                BarSizeDesignationSingleAutoMinimum = other.BarSizeDesignationSingleAutoMinimum;
+              }
+              if (other.HasBarDiameterSingleAutoMinimum) {
+                BarDiameterSingleAutoMinimum = other.BarDiameterSingleAutoMinimum;
+              }
+              if (other.HasBarSizeDesignationSingleAutoMaximum) {
+                BarSizeDesignationSingleAutoMaximum = other.BarSizeDesignationSingleAutoMaximum;
+              }
+              if (other.HasBarDiameterSingleAutoMaximum) {
+                BarDiameterSingleAutoMaximum = other.BarDiameterSingleAutoMaximum;
+              }
+              if (other.HasBarDiameterSingleAutoDiametersEnabled) {
+                BarDiameterSingleAutoDiametersEnabled = other.BarDiameterSingleAutoDiametersEnabled;
+              }
+              // Single-bar lists are concatenated with the other row's values.
+              barDiameterSingleAutoBarSizes_.Add(other.barDiameterSingleAutoBarSizes_);
+              barDiameterSingleAutoDiameters_.Add(other.barDiameterSingleAutoDiameters_);
+              if (other.HasBarDiameterSingleAutoPriority) {
+                BarDiameterSingleAutoPriority = other.BarDiameterSingleAutoPriority;
+              }
+              if (other.HasBarSizeDesignationCorner) {
+                BarSizeDesignationCorner = other.BarSizeDesignationCorner;
+              }
+              if (other.HasBarDiameterCorner) {
+                BarDiameterCorner = other.BarDiameterCorner;
+              }
+              // The property name is used exactly as the message defines it.
+              if (other.HasBaseDiamterReducedMultiEdit) {
+                BaseDiamterReducedMultiEdit = other.BaseDiamterReducedMultiEdit;
+              }
+              if (other.HasCornerReinforcementEnabled) {
+                CornerReinforcementEnabled = other.CornerReinforcementEnabled;
+              }
+              if (other.HasReinforcementAreaSymmetrical) {
+                ReinforcementAreaSymmetrical = other.ReinforcementAreaSymmetrical;
+              }
+              if (other.HasReinforcementAreaUnsymmetricalAtSide) {
+                ReinforcementAreaUnsymmetricalAtSide = other.ReinforcementAreaUnsymmetricalAtSide;
+              }
+              if (other.HasReinforcementAreaUnsymmetricalTopSide) {
+                ReinforcementAreaUnsymmetricalTopSide = other.ReinforcementAreaUnsymmetricalTopSide;
+              }
+              if (other.HasReinforcementAreaUnsymmetricalBottomSide) {
+                ReinforcementAreaUnsymmetricalBottomSide = other.ReinforcementAreaUnsymmetricalBottomSide;
+              }
+              if (other.HasReinforcementAreaTopSide) {
+                ReinforcementAreaTopSide = other.ReinforcementAreaTopSide;
+              }
+              if (other.HasReinforcementAreaBottomSide) {
+                ReinforcementAreaBottomSide = other.ReinforcementAreaBottomSide;
+              }
+              if (other.HasReinforcementAreaUniformlySurrounding) {
+                ReinforcementAreaUniformlySurrounding = other.ReinforcementAreaUniformlySurrounding;
+              }
+              if (other.HasReinforcementAreaLine) {
+                ReinforcementAreaLine = other.ReinforcementAreaLine;
+              }
+              if (other.HasReinforcementAreaSingle) {
+                ReinforcementAreaSingle = other.ReinforcementAreaSingle;
+              }
+              if (other.HasReinforcementAreaCorner) {
+                ReinforcementAreaCorner = other.ReinforcementAreaCorner;
+              }
+              // The total area is copied as given and is not recomputed from the per-side areas.
+              // After a partial merge it may not equal their sum.
+              if (other.HasReinforcementAreaTotal) {
+                ReinforcementAreaTotal = other.ReinforcementAreaTotal;
+              }
+              // The reference type is merged separately from the node and the x locations. A
+              // merged row can pair a reference type from one row with a location from the other.
+              if (other.HasSpanPositionReferenceType) {
+                SpanPositionReferenceType = other.SpanPositionReferenceType;
+              }
+              if (other.HasSpanPositionReferenceInternalNode) {
+                SpanPositionReferenceInternalNode = other.SpanPositionReferenceInternalNode;
+              }
+              // Relative and absolute locations are independent fields, and both can be present
+              // after a merge. Neither is derived from the other here.
+              if (other.HasSpanPositionReferenceXLocationRelative) {
+                SpanPositionReferenceXLocationRelative = other.SpanPositionReferenceXLocationRelative;
+              }
+              if (other.HasSpanPositionReferenceXLocationAbsolute) {
+                SpanPositionReferenceXLocationAbsolute = other.SpanPositionReferenceXLocationAbsolute;
+              }
+              if (other.HasSpanPositionDefinitionFormat) {
+                SpanPositionDefinitionFormat = other.SpanPositionDefinitionFormat;
+              }
+              // The span start and end are merged independently. A merge can leave the start past
+              // the end, and no ordering between them is checked.
+              if (other.HasSpanStartRelative) {
+                SpanStartRelative = other.SpanStartRelative;
+              }
+              if (other.HasSpanStartAbsolute) {
+                SpanStartAbsolute = other.SpanStartAbsolute;
+              }
+              if (other.HasSpanStartAutoEnabled) {
+                SpanStartAutoEnabled = other.SpanStartAutoEnabled;
+              }
+              if (other.HasSpanStartRelativeAutoCalculated) {
+                SpanStartRelativeAutoCalculated = other.SpanStartRelativeAutoCalculated;
+              }
+              if (other.HasSpanStartRelativeAutoMinimum) {
+                SpanStartRelativeAutoMinimum = other.SpanStartRelativeAutoMinimum;
+              }
+              if (other.HasSpanStartRelativeAutoMaximum) {
+                SpanStartRelativeAutoMaximum = other.SpanStartRelativeAutoMaximum;
+              }
+              if (other.HasSpanStartAbsoluteAutoCalculated) {
+                SpanStartAbsoluteAutoCalculated = other.SpanStartAbsoluteAutoCalculated;
+              }
+              if (other.HasSpanStartAbsoluteAutoMinimum) {
+                SpanStartAbsoluteAutoMinimum = other.SpanStartAbsoluteAutoMinimum;
+              }
+              if (other.HasSpanStartAbsoluteAutoMaximum) {
+                SpanStartAbsoluteAutoMaximum = other.SpanStartAbsoluteAutoMaximum;
+              }
+              if (other.HasSpanEndRelative) {
+                SpanEndRelative = other.SpanEndRelative;
+              }
+              if (other.HasSpanEndAbsolute) {
+                SpanEndAbsolute = other.SpanEndAbsolute;
+              }
+              if (other.HasSpanEndAutoEnabled) {
+                SpanEndAutoEnabled = other.SpanEndAutoEnabled;
+              }
+              if (other.HasSpanEndRelativeAutoCalculated) {
+                SpanEndRelativeAutoCalculated = other.SpanEndRelativeAutoCalculated;
+              }
+              if (other.HasSpanEndRelativeAutoMinimum) {
+                SpanEndRelativeAutoMinimum = other.SpanEndRelativeAutoMinimum;
+              }
+              if (other.HasSpanEndRelativeAutoMaximum) {
+                SpanEndRelativeAutoMaximum = other.SpanEndRelativeAutoMaximum;
+              }
+              if (other.HasSpanEndAbsoluteAutoCalculated) {
+                SpanEndAbsoluteAutoCalculated = other.SpanEndAbsoluteAutoCalculated;
+              }
+              if (other.HasSpanEndAbsoluteAutoMinimum) {
+                SpanEndAbsoluteAutoMinimum = other.SpanEndAbsoluteAutoMinimum;
+              }
+              if (other.HasSpanEndAbsoluteAutoMaximum) {
+                SpanEndAbsoluteAutoMaximum = other.SpanEndAbsoluteAutoMaximum;
+              }
+              if (other.HasSpanLocationAutoIncrement) {
+                SpanLocationAutoIncrement = other.SpanLocationAutoIncrement;
+              }
+              if (other.HasSpanLocationAutoPriority) {
+                SpanLocationAutoPriority = other.SpanLocationAutoPriority;
+              }
+              // The span length is copied as given and is not recomputed from the merged start and
+              // end.
+              if (other.HasSpanLength) {
+                SpanLength = other.SpanLength;
+              }
+              // The offset type and the individual side offsets are merged separately, so offsets
+              // from the other row remain even if the merged type does not use them.
+              if (other.HasAdditionalOffsetType) {
+                AdditionalOffsetType = other.AdditionalOffsetType;
+              }
+              if (other.HasAdditionalOffsetTypeSingleLine) {
+                AdditionalOffsetTypeSingleLine = other.AdditionalOffsetTypeSingleLine;
+              }
+              if (other.HasAdditionalOffsetCircle) {
+                AdditionalOffsetCircle = other.AdditionalOffsetCircle;
+              }
+              if (other.HasAdditionalOffsetTopSide) {
+                AdditionalOffsetTopSide = other.AdditionalOffsetTopSide;
+              }
+              if (other.HasAdditionalOffsetBottomSide) {
+                AdditionalOffsetBottomSide = other.AdditionalOffsetBottomSide;
+              }
+              if (other.HasAdditionalOffsetLeftSide) {
+                AdditionalOffsetLeftSide = other.AdditionalOffsetLeftSide;
+              }
+              if (other.HasAdditionalOffsetRightSide) {
+                AdditionalOffsetRightSide = other.AdditionalOffsetRightSide;
+              }
+              if (other.HasAdditionalOffsetReferenceType) {
+                AdditionalOffsetReferenceType = other.AdditionalOffsetReferenceType;
+              }
+              if (other.HasAdditionalOffsetReferenceTypeAtStart) {
+                AdditionalOffsetReferenceTypeAtStart = other.AdditionalOffsetReferenceTypeAtStart;
+              }
+              if (other.HasAdditionalOffsetReferenceTypeAtEnd) {
+                AdditionalOffsetReferenceTypeAtEnd = other.AdditionalOffsetReferenceTypeAtEnd;
+              }
+              if (other.HasAdditionalHorizontalOffset) {
+                AdditionalHorizontalOffset = other.AdditionalHorizontalOffset;
+              }
+              if (other.HasAdditionalHorizontalOffsetAtStart) {
+                AdditionalHorizontalOffsetAtStart = other.AdditionalHorizontalOffsetAtStart;
+              }
+              if (other.HasAdditionalHorizontalOffsetAtEnd) {
+                AdditionalHorizontalOffsetAtEnd = other.AdditionalHorizontalOffsetAtEnd;
+              }
+              if (other.HasAdditionalVerticalOffset) {
+                AdditionalVerticalOffset = other.AdditionalVerticalOffset;
+              }
+              if (other.HasAdditionalVerticalOffsetAtStart) {
+                AdditionalVerticalOffsetAtStart = other.AdditionalVerticalOffsetAtStart;
+              }
+              if (other.HasAdditionalVerticalOffsetAtEnd) {
+                AdditionalVerticalOffsetAtEnd = other.AdditionalVerticalOffsetAtEnd;
+              }
+              // Start and end anchorage settings are merged separately. The type, length and
+              // bending diameter of one end can come from different rows.
+              if (other.HasAnchorageStartAnchorType) {
+                AnchorageStartAnchorType = other.AnchorageStartAnchorType;
+              }
+              if (other.HasAnchorageStartAnchorLength) {
+                AnchorageStartAnchorLength = other.AnchorageStartAnchorLength;
+              }
+              if (other.HasAnchorageStartBendingDiameter) {
+                AnchorageStartBendingDiameter = other.AnchorageStartBendingDiameter;
+              }
+              if (other.HasAnchorageEndAnchorType) {
+                AnchorageEndAnchorType = other.AnchorageEndAnchorType;
+              }
+              if (other.HasAnchorageEndAnchorLength) {
+                AnchorageEndAnchorLength = other.AnchorageEndAnchorLength;
+              }
+              if (other.HasAnchorageEndBendingDiameter) {
+                AnchorageEndBendingDiameter = other.AnchorageEndBendingDiameter;
+              }
+              // Per-bar lengths and their min/max variants are copied as given and are not
+              // recomputed from the merged span or anchorage.
+              if (other.HasOneRebarLength) {
+                OneRebarLength = other.OneRebarLength;
+              }
+              if (other.HasOneRebarMinimalAndMaximalLength) {
+                OneRebarMinimalAndMaximalLength = other.OneRebarMinimalAndMaximalLength;
+              }
+              if (other.HasOneRebarUnsymmetricalAtSideLength) {
+                OneRebarUnsymmetricalAtSideLength = other.OneRebarUnsymmetricalAtSideLength;
+              }
+              if (other.HasOneRebarUnsymmetricalAtSideMinimalAndMaximalLength) {
+                OneRebarUnsymmetricalAtSideMinimalAndMaximalLength = other.OneRebarUnsymmetricalAtSideMinimalAndMaximalLength;
+              }
+              if (other.HasOneRebarUnsymmetricalTopSideLength) {
+                OneRebarUnsymmetricalTopSideLength = other.OneRebarUnsymmetricalTopSideLength;
+              }
+              if (other.HasOneRebarUnsymmetricalTopSideMinimalAndMaximalLength) {
+                OneRebarUnsymmetricalTopSideMinimalAndMaximalLength = other.OneRebarUnsymmetricalTopSideMinimalAndMaximalLength;
+              }
+              if (other.HasOneRebarUnsymmetricalBottomSideLength) {
+                OneRebarUnsymmetricalBottomSideLength = other.OneRebarUnsymmetricalBottomSideLength;
+              }
+              if (other.HasOneRebarUnsymmetricalBottomSideMinimalAndMaximalLength) {
+                OneRebarUnsymmetricalBottomSideMinimalAndMaximalLength = other.OneRebarUnsymmetricalBottomSideMinimalAndMaximalLength;
+              }
+              if (other.HasOneRebarCornerLength) {
+                OneRebarCornerLength = other.OneRebarCornerLength;
+              }
+              if (other.HasOneRebarCornerMinimalAndMaximalLength) {
+                OneRebarCornerMinimalAndMaximalLength = other.OneRebarCornerMinimalAndMaximalLength;
+              }
+              // The total length is taken from the other row if present, and is not derived from
+              // the bar count times the per-bar length.
+              if (other.HasLength) {
+                Length = other.Length;
+              }
+              // Per-bar weights are copied as given and are not recomputed from the merged
+              // diameter or length.
+              if (other.HasOneRebarWeight) {
+                OneRebarWeight = other.OneRebarWeight;
+              }
+              if (other.HasOneRebarMinimalAndMaximalWeight) {
+                OneRebarMinimalAndMaximalWeight = other.OneRebarMinimalAndMaximalWeight;
+              }
+              if (other.HasOneRebarUnsymmetricalAtSideWeight) {
+                OneRebarUnsymmetricalAtSideWeight = other.OneRebarUnsymmetricalAtSideWeight;
+              }
+              if (other.HasOneRebarUnsymmetricalAtSideMinimalAndMaximalWeight) {
+                OneRebarUnsymmetricalAtSideMinimalAndMaximalWeight = other.OneRebarUnsymmetricalAtSideMinimalAndMaximalWeight;
+              }
+              if (other.HasOneRebarUnsymmetricalTopSideWeight) {
+                OneRebarUnsymmetricalTopSideWeight = other.OneRebarUnsymmetricalTopSideWeight;
+              }
+              if (other.HasOneRebarUnsymmetricalTopSideMinimalAndMaximalWeight) {
+                OneRebarUnsymmetricalTopSideMinimalAndMaximalWeight = other.OneRebarUnsymmetricalTopSideMinimalAndMaximalWeight;
+              }
+              if (other.HasOneRebarUnsymmetricalBottomSideWeight) {
+                OneRebarUnsymmetricalBottomSideWeight = other.OneRebarUnsymmetricalBottomSideWeight;
+              }
+              if (other.HasOneRebarUnsymmetricalBottomSideMinimalAndMaximalWeight) {
+                OneRebarUnsymmetricalBottomSideMinimalAndMaximalWeight = other.OneRebarUnsymmetricalBottomSideMinimalAndMaximalWeight;
+              }
+              if (other.HasOneRebarCornerWeight) {
+                OneRebarCornerWeight = other.OneRebarCornerWeight;
+              }
+              if (other.HasOneRebarCornerMinimalAndMaximalWeight) {
+                OneRebarCornerMinimalAndMaximalWeight = other.OneRebarCornerMinimalAndMaximalWeight;
+              }
+              // The total weight is copied as given and may no longer match the merged per-bar
+              // weights and counts.
+              if (other.HasWeight) {
+                Weight = other.Weight;
+              }
+              // Fields the reader did not recognise are carried over, so a row parsed with a newer
+              // schema keeps those fields when it is merged and written out again.
+              _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+            }
+          }
+        }
+    }
+  #endregion
+}
+
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006

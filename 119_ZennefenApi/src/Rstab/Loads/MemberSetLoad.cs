@@ -1,0 +1,167 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+#region Messages
+namespace Zennefen.Api.Rstab.Loads {
+
+  /// <summary>
+  /// Member set load
+  /// </summary>
+  public sealed partial class MemberSetLoad : pb::IMessage<MemberSetLoad>
+      , pb::IBufferMessage
+  {
+    /// <summary>
+    /// Field-by-field value equality that returns at the first difference. Every field listed here
+    /// also has to feed the hash code, or equal records could hash apart and break dictionary and
+    /// set lookups. When a field is added to the message, its comparison has to be added here in
+    /// the same way.
+    /// </summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(MemberSetLoad other) {
+      // A null argument is never equal, so callers get false instead of an exception.
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      // The same instance is equal to itself without comparing any fields. This shortcut also
+      // covers fields holding NaN or unknown data, which would still compare equal further down.
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (No != other.No) return false;
+      if (LoadType != other.LoadType) return false;
+      // The repeated field is compared by its collection's own Equals, which looks at both count
+      // and element order. The same sets listed in a different order make the records unequal.
+      if(!memberSets_.Equals(other.memberSets_)) return false;
+      if (LoadCase != other.LoadCase) return false;
+      // Nested message fields are compared with object.Equals. Two unset (null) values are equal,
+      // but an unset value and a set empty message are not.
+      if (!object.Equals(CoordinateSystem, other.CoordinateSystem)) return false;
+      if (LoadDistribution != other.LoadDistribution) return false;
+      if (LoadDirection != other.LoadDirection) return false;
+      if (LoadDirectionOrientation != other.LoadDirectionOrientation) return false;
+      if (FormFindingDefinitionType != other.FormFindingDefinitionType) return false;
+      // Floating-point fields are compared by their bit pattern, not with ==. Two NaN values with
+      // the same bits count as equal, so a record holding NaN still equals itself and its clone.
+      // Positive and negative zero differ in their sign bit, so 0.0 and -0.0 make the records
+      // unequal even though 0.0 == -0.0 is true. No tolerance is applied: 0.1 + 0.2 and 0.3 differ
+      // in the last bit and are unequal.
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Magnitude, other.Magnitude)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Magnitude1, other.Magnitude1)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Magnitude2, other.Magnitude2)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Magnitude3, other.Magnitude3)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MagnitudeTC, other.MagnitudeTC)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MagnitudeTC1, other.MagnitudeTC1)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MagnitudeTC2, other.MagnitudeTC2)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MagnitudeTC3, other.MagnitudeTC3)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MagnitudeDeltaT, other.MagnitudeDeltaT)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MagnitudeDeltaT1, other.MagnitudeDeltaT1)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MagnitudeDeltaT2, other.MagnitudeDeltaT2)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MagnitudeDeltaT3, other.MagnitudeDeltaT3)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MagnitudeTT, other.MagnitudeTT)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MagnitudeTT1, other.MagnitudeTT1)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MagnitudeTT2, other.MagnitudeTT2)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MagnitudeTT3, other.MagnitudeTT3)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MagnitudeTB, other.MagnitudeTB)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MagnitudeTB1, other.MagnitudeTB1)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MagnitudeTB2, other.MagnitudeTB2)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MagnitudeTB3, other.MagnitudeTB3)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MassGlobal, other.MassGlobal)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MassX, other.MassX)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MassY, other.MassY)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(MassZ, other.MassZ)) return false;
+      // Each distance comes with a flag that says whether it is relative. The flag and both the
+      // absolute and relative values are all compared, so two records that differ only in the
+      // value that is not in use still count as unequal.
+      if (DistanceAIsDefinedAsRelative != other.DistanceAIsDefinedAsRelative) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(DistanceAAbsolute, other.DistanceAAbsolute)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(DistanceARelative, other.DistanceARelative)) return false;
+      if (DistanceBIsDefinedAsRelative != other.DistanceBIsDefinedAsRelative) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(DistanceBAbsolute, other.DistanceBAbsolute)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(DistanceBRelative, other.DistanceBRelative)) return false;
+      if (DistanceCIsDefinedAsRelative != other.DistanceCIsDefinedAsRelative) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(DistanceCAbsolute, other.DistanceCAbsolute)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(DistanceCRelative, other.DistanceCRelative)) return false;
+      if (CountN != other.CountN) return false;
+      if (VaryingLoadParametersAreDefinedAsRelative != other.VaryingLoadParametersAreDefinedAsRelative) return false;
+      // Ordering matters here too. The varying parameters and the flag that says whether they are
+      // sorted are compared separately, so the flag can make two records unequal even when the
+      // parameter data match.
+      if (!object.Equals(VaryingLoadParameters, other.VaryingLoadParameters)) return false;
+      if (VaryingLoadParametersSorted != other.VaryingLoadParametersSorted) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(AngularVelocity, other.AngularVelocity)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(AngularAcceleration, other.AngularAcceleration)) return false;
+      if (Definition != other.Definition) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Acceleration, other.Acceleration)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(InitialVelocity, other.InitialVelocity)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(EndVelocity, other.EndVelocity)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Distance, other.Distance)) return false;
+      if (AxisDefinitionType != other.AxisDefinitionType) return false;
+      if (!object.Equals(AxisDefinitionP1, other.AxisDefinitionP1)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(AxisDefinitionP1X, other.AxisDefinitionP1X)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(AxisDefinitionP1Y, other.AxisDefinitionP1Y)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(AxisDefinitionP1Z, other.AxisDefinitionP1Z)) return false;
+      if (!object.Equals(AxisDefinitionP2, other.AxisDefinitionP2)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(AxisDefinitionP2X, other.AxisDefinitionP2X)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(AxisDefinitionP2Y, other.AxisDefinitionP2Y)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(AxisDefinitionP2Z, other.AxisDefinitionP2Z)) return false;
+      if (AxisDefinitionAxis != other.AxisDefinitionAxis) return false;
+      if (AxisDefinitionAxisOrientation != other.AxisDefinitionAxisOrientation) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(FillingHeight, other.FillingHeight)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(CoatingContourThickness, other.CoatingContourThickness)) return false;
+      if (DistanceFromMemberSetEnd != other.DistanceFromMemberSetEnd) return false;
+      if (LoadIsOverTotalLength != other.LoadIsOverTotalLength) return false;
+      if (HasForceEccentricity != other.HasForceEccentricity) return false;
+      if (EccentricityHorizontalAlignment != other.EccentricityHorizontalAlignment) return false;
+      if (EccentricityVerticalAlignment != other.EccentricityVerticalAlignment) return false;
+      if (EccentricityCrossSectionMiddle != other.EccentricityCrossSectionMiddle) return false;
+      if (IsEccentricityAtEndDifferentFromStart != other.IsEccentricityAtEndDifferentFromStart) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(EccentricityYAtStart, other.EccentricityYAtStart)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(EccentricityZAtStart, other.EccentricityZAtStart)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(EccentricityYAtEnd, other.EccentricityYAtEnd)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(EccentricityZAtEnd, other.EccentricityZAtEnd)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(ReferencePointA, other.ReferencePointA)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(ReferencePointB, other.ReferencePointB)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(CoatingPolygonArea, other.CoatingPolygonArea)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(RotationAboutAxis, other.RotationAboutAxis)) return false;
+      // String fields are compared by their text, ordinally and case-sensitively. An empty string
+      // and an unset string are only equal if the property returns the same value for both.
+      if (Comment != other.Comment) return false;
+      if (IsGenerated != other.IsGenerated) return false;
+      if (GeneratingObjectInfo != other.GeneratingObjectInfo) return false;
+      if (FormFindingInternalForce != other.FormFindingInternalForce) return false;
+      if (FormFindingGeometryDefinition != other.FormFindingGeometryDefinition) return false;
+      if (FormFindingForceDefinition != other.FormFindingForceDefinition) return false;
+      if (FormFindingMagnitudeIsDefinedAsRelative != other.FormFindingMagnitudeIsDefinedAsRelative) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(FormFindingMagnitudeAbsolute, other.FormFindingMagnitudeAbsolute)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(FormFindingMagnitudeRelative, other.FormFindingMagnitudeRelative)) return false;
+      if (IndividualMassComponents != other.IndividualMassComponents) return false;
+      if (ImportSupportReaction != other.ImportSupportReaction) return false;
+      if (ImportSupportReactionModelName != other.ImportSupportReactionModelName) return false;
+      if (ImportSupportReactionModelDescription != other.ImportSupportReactionModelDescription) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(ImportSupportReactionLengthOfLine, other.ImportSupportReactionLengthOfLine)) return false;
+      if (ImportSupportReactionLoadDirection != other.ImportSupportReactionLoadDirection) return false;
+      if (HasLoadGraphicPositionBelow != other.HasLoadGraphicPositionBelow) return false;
+      if (!object.Equals(CoatingPolygonPoints, other.CoatingPolygonPoints)) return false;
+      if (PrestressTendonLoadDefinitionType != other.PrestressTendonLoadDefinitionType) return false;
+      if (PrestressTendonLoadDefinition != other.PrestressTendonLoadDefinition) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(PrestressTendonLoadRatio, other.PrestressTendonLoadRatio)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(PrestressTendonLoadAbsoluteValue, other.PrestressTendonLoadAbsoluteValue)) return false;
+      if (IdForExportImport != other.IdForExportImport) return false;
+      if (MetadataForExportImport != other.MetadataForExportImport) return false;
+      // Fields read from the wire that this type does not know are kept and compared as well. Two
+      // records with identical known fields can still be unequal when one of them was parsed from
+      // data holding extra fields.
+      return Equals(_unknownFields, other._unknownFields);
+    }
+  }
+
+  #endregion
+
+}
+
+#endregion Designer generated code

@@ -1,0 +1,15 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace Zennefen.Api.Rstab.Manipulation {
+
+  #region Messages
+
+  #endregion
+}
+
+#endregion Designer generated code

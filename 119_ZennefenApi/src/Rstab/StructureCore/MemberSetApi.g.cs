@@ -1,0 +1,435 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace Zennefen.Api.Rstab.StructureCore {
+
+#region Messages
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class MemberSet : pb::IMessage<MemberSet>
+    , pb::IBufferMessage {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static partial class Types {
+    [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+    public sealed partial class ConcreteShearReinforcementSpansRow : pb::IMessage<ConcreteShearReinforcementSpansRow>
+        , pb::IBufferMessage {
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (HasNo) hash ^= No.GetHashCode();
+        if (HasName) hash ^= Name.GetHashCode();
+        if (HasStirrupType) hash ^= StirrupType.GetHashCode();
+        if (HasMaterial) hash ^= Material.GetHashCode();
+        if (HasStirrupCount) hash ^= StirrupCount.GetHashCode();
+        if (HasStirrupBarSize) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(StirrupBarSize);
+        if (HasStirrupBarSizeCalculated) hash ^= StirrupBarSizeCalculated.GetHashCode();
+        if (HasStirrupDiameter) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(StirrupDiameter);
+        if (HasStirrupDiameterCalculated) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(StirrupDiameterCalculated);
+        if (HasStirrupDiameterAutoEnabled) hash ^= StirrupDiameterAutoEnabled.GetHashCode();
+        if (HasStirrupBarSizeAutoMinimum) hash ^= StirrupBarSizeAutoMinimum.GetHashCode();
+        if (HasStirrupDiameterAutoMinimum) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(StirrupDiameterAutoMinimum);
+        if (HasStirrupBarSizeAutoMaximum) hash ^= StirrupBarSizeAutoMaximum.GetHashCode();
+        if (HasStirrupDiameterAutoMaximum) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(StirrupDiameterAutoMaximum);
+        if (HasStirrupDiameterAutoDiametersEnabled) hash ^= StirrupDiameterAutoDiametersEnabled.GetHashCode();
+        hash ^= stirrupDiameterAutoBarSizes_.GetHashCode();
+        hash ^= stirrupDiameterAutoDiameters_.GetHashCode();
+        if (HasStirrupDiameterAutoPriority) hash ^= StirrupDiameterAutoPriority.GetHashCode();
+        if (HasStirrupDistances) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(StirrupDistances);
+        if (HasStirrupDistancesCalculated) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(StirrupDistancesCalculated);
+        if (HasStirrupDistancesAutoEnabled) hash ^= StirrupDistancesAutoEnabled.GetHashCode();
+        if (HasStirrupDistancesAutoMinimum) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(StirrupDistancesAutoMinimum);
+        if (HasStirrupDistancesAutoMaximum) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(StirrupDistancesAutoMaximum);
+        if (HasStirrupDistancesAutoIncrement) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(StirrupDistancesAutoIncrement);
+        if (HasStirrupDistancesAutoPriority) hash ^= StirrupDistancesAutoPriority.GetHashCode();
+        if (HasCrosstiesActive) hash ^= CrosstiesActive.GetHashCode();
+        if (HasCrosstiesDiameter) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(CrosstiesDiameter);
+        if (HasReinforcementArea) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ReinforcementArea);
+        if (HasHorizontalCrosstieReinforcementArea) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(HorizontalCrosstieReinforcementArea);
+        if (HasMinimalMaximalHorizontalCrosstieReinforcementArea) hash ^= MinimalMaximalHorizontalCrosstieReinforcementArea.GetHashCode();
+        if (HasVerticalCrosstieReinforcementArea) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(VerticalCrosstieReinforcementArea);
+        if (HasMinimalMaximalVerticalCrosstieReinforcementArea) hash ^= MinimalMaximalVerticalCrosstieReinforcementArea.GetHashCode();
+        if (HasTotalHorizontalReinforcementArea) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(TotalHorizontalReinforcementArea);
+        if (HasMinimalMaximalTotalHorizontalReinforcementArea) hash ^= MinimalMaximalTotalHorizontalReinforcementArea.GetHashCode();
+        if (HasTotalVerticalReinforcementArea) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(TotalVerticalReinforcementArea);
+        if (HasMinimalMaximalTotalVerticalReinforcementArea) hash ^= MinimalMaximalTotalVerticalReinforcementArea.GetHashCode();
+        if (HasSpanPositionReferenceType) hash ^= SpanPositionReferenceType.GetHashCode();
+        if (HasSpanPositionReferenceInternalNode) hash ^= SpanPositionReferenceInternalNode.GetHashCode();
+        if (HasSpanPositionReferenceXLocationRelative) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanPositionReferenceXLocationRelative);
+        if (HasSpanPositionReferenceXLocationAbsolute) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanPositionReferenceXLocationAbsolute);
+        if (HasSpanPositionDefinitionFormat) hash ^= SpanPositionDefinitionFormat.GetHashCode();
+        if (HasSpanStartRelative) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanStartRelative);
+        if (HasSpanStartAbsolute) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanStartAbsolute);
+        if (HasSpanStartAutoEnabled) hash ^= SpanStartAutoEnabled.GetHashCode();
+        if (HasSpanStartRelativeAutoCalculated) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanStartRelativeAutoCalculated);
+        if (HasSpanStartRelativeAutoMinimum) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanStartRelativeAutoMinimum);
+        if (HasSpanStartRelativeAutoMaximum) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanStartRelativeAutoMaximum);
+        if (HasSpanStartAbsoluteAutoCalculated) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanStartAbsoluteAutoCalculated);
+        if (HasSpanStartAbsoluteAutoMinimum) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanStartAbsoluteAutoMinimum);
+        if (HasSpanStartAbsoluteAutoMaximum) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanStartAbsoluteAutoMaximum);
+        if (HasSpanEndRelative) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanEndRelative);
+        if (HasSpanEndAbsolute) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanEndAbsolute);
+        if (HasSpanEndAutoEnabled) hash ^= SpanEndAutoEnabled.GetHashCode();
+        if (HasSpanEndRelativeAutoCalculated) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanEndRelativeAutoCalculated);
+        if (HasSpanEndRelativeAutoMinimum) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanEndRelativeAutoMinimum);
+        if (HasSpanEndRelativeAutoMaximum) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanEndRelativeAutoMaximum);
+        if (HasSpanEndAbsoluteAutoCalculated) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanEndAbsoluteAutoCalculated);
+        if (HasSpanEndAbsoluteAutoMinimum) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanEndAbsoluteAutoMinimum);
+        if (HasSpanEndAbsoluteAutoMaximum) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanEndAbsoluteAutoMaximum);
+        if (HasSpanLocationAutoIncrement) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanLocationAutoIncrement);
+        if (HasSpanLocationAutoPriority) hash ^= SpanLocationAutoPriority.GetHashCode();
+        if (HasSpanLength) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SpanLength);
+        if (HasStirrupLayoutRule) hash ^= StirrupLayoutRule.GetHashCode();
+        if (HasStirrupStartOffset) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(StirrupStartOffset);
+        if (HasStirrupEndOffset) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(StirrupEndOffset);
+        if (HasOneStirrupLength) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(OneStirrupLength);
+        if (HasMinimalAndMaximalStirrupLength) hash ^= MinimalAndMaximalStirrupLength.GetHashCode();
+        if (HasAllStirrupsLength) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(AllStirrupsLength);
+        if (HasOneStirrupWeight) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(OneStirrupWeight);
+        if (HasMinimalAndMaximalStirrupWeight) hash ^= MinimalAndMaximalStirrupWeight.GetHashCode();
+        if (HasAllStirrupsWeight) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(AllStirrupsWeight);
+        if (HasOneCrosstieLength) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(OneCrosstieLength);
+        if (HasMinimalAndMaximalCrosstieLength) hash ^= MinimalAndMaximalCrosstieLength.GetHashCode();
+        if (HasAllCrosstiesLenght) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(AllCrosstiesLenght);
+        if (HasOneCrosstieWeight) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(OneCrosstieWeight);
+        if (HasMinimalAndMaximalCrosstieWeight) hash ^= MinimalAndMaximalCrosstieWeight.GetHashCode();
+        if (HasAllCrosstiesWeight) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(AllCrosstiesWeight);
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+        output.WriteRawMessage(this);
+      }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+        if (HasNo) {
+          output.WriteRawTag(8);
+          output.WriteInt32(No);
+        }
+        if (HasName) {
+          output.WriteRawTag(18);
+          output.WriteString(Name);
+        }
+        if (HasStirrupType) {
+          output.WriteRawTag(24);
+          output.WriteEnum((int) StirrupType);
+        }
+        if (HasMaterial) {
+          output.WriteRawTag(32);
+          output.WriteInt32(Material);
+        }
+        if (HasStirrupCount) {
+          output.WriteRawTag(40);
+          output.WriteInt32(StirrupCount);
+        }
+        if (HasStirrupBarSize) {
+          output.WriteRawTag(49);
+          output.WriteDouble(StirrupBarSize);
+        }
+        if (HasStirrupBarSizeCalculated) {
+          output.WriteRawTag(56);
+          output.WriteEnum((int) StirrupBarSizeCalculated);
+        }
+        if (HasStirrupDiameter) {
+          output.WriteRawTag(65);
+          output.WriteDouble(StirrupDiameter);
+        }
+        if (HasStirrupDiameterCalculated) {
+          output.WriteRawTag(73);
+          output.WriteDouble(StirrupDiameterCalculated);
+        }
+        if (HasStirrupDiameterAutoEnabled) {
+          output.WriteRawTag(80);
+          output.WriteBool(StirrupDiameterAutoEnabled);
+        }
+        if (HasStirrupBarSizeAutoMinimum) {
+          output.WriteRawTag(88);
+          output.WriteEnum((int) StirrupBarSizeAutoMinimum);
+        }
+        if (HasStirrupDiameterAutoMinimum) {
+          output.WriteRawTag(97);
+          output.WriteDouble(StirrupDiameterAutoMinimum);
+        }
+        if (HasStirrupBarSizeAutoMaximum) {
+          output.WriteRawTag(104);
+          output.WriteEnum((int) StirrupBarSizeAutoMaximum);
+        }
+        if (HasStirrupDiameterAutoMaximum) {
+          output.WriteRawTag(113);
+          output.WriteDouble(StirrupDiameterAutoMaximum);
+        }
+        if (HasStirrupDiameterAutoDiametersEnabled) {
+          output.WriteRawTag(120);
+          output.WriteBool(StirrupDiameterAutoDiametersEnabled);
+        }
+        stirrupDiameterAutoBarSizes_.WriteTo(ref output, _repeated_stirrupDiameterAutoBarSizes_codec);
+        stirrupDiameterAutoDiameters_.WriteTo(ref output, _repeated_stirrupDiameterAutoDiameters_codec);
+        if (HasStirrupDiameterAutoPriority) {
+          output.WriteRawTag(144, 1);
+          output.WriteInt32(StirrupDiameterAutoPriority);
+        }
+        if (HasStirrupDistances) {
+          output.WriteRawTag(153, 1);
+          output.WriteDouble(StirrupDistances);
+        }
+        if (HasStirrupDistancesCalculated) {
+          output.WriteRawTag(161, 1);
+          output.WriteDouble(StirrupDistancesCalculated);
+        }
+        if (HasStirrupDistancesAutoEnabled) {
+          output.WriteRawTag(168, 1);
+          output.WriteBool(StirrupDistancesAutoEnabled);
+        }
+        if (HasStirrupDistancesAutoMinimum) {
+          output.WriteRawTag(177, 1);
+          output.WriteDouble(StirrupDistancesAutoMinimum);
+        }
+        if (HasStirrupDistancesAutoMaximum) {
+          output.WriteRawTag(185, 1);
+          output.WriteDouble(StirrupDistancesAutoMaximum);
+        }
+        if (HasStirrupDistancesAutoIncrement) {
+          output.WriteRawTag(193, 1);
+          output.WriteDouble(StirrupDistancesAutoIncrement);
+        }
+        if (HasStirrupDistancesAutoPriority) {
+          output.WriteRawTag(200, 1);
+          output.WriteInt32(StirrupDistancesAutoPriority);
+        }
+        if (HasCrosstiesActive) {
+          output.WriteRawTag(208, 1);
+          output.WriteBool(CrosstiesActive);
+        }
+        if (HasCrosstiesDiameter) {
+          output.WriteRawTag(217, 1);
+          output.WriteDouble(CrosstiesDiameter);
+        }
+        if (HasReinforcementArea) {
+          output.WriteRawTag(225, 1);
+          output.WriteDouble(ReinforcementArea);
+        }
+        if (HasHorizontalCrosstieReinforcementArea) {
+          output.WriteRawTag(233, 1);
+          output.WriteDouble(HorizontalCrosstieReinforcementArea);
+        }
+        if (HasMinimalMaximalHorizontalCrosstieReinforcementArea) {
+          output.WriteRawTag(242, 1);
+          output.WriteString(MinimalMaximalHorizontalCrosstieReinforcementArea);
+        }
+        if (HasVerticalCrosstieReinforcementArea) {
+          output.WriteRawTag(249, 1);
+          output.WriteDouble(VerticalCrosstieReinforcementArea);
+        }
+        if (HasMinimalMaximalVerticalCrosstieReinforcementArea) {
+          output.WriteRawTag(130, 2);
+          output.WriteString(MinimalMaximalVerticalCrosstieReinforcementArea);
+        }
+        if (HasTotalHorizontalReinforcementArea) {
+          output.WriteRawTag(137, 2);
+          output.WriteDouble(TotalHorizontalReinforcementArea);
+        }
+        if (HasMinimalMaximalTotalHorizontalReinforcementArea) {
+          output.WriteRawTag(146, 2);
+          output.WriteString(MinimalMaximalTotalHorizontalReinforcementArea);
+        }
+        if (HasTotalVerticalReinforcementArea) {
+          output.WriteRawTag(153, 2);
+          output.WriteDouble(TotalVerticalReinforcementArea);
+        }
+        if (HasMinimalMaximalTotalVerticalReinforcementArea) {
+          output.WriteRawTag(162, 2);
+          output.WriteString(MinimalMaximalTotalVerticalReinforcementArea);
+        }
+        if (HasSpanPositionReferenceType) {
+          output.WriteRawTag(168, 2);
+          output.WriteEnum((int) SpanPositionReferenceType);
+        }
+        if (HasSpanPositionReferenceInternalNode) {
+          output.WriteRawTag(176, 2);
+          output.WriteInt32(SpanPositionReferenceInternalNode);
+        }
+        if (HasSpanPositionReferenceXLocationRelative) {
+          output.WriteRawTag(185, 2);
+          output.WriteDouble(SpanPositionReferenceXLocationRelative);
+        }
+        if (HasSpanPositionReferenceXLocationAbsolute) {
+          output.WriteRawTag(193, 2);
+          output.WriteDouble(SpanPositionReferenceXLocationAbsolute);
+        }
+        if (HasSpanPositionDefinitionFormat) {
+          output.WriteRawTag(200, 2);
+          output.WriteEnum((int) SpanPositionDefinitionFormat);
+        }
+        if (HasSpanStartRelative) {
+          output.WriteRawTag(209, 2);
+          output.WriteDouble(SpanStartRelative);
+        }
+        if (HasSpanStartAbsolute) {
+          output.WriteRawTag(217, 2);
+          output.WriteDouble(SpanStartAbsolute);
+        }
+        if (HasSpanStartAutoEnabled) {
+          output.WriteRawTag(224, 2);
+          output.WriteBool(SpanStartAutoEnabled);
+        }
+        if (HasSpanStartRelativeAutoCalculated) {
+          output.WriteRawTag(233, 2);
+          output.WriteDouble(SpanStartRelativeAutoCalculated);
+        }
+        if (HasSpanStartRelativeAutoMinimum) {
+          output.WriteRawTag(241, 2);
+          output.WriteDouble(SpanStartRelativeAutoMinimum);
+        }
+        if (HasSpanStartRelativeAutoMaximum) {
+          output.WriteRawTag(249, 2);
+          output.WriteDouble(SpanStartRelativeAutoMaximum);
+        }
+        if (HasSpanStartAbsoluteAutoCalculated) {
+          output.WriteRawTag(129, 3);
+          output.WriteDouble(SpanStartAbsoluteAutoCalculated);
+        }
+        if (HasSpanStartAbsoluteAutoMinimum) {
+          output.WriteRawTag(137, 3);
+          output.WriteDouble(SpanStartAbsoluteAutoMinimum);
+        }
+        if (HasSpanStartAbsoluteAutoMaximum) {
+          output.WriteRawTag(145, 3);
+          output.WriteDouble(SpanStartAbsoluteAutoMaximum);
+        }
+        if (HasSpanEndRelative) {
+          output.WriteRawTag(153, 3);
+          output.WriteDouble(SpanEndRelative);
+        }
+        if (HasSpanEndAbsolute) {
+          output.WriteRawTag(161, 3);
+          output.WriteDouble(SpanEndAbsolute);
+        }
+        if (HasSpanEndAutoEnabled) {
+          output.WriteRawTag(168, 3);
+          output.WriteBool(SpanEndAutoEnabled);
+        }
+        if (HasSpanEndRelativeAutoCalculated) {
+          output.WriteRawTag(177, 3);
+          output.WriteDouble(SpanEndRelativeAutoCalculated);
+        }
+        if (HasSpanEndRelativeAutoMinimum) {
+          output.WriteRawTag(185, 3);
+          output.WriteDouble(SpanEndRelativeAutoMinimum);
+        }
+        if (HasSpanEndRelativeAutoMaximum) {
+          output.WriteRawTag(193, 3);
+          output.WriteDouble(SpanEndRelativeAutoMaximum);
+        }
+        if (HasSpanEndAbsoluteAutoCalculated) {
+          output.WriteRawTag(201, 3);
+          output.WriteDouble(SpanEndAbsoluteAutoCalculated);
+        }
+        if (HasSpanEndAbsoluteAutoMinimum) {
+          output.WriteRawTag(209, 3);
+          output.WriteDouble(SpanEndAbsoluteAutoMinimum);
+        }
+        if (HasSpanEndAbsoluteAutoMaximum) {
+          output.WriteRawTag(217, 3);
+          output.WriteDouble(SpanEndAbsoluteAutoMaximum);
+        }
+        if (HasSpanLocationAutoIncrement) {
+          output.WriteRawTag(225, 3);
+          output.WriteDouble(SpanLocationAutoIncrement);
+        }
+        if (HasSpanLocationAutoPriority) {
+          output.WriteRawTag(232, 3);
+          output.WriteInt32(SpanLocationAutoPriority);
+        }
+        if (HasSpanLength) {
+          output.WriteRawTag(241, 3);
+          output.WriteDouble(SpanLength);
+        }
+        if (HasStirrupLayoutRule) {
+          output.WriteRawTag(248, 3);
+          output.WriteEnum((int) StirrupLayoutRule);
+        }
+        if (HasStirrupStartOffset) {
+          output.WriteRawTag(129, 4);
+          output.WriteDouble(StirrupStartOffset);
+        }
+        if (HasStirrupEndOffset) {
+          output.WriteRawTag(137, 4);
+          output.WriteDouble(StirrupEndOffset);
+        }
+        if (HasOneStirrupLength) {
+          output.WriteRawTag(145, 4);
+          output.WriteDouble(OneStirrupLength);
+        }
+        if (HasMinimalAndMaximalStirrupLength) {
+          output.WriteRawTag(154, 4);
+          output.WriteString(MinimalAndMaximalStirrupLength);
+        }
+        if (HasAllStirrupsLength) {
+          output.WriteRawTag(161, 4);
+          output.WriteDouble(AllStirrupsLength);
+        }
+        if (HasOneStirrupWeight) {
+          output.WriteRawTag(169, 4);
+          output.WriteDouble(OneStirrupWeight);
+        }
+        if (HasMinimalAndMaximalStirrupWeight) {
+          output.WriteRawTag(178, 4);
+          output.WriteString(MinimalAndMaximalStirrupWeight);
+        }
+        if (HasAllStirrupsWeight) {
+          output.WriteRawTag(185, 4);
+          output.WriteDouble(AllStirrupsWeight);
+        }
+        if (HasOneCrosstieLength) {
+          output.WriteRawTag(193, 4);
+          output.WriteDouble(OneCrosstieLength);
+        }
+        if (HasMinimalAndMaximalCrosstieLength) {
+          output.WriteRawTag(202, 4);
+          output.WriteString(MinimalAndMaximalCrosstieLength);
+        }
+        if (HasAllCrosstiesLenght) {
+          output.WriteRawTag(209, 4);
+          output.WriteDouble(AllCrosstiesLenght);
+        }
+        if (HasOneCrosstieWeight) {
+          output.WriteRawTag(217, 4);
+          output.WriteDouble(OneCrosstieWeight);
+        }
+        if (HasMinimalAndMaximalCrosstieWeight) {
+          output.WriteRawTag(226, 4);
+          output.WriteString(MinimalAndMaximalCrosstieWeight);
+        }
+        if (HasAllCrosstiesWeight) {
+          output.WriteRawTag(233, 4);
+          output.WriteDouble(AllCrosstiesWeight);
+        }
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(ref output);
+        }
+    }
+
+    }
+  }
+}
+#endregion
+
+}
+
+#endregion

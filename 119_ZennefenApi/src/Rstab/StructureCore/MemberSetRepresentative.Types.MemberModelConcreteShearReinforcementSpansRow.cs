@@ -1,0 +1,613 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+
+namespace Zennefen.Api.Rstab.StructureCore {
+  public sealed partial class MemberSetRepresentative : pb::IMessage<MemberSetRepresentative>
+      , pb::IBufferMessage {
+    public static partial class Types {
+      public sealed partial class MemberModelConcreteShearReinforcementSpansRow : pb::IMessage<MemberModelConcreteShearReinforcementSpansRow>
+          , pb::IBufferMessage {
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          // Each single-byte tag is (field number << 3) | wire type. For example, 8 is field 1
+          // with varint type, and 18 is field 2 with length-delimited type. Fields are written in
+          // ascending field-number order and only when their Has flag is set, so an unset field
+          // costs no bytes. A field set to its default value is still written.
+          if (HasNo) {
+            output.WriteRawTag(8);
+            // WriteInt32 sign-extends negative numbers to a 10-byte varint. ComputeInt32Size gives
+            // the same count, so negative ids stay consistent between the two methods, though they
+            // are larger on the wire.
+            output.WriteInt32(No);
+          }
+          if (HasName) {
+            output.WriteRawTag(18);
+            // Strings are written as UTF-8 with a varint length prefix. ComputeStringSize in
+            // CalculateSize includes that prefix, so only the tag byte is added there.
+            output.WriteString(Name);
+          }
+          if (HasStirrupType) {
+            output.WriteRawTag(24);
+            // Enums go out as their int value encoded as a varint. A negative value, such as an
+            // undefined enum cast from a negative int, takes 10 bytes. ComputeEnumSize accounts
+            // for that.
+            output.WriteEnum((int) StirrupType);
+          }
+          if (HasMaterial) {
+            output.WriteRawTag(32);
+            output.WriteInt32(Material);
+          }
+          if (HasStirrupCount) {
+            output.WriteRawTag(40);
+            output.WriteInt32(StirrupCount);
+          }
+          if (HasStirrupBarSize) {
+            // Tag 49 has wire type 1, which means 8 little-endian bytes. This is why CalculateSize
+            // adds a flat 1 + 8 for every double, whatever its value.
+            output.WriteRawTag(49);
+            output.WriteDouble(StirrupBarSize);
+          }
+          if (HasStirrupBarSizeCalculated) {
+            output.WriteRawTag(56);
+            output.WriteEnum((int) StirrupBarSizeCalculated);
+          }
+          if (HasStirrupDiameter) {
+            output.WriteRawTag(65);
+            output.WriteDouble(StirrupDiameter);
+          }
+          if (HasStirrupDiameterCalculated) {
+            output.WriteRawTag(73);
+            output.WriteDouble(StirrupDiameterCalculated);
+          }
+          if (HasStirrupDiameterAutoEnabled) {
+            output.WriteRawTag(80);
+            // A bool is a single varint byte, 0 or 1, which is why its size is counted as 1 + 1.
+            output.WriteBool(StirrupDiameterAutoEnabled);
+          }
+          if (HasStirrupBarSizeAutoMinimum) {
+            output.WriteRawTag(88);
+            output.WriteEnum((int) StirrupBarSizeAutoMinimum);
+          }
+          if (HasStirrupDiameterAutoMinimum) {
+            output.WriteRawTag(97);
+            output.WriteDouble(StirrupDiameterAutoMinimum);
+          }
+          if (HasStirrupBarSizeAutoMaximum) {
+            output.WriteRawTag(104);
+            output.WriteEnum((int) StirrupBarSizeAutoMaximum);
+          }
+          if (HasStirrupDiameterAutoMaximum) {
+            output.WriteRawTag(113);
+            output.WriteDouble(StirrupDiameterAutoMaximum);
+          }
+          if (HasStirrupDiameterAutoDiametersEnabled) {
+            output.WriteRawTag(120);
+            output.WriteBool(StirrupDiameterAutoDiametersEnabled);
+          }
+          // The repeated fields sit between field 15 and field 18. Each collection writes its own
+          // tags through its codec, and an empty collection writes nothing. Their packed or
+          // unpacked form is decided by the codec, not here.
+          stirrupDiameterAutoBarSizes_.WriteTo(ref output, _repeated_stirrupDiameterAutoBarSizes_codec);
+          stirrupDiameterAutoDiameters_.WriteTo(ref output, _repeated_stirrupDiameterAutoDiameters_codec);
+          if (HasStirrupDiameterAutoPriority) {
+            // From here on every field number is 16 or higher, so its tag takes two varint bytes.
+            // The pair (144, 1) decodes as 16 + 1*128 = 144, and 144 >> 3 is field 18 with wire
+            // type 0. CalculateSize counts 2 bytes for each of these tags, so both methods must
+            // change together.
+            output.WriteRawTag(144, 1);
+            output.WriteInt32(StirrupDiameterAutoPriority);
+          }
+          if (HasStirrupDistances) {
+            output.WriteRawTag(153, 1);
+            output.WriteDouble(StirrupDistances);
+          }
+          if (HasStirrupDistancesCalculated) {
+            output.WriteRawTag(161, 1);
+            output.WriteDouble(StirrupDistancesCalculated);
+          }
+          if (HasStirrupDistancesAutoEnabled) {
+            output.WriteRawTag(168, 1);
+            output.WriteBool(StirrupDistancesAutoEnabled);
+          }
+          if (HasStirrupDistancesAutoMinimum) {
+            output.WriteRawTag(177, 1);
+            output.WriteDouble(StirrupDistancesAutoMinimum);
+          }
+          if (HasStirrupDistancesAutoMaximum) {
+            output.WriteRawTag(185, 1);
+            output.WriteDouble(StirrupDistancesAutoMaximum);
+          }
+          if (HasStirrupDistancesAutoIncrement) {
+            output.WriteRawTag(193, 1);
+            output.WriteDouble(StirrupDistancesAutoIncrement);
+          }
+          if (HasStirrupDistancesAutoPriority) {
+            output.WriteRawTag(200, 1);
+            output.WriteInt32(StirrupDistancesAutoPriority);
+          }
+          if (HasCrosstiesActive) {
+            output.WriteRawTag(208, 1);
+            output.WriteBool(CrosstiesActive);
+          }
+          if (HasCrosstiesDiameter) {
+            output.WriteRawTag(217, 1);
+            output.WriteDouble(CrosstiesDiameter);
+          }
+          if (HasReinforcementArea) {
+            output.WriteRawTag(225, 1);
+            output.WriteDouble(ReinforcementArea);
+          }
+          if (HasHorizontalCrosstieReinforcementArea) {
+            output.WriteRawTag(233, 1);
+            output.WriteDouble(HorizontalCrosstieReinforcementArea);
+          }
+          if (HasMinimalMaximalHorizontalCrosstieReinforcementArea) {
+            output.WriteRawTag(242, 1);
+            // The min/max values are carried as text rather than numbers, so they use
+            // length-delimited wire type 2. The tag (242, 1) is field 30, type 2, and the size
+            // varies with the string length.
+            output.WriteString(MinimalMaximalHorizontalCrosstieReinforcementArea);
+          }
+          if (HasVerticalCrosstieReinforcementArea) {
+            output.WriteRawTag(249, 1);
+            output.WriteDouble(VerticalCrosstieReinforcementArea);
+          }
+          if (HasMinimalMaximalVerticalCrosstieReinforcementArea) {
+            output.WriteRawTag(130, 2);
+            output.WriteString(MinimalMaximalVerticalCrosstieReinforcementArea);
+          }
+          if (HasTotalHorizontalReinforcementArea) {
+            output.WriteRawTag(137, 2);
+            output.WriteDouble(TotalHorizontalReinforcementArea);
+          }
+          if (HasMinimalMaximalTotalHorizontalReinforcementArea) {
+            output.WriteRawTag(146, 2);
+            output.WriteString(MinimalMaximalTotalHorizontalReinforcementArea);
+          }
+          if (HasTotalVerticalReinforcementArea) {
+            output.WriteRawTag(153, 2);
+            output.WriteDouble(TotalVerticalReinforcementArea);
+          }
+          if (HasMinimalMaximalTotalVerticalReinforcementArea) {
+            output.WriteRawTag(162, 2);
+            output.WriteString(MinimalMaximalTotalVerticalReinforcementArea);
+          }
+          if (HasSpanPositionReferenceType) {
+            output.WriteRawTag(168, 2);
+            output.WriteEnum((int) SpanPositionReferenceType);
+          }
+          if (HasSpanPositionReferenceInternalNode) {
+            output.WriteRawTag(176, 2);
+            output.WriteInt32(SpanPositionReferenceInternalNode);
+          }
+          if (HasSpanPositionReferenceXLocationRelative) {
+            output.WriteRawTag(185, 2);
+            output.WriteDouble(SpanPositionReferenceXLocationRelative);
+          }
+          if (HasSpanPositionReferenceXLocationAbsolute) {
+            output.WriteRawTag(193, 2);
+            output.WriteDouble(SpanPositionReferenceXLocationAbsolute);
+          }
+          if (HasSpanPositionDefinitionFormat) {
+            output.WriteRawTag(200, 2);
+            output.WriteEnum((int) SpanPositionDefinitionFormat);
+          }
+          if (HasSpanStartRelative) {
+            output.WriteRawTag(209, 2);
+            output.WriteDouble(SpanStartRelative);
+          }
+          if (HasSpanStartAbsolute) {
+            output.WriteRawTag(217, 2);
+            output.WriteDouble(SpanStartAbsolute);
+          }
+          if (HasSpanStartAutoEnabled) {
+            output.WriteRawTag(224, 2);
+            output.WriteBool(SpanStartAutoEnabled);
+          }
+          if (HasSpanStartRelativeAutoCalculated) {
+            output.WriteRawTag(233, 2);
+            output.WriteDouble(SpanStartRelativeAutoCalculated);
+          }
+          if (HasSpanStartRelativeAutoMinimum) {
+            output.WriteRawTag(241, 2);
+            output.WriteDouble(SpanStartRelativeAutoMinimum);
+          }
+          if (HasSpanStartRelativeAutoMaximum) {
+            output.WriteRawTag(249, 2);
+            output.WriteDouble(SpanStartRelativeAutoMaximum);
+          }
+          if (HasSpanStartAbsoluteAutoCalculated) {
+            output.WriteRawTag(129, 3);
+            output.WriteDouble(SpanStartAbsoluteAutoCalculated);
+          }
+          if (HasSpanStartAbsoluteAutoMinimum) {
+            output.WriteRawTag(137, 3);
+            output.WriteDouble(SpanStartAbsoluteAutoMinimum);
+          }
+          if (HasSpanStartAbsoluteAutoMaximum) {
+            output.WriteRawTag(145, 3);
+            output.WriteDouble(SpanStartAbsoluteAutoMaximum);
+          }
+          if (HasSpanEndRelative) {
+            output.WriteRawTag(153, 3);
+            output.WriteDouble(SpanEndRelative);
+          }
+          if (HasSpanEndAbsolute) {
+            output.WriteRawTag(161, 3);
+            output.WriteDouble(SpanEndAbsolute);
+          }
+          if (HasSpanEndAutoEnabled) {
+            output.WriteRawTag(168, 3);
+            output.WriteBool(SpanEndAutoEnabled);
+          }
+          if (HasSpanEndRelativeAutoCalculated) {
+            output.WriteRawTag(177, 3);
+            output.WriteDouble(SpanEndRelativeAutoCalculated);
+          }
+          if (HasSpanEndRelativeAutoMinimum) {
+            output.WriteRawTag(185, 3);
+            output.WriteDouble(SpanEndRelativeAutoMinimum);
+          }
+          if (HasSpanEndRelativeAutoMaximum) {
+            output.WriteRawTag(193, 3);
+            output.WriteDouble(SpanEndRelativeAutoMaximum);
+          }
+          if (HasSpanEndAbsoluteAutoCalculated) {
+            output.WriteRawTag(201, 3);
+            output.WriteDouble(SpanEndAbsoluteAutoCalculated);
+          }
+          if (HasSpanEndAbsoluteAutoMinimum) {
+            output.WriteRawTag(209, 3);
+            output.WriteDouble(SpanEndAbsoluteAutoMinimum);
+          }
+          if (HasSpanEndAbsoluteAutoMaximum) {
+            output.WriteRawTag(217, 3);
+            output.WriteDouble(SpanEndAbsoluteAutoMaximum);
+          }
+          if (HasSpanLocationAutoIncrement) {
+            output.WriteRawTag(225, 3);
+            output.WriteDouble(SpanLocationAutoIncrement);
+          }
+          if (HasSpanLocationAutoPriority) {
+            output.WriteRawTag(232, 3);
+            output.WriteInt32(SpanLocationAutoPriority);
+          }
+          if (HasSpanLength) {
+            // As a worked example, the tag bytes (241, 3) give (241 - 128) + 3*128 = 497. That is
+            // field 62 (497 >> 3) with wire type 1 (497 & 7), a fixed 64-bit double.
+            output.WriteRawTag(241, 3);
+            output.WriteDouble(SpanLength);
+          }
+          if (HasStirrupLayoutRule) {
+            output.WriteRawTag(248, 3);
+            output.WriteEnum((int) StirrupLayoutRule);
+          }
+          if (HasStirrupStartOffset) {
+            output.WriteRawTag(129, 4);
+            output.WriteDouble(StirrupStartOffset);
+          }
+          if (HasStirrupEndOffset) {
+            output.WriteRawTag(137, 4);
+            output.WriteDouble(StirrupEndOffset);
+          }
+          if (HasOneStirrupLength) {
+            output.WriteRawTag(145, 4);
+            output.WriteDouble(OneStirrupLength);
+          }
+          if (HasMinimalAndMaximalStirrupLength) {
+            output.WriteRawTag(154, 4);
+            output.WriteString(MinimalAndMaximalStirrupLength);
+          }
+          if (HasAllStirrupsLength) {
+            output.WriteRawTag(161, 4);
+            output.WriteDouble(AllStirrupsLength);
+          }
+          if (HasOneStirrupWeight) {
+            output.WriteRawTag(169, 4);
+            output.WriteDouble(OneStirrupWeight);
+          }
+          if (HasMinimalAndMaximalStirrupWeight) {
+            output.WriteRawTag(178, 4);
+            output.WriteString(MinimalAndMaximalStirrupWeight);
+          }
+          if (HasAllStirrupsWeight) {
+            output.WriteRawTag(185, 4);
+            output.WriteDouble(AllStirrupsWeight);
+          }
+          if (HasOneCrosstieLength) {
+            output.WriteRawTag(193, 4);
+            output.WriteDouble(OneCrosstieLength);
+          }
+          if (HasMinimalAndMaximalCrosstieLength) {
+            output.WriteRawTag(202, 4);
+            output.WriteString(MinimalAndMaximalCrosstieLength);
+          }
+          if (HasAllCrosstiesLenght) {
+            // The field is named AllCrosstiesLenght, and the accessor is spelled the same way. Any
+            // rename has to keep the generated property and this call in agreement.
+            output.WriteRawTag(209, 4);
+            output.WriteDouble(AllCrosstiesLenght);
+          }
+          if (HasOneCrosstieWeight) {
+            output.WriteRawTag(217, 4);
+            output.WriteDouble(OneCrosstieWeight);
+          }
+          if (HasMinimalAndMaximalCrosstieWeight) {
+            output.WriteRawTag(226, 4);
+            output.WriteString(MinimalAndMaximalCrosstieWeight);
+          }
+          if (HasAllCrosstiesWeight) {
+            output.WriteRawTag(233, 4);
+            output.WriteDouble(AllCrosstiesWeight);
+          }
+          // Fields this build did not recognise when parsing are written back last. This keeps
+          // them when a message is passed through a client with an older schema. Null means none
+          // were kept.
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(ref output);
+          }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public int CalculateSize() {
+          // The total must equal exactly the bytes InternalWriteTo emits. A length-prefixed parent
+          // copies this value as the length, so any mismatch corrupts every later field. Each
+          // branch checks the same Has flag as the writer, so unset fields add 0 and an empty
+          // message has size 0 unless unknown fields are present.
+          int size = 0;
+          if (HasNo) {
+            size += 1 + pb::CodedOutputStream.ComputeInt32Size(No);
+          }
+          if (HasName) {
+            size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
+          }
+          if (HasStirrupType) {
+            size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) StirrupType);
+          }
+          if (HasMaterial) {
+            size += 1 + pb::CodedOutputStream.ComputeInt32Size(Material);
+          }
+          if (HasStirrupCount) {
+            size += 1 + pb::CodedOutputStream.ComputeInt32Size(StirrupCount);
+          }
+          if (HasStirrupBarSize) {
+            // A double is always 8 bytes on the wire, plus this 1-byte tag.
+            size += 1 + 8;
+          }
+          if (HasStirrupBarSizeCalculated) {
+            size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) StirrupBarSizeCalculated);
+          }
+          if (HasStirrupDiameter) {
+            size += 1 + 8;
+          }
+          if (HasStirrupDiameterCalculated) {
+            size += 1 + 8;
+          }
+          if (HasStirrupDiameterAutoEnabled) {
+            size += 1 + 1;
+          }
+          if (HasStirrupBarSizeAutoMinimum) {
+            size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) StirrupBarSizeAutoMinimum);
+          }
+          if (HasStirrupDiameterAutoMinimum) {
+            size += 1 + 8;
+          }
+          if (HasStirrupBarSizeAutoMaximum) {
+            size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) StirrupBarSizeAutoMaximum);
+          }
+          if (HasStirrupDiameterAutoMaximum) {
+            size += 1 + 8;
+          }
+          if (HasStirrupDiameterAutoDiametersEnabled) {
+            size += 1 + 1;
+          }
+          // These collection sizes include their own tags and any packing length prefixes, as
+          // computed by the same codecs used for writing. Both are 0 when the collection is empty.
+          size += stirrupDiameterAutoBarSizes_.CalculateSize(_repeated_stirrupDiameterAutoBarSizes_codec);
+          size += stirrupDiameterAutoDiameters_.CalculateSize(_repeated_stirrupDiameterAutoDiameters_codec);
+          if (HasStirrupDiameterAutoPriority) {
+            // From here the tag prefix is 2 bytes, matching the two-byte WriteRawTag calls in
+            // InternalWriteTo. If a field number moves across the 16 boundary, this constant and
+            // the written tag must change together.
+            size += 2 + pb::CodedOutputStream.ComputeInt32Size(StirrupDiameterAutoPriority);
+          }
+          if (HasStirrupDistances) {
+            size += 2 + 8;
+          }
+          if (HasStirrupDistancesCalculated) {
+            size += 2 + 8;
+          }
+          if (HasStirrupDistancesAutoEnabled) {
+            // A bool with a two-byte tag always takes 3 bytes.
+            size += 2 + 1;
+          }
+          if (HasStirrupDistancesAutoMinimum) {
+            size += 2 + 8;
+          }
+          if (HasStirrupDistancesAutoMaximum) {
+            size += 2 + 8;
+          }
+          if (HasStirrupDistancesAutoIncrement) {
+            size += 2 + 8;
+          }
+          if (HasStirrupDistancesAutoPriority) {
+            size += 2 + pb::CodedOutputStream.ComputeInt32Size(StirrupDistancesAutoPriority);
+          }
+          if (HasCrosstiesActive) {
+            size += 2 + 1;
+          }
+          if (HasCrosstiesDiameter) {
+            size += 2 + 8;
+          }
+          if (HasReinforcementArea) {
+            size += 2 + 8;
+          }
+          if (HasHorizontalCrosstieReinforcementArea) {
+            size += 2 + 8;
+          }
+          if (HasMinimalMaximalHorizontalCrosstieReinforcementArea) {
+            size += 2 + pb::CodedOutputStream.ComputeStringSize(MinimalMaximalHorizontalCrosstieReinforcementArea);
+          }
+          if (HasVerticalCrosstieReinforcementArea) {
+            size += 2 + 8;
+          }
+          if (HasMinimalMaximalVerticalCrosstieReinforcementArea) {
+            size += 2 + pb::CodedOutputStream.ComputeStringSize(MinimalMaximalVerticalCrosstieReinforcementArea);
+          }
+          if (HasTotalHorizontalReinforcementArea) {
+            size += 2 + 8;
+          }
+          if (HasMinimalMaximalTotalHorizontalReinforcementArea) {
+            size += 2 + pb::CodedOutputStream.ComputeStringSize(MinimalMaximalTotalHorizontalReinforcementArea);
+          }
+          if (HasTotalVerticalReinforcementArea) {
+            size += 2 + 8;
+          }
+          if (HasMinimalMaximalTotalVerticalReinforcementArea) {
+            size += 2 + pb::CodedOutputStream.ComputeStringSize(MinimalMaximalTotalVerticalReinforcementArea);
+          }
+          if (HasSpanPositionReferenceType) {
+            size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) SpanPositionReferenceType);
+          }
+          if (HasSpanPositionReferenceInternalNode) {
+            size += 2 + pb::CodedOutputStream.ComputeInt32Size(SpanPositionReferenceInternalNode);
+          }
+          if (HasSpanPositionReferenceXLocationRelative) {
+            size += 2 + 8;
+          }
+          if (HasSpanPositionReferenceXLocationAbsolute) {
+            size += 2 + 8;
+          }
+          if (HasSpanPositionDefinitionFormat) {
+            size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) SpanPositionDefinitionFormat);
+          }
+          if (HasSpanStartRelative) {
+            size += 2 + 8;
+          }
+          if (HasSpanStartAbsolute) {
+            size += 2 + 8;
+          }
+          if (HasSpanStartAutoEnabled) {
+            size += 2 + 1;
+          }
+          if (HasSpanStartRelativeAutoCalculated) {
+            size += 2 + 8;
+          }
+          if (HasSpanStartRelativeAutoMinimum) {
+            size += 2 + 8;
+          }
+          if (HasSpanStartRelativeAutoMaximum) {
+            size += 2 + 8;
+          }
+          if (HasSpanStartAbsoluteAutoCalculated) {
+            size += 2 + 8;
+          }
+          if (HasSpanStartAbsoluteAutoMinimum) {
+            size += 2 + 8;
+          }
+          if (HasSpanStartAbsoluteAutoMaximum) {
+            size += 2 + 8;
+          }
+          if (HasSpanEndRelative) {
+            size += 2 + 8;
+          }
+          if (HasSpanEndAbsolute) {
+            size += 2 + 8;
+          }
+          if (HasSpanEndAutoEnabled) {
+            size += 2 + 1;
+          }
+          if (HasSpanEndRelativeAutoCalculated) {
+            size += 2 + 8;
+          }
+          if (HasSpanEndRelativeAutoMinimum) {
+            size += 2 + 8;
+          }
+          if (HasSpanEndRelativeAutoMaximum) {
+            size += 2 + 8;
+          }
+          if (HasSpanEndAbsoluteAutoCalculated) {
+            size += 2 + 8;
+          }
+          if (HasSpanEndAbsoluteAutoMinimum) {
+            size += 2 + 8;
+          }
+          if (HasSpanEndAbsoluteAutoMaximum) {
+            size += 2 + 8;
+          }
+          if (HasSpanLocationAutoIncrement) {
+            size += 2 + 8;
+          }
+          if (HasSpanLocationAutoPriority) {
+            size += 2 + pb::CodedOutputStream.ComputeInt32Size(SpanLocationAutoPriority);
+          }
+          if (HasSpanLength) {
+            size += 2 + 8;
+          }
+          if (HasStirrupLayoutRule) {
+            size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) StirrupLayoutRule);
+          }
+          if (HasStirrupStartOffset) {
+            size += 2 + 8;
+          }
+          if (HasStirrupEndOffset) {
+            size += 2 + 8;
+          }
+          if (HasOneStirrupLength) {
+            size += 2 + 8;
+          }
+          if (HasMinimalAndMaximalStirrupLength) {
+            size += 2 + pb::CodedOutputStream.ComputeStringSize(MinimalAndMaximalStirrupLength);
+          }
+          if (HasAllStirrupsLength) {
+            size += 2 + 8;
+          }
+          if (HasOneStirrupWeight) {
+            size += 2 + 8;
+          }
+          if (HasMinimalAndMaximalStirrupWeight) {
+            size += 2 + pb::CodedOutputStream.ComputeStringSize(MinimalAndMaximalStirrupWeight);
+          }
+          if (HasAllStirrupsWeight) {
+            size += 2 + 8;
+          }
+          if (HasOneCrosstieLength) {
+            size += 2 + 8;
+          }
+          if (HasMinimalAndMaximalCrosstieLength) {
+            size += 2 + pb::CodedOutputStream.ComputeStringSize(MinimalAndMaximalCrosstieLength);
+          }
+          if (HasAllCrosstiesLenght) {
+            size += 2 + 8;
+          }
+          if (HasOneCrosstieWeight) {
+            size += 2 + 8;
+          }
+          if (HasMinimalAndMaximalCrosstieWeight) {
+            size += 2 + pb::CodedOutputStream.ComputeStringSize(MinimalAndMaximalCrosstieWeight);
+          }
+          if (HasAllCrosstiesWeight) {
+            size += 2 + 8;
+          }
+          // This keeps the size in step with the unknown fields that InternalWriteTo appends at
+          // the end.
+          if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
+          }
+          // This is recomputed on every call and is not cached here, so the cost grows with the
+          // number of set fields and the string lengths.
+          return size;
+        }
+      }
+    }
+  }
+}
+
+#endregion Designer generated code

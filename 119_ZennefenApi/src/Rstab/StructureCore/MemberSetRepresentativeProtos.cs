@@ -1,0 +1,792 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace Zennefen.Api.Rstab.StructureCore {
+
+#region Messages
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class MemberSetRepresentative : pb::IMessage<MemberSetRepresentative>, pb::IMessage, global::System.IEquatable<MemberSetRepresentative>, pb::IDeepCloneable<MemberSetRepresentative>, pb::IBufferMessage {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static partial class Types {
+    [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+    public sealed partial class ConcreteLongitudinalReinforcementSpanRow : pb::IMessage<ConcreteLongitudinalReinforcementSpanRow>, pb::IMessage, global::System.IEquatable<ConcreteLongitudinalReinforcementSpanRow>, pb::IDeepCloneable<ConcreteLongitudinalReinforcementSpanRow>, pb::IBufferMessage {
+
+      /// <summary>
+      /// Returns the exact number of bytes this row takes in protobuf wire format. Serializers use
+      /// it to size buffers and length prefixes, so it must agree byte for byte with what the
+      /// writer emits for the same field set. A row with no fields set and no unknown fields gives
+      /// 0.
+      /// </summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        // Each field adds its tag size plus its value size, and only when its presence flag is
+        // set. A field that is set to zero, false or an empty string still counts, while an unset
+        // field adds nothing.
+        int size = 0;
+        // The leading 1 is the tag varint. Field numbers 1 to 15 encode their tag, with its wire
+        // type, in one byte. Example: No = 300 needs a two-byte varint, so this adds 1 + 2 = 3.
+        if (HasNo) {
+          // Int32 values are plain varints, so a negative number is sign-extended to 64 bits and
+          // always takes 10 bytes. No = -1 therefore adds 1 + 10 = 11, while No = 5 adds 1 + 1 =
+          // 2.
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(No);
+        }
+        if (HasName) {
+          // A string adds a varint length prefix plus its UTF-8 byte count, not its char count. An
+          // empty but present name still adds 1 + 1 = 2.
+          size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
+        }
+        if (HasRebarType) {
+          // Enums are sized like int32 from their numeric value, so a negative enum value also
+          // costs 10 bytes.
+          size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RebarType);
+        }
+        if (HasMaterial) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(Material);
+        }
+        if (HasReinforcementPlacedInBendingCornerEnabled) {
+          // A bool is always a single-byte varint, 0 or 1, so its size is fixed and needs no
+          // computation.
+          size += 1 + 1;
+        }
+        if (HasBarCountSymmetrical) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(BarCountSymmetrical);
+        }
+        if (HasBarCountSymmetricalCalculated) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(BarCountSymmetricalCalculated);
+        }
+        if (HasBarCountSymmetricalAutoEnabled) {
+          size += 1 + 1;
+        }
+        if (HasBarCountSymmetricalAutoMinimum) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(BarCountSymmetricalAutoMinimum);
+        }
+        if (HasBarCountSymmetricalAutoMaximum) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(BarCountSymmetricalAutoMaximum);
+        }
+        if (HasBarCountSymmetricalAutoIncrement) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(BarCountSymmetricalAutoIncrement);
+        }
+        if (HasBarCountSymmetricalAutoPriority) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(BarCountSymmetricalAutoPriority);
+        }
+        if (HasBarCountUnsymmetricalAtSide) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(BarCountUnsymmetricalAtSide);
+        }
+        if (HasBarCountUnsymmetricalTopSide) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(BarCountUnsymmetricalTopSide);
+        }
+        if (HasBarCountUnsymmetricalTopSideCalculated) {
+          size += 1 + pb::CodedOutputStream.ComputeInt32Size(BarCountUnsymmetricalTopSideCalculated);
+        }
+        if (HasBarCountUnsymmetricalTopSideAutoEnabled) {
+          // From here on the tags take two bytes, because field numbers of 16 and above no longer
+          // fit in a one-byte tag varint. Moving a field across that boundary changes its tag
+          // cost.
+          size += 2 + 1;
+        }
+        if (HasBarCountUnsymmetricalTopSideAutoMinimum) {
+          // The auto minimum, maximum, increment and priority values are independent optional
+          // fields. Each one is counted on its own presence flag, not on whether the matching
+          // auto-enabled flag is set.
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountUnsymmetricalTopSideAutoMinimum);
+        }
+        if (HasBarCountUnsymmetricalTopSideAutoMaximum) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountUnsymmetricalTopSideAutoMaximum);
+        }
+        if (HasBarCountUnsymmetricalTopSideAutoIncrement) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountUnsymmetricalTopSideAutoIncrement);
+        }
+        if (HasBarCountUnsymmetricalTopSideAutoPriority) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountUnsymmetricalTopSideAutoPriority);
+        }
+        if (HasBarCountUnsymmetricalBottomSide) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountUnsymmetricalBottomSide);
+        }
+        if (HasBarCountUnsymmetricalBottomSideCalculated) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountUnsymmetricalBottomSideCalculated);
+        }
+        if (HasBarCountUnsymmetricalBottomSideAutoEnabled) {
+          size += 2 + 1;
+        }
+        if (HasBarCountUnsymmetricalBottomSideAutoMinimum) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountUnsymmetricalBottomSideAutoMinimum);
+        }
+        if (HasBarCountUnsymmetricalBottomSideAutoMaximum) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountUnsymmetricalBottomSideAutoMaximum);
+        }
+        if (HasBarCountUnsymmetricalBottomSideAutoIncrement) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountUnsymmetricalBottomSideAutoIncrement);
+        }
+        if (HasBarCountUnsymmetricalBottomSideAutoPriority) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountUnsymmetricalBottomSideAutoPriority);
+        }
+        if (HasBarCountTopSide) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountTopSide);
+        }
+        if (HasBarCountTopSideCalculated) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountTopSideCalculated);
+        }
+        if (HasBarCountTopSideAutoEnabled) {
+          size += 2 + 1;
+        }
+        if (HasBarCountTopSideAutoMinimum) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountTopSideAutoMinimum);
+        }
+        if (HasBarCountTopSideAutoMaximum) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountTopSideAutoMaximum);
+        }
+        if (HasBarCountTopSideAutoIncrement) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountTopSideAutoIncrement);
+        }
+        if (HasBarCountTopSideAutoPriority) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountTopSideAutoPriority);
+        }
+        if (HasBarCountBottomSide) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountBottomSide);
+        }
+        if (HasBarCountBottomSideCalculated) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountBottomSideCalculated);
+        }
+        if (HasBarCountBottomSideAutoEnabled) {
+          size += 2 + 1;
+        }
+        if (HasBarCountBottomSideAutoMinimum) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountBottomSideAutoMinimum);
+        }
+        if (HasBarCountBottomSideAutoMaximum) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountBottomSideAutoMaximum);
+        }
+        if (HasBarCountBottomSideAutoIncrement) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountBottomSideAutoIncrement);
+        }
+        if (HasBarCountBottomSideAutoPriority) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountBottomSideAutoPriority);
+        }
+        if (HasBarCountUniformlySurrounding) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountUniformlySurrounding);
+        }
+        if (HasBarCountUniformlySurroundingCalculated) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountUniformlySurroundingCalculated);
+        }
+        if (HasBarCountUniformlySurroundingAutoEnabled) {
+          size += 2 + 1;
+        }
+        if (HasBarCountUniformlySurroundingAutoMinimum) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountUniformlySurroundingAutoMinimum);
+        }
+        if (HasBarCountUniformlySurroundingAutoMaximum) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountUniformlySurroundingAutoMaximum);
+        }
+        if (HasBarCountUniformlySurroundingAutoIncrement) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountUniformlySurroundingAutoIncrement);
+        }
+        if (HasBarCountUniformlySurroundingAutoPriority) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountUniformlySurroundingAutoPriority);
+        }
+        if (HasBarCountLine) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountLine);
+        }
+        if (HasBarCountLineCalculated) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountLineCalculated);
+        }
+        if (HasBarCountLineAutoEnabled) {
+          size += 2 + 1;
+        }
+        if (HasBarCountLineAutoMinimum) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountLineAutoMinimum);
+        }
+        if (HasBarCountLineAutoMaximum) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountLineAutoMaximum);
+        }
+        if (HasBarCountLineAutoIncrement) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountLineAutoIncrement);
+        }
+        if (HasBarCountLineAutoPriority) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountLineAutoPriority);
+        }
+        if (HasBarCountCorner) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarCountCorner);
+        }
+        if (HasBarSizeDesignationSymmetrical) {
+          size += 1 + 9;
+        }
+        if (HasBarSizeDesignationSymmetricalCalculated) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationSymmetricalCalculated);
+        }
+        if (HasBarDiameterSymmetrical) {
+          // Doubles use the fixed 64-bit wire type, so the value always takes 8 bytes whatever it
+          // holds. Example: 2 + 8 = 10 bytes, even for 0.0 or NaN.
+          size += 2 + 8;
+        }
+        if (HasBarDiameterSymmetricalCalculated) {
+          // Calculated values are counted whenever their flag is set, in the same way as the
+          // inputs they accompany.
+          size += 2 + 8;
+        }
+        if (HasBarDiameterSymmetricalAutoEnabled) {
+          size += 2 + 1;
+        }
+        if (HasBarSizeDesignationSymmetricalAutoMinimum) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationSymmetricalAutoMinimum);
+        }
+        if (HasBarDiameterSymmetricalAutoMinimum) {
+          size += 2 + 8;
+        }
+        if (HasBarSizeDesignationSymmetricalAutoMaximum) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationSymmetricalAutoMaximum);
+        }
+        if (HasBarDiameterSymmetricalAutoMaximum) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterSymmetricalAutoDiametersEnabled) {
+          size += 2 + 1;
+        }
+        // Repeated fields are sized by their field codec, which adds the tags, and the length
+        // prefix when packed. An empty list adds 0, so no presence check is needed here.
+        size += barDiameterSymmetricalAutoBarSizes_.CalculateSize(_repeated_barDiameterSymmetricalAutoBarSizes_codec);
+        // The diameters list is sized separately from the bar sizes list. The two lists are not
+        // required to have the same length.
+        size += barDiameterSymmetricalAutoDiameters_.CalculateSize(_repeated_barDiameterSymmetricalAutoDiameters_codec);
+        if (HasBarDiameterSymmetricalAutoPriority) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarDiameterSymmetricalAutoPriority);
+        }
+        if (HasBarSizeDesignationUnsymmetricalAtSide) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationUnsymmetricalAtSide);
+        }
+        if (HasBarDiameterUnsymmetricalAtSide) {
+          size += 2 + 8;
+        }
+        if (HasBarSizeDesignationUnsymmetricalTopSide) {
+          size += 2 + 8;
+        }
+        if (HasBarSizeDesignationUnsymmetricalTopSideCalculated) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationUnsymmetricalTopSideCalculated);
+        }
+        if (HasBarDiameterUnsymmetricalTopSide) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterUnsymmetricalTopSideCalculated) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterUnsymmetricalTopSideAutoEnabled) {
+          size += 2 + 1;
+        }
+        if (HasBarSizeDesignationUnsymmetricalTopSideAutoMinimum) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationUnsymmetricalTopSideAutoMinimum);
+        }
+        if (HasBarDiameterUnsymmetricalTopSideAutoMinimum) {
+          size += 2 + 8;
+        }
+        if (HasBarSizeDesignationUnsymmetricalTopSideAutoMaximum) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationUnsymmetricalTopSideAutoMaximum);
+        }
+        if (HasBarDiameterUnsymmetricalTopSideAutoMaximum) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterUnsymmetricalTopSideAutoDiametersEnabled) {
+          size += 2 + 1;
+        }
+        size += barDiameterUnsymmetricalTopSideAutoBarSizes_.CalculateSize(_repeated_barDiameterUnsymmetricalTopSideAutoBarSizes_codec);
+        size += barDiameterUnsymmetricalTopSideAutoDiameters_.CalculateSize(_repeated_barDiameterUnsymmetricalTopSideAutoDiameters_codec);
+        if (HasBarDiameterUnsymmetricalTopSideAutoPriority) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarDiameterUnsymmetricalTopSideAutoPriority);
+        }
+        if (HasBarSizeDesignationUnsymmetricalBottomSide) {
+          size += 2 + 8;
+        }
+        if (HasBarSizeDesignationUnsymmetricalBottomSideCalculated) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationUnsymmetricalBottomSideCalculated);
+        }
+        if (HasBarDiameterUnsymmetricalBottomSide) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterUnsymmetricalBottomSideCalculated) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterUnsymmetricalBottomSideAutoEnabled) {
+          size += 2 + 1;
+        }
+        if (HasBarSizeDesignationUnsymmetricalBottomSideAutoMinimum) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationUnsymmetricalBottomSideAutoMinimum);
+        }
+        if (HasBarDiameterUnsymmetricalBottomSideAutoMinimum) {
+          size += 2 + 8;
+        }
+        if (HasBarSizeDesignationUnsymmetricalBottomSideAutoMaximum) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationUnsymmetricalBottomSideAutoMaximum);
+        }
+        if (HasBarDiameterUnsymmetricalBottomSideAutoMaximum) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterUnsymmetricalBottomSideAutoDiametersEnabled) {
+          size += 2 + 1;
+        }
+        size += barDiameterUnsymmetricalBottomSideAutoBarSizes_.CalculateSize(_repeated_barDiameterUnsymmetricalBottomSideAutoBarSizes_codec);
+        size += barDiameterUnsymmetricalBottomSideAutoDiameters_.CalculateSize(_repeated_barDiameterUnsymmetricalBottomSideAutoDiameters_codec);
+        if (HasBarDiameterUnsymmetricalBottomSideAutoPriority) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarDiameterUnsymmetricalBottomSideAutoPriority);
+        }
+        if (HasBarSizeDesignationTopSide) {
+          size += 2 + 8;
+        }
+        if (HasBarSizeDesignationTopSideCalculated) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationTopSideCalculated);
+        }
+        if (HasBarDiameterTopSide) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterTopSideCalculated) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterTopSideAutoEnabled) {
+          size += 2 + 1;
+        }
+        if (HasBarSizeDesignationTopSideAutoMinimum) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationTopSideAutoMinimum);
+        }
+        if (HasBarDiameterTopSideAutoMinimum) {
+          size += 2 + 8;
+        }
+        if (HasBarSizeDesignationTopSideAutoMaximum) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationTopSideAutoMaximum);
+        }
+        if (HasBarDiameterTopSideAutoMaximum) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterTopSideAutoDiametersEnabled) {
+          size += 2 + 1;
+        }
+        size += barDiameterTopSideAutoBarSizes_.CalculateSize(_repeated_barDiameterTopSideAutoBarSizes_codec);
+        size += barDiameterTopSideAutoDiameters_.CalculateSize(_repeated_barDiameterTopSideAutoDiameters_codec);
+        if (HasBarDiameterTopSideAutoPriority) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarDiameterTopSideAutoPriority);
+        }
+        if (HasBarSizeDesignationBottomSide) {
+          size += 2 + 8;
+        }
+        if (HasBarSizeDesignationBottomSideCalculated) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationBottomSideCalculated);
+        }
+        if (HasBarDiameterBottomSide) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterBottomSideCalculated) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterBottomSideAutoEnabled) {
+          size += 2 + 1;
+        }
+        if (HasBarSizeDesignationBottomSideAutoMinimum) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationBottomSideAutoMinimum);
+        }
+        if (HasBarDiameterBottomSideAutoMinimum) {
+          size += 2 + 8;
+        }
+        if (HasBarSizeDesignationBottomSideAutoMaximum) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationBottomSideAutoMaximum);
+        }
+        if (HasBarDiameterBottomSideAutoMaximum) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterBottomSideAutoDiametersEnabled) {
+          size += 2 + 1;
+        }
+        size += barDiameterBottomSideAutoBarSizes_.CalculateSize(_repeated_barDiameterBottomSideAutoBarSizes_codec);
+        size += barDiameterBottomSideAutoDiameters_.CalculateSize(_repeated_barDiameterBottomSideAutoDiameters_codec);
+        if (HasBarDiameterBottomSideAutoPriority) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarDiameterBottomSideAutoPriority);
+        }
+        if (HasBarSizeDesignationUniformlySurrounding) {
+          size += 2 + 8;
+        }
+        if (HasBarSizeDesignationUniformlySurroundingCalculated) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationUniformlySurroundingCalculated);
+        }
+        if (HasBarDiameterUniformlySurrounding) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterUniformlySurroundingCalculated) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterUniformlySurroundingAutoEnabled) {
+          size += 2 + 1;
+        }
+        if (HasBarSizeDesignationUniformlySurroundingAutoMinimum) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationUniformlySurroundingAutoMinimum);
+        }
+        if (HasBarDiameterUniformlySurroundingAutoMinimum) {
+          size += 2 + 8;
+        }
+        if (HasBarSizeDesignationUniformlySurroundingAutoMaximum) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationUniformlySurroundingAutoMaximum);
+        }
+        if (HasBarDiameterUniformlySurroundingAutoMaximum) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterUniformlySurroundingAutoDiametersEnabled) {
+          size += 2 + 1;
+        }
+        size += barDiameterUniformlySurroundingAutoBarSizes_.CalculateSize(_repeated_barDiameterUniformlySurroundingAutoBarSizes_codec);
+        size += barDiameterUniformlySurroundingAutoDiameters_.CalculateSize(_repeated_barDiameterUniformlySurroundingAutoDiameters_codec);
+        if (HasBarDiameterUniformlySurroundingAutoPriority) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarDiameterUniformlySurroundingAutoPriority);
+        }
+        if (HasBarSizeDesignationLine) {
+          size += 2 + 8;
+        }
+        if (HasBarSizeDesignationLineCalculated) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationLineCalculated);
+        }
+        if (HasBarDiameterLine) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterLineCalculated) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterLineAutoEnabled) {
+          size += 2 + 1;
+        }
+        if (HasBarSizeDesignationLineAutoMinimum) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationLineAutoMinimum);
+        }
+        if (HasBarDiameterLineAutoMinimum) {
+          size += 2 + 8;
+        }
+        if (HasBarSizeDesignationLineAutoMaximum) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationLineAutoMaximum);
+        }
+        if (HasBarDiameterLineAutoMaximum) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterLineAutoDiametersEnabled) {
+          size += 2 + 1;
+        }
+        size += barDiameterLineAutoBarSizes_.CalculateSize(_repeated_barDiameterLineAutoBarSizes_codec);
+        size += barDiameterLineAutoDiameters_.CalculateSize(_repeated_barDiameterLineAutoDiameters_codec);
+        if (HasBarDiameterLineAutoPriority) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarDiameterLineAutoPriority);
+        }
+        if (HasBarSizeDesignationSingle) {
+          size += 2 + 8;
+        }
+        if (HasBarSizeDesignationSingleCalculated) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationSingleCalculated);
+        }
+        if (HasBarDiameterSingle) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterSingleCalculated) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterSingleAutoEnabled) {
+          size += 2 + 1;
+        }
+        if (HasBarSizeDesignationSingleAutoMinimum) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationSingleAutoMinimum);
+        }
+        if (HasBarDiameterSingleAutoMinimum) {
+          size += 2 + 8;
+        }
+        if (HasBarSizeDesignationSingleAutoMaximum) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationSingleAutoMaximum);
+        }
+        if (HasBarDiameterSingleAutoMaximum) {
+          size += 2 + 8;
+        }
+        if (HasBarDiameterSingleAutoDiametersEnabled) {
+          size += 2 + 1;
+        }
+        size += barDiameterSingleAutoBarSizes_.CalculateSize(_repeated_barDiameterSingleAutoBarSizes_codec);
+        size += barDiameterSingleAutoDiameters_.CalculateSize(_repeated_barDiameterSingleAutoDiameters_codec);
+        if (HasBarDiameterSingleAutoPriority) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(BarDiameterSingleAutoPriority);
+        }
+        if (HasBarSizeDesignationCorner) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BarSizeDesignationCorner);
+        }
+        if (HasBarDiameterCorner) {
+          size += 2 + 8;
+        }
+        if (HasBaseDiamterReducedMultiEdit) {
+          size += 2 + 8;
+        }
+        if (HasCornerReinforcementEnabled) {
+          size += 2 + 1;
+        }
+        if (HasReinforcementAreaSymmetrical) {
+          size += 2 + 8;
+        }
+        if (HasReinforcementAreaUnsymmetricalAtSide) {
+          size += 2 + 8;
+        }
+        if (HasReinforcementAreaUnsymmetricalTopSide) {
+          size += 2 + 8;
+        }
+        if (HasReinforcementAreaUnsymmetricalBottomSide) {
+          size += 2 + 8;
+        }
+        if (HasReinforcementAreaTopSide) {
+          size += 2 + 8;
+        }
+        if (HasReinforcementAreaBottomSide) {
+          size += 2 + 8;
+        }
+        if (HasReinforcementAreaUniformlySurrounding) {
+          size += 2 + 8;
+        }
+        if (HasReinforcementAreaLine) {
+          size += 2 + 8;
+        }
+        if (HasReinforcementAreaSingle) {
+          size += 2 + 8;
+        }
+        if (HasReinforcementAreaCorner) {
+          size += 2 + 8;
+        }
+        if (HasReinforcementAreaTotal) {
+          size += 2 + 8;
+        }
+        if (HasSpanPositionReferenceType) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) SpanPositionReferenceType);
+        }
+        if (HasSpanPositionReferenceInternalNode) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(SpanPositionReferenceInternalNode);
+        }
+        if (HasSpanPositionReferenceXLocationRelative) {
+          // Relative and absolute positions are separate fields. Setting both counts both, and
+          // nothing here makes one exclude the other.
+          size += 2 + 8;
+        }
+        if (HasSpanPositionReferenceXLocationAbsolute) {
+          size += 2 + 8;
+        }
+        if (HasSpanPositionDefinitionFormat) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) SpanPositionDefinitionFormat);
+        }
+        if (HasSpanStartRelative) {
+          size += 2 + 8;
+        }
+        if (HasSpanStartAbsolute) {
+          size += 2 + 8;
+        }
+        if (HasSpanStartAutoEnabled) {
+          size += 2 + 1;
+        }
+        if (HasSpanStartRelativeAutoCalculated) {
+          // The auto calculated, minimum and maximum span bounds are each a fixed 8-byte double
+          // when present.
+          size += 2 + 8;
+        }
+        if (HasSpanStartRelativeAutoMinimum) {
+          size += 2 + 8;
+        }
+        if (HasSpanStartRelativeAutoMaximum) {
+          size += 2 + 8;
+        }
+        if (HasSpanStartAbsoluteAutoCalculated) {
+          size += 2 + 8;
+        }
+        if (HasSpanStartAbsoluteAutoMinimum) {
+          size += 2 + 8;
+        }
+        if (HasSpanStartAbsoluteAutoMaximum) {
+          size += 2 + 8;
+        }
+        if (HasSpanEndRelative) {
+          size += 2 + 8;
+        }
+        if (HasSpanEndAbsolute) {
+          size += 2 + 8;
+        }
+        if (HasSpanEndAutoEnabled) {
+          size += 2 + 1;
+        }
+        if (HasSpanEndRelativeAutoCalculated) {
+          size += 2 + 8;
+        }
+        if (HasSpanEndRelativeAutoMinimum) {
+          size += 2 + 8;
+        }
+        if (HasSpanEndRelativeAutoMaximum) {
+          size += 2 + 8;
+        }
+        if (HasSpanEndAbsoluteAutoCalculated) {
+          size += 2 + 8;
+        }
+        if (HasSpanEndAbsoluteAutoMinimum) {
+          size += 2 + 8;
+        }
+        if (HasSpanEndAbsoluteAutoMaximum) {
+          size += 2 + 8;
+        }
+        if (HasSpanLocationAutoIncrement) {
+          // The increment is a double, so it takes a fixed 8 bytes, unlike the varint int32
+          // increments used for the bar counts.
+          size += 2 + 8;
+        }
+        if (HasSpanLocationAutoPriority) {
+          size += 2 + pb::CodedOutputStream.ComputeInt32Size(SpanLocationAutoPriority);
+        }
+        if (HasSpanLength) {
+          size += 2 + 8;
+        }
+        if (HasAdditionalOffsetType) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) AdditionalOffsetType);
+        }
+        if (HasAdditionalOffsetTypeSingleLine) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) AdditionalOffsetTypeSingleLine);
+        }
+        if (HasAdditionalOffsetCircle) {
+          size += 2 + 8;
+        }
+        if (HasAdditionalOffsetTopSide) {
+          size += 2 + 8;
+        }
+        if (HasAdditionalOffsetBottomSide) {
+          size += 2 + 8;
+        }
+        if (HasAdditionalOffsetLeftSide) {
+          size += 2 + 8;
+        }
+        if (HasAdditionalOffsetRightSide) {
+          size += 2 + 8;
+        }
+        if (HasAdditionalOffsetReferenceType) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) AdditionalOffsetReferenceType);
+        }
+        if (HasAdditionalOffsetReferenceTypeAtStart) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) AdditionalOffsetReferenceTypeAtStart);
+        }
+        if (HasAdditionalOffsetReferenceTypeAtEnd) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) AdditionalOffsetReferenceTypeAtEnd);
+        }
+        if (HasAdditionalHorizontalOffset) {
+          size += 2 + 8;
+        }
+        if (HasAdditionalHorizontalOffsetAtStart) {
+          size += 2 + 8;
+        }
+        if (HasAdditionalHorizontalOffsetAtEnd) {
+          size += 2 + 8;
+        }
+        if (HasAdditionalVerticalOffset) {
+          size += 2 + 8;
+        }
+        if (HasAdditionalVerticalOffsetAtStart) {
+          size += 2 + 8;
+        }
+        if (HasAdditionalVerticalOffsetAtEnd) {
+          size += 2 + 8;
+        }
+        if (HasAnchorageStartAnchorType) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) AnchorageStartAnchorType);
+        }
+        if (HasAnchorageStartAnchorLength) {
+          size += 2 + 8;
+        }
+        if (HasAnchorageStartBendingDiameter) {
+          size += 2 + 8;
+        }
+        if (HasAnchorageEndAnchorType) {
+          size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) AnchorageEndAnchorType);
+        }
+        if (HasAnchorageEndAnchorLength) {
+          size += 2 + 8;
+        }
+        if (HasAnchorageEndBendingDiameter) {
+          size += 2 + 8;
+        }
+        if (HasOneRebarLength) {
+          size += 2 + 8;
+        }
+        if (HasOneRebarMinimalAndMaximalLength) {
+          // The min/max texts are strings, not numbers. Their size depends on the UTF-8 length of
+          // the text and its length prefix, and it can vary between calls if the text changes.
+          size += 2 + pb::CodedOutputStream.ComputeStringSize(OneRebarMinimalAndMaximalLength);
+        }
+        if (HasOneRebarUnsymmetricalAtSideLength) {
+          size += 2 + 8;
+        }
+        if (HasOneRebarUnsymmetricalAtSideMinimalAndMaximalLength) {
+          size += 2 + pb::CodedOutputStream.ComputeStringSize(OneRebarUnsymmetricalAtSideMinimalAndMaximalLength);
+        }
+        if (HasOneRebarUnsymmetricalTopSideLength) {
+          size += 2 + 8;
+        }
+        if (HasOneRebarUnsymmetricalTopSideMinimalAndMaximalLength) {
+          size += 2 + pb::CodedOutputStream.ComputeStringSize(OneRebarUnsymmetricalTopSideMinimalAndMaximalLength);
+        }
+        if (HasOneRebarUnsymmetricalBottomSideLength) {
+          size += 2 + 8;
+        }
+        if (HasOneRebarUnsymmetricalBottomSideMinimalAndMaximalLength) {
+          size += 2 + pb::CodedOutputStream.ComputeStringSize(OneRebarUnsymmetricalBottomSideMinimalAndMaximalLength);
+        }
+        if (HasOneRebarCornerLength) {
+          size += 2 + 8;
+        }
+        if (HasOneRebarCornerMinimalAndMaximalLength) {
+          size += 2 + pb::CodedOutputStream.ComputeStringSize(OneRebarCornerMinimalAndMaximalLength);
+        }
+        if (HasLength) {
+          size += 2 + 8;
+        }
+        if (HasOneRebarWeight) {
+          size += 2 + 8;
+        }
+        if (HasOneRebarMinimalAndMaximalWeight) {
+          size += 2 + pb::CodedOutputStream.ComputeStringSize(OneRebarMinimalAndMaximalWeight);
+        }
+        if (HasOneRebarUnsymmetricalAtSideWeight) {
+          size += 2 + 8;
+        }
+        if (HasOneRebarUnsymmetricalAtSideMinimalAndMaximalWeight) {
+          size += 2 + pb::CodedOutputStream.ComputeStringSize(OneRebarUnsymmetricalAtSideMinimalAndMaximalWeight);
+        }
+        if (HasOneRebarUnsymmetricalTopSideWeight) {
+          size += 2 + 8;
+        }
+        if (HasOneRebarUnsymmetricalTopSideMinimalAndMaximalWeight) {
+          size += 2 + pb::CodedOutputStream.ComputeStringSize(OneRebarUnsymmetricalTopSideMinimalAndMaximalWeight);
+        }
+        if (HasOneRebarUnsymmetricalBottomSideWeight) {
+          size += 2 + 8;
+        }
+        if (HasOneRebarUnsymmetricalBottomSideMinimalAndMaximalWeight) {
+          size += 2 + pb::CodedOutputStream.ComputeStringSize(OneRebarUnsymmetricalBottomSideMinimalAndMaximalWeight);
+        }
+        if (HasOneRebarCornerWeight) {
+          size += 2 + 8;
+        }
+        if (HasOneRebarCornerMinimalAndMaximalWeight) {
+          size += 2 + pb::CodedOutputStream.ComputeStringSize(OneRebarCornerMinimalAndMaximalWeight);
+        }
+        if (HasWeight) {
+          size += 2 + 8;
+        }
+        // Unknown fields are fields read from the wire that this type does not declare. Keeping
+        // them in the size lets a parsed message be written back out without losing them. The set
+        // stays null until such a field has been seen, and then it adds nothing.
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        // Written as an int with no overflow check. A row is expected to stay far below 2 GB,
+        // which is the protobuf message size limit.
+        return size;
+      }
+    }
+  }
+}
+
+#endregion
+
+}
+
+#endregion

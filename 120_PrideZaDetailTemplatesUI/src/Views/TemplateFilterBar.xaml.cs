@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace PrideZa.DetailTemplates.UI.Views
+{
+    public partial class TemplateFilterBar : UserControl
+    {
+        /// <summary>
+        /// The layout comes wholly from the XAML.
+        /// </summary>
+        public TemplateFilterBar()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace PrideZa.DataModel.Common.Entities;
+
+/// <summary>
+/// Represents a reference to an element in a material or cross-section library.
+/// </summary>
+public abstract record LibraryReference;

@@ -1,0 +1,13 @@
+using GALVENO.StructModel.Libraries.Material.CHN;
+using PrideZa.ConnectionBasicTypes.Data;
+
+namespace SyneLin.MprlModel.Material.CHN
+{
+    public interface IMprlWeldingMaterialCHN : IMprlWeldingMaterial
+    {
+        /// <summary>
+        /// Adds the CHN load type to Fu.
+        /// </summary>
+        WeldLoadTypeCHN Loading { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SyneLin.MprlModel.Material
+{
+    public interface IMprlMaterialConcreteRUS
+    {
+        double Fck { get; set; }
+    }
+}

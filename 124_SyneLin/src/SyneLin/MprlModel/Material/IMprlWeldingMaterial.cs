@@ -1,0 +1,10 @@
+namespace SyneLin.MprlModel.Material
+{
+    public interface IMprlWeldingMaterial
+    {
+        /// <summary>
+        /// Code-specific weld materials extend this ultimate strength.
+        /// </summary>
+        double Fu { get; set; }
+    }
+}

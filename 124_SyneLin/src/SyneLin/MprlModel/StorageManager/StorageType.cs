@@ -1,0 +1,16 @@
+namespace SyneLin.MprlModel.StorageManager
+{
+    /// <summary>
+    /// Explicit numbers allow the values to be stored and read back, so existing numbers must not
+    /// be renumbered.
+    /// </summary>
+    public enum StorageType
+    {
+        Xaml = 1,
+        Axis = 2, 
+        XamlUserTables = 3,
+        EntityFramework = 4,
+        Manufacturers = 5,
+        MultiStorage = 6, 
+    }
+}

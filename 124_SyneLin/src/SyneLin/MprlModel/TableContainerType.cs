@@ -1,0 +1,22 @@
+using System;
+
+namespace SyneLin.MprlModel
+{
+    /// <summary>
+    /// This enum defines all allowed tables that MPRL library contains. The physical tables in storage mustn't be the same (for instance concrete [grade] table includes all materials,
+    /// but the enum key is unique one).
+    /// </summary>
+    [Flags]
+    public enum TableContainerType
+    {
+        /// <summary>
+        /// There is no zero member, so an empty value prints as the number 0.
+        /// </summary>
+        CrossSection = 1 << 0,
+        Material = 1 << 1,
+        PlateThickness = 1 << 2,
+        SteelStrands = 1 << 3,
+        Fastener = 1 << 4,
+        GeneralAnchor = 1 << 5
+    }
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Xml.Serialization;
+using CI.Serialization;
+using CI.MachineContext;
+using CI.LanguageService;
+using GALVENO.StructModel.Libraries.Material;
+
+namespace SyneLin.WsLibCssService
+{
+	/// <summary>
+	/// Type of code
+	/// </summary>
+	public enum CodeType
+	{
+		/// <summary>
+		/// Used when code is not described
+		/// </summary>
+        [System.Obsolete("CodeType.None is obsolete. Use CodeType.ECEN instead")]
+		None,
+		/// <summary>
+		/// The Eurocode
+		/// </summary>
+		ECEN,
+		/// <summary>
+		/// Swiss code
+		/// </summary>
+		SIA,
+		/// <summary>
+		/// American code
+		/// </summary>
+		American,
+		/// <summary>
+		/// Canadian code
+		/// </summary>
+		Canada,
+		/// <summary>
+		/// Australian code
+		/// </summary>
+		AUS,
+		/// <summary>
+		/// Russian code
+		/// </summary>
+		RUS,
+		/// <summary>
+		/// Code for China
+		/// </summary>
+		CHN,
+		/// <summary>
+		/// Code for India
+		/// </summary>
+		India,
+		/// <summary>
+		/// Code for Hong Kong
+		/// </summary>
+		HKG,
+		/// <summary>
+		/// AASHTO
+		/// </summary>
+		AASHTO,
+	}
+}

@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+
+namespace SyneLin.MprlClient.View.CustomViews;
+
+public partial class MprlReinfMaterialACIView : UserControl
+{
+    /// <summary>
+    /// InitializeComponent loads the XAML layout; this view has no other code-behind.
+    /// </summary>
+    public MprlReinfMaterialACIView()
+    {
+        InitializeComponent();
+    }
+}

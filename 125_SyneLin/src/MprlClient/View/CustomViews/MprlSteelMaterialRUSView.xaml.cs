@@ -1,0 +1,15 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace SyneLin.MprlClient.View.CustomViews;
+
+public partial class MprlSteelMaterialRUSView : UserControl
+{
+    /// <summary>
+    /// InitializeComponent loads the XAML layout; this view has no other code-behind.
+    /// </summary>
+    public MprlSteelMaterialRUSView()
+    {
+        InitializeComponent();
+    }
+}

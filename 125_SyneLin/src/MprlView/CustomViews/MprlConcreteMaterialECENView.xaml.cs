@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+
+namespace SyneLin.MprlView.CustomViews
+{
+	public partial class MprlConcreteMaterialECENView : UserControl
+	{
+		public MprlConcreteMaterialECENView()
+		{
+			// Builds the control tree from the markup; this view adds no code of its own beyond
+			// the bindings.
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using PrideZa.SharedSettings;
+using PrideZa.SharedSettings.Providers;
+
+namespace PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings
+{
+	public sealed class SteelCANImperialFactoryProvider : UnitSystemFactoryProvider<SteelCAN>
+	{
+		public SteelCANImperialFactoryProvider(IKeyBuilder keyBuilder, IValuesToObjectTreeConverter valuesToObjectTreeConverter) 
+			: base(keyBuilder, valuesToObjectTreeConverter)
+		{
+		}
+
+		/// <summary>
+		/// This is a separate static instance from the metric provider's, so each unit system
+		/// builds its own defaults.
+		/// </summary>
+		private static readonly FactorySettingsSteelCAN factorySettings = new FactorySettingsSteelCAN();
+
+		protected override SteelCAN TreeData => factorySettings.Imperial;
+	}
+}

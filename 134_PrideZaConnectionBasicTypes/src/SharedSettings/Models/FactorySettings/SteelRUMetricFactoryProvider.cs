@@ -1,0 +1,21 @@
+using PrideZa.SharedSettings;
+using PrideZa.SharedSettings.Providers;
+
+namespace PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings
+{
+	public sealed class SteelRUMetricFactoryProvider : UnitSystemFactoryProvider<SteelRU>
+	{
+		public SteelRUMetricFactoryProvider(IKeyBuilder keyBuilder, IValuesToObjectTreeConverter valuesToObjectTreeConverter) 
+			: base(keyBuilder, valuesToObjectTreeConverter)
+		{
+		}
+
+		/// <summary>
+		/// Static, so the defaults are built once for each provider type and every instance shares
+		/// the same Metric tree.
+		/// </summary>
+		private static readonly FactorySettingsSteelRU factorySettings = new FactorySettingsSteelRU();
+
+		protected override SteelRU TreeData => factorySettings.Metric;
+	}
+}

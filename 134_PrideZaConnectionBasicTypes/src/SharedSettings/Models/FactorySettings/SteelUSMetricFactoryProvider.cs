@@ -1,0 +1,21 @@
+using PrideZa.SharedSettings;
+using PrideZa.SharedSettings.Providers;
+
+namespace PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings
+{
+	public sealed class SteelUSMetricFactoryProvider : UnitSystemFactoryProvider<SteelUS>
+	{
+		public SteelUSMetricFactoryProvider(IKeyBuilder keyBuilder, IValuesToObjectTreeConverter valuesToObjectTreeConverter) 
+			: base(keyBuilder, valuesToObjectTreeConverter)
+		{
+		}
+
+		/// <summary>
+		/// Static, so the defaults are built once for each provider type and every instance shares
+		/// the same Metric tree.
+		/// </summary>
+		private static readonly FactorySettingsSteelUS factorySettings = new FactorySettingsSteelUS();
+
+		protected override SteelUS TreeData => factorySettings.Metric;
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using PrideZa.DataModel.Common.Enums;
+using PrideZa.DataModel.Source.Analytical.Entities;
+
+#nullable enable
+
+namespace PrideZa.DataModel.Serialization.Dto.Source.Analytical.Entities
+{
+    /// Auto-generated. DO NOT EDIT.
+    /// Serialization DTO for <see cref="DataModel.Source.Analytical.Entities.Element1D"/>.
+    internal sealed class LineElementDto_v1 : EntityDto
+    {
+        public override string TypeId => "line-element";
+        public override int Version => 1;
+        /// <summary>Source identifier token (string form of <see cref="Entity.SourceId"/>).</summary>
+        public string? SourceIdToken { get; set; }
+        /// <summary>Required</summary>
+        public string? Name { get; set; }
+        /// <summary>Reference</summary>
+        public Guid? StartNode { get; set; }
+        /// <summary>Reference</summary>
+        public Guid? EndNode { get; set; }
+        /// <summary>Value</summary>
+        public ValueDto? LocalCoordinateSystem { get; set; }
+        /// <summary>Reference</summary>
+        public Guid? ResultsOnElement { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using PrideZa.ConnectionBasicTypes;
+using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
+
+namespace PrideZa.ConnectionCheckAISC
+{
+    public interface ICrtBlockSubcodeChecksAISC
+    {
+        /// <summary>
+        /// Sets the factor used by the bearing strength step, so it runs first.
+        /// </summary>
+        void GetCoefficient(ConcreteBlockCheckResDataExt ctx, SteelUS steelSettings);
+        void GetFactoredConcreteBlockBearingStrength(ConcreteBlockCheckResDataExt ctx);
+        /// <summary>
+        /// Compares stress against the factored bearing strength, which must already be computed.
+        /// </summary>
+        void UnityCheckStressExt(ConcreteBlockCheckResDataExt ctx);
+    }
+}

@@ -1,0 +1,21 @@
+using SyneLin.Connections.Model;
+
+using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
+using PrideZa.ConnectionBasicTypes;
+
+using PrideZa.ConnectionBasicTypes.Check;
+
+namespace PrideZa.ConnectionCheckAISC
+{
+	/// <summary>
+	/// Supplies the LRFD or ASD specific weld and base metal resistances.
+	/// </summary>
+	public interface IWeldSubcodeChecksAISC
+	{
+		void GetCoefficient(WeldCheckResDataExt ctx, SteelUS steelSettings);
+
+		void WeldCheck(WeldCheckResDataExt ctx);
+
+		void BaseMetalCheck(WeldCheckResDataExt ctx);
+	}
+}

@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+
+namespace PrideZa.CssData.Shapes
+{
+	// Abstract base record for polyline segments.
+	[XmlInclude(typeof(CircularArcSegment))]
+	[XmlInclude(typeof(LineSegment))]
+	public abstract record Segment
+	{
+	}
+}

@@ -1,0 +1,27 @@
+using PrideZa.ConnectionBasicTypes.BasicTypesHelpers;
+using PrideZa.ConnectionSharedSettings.UI.PropertyGridResources.ValidationLimits;
+using PrideZa.PropertyGrid.Builder;
+using PrideZa.PropertyGrid.Common;
+using PrideZa.PropertyGrid.Validation.Rules;
+using PrideZa.SharedSettings;
+using PrideZa.SharedSettings.UI;
+using PrideZa.SteelCommon.Translations.Settings;
+
+namespace PrideZa.ConnectionSharedSettings.UI.PropertyGridResources.Member
+{
+    /// <summary>
+    /// Member variant of the EN settings grid; it changes only IsMember from its base.
+    /// </summary>
+    public class SteelENMemberPropertyGrid : SteelENPropertyGrid
+    {
+        public SteelENMemberPropertyGrid(IKeyBuilder keyBuilder) : base(keyBuilder)
+        {
+        }
+
+        /// <summary>
+        /// Tells the base grid to build its member form.
+        /// </summary>
+        protected override bool IsMember => true;
+
+    }
+}

@@ -1,0 +1,55 @@
+namespace PrideZa.DataModel.Converters.Geometric.Material.BoltGrade;
+
+using PrideZa.DataModel.Converters.Geometric.Diagnostics;
+using DataModelMaterialBoltGradeAUS = PrideZa.DataModel.Materials.BoltGrade.MaterialBoltGradeAUS;
+using PrideZa.DataModel.Source.Materials.BoltGrade;
+using System;
+using System.Diagnostics.CodeAnalysis;
+
+/// <summary>
+/// Copies a fully defined Australian bolt grade field by field. There is no database lookup and no
+/// failure path apart from a null source.
+/// </summary>
+public class MaterialBoltGradeAUSConverter : ModelItemConverter<MaterialBoltGradeAUS, Entity, DataModelMaterialBoltGradeAUS, Entity>
+{
+    private readonly IMaterialConverterLogger _logger;
+
+    public MaterialBoltGradeAUSConverter(IMaterialConverterLogger logger)
+    {
+        _logger = logger;
+    }
+
+    [DiagnosticsCoverage("Direct material conversion is benign; source level converter-not-found failures are logged and propagated by tests.", "IWL-02026-006", "Exercise and validate material conversion failure diagnostics.")]
+    protected override Entity ConvertInternal(IConverterContext<Entity, Entity> ctx, Entity obj, object? additionalData = null)
+    {
+        // A null source casts to null and is rejected below. Any other type throws
+        // InvalidCastException.
+        MaterialBoltGradeAUS source = (MaterialBoltGradeAUS)obj;
+        if (source == null)
+        {
+            throw new ArgumentNullException(nameof(source));
+        }
+
+        _logger.MaterialStarted(source.Id);
+        // IsDefaultMaterial is taken from the source here. The by-name converters always set it to
+        // false.
+        var materialBoltGrade = new DataModelMaterialBoltGradeAUS
+        {
+            Name = source.Name,
+            E = source.E,
+            Poisson = source.Poisson,
+            UnitMass = source.UnitMass,
+            SpecificHeatCapacity = source.SpecificHeatCapacity,
+            ThermalExpansion = source.ThermalExpansion,
+            ThermalConductivity = source.ThermalConductivity,
+            IsDefaultMaterial = source.IsDefaultMaterial,
+
+            Fyb = source.Fyb,
+            Fub = source.Fub,
+            Elongation = source.Elongation
+        };
+        _logger.Properties(materialBoltGrade.Name, materialBoltGrade.Fub, materialBoltGrade.Fyb);
+        _logger.MaterialSucceeded(materialBoltGrade.Id);
+        return materialBoltGrade;
+    }
+}

@@ -1,0 +1,59 @@
+using System.IO;
+using System.Reflection;
+using System.Xml.Serialization;
+using SyneLin.MprlService.ConversionTable;
+
+namespace PrideZa.DataModel.Converters.Geometric.NameUpdater
+{
+    public class ItemNameResolver : IItemNameResolver
+    {
+        private const string MaterialNameConversionResource =
+            "PrideZa.DataModel.Converters.Geometric.NameUpdater.MaterialNameConversion.xml";
+
+        private const string CssNameConversionResource =
+            "PrideZa.DataModel.Converters.Geometric.NameUpdater.CssNameConversion.xml";
+
+        public ItemNameResolver()
+        {
+            // One table instance is loaded from the embedded resource and shared by all five
+            // material properties, so a change made through one property is seen through the
+            // others.
+            var materialTable = LoadConversionTable(MaterialNameConversionResource);
+            SteelMaterials = materialTable;
+            ConcreteMaterials = materialTable;
+            BoltGrades = materialTable;
+            WeldingMaterials = materialTable;
+            ReinforcementMaterials = materialTable;
+
+            // Cross-section names come from a separate resource and table, independent of the
+            // material table.
+            CrossSections = LoadConversionTable(CssNameConversionResource);
+        }
+
+        public IMprlNameConversionTable SteelMaterials { get; }
+
+        public IMprlNameConversionTable ConcreteMaterials { get; }
+
+        public IMprlNameConversionTable BoltGrades { get; }
+
+        public IMprlNameConversionTable WeldingMaterials { get; }
+
+        public IMprlNameConversionTable ReinforcementMaterials { get; }
+
+        public IMprlNameConversionTable CrossSections { get; }
+
+        /// <summary>
+        /// Throws FileNotFoundException when the resource name does not match an embedded resource
+        /// exactly, including the namespace prefix; moving or renaming the XML file breaks
+        /// construction.
+        /// </summary>
+        private static MprlNameConversionTable LoadConversionTable(string resourceName) {
+            using Stream stream = typeof(ItemNameResolver).Assembly.GetManifestResourceStream(resourceName)
+                ?? throw new FileNotFoundException($"Embedded resource '{resourceName}' not found.");
+            // The XML root must match what XmlSerializer expects for MprlNameConversionTable, or
+            // Deserialize throws InvalidOperationException.
+            var serializer = new XmlSerializer(typeof(MprlNameConversionTable));
+            return (MprlNameConversionTable)serializer.Deserialize(stream);
+        }
+    }
+}

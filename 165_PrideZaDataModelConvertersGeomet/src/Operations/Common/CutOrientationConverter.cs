@@ -1,0 +1,39 @@
+using PrideZa.DataModel.Connection.Operations;
+using System;
+using CutOrientation = PrideZa.DataModel.Source.Physical.Entities.CutOrientation;
+
+namespace PrideZa.DataModel.Converters.Geometric.Operations.Common
+{
+	/// <summary>
+	/// Converts source CutOrientation values into <see cref="CuttingDirection"/> equivalents.
+	/// </summary>
+	public class CutOrientationConverter
+	{
+		/// <summary>
+		/// Performs the conversion of a CutOrientation to its CuttingDirection equivalent.
+		/// </summary>
+		/// <param name="source">The source CutOrientation value to convert.</param>
+		/// <returns>The corresponding <see cref="CuttingDirection"/> value.</returns>
+		/// <exception cref="ArgumentException">
+		/// Thrown when <paramref name="source"/> contains an unsupported value.
+		/// </exception>
+		public CuttingDirection Convert(CutOrientation source)
+		{
+			// No NotDefined case exists here, so an undefined orientation throws rather than
+			// picking a default direction.
+			switch (source)
+			{
+				case CutOrientation.ClockwiseCutting:
+					return CuttingDirection.Clockwise;
+
+				case CutOrientation.CounterclockwiseCutting:
+					return CuttingDirection.Counterclockwise;
+
+				default:
+					throw new ArgumentException(
+						$"Unsupported value of {nameof(CutOrientation)} was detected: {source}",
+						nameof(source));
+			}
+		}
+	}
+}

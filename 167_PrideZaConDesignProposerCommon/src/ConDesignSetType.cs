@@ -1,0 +1,9 @@
+namespace PrideZa.ConDesignProposer.Common;
+
+public enum ConDesignSetType
+{
+    Private,
+    Idea,
+    Company,
+    Public,
+}

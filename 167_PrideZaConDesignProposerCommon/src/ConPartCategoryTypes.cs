@@ -1,0 +1,9 @@
+namespace PrideZa.ConDesignProposer.Common;
+
+public enum ConPartCategoryTypes
+{
+    NotSpecified,
+    ShearEndPlate,
+    SemiRigitEndPlate,
+    RigidEndPlate
+}

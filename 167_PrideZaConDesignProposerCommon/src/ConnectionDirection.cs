@@ -1,0 +1,9 @@
+namespace PrideZa.ConDesignProposer.Common;
+
+public enum ConnectionDirection
+{
+    NotSpecifiedDir,
+    PrimaryAxis,
+    SecondaryAxis,
+    ParallelToBearingMemberAxis,
+}

@@ -1,0 +1,12 @@
+namespace PrideZa.ConDesignProposer.Common;
+
+public enum CssClass
+{
+    NotSpecified,
+    Rectangle,
+    Square,
+    Tee,
+    Circle,
+    LSymetrical,
+    Asymetrical
+}

@@ -1,0 +1,7 @@
+namespace PrideZa.ConDesignProposer.Common.Dto
+{
+    public class UtilizationDto
+    {
+        public double Utilization { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace PrideZa.ConDesignProposer.Common;
+
+public enum Permission
+{
+    Admin,
+    Create,
+    Delete,
+    Modify,
+    Read,
+}

@@ -1,0 +1,10 @@
+namespace PrideZa.ConDesignProposer.Common;
+
+/// <summary>
+/// Geometry definition of shape
+/// </summary>
+public enum Shape
+{
+    Open,
+    Close,
+}

@@ -1,0 +1,7 @@
+namespace PrideZa.ConDesignProposer.Common;
+
+public enum SortOption
+{
+    Relevancy,
+    Popularity
+}

@@ -1,0 +1,8 @@
+namespace PrideZa.ConDesignProposer.Common;
+
+public enum StiffnessCategoryTypes
+{
+    Rigid,
+    SemiRigid,
+    Shear,
+}

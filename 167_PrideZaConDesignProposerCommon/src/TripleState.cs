@@ -1,0 +1,8 @@
+namespace PrideZa.ConDesignProposer.Common;
+
+public enum TripleState
+{
+    Ignore,
+    Must,
+    MustNot,
+}

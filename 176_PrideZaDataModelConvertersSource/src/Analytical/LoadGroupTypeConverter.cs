@@ -1,0 +1,21 @@
+using System;
+using PrideZa.DataModel.Source.Analytical;
+
+namespace PrideZa.DataModel.Converters.Source.Analytical;
+
+public class LoadGroupTypeConverter
+{
+	/// <summary>
+	/// Maps load group types by name. Unlisted source values throw.
+	/// </summary>
+	public LoadGroupType Convert(SyneLin.OpenModel.Loading.LoadGroupType source) =>
+		source switch
+		{
+			SyneLin.OpenModel.Loading.LoadGroupType.Seismic => LoadGroupType.Seismic,
+			SyneLin.OpenModel.Loading.LoadGroupType.PermanentG => LoadGroupType.PermanentG,
+			SyneLin.OpenModel.Loading.LoadGroupType.PermanentGF => LoadGroupType.PermanentGF,
+			SyneLin.OpenModel.Loading.LoadGroupType.VariableQi => LoadGroupType.VariableQi,
+			SyneLin.OpenModel.Loading.LoadGroupType.PermanentUndefined => LoadGroupType.PermanentUndefined,
+			_ => throw new NotImplementedException("Unsupported value of 'LoadGroupType' detected.")
+		};
+}

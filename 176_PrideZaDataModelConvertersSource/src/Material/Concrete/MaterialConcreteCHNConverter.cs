@@ -1,0 +1,73 @@
+using System;
+using System.Linq;
+using PrideZa.DataModel.Converters.Source.Diagnostics;
+using SyneLin.OpenModel;
+using SyneLin.OpenModel.Material;
+using PrideZa.DataModel.Source.Materials;
+using PrideZa.DataModel.Source.Materials.Concrete;
+
+namespace PrideZa.DataModel.Converters.Source.Material.Concrete
+{
+	/// <summary>
+	/// Converter from <see cref="MatConcreteCHN"/> to <see cref="MaterialConcreteCHN"/>.
+	/// </summary>
+	public sealed class MaterialConcreteCHNConverter : ModelItemConverter<MatConcreteCHN, OpenElementId, MaterialBase, Entity>
+	{
+		private readonly ISourceMaterialConverterLogger _logger;
+
+		public MaterialConcreteCHNConverter(ISourceMaterialConverterLogger logger)
+		{
+			_logger = logger;
+		}
+
+		protected override Entity ConvertInternal(IConverterContext<OpenElementId, DataModel.Entity> ctx, OpenElementId obj, object additionalData = null)
+		{
+			// The cast throws InvalidCastException for an element of another type; only a null
+			// element reaches the check below.
+			var source = (MatConcreteCHN)obj;
+			if (source is null)
+			{
+				throw new ArgumentNullException(nameof(source));
+			}
+
+			_logger.MaterialStarted(source.Id);
+
+			// Library materials keep only name and source id and skip the property log.
+			if (source.LoadFromLibrary)
+			{
+				var materialByName = new ConcreteCHNMaterialByName()
+				{
+					Name = source.Name,
+					OriginalId = source.Id,
+				};
+				_logger.MaterialSucceeded(materialByName.Id);
+
+				return materialByName;
+			}
+
+			// Fc and Fck are both set from the source Fck, so the two always match after
+			// conversion.
+			var result = new MaterialConcreteCHN()
+			{
+				OriginalId = source.Id,
+				Name = source.Name,
+				E = source.E,
+				Poisson = source.Poisson,
+				UnitMass = source.UnitMass,
+				SpecificHeatCapacity = source.SpecificHeat,
+				ThermalExpansion = source.ThermalExpansion,
+				ThermalConductivity = source.ThermalConductivity,
+				IsDefaultMaterial = source.IsDefaultMaterial,
+				Fc = source.Fck,
+				Fck = source.Fck
+			};
+
+			// Fc is passed twice; it equals Fck here.
+			_logger.Properties(result.Name, result.Fc, result.Fc);
+
+			_logger.MaterialSucceeded(result.Id);
+
+			return result;
+		}
+	}
+}

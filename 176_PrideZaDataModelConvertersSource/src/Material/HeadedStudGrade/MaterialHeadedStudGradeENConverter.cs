@@ -1,0 +1,68 @@
+using SyneLin.OpenModel.Material;
+using PrideZa.DataModel.Converters.Source.Diagnostics;
+using PrideZa.DataModel.Source.Materials;
+using PrideZa.DataModel.Source.Materials.HeadedStudGrade;
+
+namespace PrideZa.DataModel.Converters.Source.Material.HeadedStudGrade
+{
+	/// <summary>
+	/// Converts a European headed stud grade into a library reference by name or a parametric
+	/// material with yield, ultimate strength and elongation.
+	/// </summary>
+	public sealed class MaterialHeadedStudGradeENConverter
+		: ModelItemConverter<MaterialHeadedStudGradeEc2, SyneLin.OpenModel.OpenElementId, MaterialBase, Entity>
+	{
+		private readonly ISourceMaterialConverterLogger _logger;
+
+		/// <summary>
+		/// Constructor.
+		/// </summary>
+		public MaterialHeadedStudGradeENConverter(ISourceMaterialConverterLogger logger)
+		{
+			_logger = logger;
+		}
+
+		/// <inheritdoc/>
+		protected override Entity ConvertInternal(IConverterContext<SyneLin.OpenModel.OpenElementId, Entity> ctx, SyneLin.OpenModel.OpenElementId obj, object? additionalData = null)
+		{
+			// A null or differently typed object both raise the same null-source exception.
+			MaterialHeadedStudGradeEc2? source = obj as MaterialHeadedStudGradeEc2;
+			if (source == null)
+			{
+				throw new ArgumentNullException(nameof(source));
+			}
+			_logger.MaterialStarted(source.Id);
+			// Unlike the Australian and Canadian converters, this library path logs no properties
+			// line.
+			if (source.LoadFromLibrary)
+			{
+				var materialByName = new HeadedStudGradeENMaterialByName();
+				materialByName.Name = source.Name;
+				materialByName.OriginalId = source.Id;
+				var material = materialByName;
+				_logger.MaterialSucceeded(material.Id);
+				return material;
+			}
+			var parametricMaterial = new MaterialHeadedStudGradeEN();
+			parametricMaterial.OriginalId = source.Id;
+			parametricMaterial.Name = source.Name;
+			parametricMaterial.E = source.E;
+			parametricMaterial.Poisson = source.Poisson;
+			parametricMaterial.UnitMass = source.UnitMass;
+			parametricMaterial.SpecificHeatCapacity = source.SpecificHeat;
+			parametricMaterial.ThermalExpansion = source.ThermalExpansion;
+			parametricMaterial.ThermalConductivity = source.ThermalConductivity;
+			parametricMaterial.IsDefaultMaterial = source.IsDefaultMaterial;
+			parametricMaterial.Fyb = source.fyb;
+			parametricMaterial.Fub = source.fub;
+			parametricMaterial.Elongation = source.Elongation;
+			var material2 = parametricMaterial;
+			// The ultimate strength goes first and the yield strength second, the reverse of the
+			// order in which they are assigned.
+			_logger.Properties(material2.Name, material2.Fub, material2.Fyb);
+			_logger.MaterialSucceeded(material2.Id);
+			return material2;
+		}
+
+	}
+}

@@ -1,0 +1,73 @@
+using System;
+using SyneLin.OpenModel;
+using SyneLin.OpenModel.Material;
+using PrideZa.DataModel.Converters.Source.Diagnostics;
+using PrideZa.DataModel.Source.Materials;
+using PrideZa.DataModel.Source.Materials.Reinforcement;
+
+namespace PrideZa.DataModel.Converters.Source.Material.Reinforcement
+{
+    /// <summary>
+    /// Converter between <see cref="MatReinforcementRUS"/> and <see cref="MaterialReinforcementRUS"/>
+    /// </summary>
+    public sealed class MaterialReinforcementRUSConverter : ModelItemConverter<MatReinforcementRUS, OpenElementId, MaterialBase, Entity>
+    {
+        private readonly ISourceMaterialConverterLogger _logger;
+        /// <summary>
+        /// Create new instance of <see cref="MaterialReinforcementRUSConverter"/>
+        /// </summary>
+        /// <param name="logger">Logger</param>
+        public MaterialReinforcementRUSConverter(ISourceMaterialConverterLogger logger)
+        {
+            _logger = logger;
+        }
+
+        /// <inheritdoc />
+        protected override Entity ConvertInternal(IConverterContext<OpenElementId, Entity> ctx, OpenElementId obj, object additionalData = null)
+        {
+            // The 'as' cast yields null both for a null argument and for a non-RUS element, so
+            // either case throws.
+            MatReinforcementRUS source = obj as MatReinforcementRUS;
+            if (source == null)
+            {
+                throw new ArgumentNullException(nameof(source));
+            }
+            _logger.MaterialStarted(source.Id);
+            // A library material is referenced by name and source id only; no properties are
+            // copied.
+            if (source.LoadFromLibrary)
+            {
+                ReinforcementRUSMaterialByName readMaterial = new ReinforcementRUSMaterialByName()
+                {
+                    Name = source.Name,
+                    OriginalId = source.Id
+                };
+                // Logged before returning so the start entry always has a matching success entry
+                // on this path.
+                _logger.MaterialSucceeded(readMaterial.Id);
+
+                return readMaterial;
+            }
+
+            // Only the common mechanical and thermal properties plus Fy and Epssu are copied.
+            MaterialReinforcementRUS targetMaterial = new();
+            targetMaterial.OriginalId = source.Id;
+            targetMaterial.Name = source.Name;
+            targetMaterial.E = source.E;
+            targetMaterial.Poisson = source.Poisson;
+            targetMaterial.UnitMass = source.UnitMass;
+            targetMaterial.SpecificHeatCapacity = source.SpecificHeat;
+            targetMaterial.ThermalExpansion = source.ThermalExpansion;
+            targetMaterial.ThermalConductivity = source.ThermalConductivity;
+            targetMaterial.IsDefaultMaterial = source.IsDefaultMaterial;
+
+            targetMaterial.Fy = source.Fy;
+            targetMaterial.Epssu = source.Epssu;
+
+            // Fy is passed for both strength arguments of the log entry.
+            _logger.Properties(targetMaterial.Name, targetMaterial.Fy, targetMaterial.Fy);
+            _logger.MaterialSucceeded(targetMaterial.Id);
+            return targetMaterial;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace PrideZa.AdvanceSteelBIMApiLinkPlugin
+{
+	internal interface IAsKernelHost
+	{
+		/// <summary>
+		/// Interface members are public anyway, so the modifier changes nothing.
+		/// </summary>
+		public void RunWithTemporaryObjects(Action action);
+	}
+}

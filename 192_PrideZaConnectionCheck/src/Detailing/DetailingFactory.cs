@@ -1,0 +1,38 @@
+using System;
+using SyneLin.WsLibCssService;
+using PrideZa.ConnectionBasicTypes.SharedSettings;
+using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
+using PrideZa.ConnectionCheck.CodeSpecificCalculations.AISC;
+using PrideZa.ConnectionCheck.CodeSpecificCalculations.AUS;
+using PrideZa.ConnectionCheck.CodeSpecificCalculations.CAN;
+using PrideZa.ConnectionCheck.CodeSpecificCalculations.CHN;
+using PrideZa.ConnectionCheck.CodeSpecificCalculations.EN;
+using PrideZa.ConnectionCheck.CodeSpecificCalculations.HK;
+using PrideZa.ConnectionCheck.CodeSpecificCalculations.IS;
+using PrideZa.ConnectionCheck.CodeSpecificCalculations.SNIP;
+
+namespace PrideZa.ConnectionCheck.Detailing
+{
+    public static class DetailingFactory
+    {
+        /// <summary>
+        /// Maps each design code to the constraint set built from that code's steel settings. An
+        /// unlisted code throws NotSupportedException, so adding a code needs a new arm here.
+        /// </summary>
+        public static IDetailingConstraints CreateConstraints(
+            CodeType codeType,
+            ISteelSettingsProvider steelSettingsProvider)
+            => codeType switch
+            {
+                CodeType.AISC => new DetailingConstraintsAISC(steelSettingsProvider.Get<SteelUS>()),
+                CodeType.CAN => new DetailingConstraintsCISC(steelSettingsProvider.Get<SteelCAN>()),
+                CodeType.AUS => new DetailingConstraintsAUS(steelSettingsProvider.Get<SteelAUS>()),
+                CodeType.SNIP => new DetailingConstraintsSNIP(steelSettingsProvider.Get<SteelRU>()),
+                CodeType.CHN => new DetailingConstraintsCHN(steelSettingsProvider.Get<SteelCHN>()),
+                CodeType.IS => new DetailingConstraintsIS(steelSettingsProvider.Get<SteelIND>()),
+                CodeType.EN => new DetailingConstraintsEN(steelSettingsProvider.Get<SteelEN>()),
+                CodeType.HK => new DetailingConstraintsHK(steelSettingsProvider.Get<SteelHKG>()),
+                _ => throw new NotSupportedException($"Code type '{codeType}' is not supported."),
+            };
+    }
+}

@@ -1,0 +1,13 @@
+namespace PrideZa.Connections.Report.Providers
+{
+    public class CheckResultDetailsResourceProvider : ResourceProvider, ICheckResultDetailsResourceProvider
+    {
+        /// <summary>
+        /// Reads keys from the CheckResultDetails table in the given culture; missing keys throw.
+        /// </summary>
+        public CheckResultDetailsResourceProvider(System.Globalization.CultureInfo cultureInfo)
+            : base(cultureInfo, ConModeler.Properties.CheckResultDetails.ResourceManager)
+        {
+        }
+    }
+}

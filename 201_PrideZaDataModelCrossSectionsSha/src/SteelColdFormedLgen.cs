@@ -1,0 +1,42 @@
+namespace PrideZa.DataModel.CrossSections.Shapes;
+
+/// <summary>
+/// Shape of a cold-formed general L-section.
+/// </summary>
+public record SteelColdFormedLgen : Shape
+{
+	/// <summary>
+	/// Gets the Width.
+	/// </summary>
+	public required double Width { get; init; }
+
+	/// <summary>
+	/// Gets the Height.
+	/// </summary>
+	public required double Height { get; init; }
+
+	/// <summary>
+	/// Gets the Angle.
+	/// </summary>
+	public required double Angle { get; init; }
+
+	/// <summary>
+	/// Gets the Thickness.
+	/// </summary>
+	public required double Thickness { get; init; }
+
+	/// <summary>
+	/// Gets the Radius.
+	/// </summary>
+	public required double Radius { get; init; }
+
+	/// <summary>
+	/// Gets a value indicating whether MirrorY.
+	/// </summary>
+	public required bool MirrorY { get; init; }
+
+	/// <summary>
+	/// Gets a value indicating whether MirrorZ.
+	/// </summary>
+	public required bool MirrorZ { get; init; }
+}

@@ -1,0 +1,23 @@
+namespace PrideZa.DataModel.CrossSections.Shapes.SteelRolled;
+
+/// <summary>
+/// Rolled circular section of shape represents solid tube round-like cross-section. It has dimmensions defined by <see cref="Diameter"/>: <br/>
+/// <br/>
+/// <img src='./images/RolledCircularSection/RolledCircularSection.png' width='300' align='center'/>
+/// </summary>
+/// <example>
+/// <include file='./Shapes/SteelRolled/docs/SteelRolledCircularSection.md' path='example' />
+/// </example>
+/// <remarks>
+/// Note: In .NET a <see href="https://learn.microsoft.com/en-us/dotnet/csharp/language-reference/builtin-types/record">record</see> is a reference type that provides synthesized methods to provide value semantics for equality. 
+/// A variable of a record type contains a reference to the record data. 
+/// Record types enforce value equality. Two variables of a record type are equal if the types match and all property and field values match. 
+/// For basic data types "Diameter" <b><u>default equality</u></b> operation is used.
+/// </remarks>
+public record SteelRolledCircularSection : Shape
+{
+	/// <summary>
+	/// Section diameter in meters.
+	/// </summary>
+	public required double Diameter { get; init; }
+}

@@ -1,0 +1,12 @@
+namespace PrideZa.DataModel.Source.Analytical.Services.Combinations;
+
+/// <summary>
+/// A node in the combination rule AST.
+/// </summary>
+public abstract record CombinationNode
+{
+    /// <summary>
+    /// The load combination this node originates from.
+    /// </summary>
+    public LoadCombination Source { get; init; }
+}

@@ -1,0 +1,45 @@
+using GALVENO.StructModel.Libraries.Material;
+using GALVENO.StructModel.Libraries.Material.SIA;
+using PrideZa.PropertyGrid.Builder;
+using PrideZa.PropertyGrid.Common;
+using PrideZa.PropertyGrid.Creator;
+using PrideZa.PropertyGrid.Toolkit.Units;
+using PrideZa.PropertyGrid.Toolkit.Validators;
+using PrideZa.PropertyGrid.Types;
+using PrideZa.PropertyGrid.UI.StructuralModel.Common;
+using PrideZa.Translation;
+using PropertyGrid.DescriptionTemplates;
+
+namespace PrideZa.PropertyGrid.UI.StructuralModel.Material
+{
+    /// <summary>
+    /// Property grid resource class for <see cref="IWeldingMaterialAUS"/>.
+    /// </summary>
+    internal class WeldingMaterialAusResource : IPropertyGridResource<IWeldingMaterialAUS>
+    {
+        // Determines in which group will be property added.
+        private static readonly string PropertiesGroupId = "material_weld_aus";
+
+        /// <summary>
+        /// Adds the single ultimate-strength property under the Australian mechanical-properties
+        /// group.
+        /// </summary>
+        public void Setup(PGBuilder<IWeldingMaterialAUS> builder, IPropertyGridRepository repository)
+        {
+            // Important to define what property group would be specific steel type mechanical properties added.
+            var mechanicalPropsGroup = builder
+                .AddGroup(PropertiesGroupId)
+                .WithName(() => Resources.MaterialDictionary_MechanicalPropsAUS);
+
+            // Same member as the other weld codes, shown under the symbol "fuw"; zero and negative
+            // values are rejected by ShouldBePositive.
+            builder.AddProperty(
+                    x => x.fu)
+                .WithName("fuw")
+                .WithTooltip(() => Localization.SteelDescription_StrengthFU_Ultimate_Strength)
+                .WithUnit(PGUnitType.Fstress)
+                .ShouldBePositive()
+                .WithGroup(mechanicalPropsGroup);
+        }
+    }
+}
