@@ -4,4 +4,8 @@ namespace PrideZa.ChangeReview;
 public sealed record ChangeDecision(
     ResolutionChoice Choice = ResolutionChoice.Unresolved,
     string? CustomRaw = null,
-    bool Unpaired = false);
+    bool Unpaired = false)
+{
+    /// <summary>No decision yet: the choice is <see cref="ResolutionChoice.Unresolved"/>.</summary>
+    public static ChangeDecision Undecided { get; } = new();
+}

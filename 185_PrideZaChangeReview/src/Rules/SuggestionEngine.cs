@@ -41,8 +41,6 @@ public sealed class SuggestionEngine
     {
         ArgumentNullException.ThrowIfNull(set);
         // Copies the set so the input set's Items list is left unchanged.
-        var decorated = set with { };
-        decorated.Items = [.. set.Items.Select(Decorate)];
-        return decorated;
+        return set with { Items = [.. set.Items.Select(Decorate)] };
     }
 }
