@@ -67,17 +67,17 @@ public sealed class SharingController : ControllerBase
         _logger = logger;
     }
 
-    // Caller identity comes from the JWT, not the request path. Network mode has no
+    // Caller identity comes from the JWT, not the request path. Disabled auth has no
     // token, so its controller-only workflow stays available without treating empty claims as forgeable.
     private string? TrustedEmail() =>
-        _auth.Mode == MultiplayerAuthMode.Network ? null : CallerIdentity.Email(User);
+        _auth.Mode == MultiplayerAuthMode.Disabled ? null : CallerIdentity.Email(User);
 
     private string? TrustedId() =>
         CallerIdentity.Id(User);
 
     private bool CallerCanManage(string projectId)
     {
-        if (_auth.Mode == MultiplayerAuthMode.Network)
+        if (_auth.Mode == MultiplayerAuthMode.Disabled)
             return true;
 
         var userId = TrustedId();
@@ -89,7 +89,7 @@ public sealed class SharingController : ControllerBase
 
     private bool CallerCanRead(string projectId)
     {
-        if (_auth.Mode == MultiplayerAuthMode.Network)
+        if (_auth.Mode == MultiplayerAuthMode.Disabled)
             return true;
 
         var userId = TrustedId();
@@ -104,7 +104,7 @@ public sealed class SharingController : ControllerBase
 
     private bool ClaimMatchesToken(ShareUser claimed)
     {
-        if (_auth.Mode == MultiplayerAuthMode.Network)
+        if (_auth.Mode == MultiplayerAuthMode.Disabled)
             return true;
 
         return ShareIdentity.SameId(claimed.Id, TrustedId()) ||
@@ -113,7 +113,7 @@ public sealed class SharingController : ControllerBase
 
     private bool InvitationAddressedToCaller(string invitationId)
     {
-        if (_auth.Mode == MultiplayerAuthMode.Network)
+        if (_auth.Mode == MultiplayerAuthMode.Disabled)
             return true;
 
         var email = TrustedEmail();
@@ -241,7 +241,7 @@ public sealed class SharingController : ControllerBase
         [FromQuery] string? email)
     {
         // With a token the user is who they say; without auth the query values stay.
-        var (principalId, principalEmail) = _auth.Mode == MultiplayerAuthMode.Network
+        var (principalId, principalEmail) = _auth.Mode == MultiplayerAuthMode.Disabled
             ? (userId, email)
             : (TrustedId(), TrustedEmail());
         var projects = _store.GetProjectsForUser(principalId, principalEmail);
@@ -288,7 +288,7 @@ public sealed class SharingController : ControllerBase
     [HttpGet("projects/company")]
     public ActionResult<IReadOnlyList<CompanyProjectInfo>> GetCompanyProjects([FromQuery] string? domain)
     {
-        var effectiveDomain = _auth.Mode == MultiplayerAuthMode.Network
+        var effectiveDomain = _auth.Mode == MultiplayerAuthMode.Disabled
             ? domain ?? string.Empty
             : DomainOf(TrustedEmail());
 
@@ -313,7 +313,7 @@ public sealed class SharingController : ControllerBase
     public ActionResult<IReadOnlyList<ShareInvitation>> GetInvitations([FromQuery] string email)
     {
         // With a token the invitee is who the token says; without auth the query value stays.
-        var effectiveEmail = _auth.Mode == MultiplayerAuthMode.Network ? email : TrustedEmail();
+        var effectiveEmail = _auth.Mode == MultiplayerAuthMode.Disabled ? email : TrustedEmail();
         if (effectiveEmail is null)
             return Ok(Array.Empty<ShareInvitation>());
 

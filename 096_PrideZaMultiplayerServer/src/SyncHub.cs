@@ -41,13 +41,13 @@ namespace PrideZa.Multiplayer.Server
         /// so a client can't claim to be someone else; with auth OFF it falls back to the client-supplied id.
         /// </summary>
         private string TrustedUserId(string clientSupplied) =>
-            _auth.Mode == Auth.ServerAuthMode.Off ? clientSupplied : Auth.CallerIdentity.Id(Context.User);
+            _auth.Mode == Auth.MultiplayerAuthMode.Disabled ? clientSupplied : CallerIdentity.Id(Context.User);
 
-        private string TrustedUserEmail() => Auth.CallerIdentity.Email(Context.User);
+        private string TrustedUserEmail() => CallerIdentity.Email(Context.User);
 
         /// <summary>True when the connection carries an authenticated user under enforced auth.</summary>
         private bool IsAuthenticated =>
-            _auth.Mode == Auth.ServerAuthMode.Off || Context.User?.Identity?.IsAuthenticated == true;
+            _auth.Mode == Auth.MultiplayerAuthMode.Disabled || Context.User?.Identity?.IsAuthenticated == true;
 
         /// <summary>
         /// Write authorization: the project member with the edit role, OR — when the
@@ -55,7 +55,7 @@ namespace PrideZa.Multiplayer.Server
         /// </summary>
         private bool MayWrite(string projectId, string? userId, string? email) =>
             _sharing.CanEdit(projectId, userId, email) ||
-            (_auth.Mode == Auth.ServerAuthMode.Off && _sharing.GetSharing(projectId).Access.Count == 0);
+            (_auth.Mode == Auth.MultiplayerAuthMode.Disabled && _sharing.GetSharing(projectId).Access.Count == 0);
 
         /// <summary>
         /// Client → server: subscribe this connection to a project group so it receives its broadcasts
@@ -66,7 +66,7 @@ namespace PrideZa.Multiplayer.Server
         /// </summary>
         public async Task JoinProject(string projectId)
         {
-            if (_auth.Mode != Auth.ServerAuthMode.Off)
+            if (_auth.Mode != Auth.MultiplayerAuthMode.Disabled)
             {
                 string? userId = TrustedUserId(null);
                 string? email = TrustedUserEmail();
@@ -118,7 +118,7 @@ namespace PrideZa.Multiplayer.Server
         /// </summary>
         public async Task RegisterUser(string email)
         {
-            if (_auth.Mode != Auth.ServerAuthMode.Off)
+            if (_auth.Mode != Auth.MultiplayerAuthMode.Disabled)
             {
                 string? tokenEmail = TrustedUserEmail();
                 if (tokenEmail == null || !string.Equals(tokenEmail, email, System.StringComparison.OrdinalIgnoreCase))

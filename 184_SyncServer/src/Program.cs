@@ -41,7 +41,7 @@ public class Program
 		LogEventLevel minimumLevel = Enum.TryParse(rawLogLevel, ignoreCase: true, out LogEventLevel parsedLevel) && Enum.IsDefined(parsedLevel)
 			? parsedLevel
 			: LogEventLevel.Information;
-		builder.Host.UseSerilog((_, loggerConfiguration) =>
+		builder.Host.UseSerilog((context, loggerConfiguration) =>
 		{
 			_ = loggerConfiguration
 				.MinimumLevel.Is(minimumLevel)

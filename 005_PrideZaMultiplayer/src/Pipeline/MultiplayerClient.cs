@@ -86,13 +86,13 @@ public sealed class MultiplayerClient : IAsyncDisposable
 
     private void OnStateChanged(ConnectionState state)
     {
-        // Coming back to Synced from a disconnected or transient state sends again the local edits
+        // Coming back to Synced from a lost or reconnecting state sends again the local edits
         // whose send failed meanwhile.
         ConnectionState previous = (ConnectionState)Interlocked.Exchange(ref _transportState, (int)state);
         StateChanged?.Invoke(_diverged ? ConnectionState.Lost : state);
-        // Only a return from Disconnected or Transient counts; a repeated Synced does not trigger
+        // Only a return from Lost or Reconnecting counts; a repeated Synced does not trigger
         // another resend.
-        bool reconnected = state == ConnectionState.Synced && previous is ConnectionState.Disconnected or ConnectionState.Transient;
+        bool reconnected = state == ConnectionState.Synced && previous is ConnectionState.Lost or ConnectionState.Reconnecting;
         if (reconnected && !_diverged)
         {
             // A diverged document does not send its queued edits.

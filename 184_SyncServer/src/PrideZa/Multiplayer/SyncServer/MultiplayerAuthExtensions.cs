@@ -42,7 +42,7 @@ public static class MultiplayerAuthExtensions
 
 				// MapInboundClaims=false keeps the raw JWT claim names instead of adding long-form aliases.
 				jwt.MapInboundClaims = false;
-				if (options.Mode == MultiplayerAuthMode.Oidc)
+				if (options.Mode == MultiplayerAuthMode.Production)
 				{
 					jwt.Authority = options.Authority;
 					// Audience is not validated in OIDC mode; issuer and signing keys come from

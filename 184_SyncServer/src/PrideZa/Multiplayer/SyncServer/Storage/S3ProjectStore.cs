@@ -246,9 +246,9 @@ namespace PrideZa.Multiplayer.SyncServer.Storage
         do
         {
           resp = _s3.ListObjectsV2Async(req).GetAwaiter().GetResult();
-          keys.AddRange(resp.S3Objects.Select(o => o.Key));
+          keys.AddRange((resp.S3Objects ?? []).Select(o => o.Key));
           req.ContinuationToken = resp.NextContinuationToken;
-        } while (resp.IsTruncated);
+        } while (resp.IsTruncated == true);
         return keys;
       }
       catch (Exception ex)

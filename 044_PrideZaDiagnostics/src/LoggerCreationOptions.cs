@@ -1,0 +1,50 @@
+namespace PrideZa.Diagnostics;
+
+/// <summary>
+/// Options a logger is created with. Whatever the options, every logger writes to the sinks set up
+/// by <see cref="IdeaDiagnostics.Init"/>.
+/// </summary>
+public enum LoggerCreationOptions
+{
+  None = 0,
+  Default = None,
+  DefaultLogger,
+  Standard_Logger,
+  CrossPlatform,
+  CrossPlatform_Active_Logger,
+  FullFramework,
+  MultipleTimeEvents,
+  EventLogger,
+  AddDllName,
+  AttachInMemoryAppender,
+  ConsoleOff,
+  UseConsole,
+  OmitStandardOutput,
+  Context,
+  CreateCategoryLogger,
+  CreateGlobalLogger,
+  DiskTextLog,
+  EnableLoggingToCyclicFileInDefaultDirectory,
+  GenerateUniqueSessionId,
+  IgnoreLoggingLevelFile,
+  InheritPrefix,
+  NoPrefix,
+  WithoutPrefix,
+  InitializeAtStart,
+  Lazy,
+  LogToAttachmentAppender,
+  LoginIntoSeparateFile,
+  MachineTemp,
+  NoticeEntireTerminatorAsAttachment,
+  OnlyThisLoggerSettings,
+  PerModule,
+  PerProcessFile,
+  PerformanceCategory,
+  PreserveConfig,
+  RequireLogger,
+  SendLogsToUs,
+  Silent,
+  SkipCommonAppenders,
+  SkipIfNotInitialized,
+  Synchronous,
+}

@@ -1,0 +1,28 @@
+using PrideZa.Diagnostics.Core;
+
+namespace PrideZa.Diagnostics.UserEvents;
+
+/// <summary>
+/// The application has started.
+/// </summary>
+public class ApplicationStartedEvent : IIdeaUserEvent
+{
+  public ApplicationStartedEvent()
+  {
+    EventCategory = "Application";
+    EventName = "application_started";
+    EventAction = "started";
+    EventLabel = null;
+    EventValue = 0;
+  }
+
+  public string EventCategory { get; }
+
+  public string EventName { get; }
+
+  public string EventAction { get; }
+
+  public string EventLabel { get; }
+
+  public int EventValue { get; }
+}
