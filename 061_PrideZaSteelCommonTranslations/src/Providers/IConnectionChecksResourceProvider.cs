@@ -1,0 +1,5 @@
+namespace PrideZa.SteelCommon.Translations.Providers;
+
+public interface IConnectionChecksResourceProvider : IResourceProvider
+{
+}
