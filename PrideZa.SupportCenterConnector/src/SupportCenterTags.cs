@@ -1,0 +1,10 @@
+namespace PrideZa.SupportCenterConnector
+{
+    /// <summary>
+    /// The support center tags the program links to.
+    /// </summary>
+    public static class SupportCenterTags
+    {
+        public static readonly SupportCenterTag HowToSendDiagnosticsSupportTag = new SupportCenterTag("HowToSendDiagnostics", SupportCenterTagType.Support);
+    }
+}

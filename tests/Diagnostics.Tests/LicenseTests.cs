@@ -1,0 +1,51 @@
+using PrideZa.License.Auth;
+using PrideZa.License.Seat;
+
+namespace Diagnostics.Tests;
+
+public class LicenseTests
+{
+  private sealed record Feature(FeatureId Id, FeatureType Type) : IFeature
+  {
+    public string FeatureName => Id.ToString();
+
+    public int[] Modules => Array.Empty<int>();
+
+    public bool CanBeReserved => true;
+  }
+
+  [Fact]
+  public void AllowedFeaturesChecker_AnswersByFeatureIdOnly()
+  {
+    var trial = new Feature(FeatureId.Trial, FeatureType.LicenseEdition);
+    var express = new Feature(FeatureId.CEx, FeatureType.LicenseProduct);
+
+    Assert.True(AllowedFeaturesChecker.IsAtLeastOnefeatureAllowed(new List<IFeature> { express, trial }, f => f.IsTrial()));
+    Assert.False(AllowedFeaturesChecker.IsAtLeastOnefeatureAllowed(new List<IFeature> { express }, f => f.IsTrial()));
+    Assert.False(AllowedFeaturesChecker.IsAtLeastOnefeatureAllowed(new List<IFeature>(), f => true));
+    Assert.True(new IFeature[] { express, trial }.HasTrialOrEdu());
+    Assert.False(new IFeature[] { express }.HasTrialOrEdu());
+    Assert.True(new Feature(FeatureId.CEx, FeatureType.ImpliedAccess).IsCEx());
+  }
+
+  private sealed class RefusingSeatStatusProvider : ISeatStatusProvider
+  {
+    public void SetLicenseInitialized() { }
+    public void SetLicenseInitializationFailureStatus(Exception ex) { }
+    public Task WaitForLicenseInitializationAsync() => Task.CompletedTask;
+    public Task<ISeatStatus> GetSeatStatusAsync(EmbeddedOperationMode signInMode, CancellationToken cancellationToken) => throw new UnauthorizedAccessException("no licence");
+    public Task EnsureSeatReservedAsync(FeatureId[] checkedFeatures, CancellationToken cancellationToken) => throw new UnauthorizedAccessException("no licence");
+  }
+
+  [Fact]
+  public void SeatStatusProviderAccessor_ResolveThrowsUntilConfigured()
+  {
+    Assert.Null(SeatStatusProviderAccessor.Current);
+    Assert.Throws<InvalidOperationException>(() => SeatStatusProviderAccessor.Resolve());
+
+    var provider = new RefusingSeatStatusProvider();
+    SeatStatusProviderAccessor.Configure(provider);
+
+    Assert.Same(provider, SeatStatusProviderAccessor.Resolve());
+  }
+}
