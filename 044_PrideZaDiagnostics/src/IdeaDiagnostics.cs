@@ -29,7 +29,7 @@ public static class IdeaDiagnostics
   /// The folder of the log files when Init is given a bare file name.
   /// </summary>
   public static string DefaultLogDirectory =>
-    Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "SYNELIN", "Logs");
+    Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "SYNELIN", "Logs");
 
   /// <summary>
   /// Gets a logger of the given name.
