@@ -479,7 +479,7 @@ public abstract record Entity : IEquatable<Entity>
         {
             EntityPropertyDescriptor prop = _entityDescription.Properties[i];
             bool loose = prop.RelationFlags.HasFlag(RelationFlags.Loose);
-            if (prop.PropertyType == EntityPropertyType.EntityCrate)
+            if (prop.PropertyType == EntityPropertyType.Entity)
             {
                 if (loose && copy._entityCrates[prop.Index].Id == removedId)
                 {
@@ -552,7 +552,7 @@ public abstract record Entity : IEquatable<Entity>
         for (int i = 0; i < _entityDescription.Properties.Length; i++)
         {
             EntityPropertyDescriptor prop = _entityDescription.Properties[i];
-            if (prop.PropertyType == EntityPropertyType.EntityCrate)
+            if (prop.PropertyType == EntityPropertyType.Entity)
             {
                 EntityCrate crate = _entityCrates[prop.Index];
                 if (crate.IsNull)

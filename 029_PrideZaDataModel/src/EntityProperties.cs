@@ -38,7 +38,7 @@ public static class EntityProperties
                 builder.Add(new EntityProperty(
                     properties[i].Name,
                     ToKind(properties[i].PropertyType),
-                    properties[i].RelationFlags,
+                    (RelationFlags)properties[i].RelationFlags,
                     DeclaredTypeOf(type, properties[i].Name),
                     i));
             }

@@ -132,7 +132,7 @@ public static class EntitySnapshot
                case EntityPropertyType.EntityCollection:
                   if (prop.GetEntityCollection(entity) is { } collection)
                   {
-                     foreach (var (itemId, _) in collection.GetEntities())
+                     foreach (var (itemId, _, _) in collection.GetEntities())
                      {
                         if (itemId != Guid.Empty)
                         {
@@ -158,7 +158,7 @@ public static class EntitySnapshot
       }
 
       var restored = Restore(json);
-      repository.UpdateRange(restored, validateReferences: true);
+      repository.UpdateRange(restored, deepUpdateExisting: true);
    }
 
    /// <summary>All entity ids one step away: single crate ids and collection entity ids. Empty ids are skipped.</summary>
@@ -180,7 +180,7 @@ public static class EntitySnapshot
             case EntityPropertyType.EntityCollection:
                if (prop.GetEntityCollection(entity) is { } collection)
                {
-                  foreach (var (itemId, _) in collection.GetEntities())
+                  foreach (var (itemId, _, _) in collection.GetEntities())
                   {
                      if (itemId != Guid.Empty)
                      {
@@ -298,7 +298,7 @@ public static class EntitySnapshot
          return record;
       }
 
-      foreach (var (id, item) in collection.GetEntities())
+      foreach (var (id, item, _) in collection.GetEntities())
       {
          record.Items.Add(new RefItemRecord { Id = id, Type = item?.GetType().AssemblyQualifiedName });
       }

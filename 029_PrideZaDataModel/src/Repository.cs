@@ -99,10 +99,10 @@ namespace PrideZa.DataModel
         /// Reads from the current transaction's storage when there is one, otherwise from the root.
         /// </summary>
         public IEnumerable<EntityRelation> GetReferences(Guid id) => GetStorage().References.Get(id)
-            .Select(x => new EntityRelation(x.Key, x.Value.Flags));
+            .Select(x => new EntityRelation(x.Key, (RelationFlags)x.Value.Flags));
 
         public IEnumerable<EntityRelation> GetReferencedBy(Guid id) => GetStorage().ReferencedBy.Get(id)
-            .Select(x => new EntityRelation(x.Key, x.Value.Flags));
+            .Select(x => new EntityRelation(x.Key, (RelationFlags)x.Value.Flags));
 
         private Transaction GetTransactionOrThrow()
         {

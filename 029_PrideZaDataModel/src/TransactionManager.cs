@@ -47,7 +47,7 @@ namespace PrideZa.DataModel
             // notifications.
             if (stack.Count == 1)
             {
-                var changes = _rootStorage.MergeWith(storage, notify: true);
+                var changes = _rootStorage.MergeWith(storage, trackChanges: true);
                 if (changes != null)
                 {
                     return HandleChangeOutsideTransaction(changes, cancellationToken);
@@ -57,7 +57,7 @@ namespace PrideZa.DataModel
             {
                 // ElementAt(1) is the frame just below the top, the parent of the committing
                 // transaction.
-                stack.ElementAt(1).Storage.MergeWith(storage, notify: false);
+                stack.ElementAt(1).Storage.MergeWith(storage, trackChanges: false);
             }
             return Task.CompletedTask;
         }

@@ -1,4 +1,3 @@
-using PrideZa.InternalDataModel.IdModel;
 using System;
 using System.Collections.Generic;
 using System.Text;

@@ -1,4 +1,3 @@
-using PrideZa.InternalDataModel.IdModel;
 using System;
 
 namespace PrideZa.DataModel.Converters

@@ -12,7 +12,7 @@ internal static class ClipperRegionExtensions
     /// </summary>
     private const double ClipperScale = 1e+08;
 
-    internal static void AddRegion(PrideZa.Geometry.Clipper.Clipper clipper, Region2D region, PolyType type)
+    internal static void AddRegion(this PrideZa.Geometry.Clipper.Clipper clipper, Region2D region, PolyType type)
     {
         // The outline and every opening are added as closed paths of the same PolyType, so the
         // clipper tells holes from outlines only by their orientation.

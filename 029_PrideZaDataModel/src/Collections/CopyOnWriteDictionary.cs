@@ -655,6 +655,104 @@ public sealed class CopyOnWriteDictionary<TKey, TValue> : IEnumerable<KeyValuePa
 			return node2;
 		}
 
+		/// <summary>
+		/// Removes the key from the node. Arrays owned by ownerId are changed in place, others are
+		/// copied first. A child left with a single entry and no children is pulled up into this
+		/// node's slot.
+		/// </summary>
+		/// <param name="removed">True if the key was present and has been removed.</param>
+		public Node Remove(in KeyHash keyhash, int shift, out bool removed, uint ownerId)
+		{
+			uint bitmask = ToMask(keyhash.Hash >> shift);
+			removed = false;
+
+			if (IsData(bitmask))
+			{
+				int index = EntryIndex(bitmask);
+				if (!EqualityComparer<TKey>.Default.Equals(_entries[index].Key.Value, keyhash.Value))
+				{
+					return this;
+				}
+
+				removed = true;
+				Node node = WithOwnedEntries(ownerId, out Entry[] entries);
+				node._entries = CopyOnWriteDictionaryHelpers.ListRemove(entries, EntryCount, index);
+				node._dataMap ^= bitmask;
+				return node;
+			}
+
+			if (IsCollision(bitmask))
+			{
+				int index = EntryIndex(bitmask);
+				Entry[] collisions = _entries[index].AsCollision();
+				for (int i = 0; i < collisions.Length; i++)
+				{
+					if (!EqualityComparer<TKey>.Default.Equals(collisions[i].Key.Value, keyhash.Value))
+					{
+						continue;
+					}
+
+					removed = true;
+					Node node = WithOwnedEntries(ownerId, out Entry[] entries);
+					if (collisions.Length == 2)
+					{
+						// The one key left goes back to a plain data slot.
+						entries[index] = collisions[1 - i];
+						node._collisionMap ^= bitmask;
+						node._dataMap |= bitmask;
+					}
+					else
+					{
+						Entry[] rest = ArrayHelpers.CopyRemove(collisions, i);
+						entries[index] = new Entry(rest[0].Key, rest);
+					}
+					return node;
+				}
+				return this;
+			}
+
+			if (IsNode(bitmask))
+			{
+				int index = NodeIndex(bitmask);
+				Node child = _nodes[index];
+				Node newChild = child.Remove(keyhash, shift + BitsPerLevel, out removed, ownerId);
+				if (!removed)
+				{
+					return this;
+				}
+
+				if (newChild._nodeMap == 0 && BitOperations.PopCount(newChild._dataMap | newChild._collisionMap) == 1)
+				{
+					bool isCollision = newChild._collisionMap != 0;
+					Entry single = newChild._entries[0];
+					Node ret = WithOwnedBoth(ownerId, out Entry[] entries, out Node[] nodes);
+					ret._nodes = CopyOnWriteDictionaryHelpers.ListRemove(nodes, NodeCount, index);
+					ret._entries = CopyOnWriteDictionaryHelpers.ListInsert(entries, EntryCount, single, EntryIndex(bitmask));
+					ret._nodeMap ^= bitmask;
+					if (isCollision)
+					{
+						ret._collisionMap |= bitmask;
+					}
+					else
+					{
+						ret._dataMap |= bitmask;
+					}
+					return ret;
+				}
+
+				if (ReferenceEquals(newChild, child))
+				{
+					return this;
+				}
+
+				Node nnode = WithOwnedNodes(ownerId, out Node[] nnodes);
+				nnodes[index] = newChild;
+				return nnode;
+			}
+
+			return this;
+		}
+
 		public bool TryGetValue(in KeyHash keyHash, int shift, [MaybeNullWhen(false)] out TValue value)
 		{
 			uint mask = ToMask(keyHash.Hash >> shift);

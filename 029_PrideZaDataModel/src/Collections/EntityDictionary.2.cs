@@ -488,7 +488,7 @@ public class EntityDictionary<TKey, TValue>
     /// Yields the key entity before the value for each entry; key entries come only when keys are
     /// entities, and local is null where the entity is not held.
     /// </summary>
-    IEnumerable<(Guid id, Entity? local, bool key)> IEntityCollectionInternal.GetEntities()
+    IEnumerable<(Guid key, Entity? value, bool hasCustomValue)> IEntityCollectionInternal.GetEntities()
     {
         foreach (var kv in _items)
         {

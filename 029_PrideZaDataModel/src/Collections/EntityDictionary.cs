@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Diagnostics;
-using PrideZa.DataModel.Domain;
 using System;
 using PrideZa.DataModel.Internal.Collections;
 
@@ -67,7 +66,7 @@ public static class EntityDictionary
 /// .NET <a href='https://github.com/dotnet/runtime/blob/main/src/libraries/System.Collections.Immutable/src/System/Collections/Frozen/FrozenDictionary.Debugger.cs'>System.Collections.Frozen.FrozenDictionary{TKey, TValue} source code</a>.
 /// </remarks>
 internal sealed class EntityDictionaryDebuggerProxy<TKey, TValue>(EntityDictionary<TKey, TValue> dictionary)
-	where TValue : Domain.Entity
+	where TValue : Entity
 {
 	/// <summary>
 	/// Built once on first access and then reused, so later changes to the dictionary are not

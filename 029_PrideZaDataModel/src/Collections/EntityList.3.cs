@@ -300,7 +300,7 @@ namespace PrideZa.DataModel.Collections
 
 		bool IEntityCollectionInternal.HasEntityKeys => false;
 
-		IEnumerable<(Guid Id, Entity? Entity, bool Orphan)> IEntityCollectionInternal.GetEntities()
+		IEnumerable<(Guid key, Entity? value, bool hasCustomValue)> IEntityCollectionInternal.GetEntities()
 		{
 			foreach (var crate in _items)
 			{

@@ -213,7 +213,7 @@ namespace PrideZa.DataModel.Collections
 		/// Ids are gathered from every nested collection in order, and the orphan flag is always
 		/// reported false whatever the inner collection says.
 		/// </summary>
-		IEnumerable<(Guid Id, Entity? Entity, bool Orphan)> IEntityCollectionInternal.GetEntities()
+		IEnumerable<(Guid key, Entity? value, bool hasCustomValue)> IEntityCollectionInternal.GetEntities()
 		{
 			foreach (TItem item in _items)
 			{

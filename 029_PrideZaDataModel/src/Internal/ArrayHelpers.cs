@@ -23,11 +23,11 @@ internal static class ArrayHelpers
     public static void CopyTo<T>(T[] source, T[] destination, int length) => new ReadOnlySpan<T>(source, 0, length).CopyTo(destination);
 
     /// <summary>
-    /// Copies <paramref name="length"/> elements of <paramref name="source"/> starting at <paramref name="sourceStart"/>
-    /// into <paramref name="destination"/> starting at <paramref name="destinationStart"/>.
+    /// Copies <paramref name="count"/> elements of <paramref name="source"/> starting at <paramref name="sourceIndex"/>
+    /// into <paramref name="destination"/> starting at <paramref name="destinationIndex"/>.
     /// </summary>
-    public static void CopyTo<T>(T[] source, int sourceStart, T[] destination, int destinationStart, int length)
-        => new ReadOnlySpan<T>(source, sourceStart, length).CopyTo(destination.AsSpan(destinationStart, length));
+    public static void CopyTo<T>(T[] source, int sourceIndex, T[] destination, int destinationIndex, int count)
+        => new ReadOnlySpan<T>(source, sourceIndex, count).CopyTo(destination.AsSpan(destinationIndex, count));
 
     /// <summary>
     /// Creates a new array omitting the element at <paramref name="index"/> of the whole <paramref name="source"/>.

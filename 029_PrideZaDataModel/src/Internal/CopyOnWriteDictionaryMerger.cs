@@ -66,7 +66,7 @@ internal ref struct CopyOnWriteDictionaryMerger
             added = null; updated = null; removed = null;
         }
 
-        return new CopyOnWriteDictionary<Guid, Entity>(rootNode, mergedCount, newOwner, trackChanges: false);
+        return new CopyOnWriteDictionary<Guid, Entity>(rootNode, mergedCount, newOwner, isReadOnly: false);
     }
 
     private readonly void RecordAdded(Entity entity)

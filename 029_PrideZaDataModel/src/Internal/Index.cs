@@ -97,6 +97,36 @@ internal class Index<TKey, TValue, TPayload> where TValue : notnull where TKey :
         _data.AdoptFrom(other._data);
     }
 
+    /// <summary>
+    /// Indexes <paramref name="value"/> under <paramref name="key"/> with its payload, replacing
+    /// the payload of a value already indexed there.
+    /// </summary>
+    public void Add(TKey key, TValue value, TPayload payload)
+    {
+        _data[key] = Get(key).SetItem(value, payload);
+    }
+
+    /// <summary>
+    /// Removes one value from the key; a key left without values is dropped.
+    /// </summary>
+    public void Remove(TKey key, TValue value)
+    {
+        if (!_data.TryGetValue(key, out var inner) || !inner.ContainsKey(value))
+        {
+            return;
+        }
+
+        var rest = inner.Remove(value);
+        if (rest.IsEmpty)
+        {
+            _data.Remove(key);
+        }
+        else
+        {
+            _data[key] = rest;
+        }
+    }
+
     public void Remove(TKey key)
     {
         // This removes every value indexed under the key.

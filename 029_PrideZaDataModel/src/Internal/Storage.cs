@@ -200,7 +200,7 @@ internal sealed class StorageAccessor : IEntityAccessor
 		// A slot name the descriptor lacks, or one that is not an entity or collection property,
 		// gives false rather than throwing.
 		var property = holder.Descriptor.Properties.FirstOrDefault(p => p.Name == slot);
-		if (property is null)
+		if (property.Name is null)
 		{
 			return false;
 		}

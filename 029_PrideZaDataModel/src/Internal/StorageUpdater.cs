@@ -134,7 +134,7 @@ internal readonly partial struct StorageUpdater
             }
             foreach (EntityPropertyDescriptor property in PropertyDescriptionCache.Get(walked).Properties)
             {
-                if (property.PropertyType is EntityPropertyType.EntityReference or EntityPropertyType.EntityCollection
+                if (property.PropertyType is EntityPropertyType.Entity or EntityPropertyType.EntityCollection
                     && HeldEntityType(property.DeclaredType) is { } heldType
                     && heldType != typeof(Entity))
                 {
@@ -349,7 +349,7 @@ internal readonly partial struct StorageUpdater
         for (int slot = 0; slot < properties.Length; slot++)
         {
             EntityPropertyDescriptor property = properties[slot];
-            if (property.PropertyType == EntityPropertyType.EntityReference)
+            if (property.PropertyType == EntityPropertyType.Entity)
             {
                 // An empty Guid means the reference is unset and records no relation.
                 Guid refId = entity.GetCrate(property.Index).Id;
@@ -407,7 +407,7 @@ internal readonly partial struct StorageUpdater
                 }
                 continue;
             }
-            if (descriptor.PropertyType == EntityPropertyType.EntityReference)
+            if (descriptor.PropertyType == EntityPropertyType.Entity)
             {
                 EntityCrate oldCrate = existingEntity.GetCrate(descriptor.Index);
                 EntityCrate newCrate = entity.GetCrate(descriptor.Index);
@@ -585,7 +585,7 @@ internal readonly partial struct StorageUpdater
         for (int slot = 0; slot < descriptor.Properties.Length; slot++)
         {
             EntityPropertyDescriptor property = descriptor.Properties[slot];
-            if (property.PropertyType == EntityPropertyType.EntityReference)
+            if (property.PropertyType == EntityPropertyType.Entity)
             {
                 EntityCrate value = entity.GetCrate(property.Index);
                 // Self references are skipped here as well, keeping the index free of them.

@@ -1,4 +1,3 @@
-using PrideZa.DataModel.Domain;
 using System;
 using System.Collections.Generic;
 

@@ -34,7 +34,7 @@ public sealed class NotificationSubscriptionBuilder
     /// <summary>Adds a clause watching the entities of type <typeparamref name="T"/>. Refine it with
     /// <see cref="TypedEntityHandlerBuilder{T}.WhenChanged"/>, <see cref="TypedEntityHandlerBuilder{T}.DependingOn"/>
     /// or <see cref="TypedEntityHandlerBuilder{T}.WithSubtree"/>.</summary>
-    public TypedEntityHandlerBuilder<T> On<T>() where T : Entity => AddTyped<T>(new EntitySelector(typeof(T), id: null!));
+    public TypedEntityHandlerBuilder<T> On<T>() where T : Entity => AddTyped<T>(new EntitySelector(typeof(T), Instance: null));
 
     /// <summary>Adds a clause watching one concrete entity of type <typeparamref name="T"/>.</summary>
     public TypedEntityHandlerBuilder<T> On<T>(System.Guid id) where T : Entity => AddTyped<T>(new EntitySelector(typeof(T), id));
@@ -376,7 +376,7 @@ public sealed class TypedEntityHandlerBuilder<T> where T : Entity
         var slotDescriptor = PropertyOf(descriptor, slot, nameof(slot));
 
         // Only single and collection entity references count as dependencies.
-        if (slotDescriptor.PropertyType is not EntityPropertyType.Entity and not EntityPropertyType.Entities)
+        if (slotDescriptor.PropertyType is not EntityPropertyType.Entity and not EntityPropertyType.EntityCollection)
         {
             throw new System.ArgumentException($"{slotDescriptor.Name} holds a value, not a reference to another entity.", nameof(slot));
         }

@@ -1,4 +1,3 @@
-using PrideZa.DataModel.Domain;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 

@@ -12,8 +12,8 @@ internal sealed class EntityKeyComparer<TKey> : IEqualityComparer<TKey>
 	/// </summary>
 	public bool Equals(TKey? x, TKey? y)
 	{
-		var a = (object?)x as Domain.Entity;
-		var b = (object?)y as Domain.Entity;
+		var a = (object?)x as Entity;
+		var b = (object?)y as Entity;
 
 		return EntityIdComparer.Instance.Equals(a, b);
 	}
@@ -21,5 +21,5 @@ internal sealed class EntityKeyComparer<TKey> : IEqualityComparer<TKey>
 	/// <summary>
 	/// Throws InvalidCastException for keys that are not entities; only entity keys can be hashed.
 	/// </summary>
-	public int GetHashCode([DisallowNull] TKey obj) => ((Domain.Entity)(object)obj).Id.GetHashCode();
+	public int GetHashCode([DisallowNull] TKey obj) => ((Entity)(object)obj).Id.GetHashCode();
 }

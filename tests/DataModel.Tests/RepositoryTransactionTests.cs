@@ -1,0 +1,114 @@
+using PrideZa.DataModel;
+using PrideZa.DataModel.Attributes;
+using PrideZa.DataModel.Notifications;
+
+namespace DataModel.Tests;
+
+public record Part : Entity
+{
+    public string Name { get; init; } = "";
+}
+
+public record Assembly : Entity
+{
+    public string Name { get; init; } = "";
+
+    [Aggregate]
+    public Part Main
+    {
+        get => GetRef<Part>(nameof(Main));
+        init => SetRef(value, nameof(Main));
+    }
+}
+
+public class RepositoryTransactionTests
+{
+    [Fact]
+    public async Task CommittedWriteIsReadAndNotified()
+    {
+        using var root = new DataModelRoot();
+        var notified = new List<DataChanges>();
+        using var subscription = root.Notifications.Subscribe(changes => notified.Add(changes));
+        var repository = root.GetRepository();
+        var assembly = new Assembly { Name = "frame", Main = new Part { Name = "column" } };
+
+        using (var transaction = root.BeginTransaction())
+        {
+            repository.Update(assembly);
+            // Not visible outside the transaction (another flow without it) before the commit.
+            Task<Assembly?> outside;
+            using (ExecutionContext.SuppressFlow())
+            {
+                outside = Task.Run(() => root.GetRepository().GetById<Assembly>(assembly.Id));
+            }
+            Assert.Null(await outside);
+            await transaction.CommitAsync();
+        }
+
+        var read = repository.GetById<Assembly>(assembly.Id);
+        Assert.Equal("frame", read.Name);
+        Assert.Equal("column", read.Main.Name);
+        Assert.Equal(2, repository.GetAll().Count());
+        Assert.Contains(assembly.Main.Id, repository.GetReferences(assembly.Id).Select(r => r.Id));
+
+        var changes = Assert.Single(notified);
+        Assert.True(changes.Added.ContainsKey(assembly.Id));
+        Assert.True(changes.Added.ContainsKey(assembly.Main.Id));
+
+        // An update of a stored entity is reported as an update of the changed property.
+        await root.ExecuteInTransactionAsync(() => repository.Update(read with { Name = "portal" }));
+        Assert.Equal("portal", repository.GetById<Assembly>(assembly.Id).Name);
+        Assert.Equal(2, notified.Count);
+        Assert.Contains("Name", notified[1].Updated[assembly.Id].PropertiesChanged);
+    }
+
+    [Fact]
+    public async Task RolledBackWriteLeavesNoTrace()
+    {
+        using var root = new DataModelRoot();
+        var notified = 0;
+        using var subscription = root.Notifications.Subscribe(_ => notified++);
+        var repository = root.GetRepository();
+        var kept = new Part { Name = "kept" };
+        await root.ExecuteInTransactionAsync(() => repository.Update(kept));
+
+        var dropped = new Assembly { Name = "dropped", Main = new Part { Name = "inner" } };
+        using (root.BeginTransaction())
+        {
+            repository.Update(dropped);
+            repository.Remove(kept.Id);
+            Assert.NotNull(repository.GetById<Assembly>(dropped.Id));
+            // disposed without commit
+        }
+
+        Assert.Null(repository.GetById<Assembly>(dropped.Id));
+        Assert.Null(repository.GetById<Part>(dropped.Main.Id));
+        Assert.Equal("kept", repository.GetById<Part>(kept.Id).Name);
+        Assert.Single(repository.GetAll());
+        Assert.Equal(1, notified);
+    }
+
+    [Fact]
+    public async Task RemovingAggregateRootRemovesItsPartsButAReferencedPartCannotGo()
+    {
+        using var root = new DataModelRoot();
+        var repository = root.GetRepository();
+        var assembly = new Assembly { Name = "frame", Main = new Part { Name = "column" } };
+        await root.ExecuteInTransactionAsync(() => repository.Update(assembly));
+
+        using (root.BeginTransaction())
+        {
+            Assert.Throws<InvalidOperationException>(() => repository.Remove(assembly.Main.Id));
+        }
+
+        await root.ExecuteInTransactionAsync(() => Assert.True(repository.Remove(assembly.Id)));
+        Assert.Empty(repository.GetAll());
+    }
+
+    [Fact]
+    public void WritingOutsideATransactionThrows()
+    {
+        using var root = new DataModelRoot();
+        Assert.Throws<InvalidOperationException>(() => root.GetRepository().Update(new Part()));
+    }
+}
