@@ -1,4 +1,3 @@
-using PrideZa.DataModel.Base;
 using System.Diagnostics.CodeAnalysis;
 
 namespace PrideZa.DataModel.Source.Materials

@@ -11,7 +11,7 @@ namespace PrideZa.DataModel.CrossSections.Services
 	///
 	/// Welds reference their consumable through <see cref="WeldData.Material"/>. The welds are found
 	/// by walking the entity graph (<see cref="EntityProperties"/>): members flagged as
-	/// <c>EntityRelation</c> point to the owned children, single entities and collections alike.
+	/// <c>Aggregate</c> point to the owned children, single entities and collections alike.
 	/// </summary>
 	public static class CrossSectionWeldMaterials
 	{
@@ -94,7 +94,7 @@ namespace PrideZa.DataModel.CrossSections.Services
 			foreach (EntityProperty property in EntityProperties.Of(entity))
 			{
 				// Only relations are descended.
-				if (!property.RelationFlags.HasFlag(RelationFlags.EntityRelation))
+				if (!property.RelationFlags.HasFlag(RelationFlags.Aggregate))
 				{
 					continue;
 				}

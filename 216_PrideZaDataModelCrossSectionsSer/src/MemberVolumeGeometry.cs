@@ -3,6 +3,8 @@ using PrideZa.DataModel.Common.Geometry3D;
 using PrideZa.DataModel.CrossSections.Services.Geometry;
 using PrideZa.DataModel.CrossSections.Shapes;
 using PrideZa.Geometry;
+using Point3D = PrideZa.DataModel.Common.Geometry3D.Point3D;
+using Vector3D = PrideZa.DataModel.Common.Geometry3D.Vector3D;
 
 namespace PrideZa.DataModel.CrossSections.Services;
 

@@ -3,9 +3,7 @@ using System;
 namespace PrideZa.DataModel.Materials.PrestressSteel;
 
 using System.Diagnostics.CodeAnalysis;
-using PrideZa.DataModel.Bases;
 using PrideZa.DataModel.Materials.Reinforcement;
-using static PrideZa.DataModel.Resources.DataModelReporting;
 
 /// <summary>
 /// Reinforcing steels components according to AUS

@@ -1,10 +1,7 @@
 namespace PrideZa.DataModel.Materials.PrestressSteel;
 
 using System.Text.Json;
-using Bases;
 using PrideZa.DataModel.Materials.Reinforcement;
-using PrideZa.DataModel.Resources;
-using static PrideZa.DataModel.Resources.DataModelReporting;
 
 /// <summary>
 /// Prestressing steels components according to EN

@@ -1,4 +1,4 @@
-using static PrideZa.DataModel.Materials.Steel.MaterialStrength;
+using PrideZa.DataModel.Materials.Steel.MaterialStrength;
 
 namespace PrideZa.DataModel.Materials.Steel
 {

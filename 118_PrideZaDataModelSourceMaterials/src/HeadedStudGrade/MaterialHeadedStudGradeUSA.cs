@@ -16,6 +16,7 @@ public record MaterialHeadedStudGradeUSA : MaterialHeadedStudGrade
   /// Copy constructor used by the record's with-expression; it adds no state, so copying relies
   /// entirely on the base copy.
   /// </summary>
+  [System.Diagnostics.CodeAnalysis.SetsRequiredMembers]
   protected MaterialHeadedStudGradeUSA(MaterialHeadedStudGradeUSA original) : base(original)
   {
   }
