@@ -19,4 +19,9 @@ public enum MemberEndNormalizationChoice
 	/// Leave the end where it is.
 	/// </summary>
 	KeepOriginal,
+
+	/// <summary>
+	/// No choice was made for this end.
+	/// </summary>
+	Undecided,
 }

@@ -18,6 +18,16 @@ namespace PrideZa.DataModel.Source.Physical.Entities
 		/// <summary>
 		/// Negative element decreasing the cross-section area without adding any loads to the structure.
 		/// </summary>
-		Negative
+		Negative,
+
+		/// <summary>
+		/// Element joined to the rest of the structure in a connection without being structural in it.
+		/// </summary>
+		Connected,
+
+		/// <summary>
+		/// Element left out of connection detection.
+		/// </summary>
+		Ignored
 	}
 }

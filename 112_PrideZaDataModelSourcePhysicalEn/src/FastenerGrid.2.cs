@@ -5,21 +5,8 @@ using PrideZa.DataModel.Common.Geometry3D;
 
 namespace PrideZa.DataModel.Source.Physical.Entities;
 
-/// <summary>
-/// Describes a fastener usage. A region where fasteners are placed.
-/// </summary>
-public abstract record FastenerGrid : SourceComponent
-{
-	/// <summary>
-	/// Local coordinate system in the ConnectedElement - hole is in the XY plane
-	/// </summary>
-	public required LocalCoordinateSystem LCS { get; init; }
-
-	/// <summary>
-	/// Indexes/references to Holes in <see cref="FastenerGridBlock"/>
-	/// </summary>
-	public required IReadOnlyList<int> HoleIds { get; init; }
-}
+// FastenerGrid itself is built from FastenerGrid.cs (Name, Positions, ConnectedParts, Length), the copy the
+// rest of the tree calls; an older copy holding LCS and HoleIds stood here.
 
 /// <summary>
 /// Describes an imported custom pin configuration.
@@ -45,7 +32,7 @@ public record PinGrid : FastenerGrid
 
 	/// <summary>
 	/// SetsRequiredMembers lets the compiler accept this copy constructor without an object
-	/// initializer; the base copy must set LCS and HoleIds.
+	/// initializer; the base copy sets the required members of FastenerGrid.
 	/// </summary>
 	[SetsRequiredMembers]
 	protected PinGrid(PinGrid original) : base(original)

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using PrideZa.DataModel.Serialization.Internal;
 
 namespace PrideZa.DataModel.Source.Physical.Entities;
 

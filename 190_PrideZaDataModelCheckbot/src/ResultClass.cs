@@ -1,6 +1,5 @@
 using PrideZa.DataModel.Attributes;
 using PrideZa.DataModel.Collections;
-using PrideZa.DataModel.Connection.Types.FEA;
 using PrideZa.DataModel.Source.Analytical.Entities;
 using PrideZa.DataModel.Source.Physical.Entities;
 

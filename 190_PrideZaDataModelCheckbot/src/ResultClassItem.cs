@@ -1,5 +1,4 @@
 using PrideZa.DataModel.Attributes;
-using PrideZa.DataModel.Connection.Types.FEA;
 using PrideZa.DataModel.Source.Analytical.Entities;
 using PrideZa.DataModel.Source.Physical.Entities;
 

@@ -291,7 +291,7 @@ public sealed class CombinationEvaluator : ICombinationEvaluator
 
         // An Envelope with no contributing variant or child gets a zero-term envelope rule.
         CombinationRule empty =
-            new([], node.Source);
+            new([], node.Source, string.Empty);
 
         return new NodeResult(eMin, eMax,
             RuleMin: eRuleMin ?? empty,
@@ -480,7 +480,7 @@ public sealed class CombinationEvaluator : ICombinationEvaluator
     /// and MAX reuse the one rule: a single real force means one evaluation.
     /// </summary>
     private static CombinationRule ImportedRule(LoadCombination source) =>
-        new([], source, string.Empty, Imported: true);
+        new([], source, string.Empty, IsImported: true);
 
     /// <summary>One node's value of the component and the rule that produces it.</summary>
     private readonly record struct NodeResult(

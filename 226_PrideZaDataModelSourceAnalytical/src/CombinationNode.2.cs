@@ -5,7 +5,7 @@ namespace PrideZa.DataModel.Source.Analytical.Services.Combinations;
 /// <summary>
 /// Root of the immutable combination tree. Every node is evaluated per section station.
 /// </summary>
-public abstract record CombinationNode;
+public abstract partial record CombinationNode;
 
 /// <summary>Leaf: raw result of one load case, scaled by <paramref name="Coeff"/>.</summary>
 public sealed record LoadCaseNode(LoadCase LoadCase, double Coeff) : CombinationNode;

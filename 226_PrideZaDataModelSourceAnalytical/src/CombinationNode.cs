@@ -3,7 +3,7 @@ namespace PrideZa.DataModel.Source.Analytical.Services.Combinations;
 /// <summary>
 /// A node in the combination rule AST.
 /// </summary>
-public abstract record CombinationNode
+public abstract partial record CombinationNode
 {
     /// <summary>
     /// The load combination this node originates from.

@@ -1,6 +1,4 @@
-using PrideZa.DataModel.Source.Analytical.Combinations;
 using PrideZa.DataModel.Source.Analytical.Entities;
-using PrideZa.DataModel.Source.Analytical.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -56,7 +54,7 @@ public sealed class CombinationRuleBuilder : ICombinationRuleBuilder
 		return combi.CombiCalculationType switch
 		{
 			LoadCombinationCalcType.Linear => BuildLinear(combi),
-			LoadCombinationCalcType.DirectImport => new DirectImportNode { Source = combi },
+			LoadCombinationCalcType.NonLinear => new DirectImportNode { Source = combi },
 			_ => BuildEnvelope(combi)
 		};
 	}
@@ -180,12 +178,11 @@ public sealed class CombinationRuleBuilder : ICombinationRuleBuilder
 			return GroupKind.Permanent;
 		}
 
-		return lg.Relation == LoadGroupRelation.Imposed ? GroupKind.Imposed : GroupKind.Variable;
+		return lg.Relation == LoadGroupRelation.Exclusive ? GroupKind.VariableExclusive : GroupKind.Variable;
 	}
 
 	private static bool IsPrestressGammaOne(LoadCase lc) =>
-		lc.LoadCaseSubType == LoadCaseSubType.Prestress ||
-		lc.LoadCaseSubType == LoadCaseSubType.SecondaryEffectOfPrestress ||
-		lc.LoadCaseSubType == LoadCaseSubType.PrestressLosses ||
-		lc.LoadCaseSubType == LoadCaseSubType.PrestressRelaxation;
+		lc.LoadCaseSubType == LoadCaseSubType.PermanentPrestress ||
+		lc.LoadCaseSubType == LoadCaseSubType.PermanentPrestressPretensioned ||
+		lc.LoadCaseSubType == LoadCaseSubType.PermanentPrestressPrimary;
 }

@@ -1,4 +1,3 @@
-using PrideZa.DataModel.Source.Analytical.Enums;
 using System.Collections.Generic;
 
 namespace PrideZa.DataModel.Source.Analytical.Services.Combinations;
@@ -25,8 +24,8 @@ public sealed class EurocodeRules : IDesignCodeRules
 	{
 		return calcType switch
 		{
-			LoadCombinationCalcType.BothULS => Both610ab,
-			LoadCombinationCalcType.BothSLS => Single610,
+			LoadCombinationCalcType.Code610ab => Both610ab,
+			LoadCombinationCalcType.Code610 => Single610,
 			_ => None
 		};
 	}
@@ -34,9 +33,9 @@ public sealed class EurocodeRules : IDesignCodeRules
 	public FactorPair Factors(GroupKind kind, LoadCombinationType combiType, LoadCombinationCalcType calcType,
 		string formula, ResolvedGroupFactors g)
 	{
-		// Only the BothULS and BothSLS types apply code factors; every other type gets 1 for both
+		// Only the Code610ab and Code610 types apply code factors; every other type gets 1 for both
 		// factors.
-		var coded = calcType is LoadCombinationCalcType.BothULS or LoadCombinationCalcType.BothSLS;
+		var coded = calcType is LoadCombinationCalcType.Code610ab or LoadCombinationCalcType.Code610;
 
 		return kind switch
 		{
@@ -57,7 +56,7 @@ public sealed class EurocodeRules : IDesignCodeRules
 
 		// In 6.10b the leading permanent factor is reduced by ξ; for example γG,sup 1.35 and ξ
 		// 0.85 give 1.1475.
-		var leading = calcType == LoadCombinationCalcType.BothULS && formula == Formula610b
+		var leading = calcType == LoadCombinationCalcType.Code610ab && formula == Formula610b
 			? g.GammaGSup * g.Dzeta
 			: g.GammaGSup;
 
@@ -72,17 +71,17 @@ public sealed class EurocodeRules : IDesignCodeRules
 			return new FactorPair(1, 1);
 		}
 
-		if (combiType == LoadCombinationType.Characteristic)
+		if (combiType == LoadCombinationType.SLS_Char)
 		{
 			return new FactorPair(1, g.Psi0);
 		}
 
-		if (combiType == LoadCombinationType.Frequent)
+		if (combiType == LoadCombinationType.SLS_Freq)
 		{
 			return new FactorPair(g.Psi1, g.Psi2);
 		}
 
-		if (combiType == LoadCombinationType.QuasiPermanent)
+		if (combiType == LoadCombinationType.SLS_Quasi)
 		{
 			return new FactorPair(g.Psi2, g.Psi2);
 		}
@@ -90,7 +89,7 @@ public sealed class EurocodeRules : IDesignCodeRules
 		// For 6.10a both slots use ψ0·γQ; for example ψ0 0.7 and γQ 1.5 give 1.05, while 6.10b
 		// leads with the full γQ.
 		var marginal = g.Psi0 * g.GammaQ;
-		var leading = calcType == LoadCombinationCalcType.BothULS && formula == Formula610a
+		var leading = calcType == LoadCombinationCalcType.Code610ab && formula == Formula610a
 			? marginal
 			: g.GammaQ;
 
@@ -98,6 +97,6 @@ public sealed class EurocodeRules : IDesignCodeRules
 	}
 
 	private static bool IsUls(LoadCombinationType combiType) =>
-		combiType == LoadCombinationType.RegularULS ||
-		combiType == LoadCombinationType.TitanicULS;
+		combiType == LoadCombinationType.ULS ||
+		combiType == LoadCombinationType.ULS_SET_C;
 }

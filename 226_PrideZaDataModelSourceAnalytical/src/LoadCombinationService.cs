@@ -1,4 +1,3 @@
-using PrideZa.DataModel.Source.Analytical.Combinations;
 using PrideZa.DataModel.Source.Analytical.Entities;
 using PrideZa.DataModel.Source.Analytical.Services.Combinations.Diagnostics;
 using System;

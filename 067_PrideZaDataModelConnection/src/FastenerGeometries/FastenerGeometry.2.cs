@@ -1,7 +1,6 @@
 using PrideZa.DataModel.Connection.Grids;
 using System.Collections.Immutable;
 using System.Diagnostics.CodeAnalysis;
-using static Utils.Utils;
 namespace PrideZa.DataModel.Connection.FastenerGeometries;
 
 public record OrthogonalGeometry : FastenerGeometry

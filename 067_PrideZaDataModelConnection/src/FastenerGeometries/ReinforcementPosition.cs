@@ -1,6 +1,5 @@
 using PrideZa.DataModel.Common.UOM;
 using PrideZa.DataModel.CrossSections;
-using PrideZa.DataModel.CrossSections.SectionParameters;
 using PrideZa.DataModel.Materials;
 
 namespace PrideZa.DataModel.Connection.FastenerGeometries;

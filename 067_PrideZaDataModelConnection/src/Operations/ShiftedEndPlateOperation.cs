@@ -1,4 +1,3 @@
-using PrideZa.DataModel.BaseModel;
 using PrideZa.DataModel.CrossSections;
 using System.Diagnostics.CodeAnalysis;
 using PrideZa.DataModel.Attributes;

@@ -1,5 +1,3 @@
-using PrideZa.DataModel.BaseModel;
-
 namespace PrideZa.DataModel.Connection.Operations
 {
 	/// <summary>

@@ -28,9 +28,9 @@ public record TimberConnectingPlateOperation : Operation
     /// Defaults apply only when an initializer leaves these unset; the copy constructor copies
     /// values, not defaults.
     /// </summary>
-    public ConnectedBy RemainingPart { get; init; } = ConnectedBy.Stay;
+    public ConnectedBy RemainingPart { get; init; }
 
-    public TimberConnectedToType ConnectedTo { get; init; } = TimberConnectedToType.Side;
+    public TimberConnectedToType ConnectedTo { get; init; }
 
     [Aggregate]
     public PlateTarget PlateTarget
@@ -81,7 +81,7 @@ public record TimberConnectingPlateOperation : Operation
 
     public double GussetShapeParam2 { get; init; }
 
-    public TimberTonguePlateType TonguePlateType { get; init; } = TimberTonguePlateType.BothSides;
+    public TimberTonguePlateType TonguePlateType { get; init; } = TimberTonguePlateType.Double;
 
     [Aggregate]
     public Plate TonguePlateData
@@ -117,10 +117,10 @@ public record TimberConnectingPlateOperation : Operation
     public PlateShape CapPlateShape { get; init; } = PlateShape.Rectangular;
 
     /// <summary>
-    /// Defaults to None; the inserted plate data, weld, grid and offsets are stored whatever this
+    /// Defaults to Inserted; the inserted plate data, weld, grid and offsets are stored whatever this
     /// value is.
     /// </summary>
-    public TimberInsertedPlateType InsertedPlateType { get; init; } = TimberInsertedPlateType.None;
+    public TimberInsertedPlateType InsertedPlateType { get; init; }
 
     [Aggregate]
     public Plate InsertedPlateData

@@ -1,7 +1,5 @@
 using PrideZa.DataModel.Common;
-using PrideZa.DataModel.Source.Physical.Entities.Materials;
 using System.Diagnostics.CodeAnalysis;
-using PrideZa.DataModel.Source.Common;
 
 // ReSharper disable once CheckNamespace
 namespace PrideZa.DataModel.Source.Physical.Entities.Fasteners;

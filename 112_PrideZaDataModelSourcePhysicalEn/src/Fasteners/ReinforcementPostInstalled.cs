@@ -1,4 +1,3 @@
-using PrideZa.DataModel.Source.Common;
 using System.Diagnostics.CodeAnalysis;
 
 // ReSharper disable once CheckNamespace

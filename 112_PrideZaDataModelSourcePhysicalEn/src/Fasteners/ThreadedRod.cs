@@ -1,6 +1,4 @@
-using PrideZa.DataModel.Source.Physical.Entities.Materials;
 using System.Diagnostics.CodeAnalysis;
-using PrideZa.DataModel.Source.Common;
 
 // ReSharper disable once CheckNamespace
 namespace PrideZa.DataModel.Source.Physical.Entities.Fasteners;

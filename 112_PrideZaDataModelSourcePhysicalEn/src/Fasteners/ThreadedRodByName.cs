@@ -1,4 +1,3 @@
-using PrideZa.DataModel.Source.Physical.Entities.Materials;
 using System.Diagnostics.CodeAnalysis;
 
 // ReSharper disable once CheckNamespace

@@ -27,5 +27,5 @@ public sealed record class ConnectionReadPoint
     public double Delta { get; init; }
 
     /// <summary>Whether this is a connection's own representative point or an extra point.</summary>
-    public ConnectionReadPointSource Source { get; init; } = ConnectionReadPointSource.Default;
+    public ConnectionReadPointSource Source { get; init; } = ConnectionReadPointSource.Topological;
 }

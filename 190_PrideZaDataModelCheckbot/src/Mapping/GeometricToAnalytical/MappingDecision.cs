@@ -2,15 +2,8 @@ namespace PrideZa.DataModel.Checkbot.Mapping.GeometricToAnalytical;
 
 using System.Collections.Generic;
 
-/// <summary>One candidate a <see cref="MappingDecision"/> concerns.</summary>
-public sealed record class MappingDecisionSubject
-{
-	/// <summary>`"cbfem"` or `"orphan"`.</summary>
-	public required string Kind { get; init; }
-
-	/// <summary>Identifier of the subject - lets a client link a rendered piece back to this decision instead of matching by position.</summary>
-	public required string Key { get; init; }
-}
+// MappingDecisionSubject is built from MappingDecisionSubject.cs (Kind, Id, Key, Role), the copy the serializer
+// reads; an older copy holding a string Kind and Key stood here.
 
 /// <summary>
 /// A number a <see cref="MappingDecisionKind"/> was judged by.

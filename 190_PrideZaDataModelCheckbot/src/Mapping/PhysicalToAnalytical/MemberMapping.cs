@@ -3,6 +3,7 @@ using PrideZa.DataModel.Collections;
 using PrideZa.DataModel.Geometric.Entities;
 using PrideZa.DataModel.Source.Physical.Entities;
 using Member = PrideZa.DataModel.Source.Physical.Entities.Member;
+using MemberSegment = PrideZa.DataModel.Source.Physical.Entities.MemberSegment;
 using Member1D = PrideZa.DataModel.Source.Analytical.Entities.Member1D;
 
 namespace PrideZa.DataModel.Checkbot.Mapping.PhysicalToAnalytical;

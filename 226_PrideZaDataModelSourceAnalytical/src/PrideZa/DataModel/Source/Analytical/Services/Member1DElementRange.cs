@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using PrideZa.DataModel.Common.Geometry3D;
 using PrideZa.DataModel.Source.Analytical.Entities;
+using Element1D = PrideZa.DataModel.Source.Analytical.Entities.Element1D;
 
 namespace PrideZa.DataModel.Source.Analytical.Services;
 
