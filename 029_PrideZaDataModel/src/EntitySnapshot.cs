@@ -149,7 +149,7 @@ public static class EntitySnapshot
       return index;
    }
 
-   /// <summary>Restores a capture via <see cref="Restore(string)"/> and applies the restored entities to <paramref name="repository"/> through <see cref="IRepository.UpdateRange{TEntity}"/> with reference validation. The caller owns the enclosing job. Throws <see cref="ArgumentNullException"/> when <paramref name="repository"/> is null.</summary>
+   /// <summary>Restores a capture via <see cref="Restore(string)"/> and applies the restored entities to <paramref name="repository"/> through <see cref="IRepository.UpdateRange{TEntity}"/> as a deep update. The caller owns the enclosing job. Throws <see cref="ArgumentNullException"/> when <paramref name="repository"/> is null.</summary>
    public static void RestoreInto(string json, IRepository repository)
    {
       if (repository is null)

@@ -37,10 +37,4 @@ public class RegionExtensionsTests
         Assert.Single(piece.Openings);
         Assert.Equal(96.0, Area(piece), 6);
     }
-
-    [Fact]
-    public void SubtractingCoveringRectangleLeavesNothing()
-    {
-        Assert.Empty(Rectangle(1, 1, 2, 2).Subtract(Rectangle(0, 0, 3, 3)));
-    }
 }

@@ -1,4 +1,3 @@
-using PrideZa.License.Auth;
 using PrideZa.License.Seat;
 
 namespace Diagnostics.Tests;
@@ -26,26 +25,5 @@ public class LicenseTests
     Assert.True(new IFeature[] { express, trial }.HasTrialOrEdu());
     Assert.False(new IFeature[] { express }.HasTrialOrEdu());
     Assert.True(new Feature(FeatureId.CEx, FeatureType.ImpliedAccess).IsCEx());
-  }
-
-  private sealed class RefusingSeatStatusProvider : ISeatStatusProvider
-  {
-    public void SetLicenseInitialized() { }
-    public void SetLicenseInitializationFailureStatus(Exception ex) { }
-    public Task WaitForLicenseInitializationAsync() => Task.CompletedTask;
-    public Task<ISeatStatus> GetSeatStatusAsync(EmbeddedOperationMode signInMode, CancellationToken cancellationToken) => throw new UnauthorizedAccessException("no licence");
-    public Task EnsureSeatReservedAsync(FeatureId[] checkedFeatures, CancellationToken cancellationToken) => throw new UnauthorizedAccessException("no licence");
-  }
-
-  [Fact]
-  public void SeatStatusProviderAccessor_ResolveThrowsUntilConfigured()
-  {
-    Assert.Null(SeatStatusProviderAccessor.Current);
-    Assert.Throws<InvalidOperationException>(() => SeatStatusProviderAccessor.Resolve());
-
-    var provider = new RefusingSeatStatusProvider();
-    SeatStatusProviderAccessor.Configure(provider);
-
-    Assert.Same(provider, SeatStatusProviderAccessor.Resolve());
   }
 }

@@ -51,7 +51,7 @@ public static class MultiplayerAuthExtensions
 				}
 				else
 				{
-					// Any mode other than Disabled and Oidc takes this branch and requires
+					// Any mode other than Disabled and Production takes this branch and requires
 					// DevSigningKey to be non-null.
 					_ = jwt.TokenValidationParameters = new TokenValidationParameters
 					{
