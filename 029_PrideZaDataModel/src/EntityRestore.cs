@@ -14,7 +14,7 @@ public static class EntityRestore
     /// Points a single-entity property at the entity of <paramref name="id"/> and <paramref name="type"/>,
     /// which need not exist yet.
     /// </summary>
-    public static void SetReferenceById(Entity entity, string propertyName, Guid id, Type type)
+    public static void SetReferenceById(this Entity entity, string propertyName, Guid id, Type type)
     {
         var descriptor = entity.Descriptor;
         // Looked up first so an unknown name fails as not found before the type check runs.
@@ -35,7 +35,7 @@ public static class EntityRestore
     /// <remarks>
     /// The collection must be an entity collection of the property's declared type.
     /// </remarks>
-    public static void SetCollectionById(Entity entity, string propertyName, object collection)
+    public static void SetCollectionById(this Entity entity, string propertyName, object collection)
     {
         var descriptor = entity.Descriptor;
         int index = RequirePropertyIndex(descriptor, propertyName);

@@ -522,6 +522,12 @@ public static partial class SchemaFingerprint
         return null;
     }
 
+    /// <summary>
+    /// A member written as a single scalar or enum value (nullable forms included).
+    /// </summary>
+    private static bool IsScalar(PropertyInfo property)
+        => EnumUnderlying(property.PropertyType) != null || MapScalar(property.PropertyType).HasValue;
+
     private static bool IsReferenceCollection(Type type)
     {
         if (!type.IsGenericType || type.Namespace != CollectionsNamespace)

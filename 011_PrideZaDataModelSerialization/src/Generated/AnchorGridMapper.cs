@@ -73,22 +73,22 @@ if (source.ConnectedParts != null)
         v_ConnectedParts = v_ConnectedParts.AddReference(item, typeof(Entity));
     }
 }
-// SourceId, OriginalModelId and Name are required. A null value for any of them stops the restore
+// OriginalModelId and Name are required. A null value for any of them stops the restore
 // with a DtoFormatException that names the missing member, while LCS and Positions are read
 // without a null check here.
 var v_Instance = new AnchorGrid
         {
             Id = source.Id,
             ShearInThread = source.ShearInThread,
-            AnchoringLength = source.AnchoringLength
+            AnchoringLength = source.AnchoringLength,
+            SourceId = source.SourceId,
+            OriginalModelId = source.OriginalModelId ?? throw new DtoFormatException("'source-anchor-grid' is missing the required member 'OriginalModelId'."),
+            Name = source.Name ?? throw new DtoFormatException("'source-anchor-grid' is missing the required member 'Name'."),
+            LCS = DtoRead.Value<global::PrideZa.DataModel.Common.Geometry3D.LocalCoordinateSystem>(context, source.LCS, "source-anchor-grid", "LCS"),
+            Positions = v_Positions,
+            ConnectedParts = v_ConnectedParts,
+            Length = source.Length,
         };
-        ((SourceComponent)v_Instance).SourceId = source.SourceId ?? throw new DtoFormatException("'source-anchor-grid' is missing the required member 'SourceId'.");
-        ((SourceComponent)v_Instance).OriginalModelId = source.OriginalModelId ?? throw new DtoFormatException("'source-anchor-grid' is missing the required member 'OriginalModelId'.");
-        ((FastenerGrid)v_Instance).Name = source.Name ?? throw new DtoFormatException("'source-anchor-grid' is missing the required member 'Name'.");
-        ((FastenerGrid)v_Instance).LCS = DtoRead.Value<global::PrideZa.DataModel.Common.Geometry3D.LocalCoordinateSystem>(context, source.LCS, "source-anchor-grid", "LCS");
-        ((FastenerGrid)v_Instance).Positions = v_Positions;
-        ((FastenerGrid)v_Instance).ConnectedParts = v_ConnectedParts;
-        ((FastenerGrid)v_Instance).Length = source.Length;
         return v_Instance;
     }
 

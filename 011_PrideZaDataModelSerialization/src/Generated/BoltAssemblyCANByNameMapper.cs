@@ -32,10 +32,10 @@ internal sealed class BoltAssemblyCANByNameMapper : IEntityDtoMapper<BoltAssembl
     {
         var v_Instance = new BoltAssemblyCANByName
         {
-            Id = source.Id
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            Name = source.Name ?? throw new DtoFormatException("'source-bolt-assembly-can-by-name' is missing the required member 'Name'."),
         };
-        ((BoltAssemblyBase)v_Instance).SourceIdToken = source.SourceIdToken;
-        ((BoltAssemblyBase)v_Instance).Name = source.Name ?? throw new DtoFormatException("'source-bolt-assembly-can-by-name' is missing the required member 'Name'.");
         return v_Instance;
     }
 

@@ -30,11 +30,14 @@ internal sealed class PinENByNameMapper : IEntityDtoMapper<PinENByName, PinENByN
 
     public PinENByName ToDomain(PinENByNameDto_v1 source, IDtoRestoreContext context)
     {
-        var target = new PinENByName { Id = source.Id };
-        target.SourceIdToken = source.SourceIdToken;
-        // Name is required, so a record without it fails here with a format error instead of
-        // yielding a pin with no name.
-        target.Name = source.Name ?? throw new DtoFormatException("'source-pin-en-by-name' is missing the required member 'Name'.");
+        var target = new PinENByName
+        {
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // Name is required, so a record without it fails here with a format error instead of
+            // yielding a pin with no name.
+            Name = source.Name ?? throw new DtoFormatException("'source-pin-en-by-name' is missing the required member 'Name'."),
+        };
         return target;
     }
 

@@ -71,15 +71,18 @@ internal sealed class PinGridMapper : IEntityDtoMapper<PinGrid, PinGridDto_v1>
                 ConnectedParts = ConnectedParts.AddReference(_idOrDto, typeof(Entity));
             }
         }
-        var target = new PinGrid { Id = source.Id, IsReplaceable = source.IsReplaceable };
-        target.SourceId = source.SourceId;
-        target.OriginalModelId = source.OriginalModelId;
-        // Name is required; a record without it fails with a format error.
-        target.Name = source.Name ?? throw new DtoFormatException("'source-pin-grid' is missing the required member 'Name'.");
-        target.LCS = DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.LocalCoordinateSystem>(context, source.LCS, "source-pin-grid", "LCS");
-        target.Positions = Positions;
-        target.ConnectedParts = ConnectedParts;
-        target.Length = source.Length;
+        var target = new PinGrid
+        {
+            Id = source.Id, IsReplaceable = source.IsReplaceable,
+            SourceId = source.SourceId,
+            OriginalModelId = source.OriginalModelId,
+            // Name is required; a record without it fails with a format error.
+            Name = source.Name ?? throw new DtoFormatException("'source-pin-grid' is missing the required member 'Name'."),
+            LCS = DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.LocalCoordinateSystem>(context, source.LCS, "source-pin-grid", "LCS"),
+            Positions = Positions,
+            ConnectedParts = ConnectedParts,
+            Length = source.Length,
+        };
         return target;
     }
 

@@ -30,11 +30,14 @@ internal sealed class PinHKGByNameMapper : IEntityDtoMapper<PinHKGByName, PinHKG
 
     public PinHKGByName ToDomain(PinHKGByNameDto_v1 source, IDtoRestoreContext context)
     {
-        var target = new PinHKGByName { Id = source.Id };
-        target.SourceIdToken = source.SourceIdToken;
-        // Name is required, so a record without it fails here with a format error instead of
-        // yielding a pin with no name.
-        target.Name = source.Name ?? throw new DtoFormatException("'source-pin-hkg-by-name' is missing the required member 'Name'.");
+        var target = new PinHKGByName
+        {
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // Name is required, so a record without it fails here with a format error instead of
+            // yielding a pin with no name.
+            Name = source.Name ?? throw new DtoFormatException("'source-pin-hkg-by-name' is missing the required member 'Name'."),
+        };
         return target;
     }
 

@@ -36,17 +36,20 @@ internal sealed class PinMapper : IEntityDtoMapper<Pin, PinDto_v1>
 
     public Pin ToDomain(PinDto_v1 source, IDtoRestoreContext context)
     {
-        var target = new Pin { Id = source.Id };
-        target.SourceIdToken = source.SourceIdToken;
-        // Name is required; a record without it fails with a format error before any dimension is
-        // set.
-        target.Name = source.Name ?? throw new DtoFormatException("'source-pin' is missing the required member 'Name'.");
-        target.Diameter = source.Diameter;
-        target.HoleDiameter = source.HoleDiameter;
-        target.HasPinCap = source.HasPinCap;
-        target.PinCapDiameter = source.PinCapDiameter;
-        target.PinCapThickness = source.PinCapThickness;
-        target.PinOverlap = source.PinOverlap;
+        var target = new Pin
+        {
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // Name is required; a record without it fails with a format error before any dimension is
+            // set.
+            Name = source.Name ?? throw new DtoFormatException("'source-pin' is missing the required member 'Name'."),
+            Diameter = source.Diameter,
+            HoleDiameter = source.HoleDiameter,
+            HasPinCap = source.HasPinCap,
+            PinCapDiameter = source.PinCapDiameter,
+            PinCapThickness = source.PinCapThickness,
+            PinOverlap = source.PinOverlap,
+        };
         return target;
     }
 

@@ -35,18 +35,21 @@ internal sealed class PlateMapper : IEntityDtoMapper<Plate, PlateDto_v1>
 
     public Plate ToDomain(PlateDto_v1 source, IDtoRestoreContext context)
     {
-        var target = new Plate { Id = source.Id };
-        target.OriginalModelId = source.OriginalModelId;
-        target.SourceId = source.SourceId;
-        // Name is required; a record without it fails with a format error before the geometry is
-        // read.
-        target.Name = source.Name ?? throw new DtoFormatException("'source-plate' is missing the required member 'Name'.");
-        target.Thickness = source.Thickness;
-        // Outline and coordinate system are read through the context, which names this type and
-        // member if the stored value cannot be read.
-        target.Geometry = DtoRead.Value<PrideZa.DataModel.Common.Geometry2D.Region2D>(context, source.Geometry, "source-plate", "Geometry");
-        target.LCS = DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.LocalCoordinateSystem>(context, source.LCS, "source-plate", "LCS");
-        target.ConnectedPlateType = source.ConnectedPlateType;
+        var target = new Plate
+        {
+            Id = source.Id,
+            OriginalModelId = source.OriginalModelId,
+            SourceId = source.SourceId,
+            // Name is required; a record without it fails with a format error before the geometry is
+            // read.
+            Name = source.Name ?? throw new DtoFormatException("'source-plate' is missing the required member 'Name'."),
+            Thickness = source.Thickness,
+            // Outline and coordinate system are read through the context, which names this type and
+            // member if the stored value cannot be read.
+            Geometry = DtoRead.Value<PrideZa.DataModel.Common.Geometry2D.Region2D>(context, source.Geometry, "source-plate", "Geometry"),
+            LCS = DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.LocalCoordinateSystem>(context, source.LCS, "source-plate", "LCS"),
+            ConnectedPlateType = source.ConnectedPlateType,
+        };
         return target;
     }
 

@@ -31,8 +31,8 @@ namespace PrideZa.DataModel.Serialization.Generated
             return new ReinforcementCastInPlaceDto_v1
             {
                 Id = source.Id,
-                Shape = (PrideZa.DataModel.Source.Physical.Entities.Fasteners.ReinforcementShape)global::System.Enum.ToObject(typeof(PrideZa.DataModel.Source.Physical.Entities.Fasteners.ReinforcementShape), (int)source.Shape),
-                AnchorageType = (PrideZa.DataModel.Source.Physical.Entities.Fasteners.AnchorageType)global::System.Enum.ToObject(typeof(PrideZa.DataModel.Source.Physical.Entities.Fasteners.AnchorageType), (int)source.AnchorageType),
+                Shape = (PrideZa.DataModel.Source.Physical.Entities.Fasteners.CastInPlaceAnchorShape)global::System.Enum.ToObject(typeof(PrideZa.DataModel.Source.Physical.Entities.Fasteners.CastInPlaceAnchorShape), (int)source.Shape),
+                AnchorageType = (PrideZa.DataModel.Source.Physical.Entities.Fasteners.LongReinfEndType)global::System.Enum.ToObject(typeof(PrideZa.DataModel.Source.Physical.Entities.Fasteners.LongReinfEndType), (int)source.AnchorageType),
                 ShearInThread = source.ShearInThread,
                 UserDiameterOfMandrel = source.UserDiameterOfMandrel,
                 DiameterOfMandrel = source.DiameterOfMandrel,
@@ -66,31 +66,31 @@ namespace PrideZa.DataModel.Serialization.Generated
             var result = new ReinforcementCastInPlace
             {
                 Id = source.Id,
-                Shape = (PrideZa.DataModel.Source.Physical.Entities.Fasteners.ReinforcementShape?)source.Shape != null ? (PrideZa.DataModel.Source.Physical.Entities.Fasteners.ReinforcementShape)global::System.Enum.ToObject(typeof(PrideZa.DataModel.Source.Physical.Entities.Fasteners.ReinforcementShape), (int)source.Shape) : default,
-                AnchorageType = (PrideZa.DataModel.Source.Physical.Entities.Fasteners.AnchorageType?)source.AnchorageType != null ? (PrideZa.DataModel.Source.Physical.Entities.Fasteners.AnchorageType)global::System.Enum.ToObject(typeof(PrideZa.DataModel.Source.Physical.Entities.Fasteners.AnchorageType), (int)source.AnchorageType) : default,
+                Shape = (PrideZa.DataModel.Source.Physical.Entities.Fasteners.CastInPlaceAnchorShape?)source.Shape != null ? (PrideZa.DataModel.Source.Physical.Entities.Fasteners.CastInPlaceAnchorShape)global::System.Enum.ToObject(typeof(PrideZa.DataModel.Source.Physical.Entities.Fasteners.CastInPlaceAnchorShape), (int)source.Shape) : default,
+                AnchorageType = (PrideZa.DataModel.Source.Physical.Entities.Fasteners.LongReinfEndType?)source.AnchorageType != null ? (PrideZa.DataModel.Source.Physical.Entities.Fasteners.LongReinfEndType)global::System.Enum.ToObject(typeof(PrideZa.DataModel.Source.Physical.Entities.Fasteners.LongReinfEndType), (int)source.AnchorageType) : default,
                 ShearInThread = source.ShearInThread,
                 UserDiameterOfMandrel = source.UserDiameterOfMandrel,
                 DiameterOfMandrel = source.DiameterOfMandrel,
                 Rotation = source.Rotation,
-                HookLength = source.HookLength
+                HookLength = source.HookLength,
+                ProjectedDepth = source.ProjectedDepth,
+                EmbedmentDepth = source.EmbedmentDepth,
+                SourceIdToken = source.SourceIdToken,
+                // Name is the only member whose absence stops the load; every other null or zero value
+                // is copied through as it is.
+                Name = source.Name ?? throw new DtoFormatException("'reinforcement-cast-in-place' is missing the required member 'Name'."),
+                Diameter = source.Diameter,
+                Borehole = source.Borehole,
+                HeadDiameter = source.HeadDiameter,
+                DiagonalHeadDiameter = source.DiagonalHeadDiameter,
+                HeadHeight = source.HeadHeight,
+                GrossArea = source.GrossArea,
+                TensileStressArea = source.TensileStressArea,
+                NutThickness = source.NutThickness,
+                WasherThickness = source.WasherThickness,
+                WasherAtHead = source.WasherAtHead,
+                WasherAtNut = source.WasherAtNut,
             };
-            result.ProjectedDepth = source.ProjectedDepth;
-            result.EmbedmentDepth = source.EmbedmentDepth;
-            result.SourceIdToken = source.SourceIdToken;
-            // Name is the only member whose absence stops the load; every other null or zero value
-            // is copied through as it is.
-            result.Name = source.Name ?? throw new DtoFormatException("'reinforcement-cast-in-place' is missing the required member 'Name'.");
-            result.Diameter = source.Diameter;
-            result.Borehole = source.Borehole;
-            result.HeadDiameter = source.HeadDiameter;
-            result.DiagonalHeadDiameter = source.DiagonalHeadDiameter;
-            result.HeadHeight = source.HeadHeight;
-            result.GrossArea = source.GrossArea;
-            result.TensileStressArea = source.TensileStressArea;
-            result.NutThickness = source.NutThickness;
-            result.WasherThickness = source.WasherThickness;
-            result.WasherAtHead = source.WasherAtHead;
-            result.WasherAtNut = source.WasherAtNut;
             return result;
         }
 

@@ -60,25 +60,25 @@ namespace PrideZa.DataModel.Serialization.Generated
             {
                 Id = source.Id,
                 BondStrength = source.BondStrength,
-                CutThreads = source.CutThreads
+                CutThreads = source.CutThreads,
+                ProjectedDepth = source.ProjectedDepth,
+                EmbedmentDepth = source.EmbedmentDepth,
+                SourceIdToken = source.SourceIdToken,
+                // Name is the only member checked; a record without it raises DtoFormatException and
+                // the bar is not created.
+                Name = source.Name ?? throw new DtoFormatException("'reinforcement-post-installed' is missing the required member 'Name'."),
+                Diameter = source.Diameter,
+                Borehole = source.Borehole,
+                HeadDiameter = source.HeadDiameter,
+                DiagonalHeadDiameter = source.DiagonalHeadDiameter,
+                HeadHeight = source.HeadHeight,
+                GrossArea = source.GrossArea,
+                TensileStressArea = source.TensileStressArea,
+                NutThickness = source.NutThickness,
+                WasherThickness = source.WasherThickness,
+                WasherAtHead = source.WasherAtHead,
+                WasherAtNut = source.WasherAtNut,
             };
-            result.ProjectedDepth = source.ProjectedDepth;
-            result.EmbedmentDepth = source.EmbedmentDepth;
-            result.SourceIdToken = source.SourceIdToken;
-            // Name is the only member checked; a record without it raises DtoFormatException and
-            // the bar is not created.
-            result.Name = source.Name ?? throw new DtoFormatException("'reinforcement-post-installed' is missing the required member 'Name'.");
-            result.Diameter = source.Diameter;
-            result.Borehole = source.Borehole;
-            result.HeadDiameter = source.HeadDiameter;
-            result.DiagonalHeadDiameter = source.DiagonalHeadDiameter;
-            result.HeadHeight = source.HeadHeight;
-            result.GrossArea = source.GrossArea;
-            result.TensileStressArea = source.TensileStressArea;
-            result.NutThickness = source.NutThickness;
-            result.WasherThickness = source.WasherThickness;
-            result.WasherAtHead = source.WasherAtHead;
-            result.WasherAtNut = source.WasherAtNut;
             return result;
         }
 

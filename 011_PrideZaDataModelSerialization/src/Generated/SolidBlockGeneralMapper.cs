@@ -51,14 +51,14 @@ namespace PrideZa.DataModel.Serialization.Generated
             {
                 Id = source.Id,
                 Geometry = DtoRead.Value<PrideZa.DataModel.Common.Geometry2D.Region2D>(context, source.Geometry, "solid-block-general", "Geometry"),
+                SourceId = source.SourceId,
+                OriginalModelId = source.OriginalModelId,
+                // Name is checked before Depth and LCS are read, so a record missing Name fails
+                // without reading the rest.
+                Name = source.Name ?? throw new DtoFormatException("'solid-block-general' is missing the required member 'Name'."),
+                Depth = source.Depth,
+                LCS = DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.LocalCoordinateSystem>(context, source.LCS, "solid-block-general", "LCS"),
             };
-            result.SourceId = source.SourceId;
-            result.OriginalModelId = source.OriginalModelId;
-            // Name is checked before Depth and LCS are read, so a record missing Name fails
-            // without reading the rest.
-            result.Name = source.Name ?? throw new DtoFormatException("'solid-block-general' is missing the required member 'Name'.");
-            result.Depth = source.Depth;
-            result.LCS = DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.LocalCoordinateSystem>(context, source.LCS, "solid-block-general", "LCS");
             return result;
         }
 

@@ -53,13 +53,13 @@ namespace PrideZa.DataModel.Serialization.Generated
                 Id = source.Id,
                 Width = source.Width,
                 Height = source.Height,
+                SourceId = source.SourceId,
+                OriginalModelId = source.OriginalModelId,
+                // Name is required; a record without it raises DtoFormatException before LCS is read.
+                Name = source.Name ?? throw new DtoFormatException("'solid-block-parametric' is missing the required member 'Name'."),
+                Depth = source.Depth,
+                LCS = DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.LocalCoordinateSystem>(context, source.LCS, "solid-block-parametric", "LCS"),
             };
-            result.SourceId = source.SourceId;
-            result.OriginalModelId = source.OriginalModelId;
-            // Name is required; a record without it raises DtoFormatException before LCS is read.
-            result.Name = source.Name ?? throw new DtoFormatException("'solid-block-parametric' is missing the required member 'Name'.");
-            result.Depth = source.Depth;
-            result.LCS = DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.LocalCoordinateSystem>(context, source.LCS, "solid-block-parametric", "LCS");
             return result;
         }
 

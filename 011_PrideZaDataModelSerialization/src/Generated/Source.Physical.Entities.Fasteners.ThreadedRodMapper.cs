@@ -55,24 +55,27 @@ namespace PrideZa.DataModel.Serialization.Generated
         /// </summary>
         public ThreadedRod ToDomain(DtoType source, IDtoRestoreContext context)
         {
-            var domain = new ThreadedRod { Id = source.Id, ShearInThread = source.ShearInThread };
-            domain.ProjectedDepth = source.ProjectedDepth;
-            domain.EmbedmentDepth = source.EmbedmentDepth;
-            domain.SourceIdToken = source.SourceIdToken;
-            // Name is the only member that must be present. A missing name throws
-            // DtoFormatException before the remaining dimensions are copied.
-            domain.Name = source.Name ?? throw new DtoFormatException("'source-threaded-rod' is missing the required member 'Name'.");
-            domain.Diameter = source.Diameter;
-            domain.Borehole = source.Borehole;
-            domain.HeadDiameter = source.HeadDiameter;
-            domain.DiagonalHeadDiameter = source.DiagonalHeadDiameter;
-            domain.HeadHeight = source.HeadHeight;
-            domain.GrossArea = source.GrossArea;
-            domain.TensileStressArea = source.TensileStressArea;
-            domain.NutThickness = source.NutThickness;
-            domain.WasherThickness = source.WasherThickness;
-            domain.WasherAtHead = source.WasherAtHead;
-            domain.WasherAtNut = source.WasherAtNut;
+            var domain = new ThreadedRod
+            {
+                Id = source.Id, ShearInThread = source.ShearInThread,
+                ProjectedDepth = source.ProjectedDepth,
+                EmbedmentDepth = source.EmbedmentDepth,
+                SourceIdToken = source.SourceIdToken,
+                // Name is the only member that must be present. A missing name throws
+                // DtoFormatException before the remaining dimensions are copied.
+                Name = source.Name ?? throw new DtoFormatException("'source-threaded-rod' is missing the required member 'Name'."),
+                Diameter = source.Diameter,
+                Borehole = source.Borehole,
+                HeadDiameter = source.HeadDiameter,
+                DiagonalHeadDiameter = source.DiagonalHeadDiameter,
+                HeadHeight = source.HeadHeight,
+                GrossArea = source.GrossArea,
+                TensileStressArea = source.TensileStressArea,
+                NutThickness = source.NutThickness,
+                WasherThickness = source.WasherThickness,
+                WasherAtHead = source.WasherAtHead,
+                WasherAtNut = source.WasherAtNut,
+            };
             return domain;
         }
 

@@ -39,11 +39,14 @@ namespace PrideZa.DataModel.Serialization.Generated
 
         public ThreadedRodUSAByName ToDomain(DtoType source, IDtoRestoreContext context)
         {
-            var domain = new ThreadedRodUSAByName { Id = source.Id };
-            domain.EmbedmentDepth = source.EmbedmentDepth;
-            domain.SourceIdToken = source.SourceIdToken;
-            // A record without a name is rejected outright instead of restored with a null name.
-            domain.Name = source.Name ?? throw new DtoFormatException("'source-threaded-rod-usa-by-name' is missing the required member 'Name'.");
+            var domain = new ThreadedRodUSAByName
+            {
+                Id = source.Id,
+                EmbedmentDepth = source.EmbedmentDepth,
+                SourceIdToken = source.SourceIdToken,
+                // A record without a name is rejected outright instead of restored with a null name.
+                Name = source.Name ?? throw new DtoFormatException("'source-threaded-rod-usa-by-name' is missing the required member 'Name'."),
+            };
             return domain;
         }
 

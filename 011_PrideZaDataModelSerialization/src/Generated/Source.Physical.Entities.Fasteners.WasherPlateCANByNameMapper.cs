@@ -41,14 +41,17 @@ namespace PrideZa.DataModel.Serialization.Generated
 
         public WasherPlateCANByName ToDomain(DtoType source, IDtoRestoreContext context)
         {
-            var domain = new WasherPlateCANByName { Id = source.Id };
-            domain.WasherPlateShape = source.WasherPlateShape;
-            domain.WasherSize = source.WasherSize;
-            domain.EmbedmentDepth = source.EmbedmentDepth;
-            domain.SourceIdToken = source.SourceIdToken;
-            // A record without a name is rejected. Shape, size and depth are assigned before this
-            // check, but the half-built entity is discarded when it throws.
-            domain.Name = source.Name ?? throw new DtoFormatException("'washer-plate-can-by-name' is missing the required member 'Name'.");
+            var domain = new WasherPlateCANByName
+            {
+                Id = source.Id,
+                WasherPlateShape = source.WasherPlateShape,
+                WasherSize = source.WasherSize,
+                EmbedmentDepth = source.EmbedmentDepth,
+                SourceIdToken = source.SourceIdToken,
+                // A record without a name is rejected. Shape, size and depth are assigned before this
+                // check, but the half-built entity is discarded when it throws.
+                Name = source.Name ?? throw new DtoFormatException("'washer-plate-can-by-name' is missing the required member 'Name'."),
+            };
             return domain;
         }
 

@@ -33,12 +33,12 @@ namespace PrideZa.DataModel.Serialization.Generated
             ThreadedRodCANByName val = new ThreadedRodCANByName
             {
                 Id = source.Id,
+                EmbedmentDepth = source.EmbedmentDepth,
+                SourceIdToken = source.SourceIdToken,
+                // A record without a name is rejected with DtoFormatException instead of producing an
+                // unnamed rod.
+                Name = source.Name ?? throw new DtoFormatException("'source-threaded-rod-can-by-name' is missing the required member 'Name'."),
             };
-            val.EmbedmentDepth = source.EmbedmentDepth;
-            val.SourceIdToken = source.SourceIdToken;
-            // A record without a name is rejected with DtoFormatException instead of producing an
-            // unnamed rod.
-            val.Name = source.Name ?? throw new DtoFormatException("'source-threaded-rod-can-by-name' is missing the required member 'Name'.");
             return val;
         }
 

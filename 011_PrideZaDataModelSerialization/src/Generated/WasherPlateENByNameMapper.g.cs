@@ -30,12 +30,12 @@ internal sealed class WasherPlateENByNameMapper
         var entity = new PrideZa.DataModel.Source.Physical.Entities.Fasteners.WasherPlateENByName
         {
             Id = source.Id,
+            WasherPlateShape = source.WasherPlateShape,
+            WasherSize = source.WasherSize,
+            EmbedmentDepth = source.EmbedmentDepth,
+            SourceIdToken = source.SourceIdToken,
+            Name = source.Name ?? throw new DtoFormatException("'washer-plate-en-by-name' is missing the required member 'Name'."),
         };
-        entity.WasherPlateShape = source.WasherPlateShape;
-        entity.WasherSize = source.WasherSize;
-        entity.EmbedmentDepth = source.EmbedmentDepth;
-        entity.SourceIdToken = source.SourceIdToken;
-        entity.Name = source.Name ?? throw new DtoFormatException("'washer-plate-en-by-name' is missing the required member 'Name'.");
         return entity;
     }
 

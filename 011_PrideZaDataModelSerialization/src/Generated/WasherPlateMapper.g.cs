@@ -49,22 +49,22 @@ internal sealed class WasherPlateMapper
             WasherSize = source.WasherSize,
             PlateThickness = source.PlateThickness,
             ShearInThread = source.ShearInThread,
+            ProjectedDepth = source.ProjectedDepth,
+            EmbedmentDepth = source.EmbedmentDepth,
+            SourceIdToken = source.SourceIdToken,
+            Name = source.Name ?? throw new DtoFormatException("'washer-plate' is missing the required member 'Name'."),
+            Diameter = source.Diameter,
+            Borehole = source.Borehole,
+            HeadDiameter = source.HeadDiameter,
+            DiagonalHeadDiameter = source.DiagonalHeadDiameter,
+            HeadHeight = source.HeadHeight,
+            GrossArea = source.GrossArea,
+            TensileStressArea = source.TensileStressArea,
+            NutThickness = source.NutThickness,
+            WasherThickness = source.WasherThickness,
+            WasherAtHead = source.WasherAtHead,
+            WasherAtNut = source.WasherAtNut,
         };
-        entity.ProjectedDepth = source.ProjectedDepth;
-        entity.EmbedmentDepth = source.EmbedmentDepth;
-        entity.SourceIdToken = source.SourceIdToken;
-        entity.Name = source.Name ?? throw new DtoFormatException("'washer-plate' is missing the required member 'Name'.");
-        entity.Diameter = source.Diameter;
-        entity.Borehole = source.Borehole;
-        entity.HeadDiameter = source.HeadDiameter;
-        entity.DiagonalHeadDiameter = source.DiagonalHeadDiameter;
-        entity.HeadHeight = source.HeadHeight;
-        entity.GrossArea = source.GrossArea;
-        entity.TensileStressArea = source.TensileStressArea;
-        entity.NutThickness = source.NutThickness;
-        entity.WasherThickness = source.WasherThickness;
-        entity.WasherAtHead = source.WasherAtHead;
-        entity.WasherAtNut = source.WasherAtNut;
         return entity;
     }
 

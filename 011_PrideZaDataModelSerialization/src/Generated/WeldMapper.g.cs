@@ -39,15 +39,15 @@ internal sealed class WeldMapper
         var entity = new PrideZa.DataModel.Source.Physical.Entities.Weld
         {
             Id = source.Id,
+            SourceId = source.SourceId,
+            OriginalModelId = source.OriginalModelId,
+            Name = source.Name ?? throw new DtoFormatException("'weld' is missing the required member 'Name'."),
+            Thickness = source.Thickness,
+            Start = DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.Point3D>(context, source.Start, "weld", "Start"),
+            End = DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.Point3D>(context, source.End, "weld", "End"),
+            ConnectedParts = __ConnectedParts,
+            WeldType = source.WeldType,
         };
-        entity.SourceId = source.SourceId;
-        entity.OriginalModelId = source.OriginalModelId;
-        entity.Name = source.Name ?? throw new DtoFormatException("'weld' is missing the required member 'Name'.");
-        entity.Thickness = source.Thickness;
-        entity.Start = DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.Point3D>(context, source.Start, "weld", "Start");
-        entity.End = DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.Point3D>(context, source.End, "weld", "End");
-        entity.ConnectedParts = __ConnectedParts;
-        entity.WeldType = source.WeldType;
         return entity;
     }
 

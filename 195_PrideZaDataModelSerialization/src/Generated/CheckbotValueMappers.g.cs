@@ -5,7 +5,8 @@ using PrideZa.DataModel.Serialization.Dto.Checkbot.Mapping;
 using PrideZa.DataModel.Serialization.Dto.Checkbot.Mapping.GeometricToAnalytical;
 using PrideZa.DataModel.Serialization.Dto.Checkbot.Mapping.GeometricToPhysical;
 using PrideZa.DataModel.Serialization.Dto.Checkbot.Mapping.PhysicalToAnalytical;
-using PrideZa.DataModel.Serialization.Dto.Checkbot.Validation;
+// Three EntitiesMappingDto_v1 classes are imported above; the only mapper here that names one bare is the physical-to-analytical one.
+using EntitiesMappingDto_v1 = PrideZa.DataModel.Serialization.Dto.Checkbot.Mapping.PhysicalToAnalytical.EntitiesMappingDto_v1;
 
 namespace PrideZa.DataModel.Serialization.Generated;
 
@@ -204,6 +205,30 @@ internal sealed class MemberMappingMapper : IEntityDtoMapper<global::PrideZa.Dat
 
     public global::PrideZa.DataModel.Checkbot.Mapping.GeometricToAnalytical.MemberMapping ToDomain(MemberMappingDto_v1 source, IDtoRestoreContext context)
     {
+        var _decisions = new System.Collections.Generic.List<global::PrideZa.DataModel.Checkbot.Mapping.GeometricToAnalytical.MappingDecision>();
+        if (source.Decisions != null)
+        {
+            for (var _index = 0; _index < source.Decisions.Count; _index++)
+            {
+                _decisions.Add(DtoRead.Element<global::PrideZa.DataModel.Checkbot.Mapping.GeometricToAnalytical.MappingDecision>(context, source.Decisions[_index], "member-mapping", "Decisions", _index));
+            }
+        }
+        var _readPoints = new System.Collections.Generic.List<global::PrideZa.DataModel.Checkbot.Mapping.GeometricToAnalytical.ConnectionReadPoint>();
+        if (source.ConnectionReadPoints != null)
+        {
+            for (var _index = 0; _index < source.ConnectionReadPoints.Count; _index++)
+            {
+                _readPoints.Add(DtoRead.Element<global::PrideZa.DataModel.Checkbot.Mapping.GeometricToAnalytical.ConnectionReadPoint>(context, source.ConnectionReadPoints[_index], "member-mapping", "ConnectionReadPoints", _index));
+            }
+        }
+        var _segments = global::PrideZa.DataModel.Collections.EntityList<global::PrideZa.DataModel.Checkbot.Mapping.GeometricToAnalytical.MemberSegmentToElements>.Empty;
+        if (source.SegmentsToElements != null)
+        {
+            foreach (var _refId in source.SegmentsToElements)
+            {
+                _segments = _segments.AddReference(_refId, typeof(global::PrideZa.DataModel.Checkbot.Mapping.GeometricToAnalytical.MemberSegmentToElements));
+            }
+        }
         var entity = new global::PrideZa.DataModel.Checkbot.Mapping.GeometricToAnalytical.MemberMapping
         {
             Id = source.Id,
@@ -215,44 +240,14 @@ internal sealed class MemberMappingMapper : IEntityDtoMapper<global::PrideZa.Dat
             StartReasonCodes = source.StartReasonCodes,
             EndReasonCodes = source.EndReasonCodes,
             StartEndMode = source.StartEndMode,
-            EndEndMode = source.EndEndMode
+            EndEndMode = source.EndEndMode,
+            Decisions = _decisions,
+            DroppedDecisionCount = source.DroppedDecisionCount,
+            DecisionsStale = source.DecisionsStale,
+            Confirmed = source.Confirmed,
+            ConnectionReadPoints = _readPoints,
+            SegmentsToElements = _segments,
         };
-        {
-            var _list = new System.Collections.Generic.List<global::PrideZa.DataModel.Checkbot.Mapping.GeometricToAnalytical.MappingDecision>();
-            if (source.Decisions != null)
-            {
-                for (var _index = 0; _index < source.Decisions.Count; _index++)
-                {
-                    _list.Add(DtoRead.Element<global::PrideZa.DataModel.Checkbot.Mapping.GeometricToAnalytical.MappingDecision>(context, source.Decisions[_index], "member-mapping", "Decisions", _index));
-                }
-            }
-            entity.Decisions = _list;
-        }
-        entity.DroppedDecisionCount = source.DroppedDecisionCount;
-        entity.DecisionsStale = source.DecisionsStale;
-        entity.Confirmed = source.Confirmed;
-        {
-            var _list = new System.Collections.Generic.List<global::PrideZa.DataModel.Checkbot.Mapping.GeometricToAnalytical.ConnectionReadPoint>();
-            if (source.ConnectionReadPoints != null)
-            {
-                for (var _index = 0; _index < source.ConnectionReadPoints.Count; _index++)
-                {
-                    _list.Add(DtoRead.Element<global::PrideZa.DataModel.Checkbot.Mapping.GeometricToAnalytical.ConnectionReadPoint>(context, source.ConnectionReadPoints[_index], "member-mapping", "ConnectionReadPoints", _index));
-                }
-            }
-            entity.ConnectionReadPoints = _list;
-        }
-        {
-            var _empty = global::PrideZa.DataModel.Collections.EntityList<global::PrideZa.DataModel.Checkbot.Mapping.GeometricToAnalytical.MemberSegmentToElements>.Empty;
-            if (source.SegmentsToElements != null)
-            {
-                foreach (var _refId in source.SegmentsToElements)
-                {
-                    _empty = _empty.AddReference(_refId, typeof(global::PrideZa.DataModel.Checkbot.Mapping.GeometricToAnalytical.MemberSegmentToElements));
-                }
-            }
-            entity.SegmentsToElements = _empty;
-        }
         return entity;
     }
     public void WireReferences(global::PrideZa.DataModel.Checkbot.Mapping.GeometricToAnalytical.MemberMapping entity, MemberMappingDto_v1 source)
@@ -364,21 +359,21 @@ internal sealed class MemberToMember1DMapper : IEntityDtoMapper<global::PrideZa.
 
     public global::PrideZa.DataModel.Checkbot.Mapping.PhysicalToAnalytical.MemberToMember1D ToDomain(MemberToMember1DDto_v1 source, IDtoRestoreContext context)
     {
+        var _empty = global::PrideZa.DataModel.Collections.EntityList<global::PrideZa.DataModel.Checkbot.Mapping.PhysicalToAnalytical.MemberSegmentToElements>.Empty;
+        if (source.SegmentsToElements != null)
+        {
+            foreach (var _refId in source.SegmentsToElements)
+            {
+                _empty = _empty.AddReference(_refId, typeof(global::PrideZa.DataModel.Checkbot.Mapping.PhysicalToAnalytical.MemberSegmentToElements));
+            }
+        }
         var entity = new global::PrideZa.DataModel.Checkbot.Mapping.PhysicalToAnalytical.MemberToMember1D
         {
-            Id = source.Id
+            Id = source.Id,
+            // Set to its entity by WireReferences once every entity is restored.
+            PhysicalMember = null!,
+            SegmentsToElements = _empty,
         };
-        {
-            var _empty = global::PrideZa.DataModel.Collections.EntityList<global::PrideZa.DataModel.Checkbot.Mapping.PhysicalToAnalytical.MemberSegmentToElements>.Empty;
-            if (source.SegmentsToElements != null)
-            {
-                foreach (var _refId in source.SegmentsToElements)
-                {
-                    _empty = _empty.AddReference(_refId, typeof(global::PrideZa.DataModel.Checkbot.Mapping.PhysicalToAnalytical.MemberSegmentToElements));
-                }
-            }
-            entity.SegmentsToElements = _empty;
-        }
         return entity;
     }
     public void WireReferences(global::PrideZa.DataModel.Checkbot.Mapping.PhysicalToAnalytical.MemberToMember1D entity, MemberToMember1DDto_v1 source)
@@ -423,21 +418,19 @@ internal sealed class MemberToMembersMapper : IEntityDtoMapper<global::PrideZa.D
 
     public global::PrideZa.DataModel.Checkbot.Mapping.GeometricToPhysical.MemberToMembers ToDomain(MemberToMembersDto_v1 source, IDtoRestoreContext context)
     {
+        var _empty = global::PrideZa.DataModel.Collections.EntityList<global::PrideZa.DataModel.Source.Physical.Entities.Member>.Empty;
+        if (source.PhysicalMembers != null)
+        {
+            foreach (var _refId in source.PhysicalMembers)
+            {
+                _empty = _empty.AddReference(_refId, typeof(global::PrideZa.DataModel.Source.Physical.Entities.Member));
+            }
+        }
         var entity = new global::PrideZa.DataModel.Checkbot.Mapping.GeometricToPhysical.MemberToMembers
         {
-            Id = source.Id
+            Id = source.Id,
+            PhysicalMembers = _empty,
         };
-        {
-            var _empty = global::PrideZa.DataModel.Collections.EntityList<global::PrideZa.DataModel.Source.Physical.Entities.Member>.Empty;
-            if (source.PhysicalMembers != null)
-            {
-                foreach (var _refId in source.PhysicalMembers)
-                {
-                    _empty = _empty.AddReference(_refId, typeof(global::PrideZa.DataModel.Source.Physical.Entities.Member));
-                }
-            }
-            entity.PhysicalMembers = _empty;
-        }
         return entity;
     }
     public void WireReferences(global::PrideZa.DataModel.Checkbot.Mapping.GeometricToPhysical.MemberToMembers entity, MemberToMembersDto_v1 source)

@@ -85,17 +85,19 @@ namespace PrideZa.DataModel.Serialization.Generated
                     list.Add(source.DeselectedLoadEffects[i]);
                 }
             }
-            var entity = new ConnectionCheck();
-            entity.Id = source.Id;
-            entity.Results = resultsPlaceholder;
-            entity.DeselectedLoadEffects = list;
-            entity.ProjectSettingsSerialization = source.ProjectSettingsSerialization;
-            entity.IdentificationShared = source.IdentificationShared;
-            entity.IdentificationName = source.IdentificationName;
-            entity.IdentificationNumber = source.IdentificationNumber;
-            entity.IdentificationAuthor = source.IdentificationAuthor;
-            entity.IdentificationDescription = source.IdentificationDescription;
-            entity.IdentificationDate = source.IdentificationDate;
+            var entity = new ConnectionCheck()
+            {
+                Id = source.Id,
+                Results = resultsPlaceholder,
+                DeselectedLoadEffects = list,
+                ProjectSettingsSerialization = source.ProjectSettingsSerialization,
+                IdentificationShared = source.IdentificationShared,
+                IdentificationName = source.IdentificationName,
+                IdentificationNumber = source.IdentificationNumber,
+                IdentificationAuthor = source.IdentificationAuthor,
+                IdentificationDescription = source.IdentificationDescription,
+                IdentificationDate = source.IdentificationDate,
+            };
             return entity;
         }
         public void WireReferences(ConnectionCheck entity, ConnectionCheckDto_v1 source)
@@ -135,18 +137,20 @@ namespace PrideZa.DataModel.Serialization.Generated
         public ConnectionCheckResultItem ToDomain(ConnectionCheckResultItemDto_v1 source, IDtoRestoreContext context)
         {
 
-            var entity = new ConnectionCheckResultItem();
-            entity.Id = source.Id;
-            // Name is the only required member of a result item; a record without it is rejected
-            // instead of producing an item with a null name.
-            entity.Name = source.Name ?? throw new DtoFormatException("'connection-check-result-item' is missing the required member 'Name'.");
-            entity.Passed = source.Passed;
-            entity.Message = source.Message;
-            entity.Skipped = source.Skipped;
-            entity.UtilizationPercent = source.UtilizationPercent;
-            entity.BucklingFactor = source.BucklingFactor;
-            entity.Category = source.Category;
-            entity.LoadCase = source.LoadCase;
+            var entity = new ConnectionCheckResultItem()
+            {
+                Id = source.Id,
+                // Name is the only required member of a result item; a record without it is rejected
+                // instead of producing an item with a null name.
+                Name = source.Name ?? throw new DtoFormatException("'connection-check-result-item' is missing the required member 'Name'."),
+                Passed = source.Passed,
+                Message = source.Message,
+                Skipped = source.Skipped,
+                UtilizationPercent = source.UtilizationPercent,
+                BucklingFactor = source.BucklingFactor,
+                Category = source.Category,
+                LoadCase = source.LoadCase,
+            };
             return entity;
         }
         public void WireReferences(ConnectionCheckResultItem entity, ConnectionCheckResultItemDto_v1 source)
@@ -194,16 +198,18 @@ namespace PrideZa.DataModel.Serialization.Generated
                 }
             }
 
-            var entity = new ConnectionCheckResult();
-            entity.Id = source.Id;
-            entity.AnalysisType = source.AnalysisType;
-            entity.Passed = source.Passed;
-            entity.MaxUtilizationPercent = source.MaxUtilizationPercent;
-            entity.Error = source.Error;
-            // InputVersion is required. A result loaded without it fails with DtoFormatException
-            // rather than getting a default value.
-            entity.InputVersion = source.InputVersion ?? throw new DtoFormatException("'connection-check-result' is missing the required member 'InputVersion'.");
-            entity.Checks = checksPlaceholder;
+            var entity = new ConnectionCheckResult()
+            {
+                Id = source.Id,
+                AnalysisType = source.AnalysisType,
+                Passed = source.Passed,
+                MaxUtilizationPercent = source.MaxUtilizationPercent,
+                Error = source.Error,
+                // InputVersion is required. A result loaded without it fails with DtoFormatException
+                // rather than getting a default value.
+                InputVersion = source.InputVersion ?? throw new DtoFormatException("'connection-check-result' is missing the required member 'InputVersion'."),
+                Checks = checksPlaceholder,
+            };
             return entity;
         }
         public void WireReferences(ConnectionCheckResult entity, ConnectionCheckResultDto_v1 source)
@@ -278,14 +284,16 @@ namespace PrideZa.DataModel.Serialization.Generated
                     detectedMemberSourceIdsList.Add(source.DetectedMemberSourceIds[i]);
                 }
             }
-            var entity = new ConnectionMemberSetDecision();
-            entity.ConnectionPointNodeId = source.ConnectionPointNodeId;
-            // DtoRead.Value is given the type id and member name, presumably so that a failure can
-            // name the member at fault.
-            entity.ReferencePoint = DtoRead.Value<Point3D>(context, source.ReferencePoint, "connection-member-set-decision", "ReferencePoint");
-            entity.AddedMemberSourceIds = addedMemberSourceIdsList;
-            entity.RemovedMemberSourceIds = removedMemberSourceIdsList;
-            entity.DetectedMemberSourceIds = detectedMemberSourceIdsList;
+            var entity = new ConnectionMemberSetDecision()
+            {
+                ConnectionPointNodeId = source.ConnectionPointNodeId,
+                // DtoRead.Value is given the type id and member name, presumably so that a failure can
+                // name the member at fault.
+                ReferencePoint = DtoRead.Value<Point3D>(context, source.ReferencePoint, "connection-member-set-decision", "ReferencePoint"),
+                AddedMemberSourceIds = addedMemberSourceIdsList,
+                RemovedMemberSourceIds = removedMemberSourceIdsList,
+                DetectedMemberSourceIds = detectedMemberSourceIdsList,
+            };
             return entity;
         }
     }
@@ -312,17 +320,19 @@ namespace PrideZa.DataModel.Serialization.Generated
         public ConnectionReadPoint ToDomain(ConnectionReadPointDto_v1 source, IDtoRestoreContext context)
         {
 
-            var entity = new ConnectionReadPoint();
-            entity.Connection = source.Connection;
-            // Missing names and nodes restore as empty strings rather than null. A string that was
-            // null when saved therefore comes back as an empty string, so the round trip is not
-            // exact for null.
-            entity.ConnectionName = source.ConnectionName ?? string.Empty;
-            entity.TCad = source.TCad;
-            entity.TFea = source.TFea;
-            entity.Node = source.Node ?? string.Empty;
-            entity.Delta = source.Delta;
-            entity.Source = source.Source;
+            var entity = new ConnectionReadPoint()
+            {
+                Connection = source.Connection,
+                // Missing names and nodes restore as empty strings rather than null. A string that was
+                // null when saved therefore comes back as an empty string, so the round trip is not
+                // exact for null.
+                ConnectionName = source.ConnectionName ?? string.Empty,
+                TCad = source.TCad,
+                TFea = source.TFea,
+                Node = source.Node ?? string.Empty,
+                Delta = source.Delta,
+                Source = source.Source,
+            };
             return entity;
         }
     }
@@ -422,15 +432,17 @@ namespace PrideZa.DataModel.Serialization.Generated
                     mergedFromReferencePointsList.Add(DtoRead.Element<Point3D>(context, source.MergedFromReferencePoints[i], "connection-to-connections", "MergedFromReferencePoints", i));
                 }
             }
-            var entity = new ConnectionToConnections();
-            entity.Id = source.Id;
-            entity.MemberIds = memberIdsList;
-            entity.StructuralMemberIds = structuralMemberIdsList;
-            entity.ManufacturingComponentIds = manufacturingComponentIdsList;
-            entity.OriginalConnectionPointId = source.OriginalConnectionPointId;
-            entity.OriginalConnectionPointNodeId = source.OriginalConnectionPointNodeId;
-            entity.MergedFromNodeIds = mergedFromNodeIdsList;
-            entity.MergedFromReferencePoints = mergedFromReferencePointsList;
+            var entity = new ConnectionToConnections()
+            {
+                Id = source.Id,
+                MemberIds = memberIdsList,
+                StructuralMemberIds = structuralMemberIdsList,
+                ManufacturingComponentIds = manufacturingComponentIdsList,
+                OriginalConnectionPointId = source.OriginalConnectionPointId,
+                OriginalConnectionPointNodeId = source.OriginalConnectionPointNodeId,
+                MergedFromNodeIds = mergedFromNodeIdsList,
+                MergedFromReferencePoints = mergedFromReferencePointsList,
+            };
             return entity;
         }
         public void WireReferences(ConnectionToConnections entity, ConnectionToConnectionsDto_v1 source)
@@ -462,8 +474,10 @@ namespace PrideZa.DataModel.Serialization.Generated
 
             // Only the Id is set here. Both Source and GeometricInstance stay unset until
             // WireReferences runs, so the object is incomplete before that step.
-            var entity = new CustomConversionApplication();
-            entity.Id = source.Id;
+            var entity = new CustomConversionApplication()
+            {
+                Id = source.Id,
+            };
             return entity;
         }
         public void WireReferences(CustomConversionApplication entity, CustomConversionApplicationDto_v1 source)

@@ -146,14 +146,16 @@ namespace PrideZa.DataModel.Serialization.Generated
         /// </summary>
         public Domain.Mapping.GeometricToAnalytical.AnalyticalElementReference ToDomain(Mapping.GeometricToAnalytical.AnalyticalElementReferenceDto_v1 source, IDtoRestoreContext context)
         {
-            var entity = new Domain.Mapping.GeometricToAnalytical.AnalyticalElementReference();
-            entity.Id = source.Id;
-            entity.PortionStart = source.PortionStart;
-            entity.PortionEnd = source.PortionEnd;
-            entity.CadStart = source.CadStart;
-            entity.CadEnd = source.CadEnd;
-            entity.RealCadStart = source.RealCadStart;
-            entity.RealCadEnd = source.RealCadEnd;
+            var entity = new Domain.Mapping.GeometricToAnalytical.AnalyticalElementReference()
+            {
+                Id = source.Id,
+                PortionStart = source.PortionStart,
+                PortionEnd = source.PortionEnd,
+                CadStart = source.CadStart,
+                CadEnd = source.CadEnd,
+                RealCadStart = source.RealCadStart,
+                RealCadEnd = source.RealCadEnd,
+            };
             return entity;
         }
 
@@ -247,16 +249,18 @@ namespace PrideZa.DataModel.Serialization.Generated
                 }
             }
 
-            var entity = new Domain.CheckModel();
-            entity.Id = source.Id;
-            // Starts empty because both the key and value of each entry are entities, and these
-            // are only filled in by WireReferences.
-            entity.ConnectionChecks = EntityDictionary<Geometric.Entities.Connection, Domain.ConnectionCheck>.Empty;
-            entity.ResultClasses = resultClasses;
-            entity.CustomConversionApplications = customConversionApplications;
-            // The type id and field name are handed to the reader, which points to them being used
-            // to identify the field when the value is missing or invalid.
-            entity.Alignment = DtoRead.Value<Domain.ModelAlignmentSettings>(context, source.Alignment, "check-model", "Alignment");
+            var entity = new Domain.CheckModel()
+            {
+                Id = source.Id,
+                // Starts empty because both the key and value of each entry are entities, and these
+                // are only filled in by WireReferences.
+                ConnectionChecks = EntityDictionary<Geometric.Entities.Connection, Domain.ConnectionCheck>.Empty,
+                ResultClasses = resultClasses,
+                CustomConversionApplications = customConversionApplications,
+                // The type id and field name are handed to the reader, which points to them being used
+                // to identify the field when the value is missing or invalid.
+                Alignment = DtoRead.Value<Domain.ModelAlignmentSettings>(context, source.Alignment, "check-model", "Alignment"),
+            };
             return entity;
         }
 
@@ -324,11 +328,13 @@ namespace PrideZa.DataModel.Serialization.Generated
 
         public Domain.ConnectedMemberModelTypeDecision ToDomain(Checkbot.ConnectedMemberModelTypeDecisionDto_v1 source, IDtoRestoreContext context)
         {
-            var value = new Domain.ConnectedMemberModelTypeDecision();
-            value.ConnectionPointNodeId = source.ConnectionPointNodeId;
-            value.ReferencePoint = DtoRead.Value<Common.Geometry3D.Point3D>(context, source.ReferencePoint, "connected-member-model-type-decision", "ReferencePoint");
-            value.MemberSourceId = source.MemberSourceId;
-            value.ModelType = source.ModelType;
+            var value = new Domain.ConnectedMemberModelTypeDecision()
+            {
+                ConnectionPointNodeId = source.ConnectionPointNodeId,
+                ReferencePoint = DtoRead.Value<Common.Geometry3D.Point3D>(context, source.ReferencePoint, "connected-member-model-type-decision", "ReferencePoint"),
+                MemberSourceId = source.MemberSourceId,
+                ModelType = source.ModelType,
+            };
             return value;
         }
     }

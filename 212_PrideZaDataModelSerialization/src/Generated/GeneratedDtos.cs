@@ -21,63 +21,63 @@ internal static class GeneratedDtos
                 "connected-member",
                 1,
                 typeof(PrideZa.DataModel.Serialization.Dto.Geometric.Entities.ConnectedMemberDto_v1),
-                hasMapper: true),
+                IsCurrent: true),
             new DtoTypeRegistration(
                 "connection-design",
                 1,
                 typeof(PrideZa.DataModel.Serialization.Dto.Geometric.Entities.ConnectionDesignDto_v1),
-                hasMapper: true),
+                IsCurrent: true),
             new DtoTypeRegistration(
                 "connection-design-operation",
                 1,
                 typeof(PrideZa.DataModel.Serialization.Dto.Geometric.Entities.ConnectionDesignOperationDto_v1),
-                hasMapper: true),
+                IsCurrent: true),
             new DtoTypeRegistration(
                 "connection-group",
                 1,
                 typeof(PrideZa.DataModel.Serialization.Dto.Geometric.Entities.ConnectionGroupDto_v1),
-                hasMapper: true),
+                IsCurrent: true),
             new DtoTypeRegistration(
                 "geometric-connection",
                 1,
                 typeof(PrideZa.DataModel.Serialization.Dto.Geometric.Entities.ConnectionDto_v1),
-                hasMapper: true),
+                IsCurrent: true),
             new DtoTypeRegistration(
                 "geometric-member",
                 1,
                 typeof(PrideZa.DataModel.Serialization.Dto.Geometric.Entities.MemberDto_v1),
-                hasMapper: true),
+                IsCurrent: true),
             new DtoTypeRegistration(
                 "geometric-member-segment",
                 1,
                 typeof(PrideZa.DataModel.Serialization.Dto.Geometric.Entities.MemberSegmentDto_v1),
-                hasMapper: true),
+                IsCurrent: true),
             new DtoTypeRegistration(
                 "geometric-model",
                 1,
                 typeof(PrideZa.DataModel.Serialization.Dto.Geometric.GeometricModelDto_v1),
-                hasMapper: true),
+                IsCurrent: true),
             // Old version is retired
             new DtoTypeRegistration(
                 "member-end-normalization",
                 1,
                 typeof(PrideZa.DataModel.Serialization.Dto.Geometric.Entities.MemberEndNormalizationDto_v1),
-                hasMapper: false),
+                IsCurrent: false),
             new DtoTypeRegistration(
                 "member-end-normalization",
                 2,
                 typeof(PrideZa.DataModel.Serialization.Dto.Geometric.Entities.MemberEndNormalizationDto_v2),
-                hasMapper: true),
+                IsCurrent: true),
             new DtoTypeRegistration(
                 "unassigned-cut-operation",
                 1,
                 typeof(PrideZa.DataModel.Serialization.Dto.Geometric.Entities.UnassignedCutOperationDto_v1),
-                hasMapper: true),
+                IsCurrent: true),
             new DtoTypeRegistration(
                 "unassigned-weld-operation",
                 1,
                 typeof(PrideZa.DataModel.Serialization.Dto.Geometric.Entities.UnassignedWeldOperationDto_v1),
-                hasMapper: true),
+                IsCurrent: true),
         };
     }
 

@@ -56,8 +56,8 @@ namespace PrideZa.DataModel.Serialization.Generated
                 Segments = nSegments,
                 RotationX = source.RotationX,
                 MirrorY = source.MirrorY,
-                StartNormalization = PrideZa.DataModel.Serialization.Generated.DtoRead.ValueOrNull<PrideZa.DataModel.Geometric.Entities.MemberEndNormalization>(context, source.StartNormalization, "geometric-member", "StartNormalization"),
-                EndNormalization = PrideZa.DataModel.Serialization.Generated.DtoRead.ValueOrNull<PrideZa.DataModel.Geometric.Entities.MemberEndNormalization>(context, source.EndNormalization, "geometric-member", "EndNormalization"),
+                StartNormalization = DtoRead.ValueOrNull<PrideZa.DataModel.Geometric.Entities.MemberEndNormalization>(context, source.StartNormalization, "geometric-member", "StartNormalization"),
+                EndNormalization = DtoRead.ValueOrNull<PrideZa.DataModel.Geometric.Entities.MemberEndNormalization>(context, source.EndNormalization, "geometric-member", "EndNormalization"),
             };
         }
 

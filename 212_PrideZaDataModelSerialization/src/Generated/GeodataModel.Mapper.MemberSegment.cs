@@ -41,12 +41,12 @@ namespace PrideZa.DataModel.Serialization.Generated
             return new PrideZa.DataModel.Geometric.Entities.MemberSegment
             {
                 Id = source.Id,
-                BeginEccentricity = PrideZa.DataModel.Serialization.Generated.DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.Vector3D>(context, source.BeginEccentricity, "geometric-member-segment", "BeginEccentricity"),
-                EndEccentricity = PrideZa.DataModel.Serialization.Generated.DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.Vector3D>(context, source.EndEccentricity, "geometric-member-segment", "EndEccentricity"),
+                BeginEccentricity = DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.Vector3D>(context, source.BeginEccentricity, "geometric-member-segment", "BeginEccentricity"),
+                EndEccentricity = DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.Vector3D>(context, source.EndEccentricity, "geometric-member-segment", "EndEccentricity"),
                 EccentricityReference = source.EccentricityReference,
                 InsertionPoint = source.InsertionPoint,
-                ReferenceLine = PrideZa.DataModel.Serialization.Generated.DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.Segment3D>(context, source.ReferenceLine, "geometric-member-segment", "ReferenceLine"),
-                Lcs = PrideZa.DataModel.Serialization.Generated.DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.LocalCoordinateSystem>(context, source.Lcs, "geometric-member-segment", "Lcs"),
+                ReferenceLine = DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.Segment3D>(context, source.ReferenceLine, "geometric-member-segment", "ReferenceLine"),
+                Lcs = DtoRead.Value<PrideZa.DataModel.Common.Geometry3D.LocalCoordinateSystem>(context, source.Lcs, "geometric-member-segment", "Lcs"),
             };
         }
 

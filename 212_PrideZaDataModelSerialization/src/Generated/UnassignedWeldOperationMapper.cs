@@ -7,6 +7,7 @@ using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Connection.Targets;
 using PrideZa.DataModel.Serialization.Dto;
 using PrideZa.DataModel.Serialization.Dto.Geometric.Entities;
+using UnassignedWeldOperation = PrideZa.DataModel.Geometric.Entities.UnassignedWeldOperation;
 
 namespace PrideZa.DataModel.Serialization.Generated
 {
@@ -61,15 +62,22 @@ namespace PrideZa.DataModel.Serialization.Generated
                 }
             }
             // Reference properties are left unset here and filled later by WireReferences.
-            var entity = new UnassignedWeldOperation { Id = source.Id, OriginalOperationId = source.OriginalOperationId };
-            entity.Placement = source.Placement;
-            entity.FirstPlateEdgeIndex = _FirstPlateEdgeIndex;
-            entity.SecondPlateEdgeIndex = source.SecondPlateEdgeIndex;
-            // Name is required. A record without it fails the whole restore instead of producing
-            // an unnamed operation.
-            entity.Name = source.Name ?? throw new DtoFormatException(
-                "'unassigned-weld-operation' is missing the required member 'Name'.");
-            entity.IsActive = source.IsActive;
+            var entity = new UnassignedWeldOperation
+            {
+                Id = source.Id,
+                OriginalOperationId = source.OriginalOperationId,
+                Placement = source.Placement,
+                MemberOrPlate = null,
+                SecondPlate = null,
+                Weld = null!,
+                FirstPlateEdgeIndex = _FirstPlateEdgeIndex,
+                SecondPlateEdgeIndex = source.SecondPlateEdgeIndex,
+                // Name is required. A record without it fails the whole restore instead of producing
+                // an unnamed operation.
+                Name = source.Name ?? throw new DtoFormatException(
+                    "'unassigned-weld-operation' is missing the required member 'Name'."),
+                IsActive = source.IsActive,
+            };
             return entity;
         }
 

@@ -1,6 +1,5 @@
 using System;
 using PrideZa.DataModel.Connection.Operations;
-using PrideZa.DataModel.Serialization.Migration;
 namespace PrideZa.DataModel.Serialization.Dto.Geometric.Entities
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using PrideZa.DataModel.Connection.Operations;
-using PrideZa.DataModel.Serialization.Migration;
 namespace PrideZa.DataModel.Serialization.Dto.Geometric.Entities
 {
     /// <summary>
