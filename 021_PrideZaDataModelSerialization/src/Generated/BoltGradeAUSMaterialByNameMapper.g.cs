@@ -24,10 +24,13 @@ namespace PrideZa.DataModel.Serialization.Generated
         }
         public BoltGradeAUSMaterialByName ToDomain(BoltGradeAUSMaterialByNameDto_v1 source, IDtoRestoreContext context)
         {
-            var entity = new BoltGradeAUSMaterialByName { Id = source.Id };
-            entity.SourceIdToken = source.SourceIdToken;
-            entity.Name = source.Name ?? throw new DtoFormatException("'bolt-grade-aus-material-by-name' is missing the required member 'Name'.");
-            entity.OriginalId = source.OriginalId;
+            var entity = new BoltGradeAUSMaterialByName
+            {
+                Id = source.Id,
+                SourceIdToken = source.SourceIdToken,
+                Name = source.Name ?? throw new DtoFormatException("'bolt-grade-aus-material-by-name' is missing the required member 'Name'."),
+                OriginalId = source.OriginalId,
+            };
             return entity;
         }
         public void WireReferences(BoltGradeAUSMaterialByName entity, BoltGradeAUSMaterialByNameDto_v1 source) { }

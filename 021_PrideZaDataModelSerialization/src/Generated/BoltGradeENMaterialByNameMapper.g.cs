@@ -24,10 +24,13 @@ namespace PrideZa.DataModel.Serialization.Generated
         }
         public BoltGradeENMaterialByName ToDomain(BoltGradeENMaterialByNameDto_v1 source, IDtoRestoreContext context)
         {
-            var entity = new BoltGradeENMaterialByName { Id = source.Id };
-            entity.SourceIdToken = source.SourceIdToken;
-            entity.Name = source.Name ?? throw new DtoFormatException("'bolt-grade-en-material-by-name' is missing the required member 'Name'.");
-            entity.OriginalId = source.OriginalId;
+            var entity = new BoltGradeENMaterialByName
+            {
+                Id = source.Id,
+                SourceIdToken = source.SourceIdToken,
+                Name = source.Name ?? throw new DtoFormatException("'bolt-grade-en-material-by-name' is missing the required member 'Name'."),
+                OriginalId = source.OriginalId,
+            };
             return entity;
         }
         public void WireReferences(BoltGradeENMaterialByName entity, BoltGradeENMaterialByNameDto_v1 source) { }

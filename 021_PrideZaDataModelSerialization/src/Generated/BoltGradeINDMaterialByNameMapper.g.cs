@@ -24,10 +24,13 @@ namespace PrideZa.DataModel.Serialization.Generated
         }
         public BoltGradeINDMaterialByName ToDomain(BoltGradeINDMaterialByNameDto_v1 source, IDtoRestoreContext context)
         {
-            var entity = new BoltGradeINDMaterialByName { Id = source.Id };
-            entity.SourceIdToken = source.SourceIdToken;
-            entity.Name = source.Name ?? throw new DtoFormatException("'bolt-grade-ind-material-by-name' is missing the required member 'Name'.");
-            entity.OriginalId = source.OriginalId;
+            var entity = new BoltGradeINDMaterialByName
+            {
+                Id = source.Id,
+                SourceIdToken = source.SourceIdToken,
+                Name = source.Name ?? throw new DtoFormatException("'bolt-grade-ind-material-by-name' is missing the required member 'Name'."),
+                OriginalId = source.OriginalId,
+            };
             return entity;
         }
         public void WireReferences(BoltGradeINDMaterialByName entity, BoltGradeINDMaterialByNameDto_v1 source) { }

@@ -24,10 +24,13 @@ namespace PrideZa.DataModel.Serialization.Generated
         }
         public BoltGradeUSAMaterialByName ToDomain(BoltGradeUSAMaterialByNameDto_v1 source, IDtoRestoreContext context)
         {
-            var entity = new BoltGradeUSAMaterialByName { Id = source.Id };
-            entity.SourceIdToken = source.SourceIdToken;
-            entity.Name = source.Name ?? throw new DtoFormatException("'bolt-grade-usa-material-by-name' is missing the required member 'Name'.");
-            entity.OriginalId = source.OriginalId;
+            var entity = new BoltGradeUSAMaterialByName
+            {
+                Id = source.Id,
+                SourceIdToken = source.SourceIdToken,
+                Name = source.Name ?? throw new DtoFormatException("'bolt-grade-usa-material-by-name' is missing the required member 'Name'."),
+                OriginalId = source.OriginalId,
+            };
             return entity;
         }
         public void WireReferences(BoltGradeUSAMaterialByName entity, BoltGradeUSAMaterialByNameDto_v1 source) { }

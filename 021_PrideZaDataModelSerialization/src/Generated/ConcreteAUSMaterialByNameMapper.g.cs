@@ -24,10 +24,13 @@ namespace PrideZa.DataModel.Serialization.Generated
         }
         public ConcreteAUSMaterialByName ToDomain(ConcreteAUSMaterialByNameDto_v1 source, IDtoRestoreContext context)
         {
-            var entity = new ConcreteAUSMaterialByName { Id = source.Id };
-            entity.SourceIdToken = source.SourceIdToken;
-            entity.Name = source.Name ?? throw new DtoFormatException("'concrete-aus-material-by-name' is missing the required member 'Name'.");
-            entity.OriginalId = source.OriginalId;
+            var entity = new ConcreteAUSMaterialByName
+            {
+                Id = source.Id,
+                SourceIdToken = source.SourceIdToken,
+                Name = source.Name ?? throw new DtoFormatException("'concrete-aus-material-by-name' is missing the required member 'Name'."),
+                OriginalId = source.OriginalId,
+            };
             return entity;
         }
         public void WireReferences(ConcreteAUSMaterialByName entity, ConcreteAUSMaterialByNameDto_v1 source) { }

@@ -60,23 +60,23 @@ internal sealed class MaterialBoltGradeENMapper : IEntityDtoMapper<MaterialBoltG
 	{
 		MaterialBoltGradeEN materialBoltGradeEN = new MaterialBoltGradeEN
 		{
-			Id = source.Id
+			Id = source.Id,
+			Fub = source.Fub,
+			Fyb = source.Fyb,
+			Elongation = source.Elongation,
+			E = source.E,
+			Poisson = source.Poisson,
+			UnitMass = source.UnitMass,
+			SpecificHeatCapacity = source.SpecificHeatCapacity,
+			ThermalExpansion = source.ThermalExpansion,
+			ThermalConductivity = source.ThermalConductivity,
+			IsDefaultMaterial = source.IsDefaultMaterial,
+			SourceIdToken = source.SourceIdToken,
+			Name = source.Name ?? throw new DtoFormatException("'source-material-bolt-grade-en' is missing the required member 'Name'."),
+			OriginalId = source.OriginalId,
+			// Name is assigned after the other members, so a missing Name throws before the entity is
+			// returned and nothing partial escapes.
 		};
-		((MaterialBoltGrade)materialBoltGradeEN).Fub = source.Fub;
-		((MaterialBoltGrade)materialBoltGradeEN).Fyb = source.Fyb;
-		((MaterialBoltGrade)materialBoltGradeEN).Elongation = source.Elongation;
-		((MaterialParametricBase)materialBoltGradeEN).E = source.E;
-		((MaterialParametricBase)materialBoltGradeEN).Poisson = source.Poisson;
-		((MaterialParametricBase)materialBoltGradeEN).UnitMass = source.UnitMass;
-		((MaterialParametricBase)materialBoltGradeEN).SpecificHeatCapacity = source.SpecificHeatCapacity;
-		((MaterialParametricBase)materialBoltGradeEN).ThermalExpansion = source.ThermalExpansion;
-		((MaterialParametricBase)materialBoltGradeEN).ThermalConductivity = source.ThermalConductivity;
-		((MaterialParametricBase)materialBoltGradeEN).IsDefaultMaterial = source.IsDefaultMaterial;
-		((MaterialBase)materialBoltGradeEN).SourceIdToken = source.SourceIdToken;
-		((MaterialBase)materialBoltGradeEN).Name = source.Name ?? throw new DtoFormatException("'source-material-bolt-grade-en' is missing the required member 'Name'.");
-		((MaterialBase)materialBoltGradeEN).OriginalId = source.OriginalId;
-		// Name is assigned after the other members, so a missing Name throws before the entity is
-		// returned and nothing partial escapes.
 		return materialBoltGradeEN;
 	}
 

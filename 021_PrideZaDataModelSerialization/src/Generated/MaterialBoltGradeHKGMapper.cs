@@ -66,23 +66,23 @@ internal sealed class MaterialBoltGradeHKGMapper : IEntityDtoMapper<MaterialBolt
 			Id = source.Id,
 			Ps = source.Ps,
 			Pbb = source.Pbb,
-			Pt = source.Pt
+			Pt = source.Pt,
+			Fub = source.Fub,
+			Fyb = source.Fyb,
+			Elongation = source.Elongation,
+			E = source.E,
+			Poisson = source.Poisson,
+			UnitMass = source.UnitMass,
+			SpecificHeatCapacity = source.SpecificHeatCapacity,
+			ThermalExpansion = source.ThermalExpansion,
+			ThermalConductivity = source.ThermalConductivity,
+			IsDefaultMaterial = source.IsDefaultMaterial,
+			SourceIdToken = source.SourceIdToken,
+			Name = source.Name ?? throw new DtoFormatException("'source-material-bolt-grade-hkg' is missing the required member 'Name'."),
+			OriginalId = source.OriginalId,
+			// Name is assigned near the end, so a missing Name throws before the entity is returned
+			// and nothing partial escapes.
 		};
-		((MaterialBoltGrade)materialBoltGradeHKG).Fub = source.Fub;
-		((MaterialBoltGrade)materialBoltGradeHKG).Fyb = source.Fyb;
-		((MaterialBoltGrade)materialBoltGradeHKG).Elongation = source.Elongation;
-		((MaterialParametricBase)materialBoltGradeHKG).E = source.E;
-		((MaterialParametricBase)materialBoltGradeHKG).Poisson = source.Poisson;
-		((MaterialParametricBase)materialBoltGradeHKG).UnitMass = source.UnitMass;
-		((MaterialParametricBase)materialBoltGradeHKG).SpecificHeatCapacity = source.SpecificHeatCapacity;
-		((MaterialParametricBase)materialBoltGradeHKG).ThermalExpansion = source.ThermalExpansion;
-		((MaterialParametricBase)materialBoltGradeHKG).ThermalConductivity = source.ThermalConductivity;
-		((MaterialParametricBase)materialBoltGradeHKG).IsDefaultMaterial = source.IsDefaultMaterial;
-		((MaterialBase)materialBoltGradeHKG).SourceIdToken = source.SourceIdToken;
-		((MaterialBase)materialBoltGradeHKG).Name = source.Name ?? throw new DtoFormatException("'source-material-bolt-grade-hkg' is missing the required member 'Name'.");
-		((MaterialBase)materialBoltGradeHKG).OriginalId = source.OriginalId;
-		// Name is assigned near the end, so a missing Name throws before the entity is returned
-		// and nothing partial escapes.
 		return materialBoltGradeHKG;
 	}
 

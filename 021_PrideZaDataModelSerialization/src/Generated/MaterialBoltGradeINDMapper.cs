@@ -60,23 +60,23 @@ internal sealed class MaterialBoltGradeINDMapper : IEntityDtoMapper<MaterialBolt
 	{
 		MaterialBoltGradeIND materialBoltGradeIND = new MaterialBoltGradeIND
 		{
-			Id = source.Id
+			Id = source.Id,
+			Fub = source.Fub,
+			Fyb = source.Fyb,
+			Elongation = source.Elongation,
+			E = source.E,
+			Poisson = source.Poisson,
+			UnitMass = source.UnitMass,
+			SpecificHeatCapacity = source.SpecificHeatCapacity,
+			ThermalExpansion = source.ThermalExpansion,
+			ThermalConductivity = source.ThermalConductivity,
+			IsDefaultMaterial = source.IsDefaultMaterial,
+			SourceIdToken = source.SourceIdToken,
+			Name = source.Name ?? throw new DtoFormatException("'source-material-bolt-grade-ind' is missing the required member 'Name'."),
+			OriginalId = source.OriginalId,
+			// Name is assigned near the end, so a missing Name throws before the entity is returned
+			// and nothing partial escapes.
 		};
-		((MaterialBoltGrade)materialBoltGradeIND).Fub = source.Fub;
-		((MaterialBoltGrade)materialBoltGradeIND).Fyb = source.Fyb;
-		((MaterialBoltGrade)materialBoltGradeIND).Elongation = source.Elongation;
-		((MaterialParametricBase)materialBoltGradeIND).E = source.E;
-		((MaterialParametricBase)materialBoltGradeIND).Poisson = source.Poisson;
-		((MaterialParametricBase)materialBoltGradeIND).UnitMass = source.UnitMass;
-		((MaterialParametricBase)materialBoltGradeIND).SpecificHeatCapacity = source.SpecificHeatCapacity;
-		((MaterialParametricBase)materialBoltGradeIND).ThermalExpansion = source.ThermalExpansion;
-		((MaterialParametricBase)materialBoltGradeIND).ThermalConductivity = source.ThermalConductivity;
-		((MaterialParametricBase)materialBoltGradeIND).IsDefaultMaterial = source.IsDefaultMaterial;
-		((MaterialBase)materialBoltGradeIND).SourceIdToken = source.SourceIdToken;
-		((MaterialBase)materialBoltGradeIND).Name = source.Name ?? throw new DtoFormatException("'source-material-bolt-grade-ind' is missing the required member 'Name'.");
-		((MaterialBase)materialBoltGradeIND).OriginalId = source.OriginalId;
-		// Name is assigned near the end, so a missing Name throws before the entity is returned
-		// and nothing partial escapes.
 		return materialBoltGradeIND;
 	}
 

@@ -60,23 +60,23 @@ internal sealed class MaterialBoltGradeRUSMapper : IEntityDtoMapper<MaterialBolt
 	{
 		MaterialBoltGradeRUS materialBoltGradeRUS = new MaterialBoltGradeRUS
 		{
-			Id = source.Id
+			Id = source.Id,
+			Fub = source.Fub,
+			Fyb = source.Fyb,
+			Elongation = source.Elongation,
+			E = source.E,
+			Poisson = source.Poisson,
+			UnitMass = source.UnitMass,
+			SpecificHeatCapacity = source.SpecificHeatCapacity,
+			ThermalExpansion = source.ThermalExpansion,
+			ThermalConductivity = source.ThermalConductivity,
+			IsDefaultMaterial = source.IsDefaultMaterial,
+			SourceIdToken = source.SourceIdToken,
+			Name = source.Name ?? throw new DtoFormatException("'source-material-bolt-grade-rus' is missing the required member 'Name'."),
+			OriginalId = source.OriginalId,
+			// Name is assigned near the end, so a missing Name throws before the entity is returned
+			// and nothing partial escapes.
 		};
-		((MaterialBoltGrade)materialBoltGradeRUS).Fub = source.Fub;
-		((MaterialBoltGrade)materialBoltGradeRUS).Fyb = source.Fyb;
-		((MaterialBoltGrade)materialBoltGradeRUS).Elongation = source.Elongation;
-		((MaterialParametricBase)materialBoltGradeRUS).E = source.E;
-		((MaterialParametricBase)materialBoltGradeRUS).Poisson = source.Poisson;
-		((MaterialParametricBase)materialBoltGradeRUS).UnitMass = source.UnitMass;
-		((MaterialParametricBase)materialBoltGradeRUS).SpecificHeatCapacity = source.SpecificHeatCapacity;
-		((MaterialParametricBase)materialBoltGradeRUS).ThermalExpansion = source.ThermalExpansion;
-		((MaterialParametricBase)materialBoltGradeRUS).ThermalConductivity = source.ThermalConductivity;
-		((MaterialParametricBase)materialBoltGradeRUS).IsDefaultMaterial = source.IsDefaultMaterial;
-		((MaterialBase)materialBoltGradeRUS).SourceIdToken = source.SourceIdToken;
-		((MaterialBase)materialBoltGradeRUS).Name = source.Name ?? throw new DtoFormatException("'source-material-bolt-grade-rus' is missing the required member 'Name'.");
-		((MaterialBase)materialBoltGradeRUS).OriginalId = source.OriginalId;
-		// Name is assigned near the end, so a missing Name throws before the entity is returned
-		// and nothing partial escapes.
 		return materialBoltGradeRUS;
 	}
 

@@ -60,23 +60,23 @@ internal sealed class MaterialBoltGradeUSAMapper : IEntityDtoMapper<MaterialBolt
 	{
 		MaterialBoltGradeUSA materialBoltGradeUSA = new MaterialBoltGradeUSA
 		{
-			Id = source.Id
+			Id = source.Id,
+			Fub = source.Fub,
+			Fyb = source.Fyb,
+			Elongation = source.Elongation,
+			E = source.E,
+			Poisson = source.Poisson,
+			UnitMass = source.UnitMass,
+			SpecificHeatCapacity = source.SpecificHeatCapacity,
+			ThermalExpansion = source.ThermalExpansion,
+			ThermalConductivity = source.ThermalConductivity,
+			IsDefaultMaterial = source.IsDefaultMaterial,
+			SourceIdToken = source.SourceIdToken,
+			Name = source.Name ?? throw new DtoFormatException("'source-material-bolt-grade-usa' is missing the required member 'Name'."),
+			OriginalId = source.OriginalId,
+			// Name is assigned near the end, so a missing Name throws before the entity is returned
+			// and nothing partial escapes.
 		};
-		((MaterialBoltGrade)materialBoltGradeUSA).Fub = source.Fub;
-		((MaterialBoltGrade)materialBoltGradeUSA).Fyb = source.Fyb;
-		((MaterialBoltGrade)materialBoltGradeUSA).Elongation = source.Elongation;
-		((MaterialParametricBase)materialBoltGradeUSA).E = source.E;
-		((MaterialParametricBase)materialBoltGradeUSA).Poisson = source.Poisson;
-		((MaterialParametricBase)materialBoltGradeUSA).UnitMass = source.UnitMass;
-		((MaterialParametricBase)materialBoltGradeUSA).SpecificHeatCapacity = source.SpecificHeatCapacity;
-		((MaterialParametricBase)materialBoltGradeUSA).ThermalExpansion = source.ThermalExpansion;
-		((MaterialParametricBase)materialBoltGradeUSA).ThermalConductivity = source.ThermalConductivity;
-		((MaterialParametricBase)materialBoltGradeUSA).IsDefaultMaterial = source.IsDefaultMaterial;
-		((MaterialBase)materialBoltGradeUSA).SourceIdToken = source.SourceIdToken;
-		((MaterialBase)materialBoltGradeUSA).Name = source.Name ?? throw new DtoFormatException("'source-material-bolt-grade-usa' is missing the required member 'Name'.");
-		((MaterialBase)materialBoltGradeUSA).OriginalId = source.OriginalId;
-		// Name is assigned near the end, so a missing Name throws before the entity is returned
-		// and nothing partial escapes.
 		return materialBoltGradeUSA;
 	}
 

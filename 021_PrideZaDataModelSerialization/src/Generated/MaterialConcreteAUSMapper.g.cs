@@ -67,7 +67,7 @@ namespace PrideZa.DataModel.Serialization.Generated
                 ThermalConductivity = source.ThermalConductivity,
                 IsDefaultMaterial = source.IsDefaultMaterial,
                 SourceIdToken = source.SourceIdToken,
-                Name = source.Name ?? throw new DtoFormatException("'{0}' is missing the required member '{1}'.", TypeId, nameof(PrideZa.DataModel.Source.Materials.Concrete.MaterialConcreteAUS.Name)),
+                Name = source.Name ?? throw new DtoFormatException(string.Format("'{0}' is missing the required member '{1}'.", TypeId, nameof(PrideZa.DataModel.Source.Materials.Concrete.MaterialConcreteAUS.Name))),
                 OriginalId = source.OriginalId,
             };
             return entity;

@@ -37,7 +37,7 @@ namespace PrideZa.DataModel.Serialization.Generated
                 Fct = source.Fct,
                 Lightweight = source.Lightweight,
                 DiagramSource = source.DiagramSource,
-                UserDiagram = source.UserDiagram == null ? (object?)null : context.ToValueDto(source.UserDiagram),
+                UserDiagram = source.UserDiagram == null ? (ValueDto?)null : context.ToValueDto(source.UserDiagram),
                 Fc = source.Fc,
                 E = source.E,
                 Poisson = source.Poisson,

@@ -72,25 +72,28 @@ internal sealed class MaterialHeadedStudGradeENMapper : IEntityDtoMapper<
     {
         // Id is set in the object initializer and every other member is assigned afterwards. A
         // property setter that reads Id therefore already sees the restored value.
-        var entity = new global::PrideZa.DataModel.Source.Materials.HeadedStudGrade.MaterialHeadedStudGradeEN() { Id = source.Id };
-        entity.Fub = source.Fub;
-        entity.Fyb = source.Fyb;
-        entity.Elongation = source.Elongation;
-        entity.E = source.E;
-        entity.Poisson = source.Poisson;
-        entity.UnitMass = source.UnitMass;
-        entity.SpecificHeatCapacity = source.SpecificHeatCapacity;
-        entity.ThermalExpansion = source.ThermalExpansion;
-        entity.ThermalConductivity = source.ThermalConductivity;
-        entity.IsDefaultMaterial = source.IsDefaultMaterial;
-        entity.SourceIdToken = source.SourceIdToken;
-        // Name is the only member checked on restore. A null name stops the restore with
-        // DtoFormatException, which names the type identifier. An empty string is not null and is
-        // accepted unchanged.
-        entity.Name = source.Name ?? throw new DtoFormatException("'source-material-headed-stud-grade-en' is missing the required member 'Name'.");
-        // OriginalId is carried back as stored and is not checked, unlike Name, so a null value
-        // here is restored as null.
-        entity.OriginalId = source.OriginalId;
+        var entity = new global::PrideZa.DataModel.Source.Materials.HeadedStudGrade.MaterialHeadedStudGradeEN
+        {
+            Id = source.Id,
+            Fub = source.Fub,
+            Fyb = source.Fyb,
+            Elongation = source.Elongation,
+            E = source.E,
+            Poisson = source.Poisson,
+            UnitMass = source.UnitMass,
+            SpecificHeatCapacity = source.SpecificHeatCapacity,
+            ThermalExpansion = source.ThermalExpansion,
+            ThermalConductivity = source.ThermalConductivity,
+            IsDefaultMaterial = source.IsDefaultMaterial,
+            SourceIdToken = source.SourceIdToken,
+            // Name is the only member checked on restore. A null name stops the restore with
+            // DtoFormatException, which names the type identifier. An empty string is not null and is
+            // accepted unchanged.
+            Name = source.Name ?? throw new DtoFormatException("'source-material-headed-stud-grade-en' is missing the required member 'Name'."),
+            // OriginalId is carried back as stored and is not checked, unlike Name, so a null value
+            // here is restored as null.
+            OriginalId = source.OriginalId,
+        };
         return entity;
     }
 

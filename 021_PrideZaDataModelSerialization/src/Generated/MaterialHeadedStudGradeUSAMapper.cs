@@ -72,23 +72,26 @@ internal sealed class MaterialHeadedStudGradeUSAMapper : IEntityDtoMapper<
     {
         // Id is set in the object initializer and every other member is assigned afterwards, so a
         // setter that depends on Id already sees the restored value.
-        var entity = new global::PrideZa.DataModel.Source.Materials.HeadedStudGrade.MaterialHeadedStudGradeUSA() { Id = source.Id };
-        entity.Fub = source.Fub;
-        entity.Fyb = source.Fyb;
-        entity.Elongation = source.Elongation;
-        entity.E = source.E;
-        entity.Poisson = source.Poisson;
-        entity.UnitMass = source.UnitMass;
-        entity.SpecificHeatCapacity = source.SpecificHeatCapacity;
-        entity.ThermalExpansion = source.ThermalExpansion;
-        entity.ThermalConductivity = source.ThermalConductivity;
-        entity.IsDefaultMaterial = source.IsDefaultMaterial;
-        entity.SourceIdToken = source.SourceIdToken;
-        // A null Name stops the restore with DtoFormatException carrying this type's identifier.
-        // Every other member, including an empty Name, passes through unchecked.
-        entity.Name = source.Name ?? throw new DtoFormatException("'source-material-headed-stud-grade-usa' is missing the required member 'Name'.");
-        // OriginalId is restored as stored, with no null check, unlike Name.
-        entity.OriginalId = source.OriginalId;
+        var entity = new global::PrideZa.DataModel.Source.Materials.HeadedStudGrade.MaterialHeadedStudGradeUSA
+        {
+            Id = source.Id,
+            Fub = source.Fub,
+            Fyb = source.Fyb,
+            Elongation = source.Elongation,
+            E = source.E,
+            Poisson = source.Poisson,
+            UnitMass = source.UnitMass,
+            SpecificHeatCapacity = source.SpecificHeatCapacity,
+            ThermalExpansion = source.ThermalExpansion,
+            ThermalConductivity = source.ThermalConductivity,
+            IsDefaultMaterial = source.IsDefaultMaterial,
+            SourceIdToken = source.SourceIdToken,
+            // A null Name stops the restore with DtoFormatException carrying this type's identifier.
+            // Every other member, including an empty Name, passes through unchecked.
+            Name = source.Name ?? throw new DtoFormatException("'source-material-headed-stud-grade-usa' is missing the required member 'Name'."),
+            // OriginalId is restored as stored, with no null check, unlike Name.
+            OriginalId = source.OriginalId,
+        };
         return entity;
     }
 

@@ -85,26 +85,40 @@ internal sealed class MaterialPrestressSteelAUSMapper : IEntityDtoMapper<
         // object initializer. The geometry and physical members are assigned after construction.
         // If the entity recalculates values in its setters, this order sets those inputs first;
         // moving members between the two groups may change what the later assignments see.
-        var entity = new global::PrideZa.DataModel.Source.Materials.PrestressSteel.MaterialPrestressSteelAUS() { Id = source.Id, Fpy = source.Fpy, Fpb = source.Fpb, EpsilonPy = source.EpsilonPy, EpsilonPb = source.EpsilonPb, Type = source.Type, Production = source.Production, RelaxationClass = source.RelaxationClass, RelaxationTableType = source.RelaxationTableType, Rho1000 = source.Rho1000, DiagramType = source.DiagramType, NumberOfWires = source.NumberOfWires };
-        // Diameter, Area and EquivalentDiameter are all restored from the record rather than
-        // recomputed from one another. A record with inconsistent values therefore keeps them as
-        // stored.
-        entity.Diameter = source.Diameter;
-        entity.Area = source.Area;
-        entity.EquivalentDiameter = source.EquivalentDiameter;
-        entity.E = source.E;
-        entity.Poisson = source.Poisson;
-        entity.UnitMass = source.UnitMass;
-        entity.SpecificHeatCapacity = source.SpecificHeatCapacity;
-        entity.ThermalExpansion = source.ThermalExpansion;
-        entity.ThermalConductivity = source.ThermalConductivity;
-        entity.IsDefaultMaterial = source.IsDefaultMaterial;
-        entity.SourceIdToken = source.SourceIdToken;
-        // A null Name stops the restore with DtoFormatException carrying this type's identifier.
-        // An empty string is accepted unchanged.
-        entity.Name = source.Name ?? throw new DtoFormatException("'source-material-prestress-steel-aus' is missing the required member 'Name'.");
-        // OriginalId is restored as stored, with no null check, unlike Name.
-        entity.OriginalId = source.OriginalId;
+        var entity = new global::PrideZa.DataModel.Source.Materials.PrestressSteel.MaterialPrestressSteelAUS
+        {
+            Id = source.Id,
+            Fpy = source.Fpy,
+            Fpb = source.Fpb,
+            EpsilonPy = source.EpsilonPy,
+            EpsilonPb = source.EpsilonPb,
+            Type = source.Type,
+            Production = source.Production,
+            RelaxationClass = source.RelaxationClass,
+            RelaxationTableType = source.RelaxationTableType,
+            Rho1000 = source.Rho1000,
+            DiagramType = source.DiagramType,
+            NumberOfWires = source.NumberOfWires,
+            // Diameter, Area and EquivalentDiameter are all restored from the record rather than
+            // recomputed from one another. A record with inconsistent values therefore keeps them as
+            // stored.
+            Diameter = source.Diameter,
+            Area = source.Area,
+            EquivalentDiameter = source.EquivalentDiameter,
+            E = source.E,
+            Poisson = source.Poisson,
+            UnitMass = source.UnitMass,
+            SpecificHeatCapacity = source.SpecificHeatCapacity,
+            ThermalExpansion = source.ThermalExpansion,
+            ThermalConductivity = source.ThermalConductivity,
+            IsDefaultMaterial = source.IsDefaultMaterial,
+            SourceIdToken = source.SourceIdToken,
+            // A null Name stops the restore with DtoFormatException carrying this type's identifier.
+            // An empty string is accepted unchanged.
+            Name = source.Name ?? throw new DtoFormatException("'source-material-prestress-steel-aus' is missing the required member 'Name'."),
+            // OriginalId is restored as stored, with no null check, unlike Name.
+            OriginalId = source.OriginalId,
+        };
         return entity;
     }
 

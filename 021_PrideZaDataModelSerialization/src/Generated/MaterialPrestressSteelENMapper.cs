@@ -88,25 +88,43 @@ internal sealed class MaterialPrestressSteelENMapper : IEntityDtoMapper<
         // members it may govern. All of these go in the object initializer, ahead of the geometry
         // and physical members assigned afterwards. Reordering could change how the entity treats
         // the values that follow, if its setters consult the flag.
-        var entity = new global::PrideZa.DataModel.Source.Materials.PrestressSteel.MaterialPrestressSteelEN() { Id = source.Id, CalculateDependentValues = source.CalculateDependentValues, Fm = source.Fm, Fp01 = source.Fp01, Agt = source.Agt, Fr = source.Fr, Fpk = source.Fpk, Fp01k = source.Fp01k, Epsuk = source.Epsuk, Type = source.Type, SurfaceCharacteristic = source.SurfaceCharacteristic, RelaxationTableType = source.RelaxationTableType, RelaxationClass = source.RelaxationClass, Production = source.Production, DiagramType = source.DiagramType, NumberOfWires = source.NumberOfWires };
-        // Diameter, Area and EquivalentDiameter are each restored from the record, not derived
-        // from one another, so stored values are kept even if they disagree.
-        entity.Diameter = source.Diameter;
-        entity.Area = source.Area;
-        entity.EquivalentDiameter = source.EquivalentDiameter;
-        entity.E = source.E;
-        entity.Poisson = source.Poisson;
-        entity.UnitMass = source.UnitMass;
-        entity.SpecificHeatCapacity = source.SpecificHeatCapacity;
-        entity.ThermalExpansion = source.ThermalExpansion;
-        entity.ThermalConductivity = source.ThermalConductivity;
-        entity.IsDefaultMaterial = source.IsDefaultMaterial;
-        entity.SourceIdToken = source.SourceIdToken;
-        // A null Name stops the restore with DtoFormatException carrying this type's identifier.
-        // An empty string passes.
-        entity.Name = source.Name ?? throw new DtoFormatException("'source-material-prestress-steel-en' is missing the required member 'Name'.");
-        // OriginalId is restored as stored, with no null check, unlike Name.
-        entity.OriginalId = source.OriginalId;
+        var entity = new global::PrideZa.DataModel.Source.Materials.PrestressSteel.MaterialPrestressSteelEN
+        {
+            Id = source.Id,
+            CalculateDependentValues = source.CalculateDependentValues,
+            Fm = source.Fm,
+            Fp01 = source.Fp01,
+            Agt = source.Agt,
+            Fr = source.Fr,
+            Fpk = source.Fpk,
+            Fp01k = source.Fp01k,
+            Epsuk = source.Epsuk,
+            Type = source.Type,
+            SurfaceCharacteristic = source.SurfaceCharacteristic,
+            RelaxationTableType = source.RelaxationTableType,
+            RelaxationClass = source.RelaxationClass,
+            Production = source.Production,
+            DiagramType = source.DiagramType,
+            NumberOfWires = source.NumberOfWires,
+            // Diameter, Area and EquivalentDiameter are each restored from the record, not derived
+            // from one another, so stored values are kept even if they disagree.
+            Diameter = source.Diameter,
+            Area = source.Area,
+            EquivalentDiameter = source.EquivalentDiameter,
+            E = source.E,
+            Poisson = source.Poisson,
+            UnitMass = source.UnitMass,
+            SpecificHeatCapacity = source.SpecificHeatCapacity,
+            ThermalExpansion = source.ThermalExpansion,
+            ThermalConductivity = source.ThermalConductivity,
+            IsDefaultMaterial = source.IsDefaultMaterial,
+            SourceIdToken = source.SourceIdToken,
+            // A null Name stops the restore with DtoFormatException carrying this type's identifier.
+            // An empty string passes.
+            Name = source.Name ?? throw new DtoFormatException("'source-material-prestress-steel-en' is missing the required member 'Name'."),
+            // OriginalId is restored as stored, with no null check, unlike Name.
+            OriginalId = source.OriginalId,
+        };
         return entity;
     }
 

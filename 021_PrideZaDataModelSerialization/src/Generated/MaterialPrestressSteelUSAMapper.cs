@@ -82,25 +82,38 @@ internal sealed class MaterialPrestressSteelUSAMapper : IEntityDtoMapper<
         // Id, the strength and strain members and the classification members go in the object
         // initializer. Geometry and physical members follow as separate assignments, so anything
         // set later can rely on the initializer members already being in place.
-        var entity = new global::PrideZa.DataModel.Source.Materials.PrestressSteel.MaterialPrestressSteelUSA() { Id = source.Id, Fpu = source.Fpu, Fpy = source.Fpy, Epspu = source.Epspu, Type = source.Type, SurfaceCharacteristic = source.SurfaceCharacteristic, RelaxationClass = source.RelaxationClass, RelaxationTableType = source.RelaxationTableType, Production = source.Production, DiagramType = source.DiagramType, NumberOfWires = source.NumberOfWires };
-        // Diameter, Area and EquivalentDiameter are restored from the record and are not
-        // recomputed from each other.
-        entity.Diameter = source.Diameter;
-        entity.Area = source.Area;
-        entity.EquivalentDiameter = source.EquivalentDiameter;
-        entity.E = source.E;
-        entity.Poisson = source.Poisson;
-        entity.UnitMass = source.UnitMass;
-        entity.SpecificHeatCapacity = source.SpecificHeatCapacity;
-        entity.ThermalExpansion = source.ThermalExpansion;
-        entity.ThermalConductivity = source.ThermalConductivity;
-        entity.IsDefaultMaterial = source.IsDefaultMaterial;
-        entity.SourceIdToken = source.SourceIdToken;
-        // A null Name stops the restore with DtoFormatException carrying this type's identifier.
-        // An empty string is accepted unchanged.
-        entity.Name = source.Name ?? throw new DtoFormatException("'source-material-prestress-steel-usa' is missing the required member 'Name'.");
-        // OriginalId is restored as stored, with no null check, unlike Name.
-        entity.OriginalId = source.OriginalId;
+        var entity = new global::PrideZa.DataModel.Source.Materials.PrestressSteel.MaterialPrestressSteelUSA
+        {
+            Id = source.Id,
+            Fpu = source.Fpu,
+            Fpy = source.Fpy,
+            Epspu = source.Epspu,
+            Type = source.Type,
+            SurfaceCharacteristic = source.SurfaceCharacteristic,
+            RelaxationClass = source.RelaxationClass,
+            RelaxationTableType = source.RelaxationTableType,
+            Production = source.Production,
+            DiagramType = source.DiagramType,
+            NumberOfWires = source.NumberOfWires,
+            // Diameter, Area and EquivalentDiameter are restored from the record and are not
+            // recomputed from each other.
+            Diameter = source.Diameter,
+            Area = source.Area,
+            EquivalentDiameter = source.EquivalentDiameter,
+            E = source.E,
+            Poisson = source.Poisson,
+            UnitMass = source.UnitMass,
+            SpecificHeatCapacity = source.SpecificHeatCapacity,
+            ThermalExpansion = source.ThermalExpansion,
+            ThermalConductivity = source.ThermalConductivity,
+            IsDefaultMaterial = source.IsDefaultMaterial,
+            SourceIdToken = source.SourceIdToken,
+            // A null Name stops the restore with DtoFormatException carrying this type's identifier.
+            // An empty string is accepted unchanged.
+            Name = source.Name ?? throw new DtoFormatException("'source-material-prestress-steel-usa' is missing the required member 'Name'."),
+            // OriginalId is restored as stored, with no null check, unlike Name.
+            OriginalId = source.OriginalId,
+        };
         return entity;
     }
 

@@ -1,12 +1,9 @@
 using System;
-using PrideZa.Api.DataModel;
 using PrideZa.DataModel;
 using PrideZa.DataModel.Serialization;
 using PrideZa.DataModel.Source;
 using PrideZa.DataModel.Source.Materials;
-using PrideZa.DataModel.Source.Materials.Serialization;
 using PrideZa.DataModel.Source.Materials.Steel;
-using PrideZa.DataModel.Source.Profiles;
 using PrideZa.DataModel.Serialization.Dto.Source.Materials.Steel;
 namespace PrideZa.DataModel.Serialization.Generated
 {
@@ -55,21 +52,29 @@ namespace PrideZa.DataModel.Serialization.Generated
         {
             // The steel-grade members go through the initializer while the shared material members
             // are set afterwards, so the initializer may only hold settable members of this type.
-            var target = new MaterialSteelUSA(){ Id = source.Id,Fy40 = source.Fy40,Fu40 = source.Fu40,Ry = source.Ry,Rt = source.Rt,StressStrainDiagramType = source.StressStrainDiagramType};
-            target.Fy = source.Fy;
-            target.Fu = source.Fu;
-            target.E = source.E;
-            target.Poisson = source.Poisson;
-            target.UnitMass = source.UnitMass;
-            target.SpecificHeatCapacity = source.SpecificHeatCapacity;
-            target.ThermalExpansion = source.ThermalExpansion;
-            target.ThermalConductivity = source.ThermalConductivity;
-            target.IsDefaultMaterial = source.IsDefaultMaterial;
-            target.SourceIdToken = source.SourceIdToken;
-            // Name is the only member checked on load; a missing name fails the whole load with a
-            // format error instead of producing a nameless material.
-            target.Name = source.Name ?? throw new DtoFormatException("'source-material-steel-usa' is missing the required member 'Name'.");
-            target.OriginalId = source.OriginalId;
+            var target = new MaterialSteelUSA
+            {
+                Id = source.Id,
+                Fy40 = source.Fy40,
+                Fu40 = source.Fu40,
+                Ry = source.Ry,
+                Rt = source.Rt,
+                StressStrainDiagramType = source.StressStrainDiagramType,
+                Fy = source.Fy,
+                Fu = source.Fu,
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeatCapacity,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
+                SourceIdToken = source.SourceIdToken,
+                // Name is the only member checked on load; a missing name fails the whole load with a
+                // format error instead of producing a nameless material.
+                Name = source.Name ?? throw new DtoFormatException("'source-material-steel-usa' is missing the required member 'Name'."),
+                OriginalId = source.OriginalId,
+            };
             return target;
         }
         /// <summary>

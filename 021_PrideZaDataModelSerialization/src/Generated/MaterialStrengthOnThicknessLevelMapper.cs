@@ -1,12 +1,9 @@
 using System;
-using PrideZa.Api.DataModel;
 using PrideZa.DataModel;
 using PrideZa.DataModel.Serialization;
 using PrideZa.DataModel.Source;
 using PrideZa.DataModel.Source.Materials;
-using PrideZa.DataModel.Source.Materials.Serialization;
 using PrideZa.DataModel.Source.Materials.Steel.MaterialStrength;
-using PrideZa.DataModel.Source.Profiles;
 using PrideZa.DataModel.Serialization.Dto.Source.Materials.Steel.MaterialStrength;
 namespace PrideZa.DataModel.Serialization.Generated
 {

@@ -1,12 +1,9 @@
 using System;
-using PrideZa.Api.DataModel;
 using PrideZa.DataModel;
 using PrideZa.DataModel.Serialization;
 using PrideZa.DataModel.Source;
 using PrideZa.DataModel.Source.Materials;
-using PrideZa.DataModel.Source.Materials.Serialization;
 using PrideZa.DataModel.Source.Materials.Welding;
-using PrideZa.DataModel.Source.Profiles;
 using PrideZa.DataModel.Serialization.Dto.Source.Materials.Welding;
 namespace PrideZa.DataModel.Serialization.Generated
 {
@@ -45,20 +42,23 @@ namespace PrideZa.DataModel.Serialization.Generated
         {
             // Only the id is set in the initializer; the shared members follow as plain
             // assignments.
-            var target = new MaterialWeldingCAN(){ Id = source.Id};
-            target.Fy = source.Fy;
-            target.Fu = source.Fu;
-            target.E = source.E;
-            target.Poisson = source.Poisson;
-            target.UnitMass = source.UnitMass;
-            target.SpecificHeatCapacity = source.SpecificHeatCapacity;
-            target.ThermalExpansion = source.ThermalExpansion;
-            target.ThermalConductivity = source.ThermalConductivity;
-            target.IsDefaultMaterial = source.IsDefaultMaterial;
-            target.SourceIdToken = source.SourceIdToken;
-            // A missing name stops the load with a format error; every other member may be absent.
-            target.Name = source.Name ?? throw new DtoFormatException("'source-material-welding-can' is missing the required member 'Name'.");
-            target.OriginalId = source.OriginalId;
+            var target = new MaterialWeldingCAN
+            {
+                Id = source.Id,
+                Fy = source.Fy,
+                Fu = source.Fu,
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeatCapacity,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
+                SourceIdToken = source.SourceIdToken,
+                // A missing name stops the load with a format error; every other member may be absent.
+                Name = source.Name ?? throw new DtoFormatException("'source-material-welding-can' is missing the required member 'Name'."),
+                OriginalId = source.OriginalId,
+            };
             return target;
         }
         /// <summary>

@@ -42,17 +42,17 @@ internal sealed class PrestressSteelENMaterialByNameMapper : IEntityDtoMapper<Pr
         // entity is dropped, never returned.
         var entity = new PrestressSteelENMaterialByName
         {
-                Id = source.Id,
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // A null Name stops the whole restore with DtoFormatException that names the type id
+            // "prestress-steel-en-material-by-name". An empty string is not null, so it passes and is
+            // kept as is.
+            Name = source.Name
+            ?? throw new DtoFormatException("'prestress-steel-en-material-by-name' is missing the required member 'Name'."),
+            // OriginalId and SourceIdToken are copied without checks, so a null in either reaches the
+            // entity unchanged.
+            OriginalId = source.OriginalId,
         };
-        entity.SourceIdToken = source.SourceIdToken;
-        // A null Name stops the whole restore with DtoFormatException that names the type id
-        // "prestress-steel-en-material-by-name". An empty string is not null, so it passes and is
-        // kept as is.
-        entity.Name = source.Name
-            ?? throw new DtoFormatException("'prestress-steel-en-material-by-name' is missing the required member 'Name'.");
-        // OriginalId and SourceIdToken are copied without checks, so a null in either reaches the
-        // entity unchanged.
-        entity.OriginalId = source.OriginalId;
         return entity;
     }
 

@@ -41,16 +41,16 @@ internal sealed class PrestressSteelMaterialByNameMapper : IEntityDtoMapper<Pres
         // the Name check throws, the partly filled entity is discarded and nothing is returned.
         var entity = new PrestressSteelMaterialByName
         {
-                Id = source.Id,
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // A null Name ends the restore with DtoFormatException carrying the type id
+            // "prestress-steel-material-by-name". Only null is refused, so an empty or blank name is
+            // accepted.
+            Name = source.Name
+            ?? throw new DtoFormatException("'prestress-steel-material-by-name' is missing the required member 'Name'."),
+            // OriginalId is passed through as is, null included.
+            OriginalId = source.OriginalId,
         };
-        entity.SourceIdToken = source.SourceIdToken;
-        // A null Name ends the restore with DtoFormatException carrying the type id
-        // "prestress-steel-material-by-name". Only null is refused, so an empty or blank name is
-        // accepted.
-        entity.Name = source.Name
-            ?? throw new DtoFormatException("'prestress-steel-material-by-name' is missing the required member 'Name'.");
-        // OriginalId is passed through as is, null included.
-        entity.OriginalId = source.OriginalId;
         return entity;
     }
 

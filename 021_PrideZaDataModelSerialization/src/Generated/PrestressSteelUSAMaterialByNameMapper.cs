@@ -45,16 +45,16 @@ internal sealed class PrestressSteelUSAMaterialByNameMapper : IEntityDtoMapper<P
         // back.
         var entity = new PrestressSteelUSAMaterialByName
         {
-                Id = source.Id,
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // Only a null Name is rejected, with DtoFormatException naming
+            // "prestress-steel-usa-material-by-name" so the failing record type can be identified. An
+            // empty string goes through unchanged.
+            Name = source.Name
+            ?? throw new DtoFormatException("'prestress-steel-usa-material-by-name' is missing the required member 'Name'."),
+            // OriginalId is not checked, so null is accepted here.
+            OriginalId = source.OriginalId,
         };
-        entity.SourceIdToken = source.SourceIdToken;
-        // Only a null Name is rejected, with DtoFormatException naming
-        // "prestress-steel-usa-material-by-name" so the failing record type can be identified. An
-        // empty string goes through unchanged.
-        entity.Name = source.Name
-            ?? throw new DtoFormatException("'prestress-steel-usa-material-by-name' is missing the required member 'Name'.");
-        // OriginalId is not checked, so null is accepted here.
-        entity.OriginalId = source.OriginalId;
         return entity;
     }
 

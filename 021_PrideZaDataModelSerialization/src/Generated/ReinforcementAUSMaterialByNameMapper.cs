@@ -41,15 +41,15 @@ internal sealed class ReinforcementAUSMaterialByNameMapper : IEntityDtoMapper<Re
         // Name drops the half-built entity, so it is never returned.
         var entity = new ReinforcementAUSMaterialByName
         {
-                Id = source.Id,
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // A null Name aborts the restore with DtoFormatException carrying the type id
+            // "reinforcement-aus-material-by-name". Empty or blank strings are not refused.
+            Name = source.Name
+            ?? throw new DtoFormatException("'reinforcement-aus-material-by-name' is missing the required member 'Name'."),
+            // OriginalId and SourceIdToken pass through unchecked, null included.
+            OriginalId = source.OriginalId,
         };
-        entity.SourceIdToken = source.SourceIdToken;
-        // A null Name aborts the restore with DtoFormatException carrying the type id
-        // "reinforcement-aus-material-by-name". Empty or blank strings are not refused.
-        entity.Name = source.Name
-            ?? throw new DtoFormatException("'reinforcement-aus-material-by-name' is missing the required member 'Name'.");
-        // OriginalId and SourceIdToken pass through unchecked, null included.
-        entity.OriginalId = source.OriginalId;
         return entity;
     }
 

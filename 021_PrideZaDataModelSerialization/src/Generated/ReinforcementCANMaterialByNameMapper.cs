@@ -43,15 +43,15 @@ internal sealed class ReinforcementCANMaterialByNameMapper : IEntityDtoMapper<Re
         // abandoned half filled and never returned.
         var entity = new ReinforcementCANMaterialByName
         {
-                Id = source.Id,
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // Only null is refused here, reported as DtoFormatException with the type id
+            // "reinforcement-can-material-by-name". An empty name is kept.
+            Name = source.Name
+            ?? throw new DtoFormatException("'reinforcement-can-material-by-name' is missing the required member 'Name'."),
+            // OriginalId is copied without checks, so null reaches the entity.
+            OriginalId = source.OriginalId,
         };
-        entity.SourceIdToken = source.SourceIdToken;
-        // Only null is refused here, reported as DtoFormatException with the type id
-        // "reinforcement-can-material-by-name". An empty name is kept.
-        entity.Name = source.Name
-            ?? throw new DtoFormatException("'reinforcement-can-material-by-name' is missing the required member 'Name'.");
-        // OriginalId is copied without checks, so null reaches the entity.
-        entity.OriginalId = source.OriginalId;
         return entity;
     }
 

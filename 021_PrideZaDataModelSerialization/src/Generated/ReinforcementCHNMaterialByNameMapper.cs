@@ -43,15 +43,15 @@ internal sealed class ReinforcementCHNMaterialByNameMapper : IEntityDtoMapper<Re
         // built entity.
         var entity = new ReinforcementCHNMaterialByName
         {
-                Id = source.Id,
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // A null Name stops the restore with DtoFormatException naming
+            // "reinforcement-chn-material-by-name". An empty string is accepted.
+            Name = source.Name
+            ?? throw new DtoFormatException("'reinforcement-chn-material-by-name' is missing the required member 'Name'."),
+            // OriginalId is passed through, null included.
+            OriginalId = source.OriginalId,
         };
-        entity.SourceIdToken = source.SourceIdToken;
-        // A null Name stops the restore with DtoFormatException naming
-        // "reinforcement-chn-material-by-name". An empty string is accepted.
-        entity.Name = source.Name
-            ?? throw new DtoFormatException("'reinforcement-chn-material-by-name' is missing the required member 'Name'.");
-        // OriginalId is passed through, null included.
-        entity.OriginalId = source.OriginalId;
         return entity;
     }
 

@@ -41,15 +41,15 @@ internal sealed class ReinforcementENMaterialByNameMapper : IEntityDtoMapper<Rei
         // entity unreturned.
         var entity = new ReinforcementENMaterialByName
         {
-                Id = source.Id,
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // Only a null Name is rejected, with DtoFormatException naming
+            // "reinforcement-en-material-by-name". Blank and empty names pass.
+            Name = source.Name
+            ?? throw new DtoFormatException("'reinforcement-en-material-by-name' is missing the required member 'Name'."),
+            // OriginalId is not checked, so null is accepted.
+            OriginalId = source.OriginalId,
         };
-        entity.SourceIdToken = source.SourceIdToken;
-        // Only a null Name is rejected, with DtoFormatException naming
-        // "reinforcement-en-material-by-name". Blank and empty names pass.
-        entity.Name = source.Name
-            ?? throw new DtoFormatException("'reinforcement-en-material-by-name' is missing the required member 'Name'.");
-        // OriginalId is not checked, so null is accepted.
-        entity.OriginalId = source.OriginalId;
         return entity;
     }
 

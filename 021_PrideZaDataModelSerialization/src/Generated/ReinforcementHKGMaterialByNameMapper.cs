@@ -43,15 +43,15 @@ internal sealed class ReinforcementHKGMaterialByNameMapper : IEntityDtoMapper<Re
         // returned.
         var entity = new ReinforcementHKGMaterialByName
         {
-                Id = source.Id,
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // A null Name aborts the restore with DtoFormatException carrying
+            // "reinforcement-hkg-material-by-name". An empty string is kept.
+            Name = source.Name
+            ?? throw new DtoFormatException("'reinforcement-hkg-material-by-name' is missing the required member 'Name'."),
+            // OriginalId and SourceIdToken are copied without checks, null included.
+            OriginalId = source.OriginalId,
         };
-        entity.SourceIdToken = source.SourceIdToken;
-        // A null Name aborts the restore with DtoFormatException carrying
-        // "reinforcement-hkg-material-by-name". An empty string is kept.
-        entity.Name = source.Name
-            ?? throw new DtoFormatException("'reinforcement-hkg-material-by-name' is missing the required member 'Name'.");
-        // OriginalId and SourceIdToken are copied without checks, null included.
-        entity.OriginalId = source.OriginalId;
         return entity;
     }
 

@@ -43,15 +43,15 @@ internal sealed class ReinforcementINDMaterialByNameMapper : IEntityDtoMapper<Re
         // half-built entity.
         var entity = new ReinforcementINDMaterialByName
         {
-                Id = source.Id,
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // Only null is refused, reported as DtoFormatException with the type id
+            // "reinforcement-ind-material-by-name". An empty name is accepted.
+            Name = source.Name
+            ?? throw new DtoFormatException("'reinforcement-ind-material-by-name' is missing the required member 'Name'."),
+            // OriginalId passes through, null included.
+            OriginalId = source.OriginalId,
         };
-        entity.SourceIdToken = source.SourceIdToken;
-        // Only null is refused, reported as DtoFormatException with the type id
-        // "reinforcement-ind-material-by-name". An empty name is accepted.
-        entity.Name = source.Name
-            ?? throw new DtoFormatException("'reinforcement-ind-material-by-name' is missing the required member 'Name'.");
-        // OriginalId passes through, null included.
-        entity.OriginalId = source.OriginalId;
         return entity;
     }
 

@@ -40,15 +40,15 @@ internal sealed class ReinforcementMaterialByNameMapper : IEntityDtoMapper<Reinf
         // Only Id is set at construction. If the Name check throws, this entity is never returned.
         var entity = new ReinforcementMaterialByName
         {
-                Id = source.Id,
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // A null Name ends the restore with DtoFormatException naming
+            // "reinforcement-material-by-name". Empty strings are not refused.
+            Name = source.Name
+            ?? throw new DtoFormatException("'reinforcement-material-by-name' is missing the required member 'Name'."),
+            // OriginalId is copied unchecked, so null is accepted.
+            OriginalId = source.OriginalId,
         };
-        entity.SourceIdToken = source.SourceIdToken;
-        // A null Name ends the restore with DtoFormatException naming
-        // "reinforcement-material-by-name". Empty strings are not refused.
-        entity.Name = source.Name
-            ?? throw new DtoFormatException("'reinforcement-material-by-name' is missing the required member 'Name'.");
-        // OriginalId is copied unchecked, so null is accepted.
-        entity.OriginalId = source.OriginalId;
         return entity;
     }
 

@@ -26,13 +26,15 @@ internal sealed class ReinforcementRUSMaterialByNameMapper : IEntityDtoMapper<Re
 
     public ReinforcementRUSMaterialByName ToDomain(ReinforcementRUSMaterialByNameDto_v1 source, IDtoRestoreContext context)
     {
-        var entity = new ReinforcementRUSMaterialByName();
-        entity.Id = source.Id;
-        entity.SourceIdToken = source.SourceIdToken;
-        // A record without Name is rejected here, so a restored entity always carries a name, even
-        // though ToDto copies Name without any check.
-        entity.Name = source.Name ?? throw new DtoFormatException("'reinforcement-rus-material-by-name' is missing the required member 'Name'.");
-        entity.OriginalId = source.OriginalId;
+        var entity = new ReinforcementRUSMaterialByName
+        {
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // A record without Name is rejected here, so a restored entity always carries a name, even
+            // though ToDto copies Name without any check.
+            Name = source.Name ?? throw new DtoFormatException("'reinforcement-rus-material-by-name' is missing the required member 'Name'."),
+            OriginalId = source.OriginalId,
+        };
         return entity;
     }
 

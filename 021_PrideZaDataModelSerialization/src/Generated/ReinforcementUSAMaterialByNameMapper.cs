@@ -26,13 +26,15 @@ internal sealed class ReinforcementUSAMaterialByNameMapper : IEntityDtoMapper<Re
 
     public ReinforcementUSAMaterialByName ToDomain(ReinforcementUSAMaterialByNameDto_v1 source, IDtoRestoreContext context)
     {
-        var entity = new ReinforcementUSAMaterialByName();
-        entity.Id = source.Id;
-        entity.SourceIdToken = source.SourceIdToken;
-        // A record without Name throws a DtoFormatException. The other three members are copied as
-        // they are, even when null or default.
-        entity.Name = source.Name ?? throw new DtoFormatException("'reinforcement-usa-material-by-name' is missing the required member 'Name'.");
-        entity.OriginalId = source.OriginalId;
+        var entity = new ReinforcementUSAMaterialByName
+        {
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // A record without Name throws a DtoFormatException. The other three members are copied as
+            // they are, even when null or default.
+            Name = source.Name ?? throw new DtoFormatException("'reinforcement-usa-material-by-name' is missing the required member 'Name'."),
+            OriginalId = source.OriginalId,
+        };
         return entity;
     }
 

@@ -26,13 +26,15 @@ internal sealed class SteelCANMaterialByNameMapper : IEntityDtoMapper<SteelCANMa
 
     public SteelCANMaterialByName ToDomain(SteelCANMaterialByNameDto_v1 source, IDtoRestoreContext context)
     {
-        var entity = new SteelCANMaterialByName();
-        entity.Id = source.Id;
-        entity.SourceIdToken = source.SourceIdToken;
-        // Name is the only member that is checked. A null Name stops the restore with a
-        // DtoFormatException that names this TypeId.
-        entity.Name = source.Name ?? throw new DtoFormatException("'steel-can-material-by-name' is missing the required member 'Name'.");
-        entity.OriginalId = source.OriginalId;
+        var entity = new SteelCANMaterialByName
+        {
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // Name is the only member that is checked. A null Name stops the restore with a
+            // DtoFormatException that names this TypeId.
+            Name = source.Name ?? throw new DtoFormatException("'steel-can-material-by-name' is missing the required member 'Name'."),
+            OriginalId = source.OriginalId,
+        };
         return entity;
     }
 

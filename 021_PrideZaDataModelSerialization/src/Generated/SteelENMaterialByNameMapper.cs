@@ -26,13 +26,15 @@ internal sealed class SteelENMaterialByNameMapper : IEntityDtoMapper<SteelENMate
 
     public SteelENMaterialByName ToDomain(SteelENMaterialByNameDto_v1 source, IDtoRestoreContext context)
     {
-        var entity = new SteelENMaterialByName();
-        entity.Id = source.Id;
-        entity.SourceIdToken = source.SourceIdToken;
-        // Name is the only member that is checked. A null Name stops the restore with a
-        // DtoFormatException that names this TypeId.
-        entity.Name = source.Name ?? throw new DtoFormatException("'steel-en-material-by-name' is missing the required member 'Name'.");
-        entity.OriginalId = source.OriginalId;
+        var entity = new SteelENMaterialByName
+        {
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // Name is the only member that is checked. A null Name stops the restore with a
+            // DtoFormatException that names this TypeId.
+            Name = source.Name ?? throw new DtoFormatException("'steel-en-material-by-name' is missing the required member 'Name'."),
+            OriginalId = source.OriginalId,
+        };
         return entity;
     }
 

@@ -26,13 +26,15 @@ internal sealed class SteelHKGMaterialByNameMapper : IEntityDtoMapper<SteelHKGMa
 
     public SteelHKGMaterialByName ToDomain(SteelHKGMaterialByNameDto_v1 source, IDtoRestoreContext context)
     {
-        var entity = new SteelHKGMaterialByName();
-        entity.Id = source.Id;
-        entity.SourceIdToken = source.SourceIdToken;
-        // Name is the only member that is checked. A null Name stops the restore with a
-        // DtoFormatException that names this TypeId.
-        entity.Name = source.Name ?? throw new DtoFormatException("'steel-hkg-material-by-name' is missing the required member 'Name'.");
-        entity.OriginalId = source.OriginalId;
+        var entity = new SteelHKGMaterialByName
+        {
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // Name is the only member that is checked. A null Name stops the restore with a
+            // DtoFormatException that names this TypeId.
+            Name = source.Name ?? throw new DtoFormatException("'steel-hkg-material-by-name' is missing the required member 'Name'."),
+            OriginalId = source.OriginalId,
+        };
         return entity;
     }
 

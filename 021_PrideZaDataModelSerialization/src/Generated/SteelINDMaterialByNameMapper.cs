@@ -26,13 +26,15 @@ internal sealed class SteelINDMaterialByNameMapper : IEntityDtoMapper<SteelINDMa
 
     public SteelINDMaterialByName ToDomain(SteelINDMaterialByNameDto_v1 source, IDtoRestoreContext context)
     {
-        var entity = new SteelINDMaterialByName();
-        entity.Id = source.Id;
-        entity.SourceIdToken = source.SourceIdToken;
-        // Name is the only member that is checked. A null Name stops the restore with a
-        // DtoFormatException that names this TypeId.
-        entity.Name = source.Name ?? throw new DtoFormatException("'steel-ind-material-by-name' is missing the required member 'Name'.");
-        entity.OriginalId = source.OriginalId;
+        var entity = new SteelINDMaterialByName
+        {
+            Id = source.Id,
+            SourceIdToken = source.SourceIdToken,
+            // Name is the only member that is checked. A null Name stops the restore with a
+            // DtoFormatException that names this TypeId.
+            Name = source.Name ?? throw new DtoFormatException("'steel-ind-material-by-name' is missing the required member 'Name'."),
+            OriginalId = source.OriginalId,
+        };
         return entity;
     }
 

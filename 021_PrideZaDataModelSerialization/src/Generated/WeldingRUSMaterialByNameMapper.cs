@@ -39,13 +39,16 @@ namespace PrideZa.DataModel.Serialization.Generated
         {
             // Id is set in the initializer, before the other members, so the entity carries its
             // identity from the moment it exists.
-            var entity = new WeldingRUSMaterialByName { Id = source.Id };
-            entity.SourceIdToken = source.SourceIdToken;
-            // A null Name ends the load with a DtoFormatException naming the type id. An empty
-            // string passes, because only null is rejected.
-            entity.Name = source.Name ?? throw new DtoFormatException("'welding-rus-material-by-name' is missing the required member 'Name'.");
-            // OriginalId and SourceIdToken are passed through unchecked, so null stays null.
-            entity.OriginalId = source.OriginalId;
+            var entity = new WeldingRUSMaterialByName
+            {
+                Id = source.Id,
+                SourceIdToken = source.SourceIdToken,
+                // A null Name ends the load with a DtoFormatException naming the type id. An empty
+                // string passes, because only null is rejected.
+                Name = source.Name ?? throw new DtoFormatException("'welding-rus-material-by-name' is missing the required member 'Name'."),
+                // OriginalId and SourceIdToken are passed through unchecked, so null stays null.
+                OriginalId = source.OriginalId,
+            };
             return entity;
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using PrideZa.DataModel.Collections;
-using PrideZa.DataModel.Primitives;
 using PrideZa.DataModel.Serialization;
 using PrideZa.DataModel.Serialization.Dto.Source.CrossSections;
 using __DomainNs_Source_CrossSections = global::PrideZa.DataModel.Source.CrossSections;
@@ -45,10 +44,6 @@ namespace PrideZa.DataModel.Serialization.Generated
 		/// <inheritdoc />
 		public __DomainNs_Source_CrossSections.CrossSectionComponent ToDomain(CrossSectionComponentDto_v1 source, IDtoRestoreContext context)
 		{
-			__DomainNs_Source_CrossSections.CrossSectionComponent target = new __DomainNs_Source_CrossSections.CrossSectionComponent()
-			{
-				Id = source.Id,
-			};
 			EntityList<__DomainNs_Source_CrossSections.CssComponent> Components = EntityList<__DomainNs_Source_CrossSections.CssComponent>.Empty;
 			if (source.Components != null)
 			{
@@ -57,13 +52,17 @@ namespace PrideZa.DataModel.Serialization.Generated
 					Components = Components.AddReference(item, typeof(__DomainNs_Source_CrossSections.CssComponent));
 				}
 			}
-			target.Components = Components;
-			((__DomainNs_Source_CrossSections.CrossSection)target).SourceIdToken = source.SourceIdToken;
-			((__DomainNs_Source_CrossSections.CrossSection)target).Name = source.Name
-				?? throw new DtoFormatException("'cross-section-component' is missing the required member 'Name'.");
-			((__DomainNs_Source_CrossSections.CrossSection)target).CrossSectionRotation = source.CrossSectionRotation;
-			((__DomainNs_Source_CrossSections.CrossSection)target).IsInPrincipal = source.IsInPrincipal;
-			((__DomainNs_Source_CrossSections.CrossSection)target).OriginalId = source.OriginalId;
+			__DomainNs_Source_CrossSections.CrossSectionComponent target = new __DomainNs_Source_CrossSections.CrossSectionComponent
+			{
+				Id = source.Id,
+				Components = Components,
+				SourceIdToken = source.SourceIdToken,
+				Name = source.Name
+				?? throw new DtoFormatException("'cross-section-component' is missing the required member 'Name'."),
+				CrossSectionRotation = source.CrossSectionRotation,
+				IsInPrincipal = source.IsInPrincipal,
+				OriginalId = source.OriginalId,
+			};
 			return target;
 		}
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Immutable;
 using PrideZa.DataModel.Collections;
-using PrideZa.DataModel.Primitives;
 using PrideZa.DataModel.Serialization;
 using PrideZa.DataModel.Serialization.Dto.Source.CrossSections;
 using __DomainNs_Source_CrossSections = global::PrideZa.DataModel.Source.CrossSections;
@@ -37,13 +36,13 @@ namespace PrideZa.DataModel.Serialization.Generated
 		/// <inheritdoc />
 		public __DomainNs_Source_CrossSections.CssComponent ToDomain(CssComponentDto_v1 source, IDtoRestoreContext context)
 		{
-			__DomainNs_Source_CrossSections.CssComponent target = new __DomainNs_Source_CrossSections.CssComponent()
+			__DomainNs_Source_CrossSections.CssComponent target = new __DomainNs_Source_CrossSections.CssComponent
 			{
 				Id = source.Id,
+				Geometry = DtoRead.Value<global::PrideZa.DataModel.Common.Geometry2D.Region2D>(context, source.Geometry, "css-component", "Geometry"),
+				OriginalId = source.OriginalId,
+				Phase = source.Phase,
 			};
-			target.Geometry = DtoRead.Value<global::PrideZa.DataModel.Common.Geometry2D.Region2D>(context, source.Geometry, "css-component", "Geometry");
-			target.OriginalId = source.OriginalId;
-			target.Phase = source.Phase;
 			return target;
 		}
 

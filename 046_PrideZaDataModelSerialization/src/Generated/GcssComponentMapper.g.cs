@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Immutable;
 using PrideZa.DataModel.Collections;
-using PrideZa.DataModel.Primitives;
 using PrideZa.DataModel.Serialization;
 using PrideZa.DataModel.Serialization.Dto.Source.CrossSections;
 using __DomainNs_Source_CrossSections = global::PrideZa.DataModel.Source.CrossSections;
@@ -50,28 +49,28 @@ namespace PrideZa.DataModel.Serialization.Generated
 		/// <inheritdoc />
 		public __DomainNs_Source_CrossSections.GcssComponent ToDomain(GcssComponentDto_v1 source, IDtoRestoreContext context)
 		{
-			__DomainNs_Source_CrossSections.GcssComponent target = new __DomainNs_Source_CrossSections.GcssComponent()
+			__DomainNs_Source_CrossSections.GcssComponent target = new __DomainNs_Source_CrossSections.GcssComponent
 			{
 				Id = source.Id,
+				OriginalId = source.OriginalId,
+				Name = source.Name
+				?? throw new DtoFormatException("'gcss-component' is missing the required member 'Name'."),
+				Shape = null!,
+				InsertPointID = source.InsertPointID,
+				OffsetY = source.OffsetY,
+				OffsetZ = source.OffsetZ,
+				Rotation = source.Rotation,
+				InsertionPointRotation = source.InsertionPointRotation,
+				MirrorY = source.MirrorY,
+				MirrorZ = source.MirrorZ,
+				MeshSize = source.MeshSize,
+				ZeroPointID = source.ZeroPointID,
+				PrevComponentID = source.PrevComponentID,
+				NextComponentID = source.NextComponentID,
+				RelatedComponentID = source.RelatedComponentID,
+				CustomMeshSize = source.CustomMeshSize,
+				Material = null!,
 			};
-			target.OriginalId = source.OriginalId;
-			target.Name = source.Name
-				?? throw new DtoFormatException("'gcss-component' is missing the required member 'Name'.");
-			target.Shape = null!;
-			target.InsertPointID = source.InsertPointID;
-			target.OffsetY = source.OffsetY;
-			target.OffsetZ = source.OffsetZ;
-			target.Rotation = source.Rotation;
-			target.InsertionPointRotation = source.InsertionPointRotation;
-			target.MirrorY = source.MirrorY;
-			target.MirrorZ = source.MirrorZ;
-			target.MeshSize = source.MeshSize;
-			target.ZeroPointID = source.ZeroPointID;
-			target.PrevComponentID = source.PrevComponentID;
-			target.NextComponentID = source.NextComponentID;
-			target.RelatedComponentID = source.RelatedComponentID;
-			target.CustomMeshSize = source.CustomMeshSize;
-			target.Material = null!;
 			return target;
 		}
 

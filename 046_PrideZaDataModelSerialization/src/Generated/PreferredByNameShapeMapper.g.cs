@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Immutable;
 using PrideZa.DataModel.Collections;
-using PrideZa.DataModel.Primitives;
 using PrideZa.DataModel.Serialization;
 using PrideZa.DataModel.Serialization.Dto.Source.CrossSections.Shapes;
 using __DomainNs_Source_CrossSections_Shapes = global::PrideZa.DataModel.Source.CrossSections.Shapes;
@@ -37,15 +36,15 @@ namespace PrideZa.DataModel.Serialization.Generated
 		/// <inheritdoc />
 		public __DomainNs_Source_CrossSections_Shapes.PreferredByNameShape ToDomain(PreferredByNameShapeDto_v1 source, IDtoRestoreContext context)
 		{
-			__DomainNs_Source_CrossSections_Shapes.PreferredByNameShape target = new __DomainNs_Source_CrossSections_Shapes.PreferredByNameShape()
+			__DomainNs_Source_CrossSections_Shapes.PreferredByNameShape target = new __DomainNs_Source_CrossSections_Shapes.PreferredByNameShape
 			{
 				Id = source.Id,
+				PreferredByName = source.PreferredByName
+				?? throw new DtoFormatException("'preferred-by-name-shape' is missing the required member 'PreferredByName'."),
+				FallbackCrossSection = null!,
+				MirrorY = source.MirrorY,
+				MirrorZ = source.MirrorZ,
 			};
-			target.PreferredByName = source.PreferredByName
-				?? throw new DtoFormatException("'preferred-by-name-shape' is missing the required member 'PreferredByName'.");
-			target.FallbackCrossSection = null!;
-			target.MirrorY = source.MirrorY;
-			target.MirrorZ = source.MirrorZ;
 			return target;
 		}
 

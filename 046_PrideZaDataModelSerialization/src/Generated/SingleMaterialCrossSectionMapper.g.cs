@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Immutable;
 using PrideZa.DataModel.Collections;
-using PrideZa.DataModel.Primitives;
 using PrideZa.DataModel.Serialization;
 using PrideZa.DataModel.Serialization.Dto.Source.CrossSections;
 using __DomainNs_Source_CrossSections = global::PrideZa.DataModel.Source.CrossSections;
@@ -40,18 +39,18 @@ namespace PrideZa.DataModel.Serialization.Generated
 		/// <inheritdoc />
 		public __DomainNs_Source_CrossSections.SingleMaterialCrossSection ToDomain(SingleMaterialCrossSectionDto_v1 source, IDtoRestoreContext context)
 		{
-			__DomainNs_Source_CrossSections.SingleMaterialCrossSection target = new __DomainNs_Source_CrossSections.SingleMaterialCrossSection()
+			__DomainNs_Source_CrossSections.SingleMaterialCrossSection target = new __DomainNs_Source_CrossSections.SingleMaterialCrossSection
 			{
 				Id = source.Id,
 				Shape = null!,
 				Material = null!,
+				SourceIdToken = source.SourceIdToken,
+				Name = source.Name
+				?? throw new DtoFormatException("'single-material-cross-section' is missing the required member 'Name'."),
+				CrossSectionRotation = source.CrossSectionRotation,
+				IsInPrincipal = source.IsInPrincipal,
+				OriginalId = source.OriginalId,
 			};
-			((__DomainNs_Source_CrossSections.CrossSection)target).SourceIdToken = source.SourceIdToken;
-			((__DomainNs_Source_CrossSections.CrossSection)target).Name = source.Name
-				?? throw new DtoFormatException("'single-material-cross-section' is missing the required member 'Name'.");
-			((__DomainNs_Source_CrossSections.CrossSection)target).CrossSectionRotation = source.CrossSectionRotation;
-			((__DomainNs_Source_CrossSections.CrossSection)target).IsInPrincipal = source.IsInPrincipal;
-			((__DomainNs_Source_CrossSections.CrossSection)target).OriginalId = source.OriginalId;
 			return target;
 		}
 

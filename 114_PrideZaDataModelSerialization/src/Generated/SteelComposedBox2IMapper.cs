@@ -30,10 +30,10 @@ namespace PrideZa.DataModel.Serialization.Generated
             var entity = new SteelComposedBox2I
             {
                 Id = source.Id,
+                // The referenced profile may not be restored yet at this point, so the link is left
+                // empty and WireReferences fills it.
+                Subshape = null,
             };
-            // The referenced profile may not be restored yet at this point, so the link is left
-            // empty and WireReferences fills it.
-            entity.Subshape = null;
             return entity;
         }
 

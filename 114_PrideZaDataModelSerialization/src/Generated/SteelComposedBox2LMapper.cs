@@ -34,10 +34,10 @@ namespace PrideZa.DataModel.Serialization.Generated
             var entity = new SteelComposedBox2L
             {
                 Id = source.Id,
+                // The link is left null here because the referenced angle may not exist yet during
+                // this first pass.
+                Subshape = null,
             };
-            // The link is left null here because the referenced angle may not exist yet during
-            // this first pass.
-            entity.Subshape = null;
             return entity;
         }
 

@@ -34,10 +34,10 @@ namespace PrideZa.DataModel.Serialization.Generated
             var entity = new SteelComposedBox2U
             {
                 Id = source.Id,
+                // The link waits for WireReferences, since the referenced channel may be restored
+                // after this box.
+                Subshape = null,
             };
-            // The link waits for WireReferences, since the referenced channel may be restored
-            // after this box.
-            entity.Subshape = null;
             return entity;
         }
 

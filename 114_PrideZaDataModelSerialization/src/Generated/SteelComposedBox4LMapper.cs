@@ -34,10 +34,10 @@ namespace PrideZa.DataModel.Serialization.Generated
             var entity = new SteelComposedBox4L
             {
                 Id = source.Id,
+                // The link is left empty during creation and set in WireReferences once all entities
+                // exist.
+                Subshape = null,
             };
-            // The link is left empty during creation and set in WireReferences once all entities
-            // exist.
-            entity.Subshape = null;
             return entity;
         }
 

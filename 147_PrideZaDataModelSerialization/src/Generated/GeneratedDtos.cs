@@ -103,13 +103,13 @@ namespace PrideZa.DataModel.Serialization.Generated
 			var target = new ArcElement
 			{
 				Id = source.Id,
-				NodeOnArc = null!
+				NodeOnArc = null!,
+				SourceIdToken = source.SourceIdToken,
+				Name = source.Name ?? throw new DtoFormatException("'arc-element' is missing the required member 'Name'."),
+				StartNode = null!,
+				EndNode = null!,
+				LocalCoordinateSystem = DtoRead.Value<LocalCoordinateSystem>(context, source.LocalCoordinateSystem, "arc-element", "LocalCoordinateSystem"),
 			};
-			target.SourceIdToken = source.SourceIdToken;
-			target.Name = source.Name ?? throw new DtoFormatException("'arc-element' is missing the required member 'Name'.");
-			target.StartNode = null!;
-			target.EndNode = null!;
-			target.LocalCoordinateSystem = DtoRead.Value<LocalCoordinateSystem>(context, source.LocalCoordinateSystem, "arc-element", "LocalCoordinateSystem");
 			return target;
 		}
 
@@ -154,8 +154,8 @@ namespace PrideZa.DataModel.Serialization.Generated
 			var target = new CombiItemCombination
 			{
 				Id = source.Id,
+				Coeff = source.Coeff,
 			};
-			target.Coeff = source.Coeff;
 			return target;
 		}
 
@@ -194,9 +194,9 @@ namespace PrideZa.DataModel.Serialization.Generated
 			var target = new CombiItemLoadCase
 			{
 				Id = source.Id,
-				LoadCase = null!
+				LoadCase = null!,
+				Coeff = source.Coeff,
 			};
-			target.Coeff = source.Coeff;
 			return target;
 		}
 
@@ -316,13 +316,15 @@ namespace PrideZa.DataModel.Serialization.Generated
 
 		public InternalForces ToDomain(InternalForcesDto_v1 source, IDtoRestoreContext context)
 		{
-			var target = new InternalForces();
-			target.N = source.N;
-			target.Vy = source.Vy;
-			target.Vz = source.Vz;
-			target.Mx = source.Mx;
-			target.My = source.My;
-			target.Mz = source.Mz;
+			var target = new InternalForces
+			{
+				N = source.N,
+				Vy = source.Vy,
+				Vz = source.Vz,
+				Mx = source.Mx,
+				My = source.My,
+				Mz = source.Mz,
+			};
 			return target;
 		}
 	}
@@ -358,13 +360,13 @@ namespace PrideZa.DataModel.Serialization.Generated
 		{
 			var target = new LineElement
 			{
-				Id = source.Id
+				Id = source.Id,
+				SourceIdToken = source.SourceIdToken,
+				Name = source.Name ?? throw new DtoFormatException("'line-element' is missing the required member 'Name'."),
+				StartNode = null!,
+				EndNode = null!,
+				LocalCoordinateSystem = DtoRead.Value<LocalCoordinateSystem>(context, source.LocalCoordinateSystem, "line-element", "LocalCoordinateSystem"),
 			};
-			target.SourceIdToken = source.SourceIdToken;
-			target.Name = source.Name ?? throw new DtoFormatException("'line-element' is missing the required member 'Name'.");
-			target.StartNode = null!;
-			target.EndNode = null!;
-			target.LocalCoordinateSystem = DtoRead.Value<LocalCoordinateSystem>(context, source.LocalCoordinateSystem, "line-element", "LocalCoordinateSystem");
 			return target;
 		}
 

@@ -4,8 +4,6 @@ using PrideZa.DataModel;
 using PrideZa.DataModel.Collections;
 using PrideZa.DataModel.Common;
 using PrideZa.DataModel.Common.Geometry3D;
-using PrideZa.DataModel.IO.Dto;
-using PrideZa.DataModel.Material;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical.Entities;
 using PrideZa.DataModel.Source.Analytical;
@@ -83,17 +81,20 @@ namespace PrideZa.DataModel.Serialization.Generated
                 }
             }
 
-            LoadCase entity = new LoadCase { Id = source.Id };
-            entity.SourceIdToken = source.SourceIdToken;
-            // Name is the only required text; a record without it is rejected as malformed, while
-            // a missing Description becomes an empty string.
-            entity.Name = source.Name ?? throw new DtoFormatException("'load-case' is missing the required member 'Name'.");
-            entity.Description = source.Description ?? string.Empty;
-            entity.LoadCaseType = source.LoadCaseType;
-            entity.LoadCaseSubType = source.LoadCaseSubType;
-            entity.Variable = source.Variable;
-            entity.LoadsInPoint = loadsinpoint;
-            entity.LoadsOnSurface = loadsonsurface;
+            LoadCase entity = new LoadCase
+            {
+                Id = source.Id,
+                SourceIdToken = source.SourceIdToken,
+                // Name is the only required text; a record without it is rejected as malformed, while
+                // a missing Description becomes an empty string.
+                Name = source.Name ?? throw new DtoFormatException("'load-case' is missing the required member 'Name'."),
+                Description = source.Description ?? string.Empty,
+                LoadCaseType = source.LoadCaseType,
+                LoadCaseSubType = source.LoadCaseSubType,
+                Variable = source.Variable,
+                LoadsInPoint = loadsinpoint,
+                LoadsOnSurface = loadsonsurface,
+            };
             return entity;
         }
 

@@ -4,8 +4,6 @@ using PrideZa.DataModel;
 using PrideZa.DataModel.Collections;
 using PrideZa.DataModel.Common;
 using PrideZa.DataModel.Common.Geometry3D;
-using PrideZa.DataModel.IO.Dto;
-using PrideZa.DataModel.Material;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical.Entities;
 using PrideZa.DataModel.Source.Analytical;
@@ -62,15 +60,18 @@ namespace PrideZa.DataModel.Serialization.Generated
                 }
             }
 
-            LoadCombination entity = new LoadCombination { Id = source.Id };
-            entity.SourceIdToken = source.SourceIdToken;
-            // A missing Name makes the load fail, while a missing Description is turned into an
-            // empty string.
-            entity.Name = source.Name ?? throw new DtoFormatException("'load-combination' is missing the required member 'Name'.");
-            entity.Description = source.Description ?? string.Empty;
-            entity.LoadCombiItems = loadcombiitems;
-            entity.CombiType = source.CombiType;
-            entity.CombiCalculationType = source.CombiCalculationType;
+            LoadCombination entity = new LoadCombination
+            {
+                Id = source.Id,
+                SourceIdToken = source.SourceIdToken,
+                // A missing Name makes the load fail, while a missing Description is turned into an
+                // empty string.
+                Name = source.Name ?? throw new DtoFormatException("'load-combination' is missing the required member 'Name'."),
+                Description = source.Description ?? string.Empty,
+                LoadCombiItems = loadcombiitems,
+                CombiType = source.CombiType,
+                CombiCalculationType = source.CombiCalculationType,
+            };
             return entity;
         }
 

@@ -3,8 +3,6 @@ using PrideZa.DataModel;
 using PrideZa.DataModel.Collections;
 using PrideZa.DataModel.Common;
 using PrideZa.DataModel.Common.Geometry3D;
-using PrideZa.DataModel.IO.Dto;
-using PrideZa.DataModel.Material;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical.Entities;
 using PrideZa.DataModel.Source.Analytical;
@@ -49,20 +47,23 @@ namespace PrideZa.DataModel.Serialization.Generated
 
         public LoadGroup ToDomain(LoadGroupDto_v1 source, IDtoRestoreContext context)
         {
-            LoadGroup entity = new LoadGroup { Id = source.Id };
-            // Name is required; a group with a null Name is rejected with DtoFormatException.
-            entity.Name = source.Name ?? throw new DtoFormatException("'load-group' is missing the required member 'Name'.");
-            entity.Relation = source.Relation;
-            entity.GroupType = source.GroupType;
-            // The factors are copied exactly as stored, with no range check, so an out-of-range
-            // value loads unchanged.
-            entity.GammaQ = source.GammaQ;
-            entity.Dzeta = source.Dzeta;
-            entity.GammaGInf = source.GammaGInf;
-            entity.GammaGSup = source.GammaGSup;
-            entity.Psi0 = source.Psi0;
-            entity.Psi1 = source.Psi1;
-            entity.Psi2 = source.Psi2;
+            LoadGroup entity = new LoadGroup
+            {
+                Id = source.Id,
+                // Name is required; a group with a null Name is rejected with DtoFormatException.
+                Name = source.Name ?? throw new DtoFormatException("'load-group' is missing the required member 'Name'."),
+                Relation = source.Relation,
+                GroupType = source.GroupType,
+                // The factors are copied exactly as stored, with no range check, so an out-of-range
+                // value loads unchanged.
+                GammaQ = source.GammaQ,
+                Dzeta = source.Dzeta,
+                GammaGInf = source.GammaGInf,
+                GammaGSup = source.GammaGSup,
+                Psi0 = source.Psi0,
+                Psi1 = source.Psi1,
+                Psi2 = source.Psi2,
+            };
             return entity;
         }
 

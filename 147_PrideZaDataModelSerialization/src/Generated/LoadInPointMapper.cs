@@ -3,8 +3,6 @@ using PrideZa.DataModel;
 using PrideZa.DataModel.Collections;
 using PrideZa.DataModel.Common;
 using PrideZa.DataModel.Common.Geometry3D;
-using PrideZa.DataModel.IO.Dto;
-using PrideZa.DataModel.Material;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical.Entities;
 using PrideZa.DataModel.Source.Analytical;
@@ -47,17 +45,20 @@ namespace PrideZa.DataModel.Serialization.Generated
 
         public LoadInPoint ToDomain(LoadInPointDto_v1 source, IDtoRestoreContext context)
         {
-            LoadInPoint entity = new LoadInPoint { Id = source.Id };
-            entity.Fx = source.Fx;
-            entity.Fy = source.Fy;
-            entity.Fz = source.Fz;
-            entity.Mx = source.Mx;
-            entity.My = source.My;
-            entity.Mz = source.Mz;
-            entity.LoadCoordSystem = source.LoadCoordSystem;
-            // DtoRead.Value is given the type key and the member name, which lets a bad or missing
-            // point be reported by where it occurs.
-            entity.Point = DtoRead.Value<Point3D>(context, source.Point, "load-in-point", "Point");
+            LoadInPoint entity = new LoadInPoint
+            {
+                Id = source.Id,
+                Fx = source.Fx,
+                Fy = source.Fy,
+                Fz = source.Fz,
+                Mx = source.Mx,
+                My = source.My,
+                Mz = source.Mz,
+                LoadCoordSystem = source.LoadCoordSystem,
+                // DtoRead.Value is given the type key and the member name, which lets a bad or missing
+                // point be reported by where it occurs.
+                Point = DtoRead.Value<Point3D>(context, source.Point, "load-in-point", "Point"),
+            };
             return entity;
         }
 

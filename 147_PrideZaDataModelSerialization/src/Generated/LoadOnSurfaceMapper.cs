@@ -3,8 +3,6 @@ using PrideZa.DataModel;
 using PrideZa.DataModel.Collections;
 using PrideZa.DataModel.Common;
 using PrideZa.DataModel.Common.Geometry3D;
-using PrideZa.DataModel.IO.Dto;
-using PrideZa.DataModel.Material;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical.Entities;
 using PrideZa.DataModel.Source.Analytical;
@@ -43,14 +41,17 @@ namespace PrideZa.DataModel.Serialization.Generated
 
         public LoadOnSurface ToDomain(LoadOnSurfaceDto_v1 source, IDtoRestoreContext context)
         {
-            LoadOnSurface entity = new LoadOnSurface { Id = source.Id };
-            entity.Fx = source.Fx;
-            entity.Fy = source.Fy;
-            entity.Fz = source.Fz;
-            entity.LoadCoordSystem = source.LoadCoordSystem;
-            // The type key and member name go to DtoRead so that a failure to read the region
-            // names where it happened.
-            entity.LoadedSurface = DtoRead.Value<Region3D>(context, source.LoadedSurface, "load-on-surface", "LoadedSurface");
+            LoadOnSurface entity = new LoadOnSurface
+            {
+                Id = source.Id,
+                Fx = source.Fx,
+                Fy = source.Fy,
+                Fz = source.Fz,
+                LoadCoordSystem = source.LoadCoordSystem,
+                // The type key and member name go to DtoRead so that a failure to read the region
+                // names where it happened.
+                LoadedSurface = DtoRead.Value<Region3D>(context, source.LoadedSurface, "load-on-surface", "LoadedSurface"),
+            };
             return entity;
         }
 

@@ -4,14 +4,13 @@ using PrideZa.DataModel;
 using PrideZa.DataModel.Collections;
 using PrideZa.DataModel.Common;
 using PrideZa.DataModel.Common.Geometry3D;
-using PrideZa.DataModel.IO.Dto;
-using PrideZa.DataModel.Material;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical.Entities;
 using PrideZa.DataModel.Source.Analytical;
 using PrideZa.DataModel.Source.Analytical.Entities;
 using PrideZa.DataModel.Source.CrossSections;
 using PrideZa.DataModel.Source.Materials;
+using Element1D = PrideZa.DataModel.Source.Analytical.Entities.Element1D;
 
 namespace PrideZa.DataModel.Serialization.Generated
 {
@@ -66,22 +65,25 @@ namespace PrideZa.DataModel.Serialization.Generated
                 }
             }
 
-            Member1D entity = new Member1D { Id = source.Id };
-            entity.SourceIdToken = source.SourceIdToken;
-            entity.Name = source.Name ?? throw new DtoFormatException("'member-1d' is missing the required member 'Name'.");
-            entity.Elements = elements;
-            // Left null here and set in WireReferences, which runs once the cross-section can be
-            // found by Id.
-            entity.CrossSection = null;
-            entity.RotationLcsX = source.RotationLcsX;
-            entity.MirrorY = source.MirrorY;
-            entity.MirrorZ = source.MirrorZ;
-            // The member name is passed to DtoRead so that a bad begin or end vector is reported
-            // separately.
-            entity.EccentricityBegin = DtoRead.Value<Vector3D>(context, source.EccentricityBegin, "member-1d", "EccentricityBegin");
-            entity.EccentricityEnd = DtoRead.Value<Vector3D>(context, source.EccentricityEnd, "member-1d", "EccentricityEnd");
-            entity.EccentricityReference = source.EccentricityReference;
-            entity.InsertionPoint = source.InsertionPoint;
+            Member1D entity = new Member1D
+            {
+                Id = source.Id,
+                SourceIdToken = source.SourceIdToken,
+                Name = source.Name ?? throw new DtoFormatException("'member-1d' is missing the required member 'Name'."),
+                Elements = elements,
+                // Left null here and set in WireReferences, which runs once the cross-section can be
+                // found by Id.
+                CrossSection = null,
+                RotationLcsX = source.RotationLcsX,
+                MirrorY = source.MirrorY,
+                MirrorZ = source.MirrorZ,
+                // The member name is passed to DtoRead so that a bad begin or end vector is reported
+                // separately.
+                EccentricityBegin = DtoRead.Value<Vector3D>(context, source.EccentricityBegin, "member-1d", "EccentricityBegin"),
+                EccentricityEnd = DtoRead.Value<Vector3D>(context, source.EccentricityEnd, "member-1d", "EccentricityEnd"),
+                EccentricityReference = source.EccentricityReference,
+                InsertionPoint = source.InsertionPoint,
+            };
             return entity;
         }
 

@@ -4,8 +4,6 @@ using PrideZa.DataModel;
 using PrideZa.DataModel.Collections;
 using PrideZa.DataModel.Common;
 using PrideZa.DataModel.Common.Geometry3D;
-using PrideZa.DataModel.IO.Dto;
-using PrideZa.DataModel.Material;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical.Entities;
 using PrideZa.DataModel.Source.Analytical;
@@ -74,11 +72,14 @@ namespace PrideZa.DataModel.Serialization.Generated
                 }
             }
 
-            Member2D entity = new Member2D { Id = source.Id };
-            entity.SourceIdToken = source.SourceIdToken;
-            entity.Name = source.Name ?? throw new DtoFormatException("'member-2d' is missing the required member 'Name'.");
-            entity.Elements2D = elements2d;
-            entity.Members1D = members1d;
+            Member2D entity = new Member2D
+            {
+                Id = source.Id,
+                SourceIdToken = source.SourceIdToken,
+                Name = source.Name ?? throw new DtoFormatException("'member-2d' is missing the required member 'Name'."),
+                Elements2D = elements2d,
+                Members1D = members1d,
+            };
             return entity;
         }
 

@@ -4,8 +4,6 @@ using PrideZa.DataModel;
 using PrideZa.DataModel.Collections;
 using PrideZa.DataModel.Common;
 using PrideZa.DataModel.Common.Geometry3D;
-using PrideZa.DataModel.IO.Dto;
-using PrideZa.DataModel.Material;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical.Entities;
 using PrideZa.DataModel.Source.Analytical;
@@ -90,11 +88,14 @@ namespace PrideZa.DataModel.Serialization.Generated
                 }
             }
 
-            ResultsOnElement entity = new ResultsOnElement { Id = source.Id };
-            entity.Loadings = loadings;
-            entity.SectionCount = source.SectionCount;
-            entity.PositionsOnElement = positionsonelement;
-            entity.Values = values;
+            ResultsOnElement entity = new ResultsOnElement
+            {
+                Id = source.Id,
+                Loadings = loadings,
+                SectionCount = source.SectionCount,
+                PositionsOnElement = positionsonelement,
+                Values = values,
+            };
             return entity;
         }
 

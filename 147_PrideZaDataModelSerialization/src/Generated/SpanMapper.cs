@@ -1,11 +1,8 @@
 using System;
 using PrideZa.DataModel.Common.Enums;
-using PrideZa.DataModel.Geometry3D;
-using PrideZa.DataModel.Identity;
 using PrideZa.DataModel.Serialization;
 using PrideZa.DataModel.Serialization.Dto;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical.Entities;
-using PrideZa.DataModel.Serialization.Mapping;
 using PrideZa.DataModel.Source.Analytical.Entities;
 using PrideZa.DataModel.Source.CrossSections;
 

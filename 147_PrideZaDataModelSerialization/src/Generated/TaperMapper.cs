@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using PrideZa.DataModel.Collections;
-using PrideZa.DataModel.Geometry3D;
-using PrideZa.DataModel.Identity;
 using PrideZa.DataModel.Serialization;
 using PrideZa.DataModel.Serialization.Dto;
 using PrideZa.DataModel.Serialization.Dto.Source.Analytical.Entities;
-using PrideZa.DataModel.Serialization.Mapping;
 using PrideZa.DataModel.Source.Analytical.Entities;
 
 #nullable enable

@@ -5,16 +5,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text.Json;
 using PrideZa.DataModel.Serialization;
 using PrideZa.DataModel.Serialization.Dto;
-using PrideZa.DataModel.Serialization.Dto.Member;
-using PrideZa.DataModel.Serialization.Dto.Geometry;
-using PrideZa.DataModel.Serialization.Dto.CrossSection;
-using PrideZa.DataModel.Serialization.Dto.Loading;
-using PrideZa.DataModel.Serialization.Dto.Connection;
-using PrideZa.DataModel.Serialization.Dto.Reinforcement;
 using PrideZa.DataModel.Serialization.Dto.Materials;
 using PrideZa.DataModel.Serialization.Dto.Materials.BoltGrade;
-using DomainGeometry = PrideZa.DataModel.Geometry;
-using DomainCS = PrideZa.DataModel.CrossSection;
 using DomainMat = PrideZa.DataModel.Materials;
 
 /// <inheritdoc cref="IEntityDtoMapper"/>
@@ -73,29 +65,28 @@ internal sealed class MaterialBoltGradeHKGMapper
 			Ps = source.Ps,
 			Pbb = source.Pbb,
 			Pt = source.Pt,
+			// Step 2: set scalars
+			Fub = source.Fub,
+			// Ps, Pbb and Pt are set in the object initializer together with Id, while the remaining
+			// scalars follow here. Fyb and Elongation are copied as stored, with no range check
+			// against Fub.
+			Fyb = source.Fyb,
+			Elongation = source.Elongation,
+			// Name is the only member whose absence fails the load. A null Name throws
+			// DtoFormatException naming this type id, and the partly built object is discarded. An
+			// empty string is not null, so it passes through unchanged.
+			Name = source.Name ?? throw new DtoFormatException("'materials-material-bolt-grade-hkg' is missing the required member 'Name'."),
+			E = source.E,
+			Poisson = source.Poisson,
+			UnitMass = source.UnitMass,
+			SpecificHeatCapacity = source.SpecificHeatCapacity,
+			ThermalExpansion = source.ThermalExpansion,
+			// Thermal and elastic values are restored exactly as saved. A zero or negative value is
+			// accepted here; nothing in this method validates physical ranges.
+			ThermalConductivity = source.ThermalConductivity,
+			IsDefaultMaterial = source.IsDefaultMaterial,
+			Origin = source.Origin,
 		};
-
-		// Step 2: set scalars
-		domain.Fub = source.Fub;
-		// Ps, Pbb and Pt are set in the object initializer together with Id, while the remaining
-		// scalars follow here. Fyb and Elongation are copied as stored, with no range check
-		// against Fub.
-		domain.Fyb = source.Fyb;
-		domain.Elongation = source.Elongation;
-		// Name is the only member whose absence fails the load. A null Name throws
-		// DtoFormatException naming this type id, and the partly built object is discarded. An
-		// empty string is not null, so it passes through unchanged.
-		domain.Name = source.Name ?? throw new DtoFormatException("'materials-material-bolt-grade-hkg' is missing the required member 'Name'.");
-		domain.E = source.E;
-		domain.Poisson = source.Poisson;
-		domain.UnitMass = source.UnitMass;
-		domain.SpecificHeatCapacity = source.SpecificHeatCapacity;
-		domain.ThermalExpansion = source.ThermalExpansion;
-		// Thermal and elastic values are restored exactly as saved. A zero or negative value is
-		// accepted here; nothing in this method validates physical ranges.
-		domain.ThermalConductivity = source.ThermalConductivity;
-		domain.IsDefaultMaterial = source.IsDefaultMaterial;
-		domain.Origin = source.Origin;
 		return domain;
 	}
 

@@ -5,16 +5,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text.Json;
 using PrideZa.DataModel.Serialization;
 using PrideZa.DataModel.Serialization.Dto;
-using PrideZa.DataModel.Serialization.Dto.Member;
-using PrideZa.DataModel.Serialization.Dto.Geometry;
-using PrideZa.DataModel.Serialization.Dto.CrossSection;
-using PrideZa.DataModel.Serialization.Dto.Loading;
-using PrideZa.DataModel.Serialization.Dto.Connection;
-using PrideZa.DataModel.Serialization.Dto.Reinforcement;
 using PrideZa.DataModel.Serialization.Dto.Materials;
 using PrideZa.DataModel.Serialization.Dto.Materials.BoltGrade;
-using DomainGeometry = PrideZa.DataModel.Geometry;
-using DomainCS = PrideZa.DataModel.CrossSection;
 using DomainMat = PrideZa.DataModel.Materials;
 
 /// <inheritdoc cref="IEntityDtoMapper"/>
@@ -67,29 +59,28 @@ internal sealed class MaterialBoltGradeRUSMapper
 		var domain = new PrideZa.DataModel.Materials.BoltGrade.MaterialBoltGradeRUS
 		{
 			Id = source.Id,
+			// Step 2: set scalars
+			Fub = source.Fub,
+			// Scalars are assigned after construction, not in the initializer, so only Id is set
+			// during object creation. Fyb and Elongation are copied as stored; no range or ordering
+			// check against Fub is made on load.
+			Fyb = source.Fyb,
+			Elongation = source.Elongation,
+			// Name is the only member whose absence fails the load. A null Name throws
+			// DtoFormatException naming this type id, and the partly built object is discarded. An
+			// empty string is not null, so it passes through unchanged.
+			Name = source.Name ?? throw new DtoFormatException("'materials-material-bolt-grade-rus' is missing the required member 'Name'."),
+			E = source.E,
+			Poisson = source.Poisson,
+			UnitMass = source.UnitMass,
+			SpecificHeatCapacity = source.SpecificHeatCapacity,
+			ThermalExpansion = source.ThermalExpansion,
+			// Thermal and elastic values are restored exactly as saved. A zero or negative value is
+			// accepted here; nothing in this method validates physical ranges.
+			ThermalConductivity = source.ThermalConductivity,
+			IsDefaultMaterial = source.IsDefaultMaterial,
+			Origin = source.Origin,
 		};
-
-		// Step 2: set scalars
-		domain.Fub = source.Fub;
-		// Scalars are assigned after construction, not in the initializer, so only Id is set
-		// during object creation. Fyb and Elongation are copied as stored; no range or ordering
-		// check against Fub is made on load.
-		domain.Fyb = source.Fyb;
-		domain.Elongation = source.Elongation;
-		// Name is the only member whose absence fails the load. A null Name throws
-		// DtoFormatException naming this type id, and the partly built object is discarded. An
-		// empty string is not null, so it passes through unchanged.
-		domain.Name = source.Name ?? throw new DtoFormatException("'materials-material-bolt-grade-rus' is missing the required member 'Name'.");
-		domain.E = source.E;
-		domain.Poisson = source.Poisson;
-		domain.UnitMass = source.UnitMass;
-		domain.SpecificHeatCapacity = source.SpecificHeatCapacity;
-		domain.ThermalExpansion = source.ThermalExpansion;
-		// Thermal and elastic values are restored exactly as saved. A zero or negative value is
-		// accepted here; nothing in this method validates physical ranges.
-		domain.ThermalConductivity = source.ThermalConductivity;
-		domain.IsDefaultMaterial = source.IsDefaultMaterial;
-		domain.Origin = source.Origin;
 		return domain;
 	}
 

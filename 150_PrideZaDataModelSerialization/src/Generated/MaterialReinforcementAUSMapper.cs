@@ -45,24 +45,26 @@ namespace PrideZa.DataModel.Serialization.Generated
 
         public MaterialReinforcementAUS ToDomain(MaterialReinforcementAUSDto_v1 source, IDtoRestoreContext context)
         {
-            var entity = new MaterialReinforcementAUS();
-            entity.Id = source.Id;
-            entity.Fsy = source.Fsy;
-            entity.Fsu = source.Fsu;
-            entity.EpsilonSy = source.EpsilonSy;
-            entity.EpsilonSu = source.EpsilonSu;
-            entity.DuctilityClass = source.DuctilityClass;
-            entity.DiagramType = source.DiagramType;
-            entity.BarSurface = source.BarSurface;
-            entity.Name = source.Name ?? throw new DtoFormatException("'materials-material-reinforcement-aus' is missing the required member 'Name'.");
-            entity.E = source.E;
-            entity.Poisson = source.Poisson;
-            entity.UnitMass = source.UnitMass;
-            entity.SpecificHeatCapacity = source.SpecificHeatCapacity;
-            entity.ThermalExpansion = source.ThermalExpansion;
-            entity.ThermalConductivity = source.ThermalConductivity;
-            entity.IsDefaultMaterial = source.IsDefaultMaterial;
-            entity.Origin = source.Origin;
+            var entity = new MaterialReinforcementAUS
+            {
+                Id = source.Id,
+                Fsy = source.Fsy,
+                Fsu = source.Fsu,
+                EpsilonSy = source.EpsilonSy,
+                EpsilonSu = source.EpsilonSu,
+                DuctilityClass = source.DuctilityClass,
+                DiagramType = source.DiagramType,
+                BarSurface = source.BarSurface,
+                Name = source.Name ?? throw new DtoFormatException("'materials-material-reinforcement-aus' is missing the required member 'Name'."),
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeatCapacity,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
+                Origin = source.Origin,
+            };
             return entity;
         }
 

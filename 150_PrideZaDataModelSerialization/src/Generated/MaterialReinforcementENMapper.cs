@@ -49,27 +49,29 @@ namespace PrideZa.DataModel.Serialization.Generated
 
         public MaterialReinforcementEN ToDomain(MaterialReinforcementENDto_v1 source, IDtoRestoreContext context)
         {
-            var entity = new MaterialReinforcementEN();
-            entity.Id = source.Id;
-            entity.Type = source.Type;
-            entity.Fabrication = source.Fabrication;
-            entity.Class = source.Class;
-            entity.Epsuk = source.Epsuk;
-            entity.CoeffFtkByFyk = source.CoeffFtkByFyk;
-            entity.Ftk = source.Ftk;
-            entity.Fyk = source.Fyk;
-            entity.DiagramType = source.DiagramType;
-            entity.UserDiagram = DtoRead.Value<Polygon2D>(context, source.UserDiagram, "materials-material-reinforcement-en", "UserDiagram");
-            entity.BarSurface = source.BarSurface;
-            entity.Name = source.Name ?? throw new DtoFormatException("'materials-material-reinforcement-en' is missing the required member 'Name'.");
-            entity.E = source.E;
-            entity.Poisson = source.Poisson;
-            entity.UnitMass = source.UnitMass;
-            entity.SpecificHeatCapacity = source.SpecificHeatCapacity;
-            entity.ThermalExpansion = source.ThermalExpansion;
-            entity.ThermalConductivity = source.ThermalConductivity;
-            entity.IsDefaultMaterial = source.IsDefaultMaterial;
-            entity.Origin = source.Origin;
+            var entity = new MaterialReinforcementEN
+            {
+                Id = source.Id,
+                Type = source.Type,
+                Fabrication = source.Fabrication,
+                Class = source.Class,
+                Epsuk = source.Epsuk,
+                CoeffFtkByFyk = source.CoeffFtkByFyk,
+                Ftk = source.Ftk,
+                Fyk = source.Fyk,
+                DiagramType = source.DiagramType,
+                UserDiagram = DtoRead.Value<Polygon2D>(context, source.UserDiagram, "materials-material-reinforcement-en", "UserDiagram"),
+                BarSurface = source.BarSurface,
+                Name = source.Name ?? throw new DtoFormatException("'materials-material-reinforcement-en' is missing the required member 'Name'."),
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeatCapacity,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
+                Origin = source.Origin,
+            };
             return entity;
         }
 

@@ -42,21 +42,23 @@ namespace PrideZa.DataModel.Serialization.Generated
 
         public MaterialReinforcementGFRP ToDomain(MaterialReinforcementGFRPDto_v1 source, IDtoRestoreContext context)
         {
-            var entity = new MaterialReinforcementGFRP();
-            entity.Id = source.Id;
-            entity.FFk0 = source.FFk0;
-            entity.FFk = source.FFk;
-            entity.EpsUls = source.EpsUls;
-            entity.BarSurface = source.BarSurface;
-            entity.Name = source.Name ?? throw new DtoFormatException("'material-reinforcement-gfrp' is missing the required member 'Name'.");
-            entity.E = source.E;
-            entity.Poisson = source.Poisson;
-            entity.UnitMass = source.UnitMass;
-            entity.SpecificHeatCapacity = source.SpecificHeatCapacity;
-            entity.ThermalExpansion = source.ThermalExpansion;
-            entity.ThermalConductivity = source.ThermalConductivity;
-            entity.IsDefaultMaterial = source.IsDefaultMaterial;
-            entity.Origin = source.Origin;
+            var entity = new MaterialReinforcementGFRP
+            {
+                Id = source.Id,
+                FFk0 = source.FFk0,
+                FFk = source.FFk,
+                EpsUls = source.EpsUls,
+                BarSurface = source.BarSurface,
+                Name = source.Name ?? throw new DtoFormatException("'material-reinforcement-gfrp' is missing the required member 'Name'."),
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeatCapacity,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
+                Origin = source.Origin,
+            };
             return entity;
         }
 

@@ -48,27 +48,29 @@ namespace PrideZa.DataModel.Serialization.Generated
 
         public MaterialReinforcementSIA ToDomain(MaterialReinforcementSIADto_v1 source, IDtoRestoreContext context)
         {
-            var entity = new MaterialReinforcementSIA();
-            entity.Id = source.Id;
-            entity.Type = source.Type;
-            entity.Fabrication = source.Fabrication;
-            entity.Class = source.Class;
-            entity.Fsk = source.Fsk;
-            entity.Ftk = source.Ftk;
-            entity.Epsuk = source.Epsuk;
-            entity.Epsud = source.Epsud;
-            entity.CoeffKs = source.CoeffKs;
-            entity.DiagramType = source.DiagramType;
-            entity.BarSurface = source.BarSurface;
-            entity.Name = source.Name ?? throw new DtoFormatException("'material-reinforcement-sia' is missing the required member 'Name'.");
-            entity.E = source.E;
-            entity.Poisson = source.Poisson;
-            entity.UnitMass = source.UnitMass;
-            entity.SpecificHeatCapacity = source.SpecificHeatCapacity;
-            entity.ThermalExpansion = source.ThermalExpansion;
-            entity.ThermalConductivity = source.ThermalConductivity;
-            entity.IsDefaultMaterial = source.IsDefaultMaterial;
-            entity.Origin = source.Origin;
+            var entity = new MaterialReinforcementSIA
+            {
+                Id = source.Id,
+                Type = source.Type,
+                Fabrication = source.Fabrication,
+                Class = source.Class,
+                Fsk = source.Fsk,
+                Ftk = source.Ftk,
+                Epsuk = source.Epsuk,
+                Epsud = source.Epsud,
+                CoeffKs = source.CoeffKs,
+                DiagramType = source.DiagramType,
+                BarSurface = source.BarSurface,
+                Name = source.Name ?? throw new DtoFormatException("'material-reinforcement-sia' is missing the required member 'Name'."),
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeatCapacity,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
+                Origin = source.Origin,
+            };
             return entity;
         }
 

@@ -42,21 +42,23 @@ namespace PrideZa.DataModel.Serialization.Generated
 
         public MaterialReinforcementUSA ToDomain(MaterialReinforcementUSADto_v1 source, IDtoRestoreContext context)
         {
-            var entity = new MaterialReinforcementUSA();
-            entity.Id = source.Id;
-            entity.Epssu = source.Epssu;
-            entity.Fy = source.Fy;
-            entity.Fu = source.Fu;
-            entity.BarSurface = source.BarSurface;
-            entity.Name = source.Name ?? throw new DtoFormatException("'materials-material-reinforcement-usa' is missing the required member 'Name'.");
-            entity.E = source.E;
-            entity.Poisson = source.Poisson;
-            entity.UnitMass = source.UnitMass;
-            entity.SpecificHeatCapacity = source.SpecificHeatCapacity;
-            entity.ThermalExpansion = source.ThermalExpansion;
-            entity.ThermalConductivity = source.ThermalConductivity;
-            entity.IsDefaultMaterial = source.IsDefaultMaterial;
-            entity.Origin = source.Origin;
+            var entity = new MaterialReinforcementUSA
+            {
+                Id = source.Id,
+                Epssu = source.Epssu,
+                Fy = source.Fy,
+                Fu = source.Fu,
+                BarSurface = source.BarSurface,
+                Name = source.Name ?? throw new DtoFormatException("'materials-material-reinforcement-usa' is missing the required member 'Name'."),
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeatCapacity,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
+                Origin = source.Origin,
+            };
             return entity;
         }
 

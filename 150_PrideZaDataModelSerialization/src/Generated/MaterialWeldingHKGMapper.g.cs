@@ -41,18 +41,18 @@ internal sealed class MaterialWeldingHKGMapper : IEntityDtoMapper<MaterialWeldin
         {
             Id = source.Id,
             EnElectrode = source.EnElectrode,
+            Fy = source.Fy,
+            Fu = source.Fu,
+            Name = source.Name ?? throw new DtoFormatException("'materials-material-welding-hkg' is missing the required member 'Name'."),
+            E = source.E,
+            Poisson = source.Poisson,
+            UnitMass = source.UnitMass,
+            SpecificHeatCapacity = source.SpecificHeatCapacity,
+            ThermalExpansion = source.ThermalExpansion,
+            ThermalConductivity = source.ThermalConductivity,
+            IsDefaultMaterial = source.IsDefaultMaterial,
+            Origin = source.Origin,
         };
-        entity.Fy = source.Fy;
-        entity.Fu = source.Fu;
-        entity.Name = source.Name ?? throw new DtoFormatException("'materials-material-welding-hkg' is missing the required member 'Name'.");
-        entity.E = source.E;
-        entity.Poisson = source.Poisson;
-        entity.UnitMass = source.UnitMass;
-        entity.SpecificHeatCapacity = source.SpecificHeatCapacity;
-        entity.ThermalExpansion = source.ThermalExpansion;
-        entity.ThermalConductivity = source.ThermalConductivity;
-        entity.IsDefaultMaterial = source.IsDefaultMaterial;
-        entity.Origin = source.Origin;
         return entity;
     }
 

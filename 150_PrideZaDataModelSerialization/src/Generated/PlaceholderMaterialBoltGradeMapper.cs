@@ -36,20 +36,20 @@ namespace PrideZa.DataModel.Serialization.Generated
         {
             var entity = new PrideZa.DataModel.Materials.BoltGrade.PlaceholderMaterialBoltGrade
             {
-                Id = source.Id
+                Id = source.Id,
+                Fub = source.Fub,
+                Fyb = source.Fyb,
+                Elongation = source.Elongation,
+                Name = source.Name ?? throw new DtoFormatException("'materials-material-bolt-grade-placeholder' is missing the required member 'Name'."),
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeatCapacity,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
+                Origin = source.Origin,
             };
-            entity.Fub = source.Fub;
-            entity.Fyb = source.Fyb;
-            entity.Elongation = source.Elongation;
-            entity.Name = source.Name ?? throw new DtoFormatException("'materials-material-bolt-grade-placeholder' is missing the required member 'Name'.");
-            entity.E = source.E;
-            entity.Poisson = source.Poisson;
-            entity.UnitMass = source.UnitMass;
-            entity.SpecificHeatCapacity = source.SpecificHeatCapacity;
-            entity.ThermalExpansion = source.ThermalExpansion;
-            entity.ThermalConductivity = source.ThermalConductivity;
-            entity.IsDefaultMaterial = source.IsDefaultMaterial;
-            entity.Origin = source.Origin;
             return entity;
         }
         public void WireReferences(PrideZa.DataModel.Materials.BoltGrade.PlaceholderMaterialBoltGrade entity, PrideZa.DataModel.Serialization.Dto.Materials.BoltGrade.PlaceholderMaterialBoltGradeDto_v1 source)

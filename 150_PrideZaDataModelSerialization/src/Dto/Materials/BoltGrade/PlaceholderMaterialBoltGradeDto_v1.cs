@@ -11,7 +11,7 @@ using PrideZa.DataModel.Serialization.Generated;
 
 namespace PrideZa.DataModel.Serialization.Dto.Materials.BoltGrade
 {
-    internal sealed class PlaceholderMaterialBoltGradeDto_v1 : PrideZa.DataModel.Serialization.Dto.EntityDto
+    internal sealed class PlaceholderMaterialBoltGradeDto_v1 : PrideZa.DataModel.Serialization.EntityDto
     {
         public override string TypeId => "materials-material-bolt-grade-placeholder";
         public override int Version => 1;

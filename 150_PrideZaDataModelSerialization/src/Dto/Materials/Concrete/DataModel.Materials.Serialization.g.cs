@@ -8,9 +8,10 @@ namespace PrideZa.DataModel.Serialization.Dto.Materials.Concrete
     /// <summary>
     /// DTO v1 for the 'materials-material-concrete-aus' entity.
     /// </summary>
-    public sealed record MaterialConcreteAUSDto_v1
+    internal sealed class MaterialConcreteAUSDto_v1 : EntityDto
     {
-        public int? Id { get; init; }
+        public override string TypeId => "materials-material-concrete-aus";
+        public override int Version => 1;
         public bool CalculateDependentValues { get; init; }
         public double Fc { get; init; }
         public string Name { get; init; } = null!;
@@ -21,12 +22,12 @@ namespace PrideZa.DataModel.Serialization.Dto.Materials.Concrete
         public double ThermalExpansion { get; init; }
         public double ThermalConductivity { get; init; }
         public bool IsDefaultMaterial { get; init; }
-        public object? Origin { get; init; }
-        public double? Fcc { get; init; }
-        public double? Fcm { get; init; }
-        public double? EpsilonCp { get; init; }
-        public double? Fct { get; init; }
-        public double? Fctf { get; init; }
+        public PrideZa.DataModel.Common.EntityOrigin Origin { get; init; }
+        public double Fcc { get; init; }
+        public double Fcm { get; init; }
+        public double EpsilonCp { get; init; }
+        public double Fct { get; init; }
+        public double Fctf { get; init; }
     }
 }
 
@@ -100,9 +101,10 @@ namespace PrideZa.DataModel.Serialization.Dto.Materials.Concrete
     /// <summary>
     /// DTO v1 for the 'materials-material-concrete-can' entity.
     /// </summary>
-    public sealed record MaterialConcreteCANDto_v1
+    internal sealed class MaterialConcreteCANDto_v1 : EntityDto
     {
-        public int? Id { get; init; }
+        public override string TypeId => "materials-material-concrete-can";
+        public override int Version => 1;
         public double Fr { get; init; }
         public double Fct { get; init; }
         public double Epscp { get; init; }
@@ -117,7 +119,7 @@ namespace PrideZa.DataModel.Serialization.Dto.Materials.Concrete
         public double ThermalExpansion { get; init; }
         public double ThermalConductivity { get; init; }
         public bool IsDefaultMaterial { get; init; }
-        public object? Origin { get; init; }
+        public PrideZa.DataModel.Common.EntityOrigin Origin { get; init; }
     }
 }
 
@@ -189,9 +191,10 @@ namespace PrideZa.DataModel.Serialization.Dto.Materials.Concrete
     /// <summary>
     /// DTO v1 for the 'materials-material-concrete-chn' entity.
     /// </summary>
-    public sealed record MaterialConcreteCHNDto_v1
+    internal sealed class MaterialConcreteCHNDto_v1 : EntityDto
     {
-        public int? Id { get; init; }
+        public override string TypeId => "materials-material-concrete-chn";
+        public override int Version => 1;
         public double Fck { get; init; }
         public double Fcc { get; init; }
         public double Ft { get; init; }
@@ -205,7 +208,7 @@ namespace PrideZa.DataModel.Serialization.Dto.Materials.Concrete
         public double ThermalExpansion { get; init; }
         public double ThermalConductivity { get; init; }
         public bool IsDefaultMaterial { get; init; }
-        public object? Origin { get; init; }
+        public PrideZa.DataModel.Common.EntityOrigin Origin { get; init; }
     }
 }
 
@@ -275,9 +278,10 @@ namespace PrideZa.DataModel.Serialization.Dto.Materials.Concrete
     /// <summary>
     /// DTO v1 for the 'materials-material-concrete-en' entity.
     /// </summary>
-    public sealed record MaterialConcreteENDto_v1
+    internal sealed class MaterialConcreteENDto_v1 : EntityDto
     {
-        public int? Id { get; init; }
+        public override string TypeId => "materials-material-concrete-en";
+        public override int Version => 1;
         public bool CalculateDependentValues { get; init; }
         public double NFactor { get; init; }
         public double Epsc1 { get; init; }
@@ -301,13 +305,13 @@ namespace PrideZa.DataModel.Serialization.Dto.Materials.Concrete
         public double ThermalExpansion { get; init; }
         public double ThermalConductivity { get; init; }
         public bool IsDefaultMaterial { get; init; }
-        public object? Origin { get; init; }
-        public AggregateType AggregateType { get; init; }
-        public CementClass CementClass { get; init; }
-        public DiagramType DiagramType { get; init; }
+        public PrideZa.DataModel.Common.EntityOrigin Origin { get; init; }
+        public PrideZa.DataModel.Materials.Concrete.AggregateType AggregateType { get; init; }
+        public PrideZa.DataModel.Materials.Concrete.CementClass CementClass { get; init; }
+        public PrideZa.DataModel.Materials.Concrete.DiagramType DiagramType { get; init; }
         public bool SilicaFume { get; init; }
         public bool PlainConcreteDiagram { get; init; }
-        public DiagramSource DiagramSource { get; init; }
+        public PrideZa.DataModel.Materials.DiagramDefinitionSource DiagramSource { get; init; }
         public ValueDto? UserDiagram { get; init; }
     }
 }
@@ -412,9 +416,10 @@ namespace PrideZa.DataModel.Serialization.Dto.Materials.Concrete
     /// <summary>
     /// DTO v1 for the 'material-concrete-gfrp' entity.
     /// </summary>
-    public sealed record MaterialConcreteGFRPDto_v1
+    internal sealed class MaterialConcreteGFRPDto_v1 : EntityDto
     {
-        public int? Id { get; init; }
+        public override string TypeId => "material-concrete-gfrp";
+        public override int Version => 1;
         public bool CalculateDependentValues { get; init; }
         public double NFactor { get; init; }
         public double Epsc1 { get; init; }
@@ -438,10 +443,10 @@ namespace PrideZa.DataModel.Serialization.Dto.Materials.Concrete
         public double ThermalExpansion { get; init; }
         public double ThermalConductivity { get; init; }
         public bool IsDefaultMaterial { get; init; }
-        public object? Origin { get; init; }
-        public AggregateType AggregateType { get; init; }
-        public CementClass CementClass { get; init; }
-        public DiagramType DiagramType { get; init; }
+        public PrideZa.DataModel.Common.EntityOrigin Origin { get; init; }
+        public PrideZa.DataModel.Materials.Concrete.AggregateType AggregateType { get; init; }
+        public PrideZa.DataModel.Materials.Concrete.CementClass CementClass { get; init; }
+        public PrideZa.DataModel.Materials.Concrete.DiagramType DiagramType { get; init; }
         public bool SilicaFume { get; init; }
         public bool PlainConcreteDiagram { get; init; }
     }
@@ -543,9 +548,10 @@ namespace PrideZa.DataModel.Serialization.Dto.Materials.Concrete
     /// <summary>
     /// DTO v1 for the 'materials-material-concrete-hkg' entity.
     /// </summary>
-    public sealed record MaterialConcreteHKGDto_v1
+    internal sealed class MaterialConcreteHKGDto_v1 : EntityDto
     {
-        public int? Id { get; init; }
+        public override string TypeId => "materials-material-concrete-hkg";
+        public override int Version => 1;
         public double Fcu { get; init; }
         public double Epscu2 { get; init; }
         public double Fc { get; init; }
@@ -557,7 +563,7 @@ namespace PrideZa.DataModel.Serialization.Dto.Materials.Concrete
         public double ThermalExpansion { get; init; }
         public double ThermalConductivity { get; init; }
         public bool IsDefaultMaterial { get; init; }
-        public object? Origin { get; init; }
+        public PrideZa.DataModel.Common.EntityOrigin Origin { get; init; }
     }
 }
 

@@ -11,7 +11,7 @@ using PrideZa.DataModel.Serialization.Generated;
 
 namespace PrideZa.DataModel.Serialization.Dto.Materials.Steel
 {
-    internal sealed class MaterialSteelUSADto_v1 : PrideZa.DataModel.Serialization.Dto.EntityDto
+    internal sealed class MaterialSteelUSADto_v1 : PrideZa.DataModel.Serialization.EntityDto
     {
         public override string TypeId => "materials-material-steel-usa";
         public override int Version => 1;

@@ -11,7 +11,7 @@ using PrideZa.DataModel.Serialization.Generated;
 
 namespace PrideZa.DataModel.Serialization.Dto.Materials.Timber
 {
-    internal sealed class MaterialTimberENDto_v1 : PrideZa.DataModel.Serialization.Dto.EntityDto
+    internal sealed class MaterialTimberENDto_v1 : PrideZa.DataModel.Serialization.EntityDto
     {
         public override string TypeId => "material-timber-en";
         public override int Version => 1;

@@ -11,7 +11,7 @@ using PrideZa.DataModel.Serialization.Generated;
 
 namespace PrideZa.DataModel.Serialization.Dto.Materials.Welding
 {
-    internal sealed class IntermittentWeldDataDto_v1 : PrideZa.DataModel.Serialization.Dto.EntityDto
+    internal sealed class IntermittentWeldDataDto_v1 : PrideZa.DataModel.Serialization.EntityDto
     {
         public override string TypeId => "intermittent-weld-data";
         public override int Version => 1;

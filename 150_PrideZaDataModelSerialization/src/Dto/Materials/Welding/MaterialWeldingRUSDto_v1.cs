@@ -11,7 +11,7 @@ using PrideZa.DataModel.Serialization.Generated;
 
 namespace PrideZa.DataModel.Serialization.Dto.Materials.Welding
 {
-    internal sealed class MaterialWeldingRUSDto_v1 : PrideZa.DataModel.Serialization.Dto.EntityDto
+    internal sealed class MaterialWeldingRUSDto_v1 : PrideZa.DataModel.Serialization.EntityDto
     {
         public override string TypeId => "materials-material-welding-rus";
         public override int Version => 1;

@@ -1,5 +1,4 @@
 using PrideZa.DataModel.Serialization.Dto;
-using PrideZa.DataModel.Serialization.Dto.Common;
 using PrideZa.DataModel.Source.Materials.Steel;
 using System;
 

@@ -1,6 +1,5 @@
 using PrideZa.DataModel.Common.Enums;
 using PrideZa.DataModel.Serialization.Dto;
-using PrideZa.DataModel.Serialization.Dto.Common;
 using PrideZa.DataModel.Serialization.Dto.Source.Materials;
 using PrideZa.DataModel.Source.Materials.Welding;
 using System;

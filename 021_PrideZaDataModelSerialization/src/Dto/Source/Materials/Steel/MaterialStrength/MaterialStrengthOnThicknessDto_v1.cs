@@ -1,5 +1,4 @@
 using PrideZa.DataModel.Serialization.Dto;
-using PrideZa.DataModel.Serialization.Dto.Common;
 using System;
 using System.Collections.Generic;
 
@@ -25,9 +24,9 @@ public override int Version { get { return 1; } }
 		public override string TypeId { get { return "source-material-strength-on-thickness-level"; } }
 
 public override int Version { get { return 1; } }
-		public double MaxThickness { get; set; }
-		public double Fy { get; set; }
-		public double Fu { get; set; }
+		public double? MaxThickness { get; set; }
+		public double? Fy { get; set; }
+		public double? Fu { get; set; }
 		public double F { get; set; }
 	}
 }

@@ -1,0 +1,47 @@
+using PrideZa.DataModel.Attributes;
+using PrideZa.DataModel.Materials.Steel.MaterialStrength;
+
+namespace PrideZa.DataModel.Materials.Steel
+{
+    /// <summary>
+    /// European steel material.
+    /// </summary>
+    public record MaterialSteelEN : MaterialSteel
+    {        /// <summary>
+        /// Thickness-dependent strengths.
+        /// </summary>
+        [Aggregate]
+        public MaterialStrengthOnThickness? MaterialStrength
+        {
+            // Held as an aggregate reference like the other codes' strength tables; null when no
+            // thickness-dependent strengths are defined.
+            get => GetRefNullable<MaterialStrengthOnThickness>();
+            init => SetRef(value);
+        }
+
+        /// <summary>
+        /// Yield strength for thicknesses over 40 mm.
+        /// </summary>
+        public double Fy40 { get; init; }
+
+        /// <summary>
+        /// Ultimate strength for thicknesses over 40 mm.
+        /// </summary>
+        public double Fu40 { get; init; }
+
+        /// <summary>
+        /// Overstrength factor for the ultimate strength.
+        /// </summary>
+        public double GammaOVfu { get; init; }
+
+        /// <summary>
+        /// Overstrength factor for the yield strength.
+        /// </summary>
+        public double GammaOVfy { get; init; }
+
+        /// <summary>
+        /// Stress-strain diagram type.
+        /// </summary>
+        public StressStrainDiagramType StressStrainDiagramType { get; init; }
+    }
+}
