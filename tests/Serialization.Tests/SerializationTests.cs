@@ -7,19 +7,14 @@ using PrideZa.DataModel.CrossSections;
 using PrideZa.DataModel.Geometric.Entities;
 using PrideZa.DataModel.Serialization;
 using PrideZa.DataModel.Serialization.Json;
-using PrideZa.DataModel.Serialization.Slices;
+using PrideZa.DataModel.Serialization.Host;
 
 namespace Serialization.Tests;
 
 public class SerializationTests
 {
-    // The slices whose parts build today; the host's full list (089) joins them once every slice builds.
-    static readonly ISerializationSlice[] Slices =
-    {
-        new CommonSerializationSlice(),
-        new CrossSectionsSerializationSlice(),
-        new GeometricSerializationSlice(),
-    };
+    // The host's ordered list of every slice (089).
+    static readonly IReadOnlyList<ISerializationSlice> Slices = SerializedModel.Slices();
 
     static readonly DtoTypeRegistry Types = DtoDiscovery.BuildTypes(Slices);
     static readonly DtoMapperRegistry Mappers = DtoDiscovery.BuildMappers(Types, Slices);

@@ -1,7 +1,4 @@
 using System;
-using SyneLin.OpenModel.Geometry2D;
-using SyneLin.OpenModel.Result;
-using PrideZa.CrossSection.Services;
 using PrideZa.DataModel;
 using PrideZa.DataModel.Collections;
 using PrideZa.DataModel.Common.Geometry3D;
@@ -10,17 +7,14 @@ using PrideZa.DataModel.Connection;
 using PrideZa.DataModel.Connection.Fasteners;
 using PrideZa.DataModel.Connection.FastenerGeometries;
 using PrideZa.DataModel.Connection.Grids;
-using PrideZa.DataModel.Connection.HSS;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Connection.PlateEditor;
 using PrideZa.DataModel.Connection.Positioning;
 using PrideZa.DataModel.Connection.Targets;
 using PrideZa.DataModel.CrossSections;
 using PrideZa.DataModel.Materials;
-using PrideZa.DataModel.Materials.Soils;
 using PrideZa.DataModel.Materials.Welding;
 using PrideZa.DataModel.Serialization.Dto.Connection.Operations;
-using UnitValue = PrideZa.DataModel.Serialization.Dto.Common.Units.UnitValue;
 
 namespace PrideZa.DataModel.Serialization.Generated;
 

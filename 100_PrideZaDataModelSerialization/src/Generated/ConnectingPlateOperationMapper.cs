@@ -69,8 +69,7 @@ internal sealed class ConnectingPlateOperationMapper : IEntityDtoMapper<PrideZa.
     /// </summary>
     public PrideZa.DataModel.Connection.Operations.ConnectingPlateOperation ToDomain(PrideZa.DataModel.Serialization.Dto.Connection.Operations.ConnectingPlateOperationDto_v1 source, IDtoRestoreContext context)
     {
-        PrideZa.DataModel.Connection.Operations.ConnectingPlateOperation entity =
-            new PrideZa.DataModel.Connection.Operations.ConnectingPlateOperation()
+        PrideZa.DataModel.Connection.Operations.ConnectingPlateOperation entity = new PrideZa.DataModel.Connection.Operations.ConnectingPlateOperation()
             {
                 Id = source.Id,
                 RemainingPart = source.RemainingPart,
@@ -94,9 +93,9 @@ internal sealed class ConnectingPlateOperationMapper : IEntityDtoMapper<PrideZa.
                 CapPlateShape = source.CapPlateShape,
                 ConnectionType = source.ConnectionType,
                 InsideWeldLength = source.InsideWeldLength,
+                Name = source.Name ?? throw new DtoFormatException("'connecting-plate-operation' is missing the required member 'Name'."),
+                IsActive = source.IsActive,
             };
-        ((PrideZa.DataModel.Connection.Operations.Operation)entity).Name = source.Name ?? throw new DtoFormatException("'connecting-plate-operation' is missing the required member 'Name'.");
-        ((PrideZa.DataModel.Connection.Operations.Operation)entity).IsActive = source.IsActive;
         return entity;
     }
 

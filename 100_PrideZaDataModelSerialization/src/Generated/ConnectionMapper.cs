@@ -36,15 +36,15 @@ internal sealed class ConnectionMapper : IEntityDtoMapper<PrideZa.DataModel.Conn
         List<Guid> list1 = new List<Guid>();
         foreach (PrideZa.DataModel.Connection.Geometry.Member member in source.Members)
             list1.Add(((PrideZa.DataModel.Entity)member).Id);
-        dto.Members = (IReadOnlyList<Guid>)list1;
+        dto.Members = list1;
         List<Guid> list2 = new List<Guid>();
         foreach (PrideZa.DataModel.Connection.Operations.Operation operation in source.Operations)
             list2.Add(((PrideZa.DataModel.Entity)operation).Id);
-        dto.Operations = (IReadOnlyList<Guid>)list2;
+        dto.Operations = list2;
         List<Guid> list3 = new List<Guid>();
         foreach (PrideZa.DataModel.Connection.Loading.AnalysisLoadEffects loadEffect in source.LoadEffects)
             list3.Add(((PrideZa.DataModel.Entity)loadEffect).Id);
-        dto.LoadEffects = (IReadOnlyList<Guid>)list3;
+        dto.LoadEffects = list3;
         return dto;
     }
 

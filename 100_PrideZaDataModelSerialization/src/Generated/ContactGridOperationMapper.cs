@@ -29,7 +29,7 @@ internal sealed class ContactGridOperationMapper : IEntityDtoMapper<PrideZa.Data
         foreach (PrideZa.DataModel.Connection.Targets.TargetBase connectedItem in source.ConnectedItems)
             list.Add(((PrideZa.DataModel.Entity)connectedItem).Id);
         // The order of the connected items is kept in the record.
-        dto.ConnectedItems = (IReadOnlyList<Guid>)list;
+        dto.ConnectedItems = list;
         dto.FoundationBlock = ((PrideZa.DataModel.Entity)source.FoundationBlock)?.Id;
         dto.PlateSide = source.PlateSide;
         dto.ConcreteBlock = ((PrideZa.DataModel.Entity)source.ConcreteBlock)?.Id;
@@ -50,15 +50,14 @@ internal sealed class ContactGridOperationMapper : IEntityDtoMapper<PrideZa.Data
             foreach (Guid connectedItem in source.ConnectedItems)
                 empty = empty.AddReference(connectedItem, typeof(PrideZa.DataModel.Connection.Targets.TargetBase));
         }
-        PrideZa.DataModel.Connection.Operations.ContactGridOperation entity =
-            new PrideZa.DataModel.Connection.Operations.ContactGridOperation()
+        PrideZa.DataModel.Connection.Operations.ContactGridOperation entity = new PrideZa.DataModel.Connection.Operations.ContactGridOperation()
             {
                 Id = source.Id,
                 ConnectedItems = empty,
                 PlateSide = source.PlateSide,
+                Name = source.Name ?? throw new DtoFormatException("'contact-grid-operation' is missing the required member 'Name'."),
+                IsActive = source.IsActive,
             };
-        ((PrideZa.DataModel.Connection.Operations.Operation)entity).Name = source.Name ?? throw new DtoFormatException("'contact-grid-operation' is missing the required member 'Name'.");
-        ((PrideZa.DataModel.Connection.Operations.Operation)entity).IsActive = source.IsActive;
         return entity;
     }
 

@@ -30,7 +30,7 @@ internal sealed class ContactOperationMapper : IEntityDtoMapper<PrideZa.DataMode
         List<int> list = new List<int>();
         foreach (int indexes in source.FirstPlateEdgeIndex)
             list.Add(indexes);
-        dto.FirstPlateEdgeIndex = (IReadOnlyList<int>)list;
+        dto.FirstPlateEdgeIndex = list;
         dto.SecondPlate = ((PrideZa.DataModel.Entity)source.SecondPlate)?.Id;
         dto.SecondPlateEdgeIndex = source.SecondPlateEdgeIndex;
         dto.Name = ((PrideZa.DataModel.Connection.Operations.Operation)source).Name;
@@ -50,16 +50,15 @@ internal sealed class ContactOperationMapper : IEntityDtoMapper<PrideZa.DataMode
             for (int index = 0; index < source.FirstPlateEdgeIndex.Count; ++index)
                 intList.Add(source.FirstPlateEdgeIndex[index]);
         }
-        PrideZa.DataModel.Connection.Operations.ContactOperation entity =
-            new PrideZa.DataModel.Connection.Operations.ContactOperation()
+        PrideZa.DataModel.Connection.Operations.ContactOperation entity = new PrideZa.DataModel.Connection.Operations.ContactOperation()
             {
                 Id = source.Id,
                 Placement = source.Placement,
                 FirstPlateEdgeIndex = (IReadOnlyList<int>)intList,
                 SecondPlateEdgeIndex = source.SecondPlateEdgeIndex,
+                Name = source.Name ?? throw new DtoFormatException("'contact-operation' is missing the required member 'Name'."),
+                IsActive = source.IsActive,
             };
-        ((PrideZa.DataModel.Connection.Operations.Operation)entity).Name = source.Name ?? throw new DtoFormatException("'contact-operation' is missing the required member 'Name'.");
-        ((PrideZa.DataModel.Connection.Operations.Operation)entity).IsActive = source.IsActive;
         return entity;
     }
 

@@ -35,14 +35,13 @@ internal sealed class ContinuousMemberLoadMapper : IEntityDtoMapper<PrideZa.Data
     /// </summary>
     public PrideZa.DataModel.Connection.Loading.ContinuousMemberLoad ToDomain(PrideZa.DataModel.Serialization.Dto.Connection.Loading.ContinuousMemberLoadDto_v1 source, IDtoRestoreContext context)
     {
-        PrideZa.DataModel.Connection.Loading.ContinuousMemberLoad entity =
-            new PrideZa.DataModel.Connection.Loading.ContinuousMemberLoad()
+        PrideZa.DataModel.Connection.Loading.ContinuousMemberLoad entity = new PrideZa.DataModel.Connection.Loading.ContinuousMemberLoad()
             {
                 Id = source.Id,
+                Member = (PrideZa.DataModel.Connection.Geometry.MemberBase)null,
+                BeginLoad = (PrideZa.DataModel.Connection.Loading.Load)null,
+                EndLoad = (PrideZa.DataModel.Connection.Loading.Load)null,
             };
-        ((PrideZa.DataModel.Connection.Loading.MemberLoad)entity).Member = (PrideZa.DataModel.Connection.Geometry.MemberBase)null;
-        entity.BeginLoad = (PrideZa.DataModel.Connection.Loading.Load)null;
-        entity.EndLoad = (PrideZa.DataModel.Connection.Loading.Load)null;
         return entity;
     }
 

@@ -35,9 +35,7 @@ internal sealed class CutOperationMapper : IEntityDtoMapper<CutOperation, CutOpe
     public CutOperation ToDomain(CutOperationDto_v1 source, IDtoRestoreContext context)
     {
         CutOperation entity = new CutOperation
-            { Id = source.Id, CuttingMethod = source.CuttingMethod, ExtendMember = source.ExtendMember, CuttingPlane = source.CuttingPlane, Direction = source.Direction, Offset = source.Offset };
-        ((Operation)entity).Name = source.Name ?? throw new DtoFormatException("'cut-operation' is missing the required member 'Name'.");
-        ((Operation)entity).IsActive = source.IsActive;
+            { Id = source.Id, CuttingMethod = source.CuttingMethod, ExtendMember = source.ExtendMember, CuttingPlane = source.CuttingPlane, Direction = source.Direction, Offset = source.Offset, Name = source.Name ?? throw new DtoFormatException("'cut-operation' is missing the required member 'Name'."), IsActive = source.IsActive };
         return entity;
     }
 

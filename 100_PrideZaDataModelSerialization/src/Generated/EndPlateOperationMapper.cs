@@ -33,9 +33,7 @@ internal sealed class EndPlateOperationMapper : IEntityDtoMapper<EndPlateOperati
     public EndPlateOperation ToDomain(EndPlateOperationDto_v1 source, IDtoRestoreContext context)
     {
         EndPlateOperation entity = new EndPlateOperation
-            { Id = source.Id, ConnectionType = source.ConnectionType, OriginDimensions = source.OriginDimensions, Top = source.Top, Left = source.Left, Bottom = source.Bottom, Right = source.Right, OuterRadius = source.OuterRadius, InnerRadius = source.InnerRadius, Width = source.Width, Height = source.Height, BackingPlate = source.BackingPlate, BackingPlateThickness = source.BackingPlateThickness, BackingPlateOffset = source.BackingPlateOffset, BackingPlateOffsetTop = source.BackingPlateOffsetTop, BackingPlateOffsetBottom = source.BackingPlateOffsetBottom, Notch = source.Notch, NotchOffset = source.NotchOffset };
-        ((Operation)entity).Name = source.Name ?? throw new DtoFormatException("'end-plate-operation' is missing the required member 'Name'.");
-        ((Operation)entity).IsActive = source.IsActive;
+            { Id = source.Id, ConnectionType = source.ConnectionType, OriginDimensions = source.OriginDimensions, Top = source.Top, Left = source.Left, Bottom = source.Bottom, Right = source.Right, OuterRadius = source.OuterRadius, InnerRadius = source.InnerRadius, Width = source.Width, Height = source.Height, BackingPlate = source.BackingPlate, BackingPlateThickness = source.BackingPlateThickness, BackingPlateOffset = source.BackingPlateOffset, BackingPlateOffsetTop = source.BackingPlateOffsetTop, BackingPlateOffsetBottom = source.BackingPlateOffsetBottom, Notch = source.Notch, NotchOffset = source.NotchOffset, Name = source.Name ?? throw new DtoFormatException("'end-plate-operation' is missing the required member 'Name'."), IsActive = source.IsActive };
         return entity;
     }
 

@@ -17,7 +17,7 @@ internal sealed class EndedMemberLoadMapper : IEntityDtoMapper<EndedMemberLoad, 
 
     public EndedMemberLoadDto_v1 ToDto(EndedMemberLoad source, IDtoCaptureContext context)
     {
-        return new EndedMemberLoadDto_v1 { Id = source.Id, Member = ((MemberLoad)source).Member?.Id, Load = ((MemberLoad)source).Load?.Id };
+        return new EndedMemberLoadDto_v1 { Id = source.Id, Member = ((MemberLoad)source).Member?.Id, Load = source.Load?.Id };
     }
 
     /// <summary>
@@ -26,9 +26,12 @@ internal sealed class EndedMemberLoadMapper : IEntityDtoMapper<EndedMemberLoad, 
     /// </summary>
     public EndedMemberLoad ToDomain(EndedMemberLoadDto_v1 source, IDtoRestoreContext context)
     {
-        EndedMemberLoad endedMemberLoad = new EndedMemberLoad { Id = source.Id };
-        ((MemberLoad)endedMemberLoad).Member = null;
-        ((MemberLoad)endedMemberLoad).Load = null;
+        EndedMemberLoad endedMemberLoad = new EndedMemberLoad
+        {
+            Id = source.Id,
+            Member = null,
+            Load = null,
+        };
         return endedMemberLoad;
     }
 

@@ -23,10 +23,10 @@ internal sealed class GridPositionsMapper : IValueDtoMapper<global::PrideZa.Data
 		global::PrideZa.DataModel.Serialization.Dto.Connection.FastenerGeometries.GridPositionsDto_v1 dto = new global::PrideZa.DataModel.Serialization.Dto.Connection.FastenerGeometries.GridPositionsDto_v1();
 		// Each inner list is written as its own list, so the row grouping of repeated values
 		// survives the round trip.
-		global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.Dto.ValueDto>> t0 = new global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.Dto.ValueDto>>();
+		global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.ValueDto>> t0 = new global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.ValueDto>>();
 		foreach (global::System.Collections.Immutable.ImmutableList<global::PrideZa.DataModel.Connection.FastenerGeometries.RepeatedValue> t1 in source.Values)
 		{
-			global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.Dto.ValueDto> t2 = new global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.Dto.ValueDto>();
+			global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.ValueDto> t2 = new global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.ValueDto>();
 			foreach (global::PrideZa.DataModel.Connection.FastenerGeometries.RepeatedValue t3 in t1)
 			{
 				t2.Add(context.ToValueDto(t3));
@@ -46,12 +46,12 @@ internal sealed class GridPositionsMapper : IValueDtoMapper<global::PrideZa.Data
 		{
 			for (int t1 = 0; t1 < source.Values.Count; t1++)
 			{
-				global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.Dto.ValueDto> t2 = source.Values[t1];
+				global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.ValueDto> t2 = source.Values[t1];
 				// A null row is rejected instead of skipped, because skipping would shift the
 				// index of every following row.
 				if (t2 is null)
 				{
-					throw new global::PrideZa.DataModel.Serialization.Dto.DtoFormatException($"'grid-positions' member 'Values' has a null element at index {t1}.");
+					throw new global::PrideZa.DataModel.Serialization.DtoFormatException($"'grid-positions' member 'Values' has a null element at index {t1}.");
 				}
 				
 				global::System.Collections.Generic.List<global::PrideZa.DataModel.Connection.FastenerGeometries.RepeatedValue> t3 = new global::System.Collections.Generic.List<global::PrideZa.DataModel.Connection.FastenerGeometries.RepeatedValue>();
@@ -59,7 +59,7 @@ internal sealed class GridPositionsMapper : IValueDtoMapper<global::PrideZa.Data
 				{
 					// The index passed here is the position inside the row, not the row number, so
 					// an error names the element within its row.
-					t3.Add(global::PrideZa.DataModel.Serialization.Dto.DtoRead.Element<global::PrideZa.DataModel.Connection.FastenerGeometries.RepeatedValue>(context, t2[t4], "grid-positions", "Values", t4));
+					t3.Add(global::PrideZa.DataModel.Serialization.DtoRead.Element<global::PrideZa.DataModel.Connection.FastenerGeometries.RepeatedValue>(context, t2[t4], "grid-positions", "Values", t4));
 				}
 				
 				t0.Add(global::System.Collections.Immutable.ImmutableList.CreateRange(t3));

@@ -63,12 +63,12 @@ internal sealed class GussetOperationMapper : IEntityDtoMapper<global::PrideZa.D
 			Alignment = source.Alignment,
 			NotchType = source.NotchType,
 			NotchGap = source.NotchGap,
-			ConnectionType = source.ConnectionType
+			ConnectionType = source.ConnectionType,
+			// Name is required on load, so a record without it fails here rather than producing an
+			// unnamed operation.
+			Name = source.Name ?? throw new global::PrideZa.DataModel.Serialization.DtoFormatException("'gusset-operation' is missing the required member 'Name'."),
+			IsActive = source.IsActive
 		};
-		// Name is required on load, so a record without it fails here rather than producing an
-		// unnamed operation.
-		entity.Name = source.Name ?? throw new global::PrideZa.DataModel.Serialization.Dto.DtoFormatException("'gusset-operation' is missing the required member 'Name'.");
-		entity.IsActive = source.IsActive;
 		return entity;
 	}
 

@@ -27,7 +27,7 @@ using global::PrideZa.DataModel.Serialization.Dto.Connection.Operations;
 using global::PrideZa.DataModel.Materials;
 using global::PrideZa.DataModel.Serialization;
 
-internal sealed class StubOperationMapper : global::PrideZa.DataModel.Serialization.Generated.IEntityDtoMapper<global::PrideZa.DataModel.Connection.Operations.StubOperation, global::PrideZa.DataModel.Serialization.Dto.Connection.Operations.StubOperationDto_v1>
+internal sealed class StubOperationMapper : global::PrideZa.DataModel.Serialization.IEntityDtoMapper<global::PrideZa.DataModel.Connection.Operations.StubOperation, global::PrideZa.DataModel.Serialization.Dto.Connection.Operations.StubOperationDto_v1>
 {
     public string TypeId
     {
@@ -119,9 +119,11 @@ internal sealed class StubOperationMapper : global::PrideZa.DataModel.Serializat
             InclinationBottom = source.InclinationBottom,
             InclinationLeft = source.InclinationLeft,
             InclinationRight = source.InclinationRight,
+            // Set to its plate by WireReferences once every entity is restored.
+            PlateData = null!,
+            Name = source.Name ?? throw new global::PrideZa.DataModel.Serialization.DtoFormatException("'stub-operation' is missing the required member 'Name'."),
+            IsActive = source.IsActive,
         };
-        ((global::PrideZa.DataModel.Connection.Operations.Operation)domain).Name = source.Name ?? throw new global::PrideZa.DataModel.Serialization.DtoFormatException("'stub-operation' is missing the required member 'Name'.");
-        ((global::PrideZa.DataModel.Connection.Operations.Operation)domain).IsActive = source.IsActive;
         return domain;
     }
     public void WireReferences(global::PrideZa.DataModel.Connection.Operations.StubOperation entity, global::PrideZa.DataModel.Serialization.Dto.Connection.Operations.StubOperationDto_v1 source)
@@ -148,7 +150,7 @@ internal sealed class StubOperationMapper : global::PrideZa.DataModel.Serializat
 /// Maps an anchor threaded rod to version 1 of its record. The position and slotted-hole lists go
 /// through the general value conversion of the context instead of a mapper of their own.
 /// </summary>
-internal sealed class ThreadedRodMapper : global::PrideZa.DataModel.Serialization.Generated.IEntityDtoMapper<global::PrideZa.DataModel.Connection.Anchors.ThreadedRod, global::PrideZa.DataModel.Serialization.Dto.Connection.Anchors.ThreadedRodDto_v1>
+internal sealed class ThreadedRodMapper : global::PrideZa.DataModel.Serialization.IEntityDtoMapper<global::PrideZa.DataModel.Connection.Anchors.ThreadedRod, global::PrideZa.DataModel.Serialization.Dto.Connection.Anchors.ThreadedRodDto_v1>
 {
     public string TypeId
     {
@@ -192,7 +194,7 @@ internal sealed class ThreadedRodMapper : global::PrideZa.DataModel.Serializatio
         }
         else
         {
-            var _list = new System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.Dto.ValueDto>();
+            var _list = new System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.ValueDto>();
             foreach (var _item in source.UserPositions)
             {
                 // Each position is boxed and handed to the capture context, which turns it into a
@@ -207,7 +209,7 @@ internal sealed class ThreadedRodMapper : global::PrideZa.DataModel.Serializatio
         }
         else
         {
-            var _list2 = new System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.Dto.ValueDto>();
+            var _list2 = new System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.ValueDto>();
             foreach (var _item2 in source.SlottedHoles)
             {
                 _list2.Add(context.ToValueDto((object)_item2));
@@ -263,7 +265,7 @@ internal sealed class ThreadedRodMapper : global::PrideZa.DataModel.Serializatio
 /// Maps a timber connecting plate operation to version 1 of its record. The many plate, weld and
 /// bolt grid links are saved as identifiers and restored in WireReferences.
 /// </summary>
-internal sealed class TimberConnectingPlateOperationMapper : global::PrideZa.DataModel.Serialization.Generated.IEntityDtoMapper<global::PrideZa.DataModel.Connection.Operations.TimberConnectingPlateOperation, global::PrideZa.DataModel.Serialization.Dto.Connection.Operations.TimberConnectingPlateOperationDto_v1>
+internal sealed class TimberConnectingPlateOperationMapper : global::PrideZa.DataModel.Serialization.IEntityDtoMapper<global::PrideZa.DataModel.Connection.Operations.TimberConnectingPlateOperation, global::PrideZa.DataModel.Serialization.Dto.Connection.Operations.TimberConnectingPlateOperationDto_v1>
 {
     public string TypeId
     {
@@ -368,9 +370,9 @@ internal sealed class TimberConnectingPlateOperationMapper : global::PrideZa.Dat
             InsertedPlateBoltEndOffset = source.InsertedPlateBoltEndOffset,
             ConnectionType = source.ConnectionType,
             InsideWeldLength = source.InsideWeldLength,
+            Name = source.Name ?? throw new global::PrideZa.DataModel.Serialization.DtoFormatException("'timber-connecting-plate-operation' is missing the required member 'Name'."),
+            IsActive = source.IsActive,
         };
-        ((global::PrideZa.DataModel.Connection.Operations.Operation)domain).Name = source.Name ?? throw new global::PrideZa.DataModel.Serialization.DtoFormatException("'timber-connecting-plate-operation' is missing the required member 'Name'.");
-        ((global::PrideZa.DataModel.Connection.Operations.Operation)domain).IsActive = source.IsActive;
         return domain;
     }
     public void WireReferences(global::PrideZa.DataModel.Connection.Operations.TimberConnectingPlateOperation entity, global::PrideZa.DataModel.Serialization.Dto.Connection.Operations.TimberConnectingPlateOperationDto_v1 source)
@@ -414,7 +416,7 @@ internal sealed class TimberConnectingPlateOperationMapper : global::PrideZa.Dat
 /// Maps one member of a timber gusset. It holds no name, so no required-member check applies to it,
 /// unlike the operation mappers.
 /// </summary>
-internal sealed class TimberGussetMemberMapper : global::PrideZa.DataModel.Serialization.Generated.IEntityDtoMapper<global::PrideZa.DataModel.Connection.Operations.TimberGussetMember, global::PrideZa.DataModel.Serialization.Dto.Connection.Operations.TimberGussetMemberDto_v1>
+internal sealed class TimberGussetMemberMapper : global::PrideZa.DataModel.Serialization.IEntityDtoMapper<global::PrideZa.DataModel.Connection.Operations.TimberGussetMember, global::PrideZa.DataModel.Serialization.Dto.Connection.Operations.TimberGussetMemberDto_v1>
 {
     public string TypeId
     {
@@ -473,7 +475,7 @@ internal sealed class TimberGussetMemberMapper : global::PrideZa.DataModel.Seria
     }
 }
 
-internal sealed class TimberGussetOperationMapper : global::PrideZa.DataModel.Serialization.Generated.IEntityDtoMapper<global::PrideZa.DataModel.Connection.Operations.TimberGussetOperation, global::PrideZa.DataModel.Serialization.Dto.Connection.Operations.TimberGussetOperationDto_v1>
+internal sealed class TimberGussetOperationMapper : global::PrideZa.DataModel.Serialization.IEntityDtoMapper<global::PrideZa.DataModel.Connection.Operations.TimberGussetOperation, global::PrideZa.DataModel.Serialization.Dto.Connection.Operations.TimberGussetOperationDto_v1>
 {
     public string TypeId
     {
@@ -553,9 +555,11 @@ internal sealed class TimberGussetOperationMapper : global::PrideZa.DataModel.Se
             Members = _Members,
             ShearPlaneInThread = source.ShearPlaneInThread,
             ShearForceTransfer = source.ShearForceTransfer,
+            // Set to its plate by WireReferences once every entity is restored.
+            PlateData = null!,
+            Name = source.Name ?? throw new global::PrideZa.DataModel.Serialization.DtoFormatException("'timber-gusset-operation' is missing the required member 'Name'."),
+            IsActive = source.IsActive,
         };
-        ((global::PrideZa.DataModel.Connection.Operations.Operation)domain).Name = source.Name ?? throw new global::PrideZa.DataModel.Serialization.DtoFormatException("'timber-gusset-operation' is missing the required member 'Name'.");
-        ((global::PrideZa.DataModel.Connection.Operations.Operation)domain).IsActive = source.IsActive;
         return domain;
     }
     public void WireReferences(global::PrideZa.DataModel.Connection.Operations.TimberGussetOperation entity, global::PrideZa.DataModel.Serialization.Dto.Connection.Operations.TimberGussetOperationDto_v1 source)

@@ -29,7 +29,7 @@ internal sealed class HeadedStudMapper : IEntityDtoMapper<global::PrideZa.DataMo
 		}
 		else
 		{
-			global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.Dto.ValueDto> t0 = new global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.Dto.ValueDto>();
+			global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.ValueDto> t0 = new global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.ValueDto>();
 			foreach (global::PrideZa.DataModel.Connection.FastenerGeometries.FastenerPosition t1 in source.UserPositions)
 			{
 				t0.Add(context.ToValueDto(t1));
@@ -51,7 +51,7 @@ internal sealed class HeadedStudMapper : IEntityDtoMapper<global::PrideZa.DataMo
 			{
 				// A bad element fails with the type id, member name and index so the error points
 				// at the exact entry.
-				t0.Add(global::PrideZa.DataModel.Serialization.Dto.DtoRead.Element<global::PrideZa.DataModel.Connection.FastenerGeometries.FastenerPosition>(context, source.UserPositions[t1], "connection-headed-stud", "UserPositions", t1));
+				t0.Add(global::PrideZa.DataModel.Serialization.DtoRead.Element<global::PrideZa.DataModel.Connection.FastenerGeometries.FastenerPosition>(context, source.UserPositions[t1], "connection-headed-stud", "UserPositions", t1));
 			}
 		}
 		return new global::PrideZa.DataModel.Connection.Anchors.HeadedStud()

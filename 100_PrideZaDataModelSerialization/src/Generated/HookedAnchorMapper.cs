@@ -29,7 +29,7 @@ internal sealed class HookedAnchorMapper : IEntityDtoMapper<global::PrideZa.Data
 		}
 		else
 		{
-			global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.Dto.ValueDto> t0 = new global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.Dto.ValueDto>();
+			global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.ValueDto> t0 = new global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.ValueDto>();
 			foreach (global::PrideZa.DataModel.Connection.FastenerGeometries.FastenerPositionWithSlottedHoles t1 in source.UserPositions)
 			{
 				t0.Add(context.ToValueDto(t1));
@@ -42,7 +42,7 @@ internal sealed class HookedAnchorMapper : IEntityDtoMapper<global::PrideZa.Data
 		}
 		else
 		{
-			global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.Dto.ValueDto> t2 = new global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.Dto.ValueDto>();
+			global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.ValueDto> t2 = new global::System.Collections.Generic.List<global::PrideZa.DataModel.Serialization.ValueDto>();
 			foreach (global::PrideZa.DataModel.Connection.FastenerGeometries.SlottedHole t3 in source.SlottedHoles)
 			{
 				t2.Add(context.ToValueDto(t3));
@@ -62,7 +62,7 @@ internal sealed class HookedAnchorMapper : IEntityDtoMapper<global::PrideZa.Data
 			t0 = new global::System.Collections.Generic.List<global::PrideZa.DataModel.Connection.FastenerGeometries.FastenerPositionWithSlottedHoles>();
 			for (int t1 = 0; t1 < source.UserPositions.Count; t1++)
 			{
-				t0.Add(global::PrideZa.DataModel.Serialization.Dto.DtoRead.Element<global::PrideZa.DataModel.Connection.FastenerGeometries.FastenerPositionWithSlottedHoles>(context, source.UserPositions[t1], "hooked-anchor", "UserPositions", t1));
+				t0.Add(global::PrideZa.DataModel.Serialization.DtoRead.Element<global::PrideZa.DataModel.Connection.FastenerGeometries.FastenerPositionWithSlottedHoles>(context, source.UserPositions[t1], "hooked-anchor", "UserPositions", t1));
 			}
 		}
 		global::System.Collections.Generic.List<global::PrideZa.DataModel.Connection.FastenerGeometries.SlottedHole> t2 = null;
@@ -73,7 +73,7 @@ internal sealed class HookedAnchorMapper : IEntityDtoMapper<global::PrideZa.Data
 			{
 				// Slotted hole errors report the index within SlottedHoles, independent of the
 				// positions list.
-				t2.Add(global::PrideZa.DataModel.Serialization.Dto.DtoRead.Element<global::PrideZa.DataModel.Connection.FastenerGeometries.SlottedHole>(context, source.SlottedHoles[t3], "hooked-anchor", "SlottedHoles", t3));
+				t2.Add(global::PrideZa.DataModel.Serialization.DtoRead.Element<global::PrideZa.DataModel.Connection.FastenerGeometries.SlottedHole>(context, source.SlottedHoles[t3], "hooked-anchor", "SlottedHoles", t3));
 			}
 		}
 		return new global::PrideZa.DataModel.Connection.Anchors.HookedAnchor()

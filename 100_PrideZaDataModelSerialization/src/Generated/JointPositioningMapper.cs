@@ -29,8 +29,8 @@ internal sealed class JointPositioningMapper : IEntityDtoMapper<global::PrideZa.
 		return new global::PrideZa.DataModel.Connection.Positioning.JointPositioning()
 		{
 			Id = source.Id,
-			Offset = global::PrideZa.DataModel.Serialization.Dto.DtoRead.Value<global::PrideZa.DataModel.Common.Geometry3D.Point3D>(context, source.Offset, "joint-positioning", "Offset"),
-			Rotation = global::PrideZa.DataModel.Serialization.Dto.DtoRead.Value<global::PrideZa.DataModel.Common.Geometry3D.Point3D>(context, source.Rotation, "joint-positioning", "Rotation")
+			Offset = global::PrideZa.DataModel.Serialization.DtoRead.Value<global::PrideZa.DataModel.Common.Geometry3D.Point3D>(context, source.Offset, "joint-positioning", "Offset"),
+			Rotation = global::PrideZa.DataModel.Serialization.DtoRead.Value<global::PrideZa.DataModel.Common.Geometry3D.Point3D>(context, source.Rotation, "joint-positioning", "Rotation")
 		};
 	}
 

@@ -49,11 +49,11 @@ internal sealed class LateralTorsionalRestraintOperationMapper : IEntityDtoMappe
 			TorsionalRestraintType = source.TorsionalRestraintType,
 			TorsionalRestraintStiffness = source.TorsionalRestraintStiffness,
 			LateralRestraintType = source.LateralRestraintType,
-			LateralRestraintStiffness = source.LateralRestraintStiffness
+			LateralRestraintStiffness = source.LateralRestraintStiffness,
+			// Name is required on load; a record without it is rejected.
+			Name = source.Name ?? throw new global::PrideZa.DataModel.Serialization.DtoFormatException("'lateral-torsional-restraint-operation' is missing the required member 'Name'."),
+			IsActive = source.IsActive
 		};
-		// Name is required on load; a record without it is rejected.
-		entity.Name = source.Name ?? throw new global::PrideZa.DataModel.Serialization.Dto.DtoFormatException("'lateral-torsional-restraint-operation' is missing the required member 'Name'.");
-		entity.IsActive = source.IsActive;
 		return entity;
 	}
 

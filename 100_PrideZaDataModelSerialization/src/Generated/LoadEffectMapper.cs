@@ -47,7 +47,7 @@ internal sealed class LoadEffectMapper : IEntityDtoMapper<global::PrideZa.DataMo
 		return new global::PrideZa.DataModel.Connection.Loading.LoadEffect()
 		{
 			Id = source.Id,
-			Name = source.Name ?? throw new global::PrideZa.DataModel.Serialization.Dto.DtoFormatException("'load-effect' is missing the required member 'Name'."),
+			Name = source.Name ?? throw new global::PrideZa.DataModel.Serialization.DtoFormatException("'load-effect' is missing the required member 'Name'."),
 			Description = source.Description,
 			IsActive = source.IsActive,
 			Members = t0

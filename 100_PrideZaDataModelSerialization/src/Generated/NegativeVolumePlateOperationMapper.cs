@@ -54,12 +54,12 @@ namespace PrideZa.DataModel.Serialization.Generated
                 Height2 = source.Height2,
                 Radius = source.Radius,
                 // Positioning: resolve
+                // Name is assigned last in the initializer so that a missing value fails with a message
+                // naming the record type and the member.
+                Name = source.Name
+                    ?? throw new DtoFormatException("'negative-volume-plate-operation' is missing the required member 'Name'."),
+                IsActive = source.IsActive,
             };
-            // Name is assigned after the initializer so that a missing value fails with a message
-            // naming the record type and the member.
-            o.Name = source.Name
-                ?? throw new DtoFormatException("'negative-volume-plate-operation' is missing the required member 'Name'.");
-            o.IsActive = source.IsActive;
             return o;
         }
 

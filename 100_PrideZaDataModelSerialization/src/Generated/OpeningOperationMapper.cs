@@ -72,12 +72,12 @@ namespace PrideZa.DataModel.Serialization.Generated
                 Stiffener = source.Stiffener,
                 // StiffenerPlateData: resolve
                 StiffenerWidth = source.StiffenerWidth,
+                // Name is checked last in the initializer so that the error names the record type and
+                // the missing member.
+                Name = source.Name
+                    ?? throw new DtoFormatException("'opening-operation' is missing the required member 'Name'."),
+                IsActive = source.IsActive,
             };
-            // Name is checked after the initializer so that the error names the record type and
-            // the missing member.
-            o.Name = source.Name
-                ?? throw new DtoFormatException("'opening-operation' is missing the required member 'Name'.");
-            o.IsActive = source.IsActive;
             return o;
         }
 

@@ -45,11 +45,11 @@ namespace PrideZa.DataModel.Serialization.Generated
                 // PinGrid: resolve
                 DefinedBy = source.DefinedBy,
                 CoordinateSystem = DtoRead.ValueOrNull<PrideZa.DataModel.Common.Geometry3D.LocalCoordinateSystem>(context, source.CoordinateSystem, "pin-grid-operation", nameof(source.CoordinateSystem)),
+                // Name is required; a null value throws DtoFormatException naming this record type.
+                Name = source.Name
+                    ?? throw new DtoFormatException("'pin-grid-operation' is missing the required member 'Name'."),
+                IsActive = source.IsActive,
             };
-            // Name is required; a null value throws DtoFormatException naming this record type.
-            o.Name = source.Name
-                ?? throw new DtoFormatException("'pin-grid-operation' is missing the required member 'Name'.");
-            o.IsActive = source.IsActive;
             return o;
         }
 

@@ -37,16 +37,18 @@ internal sealed class PinMapper : IEntityDtoMapper<PrideZa.DataModel.Connection.
 
     public PrideZa.DataModel.Connection.Fasteners.Pin ToDomain(PrideZa.DataModel.Serialization.Dto.Connection.Fasteners.PinDto_v1 source, IDtoRestoreContext context)
     {
-        var entity = new PrideZa.DataModel.Connection.Fasteners.Pin();
-        entity.Id = source.Id;
-        entity.Name = source.Name ?? throw new DtoFormatException("'connection-pin' is missing the required member 'Name'.");
-        entity.Diameter = source.Diameter;
-        entity.HoleDiameter = source.HoleDiameter;
-        entity.HasPinCap = source.HasPinCap;
-        entity.PinCapDiameter = source.PinCapDiameter;
-        entity.PinCapThickness = source.PinCapThickness;
-        entity.PinOverlap = source.PinOverlap;
-        entity.Origin = source.Origin;
+        var entity = new PrideZa.DataModel.Connection.Fasteners.Pin()
+        {
+            Id = source.Id,
+            Name = source.Name ?? throw new DtoFormatException("'connection-pin' is missing the required member 'Name'."),
+            Diameter = source.Diameter,
+            HoleDiameter = source.HoleDiameter,
+            HasPinCap = source.HasPinCap,
+            PinCapDiameter = source.PinCapDiameter,
+            PinCapThickness = source.PinCapThickness,
+            PinOverlap = source.PinOverlap,
+            Origin = source.Origin,
+        };
         return entity;
     }
 

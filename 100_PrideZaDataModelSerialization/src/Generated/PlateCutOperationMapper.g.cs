@@ -36,13 +36,15 @@ internal sealed class PlateCutOperationMapper : IEntityDtoMapper<PrideZa.DataMod
 
     public PrideZa.DataModel.Connection.Operations.PlateCutOperation ToDomain(PrideZa.DataModel.Serialization.Dto.Connection.Operations.PlateCutOperationDto_v1 source, IDtoRestoreContext context)
     {
-        var entity = new PrideZa.DataModel.Connection.Operations.PlateCutOperation();
-        entity.Id = source.Id;
-        entity.CuttingMethod = source.CuttingMethod;
-        entity.RemainingPart = source.RemainingPart;
-        entity.Offset = source.Offset;
-        entity.Name = source.Name ?? throw new DtoFormatException("'plate-cut-operation' is missing the required member 'Name'.");
-        entity.IsActive = source.IsActive;
+        var entity = new PrideZa.DataModel.Connection.Operations.PlateCutOperation()
+        {
+            Id = source.Id,
+            CuttingMethod = source.CuttingMethod,
+            RemainingPart = source.RemainingPart,
+            Offset = source.Offset,
+            Name = source.Name ?? throw new DtoFormatException("'plate-cut-operation' is missing the required member 'Name'."),
+            IsActive = source.IsActive,
+        };
         return entity;
     }
 

@@ -40,9 +40,6 @@ internal sealed class PlateMapper : IEntityDtoMapper<PrideZa.DataModel.Connectio
 
     public PrideZa.DataModel.Connection.Geometry.Plate ToDomain(PrideZa.DataModel.Serialization.Dto.Connection.Geometry.PlateDto_v1 source, IDtoRestoreContext context)
     {
-        var entity = new PrideZa.DataModel.Connection.Geometry.Plate();
-        entity.Id = source.Id;
-        entity.Thickness = source.Thickness;
         List<PrideZa.DataModel.Connection.PlateEditor.PlateShapeOperation>? __v_shapeOperations = null;
         if (source.ShapeOperations != null) {
             __v_shapeOperations = new List<PrideZa.DataModel.Connection.PlateEditor.PlateShapeOperation>();
@@ -50,7 +47,12 @@ internal sealed class PlateMapper : IEntityDtoMapper<PrideZa.DataModel.Connectio
                 __v_shapeOperations.Add(DtoRead.Element<PrideZa.DataModel.Connection.PlateEditor.PlateShapeOperation>(context, source.ShapeOperations[__i_ShapeOperations], "connection-plate", "ShapeOperations", __i_ShapeOperations));
             }
         }
-        entity.ShapeOperations = __v_shapeOperations;
+        var entity = new PrideZa.DataModel.Connection.Geometry.Plate()
+        {
+            Id = source.Id,
+            Thickness = source.Thickness,
+            ShapeOperations = __v_shapeOperations!,
+        };
         return entity;
     }
 

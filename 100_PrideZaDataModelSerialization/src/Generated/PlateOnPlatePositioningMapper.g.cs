@@ -37,16 +37,18 @@ internal sealed class PlateOnPlatePositioningMapper : IEntityDtoMapper<PrideZa.D
 
     public PrideZa.DataModel.Connection.Positioning.PlateOnPlatePositioning ToDomain(PrideZa.DataModel.Serialization.Dto.Connection.Positioning.PlateOnPlatePositioningDto_v1 source, IDtoRestoreContext context)
     {
-        var entity = new PrideZa.DataModel.Connection.Positioning.PlateOnPlatePositioning();
-        entity.Id = source.Id;
-        entity.PlateIndex = source.PlateIndex;
-        entity.Function = source.Function;
-        entity.Location = source.Location;
-        entity.PlateEdgeIndex = source.PlateEdgeIndex;
-        entity.PositionY = source.PositionY;
-        entity.PositionX = source.PositionX;
-        entity.Pitch = source.Pitch;
-        entity.RotationAngle = source.RotationAngle;
+        var entity = new PrideZa.DataModel.Connection.Positioning.PlateOnPlatePositioning()
+        {
+            Id = source.Id,
+            PlateIndex = source.PlateIndex,
+            Function = source.Function,
+            Location = source.Location,
+            PlateEdgeIndex = source.PlateEdgeIndex,
+            PositionY = source.PositionY,
+            PositionX = source.PositionX,
+            Pitch = source.Pitch,
+            RotationAngle = source.RotationAngle,
+        };
         return entity;
     }
 

@@ -30,9 +30,11 @@ internal sealed class PlateTargetMapper : IEntityDtoMapper<PrideZa.DataModel.Con
 
     public PrideZa.DataModel.Connection.Targets.PlateTarget ToDomain(PrideZa.DataModel.Serialization.Dto.Connection.Targets.PlateTargetDto_v1 source, IDtoRestoreContext context)
     {
-        var entity = new PrideZa.DataModel.Connection.Targets.PlateTarget();
-        entity.Id = source.Id;
-        entity.PlateIndex = source.PlateIndex;
+        var entity = new PrideZa.DataModel.Connection.Targets.PlateTarget()
+        {
+            Id = source.Id,
+            PlateIndex = source.PlateIndex,
+        };
         return entity;
     }
 

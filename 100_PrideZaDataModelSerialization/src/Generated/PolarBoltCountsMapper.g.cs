@@ -32,14 +32,13 @@ internal sealed class PolarBoltCountsMapper : IValueDtoMapper<PrideZa.DataModel.
 
     public PrideZa.DataModel.Connection.FastenerGeometries.PolarBoltCounts ToDomain(PrideZa.DataModel.Serialization.Dto.Connection.FastenerGeometries.PolarBoltCountsDto_v1 source, IDtoRestoreContext context)
     {
-        var entity = new PrideZa.DataModel.Connection.FastenerGeometries.PolarBoltCounts();
         var __l_values = new List<int>();
         if (source.Values != null) {
             for (int __i_Values = 0; __i_Values < source.Values.Count; __i_Values++) {
                 __l_values.Add(source.Values[__i_Values]);
             }
         }
-        entity.Values = ImmutableList.CreateRange(__l_values);
+        var entity = new PrideZa.DataModel.Connection.FastenerGeometries.PolarBoltCounts { Values = ImmutableList.CreateRange(__l_values) };
         return entity;
     }
 }

@@ -35,16 +35,18 @@ internal sealed class ProjectMapper : IEntityDtoMapper<PrideZa.DataModel.Connect
 
     public PrideZa.DataModel.Connection.Project ToDomain(PrideZa.DataModel.Serialization.Dto.Connection.ProjectDto_v1 source, IDtoRestoreContext context)
     {
-        var entity = new PrideZa.DataModel.Connection.Project();
-        entity.Id = source.Id;
-        entity.Name = source.Name ?? throw new DtoFormatException("'connection-project' is missing the required member 'Name'.");
         var __l_connections = PrideZa.DataModel.Collections.EntityList<PrideZa.DataModel.Connection.Connection>.Empty!;
         if (source.Connections != null) {
             foreach (var __i_Connections in source.Connections) {
                 __l_connections = __l_connections.AddReference(__i_Connections, typeof(PrideZa.DataModel.Connection.Connection));
             }
         }
-        entity.Connections = __l_connections;
+        var entity = new PrideZa.DataModel.Connection.Project()
+        {
+            Id = source.Id,
+            Name = source.Name ?? throw new DtoFormatException("'connection-project' is missing the required member 'Name'."),
+            Connections = __l_connections,
+        };
         return entity;
     }
 

@@ -33,13 +33,15 @@ internal sealed class RadialGeometryMapper : IEntityDtoMapper<PrideZa.DataModel.
 
     public PrideZa.DataModel.Connection.FastenerGeometries.RadialGeometry ToDomain(PrideZa.DataModel.Serialization.Dto.Connection.FastenerGeometries.RadialGeometryDto_v1 source, IDtoRestoreContext context)
     {
-        var entity = new PrideZa.DataModel.Connection.FastenerGeometries.RadialGeometry();
-        entity.Id = source.Id;
-        entity.PolarInput = source.PolarInput;
-        entity.Radii = DtoRead.Value<PrideZa.DataModel.Connection.FastenerGeometries.GridPositions>(context, source.Radii, "radial-geometry", "Radii");
-        entity.Counts = DtoRead.ValueOrNull<PrideZa.DataModel.Connection.FastenerGeometries.PolarBoltCounts>(context, source.Counts, "radial-geometry", "Counts");
-        entity.Angles = DtoRead.ValueOrNull<PrideZa.DataModel.Connection.FastenerGeometries.GridPositions>(context, source.Angles, "radial-geometry", "Angles");
-        entity.ShearPlaneInThread = source.ShearPlaneInThread;
+        var entity = new PrideZa.DataModel.Connection.FastenerGeometries.RadialGeometry()
+        {
+            Id = source.Id,
+            PolarInput = source.PolarInput,
+            Radii = DtoRead.Value<PrideZa.DataModel.Connection.FastenerGeometries.GridPositions>(context, source.Radii, "radial-geometry", "Radii"),
+            Counts = DtoRead.ValueOrNull<PrideZa.DataModel.Connection.FastenerGeometries.PolarBoltCounts>(context, source.Counts, "radial-geometry", "Counts"),
+            Angles = DtoRead.ValueOrNull<PrideZa.DataModel.Connection.FastenerGeometries.GridPositions>(context, source.Angles, "radial-geometry", "Angles"),
+            ShearPlaneInThread = source.ShearPlaneInThread,
+        };
         return entity;
     }
 

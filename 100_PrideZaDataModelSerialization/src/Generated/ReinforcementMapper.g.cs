@@ -53,13 +53,6 @@ internal sealed class ReinforcementMapper : IEntityDtoMapper<PrideZa.DataModel.C
 
     public PrideZa.DataModel.Connection.Anchors.Reinforcement ToDomain(PrideZa.DataModel.Serialization.Dto.Connection.Anchors.ReinforcementDto_v1 source, IDtoRestoreContext context)
     {
-        var entity = new PrideZa.DataModel.Connection.Anchors.Reinforcement();
-        entity.Id = source.Id;
-        entity.Diameter = source.Diameter;
-        entity.Shape = source.Shape;
-        entity.EmbedmentDepth = source.EmbedmentDepth;
-        entity.HookLength = source.HookLength;
-        entity.MandrelDiameter = source.MandrelDiameter;
         List<double>? __v_hookRotations = null;
         if (source.HookRotations != null) {
             __v_hookRotations = new List<double>();
@@ -67,7 +60,6 @@ internal sealed class ReinforcementMapper : IEntityDtoMapper<PrideZa.DataModel.C
                 __v_hookRotations.Add(source.HookRotations[__i_HookRotations]);
             }
         }
-        entity.HookRotations = __v_hookRotations;
         List<PrideZa.DataModel.Connection.FastenerGeometries.ReinforcementPosition>? __v_userPositions = null;
         if (source.UserPositions != null) {
             __v_userPositions = new List<PrideZa.DataModel.Connection.FastenerGeometries.ReinforcementPosition>();
@@ -75,7 +67,19 @@ internal sealed class ReinforcementMapper : IEntityDtoMapper<PrideZa.DataModel.C
                 __v_userPositions.Add(DtoRead.Element<PrideZa.DataModel.Connection.FastenerGeometries.ReinforcementPosition>(context, source.UserPositions[__i_UserPositions], "reinforcement", "UserPositions", __i_UserPositions));
             }
         }
-        entity.UserPositions = __v_userPositions;
+        var entity = new PrideZa.DataModel.Connection.Anchors.Reinforcement()
+        {
+            Id = source.Id,
+            Diameter = source.Diameter,
+            Shape = source.Shape,
+            EmbedmentDepth = source.EmbedmentDepth,
+            HookLength = source.HookLength,
+            MandrelDiameter = source.MandrelDiameter,
+            HookRotations = __v_hookRotations!,
+            // Set to its material by WireReferences once every entity is restored.
+            Material = null!,
+            UserPositions = __v_userPositions!,
+        };
         return entity;
     }
 

@@ -29,11 +29,13 @@ internal sealed class ReinforcementPositionMapper : IValueDtoMapper<PrideZa.Data
 
     public PrideZa.DataModel.Connection.FastenerGeometries.ReinforcementPosition ToDomain(PrideZa.DataModel.Serialization.Dto.Connection.FastenerGeometries.ReinforcementPositionDto_v1 source, IDtoRestoreContext context)
     {
-        var entity = new PrideZa.DataModel.Connection.FastenerGeometries.ReinforcementPosition();
-        entity.HookRotation = source.HookRotation;
-        entity.X = source.X;
-        entity.Y = source.Y;
-        entity.GridIndex = source.GridIndex;
+        var entity = new PrideZa.DataModel.Connection.FastenerGeometries.ReinforcementPosition()
+        {
+            HookRotation = source.HookRotation,
+            X = source.X,
+            Y = source.Y,
+            GridIndex = source.GridIndex,
+        };
         return entity;
     }
 }

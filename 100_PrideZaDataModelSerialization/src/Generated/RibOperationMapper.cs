@@ -5,7 +5,6 @@ using PrideZa.DataModel;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Serialization.Dto;
 using PrideZa.DataModel.Serialization.Dto.Connection.Operations;
-using PrideZa.DataModel.Serialization.Registry;
 
 namespace PrideZa.DataModel.Serialization.Generated
 {
@@ -76,6 +75,11 @@ namespace PrideZa.DataModel.Serialization.Generated
                 Angle = source.Angle,
                 Division = source.Division,
                 AddLastRib = source.AddLastRib,
+                // Set by WireReferences once every entity is restored.
+                OnMember = null,
+                RelatedTo = null,
+                PlateData = null!,
+                AllWelds = null!,
                 Name = source.Name ?? throw new DtoFormatException("'rib-operation' is missing the required member 'Name'."),
                 IsActive = source.IsActive,
             };

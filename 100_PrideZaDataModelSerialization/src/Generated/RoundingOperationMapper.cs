@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using PrideZa.DataModel.Connection.PlateEditor;
 using PrideZa.DataModel.Serialization.Dto;
 using PrideZa.DataModel.Serialization.Dto.Connection.PlateEditor;
-using PrideZa.DataModel.Serialization.Registry;
 
 namespace PrideZa.DataModel.Serialization.Generated
 {

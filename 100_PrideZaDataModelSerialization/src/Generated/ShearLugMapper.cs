@@ -5,7 +5,6 @@ using PrideZa.DataModel;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Serialization.Dto;
 using PrideZa.DataModel.Serialization.Dto.Connection.Operations;
-using PrideZa.DataModel.Serialization.Registry;
 
 namespace PrideZa.DataModel.Serialization.Generated
 {
@@ -53,6 +52,10 @@ namespace PrideZa.DataModel.Serialization.Generated
                 PositionX = source.PositionX,
                 PositionY = source.PositionY,
                 Rotation = source.Rotation,
+                // Set by WireReferences once every entity is restored.
+                CrossSection = null!,
+                FlangesWeld = null!,
+                WebsWeld = null!,
             };
 
             return entity;

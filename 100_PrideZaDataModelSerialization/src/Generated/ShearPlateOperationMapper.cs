@@ -5,7 +5,6 @@ using PrideZa.DataModel;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Serialization.Dto;
 using PrideZa.DataModel.Serialization.Dto.Connection.Operations;
-using PrideZa.DataModel.Serialization.Registry;
 
 namespace PrideZa.DataModel.Serialization.Generated
 {
@@ -72,6 +71,13 @@ namespace PrideZa.DataModel.Serialization.Generated
                 NotchOffset = source.NotchOffset,
                 OriginDimensions = source.OriginDimensions,
                 Height = source.Height,
+                // Set by WireReferences once every entity is restored.
+                Member = null,
+                RelatedMember = null,
+                PlateData = null!,
+                BoltGrid = null,
+                PlateWeld = null!,
+                MemberWeld = null!,
                 Name = source.Name ?? throw new DtoFormatException("'shear-plate-operation' is missing the required member 'Name'."),
                 IsActive = source.IsActive,
             };

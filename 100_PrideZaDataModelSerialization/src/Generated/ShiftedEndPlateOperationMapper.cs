@@ -5,7 +5,6 @@ using PrideZa.DataModel;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Serialization.Dto;
 using PrideZa.DataModel.Serialization.Dto.Connection.Operations;
-using PrideZa.DataModel.Serialization.Registry;
 
 namespace PrideZa.DataModel.Serialization.Generated
 {

@@ -4,7 +4,6 @@ using System;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Serialization.Dto;
 using PrideZa.DataModel.Serialization.Dto.Connection.Operations;
-using PrideZa.DataModel.Serialization.Registry;
 
 namespace PrideZa.DataModel.Serialization.Generated
 {

@@ -4,7 +4,6 @@ using System;
 using PrideZa.DataModel.Connection.FastenerGeometries;
 using PrideZa.DataModel.Serialization.Dto;
 using PrideZa.DataModel.Serialization.Dto.Connection.FastenerGeometries;
-using PrideZa.DataModel.Serialization.Registry;
 
 namespace PrideZa.DataModel.Serialization.Generated
 {

@@ -2,21 +2,12 @@ using System;
 using System.Collections.Immutable;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using BimTeam.Ens._0._xx.Models;
-using BimTeam.Ens._0._xx.Serialization;
 using GridData = PrideZa.DataModel.Connection.Grids.BoltGrid;
-using PrideZa.BimApi;
 using PrideZa.DataModel.CrossSections;
-using PrideZa.DataModel.CrossSections.ParametricSections;
-using PrideZa.DataModel.CrossSections.ParametricSections.Steel;
-using PrideZa.DataModel.CrossSections.Standard.Steel;
-using PrideZa.DataModel.Utils.Serialization.Dto;
 using PrideZa.DataModel.Common;
 using PrideZa.DataModel.Materials;
-using ConnectionTypeData = PrideZa.DataModel.Connection.ConnectionType;
 using PrideZa.DataModel.Connection.Geometry;
 using PrideZa.DataModel.Connection.Grids;
-using PrideZa.DataModel.Connection.Materials;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Connection.Positioning;
 using PrideZa.DataModel.Connection.Targets;
@@ -103,14 +94,14 @@ namespace PrideZa.DataModel.Serialization.Generated
                     Gap = source.Gap,
                     BackingPlate = source.BackingPlate,
                     BackingPlateThickness = source.BackingPlateThickness,
-                    BackingPlateOffset = source.BackingPlateOffset
+                    BackingPlateOffset = source.BackingPlateOffset,
+                // A record without a Name is rejected with a format error rather than producing an
+                // entity with no name.
+                Name = source.Name ?? throw new DtoFormatException("'splice-operation' is missing the required member 'Name'."),
+                // The explicit bool cast throws if IsActive is nullable in the record and missing from
+                // it, so a missing flag fails the load instead of defaulting to false.
+                IsActive = (bool)(source.IsActive),
             };
-            // A record without a Name is rejected with a format error rather than producing an
-            // entity with no name.
-            __result.Name = source.Name ?? throw new DtoFormatException("'splice-operation' is missing the required member 'Name'.");
-            // The explicit bool cast throws if IsActive is nullable in the record and missing from
-            // it, so a missing flag fails the load instead of defaulting to false.
-            __result.IsActive = (bool)(source.IsActive);
             return __result;
         }
 

@@ -2,21 +2,12 @@ using System;
 using System.Collections.Immutable;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using BimTeam.Ens._0._xx.Models;
-using BimTeam.Ens._0._xx.Serialization;
 using GridData = PrideZa.DataModel.Connection.Grids.BoltGrid;
-using PrideZa.BimApi;
 using PrideZa.DataModel.CrossSections;
-using PrideZa.DataModel.CrossSections.ParametricSections;
-using PrideZa.DataModel.CrossSections.ParametricSections.Steel;
-using PrideZa.DataModel.CrossSections.Standard.Steel;
-using PrideZa.DataModel.Utils.Serialization.Dto;
 using PrideZa.DataModel.Common;
 using PrideZa.DataModel.Materials;
-using ConnectionTypeData = PrideZa.DataModel.Connection.ConnectionType;
 using PrideZa.DataModel.Connection.Geometry;
 using PrideZa.DataModel.Connection.Grids;
-using PrideZa.DataModel.Connection.Materials;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Connection.Positioning;
 using PrideZa.DataModel.Connection.Targets;
@@ -88,13 +79,13 @@ namespace PrideZa.DataModel.Serialization.Generated
                     RepeatCountDeltaX = source.RepeatCountDeltaX,
                     Gap = source.Gap,
                     ChamferedCorners = source.ChamferedCorners,
-                    ChamferSize = source.ChamferSize
+                    ChamferSize = source.ChamferSize,
+                // Name is required, and a record without it raises a format error.
+                Name = source.Name ?? throw new DtoFormatException("'stiffener-operation' is missing the required member 'Name'."),
+                // IsActive must be present in the record. The cast fails on a missing value rather
+                // than assuming false.
+                IsActive = (bool)(source.IsActive),
             };
-            // Name is required, and a record without it raises a format error.
-            __result.Name = source.Name ?? throw new DtoFormatException("'stiffener-operation' is missing the required member 'Name'.");
-            // IsActive must be present in the record. The cast fails on a missing value rather
-            // than assuming false.
-            __result.IsActive = (bool)(source.IsActive);
             return __result;
         }
 

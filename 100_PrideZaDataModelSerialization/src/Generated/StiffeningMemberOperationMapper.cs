@@ -2,21 +2,12 @@ using System;
 using System.Collections.Immutable;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using BimTeam.Ens._0._xx.Models;
-using BimTeam.Ens._0._xx.Serialization;
 using GridData = PrideZa.DataModel.Connection.Grids.BoltGrid;
-using PrideZa.BimApi;
 using PrideZa.DataModel.CrossSections;
-using PrideZa.DataModel.CrossSections.ParametricSections;
-using PrideZa.DataModel.CrossSections.ParametricSections.Steel;
-using PrideZa.DataModel.CrossSections.Standard.Steel;
-using PrideZa.DataModel.Utils.Serialization.Dto;
 using PrideZa.DataModel.Common;
 using PrideZa.DataModel.Materials;
-using ConnectionTypeData = PrideZa.DataModel.Connection.ConnectionType;
 using PrideZa.DataModel.Connection.Geometry;
 using PrideZa.DataModel.Connection.Grids;
-using PrideZa.DataModel.Connection.Materials;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Connection.Positioning;
 using PrideZa.DataModel.Connection.Targets;
@@ -70,12 +61,14 @@ namespace PrideZa.DataModel.Serialization.Generated
                     Length1 = source.Length1,
                     Length2 = source.Length2,
                     MirrorY = source.MirrorY,
-                    MirrorZ = source.MirrorZ
+                    MirrorZ = source.MirrorZ,
+                    // Set by WireReferences once every entity is restored.
+                    CrossSection = null!,
+                // A record without a Name fails with a format error.
+                Name = source.Name ?? throw new DtoFormatException("'stiffening-member-operation' is missing the required member 'Name'."),
+                // A missing IsActive value throws on the cast instead of defaulting.
+                IsActive = (bool)(source.IsActive),
             };
-            // A record without a Name fails with a format error.
-            __result.Name = source.Name ?? throw new DtoFormatException("'stiffening-member-operation' is missing the required member 'Name'.");
-            // A missing IsActive value throws on the cast instead of defaulting.
-            __result.IsActive = (bool)(source.IsActive);
             return __result;
         }
 

@@ -2,21 +2,12 @@ using System;
 using System.Collections.Immutable;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using BimTeam.Ens._0._xx.Models;
-using BimTeam.Ens._0._xx.Serialization;
 using GridData = PrideZa.DataModel.Connection.Grids.BoltGrid;
-using PrideZa.BimApi;
 using PrideZa.DataModel.CrossSections;
-using PrideZa.DataModel.CrossSections.ParametricSections;
-using PrideZa.DataModel.CrossSections.ParametricSections.Steel;
-using PrideZa.DataModel.CrossSections.Standard.Steel;
-using PrideZa.DataModel.Utils.Serialization.Dto;
 using PrideZa.DataModel.Common;
 using PrideZa.DataModel.Materials;
-using ConnectionTypeData = PrideZa.DataModel.Connection.ConnectionType;
 using PrideZa.DataModel.Connection.Geometry;
 using PrideZa.DataModel.Connection.Grids;
-using PrideZa.DataModel.Connection.Materials;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Connection.Positioning;
 using PrideZa.DataModel.Connection.Targets;
@@ -78,12 +69,14 @@ namespace PrideZa.DataModel.Serialization.Generated
                     Width2 = source.Width2,
                     Height2 = source.Height2,
                     Radius = source.Radius,
-                    PlateType = source.PlateType
+                    PlateType = source.PlateType,
+                    // Set by WireReferences once every entity is restored.
+                    PlateData = null!,
+                // A record without a Name is rejected with a format error.
+                Name = source.Name ?? throw new DtoFormatException("'stiffening-plate-operation' is missing the required member 'Name'."),
+                // A missing IsActive value throws on the cast rather than becoming false.
+                IsActive = (bool)(source.IsActive),
             };
-            // A record without a Name is rejected with a format error.
-            __result.Name = source.Name ?? throw new DtoFormatException("'stiffening-plate-operation' is missing the required member 'Name'.");
-            // A missing IsActive value throws on the cast rather than becoming false.
-            __result.IsActive = (bool)(source.IsActive);
             return __result;
         }
 

@@ -82,8 +82,7 @@ internal sealed class WasherPlateCircularMapper : IEntityDtoMapper<WasherPlateCi
         }
 
 #pragma warning disable CS0618 // Internal (serializer-side) entity construction.
-        WasherPlateCircular entity =
-            new WasherPlateCircular
+        WasherPlateCircular entity = new WasherPlateCircular
             {
                 Id = source.Id,
                 AnchorLength = source.AnchorLength,

@@ -82,8 +82,7 @@ internal sealed class WasherPlateRectangularMapper : IEntityDtoMapper<WasherPlat
         }
 
 #pragma warning disable CS0618 // Internal (serializer-side) entity construction.
-        WasherPlateRectangular entity =
-            new WasherPlateRectangular
+        WasherPlateRectangular entity = new WasherPlateRectangular
             {
                 Id = source.Id,
                 AnchorLength = source.AnchorLength,

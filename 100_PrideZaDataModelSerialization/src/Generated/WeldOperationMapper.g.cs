@@ -54,13 +54,16 @@ internal sealed class WeldOperationMapper : IEntityDtoMapper<WeldOperation, Weld
         }
 
 #pragma warning disable CS0618 // Internal (serializer-side) entity construction.
-        WeldOperation entity =
-            new WeldOperation
+        WeldOperation entity = new WeldOperation
             {
                 Id = source.Id,
                 Placement = source.Placement,
                 FirstPlateEdgeIndex = tmpFirstPlateEdgeIndex,
                 SecondPlateEdgeIndex = source.SecondPlateEdgeIndex,
+                // Set by WireReferences once every entity is restored.
+                MemberOrPlate = null,
+                SecondPlate = null,
+                Weld = null!,
                 Name = source.Name ?? throw new DtoFormatException("'weld-operation' is missing the required member 'Name'."),
                 IsActive = source.IsActive
             };

@@ -48,8 +48,7 @@ internal sealed class WidenerOperationMapper : IEntityDtoMapper<WidenerOperation
     public WidenerOperation ToDomain(WidenerOperationDto_v1 source, IDtoRestoreContext context)
     {
 #pragma warning disable CS0618 // Internal (serializer-side) entity construction.
-        WidenerOperation entity =
-            new WidenerOperation
+        WidenerOperation entity = new WidenerOperation
             {
                 Id = source.Id,
                 CrossSectionParts = source.CrossSectionParts,
@@ -61,6 +60,11 @@ internal sealed class WidenerOperationMapper : IEntityDtoMapper<WidenerOperation
                 DimensionD2 = source.DimensionD2,
                 FlangeThickness = source.FlangeThickness,
                 FlangeWidth = source.FlangeWidth,
+                // Set by WireReferences once every entity is restored.
+                OnMember = null,
+                RelatedTo = null,
+                PlateData = null!,
+                AllWelds = null!,
                 Name = source.Name ?? throw new DtoFormatException("'widener-operation' is missing the required member 'Name'."),
                 IsActive = source.IsActive
             };

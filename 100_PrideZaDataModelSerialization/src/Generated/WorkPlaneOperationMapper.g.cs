@@ -47,8 +47,7 @@ internal sealed class WorkPlaneOperationMapper : IEntityDtoMapper<WorkPlaneOpera
     public WorkPlaneOperation ToDomain(WorkPlaneOperationDto_v1 source, IDtoRestoreContext context)
     {
 #pragma warning disable CS0618 // Internal (serializer-side) entity construction.
-        WorkPlaneOperation entity =
-            new WorkPlaneOperation
+        WorkPlaneOperation entity = new WorkPlaneOperation
             {
                 Id = source.Id,
                 Method = source.Method,
@@ -61,6 +60,10 @@ internal sealed class WorkPlaneOperationMapper : IEntityDtoMapper<WorkPlaneOpera
                 IsFatigue = source.IsFatigue,
                 OffsetX = source.OffsetX,
                 NearIntersection = source.NearIntersection,
+                // Set by WireReferences once every entity is restored.
+                Member = null,
+                Plate = null,
+                RelatedMember = null,
                 Name = source.Name ?? throw new DtoFormatException("'work-plane-operation' is missing the required member 'Name'."),
                 IsActive = source.IsActive
             };

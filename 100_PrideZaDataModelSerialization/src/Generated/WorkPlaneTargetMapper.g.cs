@@ -32,8 +32,7 @@ internal sealed class WorkPlaneTargetMapper : IEntityDtoMapper<WorkPlaneTarget, 
     public WorkPlaneTarget ToDomain(WorkPlaneTargetDto_v1 source, IDtoRestoreContext context)
     {
 #pragma warning disable CS0618 // Internal (serializer-side) entity construction.
-        WorkPlaneTarget entity =
-            new WorkPlaneTarget
+        WorkPlaneTarget entity = new WorkPlaneTarget
             {
                 Id = source.Id
             };
