@@ -131,7 +131,7 @@ public sealed class CombinationRuleBuilder : ICombinationRuleBuilder
 					continue;
 				}
 
-				// Variable and imposed members keep 0 here; their factors come only from the
+				// Variable and exclusive members keep 0 here; their factors come only from the
 				// group's leading and accompanying pair.
 				double psi0 = 0, psi2 = 0;
 				if (kind == GroupKind.Permanent && !IsPrestressGammaOne(item.LoadCase))

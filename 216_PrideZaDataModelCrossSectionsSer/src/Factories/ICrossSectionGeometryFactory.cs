@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using PrideZa.Geometry;
@@ -14,10 +13,5 @@ namespace PrideZa.DataModel.CrossSections.Services.Factories
 		/// Creates the outline regions of the cross-section.
 		/// </summary>
 		Task<Region2D[]> CreateGeometry(CrossSection crossSection, CancellationToken cancellationToken);
-
-		/// <summary>
-		/// Creates the plates of the cross-section.
-		/// </summary>
-		Task<IReadOnlyList<CrossSectionPlate>> CreatePlates(CrossSection crossSection, CancellationToken cancellationToken);
 	}
 }
