@@ -861,7 +861,7 @@ public class StabilitySceneViewModel3D : SceneViewModel3DBase, ISteelComponentSc
 	public void Clear()
 	{
 		// Selection is emptied first, so no removed entity is left selected.
-		Selection.Select(Array.Empty<ViewModel3DBase>());
+		Selection.Select(Array.Empty<ViewModel3DBase>(), true);
 
 		// Each list is copied with ToList because the Remove methods change the collection being
 		// read.

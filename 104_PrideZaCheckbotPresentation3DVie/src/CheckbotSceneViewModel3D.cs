@@ -501,7 +501,7 @@ namespace PrideZa.Checkbot.Presentation3D.ViewModels
             if (_globalLayer != null)
             {
                 // The global layer is removed by its name, "Global".
-                _ = RemoveLayer(_globalLayer.Name);
+                RemoveLayer(_globalLayer.Name);
                 _globalLayer = null;
             }
 

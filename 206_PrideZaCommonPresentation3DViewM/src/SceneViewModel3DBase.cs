@@ -27,7 +27,7 @@ namespace PrideZa.Common.Presentation3D.ViewModels
 
 		private bool _isDisabled;
 
-		private DefaultInteractionActivity? _defaultActivity;
+		private DefaultInteractionActivity _defaultActivity;
 
 		private Func<IEnumerable<ViewModel3DBase>, IEnumerable<ViewModel3DBase>, IEnumerable<ViewModel3DBase>>? _postSelectionFilterMethod;
 
@@ -39,7 +39,7 @@ namespace PrideZa.Common.Presentation3D.ViewModels
 
 		public SelectionViewModel Selection { get; }
 
-		public DefaultInteractionActivity? DefaultActivity
+		public DefaultInteractionActivity DefaultActivity
 		{
 			get
 			{
