@@ -1,0 +1,6 @@
+namespace PrideZa.UserMprl.Infrastructure.Entities
+{
+    public class GeneralCrossSectionPart : EntityBase
+    {
+    }
+}
