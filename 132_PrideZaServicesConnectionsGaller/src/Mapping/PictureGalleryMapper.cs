@@ -10,7 +10,7 @@ namespace PrideZa.Services.Connections.GalleryProvider.Mapping;
 /// </summary>
 internal static class PictureGalleryMapper
 {
-    public static PictureGalleryItemDomain ToDomain(PictureGalleryItem dto)
+    public static PictureGalleryItemDomain ToDomain(this PictureGalleryItem dto)
     {
         // Ordinal keys, so keys differing only in case stay distinct; a later duplicate key
         // overwrites the earlier one.

@@ -13,7 +13,7 @@ internal static class TemplateFileManifestMapper
     /// <summary>
     /// Type, app and connection ID are all read from "KeyWord" tagged attributes.
     /// </summary>
-    public static TemplateFileManifestDomain ToDomain(TemplateFileManifest dto)
+    public static TemplateFileManifestDomain ToDomain(this TemplateFileManifest dto)
     {
         string templatePath = !string.IsNullOrWhiteSpace(dto.TemplateFileName)
             ? dto.TemplateFileName
