@@ -67,12 +67,20 @@ public static class IdeaDiagnostics
     // analyticsKey names the product in usage analytics; nothing is sent without a measurement id,
     // and none is configured here.
     string baseName = logFileName
+#if NETFRAMEWORK
+      ?? (executableName ?? productName ?? Path.GetFileNameWithoutExtension(System.Diagnostics.Process.GetCurrentProcess().MainModule?.FileName) ?? "PrideZa") + ".log";
+#else
       ?? (executableName ?? productName ?? Path.GetFileNameWithoutExtension(Environment.ProcessPath) ?? "PrideZa") + ".log";
+#endif
     string directory = Path.IsPathRooted(baseName) ? Path.GetDirectoryName(baseName)! : DefaultLogDirectory;
     baseName = Path.GetFileName(baseName);
     Directory.CreateDirectory(directory);
     PerProcessLogFile.DeleteStale(directory, baseName, DateTime.UtcNow, PerProcessLogFile.RetentionPeriod);
+#if NETFRAMEWORK
+    string logFilePath = Path.Combine(directory, PerProcessLogFile.GetFileName(baseName, System.Diagnostics.Process.GetCurrentProcess().Id));
+#else
     string logFilePath = Path.Combine(directory, PerProcessLogFile.GetFileName(baseName, Environment.ProcessId));
+#endif
 
     SelfLog.Enable(message => new SerilogDiagnosticsLogger().LogSerilogDiagnosticsMessage(message));
 

@@ -14,7 +14,9 @@ internal class Program
     static async Task<int> Main(string[] args)
     {
         Application.EnableVisualStyles();
+#if NET
         Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
 
         using (IdeaDiagnostics.Init(productName: "ShareProjectUploader", analyticsKey: "checkbot.shareuploader", attachHandlerToAppDomain: true))
         {

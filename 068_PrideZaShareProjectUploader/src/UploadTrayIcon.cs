@@ -91,7 +91,7 @@ internal sealed class UploadTrayIcon : IDisposable
     public void UpdateProgress(double fraction)
     {
         if (_disposed) return;
-        var percent = Math.Clamp((int)(fraction * 100), 0, 100);
+        var percent = Math.Max(0, Math.Min((int)(fraction * 100), 100));
         // Values below 1% are ignored, so the tooltip keeps "Uploading..." until real progress
         // arrives; e.g. 0.004 gives 0 and is skipped.
         if (percent <= 0) return;

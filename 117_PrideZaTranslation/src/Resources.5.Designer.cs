@@ -1159,5 +1159,113 @@ namespace PrideZa.Translation {
                 return ResourceManager.GetString("SectionShape_BeamShapeTrev", resourceCulture);
             }
         }
+        
+        public static string CssTypeNavigator_TooltipBeamShapeRevU {
+            get {
+                return ResourceManager.GetString("CssTypeNavigator_TooltipBeamShapeRevU", resourceCulture);
+            }
+        }
+        
+        public static string CssTypeNavigator_TooltipSlabOnTrapezoidSheet {
+            get {
+                return ResourceManager.GetString("CssTypeNavigator_TooltipSlabOnTrapezoidSheet", resourceCulture);
+            }
+        }
+        
+        public static string CssTypeNavigator_TooltipSlabOnTrapezoidSheetNeg {
+            get {
+                return ResourceManager.GetString("CssTypeNavigator_TooltipSlabOnTrapezoidSheetNeg", resourceCulture);
+            }
+        }
+        
+        public static string CssTypeNavigator_circle {
+            get {
+                return ResourceManager.GetString("CssTypeNavigator_circle", resourceCulture);
+            }
+        }
+        
+        public static string CssTypeNavigator_lshape {
+            get {
+                return ResourceManager.GetString("CssTypeNavigator_lshape", resourceCulture);
+            }
+        }
+        
+        public static string CssTypeNavigator_sshape {
+            get {
+                return ResourceManager.GetString("CssTypeNavigator_sshape", resourceCulture);
+            }
+        }
+        
+        public static string CssTypeNavigator_tshape {
+            get {
+                return ResourceManager.GetString("CssTypeNavigator_tshape", resourceCulture);
+            }
+        }
+        
+        public static string CssTypeNavigator_ttshape {
+            get {
+                return ResourceManager.GetString("CssTypeNavigator_ttshape", resourceCulture);
+            }
+        }
+        
+        public static string CssTypeNavigator_ushape {
+            get {
+                return ResourceManager.GetString("CssTypeNavigator_ushape", resourceCulture);
+            }
+        }
+        
+        public static string CssTypeNavigator_zshape {
+            get {
+                return ResourceManager.GetString("CssTypeNavigator_zshape", resourceCulture);
+            }
+        }
+        
+        public static string General {
+            get {
+                return ResourceManager.GetString("General", resourceCulture);
+            }
+        }
+        
+        public static string UserMprl_Box2I {
+            get {
+                return ResourceManager.GetString("UserMprl_Box2I", resourceCulture);
+            }
+        }
+        
+        public static string UserMprl_Box2L {
+            get {
+                return ResourceManager.GetString("UserMprl_Box2L", resourceCulture);
+            }
+        }
+        
+        public static string UserMprl_Box2U {
+            get {
+                return ResourceManager.GetString("UserMprl_Box2U", resourceCulture);
+            }
+        }
+        
+        public static string UserMprl_Box4L {
+            get {
+                return ResourceManager.GetString("UserMprl_Box4L", resourceCulture);
+            }
+        }
+        
+        public static string UserMprl_BoxDelta {
+            get {
+                return ResourceManager.GetString("UserMprl_BoxDelta", resourceCulture);
+            }
+        }
+        
+        public static string UserMprl_GeneralSteelCss {
+            get {
+                return ResourceManager.GetString("UserMprl_GeneralSteelCss", resourceCulture);
+            }
+        }
+        
+        public static string UserMprl_GeneralSteelCssComponent {
+            get {
+                return ResourceManager.GetString("UserMprl_GeneralSteelCssComponent", resourceCulture);
+            }
+        }
     }
 }

@@ -11,6 +11,10 @@ namespace PrideZa.DetailDesignProposer.Common
 		Private = 0,	// view only
 		Idea = 1,       // visible only to privileged users
 		Company = 2,    // view only by company
-		Public = 3      // view only to anyone
+		Public = 3,     // view only to anyone
+		/// <summary>
+		/// Shipped with the application; never stored in the cloud.
+		/// </summary>
+		Predefined = 4
 	}
 }

@@ -28,12 +28,22 @@ public class ProjectUploader : IProjectUploader
     public async Task<int> InitializeUploadAsync(long projectSize, string projectName,
         IReadOnlyList<string> additionalRecipients, CancellationToken cancellationToken)
     {
+        var storageUsage = await GetStorageUsageAsync(cancellationToken);
+        if (projectSize > storageUsage.AvailableBytes || (storageUsage.MaximumFileSize > 0 && projectSize > storageUsage.MaximumFileSize))
+        {
+            throw new StorageQuotaExceededException($"The project has {projectSize} bytes; {storageUsage.AvailableBytes} bytes are available and the maximum file size is {storageUsage.MaximumFileSize} bytes.");
+        }
+
         var initHttpResponse = await apiHttpClient.PostAsJsonAsync("api/1.0/uploads",
             new InitializeUploadRequest(projectSize, projectName, additionalRecipients), cancellationToken);
 
         if (!initHttpResponse.IsSuccessStatusCode)
         {
+#if NETFRAMEWORK
+            var content = await initHttpResponse.Content.ReadAsStringAsync();
+#else
             var content = await initHttpResponse.Content.ReadAsStringAsync(cancellationToken);
+#endif
             throw new HttpRequestException($"Initialize upload failed with {(int)initHttpResponse.StatusCode} ({initHttpResponse.StatusCode}): {content}");
         }
 
@@ -61,9 +71,17 @@ public class ProjectUploader : IProjectUploader
         var partNumber = 1;
         // ReadAsync may return fewer bytes than the buffer holds, so a part can be smaller than
         // 50,000,000 even before the end.
-        while ((bytesRead = await project.ReadAsync(buffer, cancellationToken)) > 0)
+        while ((bytesRead = await project.ReadAsync(buffer, 0, buffer.Length, cancellationToken)) > 0)
         {
+#if NETFRAMEWORK
+            byte[] checksumBytes;
+            using (var sha1 = SHA1.Create())
+            {
+                checksumBytes = sha1.ComputeHash(buffer, 0, bytesRead);
+            }
+#else
             var checksumBytes = SHA1.HashData(buffer.AsSpan(0, bytesRead));
+#endif
             var checksum = Convert.ToBase64String(checksumBytes);
             // The checksum is bound into the pre-signed address, so the PUT must carry the same
             // SHA-1 value.
@@ -71,7 +89,10 @@ public class ProjectUploader : IProjectUploader
                 "parts", partNumber.ToString(CultureInfo.InvariantCulture), "presigned-url")
                 .SetQueryParam("checksum", checksum);
 
-            var presignedUrlResponse = await apiHttpClient.GetFromJsonAsync<PresignedUrlResponse>(url, cancellationToken)
+            var presignedUrlHttpResponse = await apiHttpClient.GetAsync(url, cancellationToken);
+            ThrowIfUploadNotFound(presignedUrlHttpResponse, uploadId);
+            presignedUrlHttpResponse.EnsureSuccessStatusCode();
+            var presignedUrlResponse = await presignedUrlHttpResponse.Content.ReadFromJsonAsync<PresignedUrlResponse>(cancellationToken)
                 ?? throw new InvalidOperationException("Failed to deserialize response.");
 
             using var httpContent = new ByteArrayContent(buffer, 0, bytesRead);
@@ -101,8 +122,17 @@ public class ProjectUploader : IProjectUploader
         var completeResult = await apiHttpClient.PostAsJsonAsync($"api/1.0/uploads/{uploadId.ToString(CultureInfo.InvariantCulture)}/complete",
             new CompleteUploadRequest(parts), cancellationToken);
 
+        ThrowIfUploadNotFound(completeResult, uploadId);
         completeResult.EnsureSuccessStatusCode();
         progress?.Report(1.0);
+    }
+
+    private static void ThrowIfUploadNotFound(HttpResponseMessage response, int uploadId)
+    {
+        if (response.StatusCode == System.Net.HttpStatusCode.NotFound)
+        {
+            throw new UploadNotFoundException($"Upload {uploadId.ToString(CultureInfo.InvariantCulture)} was not found.");
+        }
     }
 
     private record InitializeUploadRequest(long ProjectSize, string Name, IReadOnlyList<string> AdditionalRecipients);

@@ -20,8 +20,8 @@ public static class ServiceCollectionExtensions
         // Base address comes from the environment value: test or production service address.
         services.AddHttpClientWithBaseAddressByEnvironmentType(Constants.ProjectShareApiHttpClientName,
             ideaCurrentUserInformationGetter => ideaCurrentUserInformationGetter.GetProjectShareUrlEnvironmentValue(),
-            testUrl: "https://staging.project-share.prideza.com",
-            prodUrl: "https://project-share.prideza.com",
+            stagingBaseUrl: "https://staging.project-share.prideza.com",
+            productionBaseUrl: "https://project-share.prideza.com",
             (provider, client) => Console.WriteLine($"Base address for ProjectShare service is '{client.BaseAddress}'."))
             .AddTransientHttpErrorPolicy(p => p.WaitAndRetryAsync(Backoff.DecorrelatedJitterBackoffV2(
                 medianFirstRetryDelay: TimeSpan.FromSeconds(0.5), retryCount: 3)))

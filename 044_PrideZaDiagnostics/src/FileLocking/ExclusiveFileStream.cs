@@ -28,7 +28,15 @@ public class ExclusiveFileStream : FileStream
     {
       try
       {
+#if NETFRAMEWORK
+        // No File.OpenHandle here: the handle of an unshared stream is taken over, and that
+        // stream's finalizer is suppressed so only this stream closes it.
+        var stream = new FileStream(path, mode, FileAccess.ReadWrite, FileShare.None, 1, options);
+        GC.SuppressFinalize(stream);
+        return stream.SafeFileHandle;
+#else
         return File.OpenHandle(path, mode, FileAccess.ReadWrite, FileShare.None, options);
+#endif
       }
       // Only a file held by another handle is waited for; a missing folder or a denied access
       // fails at once.

@@ -1,5 +1,6 @@
 using PrideZa.CssData.Shapes;
 using PrideZa.Geometry;
+using Point2D = PrideZa.Geometry.Point2D;
 
 namespace PrideZa.CssData.Geometry;
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using PrideZa.CssData.Shapes;
 using PrideZa.Geometry;
+using Point2D = PrideZa.Geometry.Point2D;
 
 namespace PrideZa.CssData.Geometry;
 

@@ -69,7 +69,7 @@ namespace PrideZa.CssData.Serialization
 
                     if (type.IsPrimitive || type == typeof(string) || type == typeof(decimal))
                     {
-                        xmlWriter.WriteString(val.ToString());
+                        xmlWriter.WriteString(Convert.ToString(val, System.Globalization.CultureInfo.InvariantCulture));
                     }
                     else
                     {

@@ -7,19 +7,19 @@ namespace PrideZa.CssData.Shapes;
 /// Shape - Double tee 1
 /// </summary>
 public sealed record ShapeConcreteTT1(
-    [property: JsonInclude, JsonPropertyName(nameof(B))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteTT1.B))]
     double B,
-    [property: JsonInclude, JsonPropertyName(nameof(H))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteTT1.H))]
     double H,
-    [property: JsonInclude, JsonPropertyName(nameof(Hf))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteTT1.Hf))]
     double Hf,
-    [property: JsonInclude, JsonPropertyName(nameof(Bw))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteTT1.Bw))]
     double Bw,
-    [property: JsonInclude, JsonPropertyName(nameof(Hfh1))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteTT1.Hfh1))]
     double Hfh1,
-    [property: JsonInclude, JsonPropertyName(nameof(Bwh2))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteTT1.Bwh2))]
     double Bwh2,
-    [property: JsonInclude, JsonPropertyName(nameof(S))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteTT1.S))]
     double S)
     : ICssShape
 {

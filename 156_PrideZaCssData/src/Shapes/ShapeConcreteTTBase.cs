@@ -8,21 +8,21 @@ namespace PrideZa.CssData.Shapes;
 /// passing values by position must keep that order.
 /// </summary>
 public sealed record ShapeConcreteTTBase(
-    [property: JsonInclude, JsonPropertyName(nameof(B))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteTTBase.B))]
     double B,
-    [property: JsonInclude, JsonPropertyName(nameof(H))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteTTBase.H))]
     double H,
-    [property: JsonInclude, JsonPropertyName(nameof(Hf))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteTTBase.Hf))]
     double Hf,
-    [property: JsonInclude, JsonPropertyName(nameof(Bw))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteTTBase.Bw))]
     double Bw,
-    [property: JsonInclude, JsonPropertyName(nameof(Hfh1))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteTTBase.Hfh1))]
     double Hfh1,
-    [property: JsonInclude, JsonPropertyName(nameof(Bwh1))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteTTBase.Bwh1))]
     double Bwh1,
-	[property: JsonInclude, JsonPropertyName(nameof(Bwh2))]
+	[property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteTTBase.Bwh2))]
     double Bwh2,
-	[property: JsonInclude, JsonPropertyName(nameof(S))]
+	[property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteTTBase.S))]
     double S
 )
 	: ICssShape

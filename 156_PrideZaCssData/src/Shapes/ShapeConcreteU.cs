@@ -7,15 +7,15 @@ namespace PrideZa.CssData.Shapes;
 /// Shape - U.
 /// </summary>
 public sealed record ShapeConcreteU(
-    [property: JsonInclude, JsonPropertyName(nameof(B))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteU.B))]
     double B,
-    [property: JsonInclude, JsonPropertyName(nameof(H))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteU.H))]
     double H,
-    [property: JsonInclude, JsonPropertyName(nameof(Tb))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteU.Tb))]
     double Tb,
-    [property: JsonInclude, JsonPropertyName(nameof(Tl))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteU.Tl))]
     double Tl,
-    [property: JsonInclude, JsonPropertyName(nameof(Tr))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteU.Tr))]
     double Tr)
     : ICssShape
 {

@@ -7,17 +7,17 @@ namespace PrideZa.CssData.Shapes;
 /// Shape - Z.
 /// </summary>
 public sealed record ShapeConcreteZ(
-    [property: JsonInclude, JsonPropertyName(nameof(H))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteZ.H))]
     double H,
-    [property: JsonInclude, JsonPropertyName(nameof(Bt))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteZ.Bt))]
     double Bt,
-    [property: JsonInclude, JsonPropertyName(nameof(Bb))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteZ.Bb))]
     double Bb,
-	[property: JsonInclude, JsonPropertyName(nameof(Bw))]
+	[property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteZ.Bw))]
 	double Bw,
-	[property: JsonInclude, JsonPropertyName(nameof(Tt))]
+	[property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteZ.Tt))]
 	double Tt,
-    [property: JsonInclude, JsonPropertyName(nameof(Tb))]
+    [property: JsonInclude, JsonPropertyName(nameof(ShapeConcreteZ.Tb))]
     double Tb)
 	: ICssShape
 {

@@ -38,17 +38,17 @@ public sealed record ShapeSteelBoxDelta(
     double Overlap,
     [property: Help(TR_GeneralUserEd.BoxDelta_HelpAlignemnt),
         Translated(TR_GeneralUserEd.BoxDelta_Alignemnt + ":box_delta.svg")]
-    ShapeSteelBoxDelta.BoxAlignment Alignment = ShapeSteelBoxDelta.BoxAlignment.Center,
+    ShapeSteelBoxDelta.BoxAlignment Alignment,
     [property: Translated(TR_GeneralUserEd.BoxDelta_MirrorY)]
-    bool MirrorY = false,
+    bool MirrorY,
     [property: EnumLocalization(TR_GeneralUserEd.BoxDelta_TopLeftWeld + ":box_delta_sectLeft.svg", dependsOn: nameof(ShapeSteelBoxDelta.TopLeftWeldSlot)), FixedSlots(1)]
-    Weld TopLeft = Weld.None,
+    Weld TopLeft,
     [property: EnumLocalization(TR_GeneralUserEd.BoxDelta_TopRightWeld + ":box_delta_sectRight.svg", dependsOn: nameof(ShapeSteelBoxDelta.TopRightWeldSlot)), FixedSlots(2)]
-    Weld TopRight = Weld.None,
+    Weld TopRight,
     [property: EnumLocalization(TR_GeneralUserEd.BoxDelta_BottomLeftWeld + ":box_delta_sectLeft.svg", dependsOn: nameof(ShapeSteelBoxDelta.BottomLeftWeldSlot)), FixedSlots(3)]
-    Weld BottomLeft = Weld.None,
+    Weld BottomLeft,
     [property: EnumLocalization(TR_GeneralUserEd.BoxDelta_BottomRightWeld + ":box_delta_sectRight.svg", dependsOn: nameof(ShapeSteelBoxDelta.BottomRightWeldSlot)), FixedSlots(4)]
-    Weld BottomRight = Weld.None) : ICssShape
+    Weld BottomRight) : ICssShape
 {
     /// <summary>
     /// Gets the BoxDelta steel shape definition ID.

@@ -153,7 +153,7 @@ namespace PrideZa.DetailTemplates.Store
 		private static DetailTemplate ToTemplate(PredefinedDetailTemplate shipped)
 		{
 			DetailTemplateInfo info = shipped.Info.Clone();
-			info.SetType = DetailDesignSetType.Published;
+			info.SetType = DetailDesignSetType.Predefined;
 			info.Author = PredefinedAuthor;
 
 			// The item mirrors the info so code reading Item sees the same values as for a library

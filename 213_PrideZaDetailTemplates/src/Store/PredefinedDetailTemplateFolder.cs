@@ -108,7 +108,7 @@ namespace PrideZa.DetailTemplates.Store
 				Id = metadata.Id,
 				Name = string.IsNullOrWhiteSpace(metadata.Name) ? Path.GetFileName(templateFolder) : metadata.Name.Trim(),
 				Description = metadata.Description ?? string.Empty,
-				SetType = DetailDesignProposer.Common.DetailDesignSetType.Published,
+				SetType = DetailDesignProposer.Common.DetailDesignSetType.Predefined,
 				DesignCode = content.DesignCode,
 				SolidBlockCount = content.SolidBlockCount,
 				BasePlateCount = content.BasePlateCount,

@@ -1,8 +1,6 @@
 using GALVENO;
 using PrideZa.CssData.Data;
-using PrideZa.CssShapes.Mappers;
 using PrideZa.CssShapes.Models;
-using PrideZa.CssShapes.Provider;
 using PrideZa.CssData.Shapes;
 using System;
 

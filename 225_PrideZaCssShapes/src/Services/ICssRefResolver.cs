@@ -1,6 +1,5 @@
 using PrideZa.CssData.Data;
 using PrideZa.CssShapes.Models;
-using PrideZa.CssShapes.Provider;
 using PrideZa.CssData.Shapes;
 using System.Threading;
 using System.Threading.Tasks;
