@@ -1,4 +1,4 @@
-// Stand-in for the GALVENO blob storage library: the content filter a disc blob storage takes
+// Stand-in for the GALVENO engine's blob storage library: the content filter a disc blob storage takes
 // (callers: 049 passes none, 199 lists only the ".templ.manifest" files of a gallery).
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
-// Stand-in for PrideZa.Common.BlobStorageOnDisc, the disc blob storage the program creates
-// (callers 007, 049, 199, 221); its home part 050 does not reference PrideZa.Public. Blobs are
-// files under the working directory, content ids their paths relative to it.
+// The disc blob storage the program creates (callers 007, 049, 199, 221): blobs are files under
+// the working directory, content ids their paths relative to it.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
