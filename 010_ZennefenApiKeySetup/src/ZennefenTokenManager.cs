@@ -23,4 +23,9 @@ public class ZennefenTokenManager : IntegrationTokenManagerBase
 		: base(credentialManager, validateViaGrpc)
 	{
 	}
+
+	/// <summary>
+	/// The key goes to the delegate alone; there is no base URL to check or store.
+	/// </summary>
+	public Task<bool> ValidateApiKeyAsync(string apiKey) => ValidateApiKeyAsync(apiKey, string.Empty);
 }

@@ -1267,5 +1267,35 @@ namespace PrideZa.Translation {
                 return ResourceManager.GetString("UserMprl_GeneralSteelCssComponent", resourceCulture);
             }
         }
+        
+        public static string CommonDictionary_Error {
+            get {
+                return ResourceManager.GetString("CommonDictionary_Error", resourceCulture);
+            }
+        }
+        
+        public static string Information {
+            get {
+                return ResourceManager.GetString("Information", resourceCulture);
+            }
+        }
+        
+        public static string Warning {
+            get {
+                return ResourceManager.GetString("Warning", resourceCulture);
+            }
+        }
+        
+        public static string OpenFile {
+            get {
+                return ResourceManager.GetString("OpenFile", resourceCulture);
+            }
+        }
+        
+        public static string SaveFile {
+            get {
+                return ResourceManager.GetString("SaveFile", resourceCulture);
+            }
+        }
     }
 }
