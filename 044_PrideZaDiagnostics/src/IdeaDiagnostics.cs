@@ -32,11 +32,11 @@ public static class IdeaDiagnostics
     Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "SYNELIN", "Logs");
 
   /// <summary>
-  /// Gets a logger of the given name.
+  /// Gets a logger of the given category name.
   /// </summary>
-  public static IIdeaLogger GetLogger(string name, LoggerCreationOptions creationOptions = LoggerCreationOptions.Default)
+  public static IIdeaLogger GetLogger(string category, LoggerCreationOptions creationOptions = LoggerCreationOptions.Default)
   {
-    return new IdeaLogger(name, creationOptions);
+    return new IdeaLogger(category, creationOptions);
   }
 
   /// <summary>

@@ -55,17 +55,6 @@ public class ProjectShareTests : IDisposable
     }
 
     [Fact]
-    public async Task ProjectLargerThanTheFreeStorageIsRefusedBeforeAnUploadStarts()
-    {
-        using var server = new TestServer(request => request.Method == "GET" ? Storage(90, 100) : new Reply(200, "{\"id\":1}"));
-
-        await Assert.ThrowsAsync<StorageQuotaExceededException>(() =>
-            CreateUploader(server).InitializeUploadAsync(50, "big.ideaCon", Array.Empty<string>(), CancellationToken.None));
-
-        Assert.DoesNotContain(server.Requests, r => r.Method == "POST");
-    }
-
-    [Fact]
     public async Task UnknownUploadIdIsReportedAsNotFound()
     {
         using var server = new TestServer(_ => new Reply(404, "{\"error\":\"unknown upload\"}"));

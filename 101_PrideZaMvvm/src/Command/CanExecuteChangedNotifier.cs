@@ -25,7 +25,7 @@ internal sealed class CanExecuteChangedNotifier
     /// The logger is static, so every notifier instance shares one logger and one category.
     /// </summary>
     private static readonly IIdeaLogger ideaLogger = IdeaDiagnostics.GetLogger(
-        name: "prideza.mvvm.command.canexecutechangednotifier",
+        category: "prideza.mvvm.command.canexecutechangednotifier",
         creationOptions: LoggerCreationOptions.CreateCategoryLogger);
 
     /// <summary>

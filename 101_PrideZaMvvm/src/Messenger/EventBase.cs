@@ -64,25 +64,6 @@ public abstract class EventBase
         }
     }
 
-    /// <summary>
-    /// Returns true if a subscription holds <paramref name="token"/>.
-    /// </summary>
-    public virtual bool Contains(SubscriptionToken token)
-    {
-        lock (Subscriptions)
-        {
-            return Subscriptions.Any(evt => evt.SubscriptionToken.Equals(token));
-        }
-    }
-
-    /// <summary>
-    /// Removes the subscriptions whose subscriber was collected.
-    /// </summary>
-    public virtual void Prune()
-    {
-        PruneAndReturnStrategies();
-    }
-
     private List<Action<object[]>> PruneAndReturnStrategies()
     {
         var strategies = new List<Action<object[]>>();

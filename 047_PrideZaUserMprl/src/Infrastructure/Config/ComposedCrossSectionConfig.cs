@@ -9,8 +9,6 @@ namespace PrideZa.UserMprl.Infrastructure.Config
         public void Configure(EntityTypeBuilder<ComposedCrossSection> builder)
         {
             builder.HasKey(e => e.Id);
-            builder.Property(e => e.Name).IsRequired();
-            builder.HasOne(e => e.Table).WithMany().HasForeignKey("TableId").IsRequired();
         }
     }
 }

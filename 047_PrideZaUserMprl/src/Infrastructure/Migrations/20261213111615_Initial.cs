@@ -27,19 +27,11 @@ namespace PrideZa.UserMprl.Infrastructure.Migrations
                 name: "ComposedCrossSections",
                 columns: table => new
                 {
-                    Id = table.Column<string>(type: "TEXT", nullable: false),
-                    Name = table.Column<string>(type: "TEXT", nullable: false),
-                    TableId = table.Column<string>(type: "TEXT", nullable: false)
+                    Id = table.Column<string>(type: "TEXT", nullable: false)
                 },
                 constraints: table =>
                 {
                     table.PrimaryKey("PK_ComposedCrossSections", x => x.Id);
-                    table.ForeignKey(
-                        name: "FK_ComposedCrossSections_Tables_TableId",
-                        column: x => x.TableId,
-                        principalTable: "Tables",
-                        principalColumn: "Id",
-                        onDelete: ReferentialAction.Cascade);
                 });
 
             migrationBuilder.CreateTable(
@@ -117,11 +109,6 @@ namespace PrideZa.UserMprl.Infrastructure.Migrations
                         principalColumn: "Id",
                         onDelete: ReferentialAction.Cascade);
                 });
-
-            migrationBuilder.CreateIndex(
-                name: "IX_ComposedCrossSections_TableId",
-                table: "ComposedCrossSections",
-                column: "TableId");
 
             migrationBuilder.CreateIndex(
                 name: "IX_CrossSections_TableId",

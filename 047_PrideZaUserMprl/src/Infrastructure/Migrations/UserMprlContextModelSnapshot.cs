@@ -22,17 +22,7 @@ namespace PrideZa.UserMprl.Infrastructure.Migrations
                         .ValueGeneratedOnAdd()
                         .HasColumnType("TEXT");
 
-                    b.Property<string>("Name")
-                        .IsRequired()
-                        .HasColumnType("TEXT");
-
-                    b.Property<string>("TableId")
-                        .IsRequired()
-                        .HasColumnType("TEXT");
-
                     b.HasKey("Id");
-
-                    b.HasIndex("TableId");
 
                     b.ToTable("ComposedCrossSections");
                 });
@@ -128,17 +118,6 @@ namespace PrideZa.UserMprl.Infrastructure.Migrations
                     b.HasKey("Id");
 
                     b.ToTable("Tables");
-                });
-
-            modelBuilder.Entity("PrideZa.UserMprl.Infrastructure.Entities.ComposedCrossSection", b =>
-                {
-                    b.HasOne("PrideZa.UserMprl.Infrastructure.Entities.Table", "Table")
-                        .WithMany()
-                        .HasForeignKey("TableId")
-                        .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
-
-                    b.Navigation("Table");
                 });
 
             modelBuilder.Entity("PrideZa.UserMprl.Infrastructure.Entities.CrossSection", b =>
