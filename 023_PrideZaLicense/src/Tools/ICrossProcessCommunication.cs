@@ -15,8 +15,9 @@ public interface ICrossProcessCommunication
 
     /// <summary>
     /// Auth and seat work use separate mutexes, so one does not block the other.
+    /// With <paramref name="waitForSilentAuthResult"/> the action runs after a silent sign-in in progress has ended.
     /// </summary>
-    Task WithAuthMutexAsync(Func<Task> action, bool useLock = true);
+    Task WithAuthMutexAsync(Func<Task> action, bool useLock = true, bool waitForSilentAuthResult = false);
 
     Task WithSeatMutexAsync(Func<Task> action, bool useLock = true);
 }
