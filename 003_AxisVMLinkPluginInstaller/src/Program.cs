@@ -15,12 +15,12 @@ namespace AxisVMLinkPluginInstaller
 			bool consoleAttached = Kernel32Native.AttachConsole(-1);
 
 			IdeaDiagnostics.Init(
-				logFile: "AxisLinkPluginInstaller.log",
-				consoleLog: consoleAttached,
-				sentryDsc: "SENTRY_DSN_PLACEHOLDER",
-				consolidateLogFile: true,
-				productVersion: "AxisLinkPluginInstaller",
-				sentryTag: "axislinkplugininstaller");
+				logFileName: "AxisLinkPluginInstaller.log",
+				logToConsole: consoleAttached,
+				sentryDsn: "SENTRY_DSN_PLACEHOLDER",
+				anonymize: true,
+				productName: "AxisLinkPluginInstaller",
+				analyticsKey: "axislinkplugininstaller");
 
 			logger.LogInformation("AxisLinkPluginInstaller started");
 

@@ -15,7 +15,7 @@ namespace RamToIdeaPluginInstall
 	{
 		static void Main(string[] args)
 		{
-			IdeaDiagnostics.Init(logFileName: "RamToIdeaPluginInstaller.log", loggingToFileEnabled: false, logServer: null, isServerLoggingEnabled: false, "RamToIdeaPluginInstaller", healtCheckerUrl: null, sentryEnabled: true);
+			IdeaDiagnostics.Init(logFileName: "RamToIdeaPluginInstaller.log", logToConsole: false, sentryDsn: null, anonymize: false, "RamToIdeaPluginInstaller", analyticsKey: null, attachHandlerToAppDomain: true);
 
 			const string launcherFileName = "PrideZa.RamToIdeaApp.exe";
 
