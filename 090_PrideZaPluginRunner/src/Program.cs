@@ -69,7 +69,7 @@ internal static class Program
 
                 Arguments arguments = parsed.Value;
 
-                _logger.LogDebug("Arguments: port {Port}, class name {}, communication id {CommunicationId}, path {Path}", arguments.Port, arguments.ClassName, arguments.CommunicationId, arguments.Path);
+                _logger.LogDebug("Arguments: port {Port}, class name {ClassName}, communication id {CommunicationId}, path {Path}", arguments.Port, arguments.ClassName, arguments.CommunicationId, arguments.Path);
 
                 string path = GetPath(arguments);
                 // Relative paths used by the plugin then resolve against its own folder.
@@ -81,7 +81,7 @@ internal static class Program
 
                 // Disposed on every return below, after the plugin thread has been joined or given
                 // up on.
-                await using var pluginRunner = PluginRunner.Create(arguments.Port, arguments.CommunicationId);
+                await using var pluginRunner = CheckbotPlugin.PluginRunner.Create(arguments.Port, arguments.CommunicationId);
 
                 pluginRunner.PluginStop += () =>
                 {
@@ -119,8 +119,8 @@ internal static class Program
                 };
 
                 // Must be set before Start; an [STAThread] on the plugin's Entrypoint selects STA,
-                // otherwise MTA.
-                pluginThread.SetApartmentState(IsSTA(plugin) ? ApartmentState.STA : ApartmentState.MTA);
+                // otherwise MTA. Off Windows there are no apartments, and the thread runs without.
+                pluginThread.TrySetApartmentState(IsSTA(plugin) ? ApartmentState.STA : ApartmentState.MTA);
                 pluginThread.Start();
 
                 _logger.LogInformation("Plugin thread started, managed thread id {ManagedThreadId}", pluginThread.ManagedThreadId);

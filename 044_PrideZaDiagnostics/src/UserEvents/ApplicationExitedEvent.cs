@@ -3,7 +3,7 @@ using PrideZa.Diagnostics.Core;
 namespace PrideZa.Diagnostics.UserEvents;
 
 /// <summary>
-/// The application has exited; the value is the exit code.
+/// The application has exited; the value is its exit code.
 /// </summary>
 public class ApplicationExitedEvent : IIdeaUserEvent
 {
@@ -11,7 +11,7 @@ public class ApplicationExitedEvent : IIdeaUserEvent
   {
     EventCategory = "Application";
     EventName = "application_exited";
-    EventAction = "exited";
+    EventAction = System.IO.Path.GetFileNameWithoutExtension(System.AppDomain.CurrentDomain.FriendlyName);
     EventLabel = null;
     EventValue = exitCode;
   }

@@ -3,7 +3,7 @@ using PrideZa.Diagnostics.Core;
 namespace PrideZa.Diagnostics.UserEvents;
 
 /// <summary>
-/// The application has started.
+/// The application has started; the action names the running executable.
 /// </summary>
 public class ApplicationStartedEvent : IIdeaUserEvent
 {
@@ -11,7 +11,7 @@ public class ApplicationStartedEvent : IIdeaUserEvent
   {
     EventCategory = "Application";
     EventName = "application_started";
-    EventAction = "started";
+    EventAction = System.IO.Path.GetFileNameWithoutExtension(System.AppDomain.CurrentDomain.FriendlyName);
     EventLabel = null;
     EventValue = 0;
   }
