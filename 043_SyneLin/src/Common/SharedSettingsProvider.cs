@@ -10,8 +10,6 @@ using System.Security.Policy;
 using System.Windows;
 using System.Xml;
 using GALVENO.UI.Common;
-using GALVENO.UI.Controls;
-using GALVENO.UI.Helpers;
 using PrideZa.Diagnostics;
 using Microsoft.Win32;
 
