@@ -81,12 +81,6 @@ public sealed class PluginRunner : IServiceProvider, IAsyncDisposable
         return new PluginLaunchResponse(plugin);
     }
 
-    /// <summary>Tells Checkbot that the procedure started by an open-check event is done.</summary>
-    public async Task ProcedureCompleted()
-    {
-        await new Protos.PluginService.PluginServiceClient(_invoker).ProcedureCompletedAsync(new Protos.ProcedureCompleteReq());
-    }
-
     private async Task ReadEvents(AsyncServerStreamingCall<Protos.Event> call)
     {
         try

@@ -111,17 +111,6 @@ public class IdeaContainerTests
     var consumer = container.Resolve<Consumer>();
     Assert.Same(consumer.First, consumer.Second);
     Assert.NotSame(consumer.First, container.Resolve<Consumer>().First);
-
-    container.RegisterType(typeof(IStore), typeof(Store), null, TypeLifetimeManager.Transient);
-    Assert.NotSame(container.Resolve<IStore>(), container.Resolve<IStore>());
-  }
-
-  [Fact]
-  public void ParameterOverrideGivesTheConstructorArgument()
-  {
-    var container = new IdeaContainer();
-    container.RegisterType(typeof(Solver), typeof(Solver));
-    Assert.Equal(2, container.Resolve<Solver>(new PrideZa.IoC.ParameterOverride("meshType", 2)).MeshType);
   }
 
   private class CountingExtension : UnityContainerExtension

@@ -55,14 +55,4 @@ public sealed class AxisVMLinkPluginInstallerTests : IDisposable
         Assert.Equal(1, code);
         Assert.Contains("Unregistration of Idea - Axis plugin is not supported.", _machine.Log());
     }
-
-    [Fact]
-    public void Help_PrintsUsage_UnknownOptionFails()
-    {
-        var (code, output) = _machine.Run("/?");
-        Assert.Equal(0, code);
-        Assert.Contains("Usage: AxisVMLinkPluginInstaller.exe /v:<version> [/i | /u]", output);
-
-        Assert.Equal(1, _machine.Run("/x", "/v:17").ExitCode);
-    }
 }

@@ -12,7 +12,7 @@ using System.Windows.Input;
 namespace SyneLin.LinkInstaller.VM
 {
 	/// <summary>
-	/// One link of the catalogue: its texts, its install state (the exit code of the check command,
+	/// One link of the catalogue: its install state (the exit code of the check command,
 	/// 0 = installed) and the command that installs it or opens its web page.
 	/// </summary>
 	public class LinkVM : BindableBase
@@ -31,14 +31,6 @@ namespace SyneLin.LinkInstaller.VM
 		}
 
 		public Link Link { get; }
-
-		public string Name => GetText(Link.ResID_Name);
-
-		public string Description => GetText(Link.ResID_Description);
-
-		public string HyperLinkDescription => GetText(Link.ResID_HyperLinkDescription);
-
-		public string Image => Link.Image;
 
 		public bool IsUrl => Link.Install_Method == Link.InstallMethod.URL;
 
@@ -162,19 +154,6 @@ namespace SyneLin.LinkInstaller.VM
 			{
 				ideaLogger.LogWarning("Unable to open '{Url}'", ex, url);
 			}
-		}
-
-		/// <summary>
-		/// Text of a resource key; a text that is no key (such as a formatted description) stands as it is.
-		/// </summary>
-		private static string GetText(string key)
-		{
-			if (string.IsNullOrEmpty(key))
-			{
-				return key;
-			}
-
-			return Properties.Resources.ResourceManager.GetString(key, Properties.Resources.Culture) ?? key;
 		}
 	}
 }
