@@ -25,10 +25,6 @@ internal sealed class MonoInstaller : IDisposable
         Home = Dir("home");
         Registry = Dir("registry");
         WorkDir = Dir("work");
-        // A live session id, so the diagnostics only read it at start (writing it again waits for
-        // the lock the read left under mono).
-        File.WriteAllText(Path.Combine(Dir("home", "AppData", "Local", "SYNELIN"), "SessionId.txt"),
-            $"{Guid.NewGuid()}\n{DateTime.UtcNow.AddDays(1):O}\n");
     }
 
     public string Root { get; }

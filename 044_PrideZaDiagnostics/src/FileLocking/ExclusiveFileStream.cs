@@ -16,6 +16,34 @@ public class ExclusiveFileStream : FileStream
 
   private static readonly TimeSpan RetryDelay = TimeSpan.FromMilliseconds(50);
 
+#if NETFRAMEWORK
+  // No File.OpenHandle here: wait until an unshared open succeeds, then open the file the same way.
+  public ExclusiveFileStream(string path, FileMode mode, FileOptions options)
+    : base(WaitUntilFree(path, mode, options), mode, FileAccess.ReadWrite, FileShare.None, 4096, options)
+  {
+  }
+
+  private static string WaitUntilFree(string path, FileMode mode, FileOptions options)
+  {
+    var stopwatch = Stopwatch.StartNew();
+    while (true)
+    {
+      try
+      {
+        using (new FileStream(path, mode, FileAccess.ReadWrite, FileShare.None, 1, options))
+        {
+          return path;
+        }
+      }
+      // Only a file held by another handle is waited for; a missing folder or a denied access
+      // fails at once.
+      catch (IOException ex) when (ex is not FileNotFoundException and not DirectoryNotFoundException && stopwatch.Elapsed < OpenTimeout)
+      {
+        Thread.Sleep(RetryDelay);
+      }
+    }
+  }
+#else
   public ExclusiveFileStream(string path, FileMode mode, FileOptions options)
     : base(OpenExclusive(path, mode, options), FileAccess.ReadWrite)
   {
@@ -28,15 +56,7 @@ public class ExclusiveFileStream : FileStream
     {
       try
       {
-#if NETFRAMEWORK
-        // No File.OpenHandle here: the handle of an unshared stream is taken over, and that
-        // stream's finalizer is suppressed so only this stream closes it.
-        var stream = new FileStream(path, mode, FileAccess.ReadWrite, FileShare.None, 1, options);
-        GC.SuppressFinalize(stream);
-        return stream.SafeFileHandle;
-#else
         return File.OpenHandle(path, mode, FileAccess.ReadWrite, FileShare.None, options);
-#endif
       }
       // Only a file held by another handle is waited for; a missing folder or a denied access
       // fails at once.
@@ -46,4 +66,5 @@ public class ExclusiveFileStream : FileStream
       }
     }
   }
+#endif
 }
