@@ -25,7 +25,11 @@ public class TableTypeJsonConverter : JsonConverter<TableTypeEnum>
 
 	public override TableTypeEnum ReadJson(JsonReader reader, Type objectType, TableTypeEnum existingValue, bool hasExistingValue, JsonSerializer serializer)
 	{
+#if NETFRAMEWORK
+		return (TableTypeEnum)Enum.Parse(typeof(TableTypeEnum), reader.Value?.ToString() ?? string.Empty, ignoreCase: true);
+#else
 		return Enum.Parse<TableTypeEnum>(reader.Value?.ToString() ?? string.Empty, ignoreCase: true);
+#endif
 	}
 }
 
@@ -115,7 +119,11 @@ public class ForceOverView
 				values[Head[i]] = row[i];
 			}
 
+#if NETFRAMEWORK
+			var key = (values.TryGetValue(ElementColumn, out var memberId) ? memberId : string.Empty, values.TryGetValue(LoadColumn, out var loadCaseName) ? loadCaseName : string.Empty);
+#else
 			var key = (values.GetValueOrDefault(ElementColumn, string.Empty), values.GetValueOrDefault(LoadColumn, string.Empty));
+#endif
 			if (!result.TryGetValue(key, out var rows))
 			{
 				rows = new List<Dictionary<string, string>>();

@@ -5,7 +5,8 @@ namespace MidasNX.Contracts.Services;
 
 /// <summary>
 /// Reads what an installed product leaves in the Windows registry: whether it is installed and the
-/// API connection (Uri, Port, Key values) it publishes. Off Windows nothing is installed.
+/// API connection (Uri, Port, Key values) it publishes. Off Windows nothing is installed, except
+/// on .NET Framework, whose runtime off Windows (mono) keeps a registry of its own.
 /// </summary>
 public static class MidasRegistryHelper
 {
@@ -22,10 +23,12 @@ public static class MidasRegistryHelper
 
 	private static bool IsInstalled(string keyPath)
 	{
+#if !NETFRAMEWORK
 		if (!OperatingSystem.IsWindows())
 		{
 			return false;
 		}
+#endif
 
 		using var key = Registry.LocalMachine.OpenSubKey(keyPath) ?? Registry.CurrentUser.OpenSubKey(keyPath);
 		return key != null;
@@ -33,10 +36,12 @@ public static class MidasRegistryHelper
 
 	private static MidasConnection? GetConnection(string keyPath)
 	{
+#if !NETFRAMEWORK
 		if (!OperatingSystem.IsWindows())
 		{
 			return null;
 		}
+#endif
 
 		using var key = Registry.CurrentUser.OpenSubKey(keyPath) ?? Registry.LocalMachine.OpenSubKey(keyPath);
 		if (key == null)
