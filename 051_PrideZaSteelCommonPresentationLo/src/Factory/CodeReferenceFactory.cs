@@ -26,15 +26,15 @@ public class CodeReferenceFactory(ICodeReferenceLoader loader) : ICodeReferenceF
         // SwitchExpressionException at run time.
         return designCode switch
         {
-            CodeType.EN1993_3edition or CodeType.EN1993_2edition => new CodeReferenceProviderEuropean(
+            CodeType.ECEN or CodeType.None => new CodeReferenceProviderEuropean(
                 codeEditionData, loader, cultureInfo),
-            CodeType.ANSIAISC360_10 => new CodeReferenceProviderAmerican(codeEditionData, loader, cultureInfo),
-            CodeType.S16_14 => new CodeReferenceProviderCanadian(codeEditionData, loader, cultureInfo),
-            CodeType.AS4100_98 => new CodeReferenceProviderEmpty(designCode),
-            CodeType.CISC_99 => new CodeReferenceProviderEmpty(designCode),
-            CodeType.SIA263_13 => new CodeReferenceProviderEmpty(designCode),
-            CodeType.BS5950_89 => new CodeReferenceProviderEmpty(designCode),
-            CodeType.DIN18800_90 => new CodeReferenceProviderEmpty(designCode),
+            CodeType.American => new CodeReferenceProviderAmerican(codeEditionData, loader, cultureInfo),
+            CodeType.Canada => new CodeReferenceProviderCanadian(codeEditionData, loader, cultureInfo),
+            CodeType.AUS => new CodeReferenceProviderEmpty(designCode),
+            CodeType.RUS => new CodeReferenceProviderEmpty(designCode),
+            CodeType.CHN => new CodeReferenceProviderEmpty(designCode),
+            CodeType.India => new CodeReferenceProviderEmpty(designCode),
+            CodeType.HKG => new CodeReferenceProviderEmpty(designCode),
         };
     }
 }

@@ -60,21 +60,21 @@ public class CodeReferenceProviderAmerican : CodeReferenceProviderBase, ICodeRef
     private Dictionary<ReferenceSteel, string> GetSteelResource(SteelCodeEdition codeEdition)
         => codeEdition switch
         {
-            SteelCodeEdition.AISC360_2005 => aisc_360_10,
-            SteelCodeEdition.AISC360_2010 => aisc_360_10,
-            SteelCodeEdition.AISC360_2016 => aisc_360_16,
-            SteelCodeEdition.AISC360_2022 => aisc_360_16,
-            SteelCodeEdition.AISC360_2028 => aisc_360_22,
-            SteelCodeEdition.AISC360_2032 => aisc_360_22,
+            SteelCodeEdition.AISC_360_10_ASD => aisc_360_10,
+            SteelCodeEdition.AISC_360_10_LRFD => aisc_360_10,
+            SteelCodeEdition.AISC_360_16_ASD => aisc_360_16,
+            SteelCodeEdition.AISC_360_16_LRFD => aisc_360_16,
+            SteelCodeEdition.AISC_360_22_ASD => aisc_360_22,
+            SteelCodeEdition.AISC_360_22_LRFD => aisc_360_22,
             _ => null,
         };
 
     private Dictionary<ReferenceConcrete, string> GetConcreteResource(ConcreteCodeEdition codeEdition)
         => codeEdition switch
         {
-            ConcreteCodeEdition.ACI318_2014 => aci_318_14,
-            ConcreteCodeEdition.ACI318_2019 => aci_318_19,
-            ConcreteCodeEdition.ACI318_2025 => aci_318_25,
+            ConcreteCodeEdition.ACI_318_14 => aci_318_14,
+            ConcreteCodeEdition.ACI_318_19 => aci_318_19,
+            ConcreteCodeEdition.ACI_318_25 => aci_318_25,
             _ => null,
         };
 }

@@ -47,8 +47,8 @@ public class CodeReferenceProviderEuropean : CodeReferenceProviderBase, ICodeRef
     private Dictionary<ReferenceSteel, string> GetSteelResource(SteelCodeEdition codeEdition)
         => codeEdition switch
         {
-            SteelCodeEdition.EN1993_1_1_1992_8 => en_1993_gen1,
-            SteelCodeEdition.EN1993_1_1_2022_11 => en_1993_gen2,
+            SteelCodeEdition.EN_1993_1_8_2005 => en_1993_gen1,
+            SteelCodeEdition.EN_1993_1_8_2024 => en_1993_gen2,
             _ => null,
         };
 }

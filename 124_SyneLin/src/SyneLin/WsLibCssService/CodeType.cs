@@ -1,8 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using CI.Serialization;
-using CI.MachineContext;
-using CI.LanguageService;
 using GALVENO.StructModel.Libraries.Material;
 
 namespace SyneLin.WsLibCssService

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using GALVENO.MPRL.CodeEditions;
 using SyneLin.WsLibCssService;
 
 namespace GALVENO.StructModel.CodeEditions

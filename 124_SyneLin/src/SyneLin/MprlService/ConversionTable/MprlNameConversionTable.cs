@@ -38,7 +38,7 @@ namespace SyneLin.MprlService.ConversionTable
 			foreach (var item in rows)
 			{
 				// Just convert if we are able to find some name...
-				if (item.ExprType == ExpressionType.RegularExpression)
+				if (item.ExprType == ExpressionType.RegEx)
 				{
 					// A new compiled regex is built for every row on every call, so each call pays
 					// the construction cost again.

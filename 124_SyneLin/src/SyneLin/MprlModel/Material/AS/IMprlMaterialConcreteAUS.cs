@@ -1,5 +1,4 @@
 using GALVENO.StructModel.Libraries.Material;
-using GALVENO.StructModel.Libraries.Material.AS;
 using SyneLin.MprlModel.DataContract;
 
 namespace SyneLin.MprlModel.Material.AS

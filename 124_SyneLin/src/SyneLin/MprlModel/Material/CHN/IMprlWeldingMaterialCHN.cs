@@ -1,4 +1,3 @@
-using GALVENO.StructModel.Libraries.Material.CHN;
 using PrideZa.ConnectionBasicTypes.Data;
 
 namespace SyneLin.MprlModel.Material.CHN

@@ -1,0 +1,38 @@
+// Stand-in for the GALVENO engine's material library: the diagram and surface kinds shared
+// by all design codes (callers: 124's MPRL material and strand contracts, 116, 097, 125, 007).
+namespace GALVENO.StructModel.Libraries.Material
+{
+    public enum ConcDiagramType
+    {
+        Bilinear,
+        Parabolic,
+        Parable,
+        Polyfunctional,
+        Linear,
+        DefinedByUser,
+    }
+
+    public enum ReinfDiagramType
+    {
+        ElPlastic,
+        ElPlasticTensComp,
+        Biliner,
+        BilinerInclined,
+        BiLinearWithoutHardening,
+        IdealElastoPlastic,
+        InclinedTopBranch,
+        InclinedSplit,
+        Horizontal,
+        Simplified,
+        Full,
+        SeriesCentral,
+        SeriesReduced,
+        User,
+    }
+
+    public enum ReinfBarSurface
+    {
+        Ribbed,
+        Smooth,
+    }
+}
