@@ -3,7 +3,7 @@ namespace PrideZa.Diagnostics
   /// <summary>
   /// Checks of conditions that the code relies on.
   /// </summary>
-  public static class Ensure
+  public static partial class Ensure
   {
     /// <summary>
     /// Throws <see cref="InvalidOperationException"/> with <paramref name="message"/> when

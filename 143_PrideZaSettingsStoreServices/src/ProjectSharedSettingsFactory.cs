@@ -1,13 +1,6 @@
-using CI.ApplicationSettings;
-using CI.ApplicationSettings.Concrete;
-using CI.ApplicationSettings.Cost;
-using CI.ApplicationSettings.FireDesign;
-using CI.ApplicationSettings.LoadExtremes;
+using GALVENO.ApplicationSettings;
+using GALVENO.ApplicationSettings.Cost;
 using CI.ApplicationSettings.PreDesign;
-using CI.ApplicationSettings.PreDesign.Json.JsonConverters;
-using CI.ApplicationSettings.Solver;
-using CI.PDMenu;
-using CI.ProjectData;
 using GALVENO.StructModel.Structure.FireExposure;
 using GALVENO.Units;
 using SyneLin;
@@ -195,15 +188,15 @@ namespace PrideZa.SettingsStore.Services
             pdSettings.PrecisionRoundingPltThickness = roundingSettings.PlateThickness;
             pdSettings.PrecisionRoundingBoltGrid = roundingSettings.BoltSpacing;
             pdSettings.PrecisionRoundingWeld = roundingSettings.WeldSize;
-            // Only the Rounding option maps to Standard; any other value maps to Precise.
-            pdSettings.PreferredRounding = roundingSettings.OtherEntityRounding == NewEntityRoundingSettings.OtherEntity.Rounding ? PreferredRounding.Standard : PreferredRounding.Precise;
+            // Only Standard rounding stays Standard; any other value maps to Precise.
+            pdSettings.PreferredRounding = roundingSettings.OtherEntityRounding == PreferredRounding.Standard ? PreferredRounding.Standard : PreferredRounding.Precise;
         }
 
         /// <summary>
         /// Returns null for a kind with no case here. The unit system is used only for pre-design,
         /// and the fire resistance class only for the two fire design kinds.
         /// </summary>
-        public GALVENO.ApplicationSettings.ISettings GetDefaultSettings(SettingsType settingsType, CodeType codeType, EUnitSystem unitSystem = EUnitSystem.metric, FireResistanceClassType fireResistanceClass = FireResistanceClassType.R60)
+        public GALVENO.ApplicationSettings.ISettings GetDefaultSettings(SettingsType settingsType, CodeType codeType, EUnitSystem unitSystem = EUnitSystem.Metric, FireResistanceClassType fireResistanceClass = FireResistanceClassType.R60)
 		{
 			// The factory is chosen per design code, so every default depends on the code type.
 			SettingsFactoryCreator settingsFactoryCreator = new(codeType);

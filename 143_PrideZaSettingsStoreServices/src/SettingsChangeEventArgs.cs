@@ -1,4 +1,4 @@
-using CI.ApplicationSettings;
+using GALVENO.ApplicationSettings;
 using System;
 
 namespace PrideZa.SettingsStore.Services

@@ -15,14 +15,13 @@ namespace PrideZa.SettingsStore.Services
 		{
 			var allCodes = new[]
 			{
-				CodeType.EC,
-				CodeType.CSN,
-				CodeType.AISC,
+				CodeType.ECEN,
+				CodeType.American,
 				CodeType.SIA,
-				CodeType.CSA,
-				CodeType.SNIP,
-				CodeType.AS,
-				CodeType.IS
+				CodeType.Canada,
+				CodeType.RUS,
+				CodeType.AUS,
+				CodeType.India
 			};
 			GALVENO.ApplicationSettings.SettingsType[] settingsTypes = GetValidSettingsTypes();
 

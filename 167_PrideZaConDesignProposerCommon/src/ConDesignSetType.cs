@@ -6,4 +6,12 @@ public enum ConDesignSetType
     Idea,
     Company,
     Public,
+    /// <summary>
+    /// Sets of precalculated items; the cloud data source keeps them out of the cache.
+    /// </summary>
+    Precalculated,
+    /// <summary>
+    /// The company's sets, as the publishing code names them.
+    /// </summary>
+    Organization = Company,
 }

@@ -10,7 +10,6 @@ using PrideZa.DataModel.CrossSections;
 using PrideZa.DataModel.CrossSections.Shapes;
 using PrideZa.DataModel.Source.CrossSections;
 using PrideZa.DataModel.Converters.Source.Analytical;
-using PrideZa.DataModel.Analytical;
 using PrideZa.DataModel.Converters.Source.Common;
 using PrideZa.DataModel.Common;
 

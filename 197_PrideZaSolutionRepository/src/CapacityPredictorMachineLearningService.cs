@@ -1,6 +1,7 @@
 using PrideZa.ConDesignProposer.Common;
 using PrideZa.Diagnostics;
 using PrideZa.ConDesignProposer.Common.Models;
+using PrideZa.ConDesignProposer.Common.Dto;
 using PrideZa.Serializer;
 using System.Net.Http;
 using System.Text;

@@ -19,7 +19,7 @@ public class ImageStore : IImageStore
 
     public ImageStore(string basePath)
     {
-        basePath = basePath + "\\" + "templates_pictures";
+        basePath = Path.Combine(basePath, "templates_pictures");
         dataFile = $"{basePath}.dat";
         indexFile = $"{basePath}.idx";
 

@@ -200,7 +200,7 @@ internal partial class Reducer
 			_dataAccessManager.Invalidate(type);
 		}
 
-		var context = DataAccessContext.Create(state, _dataAccessManager, readLive: true);
+		var context = DataAccessContext.Create(state, _dataAccessManager, isInitialization: true);
 		var properties = BuildProperties(context, state.Objects).ToImmutableDictionary(x => x.Property, x => x.State);
 		var groups = BuildGroups(properties.Keys, previousGroups).ToImmutableDictionary(x => x.Group, x => x.State);
 		var objectData = state.Objects.Select(_ => new ObjectData()).ToImmutableList();

@@ -25,14 +25,14 @@ internal class Store : AbstractStore<State>
             // We perform the reduction synchronously because the data have to be committed immediately to the
             // predecessing observable pipe. We dispatch only the result so that we avoid expensive calculations
             // within the synchronization context.
-            State newState = _reducer(State, action);
+            State newState = _reducer.Invoke(State, action);
             _syncContext.Post(_ => UpdateState(newState), null);
         }
         else
         {
             _syncContext.Post(_ =>
             {
-                State newState = _reducer(State, action);
+                State newState = _reducer.Invoke(State, action);
                 UpdateState(newState);
             }, null);
         }

@@ -64,7 +64,7 @@ namespace PrideZa.SharedSettings.Helpers
 		protected override void Initialize()
 		{
 			// Add the custom strategy to the Unity container
-			Context.Strategies.Add(new FromKeyedServicesUnityStrategy(), UnityBuildStage.Creation);
+			Context.Strategies.Add(new FromKeyedServicesUnityStrategy(), UnityBuildStage.PreCreation);
 		}
 	}
 

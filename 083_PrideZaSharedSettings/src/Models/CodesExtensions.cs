@@ -16,63 +16,63 @@ public static class CodesExtensions
 	/// <exception cref="NotImplementedException"></exception>
 	public static GALVENO.CountryCode GetCountryCode(this Codes code)
 	{
-		// Gfrp and AashtoConcrete map to US_DOT and US_FDOT rather than US; any code not listed
+		// Gfrp and AashtoConcrete map to GFRP and AASHTO rather than American; any code not listed
 		// throws.
 		return code switch
 		{
-			Codes.EuConcrete => GALVENO.CountryCode.EU,
-			Codes.EuSteel => GALVENO.CountryCode.EU,
-			Codes.UsConcrete => GALVENO.CountryCode.US,
-			Codes.UsSteel => GALVENO.CountryCode.US,
-			Codes.Canada => GALVENO.CountryCode.CA,
-			Codes.AusConcrete => GALVENO.CountryCode.AU,
-			Codes.Australia => GALVENO.CountryCode.AU,
-			Codes.Russia => GALVENO.CountryCode.RU,
-			Codes.China => GALVENO.CountryCode.CH,
-			Codes.India => GALVENO.CountryCode.IN,
-			Codes.HongKong => GALVENO.CountryCode.HK,
-			Codes.Sia => GALVENO.CountryCode.SG,
-			Codes.Gfrp => GALVENO.CountryCode.US_DOT,
-			Codes.AashtoConcrete => GALVENO.CountryCode.US_FDOT,
-			Codes.CanConcrete => GALVENO.CountryCode.CA,
+			Codes.EuConcrete => GALVENO.CountryCode.ECEN,
+			Codes.EuSteel => GALVENO.CountryCode.ECEN,
+			Codes.UsConcrete => GALVENO.CountryCode.American,
+			Codes.UsSteel => GALVENO.CountryCode.American,
+			Codes.Canada => GALVENO.CountryCode.Canada,
+			Codes.AusConcrete => GALVENO.CountryCode.AUS,
+			Codes.Australia => GALVENO.CountryCode.AUS,
+			Codes.Russia => GALVENO.CountryCode.RUS,
+			Codes.China => GALVENO.CountryCode.CHN,
+			Codes.India => GALVENO.CountryCode.India,
+			Codes.HongKong => GALVENO.CountryCode.HKG,
+			Codes.Sia => GALVENO.CountryCode.SIA,
+			Codes.Gfrp => GALVENO.CountryCode.GFRP,
+			Codes.AashtoConcrete => GALVENO.CountryCode.AASHTO,
+			Codes.CanConcrete => GALVENO.CountryCode.Canada,
 			_ => throw new NotImplementedException(),
 		};
 	}
 
 	public static Codes GetCodeConcrete(this GALVENO.CountryCode countryCode)
 	{
-		// This inverse mapping is not a round trip: CA gives CanConcrete, although Canada also
-		// maps to CA.
+		// This inverse mapping is not a round trip: Canada gives CanConcrete, although Codes.Canada also
+		// maps to it.
 		return countryCode switch
 		{
-			GALVENO.CountryCode.EU => Codes.EuConcrete,
-			GALVENO.CountryCode.US => Codes.UsConcrete,
-			GALVENO.CountryCode.CA => Codes.CanConcrete,
-			GALVENO.CountryCode.AU => Codes.AusConcrete,
-			GALVENO.CountryCode.RU => Codes.Russia,
-			GALVENO.CountryCode.CH => Codes.China,
-			GALVENO.CountryCode.IN => Codes.India,
-			GALVENO.CountryCode.HK => Codes.HongKong,
-			GALVENO.CountryCode.SG => Codes.Sia,
-			GALVENO.CountryCode.US_DOT => Codes.Gfrp,
-			GALVENO.CountryCode.US_FDOT => Codes.AashtoConcrete,
+			GALVENO.CountryCode.ECEN => Codes.EuConcrete,
+			GALVENO.CountryCode.American => Codes.UsConcrete,
+			GALVENO.CountryCode.Canada => Codes.CanConcrete,
+			GALVENO.CountryCode.AUS => Codes.AusConcrete,
+			GALVENO.CountryCode.RUS => Codes.Russia,
+			GALVENO.CountryCode.CHN => Codes.China,
+			GALVENO.CountryCode.India => Codes.India,
+			GALVENO.CountryCode.HKG => Codes.HongKong,
+			GALVENO.CountryCode.SIA => Codes.Sia,
+			GALVENO.CountryCode.GFRP => Codes.Gfrp,
+			GALVENO.CountryCode.AASHTO => Codes.AashtoConcrete,
 			_ => throw new NotImplementedException(),
 		};
 	}
 
 	public static Codes GetCodeSteel(this GALVENO.CountryCode countryCode)
 	{
-		// Covers fewer countries than GetCodeConcrete; SG, US_DOT and US_FDOT throw here.
+		// Covers fewer countries than GetCodeConcrete; SIA, GFRP and AASHTO throw here.
 		return countryCode switch
 		{
-			GALVENO.CountryCode.EU => Codes.EuSteel,
-			GALVENO.CountryCode.US => Codes.UsSteel,
-			GALVENO.CountryCode.CA => Codes.Canada,
-			GALVENO.CountryCode.AU => Codes.Australia,
-			GALVENO.CountryCode.RU => Codes.Russia,
-			GALVENO.CountryCode.CH => Codes.China,
-			GALVENO.CountryCode.IN => Codes.India,
-			GALVENO.CountryCode.HK => Codes.HongKong,
+			GALVENO.CountryCode.ECEN => Codes.EuSteel,
+			GALVENO.CountryCode.American => Codes.UsSteel,
+			GALVENO.CountryCode.Canada => Codes.Canada,
+			GALVENO.CountryCode.AUS => Codes.Australia,
+			GALVENO.CountryCode.RUS => Codes.Russia,
+			GALVENO.CountryCode.CHN => Codes.China,
+			GALVENO.CountryCode.India => Codes.India,
+			GALVENO.CountryCode.HKG => Codes.HongKong,
 			_ => throw new NotImplementedException(),
 		};
 	}
@@ -82,20 +82,20 @@ public static class CodesExtensions
 		// Gfrp has no code type and throws, even though it does have a country code.
 		return code switch
 		{
-			Codes.EuConcrete => SyneLin.WsLibCssService.CodeType.Eurocode,
-			Codes.EuSteel => SyneLin.WsLibCssService.CodeType.Eurocode,
-			Codes.UsConcrete => SyneLin.WsLibCssService.CodeType.UsCombo,
-			Codes.UsSteel => SyneLin.WsLibCssService.CodeType.UsCombo,
-			Codes.Canada => SyneLin.WsLibCssService.CodeType.CSA,
-			Codes.AusConcrete => SyneLin.WsLibCssService.CodeType.AS,
-			Codes.Australia => SyneLin.WsLibCssService.CodeType.AS,
-			Codes.Russia => SyneLin.WsLibCssService.CodeType.SP,
-			Codes.China => SyneLin.WsLibCssService.CodeType.GB,
-			Codes.India => SyneLin.WsLibCssService.CodeType.IS,
+			Codes.EuConcrete => SyneLin.WsLibCssService.CodeType.ECEN,
+			Codes.EuSteel => SyneLin.WsLibCssService.CodeType.ECEN,
+			Codes.UsConcrete => SyneLin.WsLibCssService.CodeType.American,
+			Codes.UsSteel => SyneLin.WsLibCssService.CodeType.American,
+			Codes.Canada => SyneLin.WsLibCssService.CodeType.Canada,
+			Codes.AusConcrete => SyneLin.WsLibCssService.CodeType.AUS,
+			Codes.Australia => SyneLin.WsLibCssService.CodeType.AUS,
+			Codes.Russia => SyneLin.WsLibCssService.CodeType.RUS,
+			Codes.China => SyneLin.WsLibCssService.CodeType.CHN,
+			Codes.India => SyneLin.WsLibCssService.CodeType.India,
 			Codes.HongKong => SyneLin.WsLibCssService.CodeType.HKG,
 			Codes.Sia => SyneLin.WsLibCssService.CodeType.SIA,
 			Codes.AashtoConcrete => SyneLin.WsLibCssService.CodeType.AASHTO,
-			Codes.CanConcrete => SyneLin.WsLibCssService.CodeType.CSA,
+			Codes.CanConcrete => SyneLin.WsLibCssService.CodeType.Canada,
 			_ => throw new NotImplementedException(),
 		};
 	}

@@ -1,4 +1,3 @@
-using CI.Certificate;
 using GALVENO.Units;
 using PrideZa.SharedSettings.Attributes;
 

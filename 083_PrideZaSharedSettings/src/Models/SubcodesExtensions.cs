@@ -1,9 +1,6 @@
 using CI.Services.Setup;
 using GALVENO.StructModel;
-using GALVENO.StructModel.Analytical.Geometry;
 using GALVENO.StructModel.CodeEditions;
-using GALVENO.StructModel.EntityModel.Utilities.CrossSections.Contracts;
-using PrideZa.BasicTypes.Interfaces;
 using System;
 
 namespace PrideZa.SharedSettings.Models
@@ -18,16 +15,16 @@ namespace PrideZa.SharedSettings.Models
 		{
 			return subcode switch
 			{
-				Subcodes.Aisc36010Asd => SteelCodeEdition.Aisc36010Asd,
-				Subcodes.Aisc36016Asd => SteelCodeEdition.Aisc36016Asd,
-				Subcodes.Aisc36022Asd => SteelCodeEdition.Aisc36022Asd,
-				Subcodes.Aisc36010Lrfd => SteelCodeEdition.Aisc36010Lrfd,
-				Subcodes.Aisc36016Lrfd => SteelCodeEdition.Aisc36016Lrfd,
-				Subcodes.Aisc36022Lrfd => SteelCodeEdition.Aisc36022Lrfd,
-				Subcodes.CsaS1614 => SteelCodeEdition.CsaS1614,
-				Subcodes.CsaS1619 => SteelCodeEdition.CsaS1619,
-				Subcodes.EN_1993_1_8_2005 => SteelCodeEdition.EN1993_2005,
-				Subcodes.EN_1993_1_8_2024 => SteelCodeEdition.EN1993_2024,
+				Subcodes.Aisc36010Asd => SteelCodeEdition.AISC_360_10_ASD,
+				Subcodes.Aisc36016Asd => SteelCodeEdition.AISC_360_16_ASD,
+				Subcodes.Aisc36022Asd => SteelCodeEdition.AISC_360_22_ASD,
+				Subcodes.Aisc36010Lrfd => SteelCodeEdition.AISC_360_10_LRFD,
+				Subcodes.Aisc36016Lrfd => SteelCodeEdition.AISC_360_16_LRFD,
+				Subcodes.Aisc36022Lrfd => SteelCodeEdition.AISC_360_22_LRFD,
+				Subcodes.CsaS1614 => SteelCodeEdition.CSA_S16_14,
+				Subcodes.CsaS1619 => SteelCodeEdition.CSA_S16_19,
+				Subcodes.EN_1993_1_8_2005 => SteelCodeEdition.EN_1993_1_8_2005,
+				Subcodes.EN_1993_1_8_2024 => SteelCodeEdition.EN_1993_1_8_2024,
 				Subcodes.None => SteelCodeEdition.None,
 				_ => throw new NotImplementedException(),
 			};

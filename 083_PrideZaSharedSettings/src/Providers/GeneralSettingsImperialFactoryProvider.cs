@@ -59,7 +59,7 @@ public class GeneralSettingsImperialFactoryProvider : UnitSystemFactoryProvider<
                     {
                         Sign = "in",
                         Decimals = 16,
-                        Format = UnitFormat.Fractions
+                        Format = UnitFormat.Imperial
                     },
                 Angle =
                     new UnitSettingItem
@@ -191,7 +191,7 @@ public class GeneralSettingsImperialFactoryProvider : UnitSystemFactoryProvider<
                     {
                         Sign = "in",
                         Decimals = 4,
-                        Format = UnitFormat.Fractions
+                        Format = UnitFormat.Imperial
                     },
                 Rotation =
                     new UnitSettingItem
@@ -219,7 +219,7 @@ public class GeneralSettingsImperialFactoryProvider : UnitSystemFactoryProvider<
                     {
                         Sign = "in",
                         Decimals = 4,
-                        Format = UnitFormat.Fractions
+                        Format = UnitFormat.Imperial
                     },
                 AxialStiffness =
                     new UnitSettingItem
@@ -261,7 +261,7 @@ public class GeneralSettingsImperialFactoryProvider : UnitSystemFactoryProvider<
                     {
                         Sign = "in",
                         Decimals = 4,
-                        Format = UnitFormat.Fractions
+                        Format = UnitFormat.Imperial
                     }
             }
         },

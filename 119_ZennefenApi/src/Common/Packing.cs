@@ -49,7 +49,7 @@ public static class Packing
                                        // Assemblies whose types cannot be loaded are skipped
                                        // rather than failing the whole scan.
                                        try { return a.GetTypes(); }
-                                       catch { return Array.Empty<Type>(); }
+                                       catch { return Array.Empty<System.Type>(); }
                                    })
                                    .Where(t => typeof(IMessage).IsAssignableFrom(t) && !t.IsInterface)
                                    .ToList()

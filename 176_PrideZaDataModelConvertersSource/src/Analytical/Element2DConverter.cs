@@ -68,9 +68,9 @@ namespace PrideZa.DataModel.Converters.Source.Analytical
         /// Only the shape of the reference is checked; a null Element also fails the type test and
         /// throws.
         /// </summary>
-        private Material ExtractMaterial(object element, string propertyName)
+        private SyneLin.OpenModel.Material.Material ExtractMaterial(object element, string propertyName)
         {
-            if (element is Material material)
+            if (element is SyneLin.OpenModel.Material.Material material)
             {
                 return material;
             }

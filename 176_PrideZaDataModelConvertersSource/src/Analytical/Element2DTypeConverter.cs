@@ -12,9 +12,9 @@ namespace PrideZa.DataModel.Converters.Source.Analytical
         {
             return source switch
             {
-                SyneLin.OpenModel.Model.Element2DType.Panel => Element2DType.Panel,
-                SyneLin.OpenModel.Model.Element2DType.Membrane => Element2DType.Membrane,
-                SyneLin.OpenModel.Model.Element2DType.Plate => Element2DType.Plate,
+                SyneLin.OpenModel.Model.Element2DType.Panel => Element2DType.Shell,
+                SyneLin.OpenModel.Model.Element2DType.Membrane => Element2DType.Wall,
+                SyneLin.OpenModel.Model.Element2DType.Plate => Element2DType.Slab,
                 _ => throw new NotImplementedException("Unsupported value of 'Element2DType' detected.")
             };
         }

@@ -10,22 +10,22 @@ namespace PrideZa.DataModel.Converters.Source.Analytical
     {
         public LoadCaseSubType Convert(SyneLin.OpenModel.Loading.LoadCaseSubType source)
         {
-            // Any subtype outside these eleven, including a value newly added to the exchange
-            // format, throws NotImplementedException instead of falling back to None; extend this
-            // switch whenever the source enum gains a member.
+            // The data model keeps only the permanent/variable and static/dynamic kind of a load
+            // case: self-weight and permanent loads are permanent, traffic and seismic loads
+            // dynamic, the others static. A subtype outside these eleven throws.
             return source switch
             {
-                SyneLin.OpenModel.Loading.LoadCaseSubType.None => LoadCaseSubType.None,
-                SyneLin.OpenModel.Loading.LoadCaseSubType.Permanent => LoadCaseSubType.Permanent,
-                SyneLin.OpenModel.Loading.LoadCaseSubType.WindLoad => LoadCaseSubType.WindLoad,
-                SyneLin.OpenModel.Loading.LoadCaseSubType.OtherDisturbing => LoadCaseSubType.OtherDisturbing,
-                SyneLin.OpenModel.Loading.LoadCaseSubType.VolumetricWeight => LoadCaseSubType.VolumetricWeight,
-                SyneLin.OpenModel.Loading.LoadCaseSubType.SnowLoad => LoadCaseSubType.SnowLoad,
-                SyneLin.OpenModel.Loading.LoadCaseSubType.TemperatureLoad => LoadCaseSubType.TemperatureLoad,
-                SyneLin.OpenModel.Loading.LoadCaseSubType.RailTraffic => LoadCaseSubType.RailTraffic,
-                SyneLin.OpenModel.Loading.LoadCaseSubType.Imposed => LoadCaseSubType.Imposed,
-                SyneLin.OpenModel.Loading.LoadCaseSubType.SeismicLoad => LoadCaseSubType.SeismicLoad,
-                SyneLin.OpenModel.Loading.LoadCaseSubType.AccidentalLoad => LoadCaseSubType.AccidentalLoad,
+                SyneLin.OpenModel.Loading.LoadCaseSubType.None => LoadCaseSubType.VariableStatic,
+                SyneLin.OpenModel.Loading.LoadCaseSubType.Permanent => LoadCaseSubType.PermanentStandard,
+                SyneLin.OpenModel.Loading.LoadCaseSubType.WindLoad => LoadCaseSubType.VariableStatic,
+                SyneLin.OpenModel.Loading.LoadCaseSubType.OtherDisturbing => LoadCaseSubType.VariableStatic,
+                SyneLin.OpenModel.Loading.LoadCaseSubType.VolumetricWeight => LoadCaseSubType.PermanentSelfweight,
+                SyneLin.OpenModel.Loading.LoadCaseSubType.SnowLoad => LoadCaseSubType.VariableStatic,
+                SyneLin.OpenModel.Loading.LoadCaseSubType.TemperatureLoad => LoadCaseSubType.VariableStatic,
+                SyneLin.OpenModel.Loading.LoadCaseSubType.RailTraffic => LoadCaseSubType.VariableDynamic,
+                SyneLin.OpenModel.Loading.LoadCaseSubType.Imposed => LoadCaseSubType.VariableStatic,
+                SyneLin.OpenModel.Loading.LoadCaseSubType.SeismicLoad => LoadCaseSubType.VariableDynamic,
+                SyneLin.OpenModel.Loading.LoadCaseSubType.AccidentalLoad => LoadCaseSubType.VariableStatic,
                 _ => throw new NotImplementedException("Unsupported value of 'LoadCaseSubType' detected.")
             };
         }

@@ -13,10 +13,10 @@ public class LoadCaseTypeConverter
 	public DataModel.Source.Analytical.LoadCaseType Convert(SyneLin.OpenModel.Loading.LoadCaseType source) =>
 		source switch
 		{
-			SyneLin.OpenModel.Loading.LoadCaseType.Other => DataModel.Source.Analytical.LoadCaseType.Other,
+			SyneLin.OpenModel.Loading.LoadCaseType.Other => DataModel.Source.Analytical.LoadCaseType.Variable,
 			SyneLin.OpenModel.Loading.LoadCaseType.Permanent => DataModel.Source.Analytical.LoadCaseType.Permanent,
 			SyneLin.OpenModel.Loading.LoadCaseType.Variable => DataModel.Source.Analytical.LoadCaseType.Variable,
-			SyneLin.OpenModel.Loading.LoadCaseType.Seismic => DataModel.Source.Analytical.LoadCaseType.Seismic,
+			SyneLin.OpenModel.Loading.LoadCaseType.Seismic => DataModel.Source.Analytical.LoadCaseType.Accidental,
 			_ => throw new NotImplementedException("Unsupported value of 'LoadCaseType' detected.")
 		};
 }

@@ -18,9 +18,9 @@ public class LoadCombinationCalcTypeConverter
 	public LoadCombinationCalcType Convert(SyneLin.OpenModel.Loading.TypeCalculationCombiSIA calcType) =>
 		calcType switch
 		{
-			SyneLin.OpenModel.Loading.TypeCalculationCombiSIA.Ultimate => LoadCombinationCalcType.Ultimate,
-			SyneLin.OpenModel.Loading.TypeCalculationCombiSIA.NotSpecified => LoadCombinationCalcType.NotSpecified,
-			SyneLin.OpenModel.Loading.TypeCalculationCombiSIA.Serviceability => LoadCombinationCalcType.Serviceability,
+			SyneLin.OpenModel.Loading.TypeCalculationCombiSIA.Ultimate => LoadCombinationCalcType.Linear,
+			SyneLin.OpenModel.Loading.TypeCalculationCombiSIA.NotSpecified => LoadCombinationCalcType.Linear,
+			SyneLin.OpenModel.Loading.TypeCalculationCombiSIA.Serviceability => LoadCombinationCalcType.Linear,
 			_ => throw new NotImplementedException("Unsupported value of 'LoadCombinationCalcType' detected.")
 		};
 }

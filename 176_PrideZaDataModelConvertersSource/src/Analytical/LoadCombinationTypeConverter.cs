@@ -17,11 +17,11 @@ public class LoadCombinationTypeConverter
 	public LoadCombinationType Convert(SyneLin.OpenModel.Loading.TypeOfCombiSIA typeOfCombi) =>
 		typeOfCombi switch
 		{
-			SyneLin.OpenModel.Loading.TypeOfCombiSIA.ConstructionSituation => LoadCombinationType.ConstructionSituation,
-			SyneLin.OpenModel.Loading.TypeOfCombiSIA.Frequent => LoadCombinationType.Frequent,
-			SyneLin.OpenModel.Loading.TypeOfCombiSIA.Characteristic => LoadCombinationType.Characteristic,
-			SyneLin.OpenModel.Loading.TypeOfCombiSIA.Permanent => LoadCombinationType.Permanent,
-			SyneLin.OpenModel.Loading.TypeOfCombiSIA.QuasiPermanent => LoadCombinationType.QuasiPermanent,
+			SyneLin.OpenModel.Loading.TypeOfCombiSIA.ConstructionSituation => LoadCombinationType.ULS,
+			SyneLin.OpenModel.Loading.TypeOfCombiSIA.Frequent => LoadCombinationType.SLS_Freq,
+			SyneLin.OpenModel.Loading.TypeOfCombiSIA.Characteristic => LoadCombinationType.SLS_Char,
+			SyneLin.OpenModel.Loading.TypeOfCombiSIA.Permanent => LoadCombinationType.ULS,
+			SyneLin.OpenModel.Loading.TypeOfCombiSIA.QuasiPermanent => LoadCombinationType.SLS_Quasi,
 			SyneLin.OpenModel.Loading.TypeOfCombiSIA.Accidental => LoadCombinationType.Accidental,
 			_ => throw new NotImplementedException("Unsupported value of 'LoadCombinationType' detected.")
 		};

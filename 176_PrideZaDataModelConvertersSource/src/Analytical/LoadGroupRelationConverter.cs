@@ -11,8 +11,8 @@ public class LoadGroupRelationConverter
 	public LoadGroupRelation Convert(SyneLin.OpenModel.Loading.Relation source) =>
 		source switch
 		{
-			SyneLin.OpenModel.Loading.Relation.Alternative => LoadGroupRelation.Alternative,
-			SyneLin.OpenModel.Loading.Relation.Cooperative => LoadGroupRelation.Cooperative,
+			SyneLin.OpenModel.Loading.Relation.Alternative => LoadGroupRelation.Exclusive,
+			SyneLin.OpenModel.Loading.Relation.Cooperative => LoadGroupRelation.Together,
 			_ => throw new NotImplementedException("Unsupported value of 'LoadGroupRelation' detected.")
 		};
 }

@@ -12,10 +12,10 @@ public class LoadGroupTypeConverter
 		source switch
 		{
 			SyneLin.OpenModel.Loading.LoadGroupType.Seismic => LoadGroupType.Seismic,
-			SyneLin.OpenModel.Loading.LoadGroupType.PermanentG => LoadGroupType.PermanentG,
-			SyneLin.OpenModel.Loading.LoadGroupType.PermanentGF => LoadGroupType.PermanentGF,
-			SyneLin.OpenModel.Loading.LoadGroupType.VariableQi => LoadGroupType.VariableQi,
-			SyneLin.OpenModel.Loading.LoadGroupType.PermanentUndefined => LoadGroupType.PermanentUndefined,
+			SyneLin.OpenModel.Loading.LoadGroupType.PermanentG => LoadGroupType.Permanent,
+			SyneLin.OpenModel.Loading.LoadGroupType.PermanentGF => LoadGroupType.Permanent,
+			SyneLin.OpenModel.Loading.LoadGroupType.VariableQi => LoadGroupType.Variable,
+			SyneLin.OpenModel.Loading.LoadGroupType.PermanentUndefined => LoadGroupType.Permanent,
 			_ => throw new NotImplementedException("Unsupported value of 'LoadGroupType' detected.")
 		};
 }

@@ -10,7 +10,6 @@ using PrideZa.DataModel.Converters.Source.Diagnostics.Analytical;
 using PrideZa.DataModel.Converters.Source.Geometry3D;
 using PrideZa.DataModel.Converters.Source.Helpers;
 using PrideZa.DataModel.Source.Analytical.Entities;
-using PrideZa.DataModel.Source.Common;
 using PrideZa.DataModel.Source.CrossSections;
 
 namespace PrideZa.DataModel.Converters.Source.Analytical;

@@ -21,6 +21,8 @@ using OpenCombiInput = SyneLin.OpenModel.Loading.CombiInput;
 using OpenPoint3D = SyneLin.OpenModel.Geometry3D.Point3D;
 using OpenMember1D = SyneLin.OpenModel.Model.Member1D;
 using OpenMember2D = SyneLin.OpenModel.Model.Member2D;
+using Element1D = PrideZa.DataModel.Source.Analytical.Entities.Element1D;
+using LoadingType = SyneLin.OpenModel.Result.LoadingType;
 
 namespace PrideZa.DataModel.Converters.Source.Analytical
 {
@@ -466,7 +468,7 @@ namespace PrideZa.DataModel.Converters.Source.Analytical
             // imports.
             Dictionary<int, DataModel.Common.Entities.Node> nodes = new Dictionary<int, DataModel.Common.Entities.Node>();
             Dictionary<int, MaterialBase> materials = new Dictionary<int, MaterialBase>();
-            Dictionary<int, CrossSection> crossSections = new Dictionary<int, CrossSection>();
+            Dictionary<int, DataModel.Source.CrossSections.CrossSection> crossSections = new Dictionary<int, DataModel.Source.CrossSections.CrossSection>();
             Dictionary<int, Member1D> members1D = new Dictionary<int, Member1D>();
             Dictionary<int, Element1D> elements1D = new Dictionary<int, Element1D>();
             Dictionary<int, Member2D> members2D = new Dictionary<int, Member2D>();
@@ -491,7 +493,7 @@ namespace PrideZa.DataModel.Converters.Source.Analytical
                         materials.Add(pair.Key.Id, entity);
                         break;
 
-                    case CrossSection entity:
+                    case DataModel.Source.CrossSections.CrossSection entity:
                         crossSections.Add(pair.Key.Id, entity);
                         break;
 

@@ -3,7 +3,6 @@ using SyneLin.OpenModel.Model;
 using PrideZa.DataModel.Collections;
 using PrideZa.DataModel.Converters;
 using PrideZa.DataModel.Converters.Source.Common;
-using PrideZa.DataModel.Converters.Source.CrossSections;
 using PrideZa.DataModel.Converters.Source.Diagnostics.Analytical;
 using PrideZa.DataModel.Converters.Source.Helpers;
 using PrideZa.DataModel.Source.Analytical.Entities;

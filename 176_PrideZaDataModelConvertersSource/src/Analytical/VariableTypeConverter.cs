@@ -13,14 +13,15 @@ public class VariableTypeConverter
 	/// <inheritdoc/>
 	public NewVariableType Convert(OldVariableType source)
 	{
-		// The mapping is one to one; any enum value not listed throws NotImplementedException
-		// instead of being guessed.
+		// The data model's variable type tells standard loads from moving and seismic ones; the
+		// exchange model's (the origin of the load: live, permanent, prestress, concrete) are all
+		// standard loads. Any enum value not listed throws.
 		return source switch
 		{
-			OldVariableType.Live => NewVariableType.ConstLive,
-			OldVariableType.Permanent => NewVariableType.ConstPermanent,
-			OldVariableType.Prestressing => NewVariableType.ConstPrestress,
-			OldVariableType.Concrete => NewVariableType.ConcretePrestress,
+			OldVariableType.Live => NewVariableType.Standard,
+			OldVariableType.Permanent => NewVariableType.Standard,
+			OldVariableType.Prestressing => NewVariableType.Standard,
+			OldVariableType.Concrete => NewVariableType.Standard,
 			_ => throw new NotImplementedException("Unsupported value of 'VariableType' detected."),
 		};
 	}

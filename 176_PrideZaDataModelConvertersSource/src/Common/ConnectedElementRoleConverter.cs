@@ -14,15 +14,15 @@ namespace PrideZa.DataModel.Converters.Source.Common
             // Checked first so the hole role wins over haunch when both flags are set.
             if (source.IsNegativeObject)
             {
-                return ConnectedElementRole.Hole;
+                return ConnectedElementRole.Negative;
             }
 
             if (source.IsAdded)
             {
-                return ConnectedElementRole.Haunch;
+                return ConnectedElementRole.Stiffening;
             }
 
-            return ConnectedElementRole.Member;
+            return ConnectedElementRole.Structural;
         }
     }
 }

@@ -19,7 +19,7 @@ namespace PrideZa.DataModel.Converters.Source.Common
                 // DataModel doesn't support differentiate between short and long sides
                 SyneLin.OpenModel.Connection.CutOrientation.ShortSide => CutOrientationEnum.Parallel,
                 SyneLin.OpenModel.Connection.CutOrientation.LongSide => CutOrientationEnum.Parallel,
-                SyneLin.OpenModel.Connection.CutOrientation.Square => CutOrientationEnum.Square,
+                SyneLin.OpenModel.Connection.CutOrientation.Square => CutOrientationEnum.Perpendicular,
                 _ => throw new ArgumentException($"Unsupported value of CutOrientation was detected: {source}", nameof(source)),
             };
         }

@@ -968,12 +968,12 @@ public class CrossSectionConverter : ModelItemConverter<OpenCrossSection, OpenEl
     /// <summary>
     /// Returns the material from the reference element (OpenModel.Material.Material).
     /// </summary>
-    private Material GetMaterialFromReferenceElement(int crossSectionId, ReferenceElement? referenceElement)
+    private SyneLin.OpenModel.Material.Material GetMaterialFromReferenceElement(int crossSectionId, ReferenceElement? referenceElement)
     {
         // The reference has to resolve to a Material element. A null reference, a null element, or
         // an element of another type all end in UnresolvedCrossSectionMaterialException, tagged
         // with the owning cross-section id and, when available, the reference id.
-        if (referenceElement?.Element is not Material material)
+        if (referenceElement?.Element is not SyneLin.OpenModel.Material.Material material)
         {
             // The reference id is passed as null when the reference itself is null.
             throw new UnresolvedCrossSectionMaterialException(crossSectionId, referenceElement?.Id);

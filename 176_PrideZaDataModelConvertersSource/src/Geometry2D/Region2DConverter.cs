@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace PrideZa.DataModel.Converters.Source.Geometry2D
 {
-    public class Region2DConverter : ISourceModelConverter<SyneLin.OpenModel.Geometry2D.Region2D, Common.Geometry2D.Region2D>
+    public class Region2DConverter : ISourceModelConverter<SyneLin.OpenModel.Geometry2D.Region2D, DataModel.Common.Geometry2D.Region2D>
     {
         private readonly PolyLine2DConverter _polyLineConverter;
 
@@ -13,11 +13,11 @@ namespace PrideZa.DataModel.Converters.Source.Geometry2D
             _polyLineConverter = polyLineConverter;
         }
 
-        public Common.Geometry2D.Region2D Convert(SyneLin.OpenModel.Geometry2D.Region2D region2d)
+        public DataModel.Common.Geometry2D.Region2D Convert(SyneLin.OpenModel.Geometry2D.Region2D region2d)
         {
             // Outline is passed straight to the polyline converter with no null check, unlike the
             // openings.
-            return new Common.Geometry2D.Region2D
+            return new DataModel.Common.Geometry2D.Region2D
             {
                 Outline = _polyLineConverter.Convert(region2d.Outline),
                 Openings = ConvertOpenings(region2d.Openings)

@@ -3,7 +3,7 @@ using System;
 
 namespace PrideZa.DataModel.Converters.Source.Geometry2D
 {
-    public class Segment2DConverter : ISourceModelConverter<SyneLin.OpenModel.Geometry2D.Segment2D, Common.Geometry2D.Segment2D>
+    public class Segment2DConverter : ISourceModelConverter<SyneLin.OpenModel.Geometry2D.Segment2D, DataModel.Common.Geometry2D.Segment2D>
     {
         private readonly Point2DConverter _pointConverter;
 
@@ -12,7 +12,7 @@ namespace PrideZa.DataModel.Converters.Source.Geometry2D
             _pointConverter = pointConverter;
         }
 
-        public Common.Geometry2D.Segment2D Convert(SyneLin.OpenModel.Geometry2D.Segment2D segment2D)
+        public DataModel.Common.Geometry2D.Segment2D Convert(SyneLin.OpenModel.Geometry2D.Segment2D segment2D)
         {
             // Line is tested before arc, so a type deriving from both checks would convert as a
             // line.

@@ -6,6 +6,8 @@ using PrideZa.DataModel.Common.Entities;
 using PrideZa.DataModel.Source.Analytical.Entities;
 using Element1D = SyneLin.OpenModel.Model.Element1D;
 
+using Member1D = SyneLin.OpenModel.Model.Member1D;
+
 namespace PrideZa.DataModel.Converters.Source.Geometry3D
 {
     /// <summary>

@@ -32,44 +32,56 @@ public class MaterialConverter : ModelItemConverter<SyneLin.OpenModel.Material.M
         // Each material type is converted to its *ByName representation
         if (typeof(SyneLin.OpenModel.Material.MatConcrete).IsAssignableFrom(source.GetType()))
         {
-            var concrete = new ConcreteMaterialByName();
-            concrete.OriginalId = source.Id;
-            concrete.Name = source.Name;
+            var concrete = new ConcreteMaterialByName
+            {
+            	OriginalId = source.Id,
+            	Name = source.Name,
+            };
             return concrete;
         }
         else if (typeof(SyneLin.OpenModel.Material.MatWelding).IsAssignableFrom(source.GetType()))
         {
-            var welding = new WeldingMaterialByName();
-            welding.OriginalId = source.Id;
-            welding.Name = source.Name;
+            var welding = new WeldingMaterialByName
+            {
+            	OriginalId = source.Id,
+            	Name = source.Name,
+            };
             return welding;
         }
         else if (typeof(SyneLin.OpenModel.Material.MatReinforcement).IsAssignableFrom(source.GetType()))
         {
-            var reinforcement = new ReinforcementMaterialByName();
-            reinforcement.OriginalId = source.Id;
-            reinforcement.Name = source.Name;
+            var reinforcement = new ReinforcementMaterialByName
+            {
+            	OriginalId = source.Id,
+            	Name = source.Name,
+            };
             return reinforcement;
         }
         else if (typeof(SyneLin.OpenModel.Material.MatSteel).IsAssignableFrom(source.GetType()))
         {
-            var steel = new SteelMaterialByName();
-            steel.OriginalId = source.Id;
-            steel.Name = source.Name;
+            var steel = new SteelMaterialByName
+            {
+            	OriginalId = source.Id,
+            	Name = source.Name,
+            };
             return steel;
         }
         else if (typeof(SyneLin.OpenModel.Material.MatPrestressSteel).IsAssignableFrom(source.GetType()))
         {
-            var ps = new PrestressSteelMaterialByName();
-            ps.OriginalId = source.Id;
-            ps.Name = source.Name;
+            var ps = new PrestressSteelMaterialByName
+            {
+            	OriginalId = source.Id,
+            	Name = source.Name,
+            };
             return ps;
         }
         else if (typeof(SyneLin.OpenModel.Material.MaterialBoltGrade).IsAssignableFrom(source.GetType()))
         {
-            var bolt = new BoltGradeMaterialByName();
-            bolt.OriginalId = source.Id;
-            bolt.Name = source.Name;
+            var bolt = new BoltGradeMaterialByName
+            {
+            	OriginalId = source.Id,
+            	Name = source.Name,
+            };
             return bolt;
         }
 

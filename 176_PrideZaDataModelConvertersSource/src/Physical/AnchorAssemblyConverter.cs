@@ -109,7 +109,7 @@ namespace PrideZa.DataModel.Converters.Source.Physical
 						ShearInThread = anchorGrid.ShearInThread,
 						EmbedmentDepth = anchorGrid.AnchoringLength,
 						PlateThickness = anchorGrid.WasherSize,
-						WasherPlateShape = Source.Entities.Fasteners.WasherPlateShape.Square,
+						WasherPlateShape = Source.Entities.Fasteners.WasherPlateShape.Rectangular,
 						WasherSize = anchorGrid.WasherSize ,
 					};
 
@@ -139,7 +139,7 @@ namespace PrideZa.DataModel.Converters.Source.Physical
 						ShearInThread = anchorGrid.ShearInThread,
 						EmbedmentDepth = anchorGrid.AnchoringLength,
 						PlateThickness = anchorGrid.WasherSize,
-						WasherPlateShape = Source.Entities.Fasteners.WasherPlateShape.Round,
+						WasherPlateShape = Source.Entities.Fasteners.WasherPlateShape.Circular,
 						WasherSize = anchorGrid.WasherSize,
 					};
 
@@ -169,8 +169,8 @@ namespace PrideZa.DataModel.Converters.Source.Physical
 						ShearInThread = anchorGrid.ShearInThread,
 						EmbedmentDepth = anchorGrid.AnchoringLength,
 						HookLength = anchorGrid.HookLength,
-						Shape = Source.Entities.Fasteners.CastInPlaceAnchorShape.Curved,
-						AnchorageType = Source.Entities.Fasteners.LongReinfEndType.Curved,
+						Shape = Source.Entities.Fasteners.CastInPlaceAnchorShape.LShape,
+						AnchorageType = Source.Entities.Fasteners.LongReinfEndType.Hook,
 					};
 
 						return assemblyType;
@@ -211,14 +211,14 @@ namespace PrideZa.DataModel.Converters.Source.Physical
 				{
 					Name = name,
 					EmbedmentDepth = grid.AnchoringLength,
-					WasherPlateShape = Source.Entities.Fasteners.WasherPlateShape.Round,
+					WasherPlateShape = Source.Entities.Fasteners.WasherPlateShape.Circular,
 					WasherSize = grid.WasherSize,
 				},
 				AnchorType.ThreadedRodPlate => WasherPlateByName(countryCode) with
 				{
 					Name = name,
 					EmbedmentDepth = grid.AnchoringLength,
-					WasherPlateShape = Source.Entities.Fasteners.WasherPlateShape.Square,
+					WasherPlateShape = Source.Entities.Fasteners.WasherPlateShape.Rectangular,
 					WasherSize = grid.WasherSize,
 				},
 				AnchorType.Hook => throw new NotSupportedException(
@@ -255,14 +255,14 @@ namespace PrideZa.DataModel.Converters.Source.Physical
 		private static Source.Entities.Fasteners.WasherPlateByName WasherPlateByName(
 			CountryCode countryCode) => countryCode switch
 		{
-			CountryCode.USA => new Source.Entities.Fasteners.WasherPlateUSAByName { Name = string.Empty },
-			CountryCode.AUS => new Source.Entities.Fasteners.WasherPlateAUSByName { Name = string.Empty },
-			CountryCode.CAN => new Source.Entities.Fasteners.WasherPlateCANByName { Name = string.Empty },
-			CountryCode.CHN => new Source.Entities.Fasteners.WasherPlateCHNByName { Name = string.Empty },
-			CountryCode.HKG => new Source.Entities.Fasteners.WasherPlateHKGByName { Name = string.Empty },
-			CountryCode.IND => new Source.Entities.Fasteners.WasherPlateINDByName { Name = string.Empty },
-			CountryCode.RUS => new Source.Entities.Fasteners.WasherPlateRUSByName { Name = string.Empty },
-			_ => new Source.Entities.Fasteners.WasherPlateENByName { Name = string.Empty },
+			CountryCode.USA => new Source.Entities.Fasteners.WasherPlateUSAByName { Name = string.Empty, WasherPlateShape = default, WasherSize = default },
+			CountryCode.AUS => new Source.Entities.Fasteners.WasherPlateAUSByName { Name = string.Empty, WasherPlateShape = default, WasherSize = default },
+			CountryCode.CAN => new Source.Entities.Fasteners.WasherPlateCANByName { Name = string.Empty, WasherPlateShape = default, WasherSize = default },
+			CountryCode.CHN => new Source.Entities.Fasteners.WasherPlateCHNByName { Name = string.Empty, WasherPlateShape = default, WasherSize = default },
+			CountryCode.HKG => new Source.Entities.Fasteners.WasherPlateHKGByName { Name = string.Empty, WasherPlateShape = default, WasherSize = default },
+			CountryCode.IND => new Source.Entities.Fasteners.WasherPlateINDByName { Name = string.Empty, WasherPlateShape = default, WasherSize = default },
+			CountryCode.RUS => new Source.Entities.Fasteners.WasherPlateRUSByName { Name = string.Empty, WasherPlateShape = default, WasherSize = default },
+			_ => new Source.Entities.Fasteners.WasherPlateENByName { Name = string.Empty, WasherPlateShape = default, WasherSize = default },
 		};
 
 		/// <summary>
@@ -294,7 +294,7 @@ namespace PrideZa.DataModel.Converters.Source.Physical
 			IConverterContext<OpenElementId, DataModel.Entity> ctx,
 			ReferenceElement reference)
 		{
-			if (reference.Element is Material material)
+			if (reference.Element is SyneLin.OpenModel.Material.Material material)
 			{
 				// The import goes through the context, so the grade is resolved by the same
 				// converter that handles other materials in the model.

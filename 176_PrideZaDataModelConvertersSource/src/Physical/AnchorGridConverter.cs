@@ -5,7 +5,6 @@ using PrideZa.DataModel.Common.Geometry3D;
 using PrideZa.DataModel.Converters.Source.Diagnostics.Physical;
 using PrideZa.DataModel.Converters.Source.Geometry3D;
 using PrideZa.DataModel.Converters.Source.Helpers;
-using PrideZa.DataModel.Exceptions;
 using PrideZa.DataModel.Source.Physical.Entities;
 using System;
 using System.Linq;

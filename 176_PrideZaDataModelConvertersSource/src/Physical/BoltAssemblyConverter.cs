@@ -3,7 +3,6 @@ using SyneLin.OpenModel.Connection;
 using PrideZa.DataModel.Converters.Source.Diagnostics.Physical;
 using PrideZa.DataModel.Converters.Source.Geometry3D;
 using PrideZa.DataModel.Converters.Source.Helpers;
-using PrideZa.DataModel.Exceptions;
 using PrideZa.DataModel.Source.Materials;
 using PrideZa.DataModel.Source.Materials.BoltGrade;
 using PrideZa.DataModel.Source.Physical.Entities;
@@ -136,12 +135,12 @@ namespace PrideZa.DataModel.Converters.Source.Physical
                 // material type, or a failed import, throws.
                 if (converted == null || converted is not (BoltGradeMaterialByName or MaterialBoltGrade))
                 {
-                    throw new InvalidCastException($"Material is not a {nameof(SyneLin.OpenModel.Material.BoltGrade)} but {converted?.GetType().Name ?? "null"}.");
+                    throw new InvalidCastException($"Material is not a {nameof(SyneLin.OpenModel.Material.MaterialBoltGrade)} but {converted?.GetType().Name ?? "null"}.");
                 }
                 return converted;
             }
 
-            throw new InvalidCastException($"{nameof(ReferenceElement)}.{nameof(ReferenceElement.Element)} is not a {nameof(SyneLin.OpenModel.Material.BoltGrade)} but {reference.Element?.GetType().Name ?? "null"}.");
+            throw new InvalidCastException($"{nameof(ReferenceElement)}.{nameof(ReferenceElement.Element)} is not a {nameof(SyneLin.OpenModel.Material.MaterialBoltGrade)} but {reference.Element?.GetType().Name ?? "null"}.");
         }
     }
 }

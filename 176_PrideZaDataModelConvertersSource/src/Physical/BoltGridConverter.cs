@@ -74,25 +74,16 @@ namespace PrideZa.DataModel.Converters.Source.Physical
 				Name = boltGrid.Name ?? string.Empty,
 				Length = boltGrid.Length,
 				LCS = LCS,
-				Positions = positions
+				Positions = positions,
+				ShearInThread = boltGrid.ShearInThread,
+				BoltInteraction = _boltInteractionConverter.Convert(boltGrid.BoltInteraction),
+				// Note: BoltGrid.BoltAssembly is a ReferenceElement wrapping the assembly
+				BoltAssembly = ConvertBoltAssembly(ctx, boltGrid.BoltAssembly),
+				// Each connected part is imported here, in source order; the first part that
+				// cannot be resolved throws and aborts the whole grid.
+				ConnectedParts = boltGrid.ConnectedParts
+					.Select(cp => _connectedPartConverter.Convert(ctx, cp, connection)).ToEntityList(),
 			};
-
-			// Convert ShearInThread
-			newBoltGrid.ShearInThread = boltGrid.ShearInThread;
-
-			// Convert BoltInteraction
-			newBoltGrid.BoltInteraction = _boltInteractionConverter.Convert(boltGrid.BoltInteraction);
-
-			// Convert BoltAssembly
-			// Note: BoltGrid.BoltAssembly is a ReferenceElement wrapping the assembly
-			newBoltGrid.BoltAssembly = ConvertBoltAssembly(ctx, boltGrid.BoltAssembly);
-
-			// Convert ConnectedParts
-			var connectedParts = boltGrid.ConnectedParts
-				.Select(cp => _connectedPartConverter.Convert(ctx, cp, connection));
-			// The Select above is lazy, so each connected part is imported here, in source order;
-			// the first part that cannot be resolved throws and aborts the whole grid.
-			newBoltGrid.ConnectedParts = connectedParts.ToEntityList();
 
 			_logger.BoltGridConversionSucceeded(diagnosticId, newBoltGrid.Id, newBoltGrid.Positions?.Count ?? 0);
 			return newBoltGrid;

@@ -11,6 +11,7 @@ using PhysicalCut = PrideZa.DataModel.Source.Physical.Entities.CutBase;
 using Plate = PrideZa.DataModel.Source.Physical.Entities.Plate;
 using SourceComponent = PrideZa.DataModel.Source.Physical.Entities.SourceComponent;
 using Weld = PrideZa.DataModel.Source.Physical.Entities.Weld;
+using WeldType = PrideZa.DataModel.Common.Enums.WeldType;
 
 namespace PrideZa.DataModel.Converters.Source.Physical
 {

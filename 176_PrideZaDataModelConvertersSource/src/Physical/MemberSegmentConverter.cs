@@ -160,10 +160,10 @@ namespace PrideZa.DataModel.Converters.Source.Physical
 
 			// The start cross-section must be present and resolved; the end one may be absent but,
 			// if set, must resolve too.
-			if (!(span.StartCrossSection?.Element is CrossSection))
+			if (!(span.StartCrossSection?.Element is SyneLin.OpenModel.CrossSection.CrossSection))
 				return (null, "its span has no start cross-section");
 
-			if (span.EndCrossSection != null && !(span.EndCrossSection.Element is CrossSection))
+			if (span.EndCrossSection != null && !(span.EndCrossSection.Element is SyneLin.OpenModel.CrossSection.CrossSection))
 				return (null, "its span's end cross-section is not resolved");
 
 			return (span, null);
@@ -173,7 +173,7 @@ namespace PrideZa.DataModel.Converters.Source.Physical
 		{
 			// Cross-sections are imported through the context, so a section shared by several
 			// segments can come back as one entity rather than one copy per segment.
-			if (reference.Element is CrossSection obj)
+			if (reference.Element is SyneLin.OpenModel.CrossSection.CrossSection obj)
 			{
 				return ctx.Import<DataModel.Source.CrossSections.CrossSection>(obj);
 			}

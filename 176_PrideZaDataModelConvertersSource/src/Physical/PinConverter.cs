@@ -36,13 +36,12 @@ namespace PrideZa.DataModel.Converters.Source.Physical
 			DataModel.Source.Physical.Entities.PinBase converted;
 			if (source.LoadFromLibrary)
 			{
-				// The "with { }" makes a shallow copy of the fresh record before its material is
-				// set.
-				var temp = CreateByName(ImportedModelCountry.Of(ctx), source.Name) with { };
 				// A library pin may leave its material unset and keeps null; a fully defined pin
 				// has no such guard and throws from ConvertMaterial on a null reference.
-				temp.Material = source.Material == null ? null : ConvertMaterial(ctx, source.Material);
-				converted = temp;
+				converted = CreateByName(ImportedModelCountry.Of(ctx), source.Name) with
+				{
+					Material = source.Material == null ? null : ConvertMaterial(ctx, source.Material),
+				};
 			}
 			else
 			{
@@ -84,7 +83,7 @@ namespace PrideZa.DataModel.Converters.Source.Physical
 		/// </summary>
 		private MaterialBase ConvertMaterial(IConverterContext<OpenElementId, Entity> ctx, ReferenceElement reference)
 		{
-			if (reference.Element is Material obj)
+			if (reference.Element is SyneLin.OpenModel.Material.Material obj)
 			{
 				return ctx.Import<MaterialBase>(obj);
 			}

@@ -84,12 +84,11 @@ namespace PrideZa.DataModel.Converters.Source.Physical
                 Thickness = source.Thickness,
                 Geometry = _regionConverter.Convert(source.Geometry),
                 LCS = lcs,
-                ConnectedPlateType = source.IsNegativeObject ? ConnectedElementRole.StiffenerBelow : ConnectedElementRole.Generic
+                ConnectedPlateType = source.IsNegativeObject ? ConnectedElementRole.Negative : ConnectedElementRole.Connected,
+                // Imported through the context rather than built here, so plates that share a
+                // source material share one imported material.
+                Material = ctx.Import<DataModel.Source.Materials.MaterialBase>(material),
             };
-
-            // Imported through the context rather than built here, so plates that share a source
-            // material share one imported material.
-            plate.Material = ctx.Import<DataModel.Source.Materials.MaterialBase>(material);
 
             _logger.PlateConversionSucceeded(plateId, plate.Id);
             return plate;

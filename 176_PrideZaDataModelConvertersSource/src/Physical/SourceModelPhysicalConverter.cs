@@ -22,6 +22,7 @@ using PrideZa.DataModel.Source.Physical.Entities.Fasteners;
 using AnchorGrid = PrideZa.DataModel.Source.Physical.Entities.AnchorGrid;
 using BoltGrid = PrideZa.DataModel.Source.Physical.Entities.BoltGrid;
 using PinGrid = PrideZa.DataModel.Source.Physical.Entities.PinGrid;
+using WeldData = SyneLin.OpenModel.Connection.WeldData;
 
 namespace PrideZa.DataModel.Converters.Source.Physical;
 
@@ -443,7 +444,7 @@ public class SourceModelPhysicalConverter
         Dictionary<int, SourceConnectionPoint> connectionPoints)
     {
         var members = new Dictionary<int, Member>();
-        var sourceModelPhysicalCrossSections = new Dictionary<int, CrossSection>();
+        var sourceModelPhysicalCrossSections = new Dictionary<int, DataModel.Source.CrossSections.CrossSection>();
         var steelMaterials = new Dictionary<int, MaterialBase>();
         var concreteMaterials = new Dictionary<int, MaterialBase>();
         var reinforcementMaterials = new Dictionary<int, MaterialBase>();
@@ -506,7 +507,7 @@ public class SourceModelPhysicalConverter
                 case PinBase pinBase:
                     pins.Add(item.Key.Id, pinBase);
                     break;
-                case CrossSection sourceModelPhysicalCrossSection:
+                case DataModel.Source.CrossSections.CrossSection sourceModelPhysicalCrossSection:
                     sourceModelPhysicalCrossSections.TryAdd(item.Key.Id, sourceModelPhysicalCrossSection);
                     break;
             }

@@ -1,4 +1,6 @@
 using PrideZa.ConDesignProposer.Common;
+using PrideZa.ConDesignProposer.Common.Impl;
+using System.Collections.Generic;
 using PrideZa.Diagnostics;
 using System;
 using System.IO;
@@ -48,6 +50,64 @@ namespace PrideZa.ConDesignProposer
         #endregion Constructors
 
         #region Methods
+
+        public IEnumerable<IConDesignItem> ProposeItems(ProposalFilteringOptions filter, Func<Guid, ConDesignSetType> conDesignSetTypeProvider = null)
+        {
+            var proposed = FilterItems(repo.ConDesignItems.ToList(), filter, conDesignSetTypeProvider);
+            return OrderItemsByTypologyRelevance(proposed, filter);
+        }
+
+        public IEnumerable<IConDesignItem> FilterItems(IEnumerable<IConDesignItem> proposedItems, ProposalFilteringOptions filter, Func<Guid, ConDesignSetType> conDesignSetTypeProvider = null)
+        {
+            if (conDesignSetTypeProvider == null)
+            {
+                // Without a provider the set types come from the repository's design sets.
+                var setTypes = new Dictionary<Guid, ConDesignSetType>();
+                foreach (var set in repo.ConDesignSets)
+                {
+                    setTypes.TryAdd(set.Id, set.Type);
+                }
+
+                conDesignSetTypeProvider = id => setTypes.GetValueOrDefault(id);
+            }
+
+            return proposalFilter.FilterItems(proposedItems, filter, conDesignSetTypeProvider, ideaLogger.LogDebug, ideaLogger.LogTrace);
+        }
+
+        /// <summary>
+        /// Items closest to the required typology first: each required member (bearing first) whose
+        /// counterpart has the same continuity scores, so does the same form code, and so does a bearing
+        /// member of the same kind (column or beam). Equal scores keep their order.
+        /// </summary>
+        public IEnumerable<IConDesignItem> OrderItemsByTypologyRelevance(IEnumerable<IConDesignItem> items, ProposalFilteringOptions filter)
+        {
+            var required = filter?.RequiredTypology;
+            if (ProposalFilter.IsEmpty(required))
+            {
+                return items;
+            }
+
+            var requiredMembers = required.GetOrderedMembers().ToList();
+            return items.OrderByDescending(item => TypologyRelevance(item.DesignData?.Typology, required, requiredMembers)).ToList();
+        }
+
+        private static int TypologyRelevance(ConTypology typology, ConTypology required, List<IMemberInTypology> requiredMembers)
+        {
+            if (typology == null)
+            {
+                return 0;
+            }
+
+            int score = typology.BearingMember.GetStructMemberType() == required.BearingMember.GetStructMemberType() ? 1 : 0;
+            var members = typology.GetOrderedMembers().ToList();
+            for (int i = 0; i < Math.Min(members.Count, requiredMembers.Count); i++)
+            {
+                score += members[i].ContinuityType == requiredMembers[i].ContinuityType ? 1 : 0;
+                score += members[i].CssMetaData?.FormCode == requiredMembers[i].CssMetaData?.FormCode ? 1 : 0;
+            }
+
+            return score;
+        }
 
         public IQueryable<ConDesignSet> ProposeDesignSets()
         {

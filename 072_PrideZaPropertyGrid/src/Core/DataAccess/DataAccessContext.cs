@@ -13,7 +13,7 @@ internal class DataAccessContext : PropertyServiceContext, IDataAccessContext
 	internal static DataAccessContext Create(
 		State state,
 		DataAccessManager dataAccessManager,
-		bool isInitialization
+		bool isInitialization = false
 	)
 	{
 		var dataAccess = new DataAccessService(dataAccessManager);

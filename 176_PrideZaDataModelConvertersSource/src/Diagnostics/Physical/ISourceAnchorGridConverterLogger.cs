@@ -19,21 +19,18 @@ public interface ISourceAnchorGridConverterLogger : IIdeaStructuredLogger
     [IdeaLog(LogLevel.Warning, OpenSourceModelEventIds.AnchorGridConversionWarning)]
     void AnchorGridConversionWarning(string anchorGridId, string warning);
 
-    /// <summary>
-    /// These origin entries use plain string event ids instead of the shared event id class.
-    /// </summary>
-    [IdeaLog(LogLevel.Trace, "ANCHOR_GRID_ORIGIN_RAW")]
+    [IdeaLog(LogLevel.Trace, OpenSourceModelEventIds.AnchorGridOriginRaw)]
     void AnchorGridOriginRaw(string anchorGridId, double rawX, double rawY, double rawZ);
 
     /// <summary>
     /// Logs the node point coordinates, which can be compared with the raw origin values.
     /// </summary>
-    [IdeaLog(LogLevel.Trace, "ANCHOR_GRID_ORIGIN_NODE_POINT")]
+    [IdeaLog(LogLevel.Trace, OpenSourceModelEventIds.AnchorGridOriginNodePoint)]
     void AnchorGridOriginNodePoint(string anchorGridId, double nodeX, double nodeY, double nodeZ);
 
     /// <summary>
     /// Logged at Debug when no node point is found for the grid origin.
     /// </summary>
-    [IdeaLog(LogLevel.Debug, "ANCHOR_GRID_ORIGIN_NODE_POINT_MISSING")]
+    [IdeaLog(LogLevel.Debug, OpenSourceModelEventIds.AnchorGridOriginNodePointMissing)]
     void AnchorGridOriginNodePointMissing(string anchorGridId);
 }

@@ -4,12 +4,9 @@ using OpenModelAggregateType = global::SyneLin.OpenModel.Material.ConcAggregateT
 namespace PrideZa.DataModel.Converters.Source.Material.Common;
 
 /// <summary>
-/// Relies on an implicit conversion between the two aggregate enumerations.
+/// Casts: the exchange enumeration is numbered as the data model one.
 /// </summary>
 public class AggregateTypeConverter
 {
-	/// <summary>
-	/// This only compiles while such a conversion exists for these types.
-	/// </summary>
-	public AggregateType Convert(OpenModelAggregateType source) => source;
+	public AggregateType Convert(OpenModelAggregateType source) => (AggregateType)source;
 }

@@ -6,7 +6,7 @@ namespace PrideZa.DataModel.Converters.Source.Material.Common;
 public class CementClassConverter
 {
 	/// <summary>
-	/// Relies on an implicit conversion between the two cement class enumerations.
+	/// Casts: the exchange enumeration is numbered as the data model one.
 	/// </summary>
-	public CementClass Convert(OpenModelCementClass source) => source;
+	public CementClass Convert(OpenModelCementClass source) => (CementClass)source;
 }

@@ -6,7 +6,7 @@ namespace PrideZa.DataModel.Converters.Source.Material.Common;
 public class ConcreteDiagramTypeConverter
 {
 	/// <summary>
-	/// Relies on an implicit conversion from the exchange concrete diagram type.
+	/// Casts: the exchange enumeration is numbered as the data model one.
 	/// </summary>
-	public DiagramType Convert(OpenModelConcreteDiagramType source) => source;
+	public DiagramType Convert(OpenModelConcreteDiagramType source) => (DiagramType)source;
 }

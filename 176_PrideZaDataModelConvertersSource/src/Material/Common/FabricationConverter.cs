@@ -6,7 +6,7 @@ namespace PrideZa.DataModel.Converters.Source.Material.Common;
 public class FabricationConverter
 {
 	/// <summary>
-	/// Relies on an implicit conversion from the exchange fabrication enumeration.
+	/// Casts: the exchange enumeration is numbered as the data model one.
 	/// </summary>
-	public Fabrication Convert(OpenModelFabrication source) => source;
+	public Fabrication Convert(OpenModelFabrication source) => (Fabrication)source;
 }

@@ -6,7 +6,7 @@ namespace PrideZa.DataModel.Converters.Source.Material.Common;
 public class PrestressSteelTypeConverter
 {
 	/// <summary>
-	/// Relies on an implicit conversion from the exchange prestressing steel type.
+	/// Casts: the exchange enumeration is numbered as the data model one.
 	/// </summary>
-	public PrestressSteelType Convert(OpenModelPrestressSteelType source) => source;
+	public PrestressSteelType Convert(OpenModelPrestressSteelType source) => (PrestressSteelType)source;
 }

@@ -6,7 +6,7 @@ namespace PrideZa.DataModel.Converters.Source.Material.Common;
 public class ProductionTypeConverter
 {
 	/// <summary>
-	/// Relies on an implicit conversion from the exchange production type.
+	/// Casts: the exchange enumeration is numbered as the data model one.
 	/// </summary>
-	public ProductionType Convert(OpenModelProductionType source) => source;
+	public ProductionType Convert(OpenModelProductionType source) => (ProductionType)source;
 }

@@ -6,7 +6,7 @@ namespace PrideZa.DataModel.Converters.Source.Material.Common;
 public class ReinfBarSurfaceConverter
 {
 	/// <summary>
-	/// Relies on an implicit conversion from the exchange bar surface enumeration.
+	/// Casts: the exchange enumeration is numbered as the data model one.
 	/// </summary>
-	public BarSurface Convert(OpenModelReinfBarSurface source) => source;
+	public BarSurface Convert(OpenModelReinfBarSurface source) => (BarSurface)source;
 }

@@ -6,7 +6,7 @@ namespace PrideZa.DataModel.Converters.Source.Material.Common;
 public class ReinfClassConverter
 {
 	/// <summary>
-	/// Relies on an implicit conversion from the exchange reinforcement class.
+	/// Casts: the exchange enumeration is numbered as the data model one.
 	/// </summary>
-	public Class Convert(OpenModelReinfClass source) => source;
+	public Class Convert(OpenModelReinfClass source) => (Class)source;
 }

@@ -6,7 +6,7 @@ namespace PrideZa.DataModel.Converters.Source.Material.Common;
 public class ReinforcementTypeConverter
 {
 	/// <summary>
-	/// Relies on an implicit conversion from the exchange reinforcement type.
+	/// Casts: the exchange enumeration is numbered as the data model one.
 	/// </summary>
-	public ReinforcementType Convert(OpenModelReinfType source) => source;
+	public ReinforcementType Convert(OpenModelReinfType source) => (ReinforcementType)source;
 }

@@ -6,7 +6,7 @@ namespace PrideZa.DataModel.Converters.Source.Material.Common;
 public class SteelDiagramTypeConverter
 {
 	/// <summary>
-	/// Relies on an implicit conversion from the exchange steel diagram type.
+	/// Casts: the exchange enumeration is numbered as the data model one.
 	/// </summary>
-	public StressStrainDiagramType Convert(OpenModelSteelDiagramType source) => source;
+	public StressStrainDiagramType Convert(OpenModelSteelDiagramType source) => (StressStrainDiagramType)source;
 }

@@ -7,8 +7,7 @@ namespace PrideZa.DataModel.Converters.Source.Material.Common;
 public class StressStrainDiagramTypeConverter
 {
 	/// <summary>
-	/// Relies on an implicit conversion from the exchange reinforcement diagram type to
-	/// DiagramType.
+	/// Casts: the exchange enumeration is numbered as the data model one.
 	/// </summary>
-	public DiagramType Convert(OpenModelReinfDiagramType source) => source;
+	public DiagramType Convert(OpenModelReinfDiagramType source) => (DiagramType)source;
 }

@@ -6,7 +6,7 @@ namespace PrideZa.DataModel.Converters.Source.Material.Common;
 public class SurfaceCharacteristicTypeConverter
 {
 	/// <summary>
-	/// Relies on an implicit conversion from the exchange surface characteristic type.
+	/// Casts: the exchange enumeration is numbered as the data model one.
 	/// </summary>
-	public SurfaceCharacteristicType Convert(OpenModelSurfaceCharacteristicType source) => source;
+	public SurfaceCharacteristicType Convert(OpenModelSurfaceCharacteristicType source) => (SurfaceCharacteristicType)source;
 }

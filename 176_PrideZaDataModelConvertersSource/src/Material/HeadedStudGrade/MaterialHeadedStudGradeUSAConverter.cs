@@ -36,26 +36,30 @@ namespace PrideZa.DataModel.Converters.Source.Material.HeadedStudGrade
 			// line.
 			if (source.LoadFromLibrary)
 			{
-				var materialByName = new HeadedStudGradeUSAMaterialByName();
-				materialByName.Name = source.Name;
-				materialByName.OriginalId = source.Id;
+				var materialByName = new HeadedStudGradeUSAMaterialByName
+				{
+					Name = source.Name,
+					OriginalId = source.Id,
+				};
 				var material = materialByName;
 				_logger.MaterialSucceeded(material.Id);
 				return material;
 			}
-			var parametricMaterial = new MaterialHeadedStudGradeUSA();
-			parametricMaterial.OriginalId = source.Id;
-			parametricMaterial.Name = source.Name;
-			parametricMaterial.E = source.E;
-			parametricMaterial.Poisson = source.Poisson;
-			parametricMaterial.UnitMass = source.UnitMass;
-			parametricMaterial.SpecificHeatCapacity = source.SpecificHeat;
-			parametricMaterial.ThermalExpansion = source.ThermalExpansion;
-			parametricMaterial.ThermalConductivity = source.ThermalConductivity;
-			parametricMaterial.IsDefaultMaterial = source.IsDefaultMaterial;
-			parametricMaterial.Fyb = source.fyb;
-			parametricMaterial.Fub = source.fub;
-			parametricMaterial.Elongation = source.Elongation;
+			var parametricMaterial = new MaterialHeadedStudGradeUSA
+			{
+				OriginalId = source.Id,
+				Name = source.Name,
+				E = source.E,
+				Poisson = source.Poisson,
+				UnitMass = source.UnitMass,
+				SpecificHeatCapacity = source.SpecificHeat,
+				ThermalExpansion = source.ThermalExpansion,
+				ThermalConductivity = source.ThermalConductivity,
+				IsDefaultMaterial = source.IsDefaultMaterial,
+				Fyb = source.fyb,
+				Fub = source.fub,
+				Elongation = source.Elongation,
+			};
 			var material2 = parametricMaterial;
 			// The ultimate strength goes first and the yield strength second, the reverse of the
 			// order in which they are assigned.

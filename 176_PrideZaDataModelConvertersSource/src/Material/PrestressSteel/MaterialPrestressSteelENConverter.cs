@@ -49,47 +49,51 @@ namespace PrideZa.DataModel.Converters.Source.Material.PrestressSteel
 			// logged on this path.
 			if (source.LoadFromLibrary)
 			{
-				var materialByName = new PrestressSteelENMaterialByName();
-				materialByName.Name = source.Name;
-				materialByName.OriginalId = source.Id;
+				var materialByName = new PrestressSteelENMaterialByName
+				{
+					Name = source.Name,
+					OriginalId = source.Id,
+				};
 				var material = materialByName;
 				_logger.MaterialSucceeded(material.Id);
 				return material;
 			}
-			var parametricMaterial = new MaterialPrestressSteelEN();
-			parametricMaterial.OriginalId = source.Id;
-			parametricMaterial.Name = source.Name;
-			parametricMaterial.E = source.E;
-			parametricMaterial.Poisson = source.Poisson;
-			parametricMaterial.UnitMass = source.UnitMass;
-			parametricMaterial.SpecificHeatCapacity = source.SpecificHeat;
-			parametricMaterial.ThermalExpansion = source.ThermalExpansion;
-			parametricMaterial.ThermalConductivity = source.ThermalConductivity;
-			parametricMaterial.IsDefaultMaterial = source.IsDefaultMaterial;
-			parametricMaterial.Diameter = source.Diameter;
-			parametricMaterial.Area = source.Area;
-			parametricMaterial.EquivalentDiameter = source.EquivalentDiameter;
-			// Dependent values are not recalculated, so the characteristic values below are kept
-			// exactly as given in the source.
-			parametricMaterial.CalculateDependentValues = false;
-			// The mean and measured strengths are zeroed because the source supplies only
-			// characteristic values.
-			parametricMaterial.Fm = 0.0;
-			parametricMaterial.Fp01 = 0.0;
-			parametricMaterial.Agt = 0.0;
-			parametricMaterial.Fr = 0.0;
-			parametricMaterial.Fpk = source.Fpk;
-			parametricMaterial.Fp01k = source.Fp01k;
-			parametricMaterial.Epsuk = source.Epsuk;
-			parametricMaterial.Type = _prestressSteelTypeConverter.Convert(source.Type);
-			parametricMaterial.SurfaceCharacteristic = _surfaceCharacteristicTypeConverter.Convert(source.SurfaceCharacteristic);
-			// The relaxation table and class are fixed rather than read from the source, so every
-			// parametric material gets the EC2 table with class 1.
-			parametricMaterial.RelaxationTableType = RelaxationTableType.Ec2;
-			parametricMaterial.RelaxationClass = RelaxationClassType.RelaxationClass1;
-			parametricMaterial.Production = _productionTypeConverter.Convert(source.Production);
-			parametricMaterial.DiagramType = _diagramTypeConverter.Convert(source.DiagramType);
-			parametricMaterial.NumberOfWires = source.NumberOfWires;
+			var parametricMaterial = new MaterialPrestressSteelEN
+			{
+				OriginalId = source.Id,
+				Name = source.Name,
+				E = source.E,
+				Poisson = source.Poisson,
+				UnitMass = source.UnitMass,
+				SpecificHeatCapacity = source.SpecificHeat,
+				ThermalExpansion = source.ThermalExpansion,
+				ThermalConductivity = source.ThermalConductivity,
+				IsDefaultMaterial = source.IsDefaultMaterial,
+				Diameter = source.Diameter,
+				Area = source.Area,
+				EquivalentDiameter = source.EquivalentDiameter,
+				// Dependent values are not recalculated, so the characteristic values below are kept
+				// exactly as given in the source.
+				CalculateDependentValues = false,
+				// The mean and measured strengths are zeroed because the source supplies only
+				// characteristic values.
+				Fm = 0.0,
+				Fp01 = 0.0,
+				Agt = 0.0,
+				Fr = 0.0,
+				Fpk = source.Fpk,
+				Fp01k = source.Fp01k,
+				Epsuk = source.Epsuk,
+				Type = _prestressSteelTypeConverter.Convert(source.Type),
+				SurfaceCharacteristic = _surfaceCharacteristicTypeConverter.Convert(source.SurfaceCharacteristic),
+				// The relaxation table and class are fixed rather than read from the source, so every
+				// parametric material gets the EC2 table with class 1.
+				RelaxationTableType = RelaxationTableType.Code,
+				RelaxationClass = RelaxationClassType.Class1,
+				Production = _productionTypeConverter.Convert(source.Production),
+				DiagramType = _diagramTypeConverter.Convert(source.DiagramType),
+				NumberOfWires = source.NumberOfWires,
+			};
 			var material2 = parametricMaterial;
 			// The log records the characteristic tensile and proof strengths, in that order.
 			_logger.Properties(material2.Name, material2.Fpk, material2.Fp01k);

@@ -67,7 +67,7 @@ namespace PrideZa.DataModel.Converters.Source.Material.Reinforcement
                 Fsu = s.Fu,
                 EpsilonSy = s.Epssy,
                 EpsilonSu = s.Epssu,
-                DuctilityClass = s.DuctilityClass,
+                DuctilityClass = (PrideZa.DataModel.Source.Materials.Reinforcement.DuctilityClassTypeAUS)s.DuctilityClass,
             };
 
             _logger.Properties(ms.Name, ms.Fsu, ms.Fsy);

@@ -54,19 +54,21 @@ namespace PrideZa.DataModel.Converters.Source.Material.Reinforcement
             {
                 // Only the common mechanical and thermal properties plus Fy and Epssu are copied
                 // for this code.
-                MaterialReinforcementHKG targetMaterial = new();
-                targetMaterial.OriginalId = source.Id;
-                targetMaterial.Name = source.Name;
-                targetMaterial.E = source.E;
-                targetMaterial.Poisson = source.Poisson;
-                targetMaterial.UnitMass = source.UnitMass;
-                targetMaterial.SpecificHeatCapacity = source.SpecificHeat;
-                targetMaterial.ThermalExpansion = source.ThermalExpansion;
-                targetMaterial.ThermalConductivity = source.ThermalConductivity;
-                targetMaterial.IsDefaultMaterial = source.IsDefaultMaterial;
+                MaterialReinforcementHKG targetMaterial = new()
+                {
+                	OriginalId = source.Id,
+                	Name = source.Name,
+                	E = source.E,
+                	Poisson = source.Poisson,
+                	UnitMass = source.UnitMass,
+                	SpecificHeatCapacity = source.SpecificHeat,
+                	ThermalExpansion = source.ThermalExpansion,
+                	ThermalConductivity = source.ThermalConductivity,
+                	IsDefaultMaterial = source.IsDefaultMaterial,
 
-                targetMaterial.Fy = source.Fy;
-                targetMaterial.Epssu = source.Epssu;
+                	Fy = source.Fy,
+                	Epssu = source.Epssu,
+                };
 
                 // Fy is passed for both strength arguments of the log entry.
                 _logger.Properties(targetMaterial.Name, targetMaterial.Fy, targetMaterial.Fy);

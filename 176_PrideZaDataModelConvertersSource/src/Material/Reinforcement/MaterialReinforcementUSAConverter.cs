@@ -58,23 +58,25 @@ namespace PrideZa.DataModel.Converters.Source.Material.Reinforcement
 
             // This target differs from the HKG, IND and RUS ones only in also taking the bar
             // surface.
-            MaterialReinforcementUSA targetMaterial = new MaterialReinforcementUSA();
-            targetMaterial.OriginalId = source.Id;
-            targetMaterial.Name = source.Name;
-            targetMaterial.E = source.E;
-            targetMaterial.Poisson = source.Poisson;
-            targetMaterial.UnitMass = source.UnitMass;
-            targetMaterial.SpecificHeatCapacity = source.SpecificHeat;
-            targetMaterial.ThermalExpansion = source.ThermalExpansion;
-            targetMaterial.ThermalConductivity = source.ThermalConductivity;
-            targetMaterial.IsDefaultMaterial = source.IsDefaultMaterial;
+            MaterialReinforcementUSA targetMaterial = new MaterialReinforcementUSA
+            {
+            	OriginalId = source.Id,
+            	Name = source.Name,
+            	E = source.E,
+            	Poisson = source.Poisson,
+            	UnitMass = source.UnitMass,
+            	SpecificHeatCapacity = source.SpecificHeat,
+            	ThermalExpansion = source.ThermalExpansion,
+            	ThermalConductivity = source.ThermalConductivity,
+            	IsDefaultMaterial = source.IsDefaultMaterial,
 
-            // The bar surface is the only value here mapped through a converter; all other values
-            // are copied as they are.
-            targetMaterial.BarSurface = _barSurfaceConverter.Convert(source.BarSurface);
+            	// The bar surface is the only value here mapped through a converter; all other values
+            	// are copied as they are.
+            	BarSurface = _barSurfaceConverter.Convert(source.BarSurface),
 
-            targetMaterial.Fy = source.Fy;
-            targetMaterial.Epssu = source.Epssu;
+            	Fy = source.Fy,
+            	Epssu = source.Epssu,
+            };
 
             // Fy is passed for both strength arguments of the log entry.
             _logger.Properties(targetMaterial.Name, targetMaterial.Fy, targetMaterial.Fy);

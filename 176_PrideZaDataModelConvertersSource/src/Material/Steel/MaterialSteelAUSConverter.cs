@@ -47,39 +47,43 @@ namespace PrideZa.DataModel.Converters.Source.Material.Steel
       {
         // A library material keeps only name and source id; none of the elastic, thermal or
         // strength values below are copied, so they come from the library entry matched by name.
-        var materialByName = new SteelAUSMaterialByName();
-        materialByName.Name = source.Name;
-        materialByName.OriginalId = source.Id;
+        var materialByName = new SteelAUSMaterialByName
+        {
+        	Name = source.Name,
+        	OriginalId = source.Id,
+        };
         // Logs the new entity's Id, not source.Id, so start and success entries carry different
         // ids.
         _logger.MaterialSucceeded(materialByName.Id);
         return materialByName;
       }
 
-      var material = new MaterialSteelAUS();
-      material.OriginalId = source.Id;
+      var material = new MaterialSteelAUS
+      {
+      	OriginalId = source.Id,
 
-      material.Name = source.Name;
+      	Name = source.Name,
 
-      // MaterialParametricBase
-      material.E = source.E;
-      material.Poisson = source.Poisson;
-      material.UnitMass = source.UnitMass;
-      material.SpecificHeatCapacity = source.SpecificHeat;
-      material.ThermalExpansion = source.ThermalExpansion;
-      material.ThermalConductivity = source.ThermalConductivity;
-      material.IsDefaultMaterial = source.IsDefaultMaterial;
+      	// MaterialParametricBase
+      	E = source.E,
+      	Poisson = source.Poisson,
+      	UnitMass = source.UnitMass,
+      	SpecificHeatCapacity = source.SpecificHeat,
+      	ThermalExpansion = source.ThermalExpansion,
+      	ThermalConductivity = source.ThermalConductivity,
+      	IsDefaultMaterial = source.IsDefaultMaterial,
 
-      // MaterialSteel
-      material.Fy = source.fy;
-      material.Fu = source.fu;
+      	// MaterialSteel
+      	Fy = source.fy,
+      	Fu = source.fu,
 
-      // MaterialSteelAUS
-      material.PhiOMFy = source.PhiOMFy;
-      material.PhiOMFu = source.PhiOMFu;
-      // The strength table goes through the shared converter, so its handling of null or empty
-      // input applies here too.
-      material.MaterialStrength = _materialStrengthConverter.Convert(source.MaterialStrength);
+      	// MaterialSteelAUS
+      	PhiOMFy = source.PhiOMFy,
+      	PhiOMFu = source.PhiOMFu,
+      	// The strength table goes through the shared converter, so its handling of null or empty
+      	// input applies here too.
+      	MaterialStrength = _materialStrengthConverter.Convert(source.MaterialStrength),
+      };
 
       // Only name, Fu and Fy are logged; the PhiOM factors and thermal values never appear in the
       // log.

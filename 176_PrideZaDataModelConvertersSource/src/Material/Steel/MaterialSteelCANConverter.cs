@@ -42,31 +42,35 @@ namespace PrideZa.DataModel.Converters.Source.Material.Steel
       {
         // Library materials carry only name and source id; every property below is left to the
         // library entry matched by name.
-        var materialByName = new SteelCANMaterialByName();
-        materialByName.Name = source.Name;
-        materialByName.OriginalId = source.Id;
+        var materialByName = new SteelCANMaterialByName
+        {
+        	Name = source.Name,
+        	OriginalId = source.Id,
+        };
         // Success is logged with the created entity's Id, which differs from the source id logged
         // at start.
         _logger.MaterialSucceeded(materialByName.Id);
         return materialByName;
       }
 
-      var material = new MaterialSteelCAN();
-      material.OriginalId = source.Id;
-      material.Name = source.Name;
+      var material = new MaterialSteelCAN
+      {
+      	OriginalId = source.Id,
+      	Name = source.Name,
 
-      // MaterialParametricBase
-      material.E = source.E;
-      material.Poisson = source.Poisson;
-      material.UnitMass = source.UnitMass;
-      material.SpecificHeatCapacity = source.SpecificHeat;
-      material.ThermalExpansion = source.ThermalExpansion;
-      material.ThermalConductivity = source.ThermalConductivity;
-      material.IsDefaultMaterial = source.IsDefaultMaterial;
+      	// MaterialParametricBase
+      	E = source.E,
+      	Poisson = source.Poisson,
+      	UnitMass = source.UnitMass,
+      	SpecificHeatCapacity = source.SpecificHeat,
+      	ThermalExpansion = source.ThermalExpansion,
+      	ThermalConductivity = source.ThermalConductivity,
+      	IsDefaultMaterial = source.IsDefaultMaterial,
 
-      // MaterialSteel
-      material.Fy = source.fy;
-      material.Fu = source.fu;
+      	// MaterialSteel
+      	Fy = source.fy,
+      	Fu = source.fu,
+      };
 
       _logger.Properties(material.Name,
           material.Fu, material.Fy);

@@ -46,37 +46,41 @@ namespace PrideZa.DataModel.Converters.Source.Material.Steel
       {
         // Only name and source id are set here; elastic, thermal and strength values are expected
         // from the library entry of that name.
-        var materialByName = new SteelCHNMaterialByName();
-        materialByName.Name = source.Name;
-        materialByName.OriginalId = source.Id;
+        var materialByName = new SteelCHNMaterialByName
+        {
+        	Name = source.Name,
+        	OriginalId = source.Id,
+        };
         // The success entry uses the new entity's Id, not the source id used at start.
         _logger.MaterialSucceeded(materialByName.Id);
         return materialByName;
       }
 
-      var material = new MaterialSteelCHN();
-      material.OriginalId = source.Id;
+      var material = new MaterialSteelCHN
+      {
+      	OriginalId = source.Id,
 
-      material.Name = source.Name;
+      	Name = source.Name,
 
-      // MaterialParametricBase
-      material.E = source.E;
-      material.Poisson = source.Poisson;
-      material.UnitMass = source.UnitMass;
-      material.SpecificHeatCapacity = source.SpecificHeat;
-      material.ThermalExpansion = source.ThermalExpansion;
-      material.ThermalConductivity = source.ThermalConductivity;
-      material.IsDefaultMaterial = source.IsDefaultMaterial;
+      	// MaterialParametricBase
+      	E = source.E,
+      	Poisson = source.Poisson,
+      	UnitMass = source.UnitMass,
+      	SpecificHeatCapacity = source.SpecificHeat,
+      	ThermalExpansion = source.ThermalExpansion,
+      	ThermalConductivity = source.ThermalConductivity,
+      	IsDefaultMaterial = source.IsDefaultMaterial,
 
-      // MaterialSteel
-      material.Fy = source.fy;
-      material.Fu = source.fu;
+      	// MaterialSteel
+      	Fy = source.fy,
+      	Fu = source.fu,
 
-      // MaterialSteelCHN
-      material.PhiOMFu = source.PhiOMFu;
-      material.PhiOMFy = source.PhiOMFy;
-      // The shared strength converter decides how a null or empty strength table is handled.
-      material.MaterialStrength = _materialStrengthConverter.Convert(source.MaterialStrength);
+      	// MaterialSteelCHN
+      	PhiOMFu = source.PhiOMFu,
+      	PhiOMFy = source.PhiOMFy,
+      	// The shared strength converter decides how a null or empty strength table is handled.
+      	MaterialStrength = _materialStrengthConverter.Convert(source.MaterialStrength),
+      };
 
       // Only name, Fu and Fy reach the log; the PhiOM factors are not recorded.
       _logger.Properties(material.Name,

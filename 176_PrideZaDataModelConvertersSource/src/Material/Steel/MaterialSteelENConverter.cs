@@ -49,40 +49,44 @@ namespace PrideZa.DataModel.Converters.Source.Material.Steel
       {
         // A library material keeps only name and source id; the fy40, fu40 values, diagram type
         // and strength table are not copied.
-        var materialByName = new SteelENMaterialByName();
-        materialByName.Name = source.Name;
-        materialByName.OriginalId = source.Id;
+        var materialByName = new SteelENMaterialByName
+        {
+        	Name = source.Name,
+        	OriginalId = source.Id,
+        };
         // Success is logged with the created entity's Id, which differs from the source id used at
         // start.
         _logger.MaterialSucceeded(materialByName.Id);
         return materialByName;
       }
 
-      var material = new MaterialSteelEN();
-      material.OriginalId = source.Id;
+      var material = new MaterialSteelEN
+      {
+      	OriginalId = source.Id,
 
-      material.Name = source.Name;
+      	Name = source.Name,
 
-      // MaterialParametricBase
-      material.E = source.E;
-      material.Poisson = source.Poisson;
-      material.UnitMass = source.UnitMass;
-      material.SpecificHeatCapacity = source.SpecificHeat;
-      material.ThermalExpansion = source.ThermalExpansion;
-      material.ThermalConductivity = source.ThermalConductivity;
-      material.IsDefaultMaterial = source.IsDefaultMaterial;
+      	// MaterialParametricBase
+      	E = source.E,
+      	Poisson = source.Poisson,
+      	UnitMass = source.UnitMass,
+      	SpecificHeatCapacity = source.SpecificHeat,
+      	ThermalExpansion = source.ThermalExpansion,
+      	ThermalConductivity = source.ThermalConductivity,
+      	IsDefaultMaterial = source.IsDefaultMaterial,
 
-      // MaterialSteel
-      material.Fy = source.fy;
-      material.Fu = source.fu;
+      	// MaterialSteel
+      	Fy = source.fy,
+      	Fu = source.fu,
 
-      // MaterialSteelEN
-      material.Fy40 = source.fy40;
-      material.Fu40 = source.fu40;
-      // The diagram type is mapped by its own converter, so an unmapped value follows that
-      // converter's behaviour.
-      material.StressStrainDiagramType = _steelDiagramTypeConverter.Convert(source.DiagramType);
-      material.MaterialStrength = _materialStrengthConverter.Convert(source.MaterialStrength);
+      	// MaterialSteelEN
+      	Fy40 = source.fy40,
+      	Fu40 = source.fu40,
+      	// The diagram type is mapped by its own converter, so an unmapped value follows that
+      	// converter's behaviour.
+      	StressStrainDiagramType = _steelDiagramTypeConverter.Convert(source.DiagramType),
+      	MaterialStrength = _materialStrengthConverter.Convert(source.MaterialStrength),
+      };
 
       // The log records only name, Fu and Fy, not the 40 values or the diagram type.
       _logger.Properties(material.Name,

@@ -45,39 +45,43 @@ namespace PrideZa.DataModel.Converters.Source.Material.Steel
       {
         // Library materials carry only name and source id; all properties below are left to the
         // library entry matched by name.
-        var materialByName = new SteelINDMaterialByName();
-        materialByName.Name = source.Name;
-        materialByName.OriginalId = source.Id;
+        var materialByName = new SteelINDMaterialByName
+        {
+        	Name = source.Name,
+        	OriginalId = source.Id,
+        };
         // Success is logged with the new entity's Id, which differs from the source id logged at
         // start.
         _logger.MaterialSucceeded(materialByName.Id);
         return materialByName;
       }
 
-      var material = new MaterialSteelIND();
-      material.OriginalId = source.Id;
+      var material = new MaterialSteelIND
+      {
+      	OriginalId = source.Id,
 
-      material.Name = source.Name;
+      	Name = source.Name,
 
-      // MaterialParametricBase
-      material.E = source.E;
-      material.Poisson = source.Poisson;
-      material.UnitMass = source.UnitMass;
-      material.SpecificHeatCapacity = source.SpecificHeat;
-      material.ThermalExpansion = source.ThermalExpansion;
-      material.ThermalConductivity = source.ThermalConductivity;
-      material.IsDefaultMaterial = source.IsDefaultMaterial;
+      	// MaterialParametricBase
+      	E = source.E,
+      	Poisson = source.Poisson,
+      	UnitMass = source.UnitMass,
+      	SpecificHeatCapacity = source.SpecificHeat,
+      	ThermalExpansion = source.ThermalExpansion,
+      	ThermalConductivity = source.ThermalConductivity,
+      	IsDefaultMaterial = source.IsDefaultMaterial,
 
-      // MaterialSteel
-      material.Fy = source.fy;
-      material.Fu = source.fu;
+      	// MaterialSteel
+      	Fy = source.fy,
+      	Fu = source.fu,
 
-      // MaterialSteelIND
-      material.GammaOVfu = source.GammaOVfu;
-      material.GammaOVfy = source.GammaOVfy;
-      // Strength data passes through the shared converter, so its null or empty handling applies
-      // here.
-      material.MaterialStrength = _materialStrengthConverter.Convert(source.MaterialStrength);
+      	// MaterialSteelIND
+      	GammaOVfu = source.GammaOVfu,
+      	GammaOVfy = source.GammaOVfy,
+      	// Strength data passes through the shared converter, so its null or empty handling applies
+      	// here.
+      	MaterialStrength = _materialStrengthConverter.Convert(source.MaterialStrength),
+      };
 
       // The log holds only name, Fu and Fy; the GammaOV factors are not recorded.
       _logger.Properties(material.Name,

@@ -54,7 +54,7 @@ namespace PrideZa.DataModel.Converters.Source.Material.Welding
                 IsDefaultMaterial = source.IsDefaultMaterial,
                 Ffw = source.Ffw,
                 fuw = source.fuw,
-                Loading = source.Loading
+                Loading = (PrideZa.DataModel.Source.Materials.Welding.WeldLoadTypeCHN)source.Loading
             };
             // fuw is the strength reported to the log, not Ffw.
             _logger.Properties(target.Name, target.fuw, 0.0);

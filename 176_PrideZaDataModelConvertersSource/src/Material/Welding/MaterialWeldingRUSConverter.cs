@@ -54,7 +54,7 @@ namespace PrideZa.DataModel.Converters.Source.Material.Welding
                 IsDefaultMaterial = source.IsDefaultMaterial,
                 Fu = source.Rwun,
                 Rwun = source.Rwun,
-                WeldingType = source.WeldingType,
+                WeldingType = (PrideZa.DataModel.Source.Materials.Welding.WeldingTypeRUS)source.WeldingType,
                 FlatPosition = source.FlatPosition
             };
             _logger.Properties(target.Name, target.Fu, 0.0);

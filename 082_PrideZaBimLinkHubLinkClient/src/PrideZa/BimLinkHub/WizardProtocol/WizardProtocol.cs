@@ -159,6 +159,10 @@ namespace PrideZa.BimLinkHub.WizardProtocol
 	{
 		None,
 		NewModelCoordinator,
-		ExistingModelCoordinator
+		ExistingModelCoordinator,
+		// The links also name the launcher's answers so.
+		Cancel = None,
+		ModelCoordinator = ExistingModelCoordinator,
+		LocalFile
 	}
 }

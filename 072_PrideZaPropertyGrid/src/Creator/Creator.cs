@@ -1,0 +1,95 @@
+using PrideZa.PropertyGrid.Builder;
+using PrideZa.PropertyGrid.Common;
+using PrideZa.PropertyGrid.Core;
+using PrideZa.PropertyGrid.Mutators;
+using PrideZa.PropertyGrid.Validation;
+
+namespace PrideZa.PropertyGrid.Creator;
+
+/// <summary>
+/// Data the resources of one creator share while they describe their types.
+/// </summary>
+public interface IPropertyGridRepository
+{
+}
+
+/// <summary>Describes the rows of objects of type <typeparamref name="T"/>.</summary>
+public interface IPropertyGridResource<T>
+{
+	void Setup(PGBuilder<T> builder, IPropertyGridRepository repository);
+}
+
+/// <summary>Describes what belongs to no type, such as shared groups.</summary>
+public interface IPropertyGridResource
+{
+	void Setup(PGBuilder builder, IPropertyGridRepository repository);
+}
+
+public abstract class AbstractResource<T> : IPropertyGridResource<T>
+{
+	public abstract void Setup(PGBuilder<T> builder, IPropertyGridRepository repository);
+}
+
+public interface IPropertyGridCreator
+{
+	IPropertyGrid Create();
+
+	IPropertyGridCreator Copy();
+}
+
+/// <summary>
+/// Collects resources, mutators and validators, and creates grids that use all of them.
+/// </summary>
+public class PropertyGridCreator : IPropertyGridCreator, IPropertyGridRepository
+{
+	private readonly List<Action<IPropertyGridConfigurate>> _registrations = [];
+
+	public PropertyGridCreator()
+	{
+	}
+
+	private PropertyGridCreator(IEnumerable<Action<IPropertyGridConfigurate>> registrations)
+	{
+		_registrations.AddRange(registrations);
+	}
+
+	/// <summary>The synchronization context the grids reduce their actions on; the current one when not set.</summary>
+	public SynchronizationContext? SynchronizationContext { get; set; }
+
+	public void Add<T>(IPropertyGridResource<T> resource)
+	{
+		_registrations.Add(grid =>
+		{
+			var builder = new PGBuilder<T>();
+			resource.Setup(builder, this);
+			builder.Commit(grid);
+		});
+	}
+
+	public void Add(IPropertyGridResource resource)
+	{
+		_registrations.Add(grid =>
+		{
+			var builder = new PGBuilder();
+			resource.Setup(builder, this);
+			builder.Commit(grid);
+		});
+	}
+
+	public void Add(IPropertyMutator mutator, int priority = 0) => _registrations.Add(grid => grid.RegisterPropertyMutator(mutator, priority));
+
+	public void Add(IPropertyValidator validator, int priority = 0) => _registrations.Add(grid => grid.RegisterPropertyValidator(validator, priority));
+
+	public IPropertyGridCreator Copy() => new PropertyGridCreator(_registrations) { SynchronizationContext = SynchronizationContext };
+
+	public IPropertyGrid Create()
+	{
+		var grid = new PropertyGridService(SynchronizationContext ?? SynchronizationContext.Current ?? new SynchronizationContext());
+		foreach (var registration in _registrations)
+		{
+			registration(grid);
+		}
+
+		return grid;
+	}
+}

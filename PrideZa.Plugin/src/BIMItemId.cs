@@ -1,0 +1,45 @@
+namespace PrideZa.Plugin
+{
+	public enum BIMItemType
+	{
+		Member,
+		Node,
+		Loading
+	}
+
+	/// <summary>
+	/// An item of the host application's model by its id.
+	/// </summary>
+	public class BIMItemId
+	{
+		public int Id { get; set; }
+
+		public BIMItemType Type { get; set; }
+	}
+
+	/// <summary>
+	/// A group of items the receiver asks for, exported as one model.
+	/// </summary>
+	public class BIMItemsGroup
+	{
+		public int Id { get; set; }
+
+		public RequestedItemsType Type { get; set; }
+
+		public List<BIMItemId> Items { get; set; } = new List<BIMItemId>();
+	}
+
+	/// <summary>
+	/// What part of the host model an export takes.
+	/// </summary>
+	public enum RequestedItemsType
+	{
+		Entire,
+		Active,
+		Members,
+		Selection,
+		ActiveSelection,
+		SelectedItems,
+		CheckedItems
+	}
+}

@@ -1,0 +1,8 @@
+namespace SyneLin.OpenModel.Connection;
+
+public enum CutOrientation
+{
+	Square,
+	ShortSide,
+	LongSide,
+}

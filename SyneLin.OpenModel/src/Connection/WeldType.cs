@@ -1,0 +1,15 @@
+namespace SyneLin.OpenModel.Connection;
+
+public enum WeldType
+{
+	None,
+	Fillet,
+	Butt,
+	Corner,
+	LeftPartial,
+	RightPartial,
+	DoublePartial,
+	TBack,
+	TFront,
+	TFull,
+}

@@ -1,0 +1,8 @@
+namespace SyneLin.OpenModel.Geometry3D;
+
+public enum Plane
+{
+	XY,
+	YZ,
+	ZX,
+}

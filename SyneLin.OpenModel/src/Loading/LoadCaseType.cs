@@ -1,0 +1,9 @@
+namespace SyneLin.OpenModel.Loading;
+
+public enum LoadCaseType
+{
+	Permanent,
+	Variable,
+	Seismic,
+	Other,
+}

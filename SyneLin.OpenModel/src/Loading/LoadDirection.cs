@@ -1,0 +1,7 @@
+namespace SyneLin.OpenModel.Loading;
+
+public enum LoadDirection
+{
+	Global,
+	Local,
+}

@@ -1,0 +1,10 @@
+namespace SyneLin.OpenModel.Loading;
+
+public enum LoadGroupType
+{
+	PermanentG,
+	PermanentGF,
+	VariableQi,
+	Seismic,
+	PermanentUndefined,
+}

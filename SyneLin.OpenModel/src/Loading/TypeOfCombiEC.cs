@@ -1,0 +1,15 @@
+namespace SyneLin.OpenModel.Loading;
+
+/// <summary>TypeOfCombiEC; the values are numbered as the data model's LoadCombinationType, which the import casts to.</summary>
+public enum TypeOfCombiEC
+{
+	ULS,
+	ULS_SET_C,
+	Accidental,
+	Accidental_2,
+	Seismic,
+	SLS_Char,
+	SLS_Freq,
+	SLS_Quasi,
+	Fatigue,
+}

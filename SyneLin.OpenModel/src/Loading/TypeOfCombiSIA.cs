@@ -1,0 +1,11 @@
+namespace SyneLin.OpenModel.Loading;
+
+public enum TypeOfCombiSIA
+{
+	Permanent,
+	Characteristic,
+	Frequent,
+	QuasiPermanent,
+	ConstructionSituation,
+	Accidental,
+}

@@ -1,0 +1,9 @@
+namespace SyneLin.OpenModel.Loading;
+
+public enum VariableType
+{
+	Permanent,
+	Live,
+	Prestressing,
+	Concrete,
+}

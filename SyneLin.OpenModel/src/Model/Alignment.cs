@@ -1,0 +1,14 @@
+namespace SyneLin.OpenModel.Model;
+
+public enum Alignment
+{
+	TopLeft,
+	TopCenter,
+	TopRight,
+	CenterLeft,
+	CenterMiddle,
+	CenterRight,
+	BottomLeft,
+	BottomCenter,
+	BottomRight,
+}

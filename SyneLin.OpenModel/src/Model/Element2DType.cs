@@ -1,0 +1,8 @@
+namespace SyneLin.OpenModel.Model;
+
+public enum Element2DType
+{
+	Plate,
+	Panel,
+	Membrane,
+}

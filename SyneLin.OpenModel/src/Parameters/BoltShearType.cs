@@ -1,0 +1,9 @@
+namespace SyneLin.OpenModel.Parameters;
+
+/// <summary>BoltShearType; the values are numbered as the data model's BoltShearType, which the import casts to.</summary>
+public enum BoltShearType
+{
+	Bearing,
+	Interaction,
+	Friction,
+}

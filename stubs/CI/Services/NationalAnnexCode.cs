@@ -1,0 +1,18 @@
+// Stand-in for the CI engine's code setup: the Eurocode national annex of a project
+// (callers: 083 SubcodesExtensions maps its subcodes to and from these annexes).
+namespace CI.Services.Setup
+{
+	public enum NationalAnnexCode
+	{
+		Default,
+		Austria,
+		Czechia,
+		Slovak,
+		German,
+		Dutch,
+		Belgium,
+		UnitedKingdom,
+		Singapore,
+		Poland,
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for the CI engine's 3D scene setup: antialiasing sampling and renderer kind
+// (callers: 083 Scene3d settings, defaults Sampling.X2 and RendererType.Unlit).
+namespace CI.Services.Common.Setup
+{
+	public enum Sampling
+	{
+		X2,
+	}
+
+	public enum RendererType
+	{
+		Unlit,
+	}
+}

@@ -1,0 +1,9 @@
+// Stand-in for the GALVENO engine's structural model: the fire resistance class of a structure
+// (callers: 143 creates fire design settings for a class, R60 by default).
+namespace GALVENO.StructModel.Structure.FireExposure
+{
+    public enum FireResistanceClassType
+    {
+        R60,
+    }
+}

@@ -1,0 +1,46 @@
+using PrideZa.PropertyGrid.Common;
+
+namespace PropertyGrid.Tests;
+
+public class BuildTests
+{
+	[Fact]
+	public void Description_gives_groups_rows_and_editors()
+	{
+		var grid = Grids.Create(new PlateGirder());
+		var state = grid.Store.State;
+
+		Assert.Equal(["", "Dimensions", "Stiffeners"], state.Groups.Values.Select(x => x.Metainfo.Name).Order());
+		var height = grid.Find("h");
+		Assert.Equal(0.5, state.Properties[height].Value.ObjectValues.Single());
+		var descriptor = grid.Describe(height);
+		Assert.Equal("girder_dimensions", descriptor.Group!.Id);
+		Assert.Equal("number_control_w_spinner", descriptor.ControlId);
+		Assert.Equal(Group.NoGroup, grid.Describe(grid.Find("Name")).Group);
+	}
+
+	[Fact]
+	public void Selection_of_several_objects_shows_mixed_values_and_rebuilds_only_for_other_objects()
+	{
+		var a = new PlateGirder { Height = 0.5 };
+		var b = new PlateGirder { Height = 0.7 };
+		var grid = Grids.Create(a, b);
+		var height = grid.Find("h");
+		var store = grid.Row<double>("h");
+		Assert.True(store.State.PropertyValue.IsMixedValues);
+
+		// One edit writes the same value to every selected object.
+		store.Dispatch(new PrideZa.PropertyGrid.Presentation.Properties.PropertyValueChangedAction<double>(0.6));
+		Assert.Equal([0.6, 0.6], new[] { a.Height, b.Height });
+		Assert.Equal(0.6, store.State.PropertyValue.SingleValue);
+
+		// Collapsing a group hides its rows; a new selection keeps the collapse.
+		var dimensions = grid.Store.State.Groups.Keys.Single(x => x.Id == "girder_dimensions");
+		grid.SetCollapsed(dimensions, true);
+		Assert.False(store.State.IsVisible);
+		grid.SetObjects(new PlateGirder());
+		var rebuilt = grid.Store.State;
+		Assert.True(rebuilt.Groups[dimensions].IsCollapsed);
+		Assert.False(PGVisibilityHelper.IsVisible(rebuilt.Properties[height].Parameters.Get(PropertyParameter.Visibility, PGVisibilityHelper.Visible)));
+	}
+}

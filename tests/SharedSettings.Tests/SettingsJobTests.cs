@@ -1,0 +1,50 @@
+using GALVENO.Units;
+using Microsoft.Extensions.DependencyInjection;
+using PrideZa.SharedSettings.Extensions;
+using PrideZa.SharedSettings.Models;
+using PrideZa.SharedSettings.Providers;
+
+namespace SharedSettings.Tests;
+
+/// <summary>
+/// Issue 11, job 3: general settings read the metric or imperial defaults, a user value written
+/// through WindowsUserProvider (FileProvider, JSON) is read back by a new store, and a subscriber
+/// hears of the write.
+/// </summary>
+public class SettingsJobTests
+{
+    private static ServiceProvider NewStore() => new ServiceCollection()
+        .AddFactoryProvider<GeneralSettings, GeneralSettingsMetricFactoryProvider, GeneralSettingsImperialFactoryProvider, GeneralSettingsFactoryProvider>()
+        .AddSharedSettingsAccessor<GeneralSettings, WindowsUserProvider, GeneralSettingsFactoryProvider>()
+        .BuildServiceProvider();
+
+    [Fact]
+    public void UserUnitSystemSwitchesDefaultsAndSurvivesANewStore()
+    {
+        using var folder = new UserSettingsDirectory();
+        int notified = 0;
+
+        using (var store = NewStore())
+        {
+            var settings = store.GetRequiredSettingsAccessor<GeneralSettings, WindowsUserProvider, GeneralSettingsFactoryProvider>();
+            Assert.Equal("kN", settings.Fetch(root => root.PresentationUnits.Main.Force).Sign);
+
+            settings.Subscribe(root => root.Customization.Localization, () => notified++);
+            settings.Write(root => root.Customization.Localization.DefaultUnitSystem, EUnitSystem.Imperial, store.GetRequiredService<WindowsUserProvider>());
+
+            Assert.Equal(1, notified);
+            Assert.Equal("kip", settings.Fetch(root => root.PresentationUnits.Main.Force).Sign);
+        }
+
+        Assert.Contains("\"Customization/Localization/DefaultUnitSystem@01\": \"Imperial\"", File.ReadAllText(folder.UserSettingsFile));
+
+        using (var store = NewStore())
+        {
+            var settings = store.GetRequiredSettingsAccessor<GeneralSettings, WindowsUserProvider, GeneralSettingsFactoryProvider>();
+            var general = settings.Fetch(root => root);
+            Assert.Equal(EUnitSystem.Imperial, general.Customization.Localization.DefaultUnitSystem);
+            Assert.Equal("ft", general.PresentationUnits.Main.LengthStructure.Sign);
+            Assert.Equal(UnitFormat.Imperial, general.PresentationUnits.Main.PlateOrWeldThickness.Format);
+        }
+    }
+}
