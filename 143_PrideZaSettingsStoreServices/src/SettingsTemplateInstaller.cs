@@ -8,8 +8,8 @@ namespace PrideZa.SettingsStore.Services
 	public class SettingsTemplateInstaller : ISettingsTemplateInstaller
 	{
 		/// <summary>
-		/// Creates one folder for each code and each settings kind, for example 8 codes × 7 kinds =
-		/// 56 folders.
+		/// Creates one folder for each code and each settings kind, for example 7 codes × 7 kinds =
+		/// 49 folders.
 		/// </summary>
 		public void CreateSettingsTemplateDirectories(string templateDir)
 		{

@@ -5,14 +5,14 @@ namespace PrideZa.Plugin
 	/// </summary>
 	public interface IPluginLogger
 	{
-		void LogError(string message, Exception ex = null);
+		void LogError(string message, Exception? ex = null);
 
-		void LogWarning(string message, Exception ex = null);
+		void LogWarning(string message, Exception? ex = null);
 
-		void LogInformation(string message, Exception ex = null);
+		void LogInformation(string message, Exception? ex = null);
 
-		void LogDebug(string message, Exception ex = null);
+		void LogDebug(string message, Exception? ex = null);
 
-		void LogTrace(string message, Exception ex = null);
+		void LogTrace(string message, Exception? ex = null);
 	}
 }

@@ -1,4 +1,3 @@
-using BimLinkHub.Tests;
 using Grpc.Core;
 using PrideZa.BimLinkHub.Contracts;
 using PrideZa.BimLinkHub.LinkClient;
@@ -20,9 +19,8 @@ public class LinkClientRulesTests
     public void TheGuard_FindsAHostThatIsLinkedAlready_AndLetsTheLinkGoAheadWithoutAHub()
     {
         var log = new List<string>();
-        using (var hub = HubProcess.Start(HubProcess.FreePort(), idleSeconds: 60))
+        using (var hub = Hub.Start())
         {
-            hub.WaitForPublishedPort();
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", hub.DataHome);
             hub.Client().RegisterLink(new RegisterLinkReq { Info = new LinkInfo { AppName = "Tekla Structures", Pid = 4711 } });
 
@@ -33,14 +31,14 @@ public class LinkClientRulesTests
         // the hub is gone; its endpoint file names a port where nothing listens
         var home = Directory.CreateTempSubdirectory("bimlink").FullName;
         Environment.SetEnvironmentVariable("XDG_DATA_HOME", home);
-        HubEndpointFile(home, HubProcess.FreePort());
+        HubEndpointFile(home, Hub.FreePort());
         Assert.False(HubLinkGuard.IsHostAlreadyLinked(4711, "Tekla", log.Add));
         Directory.Delete(home, true);
     }
 
     private static void HubEndpointFile(string home, int port)
     {
-        string path = HubProcess.EndpointFile(home);
+        string path = Hub.EndpointFile(home);
         Directory.CreateDirectory(Path.GetDirectoryName(path)!);
         File.WriteAllText(path, port.ToString());
     }
@@ -91,6 +89,7 @@ public class LinkClientRulesTests
         Assert.Null(WizardHandOver.ReadDecision(wizard).BuildTargetArguments());
         Directory.Delete(dir, true);
     }
+
     [Fact]
     public void TheLauncher_GetsTheQuestion_AndItsDecisionIsRead_AndAMissingLauncherCancels()
     {

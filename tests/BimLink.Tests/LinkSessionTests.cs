@@ -1,6 +1,5 @@
 using System.Text;
 using System.Xml.Linq;
-using BimLinkHub.Tests;
 using Grpc.Core;
 using Grpc.Net.Client;
 using PrideZa.BimLinkHub.Contracts;
@@ -17,8 +16,7 @@ public class LinkSessionTests
     [Fact]
     public async Task Link_RegistersWithTheHub_AndServesModelAndResultsToTheModelCoordinator()
     {
-        using var hub = HubProcess.Start(HubProcess.FreePort(), idleSeconds: 60);
-        hub.WaitForPublishedPort();
+        using var hub = Hub.Start();
         // the link finds the hub through the endpoint file the hub published for this user
         Environment.SetEnvironmentVariable("XDG_DATA_HOME", hub.DataHome);
         var registry = hub.Client();
@@ -79,6 +77,41 @@ public class LinkSessionTests
         Assert.True(session.Wait(Wait), "the link session kept running:\n" + logger.Text);
         Assert.DoesNotContain(registry.ListLinks(new ListLinksReq()).Links, l => l.RegistrationId == link.RegistrationId);
         events.Dispose();
+    }
+
+    [Fact]
+    public async Task AfterAHubRestart_TheLinkRegistersAgain_AndStaysAvailableWithoutItsGoneModelCoordinator()
+    {
+        string home = Directory.CreateTempSubdirectory("bimlink").FullName;
+        Environment.SetEnvironmentVariable("XDG_DATA_HOME", home);
+        var logger = new ListLogger();
+        using var stop = new CancellationTokenSource();
+        Task session;
+        using (var first = Hub.Start(home))
+        {
+            var mc = first.Client().RegisterMc(new RegisterMcReq { Info = new McInfo { Pid = Environment.ProcessId } });
+            using var events = first.Client().Subscribe(new SubscribeReq { RegistrationId = mc.RegistrationId });
+            var service = new HubLinkDataService(new HostApplication(2), SourceRole.Fea, new HubProgressRelay(), HubLog.To(logger));
+            var options = new HubLinkSessionOptions { AppName = "Frame FEA", HostPid = Environment.ProcessId, McId = mc.RegistrationId };
+            var connector = new HubLinkConnector(HubChannel.Create, null, null, HubLog.To(logger));
+            session = Task.Run(() => HubLinkSession.Run(service, options, logger, connector, GrpcCoreLinkDataServer.Start, stop.Token));
+            await NextAttachRequest(events);
+        }
+
+        // the hub went down; a new one publishes another port
+        using (var second = Hub.Start(home))
+        {
+            var sw = System.Diagnostics.Stopwatch.StartNew();
+            while (!logger.Text.Contains("previous MC is gone; staying available") && sw.Elapsed < Wait)
+                await Task.Delay(200);
+            Assert.Contains(second.Client().ListLinks(new ListLinksReq()).Links, l => l.Info.AppName == "Frame FEA");
+            Assert.Contains("previous MC is gone; staying available", logger.Text);
+            Assert.False(session.IsCompleted);
+            stop.Cancel();
+            Assert.True(session.Wait(Wait));
+            Assert.Empty(second.Client().ListLinks(new ListLinksReq()).Links);
+        }
+        Directory.Delete(home, true);
     }
 
     internal static async Task<LinkEntry> NextAttachRequest(AsyncServerStreamingCall<RegistryEvent> events)

@@ -39,14 +39,15 @@ internal sealed class MonoInstaller : IDisposable
 
     public string Dir(params string[] parts) => Directory.CreateDirectory(Path.Combine([Root, .. parts])).FullName;
 
-    /// <summary>Writes a string value as mono keeps it on disk; hive is "CurrentUser", "LocalMachine" or "ClassesRoot".</summary>
+    /// <summary>Writes a string value as mono keeps it on disk, beside the key's other values; hive is "CurrentUser", "LocalMachine" or "ClassesRoot".</summary>
     public void SetRegistryValue(string hive, string key, string name, string value)
     {
         string store = hive == "CurrentUser" ? Path.Combine(Home, ".mono", "registry") : Registry;
         string dir = Path.Combine([store, hive, .. key.ToLowerInvariant().Split('\\')]);
         Directory.CreateDirectory(dir);
-        File.WriteAllText(Path.Combine(dir, "values.xml"),
-            $"<values>\n<value name=\"{name}\"\ntype=\"string\">{value}</value>\n</values>\n");
+        string file = Path.Combine(dir, "values.xml");
+        string others = File.Exists(file) ? File.ReadAllText(file)[9..^10] : "";
+        File.WriteAllText(file, $"<values>\n{others}<value name=\"{name}\"\ntype=\"string\">{value}</value>\n</values>\n");
     }
 
     /// <summary>The text of the installer's log files.</summary>

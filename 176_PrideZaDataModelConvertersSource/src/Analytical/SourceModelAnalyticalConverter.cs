@@ -219,9 +219,11 @@ namespace PrideZa.DataModel.Converters.Source.Analytical
                 }
 
                 // 6) Return a brand new sourceModelWithoutResults root (the original is never mutated - keep value semantics).
-                SourceModelAnalytical sourceModelUpdated = sourceModelWithoutResults with { };
-                sourceModelUpdated.Elements1D = updatedElements1D.ToEntityDictionary();
-                sourceModelUpdated.Members1D = clonedMembers1D.ToEntityDictionary();
+                SourceModelAnalytical sourceModelUpdated = sourceModelWithoutResults with
+                {
+                    Elements1D = updatedElements1D.ToEntityDictionary(),
+                    Members1D = clonedMembers1D.ToEntityDictionary(),
+                };
 
                 sw.Stop();
                 _logger.ResultsConversionSucceeded(sw.Elapsed, convertedElementsCount, distinctLoadingIds.Count);

@@ -99,8 +99,31 @@ public class BoltGrid : OpenElementId
 }
 
 /// <summary>A grid of anchors into a concrete block.</summary>
-public class AnchorGrid : BoltGrid
+public class AnchorGrid : OpenElementId
 {
+	public string? Name { get; set; }
+
+	public string? OriginalModelId { get; set; }
+
+	public Point3D? Origin { get; set; }
+
+	public Vector3D? AxisX { get; set; }
+
+	public Vector3D? AxisY { get; set; }
+
+	public Vector3D? AxisZ { get; set; }
+
+	public List<Point3D> Positions { get; set; } = new List<Point3D>();
+
+	public double Length { get; set; }
+
+	public bool ShearInThread { get; set; }
+
+	/// <summary>Reference to the BoltAssembly of the anchors.</summary>
+	public ReferenceElement? BoltAssembly { get; set; }
+
+	public List<ReferenceElement> ConnectedParts { get; set; } = new List<ReferenceElement>();
+
 	/// <summary>Reference to the ConcreteBlockData the anchors go into.</summary>
 	public ReferenceElement? ConcreteBlock { get; set; }
 

@@ -17,9 +17,9 @@ public class Member1D : OpenElementId
 
 	public bool MirrorZ { get; set; }
 
-	public Vector3D? EccentricityBegin { get; set; }
+	public Vector3D? EccentricityBegin { get; set; } = new Vector3D();
 
-	public Vector3D? EccentricityEnd { get; set; }
+	public Vector3D? EccentricityEnd { get; set; } = new Vector3D();
 
 	public EccentricityReference EccentricityReference { get; set; }
 
