@@ -114,7 +114,7 @@ namespace PrideZa.LibItemsInProjectEditor.DataModelAdapter.Conversion
         {
             MaterialSteel => MaterialSlotType.Steel,
             MaterialConcrete => MaterialSlotType.Concrete,
-            MaterialWelding => MaterialSlotType.Welding,
+            MaterialWelding => MaterialSlotType.Weld,
             MaterialTimber => MaterialSlotType.Timber,
             _ => null
         };

@@ -690,7 +690,7 @@ namespace PrideZa.LibItemsInProjectEditor.DataModelAdapter.Conversion
                 CssShapeThinWalledRectangularHollow => new DmSteelColdFormedRhs { Height=0, Width=0, Thickness=0, InnerRadius=0 },
                 CssShapeThinWalled2Co => new DmSteelColdFormedDoubleC { Width=0, Height=0, Thickness=0, Radius=0, Lip=0, Distance=0 },
                 CssShapeThinWalled2Cpo => new DmSteelColdFormedDoubleCp { Width=0, Height=0, Thickness=0, Radius=0, Lip=0, Lip2=0, Lip2Angle=0, Distance=0 },
-                CssShapeThinWalledGeneral => new DmGeneralColdFormed { Centerline = new DmPolyline { Segments = new List<DmSegment2D>() } },
+                CssShapeThinWalledGeneral => new DmGeneralColdFormed { Centerline = new DmPolyline { Segments = new List<DmSegment2D>() }, Thickness=0, Radius=0 },
                 CssShapeConcreteIHaunched => new DmConcreteIHaunched { Height=0, TopFlangeWidth=0, BottomFlangeWidth=0, TopFlangeThickness=0, BottomFlangeThickness=0, WebThickness=0, TopFlangeHaunch=0, BottomFlangeHaunch=0 },
                 CssShapeConcreteT1 => new DmConcreteT1 { Width=0, Height=0, WebWidth=0, FlangeWidth=0, FlangeHaunch=0 },
                 CssShapeConcreteT2 => new DmConcreteT2 { Width=0, Height=0, WebWidth=0, FlangeWidth=0, WebHaunch=0 },

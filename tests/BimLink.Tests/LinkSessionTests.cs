@@ -87,10 +87,11 @@ public class LinkSessionTests
         var logger = new ListLogger();
         using var stop = new CancellationTokenSource();
         Task session;
+        AsyncServerStreamingCall<RegistryEvent> events;
         using (var first = Hub.Start(home))
         {
             var mc = first.Client().RegisterMc(new RegisterMcReq { Info = new McInfo { Pid = Environment.ProcessId } });
-            using var events = first.Client().Subscribe(new SubscribeReq { RegistrationId = mc.RegistrationId });
+            events = first.Client().Subscribe(new SubscribeReq { RegistrationId = mc.RegistrationId });
             var service = new HubLinkDataService(new HostApplication(2), SourceRole.Fea, new HubProgressRelay(), HubLog.To(logger));
             var options = new HubLinkSessionOptions { AppName = "Frame FEA", HostPid = Environment.ProcessId, McId = mc.RegistrationId };
             var connector = new HubLinkConnector(HubChannel.Create, null, null, HubLog.To(logger));
@@ -98,12 +99,14 @@ public class LinkSessionTests
             await NextAttachRequest(events);
         }
 
-        // the hub went down; a new one publishes another port
+        // the hub went down (the Model Coordinator did not close); a new one publishes another port
+        events.Dispose();
         using (var second = Hub.Start(home))
         {
             var sw = System.Diagnostics.Stopwatch.StartNew();
             while (!logger.Text.Contains("previous MC is gone; staying available") && sw.Elapsed < Wait)
                 await Task.Delay(200);
+            File.WriteAllText("/tmp/h6log.txt", logger.Text);
             Assert.Contains(second.Client().ListLinks(new ListLinksReq()).Links, l => l.Info.AppName == "Frame FEA");
             Assert.Contains("previous MC is gone; staying available", logger.Text);
             Assert.False(session.IsCompleted);

@@ -237,7 +237,7 @@ public class MatReinforcementCAN : MatReinforcement
 
 	public double Epssu { get; set; }
 
-	public ReinfGradeType GradeType { get; set; }
+	public GradeType GradeType { get; set; }
 }
 
 /// <summary>Reinforcement by AS 3600.</summary>
@@ -257,7 +257,7 @@ public class MatReinforcementAUS : MatReinforcement
 
 	public ReinfBarSurface BarSurface { get; set; }
 
-	public DuctilityClassTypeAUS DuctilityClass { get; set; }
+	public DuctilityClass DuctilityClass { get; set; }
 }
 
 /// <summary>Reinforcement by GB 50010.</summary>
@@ -331,7 +331,7 @@ public class MatWeldingCHN : MatWelding
 
 	public double Ffw { get; set; }
 
-	public WeldLoadTypeCHN Loading { get; set; }
+	public Libraries.Material.WeldLoadTypeCHN Loading { get; set; }
 }
 
 /// <summary>Weld material by the Hong Kong code.</summary>
@@ -353,7 +353,7 @@ public class MatWeldingRUS : MatWelding
 {
 	public double Rwun { get; set; }
 
-	public WeldingTypeRUS WeldingType { get; set; }
+	public WeldingTypeSNIP WeldingType { get; set; }
 
 	public bool FlatPosition { get; set; }
 }
