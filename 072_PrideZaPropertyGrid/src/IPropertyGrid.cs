@@ -22,4 +22,7 @@ public interface IPropertyGrid : IIdeaPropertyGridCallbacks, IPropertyGridConfig
 	void RegisterDataFeed<T>(DataFeed dataFeed, IDataFeed<T> feed);
 
 	DelegateCommandHandler DelegateCommandHandler { get; }
+
+	/// <summary>What a view of the grid shows and how it creates its editors.</summary>
+	Presentation.IPropertyGridController Controller { get; }
 }

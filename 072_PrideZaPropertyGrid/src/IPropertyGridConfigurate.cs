@@ -19,6 +19,9 @@ public interface IPropertyGridConfigurate
 	void RegisterPropertyMutator(IPropertyMutator mutator, int priority = 0);
 
 	void RegisterPropertyValidator(IPropertyValidator validator, int priority = 0);
+
+	/// <summary>Adds a builder of editors; builders of higher priority are asked first.</summary>
+	void RegisterPresenterBuilder(Presentation.IPresenterBuilder builder, int priority = 0);
 }
 
 /// <summary>Describes the properties it knows; null for any other.</summary>

@@ -48,8 +48,8 @@ namespace PrideZa.DataModel.Converters.Geometric
         /// private converters:
         /// <list type="bullet">
         /// <item><description><see cref="PhysicalConnectedElementRole.Connected"/> &#x2192; <see cref="ConnectedMember"/>.</description></item>
-        /// <item><description><see cref="PhysicalConnectedElementRole.Addition"/> &#x2192; <see cref="StiffeningMemberOperation"/>.</description></item>
-        /// <item><description><see cref="PhysicalConnectedElementRole.Cutting"/> &#x2192; <see cref="NegativeVolumeMemberOperation"/>.</description></item>
+        /// <item><description><see cref="PhysicalConnectedElementRole.Stiffening"/> &#x2192; <see cref="StiffeningMemberOperation"/>.</description></item>
+        /// <item><description><see cref="PhysicalConnectedElementRole.Negative"/> &#x2192; <see cref="NegativeVolumeMemberOperation"/>.</description></item>
         /// </list>
         /// </summary>
         /// <param name="ctx">The converter context tracking import history.</param>
@@ -69,9 +69,9 @@ namespace PrideZa.DataModel.Converters.Geometric
             {
                 PhysicalConnectedElementRole.Connected =>
                     ConvertToConnectedMember(ctx, member, detectedMember),
-                PhysicalConnectedElementRole.Addition =>
+                PhysicalConnectedElementRole.Stiffening =>
                     ConvertToStiffeningMemberOperation(ctx, member, connectionPoint),
-                PhysicalConnectedElementRole.Cutting =>
+                PhysicalConnectedElementRole.Negative =>
                     ConvertToNegativeVolumeMemberOperation(ctx, member, connectionPoint),
                 _ => throw new InvalidOperationException($"Unknown role: {detectedMember.Role}")
             };

@@ -7,7 +7,6 @@ namespace PrideZa.DataModel.Converters.Geometric
 	using PrideZa.DataModel.Collections;
 	using PrideZa.DataModel.Converters.Geometric.Diagnostics;
 	using PrideZa.DataModel.Converters.Geometric.EndNormalization;
-	using PrideZa.DataModel.Entities;
 	using PrideZa.DataModel.Geometric.Entities;
 	using PrideZa.DataModel.Source.Physical.Entities;
 

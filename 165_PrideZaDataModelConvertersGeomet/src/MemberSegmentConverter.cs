@@ -5,7 +5,6 @@ namespace PrideZa.DataModel.Converters.Geometric
 	using PrideZa.DataModel.Common.Geometry3D;
 	using PrideZa.DataModel.Converters.Geometric.Diagnostics;
 	using PrideZa.DataModel.CrossSections;
-	using PrideZa.DataModel.Entities;
 	using PrideZa.DataModel.Geometric.Entities;
 	using PrideZa.DataModel.Source.Physical.Entities;
 

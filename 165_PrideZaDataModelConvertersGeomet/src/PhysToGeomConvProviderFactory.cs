@@ -13,7 +13,6 @@ namespace PrideZa.DataModel.Converters.Geometric
 	using PrideZa.DataModel.Converters.Geometric.Material.Welding;
 	using PrideZa.DataModel.Converters.Geometric.Operations;
 	using PrideZa.DataModel.Converters.Geometric.Operations.Common;
-	using PrideZa.DataModel.Entities;
 	using PrideZa.DataModel.Source.Physical.Entities;
 
 	/// <summary>

@@ -1,4 +1,3 @@
-using PrideZa.BasicTypes.Extensions;
 using PrideZa.DataModel.Common.Geometry3D;
 using PrideZa.DataModel.Source.Physical.Entities;
 using System;

@@ -6,7 +6,6 @@ using SyneLin.MprlModel;
 using SyneLin.MprlModel.DataContract;
 using SyneLin.MprlService.ConversionTable;
 using PrideZa.MprlModelManufacturers.Factories;
-using PrideZa.MprlModelManufacturers.Interfaces;
 using PrideZa.MprlModelManufacturers.Models;
 using PrideZa.Translation;
 using Newtonsoft.Json;
@@ -76,7 +75,7 @@ namespace PrideZa.MprlModelManufacturers
 		/// </summary>
 		private Dictionary<GeneralAnchorCatalog, string> catalogFiles = new Dictionary<GeneralAnchorCatalog, string>();
 
-		public StorageManager.StorageType StorageType => StorageManager.StorageType.Mprl;
+		public SyneLin.MprlModel.StorageManager.StorageType StorageType => SyneLin.MprlModel.StorageManager.StorageType.Manufacturers;
 		public IMprlConversionTablesIndex ConversionTables { get => throw new NotImplementedException(); set => throw new NotImplementedException(); }
 
 		public void Close()

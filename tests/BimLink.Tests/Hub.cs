@@ -74,13 +74,15 @@ internal sealed class Hub : IDisposable
 
     public void Dispose()
     {
-        _channel?.Dispose();
+        // killed before its client channel closes: closing it ends the subscriptions, which the
+        // hub takes as the subscribers leaving
         if (!_process.HasExited)
         {
             _process.Kill(entireProcessTree: true);
             _process.WaitForExit();
         }
         _process.Dispose();
+        _channel?.Dispose();
         if (_ownsDataHome)
             Directory.Delete(DataHome, recursive: true);
     }

@@ -106,7 +106,6 @@ public class LinkSessionTests
             var sw = System.Diagnostics.Stopwatch.StartNew();
             while (!logger.Text.Contains("previous MC is gone; staying available") && sw.Elapsed < Wait)
                 await Task.Delay(200);
-            File.WriteAllText("/tmp/h6log.txt", logger.Text);
             Assert.Contains(second.Client().ListLinks(new ListLinksReq()).Links, l => l.Info.AppName == "Frame FEA");
             Assert.Contains("previous MC is gone; staying available", logger.Text);
             Assert.False(session.IsCompleted);

@@ -34,7 +34,14 @@ internal sealed class PropertyGridService : IPropertyGrid
 		var dataAccess = new DataAccessManager(_selector, converter);
 		var reducer = new Reducer(_events, dataAccess, _metainfo, _mutators, _validators, converter);
 		Store = new Store(reducer, syncContext);
+		_controller = new Presentation.PropertyGridController(this);
 	}
+
+	private readonly Presentation.PropertyGridController _controller;
+
+	public PrideZa.PropertyGrid.Presentation.IPropertyGridController Controller => _controller;
+
+	public void RegisterPresenterBuilder(PrideZa.PropertyGrid.Presentation.IPresenterBuilder builder, int priority = 0) => _controller.Register(builder, priority);
 
 	public event Action<PropertyChangingArgs>? PropertyChanging { add => _events.PropertyChanging += value; remove => _events.PropertyChanging -= value; }
 
@@ -56,6 +63,8 @@ internal sealed class PropertyGridService : IPropertyGrid
 
 	/// <summary>The description of a row, from which its editor is chosen.</summary>
 	internal PropertyDescriptor Describe(Property property) => _metainfo.GetDescriptor(property);
+
+	internal GroupDescriptor DescribeGroup(Group group) => _metainfo.GetDescriptor(group);
 
 	/// <summary>The store the editor of the row reads and writes through.</summary>
 	internal Properties.PropertyStore<T> CreatePropertyStore<T>(Property property) => new(this, property);

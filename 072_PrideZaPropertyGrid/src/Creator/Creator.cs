@@ -80,6 +80,8 @@ public class PropertyGridCreator : IPropertyGridCreator, IPropertyGridRepository
 
 	public void Add(IPropertyValidator validator, int priority = 0) => _registrations.Add(grid => grid.RegisterPropertyValidator(validator, priority));
 
+	public void Add(Presentation.IPresenterBuilder builder, int priority = 0) => _registrations.Add(grid => grid.RegisterPresenterBuilder(builder, priority));
+
 	public IPropertyGridCreator Copy() => new PropertyGridCreator(_registrations) { SynchronizationContext = SynchronizationContext };
 
 	public IPropertyGrid Create()

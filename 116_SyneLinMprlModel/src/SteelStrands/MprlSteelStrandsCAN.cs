@@ -1,4 +1,5 @@
 using CI.DataModel;
+using GALVENO.StructModel.Libraries.Material;
 using GALVENO.StructModel.Libraries.Material.Canadian;
 using System.Collections.Generic;
 

@@ -1,11 +1,9 @@
-using PrideZa.DataModel.DTO.Physical;
 using PrideZa.DataModel.Geometric;
 using PrideZa.DataModel.Source.Physical.Entities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using PartEntity = PrideZa.DataModel.Source.Physical.Entities.Part;
 using PlateEntity = PrideZa.DataModel.Source.Physical.Entities.Plate;
 
 namespace PrideZa.DataModel.Converters.Geometric.ConnectionDetection

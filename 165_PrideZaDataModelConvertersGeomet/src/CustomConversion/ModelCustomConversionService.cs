@@ -55,6 +55,52 @@ namespace PrideZa.DataModel.Converters.Geometric.CustomConversion
 			return false;
 		}
 
+		private readonly ConcurrentDictionary<(Type Type, string Name), IReadOnlyCollection<Guid>> _appliedIds = new();
+
+		// The records as they stood when the current edit began; null outside an edit.
+		private Dictionary<(Type Type, string Name), object>? _editSnapshot;
+
+		public void BeginEdit() => _editSnapshot = new Dictionary<(Type Type, string Name), object>(_records);
+
+		public Task CommitEditAsync()
+		{
+			_editSnapshot = null;
+			return Task.CompletedTask;
+		}
+
+		public void CancelEdit()
+		{
+			if (_editSnapshot == null)
+			{
+				return;
+			}
+
+			_records.Clear();
+			foreach (var pair in _editSnapshot)
+			{
+				_records[pair.Key] = pair.Value;
+			}
+
+			_editSnapshot = null;
+		}
+
+		public Task StoreAppliedIdsAsync(IReadOnlyCollection<CustomConversionAppliedIds> applications)
+		{
+			ArgumentNullException.ThrowIfNull(applications);
+			foreach (CustomConversionAppliedIds application in applications)
+			{
+				_appliedIds[GetKey(application.Source)] = application.AppliedGeometricIds;
+			}
+
+			return Task.CompletedTask;
+		}
+
+		public IReadOnlyCollection<Guid> GetAppliedIds(object source)
+		{
+			ArgumentNullException.ThrowIfNull(source);
+			return _appliedIds.TryGetValue(GetKey(source), out var ids) ? ids : Array.Empty<Guid>();
+		}
+
 		private (Type Type, string Name) GetKey(object source)
 		{
 			var type = source.GetType();

@@ -4,6 +4,7 @@ using System.Linq;
 using PrideZa.DataModel.Common.Geometry3D;
 using PrideZa.DataModel.Geometric.Entities;
 using PrideZa.DataModel.Source.Physical.Entities;
+using Member = PrideZa.DataModel.Source.Physical.Entities.Member;
 
 namespace PrideZa.DataModel.Converters.Geometric.EndNormalization;
 
@@ -30,7 +31,7 @@ public static class MemberEndPairing
 	/// <param name="reach">The furthest they may meet from this end.</param>
 	/// <param name="choice">
 	/// Which of two equally distant meeting points comes first: by default the one beyond this end,
-	/// with <see cref="MemberEndNormalizationChoice.MoveToOtherMember"/> the one back within this member.
+	/// with <see cref="MemberEndNormalizationChoice.PreferShortening"/> the one back within this member.
 	/// </param>
 	/// <returns>Candidates closest first; at equal distances ordered by <paramref name="choice"/>, then the smaller
 	/// axis gap, then the larger section, then the source id.</returns>
@@ -39,7 +40,7 @@ public static class MemberEndPairing
 		bool atStart,
 		IReadOnlyList<MemberEndCandidates.Candidate> candidates,
 		double reach,
-		MemberEndNormalizationChoice choice = MemberEndNormalizationChoice.Automatic)
+		MemberEndNormalizationChoice choice = MemberEndNormalizationChoice.PreferExtension)
 	{
 		var ordered = new List<OrderedCandidate>();
 
@@ -123,8 +124,8 @@ public static class MemberEndPairing
 			return 0;
 		}
 
-		// By default a meeting point beyond the end comes first; with MoveToOtherMember one back within the member.
-		return (choice == MemberEndNormalizationChoice.MoveToOtherMember) == candidate.Meeting.Station > 0 ? 1 : 0;
+		// By default a meeting point beyond the end comes first; with PreferShortening one back within the member.
+		return (choice == MemberEndNormalizationChoice.PreferShortening) == candidate.Meeting.Station > 0 ? 1 : 0;
 	}
 
 	private static long Quantize(double value, double tolerance)

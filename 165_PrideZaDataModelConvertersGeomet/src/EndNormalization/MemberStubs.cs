@@ -40,7 +40,7 @@ namespace PrideZa.DataModel.Converters.Geometric.EndNormalization
             {
                 // Bearing and connected members are left out before the test, so they can neither
                 // be stubs nor be continued by one.
-                if (member.ConnectedMemberType is not (ConnectedElementRole.Bearing or ConnectedElementRole.Connected))
+                if (member.ConnectedMemberType is not (ConnectedElementRole.Structural or ConnectedElementRole.Connected))
                 {
                     framing.Add(member);
                 }

@@ -1,7 +1,6 @@
 using GALVENO;
 using SyneLin.MprlModel;
 using PrideZa.DataModel.Converters;
-using PrideZa.DataModel.Converters.Base;
 using PrideZa.DataModel.Connection.Fasteners;
 using PrideZa.DataModel.Materials.Steel;
 using System;

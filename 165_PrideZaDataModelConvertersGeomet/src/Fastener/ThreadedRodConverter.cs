@@ -1,6 +1,5 @@
 using PrideZa.DataModel.Connection.Fasteners;
 using PrideZa.DataModel.Converters;
-using PrideZa.DataModel.Converters.Base;
 using PrideZa.DataModel.Source.Physical.Entities.Fasteners;
 using System;
 using PrideZa.DataModel.Connection;

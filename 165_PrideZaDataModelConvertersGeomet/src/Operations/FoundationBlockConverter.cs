@@ -1,7 +1,6 @@
 using System;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Converters.Geometric.Diagnostics.Operation;
-using PrideZa.DataModel.Converters.Geometric.Interface;
 using PrideZa.DataModel.Materials.Concrete;
 using PrideZa.DataModel.Source.Physical.Entities;
 

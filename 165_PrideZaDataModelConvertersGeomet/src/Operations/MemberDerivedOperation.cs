@@ -1,6 +1,7 @@
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Geometric.Entities;
 using PrideZa.DataModel.Source.Physical.Entities;
+using Member = PrideZa.DataModel.Source.Physical.Entities.Member;
 
 namespace PrideZa.DataModel.Converters.Geometric.Operations;
 

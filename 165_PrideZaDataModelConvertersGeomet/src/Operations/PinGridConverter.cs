@@ -10,7 +10,6 @@ using PrideZa.DataModel.Connection.Grids;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Connection.Targets;
 using PrideZa.DataModel.Converters.Geometric.Diagnostics.Operation;
-using PrideZa.DataModel.Converters.Geometric.Interface;
 using PrideZa.DataModel.Converters.Geometric.Operations.Common;
 using PrideZa.DataModel.Source.Physical.Entities;
 using PinGrid = PrideZa.DataModel.Source.Physical.Entities.PinGrid;

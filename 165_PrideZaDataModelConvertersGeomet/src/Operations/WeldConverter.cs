@@ -1,6 +1,5 @@
 using System;
 using PrideZa.DataModel.Converters.Geometric.Diagnostics.Operation;
-using PrideZa.DataModel.Converters.Geometric.Interface;
 using PrideZa.DataModel.Materials.Welding;
 using PrideZa.DataModel.Source.Physical.Entities;
 

@@ -1,5 +1,6 @@
 using PrideZa.DataModel.Connection.Fasteners;
 using PrideZa.DataModel.Source.Physical.Entities.Fasteners;
+using BoltAssembly = PrideZa.DataModel.Connection.Fasteners.BoltAssembly;
 using SyneLin.MprlModel;
 
 namespace PrideZa.DataModel.Converters.Geometric.SourceModelConversionValidation;

@@ -3,6 +3,7 @@ using PrideZa.DataModel.Source.Materials;
 using PrideZa.DataModel.Source.Physical.Entities.Fasteners;
 
 namespace PrideZa.DataModel.Converters.Geometric.SourceModelConversionValidation;
+using CrossSection = PrideZa.DataModel.Source.CrossSections.CrossSection;
 
 /// <summary>
 /// Performs family-specific lookup of already completed material and cross-section mappings.

@@ -6,6 +6,7 @@ using SourceCrossSectionModel = PrideZa.DataModel.Source.CrossSections.CrossSect
 using SourceMaterialBase = PrideZa.DataModel.Source.Materials.MaterialBase;
 using TargetCrossSection = PrideZa.DataModel.CrossSections.CrossSection;
 using TargetMaterialBase = PrideZa.DataModel.Materials.MaterialBase;
+using BoltAssembly = PrideZa.DataModel.Connection.Fasteners.BoltAssembly;
 
 namespace PrideZa.DataModel.Converters.Geometric.SourceModelConversionValidation;
 

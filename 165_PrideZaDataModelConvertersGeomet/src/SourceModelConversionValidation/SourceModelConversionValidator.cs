@@ -16,6 +16,7 @@ using PrideZa.DataModel.Source.Physical.Entities.Fasteners;
 
 namespace PrideZa.DataModel.Converters.Geometric.SourceModelConversionValidation
 {
+using CrossSection = PrideZa.DataModel.Source.CrossSections.CrossSection;
 
   /// <summary>
   /// Implements source-model-to-physical-model conversion validation against the custom conversion law set plus the MPRL resource.

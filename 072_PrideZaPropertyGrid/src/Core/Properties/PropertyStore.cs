@@ -38,7 +38,7 @@ internal class PropertyStore<T> : RelayStore<State, PropertyPresenterState<T>>, 
 			case PropertyValueChangedAction<T> changed:
 				_grid.Store.Dispatch(new Core.PropertyValueChangedAction(_property, changed.Value));
 				break;
-			case Presentation.Properties.PropertyValidatedAction validated:
+			case PrideZa.PropertyGrid.Presentation.Properties.PropertyValidatedAction validated:
 				_grid.Store.Dispatch(new Core.PropertyValidatedAction(_property, validated.Validation));
 				break;
 			default:

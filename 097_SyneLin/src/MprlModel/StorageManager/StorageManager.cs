@@ -24,7 +24,7 @@ namespace SyneLin.MprlModel.StorageManager
         //https://msdn.microsoft.com/en-us/library/ff650316.aspx
         private static Lazy<StorageManager> storageManagerLazy;
         private IDictionary<StorageType, IStorage> storageCache;
-        private static StorageType defaultStorageType = StorageType.entityframework;
+        private static StorageType defaultStorageType = StorageType.EntityFramework;
 
         static StorageManager()
         {
@@ -170,12 +170,12 @@ namespace SyneLin.MprlModel.StorageManager
                         // The vendor JSON storage is never added to the cache, so each call builds
                         // and loads a new one from the local application data folder and ignores
                         // DBFileName.
-                        case StorageType.jsons:
+                        case StorageType.Manufacturers:
                             var jsonStorage = new JsonStorage();
                             jsonStorage.Path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "SYNELIN_MPRL", "Vendors");
                             jsonStorage.Load(false);
                             return jsonStorage;
-                        case StorageType.xaml:
+                        case StorageType.Xaml:
 
                             using (IPerformanceTransaction tr = ideaLogger.StartPerformanceTransaction("mprl.open.xaml"))
                             {
@@ -206,12 +206,12 @@ namespace SyneLin.MprlModel.StorageManager
 
                                 return xamlStorage;
                             }
-                        case StorageType.xamlusertables:
+                        case StorageType.XamlUserTables:
 
                             using (IPerformanceTransaction tr = ideaLogger.StartPerformanceTransaction("mprl.open.xamluser"))
                             {
                                 ideaLogger.LogDebug("GetStorageByType : Creating user tables XamlStorage...");
-                                XamlStorage userStorage = new XamlStorage(StorageType.xamlusertables);
+                                XamlStorage userStorage = new XamlStorage(StorageType.XamlUserTables);
                                 // Only null selects the default per-user file; an empty string is
                                 // used as the path as it stands.
                                 if (DBFileName != null)
@@ -252,7 +252,7 @@ namespace SyneLin.MprlModel.StorageManager
                             }
 
 
-                        case StorageType.entityframework:
+                        case StorageType.EntityFramework:
                             using (IPerformanceTransaction tr = ideaLogger.StartPerformanceTransaction("mprl.open.entityframework"))
                             {
                                 ideaLogger.LogDebug("Creating MPRL EntityFramework storage");

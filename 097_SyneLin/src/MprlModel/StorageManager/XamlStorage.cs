@@ -20,7 +20,7 @@ public class XamlStorage : IStorage
 
     public XamlStorage(StorageType storageType) => this.storageType = storageType;
 
-    public XamlStorage() => storageType = StorageType.Xml;
+    public XamlStorage() => storageType = StorageType.Xaml;
 
     public IMprlElementHeader SearchElement(
         IMprlFilter filter,
@@ -72,6 +72,15 @@ public class XamlStorage : IStorage
     public IList<DatabaseTableDescription> GetDatabaseTree(IMprlFilter filter)
     {
         return QueryTools.GetDatabaseTree(StorageData, filter);
+    }
+
+    /// <summary>
+    /// The XAML catalogue holds no anchor catalogues; like the other storages without them, it
+    /// throws NotImplementedException, which the storage aggregate skips.
+    /// </summary>
+    public IEnumerable<GALVENO.MPRL.MprlModel_v2.GeneralAnchor.GeneralAnchorCatalog> GetAnchorCatalogs()
+    {
+        throw new NotImplementedException();
     }
 
     public IList<IMprlElementHeader> GetTable(Guid tableID)

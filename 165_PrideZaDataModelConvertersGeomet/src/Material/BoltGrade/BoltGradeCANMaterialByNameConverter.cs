@@ -7,6 +7,7 @@ using PrideZa.DataModel.Converters.Geometric.Diagnostics;
 using PrideZa.DataModel.Converters.Geometric.SourceModelConversionValidation;
 using PrideZa.DataModel.Materials.BoltGrade;
 using PrideZa.DataModel.Source.Materials.BoltGrade;
+using MaterialBoltGradeCAN = PrideZa.DataModel.Materials.BoltGrade.MaterialBoltGradeCAN;
 using System;
 
 namespace PrideZa.DataModel.Converters.Geometric.Material.BoltGrade;

@@ -5,6 +5,7 @@ using SyneLin.MprlModel.Material;
 using PrideZa.DataModel.Converters.Geometric.Diagnostics;
 using PrideZa.DataModel.Converters.Geometric.SourceModelConversionValidation;
 using PrideZa.DataModel.Source.Materials.BoltGrade;
+using MaterialBoltGradeEN = PrideZa.DataModel.Materials.BoltGrade.MaterialBoltGradeEN;
 using PrideZa.DataModel.Source.Materials;
 using PrideZa.DataModel.Materials.BoltGrade;
 

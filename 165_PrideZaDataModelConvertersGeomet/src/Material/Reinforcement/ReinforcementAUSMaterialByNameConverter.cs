@@ -100,7 +100,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Reinforcement
           Fsy = mprlMaterialReinforcementAUS.Fsy,
           Fsu = mprlMaterialReinforcementAUS.Fsu,
           EpsilonSu = mprlMaterialReinforcementAUS.EpsilonSu,
-          DuctilityClass = mprlMaterialReinforcementAUS.DuctilityClass
+          DuctilityClass = (M.DuctilityClass)mprlMaterialReinforcementAUS.DuctilityClass
         };
 
         _logger.Properties(iomMaterial.Name, iomMaterial.Fsu, iomMaterial.Fsy);

@@ -4,10 +4,10 @@ using SyneLin.MprlModel.Material;
 using SyneLin.MprlModel.Material.AS;
 using PrideZa.DataModel.Converters.Geometric.Diagnostics;
 using PrideZa.DataModel.Converters.Geometric.SourceModelConversionValidation;
-using PrideZa.DataModel.Entities;
 using PrideZa.DataModel.Materials;
 using PrideZa.DataModel.Materials.Steel;
 using PrideZa.DataModel.Source.Materials.Steel;
+using MaterialSteelAUS = PrideZa.DataModel.Materials.Steel.MaterialSteelAUS;
 using System;
 
 namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
@@ -16,7 +16,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
 	/// Resolves an Australian steel grade by name into a MaterialSteelAUS, taking a user mapping
 	/// first and the material library second.
 	/// </summary>
-	public class SteelAUSMaterialByNameConverter : Source.Physical.ModelItemConverter<SteelAUSMaterialByName, Entity, MaterialSteelAUS, Entity>
+	public class SteelAUSMaterialByNameConverter : ModelItemConverter<SteelAUSMaterialByName, Entity, MaterialSteelAUS, Entity>
 	{
 		private readonly IMprlManager _mprlManager;
 		private readonly IMaterialConverterLogger _logger;
@@ -27,7 +27,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
 			_logger = logger;
 		}
 
-		protected override Entity ConvertInternal(Source.Physical.IConverterContext<Entity, Entity> ctx, Entity obj, object? additionalData = null)
+		protected override Entity ConvertInternal(IConverterContext<Entity, Entity> ctx, Entity obj, object? additionalData = null)
 		{
 			SteelAUSMaterialByName source = (SteelAUSMaterialByName)obj;
 			// The cast fails with InvalidCastException for a wrong entity type, so this check only

@@ -4,10 +4,10 @@ using SyneLin.MprlModel.Material;
 using SyneLin.MprlModel.Material.AS;
 using PrideZa.DataModel.Converters.Geometric.Diagnostics;
 using PrideZa.DataModel.Converters.Geometric.SourceModelConversionValidation;
-using PrideZa.DataModel.Entities;
 using PrideZa.DataModel.Materials;
 using PrideZa.DataModel.Materials.Steel;
 using PrideZa.DataModel.Source.Materials.Steel;
+using MaterialSteelCHN = PrideZa.DataModel.Materials.Steel.MaterialSteelCHN;
 using System;
 
 namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
@@ -16,7 +16,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
 	/// Resolves a Chinese steel grade by name into a MaterialSteelCHN, taking a user mapping first
 	/// and the material library second.
 	/// </summary>
-	public class SteelCHNMaterialByNameConverter : Source.Physical.ModelItemConverter<SteelCHNMaterialByName, Entity, MaterialSteelCHN, Entity>
+	public class SteelCHNMaterialByNameConverter : ModelItemConverter<SteelCHNMaterialByName, Entity, MaterialSteelCHN, Entity>
 	{
 		private readonly IMprlManager _mprlManager;
 		private readonly IMaterialConverterLogger _logger;
@@ -27,7 +27,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
 			_logger = logger;
 		}
 
-		protected override Entity ConvertInternal(Source.Physical.IConverterContext<Entity, Entity> ctx, Entity obj, object? additionalData = null)
+		protected override Entity ConvertInternal(IConverterContext<Entity, Entity> ctx, Entity obj, object? additionalData = null)
 		{
 			SteelCHNMaterialByName source = (SteelCHNMaterialByName)obj;
 			// The cast throws for a wrong entity type, so this check only catches a null obj.

@@ -9,7 +9,6 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
 	using SyneLin.MprlModel;
 	using SyneLin.MprlModel.Material;
 	using SyneLin.MprlModel.Material.IS;
-	using SyneLin.MprlModel.Material.EN;
 
 	using PrideZa.DataModel.Converters;
 	using PrideZa.DataModel.Converters.Geometric.Diagnostics;
@@ -17,6 +16,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
 	using Entity = PrideZa.DataModel.Entity;
 	using PrideZa.DataModel.Materials.Steel;
 	using PrideZa.DataModel.Source.Materials.Steel;
+using MaterialSteelHKG = PrideZa.DataModel.Materials.Steel.MaterialSteelHKG;
 
 	/// <summary>
 	/// Converter from DataModel.Source.Materials.Steel.SteelHKGMaterialByName to DataModel.Materials.Steel.MaterialSteelHKG

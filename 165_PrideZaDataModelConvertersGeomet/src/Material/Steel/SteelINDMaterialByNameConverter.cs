@@ -11,6 +11,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
 	using Entity = PrideZa.DataModel.Entity;
 	using PrideZa.DataModel.Materials.Steel;
 	using PrideZa.DataModel.Source.Materials.Steel;
+using MaterialSteelIND = PrideZa.DataModel.Materials.Steel.MaterialSteelIND;
 
 	/// <summary>
 	/// Converter from DataModel.Source.Materials.Steel.SteelINDMaterialByName to DataModel.Materials.Steel.MaterialSteelIND

@@ -10,6 +10,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
 	using Entity = PrideZa.DataModel.Entity;
 	using PrideZa.DataModel.Materials.Steel;
 	using PrideZa.DataModel.Source.Materials.Steel;
+using MaterialSteelRUS = PrideZa.DataModel.Materials.Steel.MaterialSteelRUS;
 
 	/// <summary>
 	/// Converter from DataModel.Source.Materials.Steel.SteelRUSMaterialByName to DataModel.Materials.Steel.MaterialSteelRUS

@@ -12,6 +12,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
 	using PrideZa.DataModel.Converters.Geometric.SourceModelConversionValidation;
 	using PrideZa.DataModel.Materials.Steel;
 	using PrideZa.DataModel.Source.Materials.Steel;
+using MaterialSteelUSA = PrideZa.DataModel.Materials.Steel.MaterialSteelUSA;
 	using Entity = PrideZa.DataModel.Entity;
 
 	/// <summary>

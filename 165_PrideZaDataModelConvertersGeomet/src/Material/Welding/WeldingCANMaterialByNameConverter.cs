@@ -7,6 +7,7 @@ using PrideZa.DataModel.Converters.Geometric.SourceModelConversionValidation;
 using PrideZa.DataModel.Materials.Welding;
 using PrideZa.DataModel.Source.Materials;
 using PrideZa.DataModel.Source.Materials.Welding;
+using MaterialWeldingCAN = PrideZa.DataModel.Materials.Welding.MaterialWeldingCAN;
 
 namespace PrideZa.DataModel.Converters.Geometric.Material.Welding
 {

@@ -8,6 +8,7 @@ using PrideZa.DataModel.Converters.Geometric.SourceModelConversionValidation;
 using PrideZa.DataModel.Materials.Welding;
 using PrideZa.DataModel.Source.Materials;
 using PrideZa.DataModel.Source.Materials.Welding;
+using MaterialWeldingCHN = PrideZa.DataModel.Materials.Welding.MaterialWeldingCHN;
 
 namespace PrideZa.DataModel.Converters.Geometric.Material.Welding
 {

@@ -7,6 +7,7 @@ using PrideZa.DataModel.Converters.Geometric.SourceModelConversionValidation;
 using PrideZa.DataModel.Materials.Welding;
 using PrideZa.DataModel.Source.Materials;
 using PrideZa.DataModel.Source.Materials.Welding;
+using MaterialWeldingEN = PrideZa.DataModel.Materials.Welding.MaterialWeldingEN;
 
 namespace PrideZa.DataModel.Converters.Geometric.Material.Welding
 {

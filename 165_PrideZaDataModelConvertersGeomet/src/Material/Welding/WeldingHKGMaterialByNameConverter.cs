@@ -8,6 +8,7 @@ using PrideZa.DataModel.Converters.Geometric.SourceModelConversionValidation;
 using PrideZa.DataModel.Materials.Welding;
 using PrideZa.DataModel.Source.Materials;
 using PrideZa.DataModel.Source.Materials.Welding;
+using MaterialWeldingHKG = PrideZa.DataModel.Materials.Welding.MaterialWeldingHKG;
 
 namespace PrideZa.DataModel.Converters.Geometric.Material.Welding
 {

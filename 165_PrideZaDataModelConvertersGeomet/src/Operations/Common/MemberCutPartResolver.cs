@@ -1,6 +1,7 @@
 using PrideZa.DataModel.Connection.Geometry;
 using PrideZa.DataModel.Converters.Geometric.EndNormalization;
 using PrideZa.DataModel.Source.Physical.Entities;
+using Member = PrideZa.DataModel.Source.Physical.Entities.Member;
 using System;
 
 namespace PrideZa.DataModel.Converters.Geometric.Operations.Common
