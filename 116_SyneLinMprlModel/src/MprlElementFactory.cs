@@ -22,11 +22,11 @@ namespace SyneLin.MprlModel
 				case CssType.Angle: return (new CssAngle());
 				case CssType.CircularHollow: return (new CssCircularHollow());
 				case CssType.Channel: return (new CssChannel());
-				case CssType.IProfile: return (new CssIProfile());
+				case CssType.ISection: return (new CssIProfile());
 				case CssType.RectangularHollow: return (new CssRectangularHollow());
-				case CssType.CircularBar: return (new CssCircularBar());
+				case CssType.Rod: return (new CssCircularBar());
 				case CssType.SquareHollow: return (new CssSquareHollow());
-				case CssType.TSection: return (new CssTSection());
+				case CssType.T: return (new CssTSection());
 				case CssType.WideFlatPlate: return (new CssWideFlatPlate());
 			}
 			return null;

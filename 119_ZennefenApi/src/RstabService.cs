@@ -2,20 +2,19 @@ using Google.Protobuf;
 
 /// <summary>
 /// The samples' entry to the API: an <see cref="ApplicationRstab"/> connected on construction,
-/// with the list calls the samples make. The port comes from the ZENNEFEN_API_PORT setting when
-/// it is not passed, else the facade's default 9000.
+/// with the list call the samples make. The port comes from the ZENNEFEN_API_PORT setting, else
+/// the facade's default 9000; the API key from the facade's INI file.
 /// </summary>
 public class RstabService
 {
     public const string PortVariable = "ZENNEFEN_API_PORT";
 
-    public ApplicationRstab Application { get; }
+    private readonly ApplicationRstab _application;
 
-    public RstabService(string apiKeyValue = "", string url = "127.0.0.1", int? port = null, string apiKeyName = "")
+    public RstabService()
     {
         var setting = Environment.GetEnvironmentVariable(PortVariable);
-        int resolvedPort = port ?? (int.TryParse(setting, out var p) ? p : 9000);
-        Application = new ApplicationRstab(apiKeyValue, url, resolvedPort, apiKeyName);
+        _application = int.TryParse(setting, out var port) ? new ApplicationRstab(port: port) : new ApplicationRstab();
     }
 
     /// <summary>
@@ -23,6 +22,6 @@ public class RstabService
     /// </summary>
     public List<string> CreateObjects<T>(IEnumerable<T> objects) where T : IMessage
     {
-        return Application.create_object_list(objects.Cast<IMessage>().ToList());
+        return _application.create_object_list(objects.Cast<IMessage>().ToList());
     }
 }

@@ -34,7 +34,7 @@ namespace AnalysisModel
     /// Always resets the principal axes to the element's own axes and alpha to zero first, so the
     /// element keeps consistent values when the section or LCS is null or setPrinciple is false.
     /// </summary>
-    public static void SetPrincipleDirrection(IFemElement1D femElem, IMatrix44 elemLcs, CrossSection.ICrossSection crossSection, bool setPrinciple)
+    public static void SetPrincipleDirrection(IFemElement1D femElem, IMatrix44 elemLcs, GALVENO.StructModel.Libraries.CrossSection.ICrossSection crossSection, bool setPrinciple)
     {
       femElem.DirectionXPrinciple = femElem.DirectionX;
       femElem.DirectionYPrinciple = femElem.DirectionY;
@@ -170,7 +170,7 @@ namespace AnalysisModel
           IRegion3D elemRegion = new Region3D(elemPosition);
           // The element plane is built from the first two outline edges, so the region needs at
           // least two edges.
-          IMatrix44 elemLcs = GeomOperation.GetLCSMatrix(elemRegion.Outline[0].StartPoint, elemRegion.Outline[0].EndPoint, elemRegion.Outline[1].EndPoint, GALVENO.Geometry3D.Plane.XY);
+          IMatrix44 elemLcs = GeomOperation.GetLCSMatrix(elemRegion.Outline[0].StartPoint, elemRegion.Outline[0].EndPoint, elemRegion.Outline[1].EndPoint, Plane.XY);
           if (elemLcs != null)
           {
             IPoint3D pointInRegionLcs = elemLcs.TransformToLCS(pointGcs);
@@ -205,7 +205,7 @@ namespace AnalysisModel
       }
       // DateTime.Now is read on every call, so the logged time covers the whole search.
       var time = DateTime.Now - start;
-      ideaLogger.LogInformation($"AnalysisModelOperation.GetFemElementsAtPoint time of operation : {time.TotalMilliseconds}", null);
+      ideaLogger.LogInformation($"AnalysisModelOperation.GetFemElementsAtPoint time of operation : {time.TotalMilliseconds}");
       return containingElements;
     }
 
@@ -235,7 +235,7 @@ namespace AnalysisModel
         IPoint3D nodeQ = analysisModel.MapedNodes[femElem.IdNode1];
         IPoint3D nodeR = analysisModel.MapedNodes[femElem.IdNode2];
 
-        mematrix = GeomOperation.GetLCSMatrix(nodeP, nodeQ, nodeR, GALVENO.Geometry3D.Plane.XY);
+        mematrix = GeomOperation.GetLCSMatrix(nodeP, nodeQ, nodeR, Plane.XY);
         pointLcs = new Point3D(point);
         pointLcs = mematrix.TransformToLCS(pointLcs);
       }
@@ -308,7 +308,7 @@ namespace AnalysisModel
         IPoint3D nodeQ = analysisModel.MapedNodes[femElem.IdNode1];
         IPoint3D nodeR = analysisModel.MapedNodes[femElem.IdNode2];
 
-        mematrix = GeomOperation.GetLCSMatrix(nodeP, nodeQ, nodeR, GALVENO.Geometry3D.Plane.XY);
+        mematrix = GeomOperation.GetLCSMatrix(nodeP, nodeQ, nodeR, Plane.XY);
 
         pointLcs = new Point3D(point);
         pointLcs = mematrix.TransformToLCS(pointLcs);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BasicTypes;
-using AnalysisModelExpImp;
 using System.Globalization;
 using System.Windows;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
-using CI.BasicTypes.Geometry3D;
 
 namespace AnalysisModel
 {

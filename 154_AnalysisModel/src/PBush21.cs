@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using Interfaces.Reinforcing.Links;
-using CI.BasicTypes.Geometry3D;
 
 namespace AnalysisModel
 {

@@ -178,7 +178,7 @@ namespace AnalysisModel
             {
                 Physical1DComp comp = (Physical1DComp)obj;
                 double prec = 1e-9;
-                double dist = GALVENO.Extension.Distance(comp.centreOfGravity, centreOfGravity);
+                double dist = (comp.centreOfGravity - centreOfGravity).Length;
                 if (comp.idMaterial == idMaterial && comp.area.IsEqual(area, prec)
                     && Math.Abs(dist) < prec)
                 {

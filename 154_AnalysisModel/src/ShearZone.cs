@@ -11,7 +11,7 @@ namespace AnalysisModel
 
         #region Constructors
 
-        public ShearZone(int zoneId, int stirrupsOperationId, GALVENO.Geometry3D.IPoint3D pointBeg, GALVENO.Geometry3D.IPoint3D pointEnd, string name,
+        public ShearZone(int zoneId, int stirrupsOperationId, IPoint3D pointBeg, IPoint3D pointEnd, string name,
           int zoneNo, int origStirCount, double beginingOffset, int origStirCuts, double origStirDiam, string origStirDiamName, 
           double origStirDistances, object commonRefLine)
         {

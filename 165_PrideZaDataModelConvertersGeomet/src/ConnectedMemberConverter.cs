@@ -230,8 +230,8 @@ namespace PrideZa.DataModel.Converters.Geometric
             // and MirrorY. X is carried straight from EccentricityEnd.
             var combinedEcc = new Vector3D(eccentricity.X, combinedEcc2, combinedEcc3);
 
-            // Placement is always defined from the segment end (defEND), which matches the end
-            // point taken as the insert point. The axes come from the first segment's local
+            // Placement is defined by the local coordinate system (Lcs), placed at the end point
+            // taken as the insert point. The axes come from the first segment's local
             // coordinate system. The angles are fixed at zero, so only RotationLcs orients the
             // member.
             return new AddedMemberJointPositioning
@@ -241,7 +241,7 @@ namespace PrideZa.DataModel.Converters.Geometric
                 RotationRx = source.RotationLcs,
                 InsertPoint = relativeInsertPoint,
                 Eccentricity = combinedEcc,
-                PlacementDefinition = StiffeningMemberPlacement.defEND,
+                PlacementDefinition = StiffeningMemberPlacement.Lcs,
                 AxisX = firstSegment.Lcs.XAxis,
                 AxisY = firstSegment.Lcs.YAxis,
                 AxisZ = firstSegment.Lcs.ZAxis

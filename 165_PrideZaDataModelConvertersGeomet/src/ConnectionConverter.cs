@@ -13,6 +13,8 @@ using PrideZa.DataModel.Converters.Geometric.Operations.Common;
 using PrideZa.DataModel.Geometric.Entities;
 using PrideZa.DataModel.Source.Physical.Entities;
 using Member = PrideZa.DataModel.Source.Physical.Entities.Member;
+using OperationNaming = PrideZa.DataModel.Converters.Geometric.Operations.OperationNaming;
+using OperationSortOrder = PrideZa.DataModel.Converters.Geometric.Operations.OperationSortOrder;
 
 namespace PrideZa.DataModel.Converters.Geometric;
 
@@ -114,7 +116,7 @@ public class ConnectionConverter
             Member cuttingMember = cutByMember.CuttingObject;
             // The id check stops a member from being converted twice when several CutByMembers
             // share one cutting member.
-            if (cuttingMember.ConnectedMemberType != PrideZa.DataModel.Source.Physical.Entities.ConnectedElementRole.Bearing
+            if (cuttingMember.ConnectedMemberType != PrideZa.DataModel.Source.Physical.Entities.ConnectedElementRole.Structural
                 || memberGeometricEntities.ContainsKey(cuttingMember.Id))
             {
                 continue;
@@ -127,7 +129,7 @@ public class ConnectionConverter
                 DetectedMember bearingDetected = new()
                 {
                     Member = cuttingMember,
-                    Role = PrideZa.DataModel.Source.Physical.Entities.ConnectedElementRole.Bearing,
+                    Role = PrideZa.DataModel.Source.Physical.Entities.ConnectedElementRole.Connected,
                     IsContinuous = false,
                     IsBearing = false,
                 };

@@ -80,7 +80,7 @@ namespace PrideZa.DataModel.Converters.Geometric
         {
           Connections = detection.Connections.Select((DetectedConnection dc) => _connectionConverter.Convert(ctx, dc, fabricationHold)).ToEntityList(),
           Members = (from m in sourcePhysicalModel.Members
-            where m.Value.ConnectedMemberType != ConnectedElementRole.Unknown && (!stiffeningMemberIds.Contains(m.Value.Id) || structuralMemberIds.Contains(m.Value.Id))
+            where m.Value.ConnectedMemberType != ConnectedElementRole.Ignored && (!stiffeningMemberIds.Contains(m.Value.Id) || structuralMemberIds.Contains(m.Value.Id))
             select m).Select((KeyValuePair<int, PrideZa.DataModel.Source.Physical.Entities.Member> m) => ctx.Import<PrideZa.DataModel.Geometric.Entities.Member>(m.Value)).ToEntityList(),
           UnassignedOperations = (from c in detection.UnassignedManufacturingComponents
             where !(c is Weld)

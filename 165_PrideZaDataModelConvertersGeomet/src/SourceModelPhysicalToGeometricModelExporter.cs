@@ -39,10 +39,10 @@ namespace PrideZa.DataModel.Converters.Geometric
                 _endNormalization);
 
             _detectionService = new ConnectionDetectionService(new AttachmentGraphConnectionDetection(
-                columnToBasePlateMaxGapY: 0.1,
-                axisAlignmentTolerance: 0.4,
-                overlapTolerance: 0.1,
-                loggers: geometricConverterLoggers));
+                tolerance: 0.1,
+                componentSearchRadius: 0.4,
+                defaultCssHalfSize: 0.1,
+                logger: geometricConverterLoggers));
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace PrideZa.DataModel.Converters.Geometric
             var connection = new DetectedMember
             {
                 Member = sourceMember,
-                Role = ConnectedElementRole.Beam,
+                Role = ConnectedElementRole.Stiffening,
                 IsContinuous = false,
                 IsBearing = false
             };
@@ -205,7 +205,7 @@ namespace PrideZa.DataModel.Converters.Geometric
             var operationContext = new ConnectionScopedContext
             {
                 ConnectionPoint = connectionPoint,
-                MemberGeometricEntities = new Dictionary<Guid, DataModel.Entity> { [cut.PhysicalCutting.ModifiedObject.Id] = modifiedMember }
+                MemberGeometricEntities = new Dictionary<Guid, DataModel.Entity> { [cut.ModifiedObject.Id] = modifiedMember }
             };
 
             var geometric = (Operation)ctx.Import<Operation>(cut, operationContext);

@@ -20,5 +20,11 @@ namespace GALVENO
         HKG,
         AASHTO,
         GFRP,
+        /// <summary>A table that holds for every code (a manufacturer's catalogue).</summary>
+        COUNTRY_ANY,
+        /// <summary>The Eurocode 3 tables the MPRL tools read bolts from.</summary>
+        DefaultEC3 = ECEN,
+        /// <summary>The code-type name (SyneLin.WsLibCssService.CodeType) the MPRL tools give Russia.</summary>
+        RUS_SP_16_13330_2017_5_16_2017 = RUS,
     }
 }

@@ -17,5 +17,3 @@ var app = builder.Build();
 app.MapGrpcService<RstabApplicationService>();
 app.MapGrpcService<RfemApplicationService>();
 app.Run();
-
-public partial class Program { }

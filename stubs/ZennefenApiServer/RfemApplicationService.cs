@@ -15,7 +15,7 @@ public class RfemApplicationService([FromKeyedServices("rfem")] ModelStore store
     public override Task<ApplicationInfo> get_application_info(Empty request, ServerCallContext context)
         => Task.FromResult(new ApplicationInfo
         {
-            Name = "RFEM stand-in",
+            Name = "API server stand-in",
             Type = ApplicationType.ApplicationRfem,
             IsServerInstance = true,
             Version = typeof(RfemApplicationService).Assembly.GetName().Version?.ToString() ?? "0.0.0",

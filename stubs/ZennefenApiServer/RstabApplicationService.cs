@@ -15,7 +15,7 @@ public class RstabApplicationService([FromKeyedServices("rstab")] ModelStore sto
     public override Task<ApplicationInfo> get_application_info(Empty request, ServerCallContext context)
         => Task.FromResult(new ApplicationInfo
         {
-            Name = "RSTAB stand-in",
+            Name = "API server stand-in",
             Type = ApplicationType.ApplicationRstab,
             IsServerInstance = true,
             Version = typeof(RstabApplicationService).Assembly.GetName().Version?.ToString() ?? "0.0.0",

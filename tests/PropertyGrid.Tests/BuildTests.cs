@@ -20,6 +20,23 @@ public class BuildTests
 	}
 
 	[Fact]
+	public void Layout_shows_groups_with_their_rows_in_declared_order()
+	{
+		var grid = Grids.Create(new PlateGirder());
+
+		var layout = grid.Controller.CurrentLayout!;
+		var groups = layout.Cast<PrideZa.PropertyGrid.Presentation.Layout.LayoutGroup>().ToList();
+		Assert.Equal(["pg_nogroup", "girder_dimensions", "girder_stiffeners"], groups.Select(x => x.Group.Id));
+		string Name(PrideZa.PropertyGrid.Presentation.Layout.LayoutNode row) =>
+			grid.Store.State.Properties[((PrideZa.PropertyGrid.Presentation.Layout.LayoutProperty)row).Property].Parameters.Get(PropertyParameter.DisplayName, "");
+		Assert.Equal(["h", "r"], groups[1].Select(Name));
+
+		// New values keep the layout; other rows give a new one.
+		grid.SetValue(grid.Find("h"), 0.9);
+		Assert.Same(layout, grid.Controller.CurrentLayout);
+	}
+
+	[Fact]
 	public void Selection_of_several_objects_shows_mixed_values_and_rebuilds_only_for_other_objects()
 	{
 		var a = new PlateGirder { Height = 0.5 };

@@ -18,7 +18,7 @@ public class SampleProgramTests : IClassFixture<ApiServerFixture>
     {
         _server = server;
         Environment.SetEnvironmentVariable(RstabService.PortVariable, server.Port.ToString());
-        _rstab = new RstabService().Application;
+        _rstab = new ApplicationRstab(port: server.Port);
         _rstab.delete_all_objects();
     }
 

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using PrideZa.PropertyGrid.Tools;
 
 namespace PrideZa.PropertyGrid.UI.BuildingBlocks
 {

@@ -26,7 +26,7 @@ namespace PrideZa.PropertyGrid.UI.Controls
                         throw new System.ArgumentNullException("value", "Property Grid: Setting null value to CheckboxControl is forbidden");
                     }
                     // Mixed values are not overwritten by this user input path.
-                    SetValue(value.GetValueOrDefault(), true, rejectMixedValuesChange: true);
+                    SetValue(value.GetValueOrDefault(), true);
                 }
             }
         }
@@ -41,7 +41,7 @@ namespace PrideZa.PropertyGrid.UI.Controls
 
             // From a mixed state the switch sets false, since null counts as true before
             // inverting.
-            SwitchValueCommand = new DelegateCommand(() => SetValue(!(_isChecked ?? true), fromUserInput: false, rejectMixedValuesChange: false), () => !IsReadOnly);
+            SwitchValueCommand = new DelegateCommand(() => SetValue(!(_isChecked ?? true)), () => !IsReadOnly);
         }
 
         protected override void OnStateChanged(PropertyPresenterState<bool> state)

@@ -3,8 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Markup;
 using PrideZa.PropertyGrid.Commands;
 using PrideZa.PropertyGrid.Common;
-using PrideZa.PropertyGrid.DataSelection;
-using PrideZa.PropertyGrid.Extensions;
 using PrideZa.PropertyGrid.Presentation.Properties;
 using PrideZa.PropertyGrid.Properties;
 using PrideZa.PropertyGrid.Types;

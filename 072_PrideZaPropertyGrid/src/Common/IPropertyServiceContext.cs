@@ -16,3 +16,9 @@ public interface IPropertyServiceContext
 	/// <summary>Reads other properties of an object through the registered data access.</summary>
 	IDataAccessService DataAccessService { get; }
 }
+
+public static class PropertyServiceContextExtensions
+{
+	/// <summary>The edited objects of type <typeparamref name="T"/>.</summary>
+	public static IEnumerable<T> GetObjects<T>(this IPropertyServiceContext context) => context.Objects.OfType<T>();
+}

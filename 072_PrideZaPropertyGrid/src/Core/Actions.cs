@@ -1,3 +1,4 @@
+using PrideZa.PropertyGrid.DataAccess;
 using PrideZa.PropertyGrid.Common;
 
 namespace PrideZa.PropertyGrid.Core;

@@ -25,9 +25,32 @@ public interface IPropertyGridResource
 	void Setup(PGBuilder builder, IPropertyGridRepository repository);
 }
 
+/// <summary>
+/// A description of <typeparamref name="T"/> that also adjusts its rows while objects of the type
+/// are edited: when the grid is built and after each write.
+/// </summary>
 public abstract class AbstractResource<T> : IPropertyGridResource<T>
 {
 	public abstract void Setup(PGBuilder<T> builder, IPropertyGridRepository repository);
+
+	protected virtual IPropertyMutatorOutput MutateOnInitialize(IPropertyServiceContext context) => MutateOnUpdated(context);
+
+	protected virtual IPropertyMutatorOutput MutateOnValuesSet(IPropertyServiceContext context) => MutateOnUpdated(context);
+
+	/// <summary>The changes after the grid was built or written; none unless overridden.</summary>
+	protected virtual IPropertyMutatorOutput MutateOnUpdated(IPropertyServiceContext context) => null!;
+
+	/// <summary>The resource's part in the grid's mutators, enabled while an object of the type is edited.</summary>
+	internal IPropertyMutator AsMutator() => new Mutator(this);
+
+	private sealed class Mutator(AbstractResource<T> resource) : IInitializePropertyMutator, IValuesSetPropertyMutator
+	{
+		public bool IsEnabled(IPropertyServiceContext context) => context.Objects.Any(x => x is T);
+
+		public IPropertyMutatorOutput OnInitialize(IPropertyServiceContext context) => resource.MutateOnInitialize(context);
+
+		public IPropertyMutatorOutput OnValuesSet(IPropertyServiceContext context) => resource.MutateOnValuesSet(context);
+	}
 }
 
 public interface IPropertyGridCreator
@@ -63,6 +86,11 @@ public class PropertyGridCreator : IPropertyGridCreator, IPropertyGridRepository
 			var builder = new PGBuilder<T>();
 			resource.Setup(builder, this);
 			builder.Commit(grid);
+			// A resource that adjusts its rows takes part as a mutator as well.
+			if (resource is AbstractResource<T> abstractResource)
+			{
+				grid.RegisterPropertyMutator(abstractResource.AsMutator());
+			}
 		});
 	}
 

@@ -59,7 +59,7 @@ public class PropertyMutatorOutput : IPropertyMutatorOutput
 	}
 
 	/// <summary>Sets a parameter on every property.</summary>
-	public PropertyMutatorOutput ModifyGlobal(IParameter parameter, object value)
+	public PropertyMutatorOutput ModifyAll(IParameter parameter, object value)
 	{
 		_global[parameter] = value;
 		return this;

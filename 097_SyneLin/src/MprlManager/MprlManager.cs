@@ -34,7 +34,7 @@ public class MprlManager : IMprlManager, IGetMprlElement
     public MprlManager(List<StorageType> typeOfStorages)
     {
         _typeOfStorages = typeOfStorages;
-        TypeOfMprlStorage = StorageType.UniversalUser;
+        TypeOfMprlStorage = StorageType.MultiStorage;
     }
 
     private void AssureStorageInitialized()
@@ -53,7 +53,7 @@ public class MprlManager : IMprlManager, IGetMprlElement
                 return;
             }
 
-            if (TypeOfMprlStorage == StorageType.UniversalUser)
+            if (TypeOfMprlStorage == StorageType.MultiStorage)
             {
                 // The aggregate of several storage types returns before AssignUserTables, so user
                 // tables are assigned only for a single storage type.
@@ -71,7 +71,7 @@ public class MprlManager : IMprlManager, IGetMprlElement
         IAssignableUserTables assignableUserTables = _storage as IAssignableUserTables;
         if (assignableUserTables != null)
         {
-            assignableUserTables.AssignUserTables(StorageManager.Instance.GetStorageByType(StorageType.DatabaseAccess));
+            assignableUserTables.AssignUserTables(StorageManager.Instance.GetStorageByType(StorageType.XamlUserTables));
         }
     }
 

@@ -27,17 +27,15 @@ namespace SyneLin.MprlManager
 		{
 			List<(string Name, string MaterialType, string UniqueId, string TableUniqueId)> result = new List<(string, string, string, string)>();
 
-			// Entries come out grouped by type in this fixed order: steel, strand, tension bar,
-			// concrete, prestressing bar, then bolts, then welds.
-			result.AddRange(GetMaterials(MaterialType.Beam_Steel, countryCode));
-			result.AddRange(GetMaterials(MaterialType.Strand, countryCode));
-			result.AddRange(GetMaterials(MaterialType.TensionBar, countryCode));
+			// Entries come out grouped by type in this fixed order: steel, prestressing (strands and
+			// bars are one catalogue type), concrete, then bolts, then welding materials.
+			result.AddRange(GetMaterials(MaterialType.Steel, countryCode));
+			result.AddRange(GetMaterials(MaterialType.Prestress, countryCode));
 			result.AddRange(GetMaterials(MaterialType.Concrete, countryCode));
-			result.AddRange(GetMaterials(MaterialType.PrestressingBar, countryCode));
 			// Bolts are always read from the DefaultEC3 tables, whatever country code was passed
 			// in. Welds and all materials use the requested code.
 			result.AddRange(GetFasteners(FastenerType.Bolt, GALVENO.CountryCode.DefaultEC3));
-			result.AddRange(GetFasteners(FastenerType.Weld, countryCode));
+			result.AddRange(GetMaterials(MaterialType.WeldingMaterial, countryCode));
 
 			return result;
 		}
@@ -82,7 +80,7 @@ namespace SyneLin.MprlManager
 
 			var tables = storage.GetDatabaseTree(new MprlFilter
 			{
-				ContainerType = TableContainerType.Fasteners,
+				ContainerType = TableContainerType.Fastener,
 				FastenerTypeFilter = fastenerType,
 				CountryCodeFilter = ciCountryCode
 			});
@@ -122,7 +120,7 @@ namespace SyneLin.MprlManager
 
 			var tables = storage.GetDatabaseTree(new MprlFilter
 			{
-				ContainerType = TableContainerType.Crosssection,
+				ContainerType = TableContainerType.CrossSection,
 				CrossSectionTypeFilter = CssType.All,
 				CountryCodeFilter = ciCountryCode
 			});

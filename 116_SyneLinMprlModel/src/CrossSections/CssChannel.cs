@@ -16,7 +16,7 @@ namespace SyneLin.MprlModel.CrossSections
             // handles that concrete type.
             this.profileGeomentry = (IDimension) new CssDimensionChannel();
             this.cssCharacteristics = (IMprlCssCharacteristics) new MprlCssCharacteristics();
-            this.cssType = CssType.MULTIPLE_I_FORGING;
+            this.cssType = CssType.Channel;
         }
 
         public override IDimension Dimension

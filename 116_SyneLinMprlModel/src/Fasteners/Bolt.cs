@@ -18,7 +18,7 @@ namespace SyneLin.MprlModel.Fasteners
         /// TypeOfFastener is set only here, so a serialized bolt carries BOLT unless a caller
         /// changes it.
         /// </summary>
-        public Bolt() => this.TypeOfFastener = FastenerType.BOLT;
+        public Bolt() => this.TypeOfFastener = FastenerType.Bolt;
 
         public double Diameter
         {

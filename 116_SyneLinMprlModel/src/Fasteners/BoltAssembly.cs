@@ -25,7 +25,7 @@ namespace SyneLin.MprlModel.Fasteners
         private Guid selectedWasherTableID;
         private bool preloaded;
 
-        public BoltAssembly() => this.TypeOfFastener = FastenerType.BOLT_ASSEMBLY;
+        public BoltAssembly() => this.TypeOfFastener = FastenerType.BoltAssembly;
 
         /// <summary>
         /// These auto-properties duplicate values from the referenced bolt. Changing the selected

@@ -10,7 +10,7 @@ namespace SyneLin.MprlModel.Fasteners
         private double thickness;
         private double diameter;
 
-        public Nut() => this.TypeOfFastener = FastenerType.NUT;
+        public Nut() => this.TypeOfFastener = FastenerType.Nut;
 
         public double InternalDiameter
         {

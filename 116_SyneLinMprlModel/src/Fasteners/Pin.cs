@@ -12,7 +12,7 @@ namespace SyneLin.MprlModel.Fasteners
         private double pinCapThickness;
         private double pinOverlap;
 
-        public Pin() => this.TypeOfFastener = FastenerType.PIN;
+        public Pin() => this.TypeOfFastener = FastenerType.Pin;
 
         public double Diameter
         {

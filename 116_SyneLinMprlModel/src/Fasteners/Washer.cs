@@ -9,7 +9,7 @@ namespace SyneLin.MprlModel.Fasteners
         private double externalDiameter;
         private double thickness;
 
-        public Washer() => this.TypeOfFastener = FastenerType.WASHER;
+        public Washer() => this.TypeOfFastener = FastenerType.Washer;
 
         public double InternalDiameter
         {

@@ -100,8 +100,8 @@ namespace SyneLin.MprlModel.SteelStrands
         private IMprlRelaxationUserAASHTO relaxationUser;
         public MprlSteelStrandsAASHTO() : base()
         {
-            CountryCode = GALVENO.CountryCode.US;
-            MaterialType = MaterialType.MprlPrestressingSteel;
+            CountryCode = GALVENO.CountryCode.American;
+            MaterialType = MaterialType.Prestress;
             relaxationTable = null;
             relaxationUser = null;
             numberOfWires = 1;

@@ -99,7 +99,7 @@ namespace SyneLin.MprlModel.SteelStrands
         public MprlSteelStrandsACI() : base()
         {
             CountryCode = GALVENO.CountryCode.American;
-            MaterialType = MaterialType.MprlPrestressingSteel;
+            MaterialType = MaterialType.Prestress;
             relaxationTable = null;
             relaxationUser = null;
             numberOfWires = 1;

@@ -37,8 +37,8 @@ namespace SyneLin.MprlModel.SteelStrands
 
         public MprlMaterialPrestressingAUS() : base()
         {
-            CountryCode = GALVENO.CountryCode.AU;
-            MaterialType = MaterialType.MprlPrestressingSteel;
+            CountryCode = GALVENO.CountryCode.AUS;
+            MaterialType = MaterialType.Prestress;
             relaxationTable = null;
             relaxationUser = null;
         }

@@ -79,19 +79,19 @@ namespace SyneLin.MprlModel.Tables
                 // cross-section tables.
                 switch (container.ContainerType)
                 {
-                    case TableContainerType.CrossSectionGroup1:
+                    case TableContainerType.CrossSection:
                         tableDB = new MprlCssElementHeaderTable();
                         break;
-                    case TableContainerType.MaterialGroup1:
+                    case TableContainerType.Material:
                         tableDB = new MprlMaterialElementHeaderTable();
                         break;
-                    case TableContainerType.PlateThicknessGroup1:
+                    case TableContainerType.PlateThickness:
                         tableDB = new MprlPlateThicknessHeaderTable();
                         break;
-                    case TableContainerType.MaterialGroup2:
+                    case TableContainerType.SteelStrands:
                         tableDB = new MprlMaterialElementHeaderTable();
                         break;
-                    case TableContainerType.FasteningElementGroup1:
+                    case TableContainerType.Fastener:
                         tableDB = new MprlFastenerElementHeaderTable();
                         break;
 

@@ -79,7 +79,7 @@ namespace SyneLin.MprlModel.Tables
 				result = material3 as IMprlElement;
 				break;
 			}
-			case CountryCode.Australia:
+			case CountryCode.AUS:
 			{
 				SyneLin.MprlModel.Material.AS.IMprlWeldingMaterialAS material4 = new SyneLin.MprlModel.Mat.Weld.MprlWeldingMaterialAS();
 				PropertyDescriptor propertyDescriptor15 = source.Data.FirstOrDefault((PropertyDescriptor x) => x.Name == "IMprlWeldingMaterial.Fu");

@@ -37,7 +37,7 @@ public static partial class MprlElementDataConverter
         // reading any of the shared elastic or thermal values.
         switch (cc)
         {
-            case GALVENO.CountryCode.EN:
+            case GALVENO.CountryCode.ECEN:
                 {
                     var steelEN = new MprlMaterialSteelECEN();
 
@@ -76,7 +76,7 @@ public static partial class MprlElementDataConverter
                     result = steelEN as IMprlElement;
                 }
                 break;
-            case GALVENO.CountryCode.SI:
+            case GALVENO.CountryCode.SIA:
                 {
                     var steelSI = new MprlMaterialSteelSIA();
 
@@ -98,7 +98,7 @@ public static partial class MprlElementDataConverter
                     result = steelSI as IMprlElement;
                 }
                 break;
-            case GALVENO.CountryCode.US:
+            case GALVENO.CountryCode.American:
                 {
                     var steelUS = new MprlMaterialSteelASTM();
 
@@ -120,7 +120,7 @@ public static partial class MprlElementDataConverter
                     result = steelUS as IMprlElement;
                 }
                 break;
-            case GALVENO.CountryCode.CAN:
+            case GALVENO.CountryCode.Canada:
                 {
                     var steelCAN = new MprlMaterialSteelCAN();
 
@@ -225,7 +225,7 @@ public static partial class MprlElementDataConverter
                     result = steelCHN as IMprlElement;
                 }
                 break;
-            case GALVENO.CountryCode.IS:
+            case GALVENO.CountryCode.India:
                 {
                     var steelIS = new MprlMaterialSteelIND();
 

@@ -6,7 +6,6 @@ using GALVENO;
 using GALVENO.StructModel.Libraries;
 using GALVENO.StructModel.Libraries.Material;
 using GALVENO.StructModel.CodeEditions;
-using GALVENO.StructModel.Libraries.Material.Reinforcement;
 using GALVENO.MPRL.MprlModel_v2.Material;
 using GALVENO.MPRL.MprlModel_v2.Material.AUS;
 using System;
@@ -38,12 +37,12 @@ namespace SyneLin.MprlModel.Tables
             var countryCode = (CountryCode)System.Enum.Parse(typeof(CountryCode), prop.Value as string);
             switch (countryCode)
             {
-                case CountryCode.EC_EN:
+                case CountryCode.ECEN:
                     {
                         var propCodeEdition = source.Data.FirstOrDefault(x => x.Name == nameof(MprlMaterialReinforcementECEN.CodeEdition));
 						// An absent CodeEdition is not an error: the material falls back to this
 						// edition, unlike the strength properties below, which are all required.
-						GALVENO.StructModel.CodeEditions.ConcreteCodeEdition ctype = GALVENO.StructModel.CodeEditions.ConcreteCodeEdition.PARIS_2010_E3_2010_Eurocode;
+						GALVENO.StructModel.CodeEditions.ConcreteCodeEdition ctype = GALVENO.StructModel.CodeEditions.ConcreteCodeEdition.EN_1992_1_1_2004;
                         if (propCodeEdition != null)
                         {
 							ctype = (GALVENO.StructModel.CodeEditions.ConcreteCodeEdition)System.Enum.Parse(typeof(GALVENO.StructModel.CodeEditions.ConcreteCodeEdition), propCodeEdition.Value as string);
@@ -87,7 +86,7 @@ namespace SyneLin.MprlModel.Tables
                 // The ACI branch and the US branch below read the same three names, Fy, Fu and
                 // Epssu, but build different material classes, so the country code alone decides
                 // which design code applies.
-                case CountryCode.ACI:
+                case CountryCode.American:
                     {
                         var val = new MprlMaterialReinforcementACI();
                         var propFy = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementACI.Fy));
@@ -130,7 +129,7 @@ namespace SyneLin.MprlModel.Tables
                         mat = val;
                         break;
                     }
-                case CountryCode.CH:
+                case CountryCode.SIA:
                     {
                         var val = new MprlMaterialReinforcementSIA();
 
@@ -168,7 +167,7 @@ namespace SyneLin.MprlModel.Tables
                     }
                 // The CIS code maps to the fibre-reinforced material; its strengths Ffk0 and Ffk
                 // and its ultimate strain EpsufULS are all required.
-                case CountryCode.CIS:
+                case CountryCode.GFRP:
                     {
                         var val = new MprlMaterialReinforcementGFRP();
 
@@ -187,7 +186,7 @@ namespace SyneLin.MprlModel.Tables
                         mat = val;
                         break;
                     }
-                case CountryCode.US:
+                case CountryCode.AASHTO:
                     {
                         var val = new MprlMaterialReinforcementAASHTO();
                         var propFy = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementAASHTO.Fy));
@@ -203,7 +202,7 @@ namespace SyneLin.MprlModel.Tables
                         mat = val;
                         break;
                     }
-                case CountryCode.CSA:
+                case CountryCode.Canada:
                     {
                         var val = new MprlMaterialReinforcementCAN();
 

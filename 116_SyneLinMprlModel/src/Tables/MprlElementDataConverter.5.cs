@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using SyneLin.MprlModel;
 using SyneLin.MprlModel.Material;
-using SyneLin.MprlModel.Section;
-using SyneLin.OpenModel.Converter.Convertors;
 using SyneLin.OpenModel.Model;
 using System.Linq;
 using GALVENO;
@@ -34,14 +32,8 @@ namespace SyneLin.MprlModel.Tables
                 country.Value as string);
             switch (countryCode)
             {
-                case CountryCode.EU:
-                case CountryCode.RU:
-                case CountryCode.BL:
-                case CountryCode.TR:
-                case CountryCode.UA:
-                case CountryCode.RO:
-                case CountryCode.IS:
-                case CountryCode.TH:
+                case CountryCode.ECEN:
+                case CountryCode.RUS:
                     {
                         var mat =
                            new SyneLin.MprlModel.Mat.BoltGrade.MaterialBoltGrade();
@@ -67,7 +59,7 @@ namespace SyneLin.MprlModel.Tables
 
                 // The HK variant needs the three shared bolt values plus Ps, Pbb and Pt, and all
                 // six must be present.
-                case CountryCode.HK:
+                case CountryCode.HKG:
                     {
                         var mat =
                            new SyneLin.MprlModel.Mat.BoltGrade.MaterialBoltGradeHKG();
@@ -163,10 +155,7 @@ namespace SyneLin.MprlModel.Tables
                 country.Value as string);
             switch (countryCode)
             {
-                case CountryCode.EU:
-                case CountryCode.BL:
-                case CountryCode.UA:
-                case CountryCode.TH:
+                case CountryCode.ECEN:
                     {
                         var mat =
                            new SyneLin.MprlModel.Material.HeadedStud.HeadedStudGrade();

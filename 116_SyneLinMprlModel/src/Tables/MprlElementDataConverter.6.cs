@@ -42,7 +42,7 @@ namespace SyneLin.MprlModel.Tables
             var code = (CountryCode)Enum.Parse(typeof(CountryCode), countryCode.Value as string);
             switch (code)
             {
-                case CountryCode.PrideZa_Code_CEN:
+                case CountryCode.ECEN:
                     {
                         var material = new MprlSteelStrandsECEN();
 
@@ -128,7 +128,7 @@ namespace SyneLin.MprlModel.Tables
                         prestressSteel = material as IMprlElement;
                     }
                     break;
-                case CountryCode.PrideZa_Code_SIA:
+                case CountryCode.SIA:
                     {
                         var material = new MprlSteelStrandsSIA();
 
@@ -177,7 +177,7 @@ namespace SyneLin.MprlModel.Tables
                         prestressSteel = material as IMprlElement;
                     }
                     break;
-                case CountryCode.PrideZa_Code_ACI:
+                case CountryCode.American:
                     {
                         var numberOfWires = GetData(props, "IMatPrestressSteelACI.NumberOfWires");
                         var diameter = GetData(props, "IMatPrestressSteelACI.Diameter");
@@ -241,7 +241,7 @@ namespace SyneLin.MprlModel.Tables
                         prestressSteel = material;
                     }
                     break;
-                case CountryCode.PrideZa_Code_AUS:
+                case CountryCode.AUS:
                     {
                         var material = new MprlMaterialPrestressingAUS();
 
@@ -305,7 +305,7 @@ namespace SyneLin.MprlModel.Tables
                         prestressSteel = material as IMprlElement;
                     }
                     break;
-                case CountryCode.PrideZa_Code_AASHTO:
+                case CountryCode.AASHTO:
                     {
                         var numberOfWires = GetData(props, "IMatPrestressSteelAASHTO.NumberOfWires");
                         var diameter = GetData(props, "IMatPrestressSteelAASHTO.Diameter");
@@ -367,7 +367,7 @@ namespace SyneLin.MprlModel.Tables
                         prestressSteel = material;
                     }
                     break;
-                case CountryCode.PrideZa_Code_CAN:
+                case CountryCode.Canada:
                     {
                         var numberOfWires = GetData(props, "IMatPrestressSteelCAN.NumberOfWires");
                         var diameter = GetData(props, "IMatPrestressSteelCAN.Diameter");

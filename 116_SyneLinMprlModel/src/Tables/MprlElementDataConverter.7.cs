@@ -181,7 +181,7 @@ namespace SyneLin.MprlModel.Tables
             else if (str.Equals("LatticeGirders"))
                 return GALVENO.StructModel.Libraries.Material.SIA.ReinfTypeSIA.LatticeGirders;
             else
-                return GALVENO.StructModel.Libraries.Material.SIA.ReinfTypeSIA.HotRolled;
+                return GALVENO.StructModel.Libraries.Material.SIA.ReinfTypeSIA.Bars;
         }
 
         /// <summary>
@@ -205,7 +205,7 @@ namespace SyneLin.MprlModel.Tables
             if (str.Equals("HotRolled"))
                 return GALVENO.StructModel.Libraries.Material.SIA.ReinfFabricationSIA.HotRolled;
             else
-                return GALVENO.StructModel.Libraries.Material.SIA.ReinfFabricationSIA.ColdWorking;
+                return GALVENO.StructModel.Libraries.Material.SIA.ReinfFabricationSIA.ColdWorked;
         }
 
         /// <summary>
@@ -369,7 +369,7 @@ namespace SyneLin.MprlModel.Tables
             else if (str.Equals("Ribbed"))
                 return GALVENO.StructModel.Libraries.Material.SIA.SurfaceCharacteristicTypeSIA.Ribbed;
             else
-                return GALVENO.StructModel.Libraries.Material.SIA.SurfaceCharacteristicTypeSIA.Smooth;
+                return GALVENO.StructModel.Libraries.Material.SIA.SurfaceCharacteristicTypeSIA.Plain;
         }
 
         /// <summary>
@@ -630,7 +630,7 @@ namespace SyneLin.MprlModel.Tables
             else if (str.Equals("User"))
                 return GALVENO.StructModel.Libraries.Material.SIA.RelaxationTableSIAType.User;
             else
-                return GALVENO.StructModel.Libraries.Material.SIA.RelaxationTableSIAType.Calculated;
+                return GALVENO.StructModel.Libraries.Material.SIA.RelaxationTableSIAType.Code;
         }
         #endregion
         #endregion Help methods

@@ -1,12 +1,8 @@
 using System;
 using System.Linq;
-using SyneLin.MprlModel.Model;
-using SyneLin.MprlModel.Model.Reinforcement;
 using GALVENO;
 using SyneLin.MprlModel;
-using SyneLin.MprlModel.IO;
 using SyneLin.MprlModel.Tables;
-using SyneLin.MprlModel.Model;
 
 namespace SyneLin.MprlModel.Tables
 {
@@ -30,7 +26,7 @@ namespace SyneLin.MprlModel.Tables
 			// code fails here.
 			switch ((CountryCode)Enum.Parse(typeof(CountryCode), countryCode.Value as string))
 			{
-				case CountryCode.EN:
+				case CountryCode.ECEN:
 					return MprlElementDataConverterConcreteEN.ConvertMaterialConcrete(source);
 
 				case CountryCode.SIA:
@@ -39,10 +35,10 @@ namespace SyneLin.MprlModel.Tables
 				case CountryCode.GFRP:
 					return MprlElementDataConverterConcreteGFRP.ConvertMaterialConcrete(source);
 
-				case CountryCode.ACI:
+				case CountryCode.American:
 					return MprlElementDataConverterConcreteACI.ConvertMaterialConcrete(source);
 
-				case CountryCode.CAN:
+				case CountryCode.Canada:
 					return MprlElementDataConverterConcreteCAN.ConvertMaterialConcrete(source);
 
 				case CountryCode.AUS:
@@ -54,7 +50,7 @@ namespace SyneLin.MprlModel.Tables
 				case CountryCode.CHN:
 					return MprlElementDataConverterConcreteCHN.ConvertMaterialConcrete(source);
 
-				case CountryCode.IND:
+				case CountryCode.India:
 					return MprlElementDataConverterConcreteIND.ConvertMaterialConcrete(source);
 
 				case CountryCode.HKG:

@@ -16,10 +16,9 @@ namespace SyneLin.MprlModel.Tables
 		{
 			switch (containerType)
 			{
-				case TableContainerType.BoltGrades:
-				case TableContainerType.HeadedStudGrades:
+				case TableContainerType.Material:
 					return ConvertMprlElement_Material(source);
-				case TableContainerType.FastenerArrangement:
+				case TableContainerType.Fastener:
 					// Pins and bolt assemblies share this container, and only the presence of
 					// "Pin.HasPinCap" tells them apart. A pin record without it goes to the bolt
 					// path and comes back null.
@@ -148,7 +147,7 @@ namespace SyneLin.MprlModel.Tables
 			{
 				case MaterialType.Steel:
 					return ConvertMaterialSteel(source);
-				case MaterialType.Weld:
+				case MaterialType.WeldingMaterial:
 					return ConvertMaterialWeld(source);
 				case MaterialType.Concrete:
 					return ConvertMaterialConcrete(source);

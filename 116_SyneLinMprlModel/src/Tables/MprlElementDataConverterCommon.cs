@@ -48,7 +48,7 @@ namespace SyneLin.MprlModel.Tables
 			mat.UnitMass = (double)unitMass.Value;
 		}
 
-		public static void FillCommonMprlElementProperties(SyneLin.MprlModel.IMprlElement element, MprlElementData source)
+		public static void FillCommonMprlElementProperties(this SyneLin.MprlModel.IMprlElement element, MprlElementData source)
 		{
 			element.Name = source.Name;
 			// An empty id from the source is replaced by a fresh one, so every element ends up

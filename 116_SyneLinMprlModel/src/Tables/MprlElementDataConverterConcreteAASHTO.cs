@@ -32,7 +32,7 @@ namespace SyneLin.MprlModel.Tables
 			{
 				obj.Eps_0 = (double)property.Value;
 			}
-			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.Code_AASHTO_2012, source);
+			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.AASHTO, source);
 			MprlElementDataConverterCommon.FillCommonMprlElementProperties(obj as IMprlElement, source);
 			return obj as IMprlElement;
 		}

@@ -31,7 +31,7 @@ namespace SyneLin.MprlModel.Tables
 			{
 				obj.Eps_0 = (double)property.Value;
 			}
-			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.Code_ACI_318_08, source);
+			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.American, source);
 			MprlElementDataConverterCommon.FillCommonMprlElementProperties(obj as IMprlElement, source);
 			return obj as IMprlElement;
 		}

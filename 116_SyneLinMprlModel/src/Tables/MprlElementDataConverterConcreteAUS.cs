@@ -32,7 +32,7 @@ namespace SyneLin.MprlModel.Tables
 			obj.Fcm = (double)property2.Value;
 			obj.EpsilonCp = (double)property3.Value;
 			// Common data is filled only after the required values are known to be present.
-			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.Code_AUS_3600, source);
+			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.AUS, source);
 			MprlElementDataConverterCommon.FillCommonMprlElementProperties(obj as IMprlElement, source);
 			return obj as IMprlElement;
 		}

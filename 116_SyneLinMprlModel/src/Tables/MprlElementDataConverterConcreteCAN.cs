@@ -52,7 +52,7 @@ namespace SyneLin.MprlModel.Tables
 				obj.CalculateDependentValues = (bool)property.Value;
 			}
 			// Common data is filled after the specific values, so it runs only when Fc was found.
-			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.Code_CAN_A23_3_94, source);
+			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.Canada, source);
 			MprlElementDataConverterCommon.FillCommonMprlElementProperties(obj as IMprlElement, source);
 			return obj as IMprlElement;
 		}

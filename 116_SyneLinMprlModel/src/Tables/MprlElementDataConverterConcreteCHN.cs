@@ -27,7 +27,7 @@ namespace SyneLin.MprlModel.Tables
 			// The element view is taken once and reused for filling the common element data and
 			// for the return value.
 			IMprlElement result = obj as IMprlElement;
-			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.Code_CHN_GB_50010_2010, source);
+			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.CHN, source);
 			MprlElementDataConverterCommon.FillCommonMprlElementProperties(result, source);
 			return result;
 		}

@@ -18,7 +18,7 @@ namespace SyneLin.MprlModel.Tables
 			PropertyDescriptor edition = source.Data.FirstOrDefault(x => x.Name == "MprlMaterialConcrete.CodeEdition");
 			// The edition descriptor is optional. When it is absent the data is read as the 2004
 			// edition, so lists stored without this entry keep loading through the 2004 path.
-			ConcreteCodeEdition selectedEdition = ConcreteCodeEdition.EN_2004;
+			ConcreteCodeEdition selectedEdition = ConcreteCodeEdition.EN_1992_1_1_2004;
 			if (edition != null)
 			{
 				// Enum.Parse matches names case-sensitively. A name that isn't in the enum throws,
@@ -27,11 +27,11 @@ namespace SyneLin.MprlModel.Tables
 				selectedEdition = (ConcreteCodeEdition)System.Enum.Parse(typeof(ConcreteCodeEdition), edition.Value as string);
 			}
 			IMprlElement mprl = 
-			selectedEdition == ConcreteCodeEdition.EN_2023 ? ConvertMaterialConcreteEN2023(source) : ConvertMaterialConcreteEN2004(source);
+			selectedEdition == ConcreteCodeEdition.EN_1992_1_1_2023 ? ConvertMaterialConcreteEN2023(source) : ConvertMaterialConcreteEN2004(source);
 
 			// Either converter can return null when a value is missing. The "as" cast then passes
 			// null here, and the call on mprl on the next line runs against that null result.
-			MprlElementDataConverterCommon.FillCommonMaterialProperties(mprl as IMprlMaterial, GALVENO.CountryCode.EN, source);
+			MprlElementDataConverterCommon.FillCommonMaterialProperties(mprl as IMprlMaterial, GALVENO.CountryCode.ECEN, source);
 			mprl.FillCommonMprlElementProperties(source);
 			return mprl;
 		}

@@ -93,13 +93,13 @@ namespace SyneLin.MprlModel.Tables
         {
             if (str.Equals("R"))
             {
-                return ConcCementClassGFRP.CementClassR;
+                return ConcCementClassGFRP.R;
             }
             else if (str.Equals("N"))
             {
-                return ConcCementClassGFRP.CementClassN;
+                return ConcCementClassGFRP.N;
             }
-            return ConcCementClassGFRP.CementClassS;
+            return ConcCementClassGFRP.S;
         }
 
         /// <summary>

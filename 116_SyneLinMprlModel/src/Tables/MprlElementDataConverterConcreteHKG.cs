@@ -32,7 +32,7 @@ namespace SyneLin.MprlModel.Tables
             ((IMprlMaterial)newMaterial).E = (double)e.Value!;
             newMaterial.Epscu2 = (double)epscu2.Value!;
 
-            MprlElementDataConverterCommon.FillCommonMaterialProperties(newMaterial as IMprlMaterial, CountryCode.HK, source);
+            MprlElementDataConverterCommon.FillCommonMaterialProperties(newMaterial as IMprlMaterial, CountryCode.HKG, source);
             MprlElementDataConverterCommon.FillCommonMprlElementProperties(newMaterial as IMprlElement, source);
 
             return newMaterial as IMprlElement;

@@ -36,7 +36,7 @@ namespace SyneLin.MprlModel.Tables
             newMaterial.Epscu2 = (double)epscu2.Value!;
 
             // Common fields are tagged with the IND country code.
-            MprlElementDataConverterCommon.FillCommonMaterialProperties(newMaterial as IMprlMaterial, CountryCode.IND, source);
+            MprlElementDataConverterCommon.FillCommonMaterialProperties(newMaterial as IMprlMaterial, CountryCode.India, source);
             MprlElementDataConverterCommon.FillCommonMprlElementProperties(newMaterial as IMprlElement, source);
 
             return newMaterial as IMprlElement;

@@ -72,7 +72,7 @@ namespace SyneLin.MprlModel.Tables
 
             // The country code is fixed to Switzerland for every material produced by this
             // converter.
-            MprlElementDataConverterCommon.FillCommonMaterialProperties(concrete as IMprlMaterial, GALVENO.CountryCode.CH, source);
+            MprlElementDataConverterCommon.FillCommonMaterialProperties(concrete as IMprlMaterial, GALVENO.CountryCode.SIA, source);
             MprlElementDataConverterCommon.FillCommonMprlElementProperties(concrete as IMprlElement, source);
 
             return concrete as IMprlElement;
@@ -85,11 +85,11 @@ namespace SyneLin.MprlModel.Tables
         private static ConcCementClassSIA ConvertConcCementClassSIA(string str)
         {
             if (str.Equals("R"))
-                return ConcCementClassSIA.SIATypeR;
+                return ConcCementClassSIA.R;
             if (str.Equals("N"))
-                return ConcCementClassSIA.SIATypeN;
+                return ConcCementClassSIA.N;
 
-            return ConcCementClassSIA.NotSelected;
+            return ConcCementClassSIA.S;
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace SyneLin.MprlModel.Tables
             if (str.Equals("Micaceous"))
                 return ConcAggregateTypeSIA.Micaceous;
 
-            return ConcAggregateTypeSIA.NotSelected;
+            return ConcAggregateTypeSIA.AlluvialGravel;
         }
     }
 }

@@ -54,7 +54,7 @@ namespace PrideZa.DataModel.Converters.Geometric.ConnectionDetection
                     foreach (var cm in conn.ConnectedMembers)
                     {
                         if (mainIds.Contains(cm.Member.Id)) continue;
-                        if (cm.Role == ConnectedElementRole.Bolt) continue;
+                        if (cm.Role == ConnectedElementRole.Stiffening) continue;
                         if (MemberCssSize(cm.Member) < maxSize - 1e-9) continue;
                         var away = AwayDirection(cm.Member, conn.ConnectionPoint, EndPositions);
                         if (!away.HasValue) continue;
@@ -70,7 +70,7 @@ namespace PrideZa.DataModel.Converters.Geometric.ConnectionDetection
             }
             // Bolt-role members that are not main become stiffeners. Every member left over after
             // main and stiffener is an attached member.
-            var stiffIds = conn.ConnectedMembers.Where(m => !mainIds.Contains(m.Member.Id) && m.Role == ConnectedElementRole.Bolt)
+            var stiffIds = conn.ConnectedMembers.Where(m => !mainIds.Contains(m.Member.Id) && m.Role == ConnectedElementRole.Stiffening)
                 .Select(m => m.Member.Id).ToHashSet();
             var attachIds = conn.ConnectedMembers
                 .Where(m => !mainIds.Contains(m.Member.Id) && !stiffIds.Contains(m.Member.Id))
@@ -368,8 +368,8 @@ namespace PrideZa.DataModel.Converters.Geometric.ConnectionDetection
             {
                 var b = buckets[k];
                 if (b.Item1.Any(dm => dm.IsBearing)) continue;
-                int continuousRoleCount = b.Item1.Count(dm => dm.Role == ConnectedElementRole.ContinuousBeam);
-                // At least two ContinuousBeam members are needed. With only one, there is no
+                int continuousRoleCount = b.Item1.Count(dm => dm.Role == ConnectedElementRole.Structural);
+                // At least two Structural members are needed. With only one, there is no
                 // choice to make between members.
                 if (continuousRoleCount < 2) continue;
                 if (!b.Item2.Any(c => c is Plate || c is Weld || c is FastenerGrid)) continue;
@@ -378,8 +378,8 @@ namespace PrideZa.DataModel.Converters.Geometric.ConnectionDetection
                 (double, double, double, double, double, double, double) bestKey = default;
                 for (int i = 0; i < b.Item1.Count; i++)
                 {
-                    if (b.Item1[i].Role == ConnectedElementRole.Bolt ||
-                        b.Item1[i].Role == ConnectedElementRole.ActiveMembers) continue; // member-centric only
+                    if (b.Item1[i].Role == ConnectedElementRole.Stiffening ||
+                        b.Item1[i].Role == ConnectedElementRole.Negative) continue; // member-centric only
                     double size = MemberCssSize(b.Item1[i].Member);
                     var key = MemberGeometryKey(b.Item1[i].Member, EndPositions);
                     // The largest cross-section wins. Sizes within 1e-9 are decided by the

@@ -169,7 +169,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 
 	/// <summary>
 	/// Members that MemberStubs.Find reports. They are left out of joint building and are always
-	/// classified NotConnectedFootEnd.
+	/// classified Ignored, as foot ends.
 	/// </summary>
 	private IReadOnlySet<Guid> Stubs { get; set; } = new HashSet<Guid>();
 
@@ -369,7 +369,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 			// Cut; its nearest end is owned here; a component here references it; or no other
 			// joint's components reference it. It is dropped only when it is referenced elsewhere
 			// and not here.
-			List<DetectedMember> keep = c.ConnectedMembers.Where((DetectedMember dm) => dm.IsBearing || dm.IsContinuous || dm.Role != ConnectedElementRole.Cut || TerminatesAtOwnedConnection(dm.Member, c, candidatesByMember[dm.Member.Id]) || (homesByMember.TryGetValue(dm.Member.Id, out var value3) && value3.Contains(i)) || !(homesByMember.TryGetValue(dm.Member.Id, out var value4) && value4.Any((int h) => h != i))).ToList();
+			List<DetectedMember> keep = c.ConnectedMembers.Where((DetectedMember dm) => dm.IsBearing || dm.IsContinuous || dm.Role != ConnectedElementRole.Connected || TerminatesAtOwnedConnection(dm.Member, c, candidatesByMember[dm.Member.Id]) || (homesByMember.TryGetValue(dm.Member.Id, out var value3) && value3.Contains(i)) || !(homesByMember.TryGetValue(dm.Member.Id, out var value4) && value4.Any((int h) => h != i))).ToList();
 			if (_logger != null && keep.Count != c.ConnectedMembers.Count && keep.Count > 0)
 			{
 				HashSet<Guid> keptIds = keep.Select((DetectedMember k) => k.Member.Id).ToHashSet();
@@ -632,7 +632,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 			}
 		}
 		// A node is anchoring when at least two members terminate there as Cut.
-		bool IsAnchoring(int joint) => joints[joint].DetectedMembers.Count((DetectedMember dm) => dm.Role == ConnectedElementRole.Cut && !dm.IsContinuous) >= 2;
+		bool IsAnchoring(int joint) => joints[joint].DetectedMembers.Count((DetectedMember dm) => dm.Role == ConnectedElementRole.Connected && !dm.IsContinuous) >= 2;
 		foreach (Entity fastener in allComponents)
 		{
 			if (!(fastener is FastenerGrid fastener2) || !FastenerReachesOperands(fastener2, componentById))
@@ -760,7 +760,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 				group dm by dm.Member.Id into g
 				select (g.First().Member, continuous: g.All((DetectedMember dm) => dm.IsContinuous))).ToList();
 			List<(Member, bool)> list2 = (from x in tuples
-				where ClassifyRole(x.Member, x.continuous, fusedJoint) != ConnectedElementRole.NotConnectedFootEnd
+				where ClassifyRole(x.Member, x.continuous, fusedJoint) != ConnectedElementRole.Ignored
 				select x).ToList();
 			Member bearing = SelectBearing(list2, fusedJoint, memberJoinCount, EndPositions);
 			List<DetectedMember> detectedMembers = (from x in tuples
@@ -859,7 +859,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		for (int i = 0; i < joints.Count; i++)
 		{
 			array[i] = (from m in joints[i].DetectedMembers
-				where m.Role == ConnectedElementRole.Cut
+				where m.Role == ConnectedElementRole.Connected
 				select m.Member.Id).ToHashSet();
 		}
 		UnionFind unionFind = new UnionFind(joints.Count);
@@ -940,7 +940,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		List<(Point3D Point, Member Member)> endpoints = new List<(Point3D, Member)>();
 		foreach (Member allMember in allMembers)
 		{
-			if (allMember.ConnectedMemberType == ConnectedElementRole.NotConnectedFootEnd || allMember.ConnectedMemberType == ConnectedElementRole.NotConnectedOtherTypes)
+			if (allMember.ConnectedMemberType == ConnectedElementRole.Ignored || allMember.ConnectedMemberType == ConnectedElementRole.Ignored)
 			{
 				continue;
 			}
@@ -1052,7 +1052,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 			}
 			// Foot-end members may not bear, but they are still listed as members.
 			List<(Member, bool)> candidates = (from x in list2
-				where ClassifyRole(x.Member, x.IsContinuous, joint2) != ConnectedElementRole.NotConnectedFootEnd
+				where ClassifyRole(x.Member, x.IsContinuous, joint2) != ConnectedElementRole.Ignored
 				select x).ToList();
 			Member bearing = SelectBearing(candidates, joint2, memberJoinCount, EndPositions);
 			// A member captured twice keeps its first entry.
@@ -1066,7 +1066,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 				}).ToList();
 			if (_logger != null)
 			{
-				foreach (DetectedMember item4 in list3.Where((DetectedMember dm) => dm.Role != ConnectedElementRole.Cut))
+				foreach (DetectedMember item4 in list3.Where((DetectedMember dm) => dm.Role != ConnectedElementRole.Connected))
 				{
 					_logger.JointMemberNotStructural(JointLabel(joint2.Location), item4.Member.Name, item4.Role.ToString(), item4.IsContinuous);
 				}
@@ -1099,26 +1099,26 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	}
 
 	/// <summary>
-	/// Returns NotConnectedOtherTypes as flagged. A stub is a foot end. A flagged foot end stays a
+	/// Returns Ignored for a member flagged so. A stub is a foot end (Ignored). A flagged foot end stays a
 	/// foot end only when both ends lie in the component cube. A terminating member with both ends
-	/// inside the joint cube is a foot end. Everything else is Cut.
+	/// inside the joint cube is a foot end. Everything else is Connected.
 	/// </summary>
 	private ConnectedElementRole ClassifyRole(Member member, bool isContinuous, JointData joint)
 	{
-		if (member.ConnectedMemberType == ConnectedElementRole.NotConnectedOtherTypes)
+		if (member.ConnectedMemberType == ConnectedElementRole.Ignored)
 		{
-			return ConnectedElementRole.NotConnectedOtherTypes;
+			return ConnectedElementRole.Ignored;
 		}
 		if (Stubs.Contains(member.Id))
 		{
-			return ConnectedElementRole.NotConnectedFootEnd;
+			return ConnectedElementRole.Ignored;
 		}
-		if (member.ConnectedMemberType == ConnectedElementRole.NotConnectedFootEnd)
+		if (member.ConnectedMemberType == ConnectedElementRole.Ignored)
 		{
 			(Point3D, Point3D)? tuple = TryGetEndpoints(member, EndPositions);
 			if (!tuple.HasValue || (joint.ContainsComponent(tuple.Value.Item1) && joint.ContainsComponent(tuple.Value.Item2)))
 			{
-				return ConnectedElementRole.NotConnectedFootEnd;
+				return ConnectedElementRole.Ignored;
 			}
 		}
 		if (!isContinuous)
@@ -1126,10 +1126,10 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 			(Point3D, Point3D)? tuple2 = TryGetEndpoints(member, EndPositions);
 			if (tuple2.HasValue && joint.Contains(tuple2.Value.Item1) && joint.Contains(tuple2.Value.Item2))
 			{
-				return ConnectedElementRole.NotConnectedFootEnd;
+				return ConnectedElementRole.Ignored;
 			}
 		}
-		return ConnectedElementRole.Cut;
+		return ConnectedElementRole.Connected;
 	}
 
 	/// <summary>
@@ -1653,7 +1653,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 			// Largest section first, so the decisive partner is the main framing member. The
 			// geometry key breaks ties deterministically.
 			foreach (DetectedMember item in from dm in c.ConnectedMembers
-				where !dm.IsBearing && dm.Role == ConnectedElementRole.Cut
+				where !dm.IsBearing && dm.Role == ConnectedElementRole.Connected
 				orderby MemberCssSize(dm.Member) descending, MemberGeometryKey(dm.Member, endPositions)
 				select dm)
 			{

@@ -100,8 +100,8 @@ public class CrossSectionComponentConverter : ModelItemConverter<Source.CrossSec
             Material = material,
         };
         // Rotation and user name are set after construction, outside the initializer.
-        cs.CrossSectionRotation = cssSource.CrossSectionRotation;
-        cs.UserName = cssSource.Name;
+        cs = cs with { CrossSectionRotation = cssSource.CrossSectionRotation };
+        cs = cs with { UserName = cssSource.Name };
 
         _logger.Properties(cs.Material.Id, cs.UserName ?? cssSource.Name, cs.Shape.Id);
         _logger.CssSucceeded(cs.Id);

@@ -77,8 +77,8 @@ namespace PrideZa.DataModel.Converters.Geometric.CrossSection
                         Material = cssMaterial,
                     };
 
-                    singleComponentCrossSection.CrossSectionRotation = cssSource.CrossSectionRotation;
-                    singleComponentCrossSection.UserName = cssSource.Name;
+                    singleComponentCrossSection = singleComponentCrossSection with { CrossSectionRotation = cssSource.CrossSectionRotation };
+                    singleComponentCrossSection = singleComponentCrossSection with { UserName = cssSource.Name };
                     _logger.Properties(singleComponentCrossSection.Material.Id, singleComponentCrossSection.UserName, singleComponentCrossSection.Shape.Id);
                     _logger.CssSucceeded(singleComponentCrossSection.Id);
                     return singleComponentCrossSection;
@@ -115,8 +115,8 @@ namespace PrideZa.DataModel.Converters.Geometric.CrossSection
                         Material = cssMaterial,
                     };
 
-                    singleComponentCrossSection.CrossSectionRotation = cssSource.CrossSectionRotation;
-                    singleComponentCrossSection.UserName = cssSource.Name;
+                    singleComponentCrossSection = singleComponentCrossSection with { CrossSectionRotation = cssSource.CrossSectionRotation };
+                    singleComponentCrossSection = singleComponentCrossSection with { UserName = cssSource.Name };
                     _logger.Properties(singleComponentCrossSection.Material.Id, singleComponentCrossSection.UserName, singleComponentCrossSection.Shape.Id);
                     // The library name is logged when present; otherwise the source name is logged
                     // as the one the lookup went by.
@@ -144,8 +144,8 @@ namespace PrideZa.DataModel.Converters.Geometric.CrossSection
                 Material = nativeMaterial,
             };
 
-            singleComponentCrossSectionNative.CrossSectionRotation = cssSource.CrossSectionRotation;
-            singleComponentCrossSectionNative.UserName = cssSource.Name;
+            singleComponentCrossSectionNative = singleComponentCrossSectionNative with { CrossSectionRotation = cssSource.CrossSectionRotation };
+            singleComponentCrossSectionNative = singleComponentCrossSectionNative with { UserName = cssSource.Name };
             _logger.Properties(singleComponentCrossSectionNative.Material.Id, singleComponentCrossSectionNative.UserName, singleComponentCrossSectionNative.Shape.Id);
             _logger.CssSucceeded(singleComponentCrossSectionNative.Id);
             return singleComponentCrossSectionNative;

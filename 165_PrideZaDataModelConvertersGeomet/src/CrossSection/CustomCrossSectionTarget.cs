@@ -20,7 +20,7 @@ internal static class CustomCrossSectionTarget
         double sourceRotation)
     {
         DataModelCrossSections.SingleComponentCrossSection result = target with { Material = sourceMaterial };
-        result.CrossSectionRotation = sourceRotation;
+        result = result with { CrossSectionRotation = sourceRotation };
         // Weld materials inside the copy are routed through the context too, so each one is
         // converted by its registered converter rather than shared with the target.
         return CrossSectionWeldMaterials.Map(result, material => ctx.Import<MaterialWelding>(material));

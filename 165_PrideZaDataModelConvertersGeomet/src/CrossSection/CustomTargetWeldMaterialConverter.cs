@@ -24,7 +24,7 @@ public class CustomTargetWeldMaterialConverter
         // Every entity in the aggregate gets a new Id, so the clone never collides with the
         // original it came from.
         MaterialWelding clone = (MaterialWelding)((Entity)source).DeepCloneAggregates(null, e => e with { Id = System.Guid.NewGuid() });
-        ((MaterialBase)clone).Origin = EntityOrigin.Manual;
+        clone = clone with { Origin = EntityOrigin.Manual };
         return clone;
     }
 }

@@ -131,7 +131,7 @@ public static class MemberEndBodyRestore
         {
             Name = $"{verb} {member.Name} {end}",
             ModifiedObject = member,
-            Direction = Physical.CutOrientation.Backward,
+            Direction = Physical.CutOrientation.Default,
             ExtendBeforeCut = true,
             CuttingObject = new Physical.WorkPlane
             {

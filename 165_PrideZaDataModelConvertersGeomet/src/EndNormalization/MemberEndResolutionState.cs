@@ -92,8 +92,8 @@ namespace PrideZa.DataModel.Converters.Geometric.EndNormalization
         /// Whether both ends of a member are decided or not part of this resolution.
         /// </summary>
         public bool IsMemberFinal(Guid memberId) =>
-            this.IsEndFinal(new MemberEndKey(memberId, atStart: true))
-            && this.IsEndFinal(new MemberEndKey(memberId, atStart: false));
+            this.IsEndFinal(new MemberEndKey(memberId, AtStart: true))
+            && this.IsEndFinal(new MemberEndKey(memberId, AtStart: false));
 
         /// <summary>
         /// Decides an end: fixes both its position and that it is no longer forming.
@@ -162,8 +162,8 @@ namespace PrideZa.DataModel.Converters.Geometric.EndNormalization
 
             // Uses the member's already decided end positions where known, so coverage follows
             // ends moved earlier in the pass.
-            Point3 start = this.CurrentOrModelled(new MemberEndKey(member.Id, atStart: true), axis.StartPoint);
-            Point3 end = this.CurrentOrModelled(new MemberEndKey(member.Id, atStart: false), axis.EndPoint);
+            Point3 start = this.CurrentOrModelled(new MemberEndKey(member.Id, AtStart: true), axis.StartPoint);
+            Point3 end = this.CurrentOrModelled(new MemberEndKey(member.Id, AtStart: false), axis.EndPoint);
             LineProjectionResult? projection = LineProjection.ProjectOntoLine(candidate.Meeting.Point, start, end);
             // A null projection counts as not covered, for example when start and end coincide.
             if (projection is not { } where)

@@ -87,7 +87,7 @@ namespace PrideZa.DataModel.Converters.Geometric.EndNormalization
         }
 
         private static bool TouchesAtAnAngle(Member member, bool atStart, IReadOnlyCollection<Member> framing) =>
-            MemberEndCandidates.Collect(member, atStart, framing).Count > 0;
+            MemberEndCandidates.Collect(member, atStart, framing, MemberStubs.SpliceGap).Count > 0;
 
         private static bool HasCollinearContinuation(Member member, Point3 root, Point3 tip, IReadOnlyCollection<Member> framing)
         {

@@ -1,5 +1,5 @@
 using PrideZa.DataModel.CrossSections.Services;
-using CrossSections = PrideZa.DataModel.Source.CrossSections;
+using SourceCrossSections = PrideZa.DataModel.Source.CrossSections;
 using Physical = PrideZa.DataModel.Source.Physical.Entities;
 
 namespace PrideZa.DataModel.Converters.Geometric.EndNormalization
@@ -36,14 +36,14 @@ namespace PrideZa.DataModel.Converters.Geometric.EndNormalization
         /// The cross-section's envelope in its own plane, for coverage checked against the swept
         /// volume of another member.
         /// </summary>
-        public static bool TryGetEnvelope(CrossSections.CrossSection crossSection, out SectionEnvelope envelope) =>
+        public static bool TryGetEnvelope(SourceCrossSections.CrossSection crossSection, out SectionEnvelope envelope) =>
             MemberVolumeGeometry.TryGetEnvelope(MemberSweptVolume.ShapeOf(crossSection), out envelope);
 
         /// <summary>
         /// Any cross-section that is not single-material, or whose shape is not a plain Shape,
         /// gives null, and building then reports no volume.
         /// </summary>
-        private static PrideZa.DataModel.CrossSections.Shapes.Shape? ShapeOf(CrossSections.CrossSection crossSection) =>
-            crossSection is CrossSections.SingleMaterialCrossSection sm ? sm.Shape as PrideZa.DataModel.CrossSections.Shapes.Shape : null;
+        private static PrideZa.DataModel.CrossSections.Shapes.Shape? ShapeOf(SourceCrossSections.CrossSection crossSection) =>
+            crossSection is SourceCrossSections.SingleMaterialCrossSection sm ? sm.Shape as PrideZa.DataModel.CrossSections.Shapes.Shape : null;
     }
 }

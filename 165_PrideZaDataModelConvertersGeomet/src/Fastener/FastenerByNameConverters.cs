@@ -32,7 +32,7 @@ public static class FastenerByNameConverters
 			Name = n,
 			OriginalId = 0
 		}, mprlManager);
-		yield return new BoltAssemblyByNameConverter<BoltAssemblyAUSByName>(CountryCode.Australia, (string n) => new BoltGradeAUSMaterialByName
+		yield return new BoltAssemblyByNameConverter<BoltAssemblyAUSByName>(CountryCode.AUS, (string n) => new BoltGradeAUSMaterialByName
 		{
 			Name = n,
 			OriginalId = 0
@@ -85,12 +85,12 @@ public static class FastenerByNameConverters
 			Name = n,
 			OriginalId = 0
 		}, mprlManager);
-		yield return new AnchorAssemblyByNameConverter<ThreadedRodAUSByName>(CountryCode.Australia, (string n) => new BoltGradeAUSMaterialByName
+		yield return new AnchorAssemblyByNameConverter<ThreadedRodAUSByName>(CountryCode.AUS, (string n) => new BoltGradeAUSMaterialByName
 		{
 			Name = n,
 			OriginalId = 0
 		}, mprlManager);
-		yield return new AnchorAssemblyByNameConverter<WasherPlateAUSByName>(CountryCode.Australia, (string n) => new BoltGradeAUSMaterialByName
+		yield return new AnchorAssemblyByNameConverter<WasherPlateAUSByName>(CountryCode.AUS, (string n) => new BoltGradeAUSMaterialByName
 		{
 			Name = n,
 			OriginalId = 0
@@ -148,7 +148,7 @@ public static class FastenerByNameConverters
 		// Pin converters take no grade factory, unlike the bolt and anchor converters above.
 		yield return new PinByNameConverter<PinENByName>(CountryCode.ECEN, mprlManager);
 		yield return new PinByNameConverter<PinUSAByName>(CountryCode.American, mprlManager);
-		yield return new PinByNameConverter<PinAUSByName>(CountryCode.Australia, mprlManager);
+		yield return new PinByNameConverter<PinAUSByName>(CountryCode.AUS, mprlManager);
 		yield return new PinByNameConverter<PinCANByName>(CountryCode.Canada, mprlManager);
 		yield return new PinByNameConverter<PinCHNByName>(CountryCode.CHN, mprlManager);
 		yield return new PinByNameConverter<PinHKGByName>(CountryCode.HKG, mprlManager);

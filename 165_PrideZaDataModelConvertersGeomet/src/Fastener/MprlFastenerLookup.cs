@@ -47,7 +47,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Fastener
         {   
             var filter = new MprlFilter
             {
-                ContainerType = TableContainerType.GeometryPropertiesOfFastener,
+                ContainerType = TableContainerType.Fastener,
                 FastenerTypeFilter = fastenerType,
                 CountryCodeFilter = countryCode
             };

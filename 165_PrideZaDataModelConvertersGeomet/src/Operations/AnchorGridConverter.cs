@@ -171,7 +171,7 @@ public class AnchorGridConverter : ModelItemConverter<AnchorGrid, Entity, Anchor
             BottomLayers    = emptyLayers,
             LeftLayers      = singleLayer,
             RightLayers     = emptyLayers,
-            RowsGridLayout  = GridLayout.FirstLine
+            RowsGridLayout  = GridLayout.Regular
         };
 
 
@@ -199,16 +199,16 @@ public class AnchorGridConverter : ModelItemConverter<AnchorGrid, Entity, Anchor
 
         // Determine which side of the base plate the foundation block should be placed on:
         // anchor Z-axis and plate Z-axis pointing the same way (dot > 0) → positive side.
-        var plateSidePosition = PlateSide.Positive;
-        // Only the first connected Plate decides the side; with no plate the side stays Positive.
+        var plateSidePosition = PlateSide.UpperSide;
+        // Only the first connected Plate decides the side; with no plate the side stays the upper one.
         Plate? basePlate = sourceAnchorGrid.ConnectedParts.OfType<Plate>().FirstOrDefault();
         if (basePlate != null)
         {
             var boltZ  = sourceAnchorGrid.LCS.ZAxis;
             var plateZ = basePlate.LCS.ZAxis;
             double dot = boltZ.X * plateZ.X + boltZ.Y * plateZ.Y + boltZ.Z * plateZ.Z;
-            // Perpendicular axes (dot exactly 0) fall to the Negative side.
-            plateSidePosition = dot > 0 ? PlateSide.Positive : PlateSide.Negative;
+            // Perpendicular axes (dot exactly 0) fall to the lower side.
+            plateSidePosition = dot > 0 ? PlateSide.UpperSide : PlateSide.LowerSide;
         }
 
         // The block is twice the anchor length deep; a zero length falls back to 0.1 mm.
@@ -280,7 +280,7 @@ public class AnchorGridConverter : ModelItemConverter<AnchorGrid, Entity, Anchor
             FoundationBlock = foundationBlock,
             PlateSide     = plateSidePosition,
             ConcreteBlock = null,
-            DefinedBy     = DefinedBy.NotDefined,
+            DefinedBy     = DefinedBy.CoordinateSystem,
             CoordinateSystem = anchorGridLcs
         };
 
@@ -289,12 +289,12 @@ public class AnchorGridConverter : ModelItemConverter<AnchorGrid, Entity, Anchor
     }
 
     /// <summary>
-    /// Every shape other than Dogbone becomes a plain rebar.
+    /// Every shape other than the U shape becomes an L shape.
     /// </summary>
     private static ReinforcementAnchorShape ConvertReinforcementShape(CastInPlaceAnchorShape shape) => shape switch
     {
-        CastInPlaceAnchorShape.Dogbone => ReinforcementAnchorShape.Dogbone,
-        _                              => ReinforcementAnchorShape.Rebar
+        CastInPlaceAnchorShape.UShape => ReinforcementAnchorShape.UShape,
+        _                             => ReinforcementAnchorShape.LShape
     };
 
     /// <summary>

@@ -106,12 +106,12 @@ public class BoltGridConverter(IBoltGridConverterLogger logger, BoltShearTypeCon
                     BottomLayers = new GridPositions { Values = ImmutableList<ImmutableList<RepeatedValue>>.Empty },
                     LeftLayers = new GridPositions { Values = ImmutableList<ImmutableList<RepeatedValue>>.Empty },
                     RightLayers = new GridPositions { Values = ImmutableList<ImmutableList<RepeatedValue>>.Empty },
-                    RowsGridLayout = GridLayout.SameAsPositions
+                    RowsGridLayout = GridLayout.Regular
                 },
                 ShearForceTransfer = _boltShearTypeConverter.Convert(boltGrid.BoltInteraction),
                 SlottedHoles = null
             },
-            DefinedBy = DefinedBy.ByUser, // Default
+            DefinedBy = DefinedBy.CoordinateSystem,
             CoordinateSystem = boltGrid.LCS with
             {
                 Origin = new Point3D(

@@ -64,7 +64,7 @@ public class CutByMemberConverter(
                 ModifiedObject = plateMember,
                 CutBy = cutByTarget,
                 CuttingMethod = _cutMethodConverter.Convert(cutByMember.Method),
-                RemainingPart = Connection.Geometry.PlateSide.Cut,
+                RemainingPart = Connection.Geometry.PlateSide.Default,
                 Offset = cutByMember.Offset,
                 Weld = weld
             };

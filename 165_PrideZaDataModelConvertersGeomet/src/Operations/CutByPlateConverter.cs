@@ -75,7 +75,7 @@ public class CutByPlateConverter(
                 ModifiedObject = modifiedPlate,
                 CutBy = cutByTarget,
                 CuttingMethod = cuttingMethod,
-                RemainingPart = Connection.Geometry.PlateSide.Cut,
+                RemainingPart = Connection.Geometry.PlateSide.Default,
                 Offset = cutByPlate.Offset,
                 Weld = weld
             };
@@ -97,7 +97,7 @@ public class CutByPlateConverter(
             CutBy = cutByTarget,
             CuttingMethod = cuttingMethod,
             ExtendMember = cutByPlate.ExtendBeforeCut,
-            CuttingPlane = Connection.Operations.CuttingPlane.CuttingObjectFace,
+            CuttingPlane = Connection.Operations.CuttingPlane.Closer,
             Direction = cuttingDirection,
             Offset = cutByPlate.Offset,
             WebsWeld = weld,

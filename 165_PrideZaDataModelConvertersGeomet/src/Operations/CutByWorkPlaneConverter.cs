@@ -55,7 +55,7 @@ public class CutByWorkPlaneConverter(
             }
         }
 
-        // A work-plane cut has no source method or welds: the method is fixed to WaterJet and both
+        // A work-plane cut has no source method or welds: the method is fixed to Surface and both
         // welds are no-weld.
         var cutOperation = new CutOperation
         {
@@ -63,9 +63,9 @@ public class CutByWorkPlaneConverter(
             IsActive = true,
             Member = modifiedMember,
             CutBy = new Connection.Targets.WorkPlaneTarget { Operation = workPlaneOperation },
-            CuttingMethod = Connection.Operations.CuttingMethod.WaterJet,
+            CuttingMethod = Connection.Operations.CuttingMethod.Surface,
             ExtendMember = cutByWorkPlane.ExtendBeforeCut,
-            CuttingPlane = Connection.Operations.CuttingPlane.CuttingObjectFace,
+            CuttingPlane = Connection.Operations.CuttingPlane.Closer,
             Direction = _cutOrientationConverter.Convert(cutByWorkPlane.Direction),
             Offset = cutByWorkPlane.Offset,
             WebsWeld = OperationConverterHelpers.CreateNoWeld(),

@@ -45,13 +45,13 @@ public class FoundationBlockConverter : ModelItemConverter<SolidBlock, DataModel
             var foundationBlock = new FoundationBlock
             {
                 ConcreteMaterial = ctx.Import<MaterialConcrete>(sourceSolidBlockParametric.Material),
-                ContactType = BasePlateContactType.Grout,
+                ContactType = BasePlateContactType.Mortar,
                 MortarThickness = 0,
                 Height = sourceSolidBlockParametric.Depth,
                 Offset = SideOffsets.Symmetric(
                     ReachPastPlate(sourceSolidBlockParametric.Height, plateExtent.Height),
                     ReachPastPlate(sourceSolidBlockParametric.Width, plateExtent.Width)),
-                ShearForceTransfer = ShearForceTransferMethod.ShearLugs
+                ShearForceTransfer = ShearForceTransferMethod.ShearLug
             };
 
             _logger.FoundationBlockSized(

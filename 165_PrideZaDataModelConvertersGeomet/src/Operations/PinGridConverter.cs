@@ -14,6 +14,7 @@ using PrideZa.DataModel.Converters.Geometric.Operations.Common;
 using PrideZa.DataModel.Source.Physical.Entities;
 using PinGrid = PrideZa.DataModel.Source.Physical.Entities.PinGrid;
 using ConnectionPinGrid = PrideZa.DataModel.Connection.Grids.PinGrid;
+using Pin = PrideZa.DataModel.Connection.Fasteners.Pin;
 
 namespace PrideZa.DataModel.Converters.Geometric.Operations;
 
@@ -65,10 +66,17 @@ public class PinGridConverter
 			}).ToImmutableList();
 		}
 
+		var memberGeometricEntities = (additionalData as ConnectionScopedContext)?.MemberGeometricEntities;
+		EntityList<TargetBase> connectedItems = OperationConverterHelpers.ConvertConnectedPartsToTargets(
+			ctx,
+			pinGroup.ConnectedParts,
+			memberGeometricEntities);
+
 		var pinGrid = new PinGridOperation
 		{
 			Name = pinGroup.Name,
 			IsActive = true,
+			ConnectedItems = connectedItems,
 			PinGrid = new ConnectionPinGrid
 			{
 				Pin = pin,
@@ -79,19 +87,14 @@ public class PinGridConverter
 					BottomLayers = new GridPositions { Values = ImmutableList<ImmutableList<RepeatedValue>>.Empty },
 					LeftLayers = new GridPositions { Values = ImmutableList<ImmutableList<RepeatedValue>>.Empty },
 					RightLayers = new GridPositions { Values = ImmutableList<ImmutableList<RepeatedValue>>.Empty },
-					RowsGridLayout = GridLayout.ByChainStart,
+					RowsGridLayout = GridLayout.Regular,
 				},
 				IsExploded = userPositions != null,
 				UserPositions = userPositions,
 			},
-			DefinedBy = DefinedBy.FineTune
+			DefinedBy = DefinedBy.CoordinateSystem
 		};
 
-		var memberGeometricEntities = (additionalData as ConnectionScopedContext)?.MemberGeometricEntities;
-		EntityList<TargetBase> connectedItems = OperationConverterHelpers.ConvertConnectedPartsToTargets(
-			ctx,
-			pinGroup.ConnectedParts,
-			memberGeometricEntities);
 
 		// User positions above are computed against the unshifted origin, so they stay valid after
 		// this shift because both are relative to the grid's own origin.
@@ -110,8 +113,8 @@ public class PinGridConverter
 		}
 
 		_logger.PinGridSucceeded(pinGrid.Id, source);
-		// Connected items and the shifted coordinate system are applied with a copy so the logged
+		// The shifted coordinate system is applied with a copy so the logged
 		// Id and returned operation stay the same entity.
-		return pinGrid with { ConnectedItems = connectedItems, CoordinateSystem = lcs };
+		return pinGrid with { CoordinateSystem = lcs };
 	}
 }

@@ -4,6 +4,7 @@ using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Connection.Positioning;
 using PrideZa.DataModel.Converters.Geometric.Diagnostics.Operation;
 using PrideZa.DataModel.Converters.Geometric.Operations.Common;
+using PrideZa.DataModel.Converters.Geometric.Helpers;
 using PrideZa.DataModel.Materials.Steel;
 using PrideZa.DataModel.Source.Physical.Entities;
 using PlateConnectedElementRole = PrideZa.DataModel.Source.Physical.Entities.ConnectedElementRole;
@@ -61,7 +62,7 @@ public class PlateConverter : ModelItemConverter<Plate, DataModel.Entity, DataMo
 
         // Dummy plates become negative volumes: they take no plate type and no weld, unlike
         // stiffening plates below.
-        if (sourcePlate.ConnectedPlateType == PlateConnectedElementRole.DummyConnectedElement)
+        if (sourcePlate.ConnectedPlateType == PlateConnectedElementRole.Negative)
         {
             var plateOperation = new NegativeVolumePlateOperation
             {
@@ -72,7 +73,7 @@ public class PlateConverter : ModelItemConverter<Plate, DataModel.Entity, DataMo
                     Thickness = sourcePlate.Thickness,
                     Material = ctx.Import<MaterialSteel>(sourcePlate.Material),
                 },
-                Shape = PlateShape.CustomPolygon,
+                Shape = PlateShape.Polygon,
                 PolygonData = GeometryStringConverter.Region2DToString(sourcePlate.Geometry),
                 Positioning = new CoordinateSystemPositioning { CoordinateSystem = lcs }
             };
@@ -91,8 +92,14 @@ public class PlateConverter : ModelItemConverter<Plate, DataModel.Entity, DataMo
                 Material = ctx.Import<MaterialSteel>(sourcePlate.Material),
             },
             PlateType = _connectedElementRoleConverter.Convert(sourcePlate.ConnectedPlateType),
-            Shape = PlateShape.CustomPolygon,
+            Shape = PlateShape.Polygon,
             PolygonData = GeometryStringConverter.Region2DToString(sourcePlate.Geometry),
+            // The polygon gives the outline; the parametric sizes are not used.
+            Width = 0,
+            Height = 0,
+            Width2 = 0,
+            Height2 = 0,
+            Radius = 0,
             Positioning = new CoordinateSystemPositioning { CoordinateSystem = lcs },
             Weld = OperationConverterHelpers.CreateNoWeld()
         };

@@ -111,7 +111,7 @@ public static class WeldOperationFactory
 			bool coplanar = edgePart is Plate candidateEdgePlate && OperationConverterHelpers.ArePlatesCoplanar(candidateEdgePlate, surfacePlate);
 			// One-sided only when both plates classify as Edge and lie in one plane; any other
 			// combination, including a non-plate edge operand, falls back to two-sided.
-			placement = surfaceRole == WeldPlateRole.Edge && edgeOperandRole == WeldPlateRole.Edge && coplanar ? WeldPlacement.FilletOneSide : WeldPlacement.FilletTwoSides;
+			placement = surfaceRole == WeldPlateRole.Edge && edgeOperandRole == WeldPlateRole.Edge && coplanar ? WeldPlacement.EdgeToEdge : WeldPlacement.EdgeToSurface;
 			surfaceReason = $"surface plate role={surfaceRole} edgeOperandRole={edgeOperandRole?.ToString() ?? "NotPlate"} coplanar={coplanar}";
 		}
 		else if (surfacePart is Member surfaceMember)
@@ -122,7 +122,7 @@ public static class WeldOperationFactory
 			if (surfaceEntity is not (ConnectedMember or Connection.Operations.StiffeningMemberOperation))
 			{
 				// Not a connected/stiffening member: no plate target.
-				placement = WeldPlacement.FilletTwoSides;
+				placement = WeldPlacement.EdgeToSurface;
 				surfaceReason = $"surface member resolved to {surfaceEntity?.GetType().Name ?? "nothing"}, which carries no plate target";
 			}
 			else
@@ -131,7 +131,7 @@ public static class WeldOperationFactory
 				int plateIndex = OperationConverterHelpers.ComputeWeldMemberPlateIndex(surfaceMember, weld, geometryFactory, surfaceEntity is Connection.Operations.StiffeningMemberOperation);
 				if (plateIndex < 0)
 				{
-					placement = WeldPlacement.FilletTwoSides;
+					placement = WeldPlacement.EdgeToSurface;
 					surfaceReason = "surface member has no classifiable plate";
 				}
 				else
@@ -143,7 +143,7 @@ public static class WeldOperationFactory
 					// For end contact, one-sided needs the edge operand to be a plate lying across
 					// the member axis; a non-plate edge operand never caps the section.
 					bool capsSection = !memberEndContact || edgePart is Plate contactPlate && OperationConverterHelpers.IsPlateAcrossMemberAxis(contactPlate, surfaceMember);
-					placement = contactResult.Contact == WeldMemberContact.Edge && capsSection ? WeldPlacement.FilletOneSide : WeldPlacement.FilletTwoSides;
+					placement = contactResult.Contact == WeldMemberContact.Edge && capsSection ? WeldPlacement.EdgeToEdge : WeldPlacement.EdgeToSurface;
 					surfaceReason = $"surface member plate {plateIndex} contact={contactResult.Contact} capsSection={(memberEndContact ? capsSection.ToString() : "n/a")}";
 					memberDetail = contactResult.ToString();
 				}
@@ -153,7 +153,7 @@ public static class WeldOperationFactory
 		{
 			// Any surface that is neither a plate nor a member, or a missing one, defaults to
 			// two-sided.
-			placement = WeldPlacement.FilletTwoSides;
+			placement = WeldPlacement.EdgeToSurface;
 			surfaceReason = surfacePart is null ? "no surface operand" : $"surface operand is {surfacePart.GetType().Name}";
 		}
 		logger.WeldPlacementResolved(connectionName, weld.Name, placement.ToString(), surfaceReason, memberDetail);
@@ -183,7 +183,7 @@ public static class WeldOperationFactory
 			MemberOrPlate = operands.MemberOrPlate,
 			FirstPlateEdgeIndex = new[] { 1 },
 			SecondPlate = operands.SecondPlate,
-			SecondPlateEdgeIndex = operands.Placement == WeldPlacement.FilletOneSide ? 1 : 0,
+			SecondPlateEdgeIndex = operands.Placement == WeldPlacement.EdgeToEdge ? 1 : 0,
 			Weld = weldData,
 		};
 	}
@@ -397,7 +397,7 @@ public static class WeldOperationFactory
 	/// stiffening member operation through <c>memberGeometricEntities</c>.
 	/// </summary>
 	private static bool IsPartOfConnection(Member member, IReadOnlyDictionary<Guid, Entity>? memberGeometricEntities)
-		=> member.ConnectedMemberType == ConnectedElementRole.ConnectedMember
+		=> member.ConnectedMemberType == ConnectedElementRole.Connected
 		   || ResolveMember(member, memberGeometricEntities) is Connection.Operations.StiffeningMemberOperation;
 
 	/// <summary>

@@ -61,11 +61,20 @@ namespace PrideZa.DataModel.Converters.Geometric.Operations
 			{
 				Name = name,
 				IsActive = true,
-				Method = WorkPlaneMethod.Position,
+				Method = WorkPlaneMethod.ByNormalVector,
 				NormalVector = sourceWorkPlane.NormalVector,
 				OffsetX = 0,
 				Origin = point,
-				NearIntersection = false
+				NearIntersection = false,
+				// A plane given by point and normal relates to the joint, not to a member or plate.
+				RelatedTo = WorkPlaneRelatedTo.Joint,
+				Member = null,
+				Plate = null,
+				RelatedMember = null,
+				RotationX = 0,
+				RotationY = 0,
+				RotationZ = 0,
+				IsFatigue = false
 			};
 
 			_logger.WorkPlaneSucceeded(output.Id, logId);

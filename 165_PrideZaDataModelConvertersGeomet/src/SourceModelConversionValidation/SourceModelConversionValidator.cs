@@ -60,7 +60,7 @@ using CrossSection = PrideZa.DataModel.Source.CrossSections.CrossSection;
 
       MprlFilter mprlFilter = new MprlFilter
       {
-        ContainerType = TableContainerType.MaterialSteelTable,
+        ContainerType = TableContainerType.Material,
         MaterialFilter = MaterialType.Steel,
         CountryCodeFilter = countryCode
       };
@@ -93,7 +93,7 @@ using CrossSection = PrideZa.DataModel.Source.CrossSections.CrossSection;
       // steel, and only the material filter tells them apart.
       MprlFilter mprlFilter = new MprlFilter
       {
-        ContainerType = TableContainerType.MaterialSteelTable,
+        ContainerType = TableContainerType.Material,
         MaterialFilter = MaterialType.Concrete,
         CountryCodeFilter = countryCode
       };
@@ -119,8 +119,8 @@ using CrossSection = PrideZa.DataModel.Source.CrossSections.CrossSection;
 
       MprlFilter mprlFilter = new MprlFilter
       {
-        ContainerType = TableContainerType.MaterialSteelTable,
-        MaterialFilter = MaterialType.Bolts,
+        ContainerType = TableContainerType.Material,
+        MaterialFilter = MaterialType.BoltGrade,
         CountryCodeFilter = countryCode
       };
 
@@ -145,8 +145,8 @@ using CrossSection = PrideZa.DataModel.Source.CrossSections.CrossSection;
 
       MprlFilter mprlFilter = new MprlFilter
       {
-        ContainerType = TableContainerType.MaterialSteelTable,
-        MaterialFilter = MaterialType.Welding,
+        ContainerType = TableContainerType.Material,
+        MaterialFilter = MaterialType.WeldingMaterial,
         CountryCodeFilter = countryCode
       };
 
@@ -171,7 +171,7 @@ using CrossSection = PrideZa.DataModel.Source.CrossSections.CrossSection;
 
       MprlFilter mprlFilter = new MprlFilter
       {
-        ContainerType = TableContainerType.MaterialSteelTable,
+        ContainerType = TableContainerType.Material,
         MaterialFilter = MaterialType.Reinforcement,
         CountryCodeFilter = countryCode
       };
@@ -199,11 +199,9 @@ using CrossSection = PrideZa.DataModel.Source.CrossSections.CrossSection;
       // will not match.
       MprlFilter mprlFilter = new MprlFilter
       {
-        ContainerType = TableContainerType.CSSTable,
+        ContainerType = TableContainerType.CrossSection,
         CountryCodeFilter = countryCode,
-        CrossSectionTypeFilter = CssType.Hss | CssType.Ipe | CssType.L | CssType.Peak |
-                                 CssType.Pfc | CssType.Pipe | CssType.Rall | CssType.Tapered |
-                                 CssType.Tcs
+        CrossSectionTypeFilter = CssType.All
       };
 
       List<CrossSectionMapping> results = new List<CrossSectionMapping>();
@@ -263,10 +261,10 @@ using CrossSection = PrideZa.DataModel.Source.CrossSections.CrossSection;
       if (_customConversion.TryGet(sourceCss, out object customTarget) && customTarget is DataModel.CrossSections.CrossSection cs)
       {
         _logger.CustomConversionApplied(sourceCss.Name, cs.GetType().FullName ?? cs.GetType().Name);
-        return new CrossSectionMapping(sourceCss, definedByShape: false, cs, null, null, null);
+        return new CrossSectionMapping(sourceCss, DefinedByShape: false, cs, null, null, null);
       }
 
-      return new CrossSectionMapping(sourceCss, definedByShape: true, null, null, null, null);
+      return new CrossSectionMapping(sourceCss, DefinedByShape: true, null, null, null, null);
     }
 
     private CrossSectionMapping BuildLookupMapping(CrossSection sourceCss, string? lookupName, MprlFilter mprlFilter, bool definedByShape)
@@ -289,7 +287,7 @@ using CrossSection = PrideZa.DataModel.Source.CrossSections.CrossSection;
       // Bolt assemblies are searched in the anchor table, limited to the bolt fastener type.
       MprlFilter mprlFilter = new MprlFilter
       {
-        ContainerType = TableContainerType.AnchorTable,
+        ContainerType = TableContainerType.Fastener,
         FastenerTypeFilter = FastenerType.Bolt,
         CountryCodeFilter = countryCode
       };

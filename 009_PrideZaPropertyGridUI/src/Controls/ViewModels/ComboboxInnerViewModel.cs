@@ -10,6 +10,8 @@ using System.Linq;
 
 namespace PrideZa.PropertyGrid.UI.Controls.ViewModels
 {
+    // The namespace PrideZa.PropertyGrid.UI.Resources would hide the resource class.
+    using Resources = PrideZa.PropertyGrid.Properties.Resources;
     /// <summary>
     /// Distiction for association of ViewModel with a controle via DataTemplate.
     /// </summary>

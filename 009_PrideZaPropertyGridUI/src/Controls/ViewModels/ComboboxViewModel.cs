@@ -8,6 +8,13 @@ public class ComboboxViewModel<TValueType, TDisplayValue> : StandardPropertyPres
 {
 	public ComboboxInnerViewModel<TValueType, TDisplayValue> InnerControl { get; }
 
+	public ComboboxViewModel()
+	{
+		InnerControl = new ComboboxInnerViewModel<TValueType, TDisplayValue>();
+		InnerControl.ValueSet += (value, forceAnnounce, updateValue) => SetValue(value, forceAnnounce, updateValue);
+		InnerControl.PropertyValidated += ValidationChanged;
+	}
+
 	protected override void OnStateChanged(PropertyPresenterState<ComboboxPropertyValue<TValueType, TDisplayValue>> state)
 	{
 		// The inner control is updated only when the base handling accepts the new state.

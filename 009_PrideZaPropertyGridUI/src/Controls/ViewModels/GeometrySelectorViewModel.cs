@@ -6,6 +6,9 @@ using PrideZa.PropertyGrid.Toolkit.Mvvm;
 
 namespace PrideZa.PropertyGrid.UI.Controls.ViewModels;
 
+// The namespace PrideZa.PropertyGrid.UI.Resources would hide the resource class.
+using Resources = PrideZa.PropertyGrid.Properties.Resources;
+
 public class GeometrySelectorViewModel : PropertyPresenterViewModel<string>
 {
 	private string _displayName;

@@ -7,6 +7,9 @@ using PrideZa.PropertyGrid.Properties;
 
 namespace PrideZa.PropertyGrid.UI.Controls.ViewModels;
 
+// The namespace PrideZa.PropertyGrid.UI.Resources would hide the resource class.
+using Resources = PrideZa.PropertyGrid.Properties.Resources;
+
 public class NullableNumberControlInnerViewModel<T> : NumberControlInnerViewModelWSteps<T?, T> where T : struct
 {
 	public NullableNumberControlInnerViewModel(IPGNumberStepsProvider<T> numberStepsService, T? customMin = null, T? customMax = null)

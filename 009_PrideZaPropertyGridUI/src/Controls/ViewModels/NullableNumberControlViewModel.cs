@@ -8,6 +8,13 @@ public class NullableNumberControlViewModel<T> : StandardPropertyPresenterViewMo
 {
 	public NullableNumberControlInnerViewModel<T> InnerControl { get; }
 
+	public NullableNumberControlViewModel(PrideZa.PropertyGrid.Common.IPGNumberStepsProvider<T> numberStepsService, T? customMin, T? customMax, bool showSpinner)
+	{
+		InnerControl = new NullableNumberControlInnerViewModel<T>(numberStepsService, customMin, customMax) { ShowUpDownButtons = showSpinner };
+		InnerControl.ValueSet += (value, forceAnnounce, updateValue) => SetValue(value, forceAnnounce, updateValue);
+		InnerControl.PropertyValidated += ValidationChanged;
+	}
+
 	protected override void OnStateChanged(PropertyPresenterState<T?> state)
 	{
 		if (!OnStateChangedInternal(state))

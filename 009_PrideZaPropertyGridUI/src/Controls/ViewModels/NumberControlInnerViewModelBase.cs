@@ -13,6 +13,9 @@ using LanguageExt;
 
 namespace PrideZa.PropertyGrid.UI.Controls.ViewModels;
 
+// The namespace PrideZa.PropertyGrid.UI.Resources would hide the resource class.
+using Resources = PrideZa.PropertyGrid.Properties.Resources;
+
 public abstract partial class NumberControlInnerViewModelBase<T, T2> : InnerPGControlViewModelBase<T>
 {
 	protected bool _isMixedValues;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using PrideZa.PropertyGrid.Common;
-using PrideZa.PropertyGrid.Convenience;
 using PrideZa.PropertyGrid.Presentation.Properties;
 using PrideZa.PropertyGrid.Toolkit.Mvvm;
 using PrideZa.PropertyGrid.Types;
@@ -15,6 +14,13 @@ namespace PrideZa.PropertyGrid.UI.Controls.ViewModels
 		/// Receives every state change after this view model has handled it.
 		/// </summary>
 		public NumberControlInnerViewModelWSteps<T> InnerControl { get; }
+
+		public NumberControlViewModel(PrideZa.PropertyGrid.Common.IPGNumberStepsProvider<T> numberStepsService, T? customMin, T? customMax, bool showSpinner)
+		{
+			InnerControl = new NumberControlInnerViewModelWSteps<T>(numberStepsService, customMin, customMax) { ShowUpDownButtons = showSpinner };
+			InnerControl.ValueSet += (value, forceAnnounce, updateValue) => SetValue(value, forceAnnounce, updateValue);
+			InnerControl.PropertyValidated += ValidationChanged;
+		}
 
 		protected override void OnStateChanged(PropertyPresenterState<T> state)
 		{

@@ -38,6 +38,9 @@ internal class PropertyStore<T> : RelayStore<State, PropertyPresenterState<T>>, 
 			case PropertyValueChangedAction<T> changed:
 				_grid.Store.Dispatch(new Core.PropertyValueChangedAction(_property, changed.Value));
 				break;
+			case PropertyValuesChangedAction<T> changed:
+				_grid.Store.Dispatch(new Core.PropertyValuesChangedAction(_property, changed.Values.Cast<object?>().ToArray()));
+				break;
 			case PrideZa.PropertyGrid.Presentation.Properties.PropertyValidatedAction validated:
 				_grid.Store.Dispatch(new Core.PropertyValidatedAction(_property, validated.Validation));
 				break;
@@ -47,6 +50,8 @@ internal class PropertyStore<T> : RelayStore<State, PropertyPresenterState<T>>, 
 	}
 
 	public IDataFeed<V> GetDataFeed<V>(DataFeed dataFeed) => _grid.GetDataFeed<V>(dataFeed);
+
+	public IDataFeed<V> GetDataFeed<V>(DataFeed<V> dataFeed) => _grid.GetDataFeed<V>(dataFeed);
 
 	public void InvokeCommand(Command command, object? payload, Action<CommandReply>? onReply = null)
 	{

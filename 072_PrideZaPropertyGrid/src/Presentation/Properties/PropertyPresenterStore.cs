@@ -1,3 +1,4 @@
+using PrideZa.PropertyGrid.DataAccess;
 using PrideZa.PropertyGrid.Commands;
 using PrideZa.PropertyGrid.Common;
 using PrideZa.PropertyGrid.DataFeeds;
@@ -50,6 +51,9 @@ public sealed class PropertyPresenterState<T>
 /// <summary>Writes the value shown by the editor to every edited object.</summary>
 public sealed record PropertyValueChangedAction<T>(T Value, bool ForceAnnounce = false, bool UpdateValue = false);
 
+/// <summary>Writes one value to each edited object, in the order of the objects.</summary>
+public sealed record PropertyValuesChangedAction<T>(IReadOnlyList<T> Values, bool ForceAnnounce = false, bool UpdateValue = false);
+
 /// <summary>Reports how the editor judged the value being typed.</summary>
 public sealed record PropertyValidatedAction(ValidationResult Validation);
 
@@ -57,6 +61,8 @@ public sealed record PropertyValidatedAction(ValidationResult Validation);
 public interface IPropertyPresenterActions
 {
 	IDataFeed<V> GetDataFeed<V>(DataFeed dataFeed);
+
+	IDataFeed<V> GetDataFeed<V>(DataFeed<V> dataFeed);
 
 	void InvokeCommand(Command command, object? payload, Action<CommandReply>? onReply = null);
 }

@@ -1,6 +1,4 @@
 using SyneLin.MprlModel;
-using SyneLin.OpenModel.Code;
-using Section = SyneLin.OpenModel.CrossSection.Section;
 
 namespace SyneLin.MprlModel.StorageManager
 {

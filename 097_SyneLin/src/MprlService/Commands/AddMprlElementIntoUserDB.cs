@@ -5,6 +5,7 @@ using SyneLin.MprlModel.Tables.Access.Xml;
 using SyneLin.MprlModel.Tables.Xml;
 using System;
 using System.Linq;
+using DataContract = SyneLin.MprlModel.DataContract;
 
 namespace SyneLin.MprlService.Commands
 {
@@ -40,7 +41,7 @@ namespace SyneLin.MprlService.Commands
                 inputParams.TableName = propCC.Value as string;
             }
 
-            var storage = StorageManager.StorageManager.Instance.GetStorageByType(StorageType.UserXaml, null, null);
+            var storage = StorageManager.StorageManager.Instance.GetStorageByType(StorageType.XamlUserTables, null, null);
 
             // Without a given TableID the table name is resolved so that it matches the element's country code.
             if (inputParams.TableID == Guid.Empty)
@@ -77,7 +78,7 @@ namespace SyneLin.MprlService.Commands
         {
             // Only XAML storages expose groups and tables to check, so other storage types keep
             // the requested name.
-            if (storage.StorageType != StorageType.InternalXaml && storage.StorageType != StorageType.UserXaml)
+            if (storage.StorageType != StorageType.Xaml && storage.StorageType != StorageType.XamlUserTables)
             {
                 return input.TableName;
             }
@@ -150,7 +151,7 @@ namespace SyneLin.MprlService.Commands
         /// </summary>
         private void AddElementToDB(IStorage storage, DataContract.MprlElementData element, IMprlElementHeader header)
         {
-            if (storage.StorageType == StorageType.InternalXaml || storage.StorageType == StorageType.UserXaml)
+            if (storage.StorageType == StorageType.Xaml || storage.StorageType == StorageType.XamlUserTables)
             {
                 XamlStorage xs = storage as XamlStorage;
                 QueryTools.AddMprlElementData(xs.StorageData, element, header);
@@ -161,7 +162,7 @@ namespace SyneLin.MprlService.Commands
         private Guid CreateMprlElementHeaderTable(IStorage storage, TableContainerType containerType,
             string tableGroupName, string tableName, Guid tableUniqueID)
         {
-            if (storage.StorageType == StorageType.InternalXaml || storage.StorageType == StorageType.UserXaml)
+            if (storage.StorageType == StorageType.Xaml || storage.StorageType == StorageType.XamlUserTables)
             {
                 XamlStorage xs = storage as XamlStorage;
                 return MprlDBFactory.CreateElementHeaderTable(xs.StorageData, containerType,
@@ -176,7 +177,7 @@ namespace SyneLin.MprlService.Commands
         /// </summary>
         public static IMprlElementHeader CreateElementHeader(IStorage storage)
         {
-            if (storage.StorageType == StorageType.InternalXaml || storage.StorageType == StorageType.UserXaml)
+            if (storage.StorageType == StorageType.Xaml || storage.StorageType == StorageType.XamlUserTables)
             {
                 return new MprlElementHeader();
             }

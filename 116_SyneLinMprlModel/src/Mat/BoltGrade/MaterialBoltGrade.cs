@@ -6,7 +6,7 @@ using SyneLin.MprlModel.Material;
 namespace SyneLin.MprlModel.Mat.BoltGrade
 {
   /// <summary>
-  /// Bolt grade with no country (CountryCode.NONE), holding the strengths Fub and Fyb and the
+  /// Bolt grade with no country (CountryCode.None), holding the strengths Fub and Fyb and the
   /// Elongation.
   /// </summary>
   public class MaterialBoltGrade : MprlMaterialBase, IMprlMaterialBoltGrade
@@ -17,8 +17,8 @@ namespace SyneLin.MprlModel.Mat.BoltGrade
 
         public MaterialBoltGrade()
         {
-            this.MaterialType = MaterialType.BOLT_GRADE;
-            this.CountryCode = CountryCode.NONE;
+            this.MaterialType = MaterialType.BoltGrade;
+            this.CountryCode = CountryCode.None;
         }
 
         public double Fub

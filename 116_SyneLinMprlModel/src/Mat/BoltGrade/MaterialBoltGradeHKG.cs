@@ -20,7 +20,7 @@ namespace SyneLin.MprlModel.Mat.BoltGrade
         /// </summary>
         public MaterialBoltGradeHKG()
         {
-            this.MaterialType = MaterialType.BOLT_GRADE;
+            this.MaterialType = MaterialType.BoltGrade;
             this.CountryCode = CountryCode.HKG;
         }
 

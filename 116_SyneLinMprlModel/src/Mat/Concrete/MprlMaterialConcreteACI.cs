@@ -17,8 +17,8 @@ namespace SyneLin.MprlModel.Mat.Concrete
 		{
 			// The base constructor runs first and sets the dependent-values flag, then these
 			// assignments set the type and country.
-			MaterialType = MaterialType.MatConc;
-			CountryCode = CountryCode.USA;
+			MaterialType = MaterialType.Concrete;
+			CountryCode = CountryCode.American;
 		}
 
 		#region Private Member

@@ -18,8 +18,8 @@ namespace SyneLin.MprlModel.Mat.Concrete
 		{
 			// The base constructor runs first and sets the dependent-values flag, then these
 			// assignments set the type and country.
-			MaterialType = MaterialType.MatConc;
-			CountryCode = GALVENO.CountryCode.AU;
+			MaterialType = MaterialType.Concrete;
+			CountryCode = GALVENO.CountryCode.AUS;
 		}
 
 		#region Private Member

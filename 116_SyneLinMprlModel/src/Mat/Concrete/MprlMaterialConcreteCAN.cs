@@ -19,7 +19,7 @@ namespace SyneLin.MprlModel.Mat.Concrete
 		{
 			// The base constructor runs first and sets the dependent-values flag, then these
 			// assignments set the type and country.
-			MaterialType = MaterialType.MatConc;
+			MaterialType = MaterialType.Concrete;
 			CountryCode = CountryCode.Canada;
 		}
 

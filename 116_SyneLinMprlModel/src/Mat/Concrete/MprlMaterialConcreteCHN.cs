@@ -19,8 +19,8 @@ namespace SyneLin.MprlModel.Mat.Concrete
 		{
 			// The base constructor runs first and sets the dependent-values flag, then these
 			// assignments set the type and country.
-			MaterialType = MaterialType.MatConc;
-			CountryCode = CountryCode.CHINA;
+			MaterialType = MaterialType.Concrete;
+			CountryCode = CountryCode.CHN;
 		}
 
 		#region Private Member

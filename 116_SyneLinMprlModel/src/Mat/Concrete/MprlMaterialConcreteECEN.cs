@@ -47,9 +47,9 @@ namespace SyneLin.MprlModel.Mat.Concrete
         /// </summary>
         public MprlMaterialConcreteECEN()
         {
-            this.MaterialType = MaterialType.CONCRETE;
-            this.CountryCode = CountryCode.CEN;
-            this.CodeEdition = CodeEditions.ConcreteCodeEdition.EN1992_2004_ECEN;
+            this.MaterialType = MaterialType.Concrete;
+            this.CountryCode = CountryCode.ECEN;
+            this.CodeEdition = GALVENO.StructModel.CodeEditions.ConcreteCodeEdition.EN_1992_1_1_2004;
             // The default aggregate size is stored as a raw number. Any caller reading
             // StoneDiameter must use the same unit the rest of the library uses for lengths.
             this.stoneDiameter = 0.016;

@@ -37,9 +37,9 @@ namespace SyneLin.MprlModel.Mat.Concrete
         /// </summary>
         public MprlMaterialConcreteEN2023()
         {
-            this.MaterialType = MaterialType.CONCRETE;
-            this.CountryCode = CountryCode.CEN;
-            this.CodeEdition = CodeEditions.ConcreteCodeEdition.EN1992_2023_ECEN;
+            this.MaterialType = MaterialType.Concrete;
+            this.CountryCode = CountryCode.ECEN;
+            this.CodeEdition = GALVENO.StructModel.CodeEditions.ConcreteCodeEdition.EN1992_2023_ECEN;
             this.stoneDiameter = 0.016;
             // This uses the 2023-specific aggregate enum, which is a different type from the 2004
             // ConcAggregateType.

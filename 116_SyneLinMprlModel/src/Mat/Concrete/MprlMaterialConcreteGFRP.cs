@@ -45,13 +45,13 @@ namespace SyneLin.MprlModel.Mat.Concrete
         /// </summary>
         public MprlMaterialConcreteGFRP()
         {
-            this.MaterialType = MaterialType.CONCRETE;
+            this.MaterialType = MaterialType.Concrete;
             this.CountryCode = CountryCode.GFRP;
             this.stoneDiameter = 0.016;
             // Uses NormalRapid from the GFRP cement enum. The ECEN 2004 class defaults to R from
             // its own enum.
-            this.cementClass = ConcCementClassGFRP.NormalRapid;
-            this.aggregateType = ConcAggregateTypeGFRP.DefinedLimingstones;
+            this.cementClass = ConcCementClassGFRP.R;
+            this.aggregateType = ConcAggregateTypeGFRP.Limestone;
             this.diagramType = ConcDiagramType.Bilinear;
             this.silicaFume = false;
             this.plainConcreteDiagram = false;

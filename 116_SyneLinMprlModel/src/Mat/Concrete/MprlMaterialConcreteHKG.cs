@@ -20,7 +20,7 @@ namespace SyneLin.MprlModel.Mat.Concrete
 
         public MprlMaterialConcreteHKG()
         {
-            this.MaterialType = MaterialType.CONCRETE;
+            this.MaterialType = MaterialType.Concrete;
             this.CountryCode = CountryCode.HKG;
         }
 

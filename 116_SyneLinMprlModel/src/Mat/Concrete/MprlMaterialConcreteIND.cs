@@ -7,7 +7,7 @@ using System.Collections.Generic;
 namespace SyneLin.MprlModel.Mat.Concrete
 {
   /// <summary>
-  /// Concrete grade stored under CountryCode.IND, holding Fck, Ecm and two strain values.
+  /// Concrete grade stored under CountryCode.India, holding Fck, Ecm and two strain values.
   /// </summary>
   public class MprlMaterialConcreteIND : 
     MprlMaterialConcrete,
@@ -21,8 +21,8 @@ namespace SyneLin.MprlModel.Mat.Concrete
 
         public MprlMaterialConcreteIND()
         {
-            this.MaterialType = MaterialType.CONCRETE;
-            this.CountryCode = CountryCode.IND;
+            this.MaterialType = MaterialType.Concrete;
+            this.CountryCode = CountryCode.India;
         }
 
         public double Fck

@@ -18,7 +18,7 @@ namespace SyneLin.MprlModel.Mat.Concrete
 
         public MprlMaterialConcreteRUS()
         {
-            this.MaterialType = MaterialType.CONCRETE;
+            this.MaterialType = MaterialType.Concrete;
             this.CountryCode = CountryCode.RUS;
         }
 

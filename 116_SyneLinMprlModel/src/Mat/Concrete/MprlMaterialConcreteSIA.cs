@@ -41,11 +41,11 @@ namespace SyneLin.MprlModel.Mat.Concrete
         /// </summary>
         public MprlMaterialConcreteSIA()
         {
-            this.MaterialType = MaterialType.CONCRETE;
+            this.MaterialType = MaterialType.Concrete;
             this.CountryCode = CountryCode.SIA;
             this.stoneDiameter = 0.016;
             this.cementClass = ConcCementClassSIA.R;
-            this.aggregateType = ConcAggregateTypeSIA.DefinedLimingstones;
+            this.aggregateType = ConcAggregateTypeSIA.CrushedLimestone;
             this.diagramType = ConcDiagramType.Bilinear;
             this.plainConcreteDiagram = false;
             this.CalculateDependentValues = true;

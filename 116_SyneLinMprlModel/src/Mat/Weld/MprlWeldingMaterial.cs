@@ -16,8 +16,8 @@ namespace SyneLin.MprlModel.Mat.Weld
 		{
 			// This base welding class has no country. Subclasses replace these values after this
 			// constructor runs.
-			MaterialType = MaterialType.MatWow;
-			CountryCode = GALVENO.CountryCode.NoCountry;
+			MaterialType = MaterialType.WeldingMaterial;
+			CountryCode = GALVENO.CountryCode.None;
 		}
 
 		#region Private Members

@@ -16,8 +16,8 @@ namespace SyneLin.MprlModel.Mat.Weld
 		{
 			// This repeats the base material type; only the country code differs from the base
 			// constructor.
-			MaterialType = SyneLin.MprlModel.MaterialType.MatWow;
-			CountryCode = GALVENO.CountryCode.CHINA;
+			MaterialType = SyneLin.MprlModel.MaterialType.WeldingMaterial;
+			CountryCode = GALVENO.CountryCode.CHN;
 		}
 
 		/// <summary>

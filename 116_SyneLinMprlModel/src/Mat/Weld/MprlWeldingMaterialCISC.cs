@@ -15,7 +15,7 @@ namespace SyneLin.MprlModel.Mat.Weld
 		{
 			// This repeats the base material type; only the country code differs from the base
 			// constructor.
-			MaterialType = SyneLin.MprlModel.MaterialType.MatWow;
+			MaterialType = SyneLin.MprlModel.MaterialType.WeldingMaterial;
 			CountryCode = GALVENO.CountryCode.Canada;
 		}
 	}

@@ -14,7 +14,7 @@ namespace SyneLin.MprlModel.Material.HeadedStud
 		public HeadedStudGrade()
 		{
 			MaterialType = MaterialType.HeadedStudGrade;
-			CountryCode = GALVENO.CountryCode.UNSPECIFIED;
+			CountryCode = GALVENO.CountryCode.None;
 		}
 
 		/// <inheritdoc/>

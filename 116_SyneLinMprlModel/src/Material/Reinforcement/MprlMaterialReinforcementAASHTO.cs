@@ -18,7 +18,7 @@ namespace SyneLin.MprlModel.Material.Reinforcement
 		{
 			// The base constructor runs first, so these assignments override whatever the base
 			// class sets.
-			MaterialType = MaterialType.MatReinforcement;
+			MaterialType = MaterialType.Reinforcement;
 			CountryCode = CountryCode.AASHTO;
 		}
 

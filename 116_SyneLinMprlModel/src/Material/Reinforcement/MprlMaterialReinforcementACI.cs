@@ -18,8 +18,8 @@ namespace SyneLin.MprlModel.Material.Reinforcement
 		{
 			// The base constructor runs first, so these assignments override whatever the base
 			// class sets.
-			MaterialType = MaterialType.MatReinforcement;
-			CountryCode = CountryCode.USA;
+			MaterialType = MaterialType.Reinforcement;
+			CountryCode = CountryCode.American;
 		}
 
 		#region Private Member

@@ -18,8 +18,8 @@ namespace SyneLin.MprlModel.Material.Reinforcement
 		{
 			// The base constructor runs first, so these assignments override whatever the base
 			// class sets.
-			MaterialType = MaterialType.MatReinforcement;
-			CountryCode = CountryCode.AU;
+			MaterialType = MaterialType.Reinforcement;
+			CountryCode = CountryCode.AUS;
 		}
 
 		#region Private Member

@@ -21,15 +21,15 @@ namespace SyneLin.MprlModel.Material.Reinforcement
 			// The base constructor runs first. These assignments then set the country and
 			// reinforcement defaults, and the code edition starts at EC2_2004 instead of the enum
 			// default.
-			MaterialType = MaterialType.MatReinforcement;
-			CountryCode = CountryCode.CZ;
+			MaterialType = MaterialType.Reinforcement;
+			CountryCode = CountryCode.ECEN;
 			type = ReinfType.Natural;
 			reinfClass = ReinfClass.B500B;
 			fabrication = ReinfFabrication.HotRolled;
 			diagramType = ReinfDiagramType.ElPlastic;
 			barSurface = ReinfBarSurface.Ribbed;
 			// Assigned through the property, which only stores the value.
-			CodeEdition = ConcreteCodeEdition.EC2_2004;
+			CodeEdition = ConcreteCodeEdition.EN_1992_1_1_2004;
 		}
 
 		#region Private Member

@@ -17,8 +17,8 @@ namespace SyneLin.MprlModel.Material.Reinforcement
 		{
 			// The base constructor runs first, so these assignments override whatever the base
 			// class sets.
-			MaterialType = MaterialType.MatReinforcement;
-			CountryCode = CountryCode.FRP;
+			MaterialType = MaterialType.Reinforcement;
+			CountryCode = CountryCode.GFRP;
 		}
 
 		#region Private Member

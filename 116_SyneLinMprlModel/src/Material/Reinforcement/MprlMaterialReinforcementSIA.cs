@@ -20,11 +20,11 @@ namespace SyneLin.MprlModel.Material.Reinforcement
 			// The base constructor runs first. These assignments then set the country and
 			// reinforcement defaults; type, fabrication, class, diagram and surface are given
 			// starting values here rather than left at their enum defaults.
-			MaterialType = MaterialType.MatReinforcement;
-			CountryCode = CountryCode.ChRO;
-			type = ReinfTypeSIA.Natural;
-			fabrication = ReinfFabricationSIA.HotRolledOrHeatTreated;
-			reinfClass = ReinfClassSIA.B420;
+			MaterialType = MaterialType.Reinforcement;
+			CountryCode = CountryCode.SIA;
+			type = ReinfTypeSIA.Bars;
+			fabrication = ReinfFabricationSIA.HotRolled;
+			reinfClass = ReinfClassSIA.B;
 			diagramType = ReinfDiagramType.ElPlasticTensComp;
 			barSurface = ReinfBarSurface.Ribbed;
 		}

@@ -18,8 +18,8 @@ namespace SyneLin.MprlModel.Material.Steel
 		{
 			// The base constructor runs first, so these assignments override whatever the base
 			// class sets.
-			MaterialType = MaterialType.MatSteel;
-			CountryCode = CountryCode.CZ;
+			MaterialType = MaterialType.Steel;
+			CountryCode = CountryCode.ECEN;
 		}
 
 		#region Private Members

@@ -14,8 +14,8 @@ namespace SyneLin.MprlModel.Material.Steel
 		{
 			// The base constructor runs first, so these assignments override whatever the base
 			// class sets.
-			MaterialType = MaterialType.MatSteel;
-			CountryCode = CountryCode.IND;
+			MaterialType = MaterialType.Steel;
+			CountryCode = CountryCode.India;
 		}
 
 		#region Private Members

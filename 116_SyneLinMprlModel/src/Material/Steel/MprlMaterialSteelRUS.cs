@@ -17,8 +17,8 @@ namespace SyneLin.MprlModel.Material.Steel
 		{
 			// The base constructor runs first, so these assignments override whatever the base
 			// class sets.
-			MaterialType = MaterialType.MatSteel;
-			CountryCode = CountryCode.Russia;
+			MaterialType = MaterialType.Steel;
+			CountryCode = CountryCode.RUS;
 		}
 
 		#region Private Members

@@ -18,8 +18,8 @@ namespace SyneLin.MprlModel.Material.Steel
 		{
 			// The base constructor runs first, so these assignments override whatever the base
 			// class sets.
-			MaterialType = MaterialType.MatSteel;
-			CountryCode = CountryCode.ChRO;
+			MaterialType = MaterialType.Steel;
+			CountryCode = CountryCode.SIA;
 		}
 
 		#region Private Members

@@ -158,7 +158,7 @@ namespace SyneLin.MprlModel.Tables.Xml
             // New material tables start as MaterialType.All with an uninitialized country code and
             // a default code edition.
             materialType = MaterialType.All;
-            countryCode = GALVENO.CountryCode.Uninitialized;
+            countryCode = GALVENO.CountryCode.None;
 
             codeEdition = new GALVENO.StructModel.CodeEditions.CodeEditionData();
         }
@@ -186,7 +186,7 @@ namespace SyneLin.MprlModel.Tables.Xml
         public MprlPlateThicknessHeaderTable()
         {
             // New plate thickness tables default to the US unit system.
-            unitSystem = GALVENO.Units.EUnitSystem.US;
+            unitSystem = GALVENO.Units.EUnitSystem.Imperial;
         }
 
         public GALVENO.Units.EUnitSystem UnitSystem { get { return unitSystem; } set { unitSystem = value; } }

@@ -17,7 +17,7 @@ internal static class MprlCrossSectionHelper
     {
         switch (mprlCrossSection.CrossSectionType)
         {
-            case CssType.CssTypeAngle:
+            case CssType.Angle:
                 ICssDimensionAngle dimensionAngle = (ICssDimensionAngle)mprlCrossSection.Dimension;
                 // Only angles take both mirror flags from the caller; channels take only MirrorZ,
                 // and the T section reads MirrorY from the library data itself.
@@ -32,7 +32,7 @@ internal static class MprlCrossSectionHelper
                     MirrorY = mirrorY,
                     MirrorZ = mirrorZ,
                 };
-            case CssType.CssTypeChannel:
+            case CssType.Channel:
                 ICssDimensionChannel dimensionChannel = (ICssDimensionChannel)mprlCrossSection.Dimension;
                 return new SteelRolledChannel
                 {
@@ -45,12 +45,12 @@ internal static class MprlCrossSectionHelper
                     FlangeEdgeRadius = dimensionChannel.r1,
                     MirrorZ = mirrorZ,
                 };
-            case CssType.CssTypeCircularHollow:
+            case CssType.CircularHollow:
                 ICssDimensionCircularHollow circularHollowDimension = (ICssDimensionCircularHollow)mprlCrossSection.Dimension;
                 // The library gives an outer diameter; the shape wants a radius, so D = 200
                 // becomes Radius = 100.
                 return new SteelRolledCircularHollowSection { Radius = circularHollowDimension.D / 2, Thickness = circularHollowDimension.t };
-            case CssType.CssTypeIsection:
+            case CssType.ISection:
                 ICssDimensionISection dimensionISection =
                     (ICssDimensionISection)mprlCrossSection.Dimension;
                 return new SteelRolledI
@@ -63,7 +63,7 @@ internal static class MprlCrossSectionHelper
                     WebFlangeRadius = dimensionISection.rw,
                     EdgeRadius = dimensionISection.r1
                 };
-            case CssType.CssTypeRectangularHollow:
+            case CssType.RectangularHollow:
                 ICssDimensionRectangularHollow rhsDimension =
                     (ICssDimensionRectangularHollow)mprlCrossSection.Dimension;
                 return new SteelRolledRectangularHollowSection
@@ -74,13 +74,13 @@ internal static class MprlCrossSectionHelper
                     InnerRadius = rhsDimension.r1,
                     OuterRadius = rhsDimension.r2
                 };
-            case CssType.CssTypeBar:
+            case CssType.Rod:
                 ICssDimensionCircularBar circularBarDimension =
                     (ICssDimensionCircularBar)mprlCrossSection.Dimension;
                 // A solid bar is expressed as a hollow circle whose wall is the full radius: D =
                 // 40 gives Radius = 20 and Thickness = 20, leaving no hole.
                 return new SteelRolledCircularHollowSection { Radius = circularBarDimension.D / 2, Thickness = circularBarDimension.D / 2 };
-            case CssType.CssTypeSquareHollow:
+            case CssType.SquareHollow:
                 ICssDimensionSquareHollow shsDimension =
                     (ICssDimensionSquareHollow)mprlCrossSection.Dimension;
                 // Square hollow sections reuse the rectangular shape with their own D and B.
@@ -92,7 +92,7 @@ internal static class MprlCrossSectionHelper
                     InnerRadius = shsDimension.r1,
                     OuterRadius = shsDimension.r2
                 };
-            case CssType.CssTypeTsection:
+            case CssType.T:
                 ICssDimensionTSection tDimension =
                     (ICssDimensionTSection)mprlCrossSection.Dimension;
                 return new SteelRolledT
@@ -106,7 +106,7 @@ internal static class MprlCrossSectionHelper
                     FlangeEdgeRadius = tDimension.r1,
                     MirrorY = tDimension.mirrorY
                 };
-            case CssType.CssTypeWFlatPlate:
+            case CssType.WideFlatPlate:
                 ICssDimensionWideFlatPlate dimensionFlatPlate =
                     (ICssDimensionWideFlatPlate)mprlCrossSection.Dimension;
                 return new SteelRolledRectangle { Height = dimensionFlatPlate.D, Width = dimensionFlatPlate.B };

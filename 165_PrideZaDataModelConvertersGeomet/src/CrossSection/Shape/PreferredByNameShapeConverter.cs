@@ -24,7 +24,7 @@ public class PreferredByNameShapeConverter : ModelItemConverter<
 
         var filter = new MprlFilter
         {
-            ContainerType = TableContainerType.Rstabprevzate,
+            ContainerType = TableContainerType.CrossSection,
         };
 
         object? mprlElement = null;

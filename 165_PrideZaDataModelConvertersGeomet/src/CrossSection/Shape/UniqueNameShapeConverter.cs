@@ -36,7 +36,7 @@ namespace PrideZa.DataModel.Converters.Geometric.CrossSection.Shape
 
 			// The lookup is restricted to the cross-section tables, so a matching name in another
 			// container is not picked up.
-			IMprlFilter filter = new MprlFilter { ContainerType = TableContainerType.CROSS_SECTIONS };
+			IMprlFilter filter = new MprlFilter { ContainerType = TableContainerType.CrossSection };
 			object element = _mprlManager.GetMprlElement(uniqueNameSource.UniqueName, Guid.Empty, filter);
 
 			// Only a catalogue element that is also a cross-section is converted, with the source

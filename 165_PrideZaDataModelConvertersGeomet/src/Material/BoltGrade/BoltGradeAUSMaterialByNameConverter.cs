@@ -64,9 +64,9 @@ public class BoltGradeAUSMaterialByNameConverter : ModelItemConverter<BoltGradeA
         // materials, Australian code.
         mprlElement ??= _mprlManager.GetMprlElement(materialByName.Name!, Guid.Empty, new MprlFilter
         {
-            ContainerType = TableContainerType.UserDB,
-            MaterialFilter = MaterialType.Bolt,
-            CountryCodeFilter = SyneLin.MPRL.Model.CI.CountryCode.aus
+            ContainerType = TableContainerType.Material,
+            MaterialFilter = MaterialType.BoltGrade,
+            CountryCodeFilter = GALVENO.CountryCode.AUS
         });
 
         IMprlMaterial material = mprlElement as IMprlMaterial;

@@ -71,9 +71,9 @@ public class BoltGradeCANMaterialByNameConverter : ModelItemConverter<BoltGradeC
         // code; a name that matches only another country is not found.
         mprlElement ??= _mprlManager.GetMprlElement(materialByName.Name!, Guid.Empty, new MprlFilter
         {
-            ContainerType = TableContainerType.UserDB,
-            MaterialFilter = MaterialType.Bolt,
-            CountryCodeFilter = SyneLin.MPRL.Model.CI.CountryCode.can
+            ContainerType = TableContainerType.Material,
+            MaterialFilter = MaterialType.BoltGrade,
+            CountryCodeFilter = GALVENO.CountryCode.Canada
         });
 
         // The element must be both a material and a bolt grade; anything else falls through to the

@@ -74,9 +74,9 @@ public class BoltGradeCHNMaterialByNameConverter : ModelItemConverter<BoltGradeC
 			material = _mprlManager.GetMprlElement(boltGradeByName.Name, Guid.Empty,
 				new MprlFilter()
 				{
-					ContainerType = TableContainerType.New_Fields,
-					MaterialFilter = MaterialType.Bolts,
-					CountryCodeFilter = GALVENO.CountryCode.CN // CHN
+					ContainerType = TableContainerType.Material,
+					MaterialFilter = MaterialType.BoltGrade,
+					CountryCodeFilter = GALVENO.CountryCode.CHN // CHN
 				});
 		}
 

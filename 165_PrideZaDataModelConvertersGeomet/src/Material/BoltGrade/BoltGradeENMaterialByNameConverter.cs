@@ -73,9 +73,9 @@ public class BoltGradeENMaterialByNameConverter : ModelItemConverter<BoltGradeEN
 			material = _mprlManager.GetMprlElement(boltGradeByName.Name, Guid.Empty,
 				new MprlFilter()
 				{
-					ContainerType = TableContainerType.New_Fields,
-					MaterialFilter = MaterialType.Bolts,
-					CountryCodeFilter = GALVENO.CountryCode.GB // EN
+					ContainerType = TableContainerType.Material,
+					MaterialFilter = MaterialType.BoltGrade,
+					CountryCodeFilter = GALVENO.CountryCode.ECEN // EN
 				});
 		}
 

@@ -74,9 +74,9 @@ public class BoltGradeHKGMaterialByNameConverter : ModelItemConverter<BoltGradeH
 			material = _mprlManager.GetMprlElement(boltGradeByName.Name, Guid.Empty,
 				new MprlFilter()
 				{
-					ContainerType = TableContainerType.New_Fields,
-					MaterialFilter = MaterialType.Bolts,
-					CountryCodeFilter = GALVENO.CountryCode.HK // HKG
+					ContainerType = TableContainerType.Material,
+					MaterialFilter = MaterialType.BoltGrade,
+					CountryCodeFilter = GALVENO.CountryCode.HKG // HKG
 				});
 		}
 

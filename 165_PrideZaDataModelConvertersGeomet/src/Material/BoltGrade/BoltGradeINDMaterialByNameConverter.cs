@@ -74,9 +74,9 @@ public class BoltGradeINDMaterialByNameConverter : ModelItemConverter<BoltGradeI
 			material = _mprlManager.GetMprlElement(boltGradeByName.Name, Guid.Empty,
 				new MprlFilter()
 				{
-					ContainerType = TableContainerType.New_Fields,
-					MaterialFilter = MaterialType.Bolts,
-					CountryCodeFilter = GALVENO.CountryCode.IN // IND
+					ContainerType = TableContainerType.Material,
+					MaterialFilter = MaterialType.BoltGrade,
+					CountryCodeFilter = GALVENO.CountryCode.India // IND
 				});
 		}
 

@@ -72,9 +72,9 @@ public class BoltGradeRUSMaterialByNameConverter : ModelItemConverter<BoltGradeR
         {
             var mprlFilter = new MprlFilter()
             {
-                ContainerType = SyneLin.MprlModel.TableContainerType.Metals,
-                MaterialFilter = MaterialType.BOLTGRADE,
-                CountryCodeFilter = GALVENO.CountryCode.RUSSIA
+                ContainerType = SyneLin.MprlModel.TableContainerType.Material,
+                MaterialFilter = MaterialType.BoltGrade,
+                CountryCodeFilter = GALVENO.CountryCode.RUS
 
             };
             // The search is limited to bolt grade metals for Russia, so the same name listed for

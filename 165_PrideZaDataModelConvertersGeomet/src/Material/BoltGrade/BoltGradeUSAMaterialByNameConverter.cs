@@ -72,9 +72,9 @@ public class BoltGradeUSAMaterialByNameConverter : ModelItemConverter<BoltGradeU
         {
             var mprlFilter = new MprlFilter()
             {
-                ContainerType = SyneLin.MprlModel.TableContainerType.Metals,
-                MaterialFilter = MaterialType.BOLTGRADE,
-                CountryCodeFilter = GALVENO.CountryCode.USA
+                ContainerType = SyneLin.MprlModel.TableContainerType.Material,
+                MaterialFilter = MaterialType.BoltGrade,
+                CountryCodeFilter = GALVENO.CountryCode.American
             };
             // The search is limited to bolt grade metals for the USA, so the same name listed for
             // another country is not matched.

@@ -59,7 +59,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Concrete
 			{
 				var filter = new SyneLin.MprlModel.MprlFilter
 				{
-					ContainerType = SyneLin.MprlModel.TableContainerType.DatabaseBase,
+					ContainerType = SyneLin.MprlModel.TableContainerType.Material,
 					MaterialFilter = SyneLin.MprlModel.MaterialType.Concrete,
 					CountryCodeFilter = GALVENO.CountryCode.AUS
 				};

@@ -59,9 +59,9 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Concrete
 			{
 				var filter = new SyneLin.MprlModel.MprlFilter
 				{
-					ContainerType = SyneLin.MprlModel.TableContainerType.DatabaseBase,
+					ContainerType = SyneLin.MprlModel.TableContainerType.Material,
 					MaterialFilter = SyneLin.MprlModel.MaterialType.Concrete,
-					CountryCodeFilter = GALVENO.CountryCode.CAN
+					CountryCodeFilter = GALVENO.CountryCode.Canada
 				};
 				mprlElement = _mprlManager.GetMprlElement(source.Name, Guid.Empty, filter);
 			}

@@ -75,9 +75,9 @@ public class ConcreteENMaterialByNameConverter : ModelItemConverter<SourceMateri
 		// skips the name lookup.
 		resolvedElement ??= _mprlManager.GetMprlElement(source.Name, Guid.Empty, new MprlFilter
 		{
-			ContainerType = TableContainerType.ECEN,
+			ContainerType = TableContainerType.Material,
 			MaterialFilter = MaterialType.Concrete,
-			CountryCodeFilter = CountryCode.Common
+			CountryCodeFilter = CountryCode.ECEN
 		});
 
 		// The element must expose both general and EN concrete properties; anything else,
@@ -106,7 +106,7 @@ public class ConcreteENMaterialByNameConverter : ModelItemConverter<SourceMateri
 				Fctk_0_05 = concreteEn.Fctk_0_05,
 				Fctk_0_95 = concreteEn.Fctk_0_95,
 				StoneDiameter = concreteEn.StoneDiameter,
-				DiagramSource = DiagramDefinitionSource.UserDiagram,
+				DiagramSource = DiagramDefinitionSource.DefinedByUser,
 				UserDiagram = null
 			};
 

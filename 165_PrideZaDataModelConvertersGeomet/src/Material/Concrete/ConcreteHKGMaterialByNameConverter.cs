@@ -72,9 +72,9 @@ public class ConcreteHKGMaterialByNameConverter : ModelItemConverter<SourceMater
 		// Kong country set.
 		resolvedElement ??= _mprlManager.GetMprlElement(source.Name, Guid.Empty, new MprlFilter
 		{
-			ContainerType = TableContainerType.ECEN,
+			ContainerType = TableContainerType.Material,
 			MaterialFilter = MaterialType.Concrete,
-			CountryCodeFilter = CountryCode.HONGKONG
+			CountryCodeFilter = CountryCode.HKG
 		});
 
 		// A null or non-HKG concrete element fails with the not-found error below.

@@ -73,7 +73,7 @@ public class ConcreteINDMaterialByNameConverter : ModelItemConverter<SourceMater
 		// India country set.
 		resolvedElement ??= _mprlManager.GetMprlElement(source.Name, Guid.Empty, new MprlFilter
 		{
-			ContainerType = TableContainerType.ECEN,
+			ContainerType = TableContainerType.Material,
 			MaterialFilter = MaterialType.Concrete,
 			CountryCodeFilter = CountryCode.India
 		});

@@ -71,9 +71,9 @@ public class ConcreteRUSMaterialByNameConverter : ModelItemConverter<SourceMater
 		// country set.
 		resolvedElement ??= _mprlManager.GetMprlElement(source.Name, Guid.Empty, new MprlFilter
 		{
-			ContainerType = TableContainerType.ECEN,
+			ContainerType = TableContainerType.Material,
 			MaterialFilter = MaterialType.Concrete,
-			CountryCodeFilter = CountryCode.RUSSIAN
+			CountryCodeFilter = CountryCode.RUS
 		});
 
 		// A null result or an element without the RUS concrete interface falls through to the

@@ -70,18 +70,18 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Concrete
                 mprlElement = mapping.MprlElement;
             }
 
-            // The lookup is by name only, restricted to US concrete entries in the TypEpp
+            // The lookup is by name only, restricted to US concrete entries in the material
             // container; Guid.Empty is passed in place of an id.
             mprlElement ??= _mprlManager.GetMprlElement(
                 source.Name,
                 Guid.Empty,
                 filter: new MprlFilter()
                 {
-                    ContainerType = TableContainerType.TypEpp,
-                    MaterialFilter = MaterialType.MatConcrete,
-                    CountryCodeFilter = CountryCode.USA,
+                    ContainerType = TableContainerType.Material,
+                    MaterialFilter = MaterialType.Concrete,
+                    CountryCodeFilter = CountryCode.American,
                 },
-                checklistCountryCodes: null);
+                nameConversionTable: null);
 
             // Both checks must pass: an element that is a material but not ACI concrete, or no
             // element at all, falls through to the failure below.

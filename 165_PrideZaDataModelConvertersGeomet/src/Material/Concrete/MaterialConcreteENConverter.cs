@@ -59,12 +59,12 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Concrete
                 Fctk_0_05 = source.Fctk_0_05,
                 Fctk_0_95 = source.Fctk_0_95,
                 StoneDiameter = source.StoneDiameter,
-                AggregateType = source.AggregateType,
-                CementClass = source.CementClass,
+                AggregateType = (PrideZa.DataModel.Materials.Concrete.AggregateType)source.AggregateType,
+                CementClass = (PrideZa.DataModel.Materials.Concrete.CementClass)source.CementClass,
                 SilicaFume = source.SilicaFume,
                 PlainConcreteDiagram = source.PlainConcreteDiagram,
-                DiagramType = source.DiagramType,
-                DiagramSource = source.DiagramSource,
+                DiagramType = (PrideZa.DataModel.Materials.Concrete.DiagramType)source.DiagramType,
+                DiagramSource = (PrideZa.DataModel.Materials.DiagramDefinitionSource)source.DiagramSource,
                 UserDiagram = source.UserDiagram == null ? null : new Polygon2D
                 {
                     Points = source.UserDiagram.Points?.Select(p => new Point2D(p.X, p.Y)).ToList() ?? new System.Collections.Generic.List<Point2D>()

@@ -63,7 +63,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.HeadedStudGrade
             // Return MPRL material
             var filter = new MprlFilter()
             {
-                ContainerType = TableContainerType.UserDb,
+                ContainerType = TableContainerType.Material,
                 MaterialFilter = MaterialType.HeadedStudGrade,
                 CountryCodeFilter = GALVENO.CountryCode.AUS,
             };

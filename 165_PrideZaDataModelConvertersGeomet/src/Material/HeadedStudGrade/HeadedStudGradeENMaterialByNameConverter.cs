@@ -62,9 +62,9 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.HeadedStudGrade
             // Return MPRL material
             var filter = new MprlFilter()
             {
-                ContainerType = TableContainerType.UserDb,
+                ContainerType = TableContainerType.Material,
                 MaterialFilter = MaterialType.HeadedStudGrade,
-                CountryCodeFilter = GALVENO.CountryCode.NO_BE_EN1993_EN1994,
+                CountryCodeFilter = GALVENO.CountryCode.ECEN,
             };
             // The filter limits matches to user library headed stud grades under the EN1993/EN1994
             // country code, so a same-named grade in another region is ignored.

@@ -62,9 +62,9 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.HeadedStudGrade
             // Return MPRL material
             var filter = new MprlFilter()
             {
-                ContainerType = TableContainerType.UserDb,
+                ContainerType = TableContainerType.Material,
                 MaterialFilter = MaterialType.HeadedStudGrade,
-                CountryCodeFilter = GALVENO.CountryCode.USA,
+                CountryCodeFilter = GALVENO.CountryCode.American,
             };
             // Only user library headed stud grades under the USA country code can match the name.
             var mprlMaterial = _mprlManager.GetMprlElement(source.Name, System.Guid.Empty, filter);

@@ -30,23 +30,23 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.HeadedStudGrade
 			_logger.MaterialStarted(sourceMaterial.Id);
 
 			// Create the target material
-			var mat = new Materials.HeadedStudGrade.MaterialHeadedStudGradeEN();
-
-			// Copy base material properties
-			mat.Name = sourceMaterial.Name;
-			// Base material values are copied one for one with no unit conversion or range check.
-			mat.E = sourceMaterial.E;
-			mat.Poisson = sourceMaterial.Poisson;
-			mat.UnitMass = sourceMaterial.UnitMass;
-			mat.SpecificHeatCapacity = sourceMaterial.SpecificHeatCapacity;
-			mat.ThermalExpansion = sourceMaterial.ThermalExpansion;
-			mat.ThermalConductivity = sourceMaterial.ThermalConductivity;
-			mat.IsDefaultMaterial = sourceMaterial.IsDefaultMaterial;
-
-			// Copy stud properties
-			mat.Fyb = sourceMaterial.Fyb;
-			mat.Fub = sourceMaterial.Fub;
-			mat.Elongation = sourceMaterial.Elongation;
+			var mat = new Materials.HeadedStudGrade.MaterialHeadedStudGradeEN()
+			{
+				// Copy base material properties
+				Name = sourceMaterial.Name,
+				// Base material values are copied one for one with no unit conversion or range check.
+				E = sourceMaterial.E,
+				Poisson = sourceMaterial.Poisson,
+				UnitMass = sourceMaterial.UnitMass,
+				SpecificHeatCapacity = sourceMaterial.SpecificHeatCapacity,
+				ThermalExpansion = sourceMaterial.ThermalExpansion,
+				ThermalConductivity = sourceMaterial.ThermalConductivity,
+				IsDefaultMaterial = sourceMaterial.IsDefaultMaterial,
+				// Copy stud properties
+				Fyb = sourceMaterial.Fyb,
+				Fub = sourceMaterial.Fub,
+				Elongation = sourceMaterial.Elongation,
+			};
 
 			// Fub is passed before Fyb, so the logger receives ultimate strength first.
 			_logger.Properties(mat.Name, mat.Fub, mat.Fyb);

@@ -51,11 +51,11 @@ public class MaterialPrestressSteelENConverter : ModelItemConverter<MaterialPres
 			Fpk = materialPrestressSteelEN.Fpk,
 			Fp01k = materialPrestressSteelEN.Fp01k,
 			Epsuk = materialPrestressSteelEN.Epsuk,
-			Type = materialPrestressSteelEN.Type,
-			SurfaceCharacteristic = materialPrestressSteelEN.SurfaceCharacteristic,
-			RelaxationTableType = materialPrestressSteelEN.RelaxationTableType,
-			RelaxationClass = materialPrestressSteelEN.RelaxationClass,
-			Production = materialPrestressSteelEN.Production,
+			Type = (PrideZa.DataModel.Materials.PrestressSteel.PrestressSteelType)materialPrestressSteelEN.Type,
+			SurfaceCharacteristic = (PrideZa.DataModel.Materials.PrestressSteel.SurfaceCharacteristicType)materialPrestressSteelEN.SurfaceCharacteristic,
+			RelaxationTableType = (PrideZa.DataModel.Materials.PrestressSteel.RelaxationTableType)materialPrestressSteelEN.RelaxationTableType,
+			RelaxationClass = (PrideZa.DataModel.Materials.PrestressSteel.RelaxationClassType)materialPrestressSteelEN.RelaxationClass,
+			Production = (PrideZa.DataModel.Materials.PrestressSteel.ProductionType)materialPrestressSteelEN.Production,
 			DiagramType = (PrideZa.DataModel.Materials.Reinforcement.DiagramType)(object)materialPrestressSteelEN.DiagramType,
 			NumberOfWires = materialPrestressSteelEN.NumberOfWires
 		};

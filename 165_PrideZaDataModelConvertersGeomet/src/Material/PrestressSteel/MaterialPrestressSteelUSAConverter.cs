@@ -46,11 +46,11 @@ public class MaterialPrestressSteelUSAConverter : ModelItemConverter<MaterialPre
 			Fpu = materialPrestressSteelUSA.Fpu,
 			Fpy = materialPrestressSteelUSA.Fpy,
 			Epspu = materialPrestressSteelUSA.Epspu,
-			Type = materialPrestressSteelUSA.Type,
-			SurfaceCharacteristic = materialPrestressSteelUSA.SurfaceCharacteristic,
-			RelaxationClass = materialPrestressSteelUSA.RelaxationClass,
-			RelaxationTableType = materialPrestressSteelUSA.RelaxationTableType,
-			Production = materialPrestressSteelUSA.Production,
+			Type = (PrideZa.DataModel.Materials.PrestressSteel.PrestressSteelTypeSIA)materialPrestressSteelUSA.Type,
+			SurfaceCharacteristic = (PrideZa.DataModel.Materials.PrestressSteel.SurfaceCharacteristicType)materialPrestressSteelUSA.SurfaceCharacteristic,
+			RelaxationClass = (PrideZa.DataModel.Materials.PrestressSteel.RelaxationClassType)materialPrestressSteelUSA.RelaxationClass,
+			RelaxationTableType = (PrideZa.DataModel.Materials.PrestressSteel.RelaxationTableType)materialPrestressSteelUSA.RelaxationTableType,
+			Production = (PrideZa.DataModel.Materials.PrestressSteel.ProductionType)materialPrestressSteelUSA.Production,
 			DiagramType = (PrideZa.DataModel.Materials.Reinforcement.DiagramType)(object)materialPrestressSteelUSA.DiagramType,
 			NumberOfWires = materialPrestressSteelUSA.NumberOfWires
 		};

@@ -39,8 +39,8 @@ public class PrestressSteelAUSMaterialByNameConverter : ModelItemConverter<Prest
 		// and a matching name is accepted.
 		IMprlFilter filter = new MprlFilter
 		{
-			ContainerType = TableContainerType.Reinforcing_steel,
-			CountryCodeFilter = CountryCode.AU
+			ContainerType = TableContainerType.Material,
+			CountryCodeFilter = CountryCode.AUS
 		};
 		// The lookup passes Guid.Empty, so it is matched by name and filter alone.
 		if (_mprlManager.GetMprlElement(prestressSteelAUSMaterialByName.Name, Guid.Empty, filter) is IMprlElement prestressSteelAUS)
@@ -50,7 +50,19 @@ public class PrestressSteelAUSMaterialByNameConverter : ModelItemConverter<Prest
 			PrideZa.DataModel.Materials.PrestressSteel.MaterialPrestressSteelAUS materialPrestressSteelAUS = new PrideZa.DataModel.Materials.PrestressSteel.MaterialPrestressSteelAUS
 			{
 				Name = prestressSteelAUS.Name,
-				IsDefaultMaterial = false
+				IsDefaultMaterial = false,
+				Area = default,
+				Diameter = default,
+				EquivalentDiameter = default,
+				DiagramType = default,
+				EpsilonPb = default,
+				EpsilonPy = default,
+				Fpb = default,
+				Fpy = default,
+				Production = default,
+				RelaxationClass = default,
+				RelaxationTableType = default,
+				Type = default,
 			};
 			// The strengths logged here are the defaults of the new material, not values from the
 			// library.

@@ -8,6 +8,7 @@ using PrideZa.DataModel.Converters;
 using PrideZa.DataModel.Converters.Geometric.Diagnostics;
 using PrideZa.DataModel.Materials.PrestressSteel;
 using PrideZa.DataModel.Source.Materials.PrestressSteel;
+using RelaxationClassType = PrideZa.DataModel.Materials.PrestressSteel.RelaxationClassType;
 
 namespace PrideZa.DataModel.Converters.Geometric.Material.PrestressSteel;
 
@@ -38,9 +39,9 @@ public class PrestressSteelENMaterialByNameConverter : ModelItemConverter<Prestr
 		// The search is limited to prestressing-steel entries with a DE country code.
 		IMprlFilter filter = new MprlFilter
 		{
-			ContainerType = TableContainerType.Reinforcing_steel,
-			MaterialFilter = MaterialType.Prestressing_steel,
-			CountryCodeFilter = CountryCode.DE
+			ContainerType = TableContainerType.Material,
+			MaterialFilter = MaterialType.Prestress,
+			CountryCodeFilter = CountryCode.ECEN
 		};
 		// The entry must be both a general material and a strand entry; if it is only one of them,
 		// it is treated as not found.
@@ -69,12 +70,12 @@ public class PrestressSteelENMaterialByNameConverter : ModelItemConverter<Prestr
 				Fpk = mprlSteelStrandsECEN.Fpk,
 				Fp01k = mprlSteelStrandsECEN.Fp01k,
 				Epsuk = mprlSteelStrandsECEN.Epsuk,
-				Type = mprlSteelStrandsECEN.Type,
-				SurfaceCharacteristic = mprlSteelStrandsECEN.SurfaceCharacteristic,
-				RelaxationTableType = mprlSteelStrandsECEN.RelaxationTableType,
-				RelaxationClass = RelaxationClassType.None,
-				Production = mprlSteelStrandsECEN.Production,
-				DiagramType = mprlSteelStrandsECEN.DiagramType,
+				Type = (PrideZa.DataModel.Materials.PrestressSteel.PrestressSteelType)mprlSteelStrandsECEN.Type,
+				SurfaceCharacteristic = (PrideZa.DataModel.Materials.PrestressSteel.SurfaceCharacteristicType)mprlSteelStrandsECEN.SurfaceCharacteristic,
+				RelaxationTableType = (PrideZa.DataModel.Materials.PrestressSteel.RelaxationTableType)mprlSteelStrandsECEN.RelaxationTableType,
+				RelaxationClass = (RelaxationClassType)mprlSteelStrandsECEN.RelaxationClass,
+				Production = (PrideZa.DataModel.Materials.PrestressSteel.ProductionType)mprlSteelStrandsECEN.Production,
+				DiagramType = (PrideZa.DataModel.Materials.Reinforcement.DiagramType)mprlSteelStrandsECEN.DiagramType,
 				NumberOfWires = mprlSteelStrandsECEN.NumberOfWires
 			};
 			// Fpk and Fp01k are logged as read from the library entry.

@@ -38,8 +38,8 @@ public class PrestressSteelUSAMaterialByNameConverter : ModelItemConverter<Prest
 		// a matching name is accepted.
 		IMprlFilter filter = new MprlFilter
 		{
-			ContainerType = TableContainerType.Reinforcing_steel,
-			CountryCodeFilter = CountryCode.US
+			ContainerType = TableContainerType.Material,
+			CountryCodeFilter = CountryCode.American
 		};
 		// Guid.Empty is passed, so the match rests on name and filter only.
 		if (_mprlManager.GetMprlElement(prestressSteelUSAMaterialByName.Name, Guid.Empty, filter) is IMprlElement prestressSteelUSA)
@@ -49,7 +49,10 @@ public class PrestressSteelUSAMaterialByNameConverter : ModelItemConverter<Prest
 			PrideZa.DataModel.Materials.PrestressSteel.MaterialPrestressSteelUSA materialPrestressSteelUSA = new PrideZa.DataModel.Materials.PrestressSteel.MaterialPrestressSteelUSA
 			{
 				Name = prestressSteelUSA.Name,
-				IsDefaultMaterial = false
+				IsDefaultMaterial = false,
+				Area = default,
+				Diameter = default,
+				EquivalentDiameter = default,
 			};
 			// The Fpu and Fpy logged here are defaults, not library values.
 			_logger.Properties(materialPrestressSteelUSA.Name, materialPrestressSteelUSA.Fpu, materialPrestressSteelUSA.Fpy);

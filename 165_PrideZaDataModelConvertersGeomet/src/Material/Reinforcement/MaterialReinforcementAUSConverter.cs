@@ -46,12 +46,12 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Reinforcement
 				ThermalExpansion = source.ThermalExpansion,
 				ThermalConductivity = source.ThermalConductivity,
 				IsDefaultMaterial = source.IsDefaultMaterial,
-				BarSurface = source.BarSurface,
+				BarSurface = (PrideZa.DataModel.Materials.Reinforcement.BarSurface)source.BarSurface,
 				Fsy = source.Fsy,
 				Fsu = source.Fsu,
 				EpsilonSy = source.EpsilonSy,
 				EpsilonSu = source.EpsilonSu,
-				DuctilityClass = source.DuctilityClass,
+				DuctilityClass = (PrideZa.DataModel.Materials.Reinforcement.DuctilityClass)source.DuctilityClass,
 				DiagramType = (DiagramType)source.DiagramType
 			};
 

@@ -45,22 +45,22 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Reinforcement
         IsDefaultMaterial    = sourceObj.IsDefaultMaterial,
 
         // MaterialReinforcement properties
-        BarSurface = sourceObj.BarSurface,
+        BarSurface = (PrideZa.DataModel.Materials.Reinforcement.BarSurface)sourceObj.BarSurface,
 
         // MaterialReinforcementEN properties
         Fyk = sourceObj.Fyk,
         Ftk = sourceObj.Ftk,
         CoeffFtkByFyk = sourceObj.CoeffFtkByFyk,
         Epsuk = sourceObj.Epsuk,
-        Class = sourceObj.Class,
-        Type = sourceObj.Type,
-        Fabrication = sourceObj.Fabrication,
-        DiagramType = sourceObj.DiagramType,
-        UserDiagram = sourceObj.UserDiagram != null ? new Common.Geometry2D.Polygon2D
+        Class = (PrideZa.DataModel.Materials.Reinforcement.Class)sourceObj.Class,
+        Type = (PrideZa.DataModel.Materials.Reinforcement.ReinforcementType)sourceObj.Type,
+        Fabrication = (PrideZa.DataModel.Materials.Reinforcement.Fabrication)sourceObj.Fabrication,
+        DiagramType = (PrideZa.DataModel.Materials.Reinforcement.DiagramType)sourceObj.DiagramType,
+        UserDiagram = sourceObj.UserDiagram != null ? new DataModel.Common.Geometry2D.Polygon2D
         {
-          Points = sourceObj.UserDiagram.Points?.Select(p => new Common.Geometry2D.Point2D(p.X, p.Y)).ToList() ?? new List<Common.Geometry2D.Point2D>()
+          Points = sourceObj.UserDiagram.Points?.Select(p => new DataModel.Common.Geometry2D.Point2D(p.X, p.Y)).ToList() ?? new List<DataModel.Common.Geometry2D.Point2D>()
         } :
-         new Common.Geometry2D.Polygon2D { Points = new List<Common.Geometry2D.Point2D>() }
+         new DataModel.Common.Geometry2D.Polygon2D { Points = new List<DataModel.Common.Geometry2D.Point2D>() }
       };
 
       // Logged in the order Ftk then Fyk, the same order the by-name EN converter uses.

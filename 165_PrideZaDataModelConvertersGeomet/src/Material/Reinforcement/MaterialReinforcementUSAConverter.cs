@@ -39,7 +39,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Reinforcement
         IsDefaultMaterial    = sourceObj.IsDefaultMaterial,
 
         // MaterialReinforcement properties
-        BarSurface = sourceObj.BarSurface,
+        BarSurface = (PrideZa.DataModel.Materials.Reinforcement.BarSurface)sourceObj.BarSurface,
 
         // MaterialReinforcementUSA properties
         Fy = sourceObj.Fy,

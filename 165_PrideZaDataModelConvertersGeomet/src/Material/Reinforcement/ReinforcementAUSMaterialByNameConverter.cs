@@ -71,7 +71,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Reinforcement
         // same-named material from another code or class is not matched.
         mprlElement = _mprlManager.GetMprlElement(sourceObj.Name,
           System.Guid.Empty,
-          new MprlFilter() { ContainerType = TableContainerType.MprlMaterial, MaterialFilter = MaterialType.Steel, CountryCodeFilter = GALVENO.CountryCode.AUS },
+          new MprlFilter() { ContainerType = TableContainerType.Material, MaterialFilter = MaterialType.Steel, CountryCodeFilter = GALVENO.CountryCode.AUS },
           null);
       }
 

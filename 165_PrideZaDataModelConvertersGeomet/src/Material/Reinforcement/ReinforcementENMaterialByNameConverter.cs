@@ -70,7 +70,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Reinforcement
         // codes do not match.
         mprlElement = _mprlManager.GetMprlElement(sourceObj.Name,
           System.Guid.Empty,
-          new MprlFilter() { ContainerType = TableContainerType.MprlMaterial, MaterialFilter = MaterialType.Steel, CountryCodeFilter = GALVENO.CountryCode.EN },
+          new MprlFilter() { ContainerType = TableContainerType.Material, MaterialFilter = MaterialType.Steel, CountryCodeFilter = GALVENO.CountryCode.ECEN },
           null);
       }
 
@@ -98,17 +98,17 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Reinforcement
           // Default material
           IsDefaultMaterial = false,
 
-          BarSurface = mprlMaterialReinforcementECEN.BarSurface,
+          BarSurface = (PrideZa.DataModel.Materials.Reinforcement.BarSurface)mprlMaterialReinforcementECEN.BarSurface,
 
           Fyk = mprlMaterialReinforcementECEN.Fyk,
           Ftk = mprlMaterialReinforcementECEN.Ftk,
           Epsuk = mprlMaterialReinforcementECEN.Epsuk,
           CoeffFtkByFyk = mprlMaterialReinforcementECEN.CoeffFtkByFyk,
-          Class = mprlMaterialReinforcementECEN.Class,
-          Type = mprlMaterialReinforcementECEN.Type,
-          Fabrication = mprlMaterialReinforcementECEN.Fabrication,
-          DiagramType = mprlMaterialReinforcementECEN.DiagramType,
-          UserDiagram = new Common.Geometry2D.Polygon2D { Points = new List<PrideZa.DataModel.Common.Geometry2D.Point2D>() }
+          Class = (PrideZa.DataModel.Materials.Reinforcement.Class)mprlMaterialReinforcementECEN.Class,
+          Type = (PrideZa.DataModel.Materials.Reinforcement.ReinforcementType)mprlMaterialReinforcementECEN.Type,
+          Fabrication = (PrideZa.DataModel.Materials.Reinforcement.Fabrication)mprlMaterialReinforcementECEN.Fabrication,
+          DiagramType = (PrideZa.DataModel.Materials.Reinforcement.DiagramType)mprlMaterialReinforcementECEN.DiagramType,
+          UserDiagram = new DataModel.Common.Geometry2D.Polygon2D { Points = new List<PrideZa.DataModel.Common.Geometry2D.Point2D>() }
         };
 
         _logger.Properties(iomMaterial.Name, iomMaterial.Ftk, iomMaterial.Fyk);

@@ -66,7 +66,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Reinforcement
         // The search is limited to steel under the USA country code.
         mprlElement = _mprlManager.GetMprlElement(sourceObj.Name,
           System.Guid.Empty,
-          new MprlFilter() { ContainerType = TableContainerType.MprlMaterial, MaterialFilter = MaterialType.Steel, CountryCodeFilter = GALVENO.CountryCode.USA },
+          new MprlFilter() { ContainerType = TableContainerType.Material, MaterialFilter = MaterialType.Steel, CountryCodeFilter = GALVENO.CountryCode.American },
           null);
       }
 

@@ -49,7 +49,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
 				Fu40 = source.Fu40,
 				GammaOVfu = source.GammaOVfu,
 				GammaOVfy = source.GammaOVfy,
-				StressStrainDiagramType = source.StressStrainDiagramType,
+				StressStrainDiagramType = (PrideZa.DataModel.Materials.Steel.StressStrainDiagramType)source.StressStrainDiagramType,
 
 				MaterialStrength = source.MaterialStrength != null ? ctx.Import<MaterialStrengthOnThickness>(source.MaterialStrength) : null
 			};

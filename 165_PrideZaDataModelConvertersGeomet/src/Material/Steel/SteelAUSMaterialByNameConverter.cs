@@ -73,7 +73,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
 				{
 					ContainerType = TableContainerType.Material,
 					MaterialFilter = MaterialType.Steel,
-					CountryCodeFilter = GALVENO.CountryCode.AS4100
+					CountryCodeFilter = GALVENO.CountryCode.AUS
 				};
 
 				// The lookup is by name only, limited to steel under AS4100, with an empty Guid.

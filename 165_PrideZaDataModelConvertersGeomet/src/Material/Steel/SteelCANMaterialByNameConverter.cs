@@ -72,7 +72,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
 				{
 					ContainerType = TableContainerType.Material,
 					MaterialFilter = MaterialType.Steel,
-					CountryCodeFilter = GALVENO.CountryCode.CSA
+					CountryCodeFilter = GALVENO.CountryCode.Canada
 				};
 
 				// The lookup is by name only, limited to steel under CSA, with an empty Guid.

@@ -71,7 +71,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
 				{
 					ContainerType = TableContainerType.Material,
 					MaterialFilter = MaterialType.Steel,
-					CountryCodeFilter = GALVENO.CountryCode.China
+					CountryCodeFilter = GALVENO.CountryCode.CHN
 				};
 
 				// The lookup is by name only, limited to steel under the China code, with an empty

@@ -70,7 +70,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
 				{
 					ContainerType = TableContainerType.Material,
 					MaterialFilter = MaterialType.Steel,
-					CountryCodeFilter = GALVENO.CountryCode.EC3
+					CountryCodeFilter = GALVENO.CountryCode.ECEN
 				};
 
 				// The lookup is by name only, limited to steel under EC3, with an empty Guid.
@@ -105,7 +105,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Steel
 						Fu40 = mprlSteel.fu40,
 						GammaOVfu = mprlSteel.GammaOVfu,
 						GammaOVfy = mprlSteel.GammaOVfy,
-						StressStrainDiagramType = Materials.Steel.StressStrainDiagramType.OptionA,
+						StressStrainDiagramType = Materials.Steel.StressStrainDiagramType.Bilinear,
 						MaterialStrength = null,
 
 					};

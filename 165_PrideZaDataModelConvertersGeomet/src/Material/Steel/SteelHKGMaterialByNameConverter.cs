@@ -81,9 +81,9 @@ using MaterialSteelHKG = PrideZa.DataModel.Materials.Steel.MaterialSteelHKG;
 				// country code, so a same-named grade from another region is not picked up.
 				element = _mprlManager.GetMprlElement(source.Name, Guid.Empty, new MprlFilter()
 				{
-					ContainerType = TableContainerType.Steel,
-					MaterialFilter = MaterialType.Mat1D,
-					CountryCodeFilter = CountryCode.HK
+					ContainerType = TableContainerType.Material,
+					MaterialFilter = MaterialType.Steel,
+					CountryCodeFilter = CountryCode.HKG
 				});
 			}
 

@@ -76,9 +76,9 @@ using MaterialSteelIND = PrideZa.DataModel.Materials.Steel.MaterialSteelIND;
 				// in the not-found exception.
 				element = _mprlManager.GetMprlElement(source.Name, Guid.Empty, new MprlFilter()
 				{
-					ContainerType = TableContainerType.Steel,
-					MaterialFilter = MaterialType.Mat1D,
-					CountryCodeFilter = CountryCode.IN
+					ContainerType = TableContainerType.Material,
+					MaterialFilter = MaterialType.Steel,
+					CountryCodeFilter = CountryCode.India
 				});
 			}
 

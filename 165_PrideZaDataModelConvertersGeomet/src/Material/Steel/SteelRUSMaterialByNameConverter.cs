@@ -75,9 +75,9 @@ using MaterialSteelRUS = PrideZa.DataModel.Materials.Steel.MaterialSteelRUS;
 				// not-found exception.
 				element = _mprlManager.GetMprlElement(source.Name, Guid.Empty, new MprlFilter()
 				{
-					ContainerType = TableContainerType.Steel,
-					MaterialFilter = MaterialType.Mat1D,
-					CountryCodeFilter = CountryCode.RU
+					ContainerType = TableContainerType.Material,
+					MaterialFilter = MaterialType.Steel,
+					CountryCodeFilter = CountryCode.RUS
 				});
 			}
 

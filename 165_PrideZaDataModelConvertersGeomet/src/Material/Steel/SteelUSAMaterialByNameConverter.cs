@@ -77,9 +77,9 @@ using MaterialSteelUSA = PrideZa.DataModel.Materials.Steel.MaterialSteelUSA;
 				// IMprlMaterialSteelASTM, or conversion fails with the not-found exception.
 				element = _mprlManager.GetMprlElement(source.Name, Guid.Empty, new MprlFilter()
 				{
-					ContainerType = TableContainerType.Steel,
-					MaterialFilter = MaterialType.Mat1D,
-					CountryCodeFilter = CountryCode.US
+					ContainerType = TableContainerType.Material,
+					MaterialFilter = MaterialType.Steel,
+					CountryCodeFilter = CountryCode.American
 				});
 			}
 

@@ -42,7 +42,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Welding
                 Fu = source.fuw,
                 Ffw = source.Ffw,
                 fuw = source.fuw,
-                Loading = source.Loading
+                Loading = (PrideZa.DataModel.Materials.Welding.WeldLoadTypeCHN)source.Loading
             };
 
             // The values logged as Fu and Fy are the copied fuw and Ffw.

@@ -40,7 +40,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Welding
                 IsDefaultMaterial = source.IsDefaultMaterial,
 
                 Fu = source.Rwun,
-                WeldingType = source.WeldingType,
+                WeldingType = (PrideZa.DataModel.Materials.Welding.WeldingTypeRUS)source.WeldingType,
                 FlatPosition = source.FlatPosition,
             };
 

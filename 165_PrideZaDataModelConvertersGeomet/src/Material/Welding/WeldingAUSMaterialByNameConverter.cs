@@ -76,8 +76,8 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Welding
                     new MprlFilter
                     {
                         ContainerType = TableContainerType.Material,
-                        MaterialFilter = MaterialType.Welding,
-                        CountryCodeFilter = GALVENO.CountryCode.AU
+                        MaterialFilter = MaterialType.WeldingMaterial,
+                        CountryCodeFilter = GALVENO.CountryCode.AUS
                     });
             }
 

@@ -72,9 +72,9 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Welding
 				Guid.Empty,
 				new MprlFilter()
 				{
-					ContainerType = TableContainerType.Steel,
-					MaterialFilter = MaterialType.Welding,
-					CountryCodeFilter = GALVENO.CountryCode.CAN
+					ContainerType = TableContainerType.Material,
+					MaterialFilter = MaterialType.WeldingMaterial,
+					CountryCodeFilter = GALVENO.CountryCode.Canada
 				});
 
 			// The element must be both a general material and a welding material; anything else,

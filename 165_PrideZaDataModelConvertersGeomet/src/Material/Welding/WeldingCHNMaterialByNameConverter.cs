@@ -71,9 +71,9 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Welding
 				Guid.Empty,
 				new MprlFilter()
 				{
-					ContainerType = TableContainerType.Steel,
-					MaterialFilter = MaterialType.Welding,
-					CountryCodeFilter = GALVENO.CountryCode.CHN_GB
+					ContainerType = TableContainerType.Material,
+					MaterialFilter = MaterialType.WeldingMaterial,
+					CountryCodeFilter = GALVENO.CountryCode.CHN
 				});
 
 			// The element must also carry the Chinese welding properties, because Loading is read
@@ -95,7 +95,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Welding
 					Fy = 0, // Welding Material does not have Fy
 					Fu = mprlWeldingMaterial.Fu,
 					fuw = mprlWeldingMaterial.Fu, // set fuw same as Fu
-					Loading = mprlWeldingMaterialCHN.Loading,
+					Loading = (PrideZa.DataModel.Materials.Welding.WeldLoadTypeCHN)mprlWeldingMaterialCHN.Loading,
 				};
 
 				_logger.Properties(material.Name, material.Fu, material.Fy);

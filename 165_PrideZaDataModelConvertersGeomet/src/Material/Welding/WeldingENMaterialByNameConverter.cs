@@ -70,9 +70,9 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Welding
 				Guid.Empty,
 				new MprlFilter()
 				{
-					ContainerType = TableContainerType.Steel,
-					MaterialFilter = MaterialType.Welding,
-					CountryCodeFilter = GALVENO.CountryCode.EU
+					ContainerType = TableContainerType.Material,
+					MaterialFilter = MaterialType.WeldingMaterial,
+					CountryCodeFilter = GALVENO.CountryCode.ECEN
 				});
 
 

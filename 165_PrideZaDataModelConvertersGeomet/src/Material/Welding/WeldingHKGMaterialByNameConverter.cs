@@ -70,8 +70,8 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Welding
 				Guid.Empty,
 				new MprlFilter()
 				{
-					ContainerType = TableContainerType.Steel,
-					MaterialFilter = MaterialType.Welding,
+					ContainerType = TableContainerType.Material,
+					MaterialFilter = MaterialType.WeldingMaterial,
 					CountryCodeFilter = GALVENO.CountryCode.HKG
 				});
 

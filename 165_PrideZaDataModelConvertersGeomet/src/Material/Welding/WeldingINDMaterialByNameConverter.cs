@@ -77,8 +77,8 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Welding
 					new MprlFilter
 					{
 						ContainerType = TableContainerType.Material,
-						MaterialFilter = MaterialType.Welding,
-						CountryCodeFilter = CountryCode.ACI
+						MaterialFilter = MaterialType.WeldingMaterial,
+						CountryCodeFilter = CountryCode.India
 					});
 			}
 

@@ -80,8 +80,8 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Welding
 					new MprlFilter
 					{
 						ContainerType = TableContainerType.Material,
-						MaterialFilter = MaterialType.Welding,
-						CountryCodeFilter = CountryCode.RU
+						MaterialFilter = MaterialType.WeldingMaterial,
+						CountryCodeFilter = CountryCode.RUS
 					});
 			}
 
@@ -131,9 +131,9 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.Welding
 			return type switch
 			{
 				WeldingTypeSNIP.Automatic => WeldingTypeRUSGeometric.Automatic,
-				WeldingTypeSNIP.Contact => WeldingTypeRUSGeometric.Contact,
+				WeldingTypeSNIP.AutomaticAndMachine => WeldingTypeRUSGeometric.AutomaticAndMachine,
 				WeldingTypeSNIP.Manual => WeldingTypeRUSGeometric.Manual,
-				WeldingTypeSNIP.Semiautomatic => WeldingTypeRUSGeometric.Semiautomatic,
+				WeldingTypeSNIP.ManualSmallRodDiam => WeldingTypeRUSGeometric.ManualSmallRodDiam,
 				_ => WeldingTypeRUSGeometric.Manual
 			};
 		}

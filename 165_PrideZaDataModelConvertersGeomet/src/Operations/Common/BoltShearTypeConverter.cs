@@ -21,16 +21,12 @@ namespace PrideZa.DataModel.Converters.Geometric.Operations.Common
 		{
 			switch (source)
 			{
-				// NotDefined is treated the same as no shear transfer rather than rejected.
-				case BoltShearType.NotDefined:
-					return BoltShearTransfer.NoTransfer;
-
-				case BoltShearType.NoShearTransfer:
-					return BoltShearTransfer.NoTransfer;
-
-				case BoltShearType.TransferShearForce:
-					return BoltShearTransfer.Transfer;
-
+				// A bearing connection is checked for shear with the tension interaction.
+				case BoltShearType.Bearing:
+				case BoltShearType.Interaction:
+					return BoltShearTransfer.TensionShearInteraction;
+				case BoltShearType.Friction:
+					return BoltShearTransfer.Friction;
 				// Values added to the source enum later land here and throw, so each new one needs
 				// an explicit case.
 				default:

@@ -22,18 +22,15 @@ namespace PrideZa.DataModel.Converters.Geometric.Operations.Common
 		{
 			switch (source)
 			{
-				// An undefined role falls back to a diaphragm plate, the same result as an
-				// explicit DiaphragmPlate.
-				case ConnectedElementRole.NotDefined:
-					return StiffeningPlateType.DiaphragmPlate;
+				// Structural and stiffening plates both stiffen; a negative plate removes material.
+				case ConnectedElementRole.Structural:
+				case ConnectedElementRole.Stiffening:
+					return StiffeningPlateType.Structural;
 
-				case ConnectedElementRole.DiaphragmPlate:
-					return StiffeningPlateType.DiaphragmPlate;
+				case ConnectedElementRole.Negative:
+					return StiffeningPlateType.Negative;
 
-				case ConnectedElementRole.HorizontalStiffeningPlate:
-					return StiffeningPlateType.HorizontalPlate;
-
-				// Any role beyond these three, such as a non-stiffening role, is rejected instead
+				// Any other role, such as a non-stiffening role, is rejected instead
 				// of being mapped to a default plate type.
 				default:
 					throw new ArgumentException(

@@ -22,21 +22,14 @@ namespace PrideZa.DataModel.Converters.Geometric.Operations.Common
 		{
 			switch (source)
 			{
-				// NotDefined passes through as NotDefined, unlike the bolt and role converters,
-				// which map it to a concrete value.
-				case CutMethod.NotDefined:
-					return CuttingMethod.NotDefined;
-
-				case CutMethod.LaserCutting:
-					return CuttingMethod.Laser;
-
-				// Manual cutting is mapped to the torch method.
-				case CutMethod.ManualCutting:
-					return CuttingMethod.Torch;
-
-				case CutMethod.FlameCutting:
-					return CuttingMethod.Flame;
-
+				case CutMethod.BoundingBox:
+					return CuttingMethod.BoundingBox;
+				case CutMethod.Surface:
+					return CuttingMethod.Surface;
+				case CutMethod.SurfaceAll:
+					return CuttingMethod.SurfaceAllAround;
+				case CutMethod.Mitre:
+					return CuttingMethod.MitreCut;
 				default:
 					throw new ArgumentException(
 						$"Unsupported value of {nameof(CutMethod)} was detected: {source}",

@@ -19,16 +19,14 @@ namespace PrideZa.DataModel.Converters.Geometric.Operations.Common
 		/// </exception>
 		public CuttingDirection Convert(CutOrientation source)
 		{
-			// No NotDefined case exists here, so an undefined orientation throws rather than
-			// picking a default direction.
+			// Default cuts perpendicular to the cutting element, as Perpendicular does.
 			switch (source)
 			{
-				case CutOrientation.ClockwiseCutting:
-					return CuttingDirection.Clockwise;
-
-				case CutOrientation.CounterclockwiseCutting:
-					return CuttingDirection.Counterclockwise;
-
+				case CutOrientation.Default:
+				case CutOrientation.Perpendicular:
+					return CuttingDirection.Perpendicular;
+				case CutOrientation.Parallel:
+					return CuttingDirection.Parallel;
 				default:
 					throw new ArgumentException(
 						$"Unsupported value of {nameof(CutOrientation)} was detected: {source}",

@@ -21,15 +21,11 @@ namespace PrideZa.DataModel.Converters.Geometric.Operations.Common
 		{
 			switch (source)
 			{
-				// Snapping the reference surface corresponds to the base plane, and snapping the
-				// cut surface to the cut plane.
-				case DistanceComparison.SnapElementReferenceSurfaceToSurface:
-					return CuttingPlane.Base;
-
-				case DistanceComparison.SnapElementCutSurfaceToSurface:
-					return CuttingPlane.Cut;
-
-				// Other comparison modes, including any undefined value, are rejected.
+				case DistanceComparison.Closer:
+					return CuttingPlane.Closer;
+				case DistanceComparison.Farther:
+					return CuttingPlane.Farther;
+				// Same distance names no plane and is rejected, like any undefined value.
 				default:
 					throw new ArgumentException(
 						$"Unsupported value of {nameof(DistanceComparison)} was detected: {source}",

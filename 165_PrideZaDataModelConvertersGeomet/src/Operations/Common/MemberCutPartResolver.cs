@@ -18,8 +18,8 @@ namespace PrideZa.DataModel.Converters.Geometric.Operations.Common
 		/// <param name="member">The member to check.</param>
 		/// <param name="plane">The cutting work plane.</param>
 		/// <returns>
-		/// <see cref="ConnectedBy.Beg1"/> when the start node is on the positive side;
-		/// <see cref="ConnectedBy.End1"/> when the end node is on the positive side;
+		/// <see cref="ConnectedBy.Begin"/> when the start node is on the positive side;
+		/// <see cref="ConnectedBy.End"/> when the end node is on the positive side;
 		/// <see langword="null"/> when neither end can be determined.
 		/// </returns>
 		public static ConnectedBy? CutOffPart(Member member, WorkPlane plane)
@@ -32,8 +32,8 @@ namespace PrideZa.DataModel.Converters.Geometric.Operations.Common
 			bool? startNearerToPlane = MemberEndPositions.AsModelled.IsStartNearestToPlane(member, plane);
 			return startNearerToPlane switch
 			{
-				true => ConnectedBy.Beg1,
-				false => ConnectedBy.End1,
+				true => ConnectedBy.Begin,
+				false => ConnectedBy.End,
 				null => null
 			};
 		}

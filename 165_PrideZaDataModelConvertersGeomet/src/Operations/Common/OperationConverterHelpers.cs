@@ -235,7 +235,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Operations.Common
 			{
 				// Blocks on the asynchronous decomposition. Any exception, a null result or a
 				// missing plate type yields null so that the caller's fallback applies.
-				IReadOnlyList<CrossSectionPlate> plates = PlateDecomposer.CreatePlates(segment.StartCrossSection).GetAwaiter().GetResult();
+				IReadOnlyList<CrossSectionPlate> plates = PlateDecomposer.CreatePlates(segment.StartCrossSection, CancellationToken.None).GetAwaiter().GetResult();
 				foreach (CrossSectionPlate plate in plates)
 				{
 					if (plate.PlateType == plateType)
@@ -395,7 +395,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Operations.Common
 			bool memberEnd = Math.Abs(alongPlate) <= OnLineTolerance;
 
 			return new WeldMemberContactResult(
-				atFreeEnd || memberEnd ? WeldMemberContact.ThroughEnd : WeldMemberContact.Unknown,
+				atFreeEnd || memberEnd ? WeldMemberContact.Edge : WeldMemberContact.Unknown,
 				offsetPerpendicular, extendPadding, alongPlate, atFreeEnd, memberEnd);
 		}
 
@@ -840,7 +840,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Operations.Common
 
 			try
 			{
-				plates = cssGeometryFactory.CreatePlates(firstSegment.StartCrossSection).GetAwaiter().GetResult();
+				plates = cssGeometryFactory.CreatePlates(firstSegment.StartCrossSection, CancellationToken.None).GetAwaiter().GetResult();
 			}
 			catch (Exception)
 			{

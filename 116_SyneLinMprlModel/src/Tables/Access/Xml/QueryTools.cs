@@ -55,16 +55,14 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                         continue;
                     foreach (Tables.Xml.MprlTableGroup tableGroup in container.Groups)
                     {
-                        foreach (Xml.IMprlElementHeaderTable table in tableGroup.Tables)
+                        foreach (IMprlElementHeaderTable table in tableGroup.Tables)
                         {
                             if (table is MprlCssElementHeaderTable) //cross section table
                             {
                                 // The type test is a subset check on flags: the table's
                                 // CrossSectionType must be fully contained in
-                                // CrossSectionTypeFilter. Tables of type P are always skipped,
-                                // whatever the filter says.
-                                if ((filter.CrossSectionTypeFilter & (table as MprlCssElementHeaderTable).CrossSectionType) == (table as MprlCssElementHeaderTable).CrossSectionType
-                                    && ((table as MprlCssElementHeaderTable).CrossSectionType != MprlCrossSectionType.P))
+                                // CrossSectionTypeFilter.
+                                if ((filter.CrossSectionTypeFilter & (table as MprlCssElementHeaderTable).CrossSectionType) == (table as MprlCssElementHeaderTable).CrossSectionType)
                                 {
                                     foundHeader = table.Elements.FirstOrDefault(x => x.Name == elementName);
                                 }
@@ -75,7 +73,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                                 // must equal the table's CountryCode exactly.
                                 if (
                                         (filter.MaterialFilter & (table as MprlMaterialElementHeaderTable).MaterialType) == (table as MprlMaterialElementHeaderTable).MaterialType &&
-                                       ((table as MprlMaterialElementHeaderTable).CountryCode == filter.CountryCodeFilter || filter.CountryCodeFilter == GALVENO.CountryCode.UNKNOWN)
+                                       ((table as MprlMaterialElementHeaderTable).CountryCode == filter.CountryCodeFilter || filter.CountryCodeFilter == GALVENO.CountryCode.None)
                                     )
                                 {
                                     //filter for code edition           
@@ -84,13 +82,13 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                                     // specific edition and asks for concrete or aluminium. A table
                                     // whose own ConcreteEdition is UNKNOWN still passes, but a
                                     // table with a null CodeEdition is rejected.
-                                    if (filter.CodeEditionFilter.ConcreteEdition != GALVENO.StructModel.CodeEditions.ConcreteCodeEdition.UNKNOWN)
+                                    if (filter.CodeEditionFilter.ConcreteEdition != default(GALVENO.StructModel.CodeEditions.ConcreteCodeEdition))
                                     {
-                                        if (filter.MaterialFilter.HasFlag(MaterialType.Concrete) || filter.MaterialFilter.HasFlag(MaterialType.Aluminium))
+                                        if (filter.MaterialFilter.HasFlag(MaterialType.Concrete))
                                         {
                                             isOk = ((table as MprlMaterialElementHeaderTable).CodeEdition != null) &&
                                                    (((table as MprlMaterialElementHeaderTable).CodeEdition.ConcreteEdition == filter.CodeEditionFilter.ConcreteEdition)
-                                                    || ((table as MprlMaterialElementHeaderTable).CodeEdition.ConcreteEdition == GALVENO.StructModel.CodeEditions.ConcreteCodeEdition.UNKNOWN));
+                                                    || ((table as MprlMaterialElementHeaderTable).CodeEdition.ConcreteEdition == default(GALVENO.StructModel.CodeEditions.ConcreteCodeEdition)));
                                         }
                                     }
 
@@ -98,7 +96,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                                     // exactly: a table with SteelEdition UNKNOWN or a null
                                     // CodeEdition is rejected. This runs only if the concrete test
                                     // passed, so both conditions must hold when both apply.
-                                    if (isOk && (filter.CodeEditionFilter.SteelEdition != GALVENO.StructModel.CodeEditions.SteelCodeEdition.UNKNOWN)
+                                    if (isOk && (filter.CodeEditionFilter.SteelEdition != default(GALVENO.StructModel.CodeEditions.SteelCodeEdition))
                                         && filter.MaterialFilter.HasFlag(MaterialType.Steel))
                                     {
                                         isOk = (table as MprlMaterialElementHeaderTable).CodeEdition != null &&
@@ -115,7 +113,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                             {
                                 if (
                                         (filter.FastenerTypeFilter & (table as MprlFastenerElementHeaderTable).FastenerType) == (table as MprlFastenerElementHeaderTable).FastenerType &&
-                                        ((table as MprlFastenerElementHeaderTable).CountryCode == filter.CountryCodeFilter || (filter.CountryCodeFilter == GALVENO.CountryCode.UNKNOWN))
+                                        ((table as MprlFastenerElementHeaderTable).CountryCode == filter.CountryCodeFilter || (filter.CountryCodeFilter == GALVENO.CountryCode.None))
                                     )
                                 {
                                     foundHeader = table.Elements.FirstOrDefault(x => x.Name == elementName);
@@ -127,7 +125,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                                 // UNKNOWN in the filter matching any table.
                                 if (
                                     filter.UnitSystemFilter == (table as MprlPlateThicknessHeaderTable).UnitSystem ||
-                                    filter.UnitSystemFilter == GALVENO.Units.EUnitSystem.UNKNOWN)
+                                    filter.UnitSystemFilter == GALVENO.Units.EUnitSystem.None)
                                 {
                                     foundHeader = table.Elements.FirstOrDefault(x => x.Name == elementName);
                                 }
@@ -216,18 +214,17 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
 
                     for (int j = 0, jend = tableGroup.Tables.Count; j < jend; j++)
                     {
-                        Xml.IMprlElementHeaderTable table = tableGroup.Tables[j];
+                        IMprlElementHeaderTable table = tableGroup.Tables[j];
                         // Only material and fastener tables carry a country; other tables are
                         // reported as UNKNOWN.
-                        GALVENO.CountryCode countryCode = GALVENO.CountryCode.UNKNOWN;
+                        GALVENO.CountryCode countryCode = GALVENO.CountryCode.None;
                         bool include = false;
                         if (table is MprlCssElementHeaderTable) //cross section table
                         {
                             // The filter rules here mirror SearchElement, except that code
                             // editions are not tested, so the tree can list material tables that
                             // SearchElement would skip.
-                            if ((filter.CrossSectionTypeFilter & (table as MprlCssElementHeaderTable).CrossSectionType) == (table as MprlCssElementHeaderTable).CrossSectionType
-                                && ((table as MprlCssElementHeaderTable).CrossSectionType != MprlCrossSectionType.P))
+                            if ((filter.CrossSectionTypeFilter & (table as MprlCssElementHeaderTable).CrossSectionType) == (table as MprlCssElementHeaderTable).CrossSectionType)
                             {
                                 include = true;
                             }
@@ -235,7 +232,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                         else if (table is MprlMaterialElementHeaderTable) // material
                         {
                             if ((filter.MaterialFilter & (table as MprlMaterialElementHeaderTable).MaterialType) == (table as MprlMaterialElementHeaderTable).MaterialType &&
-                               ((table as MprlMaterialElementHeaderTable).CountryCode == filter.CountryCodeFilter || filter.CountryCodeFilter == GALVENO.CountryCode.UNKNOWN))
+                               ((table as MprlMaterialElementHeaderTable).CountryCode == filter.CountryCodeFilter || filter.CountryCodeFilter == GALVENO.CountryCode.None))
                             {
                                 countryCode = (table as MprlMaterialElementHeaderTable).CountryCode;
                                 include = true;
@@ -244,7 +241,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                         else if (table is MprlFastenerElementHeaderTable)//fastener
                         {
                             if ((filter.FastenerTypeFilter & (table as MprlFastenerElementHeaderTable).FastenerType) == (table as MprlFastenerElementHeaderTable).FastenerType &&
-                               ((table as MprlFastenerElementHeaderTable).CountryCode == filter.CountryCodeFilter || filter.CountryCodeFilter == GALVENO.CountryCode.UNKNOWN)
+                               ((table as MprlFastenerElementHeaderTable).CountryCode == filter.CountryCodeFilter || filter.CountryCodeFilter == GALVENO.CountryCode.None)
                                )
                             {
                                 countryCode = (table as MprlFastenerElementHeaderTable).CountryCode;
@@ -254,7 +251,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                         else if (table is MprlPlateThicknessHeaderTable)// plate thickness
                         {
                             if (filter.UnitSystemFilter == (table as MprlPlateThicknessHeaderTable).UnitSystem ||
-                                filter.UnitSystemFilter == GALVENO.Units.EUnitSystem.UNKNOWN)
+                                filter.UnitSystemFilter == GALVENO.Units.EUnitSystem.None)
                             {
                                 include = true;
                             }
@@ -438,7 +435,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                 retval = root.FastenersIndex[uniqueElementID];
                 if (retval is MprlElementData && convertIntoBasicType)
                 {
-                    retval = SyneLin.MprlModel.Tables.MprlElementDataConverter.Convert(retval as MprlElementData, TableContainerType.Fasteners);
+                    retval = SyneLin.MprlModel.Tables.MprlElementDataConverter.Convert(retval as MprlElementData, TableContainerType.Fastener);
                 }
                 return retval;
             }
@@ -452,7 +449,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
         /// <param name="root">source MprlDBRoot</param>
         /// <param name="elementHeader">IMprlElementHeader</param>
         /// /// <returns>Element from the header</returns>
-        public static IMprlElement GetElement(MprlDBRoot root, IMprlElementHeader elementHeader)
+        public static IMprlElement GetElement(this MprlDBRoot root, IMprlElementHeader elementHeader)
         {
             IMprlElement retval = null;
             // Only the index named by the header's ElementTableType is searched, and generic data
@@ -500,13 +497,13 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                         }
                     }
                     break;
-                case TableContainerType.Fasteners:
+                case TableContainerType.Fastener:
                     if (root.FastenersIndex.Contains(elementHeader.UniqueElementId))
                     {
                         retval = root.FastenersIndex[elementHeader.UniqueElementId];
                         if (retval is MprlElementData)
                         {
-                            retval = SyneLin.MprlModel.Tables.MprlElementDataConverter.Convert(retval as MprlElementData, TableContainerType.Fasteners);
+                            retval = SyneLin.MprlModel.Tables.MprlElementDataConverter.Convert(retval as MprlElementData, TableContainerType.Fastener);
                         }
                     }
                     break;
@@ -537,7 +534,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                 case TableContainerType.SteelStrands:
                     root.SteelStrandsIndex.Remove(header.UniqueElementId);
                     break;
-                case TableContainerType.Fasteners:
+                case TableContainerType.Fastener:
                     root.FastenersIndex.Remove(header.UniqueElementId);
                     break;
             }
@@ -711,7 +708,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                     return AddPlateThickness(root, element, header);
                 case TableContainerType.SteelStrands:
                     return AddSteelStrand(root, element, header);
-                case TableContainerType.Fasteners:
+                case TableContainerType.Fastener:
                     return AddFastener(root, element, header);
                 default:
                     return false;
@@ -737,7 +734,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                 case TableContainerType.SteelStrands:
                     var convertedElem2 = SyneLin.MprlModel.Tables.MprlElementDataConverter.Convert(element, header.ElementTableType);
                     return AddSteelStrandsMprlElementData(root, element, convertedElem2, header);
-                case TableContainerType.Fasteners:
+                case TableContainerType.Fastener:
                     var convertedElem1 = SyneLin.MprlModel.Tables.MprlElementDataConverter.Convert(element, header.ElementTableType);
                     return AddFastenerMprlElementData(root, element, convertedElem1, header);
                 default:
@@ -771,7 +768,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
         {
             foreach (MprlTableTypeContainer container in root.TableTypeContainerList)
             {
-                if (container.ContainerType == TableContainerType.Fasteners)
+                if (container.ContainerType == TableContainerType.Fastener)
                 {
                     foreach (MprlTableGroup group in container.Groups)
                     {
@@ -972,7 +969,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                 //concrete
                 return new GALVENO.StructModel.CodeEditions.CodeEditionData()
                 {
-                    ConcreteEdition = concrete.CodeEdition, SteelEdition = GALVENO.StructModel.CodeEditions.SteelCodeEdition.UNKNOWN
+                    ConcreteEdition = concrete.CodeEdition, SteelEdition = default(GALVENO.StructModel.CodeEditions.SteelCodeEdition)
                 };
             }
             else if (element is Material.Reinforcement.MprlMaterialReinforcementECEN ecenReinf)
@@ -980,7 +977,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                 //reinforcement
                 return new GALVENO.StructModel.CodeEditions.CodeEditionData()
                 {
-                    ConcreteEdition = ecenReinf.CodeEdition, SteelEdition = GALVENO.StructModel.CodeEditions.SteelCodeEdition.UNKNOWN
+                    ConcreteEdition = ecenReinf.CodeEdition, SteelEdition = default(GALVENO.StructModel.CodeEditions.SteelCodeEdition)
                 };
             }
 
@@ -988,7 +985,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
             // and a specific steel filter rejects.
             return new GALVENO.StructModel.CodeEditions.CodeEditionData()
             {
-                ConcreteEdition = GALVENO.StructModel.CodeEditions.ConcreteCodeEdition.UNKNOWN, SteelEdition = GALVENO.StructModel.CodeEditions.SteelCodeEdition.UNKNOWN
+                ConcreteEdition = default(GALVENO.StructModel.CodeEditions.ConcreteCodeEdition), SteelEdition = default(GALVENO.StructModel.CodeEditions.SteelCodeEdition)
             };
         }
 
@@ -997,7 +994,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
         {
             foreach (MprlTableTypeContainer container in root.TableTypeContainerList)
             {
-                if (container.ContainerType == TableContainerType.Fasteners)
+                if (container.ContainerType == TableContainerType.Fastener)
                 {
                     foreach (MprlTableGroup group in container.Groups)
                     {

@@ -1,7 +1,24 @@
 namespace PrideZa.Translation {
-    // Names of the material dictionary texts the description templates (149) read; their neutral
-    // values belong in Resources.resx.
-    public partial class Resources {
+    // Names of texts the property grid parts (009, 149) read; their neutral values belong in
+    // Resources.resx.
+    public partial class Resources {        
+        public static string ContainerBoundComboBox_EditButton_ToolTip {
+            get {
+                return ResourceManager.GetString("ContainerBoundComboBox_EditButton_ToolTip", resourceCulture);
+            }
+        }
+        
+        public static string DxfDictionary_DxfAcceptCommandTTD {
+            get {
+                return ResourceManager.GetString("DxfDictionary_DxfAcceptCommandTTD", resourceCulture);
+            }
+        }
+        
+        public static string ItemSelector_Add_Content {
+            get {
+                return ResourceManager.GetString("ItemSelector_Add_Content", resourceCulture);
+            }
+        }
         
         public static string MaterialDictionary_BetaW {
             get {

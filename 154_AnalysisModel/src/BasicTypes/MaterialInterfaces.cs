@@ -1,0 +1,13 @@
+using AnalysisModel;
+
+namespace BasicTypes
+{
+    public interface IMaterialAnisotropic : IAnalysisElemBase
+    {
+    }
+
+    public interface IMaterialIsoTemperatureDependence : IAnalysisElemBase
+    {
+        int AId { get; set; }
+    }
+}

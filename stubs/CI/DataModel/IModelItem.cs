@@ -1,0 +1,9 @@
+// Stand-in for the CI engine's data model: an item of a model that is known by its id
+// (callers: 154's Node through CI.Geometry3D.Point3D, 045, 085, 042).
+namespace CI.DataModel
+{
+    public interface IModelItem
+    {
+        int Id { get; }
+    }
+}

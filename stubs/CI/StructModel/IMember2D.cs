@@ -1,0 +1,21 @@
+// Stand-in for the GALVENO engine's structural model: a 2D member and its elements with their region.
+// It sits in the CI stand-in because the region is CI.Geometry3D geometry, which stubs/GALVENO does not
+// reference (callers: 154's AnalysisModelOperation and mesh index).
+using CI.Geometry3D;
+
+namespace GALVENO.StructModel.Structure
+{
+    public interface IMember2D
+    {
+        int Id { get; }
+
+        IList<IElement2D> Elements2D { get; }
+    }
+
+    public interface IElement2D
+    {
+        int Id { get; }
+
+        IRegion3D GeometricRegion { get; }
+    }
+}
