@@ -1,5 +1,5 @@
 using PrideZa.PropertyGrid.Commands;
-using PrideZa.PropertyGrid.Core;
+using PrideZa.PropertyGrid.Common;
 using PrideZa.PropertyGrid.DataFeeds;
 using PrideZa.PropertyGrid.Events;
 using PrideZa.PropertyGrid.Mutators;

@@ -1,6 +1,9 @@
+// Contracts of the cards of the analysis model, with the members that the model's own code and its
+// callers (063, 202, 129, 091) use through them.
 using System.Collections.Generic;
 using System.Windows;
 using CI.Geometry3D;
+
 namespace AnalysisModel
 {
     public interface IBaseList : IAnalysisElemBase

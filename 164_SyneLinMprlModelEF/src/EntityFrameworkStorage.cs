@@ -16,7 +16,6 @@ using SyneLin.MprlModelEF.Entities;
 using PrideZa.Diagnostics;
 using PropertyDescriptor = SyneLin.MprlModel.DataContract.PropertyDescriptor;
 using SyneLin.MprlService.ConversionTable;
-using SyneLin.MprlModel.Material.Concrete;
 using SyneLin.MprlModel.Material.HeadedStud;
 using SyneLin.MprlModel.Mat.BoltGrade;
 using Sentry;
@@ -64,7 +63,7 @@ public class EntityFrameworkStorage : IStorage, IAssignableUserTables, IDisposab
     internal string? TempFilePath => _tempFilePath;
 
     /// <see cref="IStorage.StorageType"/>.
-    public StorageManager.StorageType StorageType => StorageManager.StorageType.SQLiteEntityFramework;
+    public StorageManager.StorageType StorageType => SyneLin.MprlModel.StorageManager.StorageType.EntityFramework;
 
     private string GetCacheKey(IMprlFilter filter, string? elementName)
     {

@@ -37,7 +37,7 @@ namespace PrideZa.MprlModelManufacturers
 			{
 				return c.Anchors.Select((AnchorModel anchor) => new MprlElementHeader
 				{
-					DatabaseTableType  = EfTableType.sysMPRLGeneral,
+					DatabaseTableType  = EfTableType.None,
 					ElementTableType   = TableContainerType.GeneralAnchor,
 					DatabaseTableUniqueId = anchor.TableId,
 					Name = anchor.Name,
@@ -48,7 +48,7 @@ namespace PrideZa.MprlModelManufacturers
 			{
 				return c.AnchorGrades.Select((AnchorGradeModel grade) => new MprlElementHeader
 				{
-					DatabaseTableType  = EfTableType.sysMPRLGeneral,
+					DatabaseTableType  = EfTableType.None,
 					ElementTableType   = TableContainerType.GeneralAnchor,
 					DatabaseTableUniqueId = grade.TableId,
 					Name = grade.Name,
@@ -59,7 +59,7 @@ namespace PrideZa.MprlModelManufacturers
 			{
 				return c.EpoxyGrades.Select((EpoxyGradeModel epoxy) => new MprlElementHeader
 				{
-					DatabaseTableType  = EfTableType.sysMPRLGeneral,
+					DatabaseTableType  = EfTableType.None,
 					ElementTableType   = TableContainerType.GeneralAnchor,
 					DatabaseTableUniqueId = epoxy.TableId,
 					Name = epoxy.Name,
@@ -210,7 +210,7 @@ namespace PrideZa.MprlModelManufacturers
 			{
 				string text;
 				ImportFile item;
-				valueTuple.Deconstruct(out text, out item);
+				(text, item) = valueTuple;
 				string text2 = text;
 				GeneralAnchorCatalog generalAnchorCatalog = AnchorGradeCatalogMapper.ToModel(item);
 				this.catalogs.Add(generalAnchorCatalog);
@@ -239,7 +239,7 @@ namespace PrideZa.MprlModelManufacturers
 			}
 			return new MprlElementHeader
 			{
-				DatabaseTableType = EfTableType.sysMPRLGeneral,
+				DatabaseTableType = EfTableType.None,
 				ElementTableType = TableContainerType.GeneralAnchor,
 				DatabaseTableUniqueId = anchorGradeModel.TableId,
 				Name = anchorGradeModel.Name,

@@ -101,6 +101,14 @@ public class OpenModel
 		}
 	}
 
+	/// <summary>The highest Id in the list of the element's type; 0 when the list is empty.</summary>
+	public int GetMaxId(OpenElementId element)
+	{
+		System.Collections.IList list = GetList(element.GetType())
+			?? throw new ArgumentException($"The model holds no list of {element.GetType().Name}.", nameof(element));
+		return list.Cast<OpenElementId>().Select(e => e.Id).DefaultIfEmpty(0).Max();
+	}
+
 	/// <summary>Finds an element by its type and Id; null when there is none.</summary>
 	public OpenElementId? GetObject(Type type, int id)
 	{

@@ -6,4 +6,7 @@ namespace SyneLin.OpenModel;
 /// </summary>
 public class OpenModelContainer
 {
+	public OpenModel? OpenModel { get; set; }
+
+	public Result.OpenModelResult? OpenModelResult { get; set; }
 }

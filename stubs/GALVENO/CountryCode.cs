@@ -24,7 +24,5 @@ namespace GALVENO
         COUNTRY_ANY,
         /// <summary>The Eurocode 3 tables the MPRL tools read bolts from.</summary>
         DefaultEC3 = ECEN,
-        /// <summary>The code-type name (SyneLin.WsLibCssService.CodeType) the MPRL tools give Russia.</summary>
-        RUS_SP_16_13330_2017_5_16_2017 = RUS,
     }
 }

@@ -29,6 +29,14 @@ public class EditTests
 		Assert.False(grid.Row<string>("Name").State.IsReadOnly);
 	}
 
+	[Fact]
+	public void Description_locks_every_row_of_a_default_object()
+	{
+		var grid = Grids.Create(new PlateGirder { IsDefault = true });
+
+		Assert.All(new[] { "h", "r", "t_s" }, row => Assert.True(grid.Row<double>(row).State.IsReadOnly));
+	}
+
 	[Theory]
 	[InlineData("r", 1.0, "r must lie between 0 and 1")]
 	[InlineData("h", -0.2, "h must be positive.")]

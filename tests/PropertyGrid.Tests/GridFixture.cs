@@ -23,12 +23,25 @@ public sealed class PlateGirder
 	public bool HasStiffeners { get; set; }
 	public double StiffenerThickness { get; set; } = 0.01;
 	public bool IsImported { get; set; }
+	public bool IsDefault { get; set; }
 }
 
 /// <summary>A description of a plate girder in the style of the structural-model resources.</summary>
-public sealed class PlateGirderResource : IPropertyGridResource<PlateGirder>
+public sealed class PlateGirderResource : AbstractResource<PlateGirder>
 {
-	public void Setup(PGBuilder<PlateGirder> builder, IPropertyGridRepository repository)
+	/// <summary>A default girder of the library is shown, not edited.</summary>
+	protected override PrideZa.PropertyGrid.Mutators.IPropertyMutatorOutput MutateOnUpdated(IPropertyServiceContext context)
+	{
+		var output = new PrideZa.PropertyGrid.Mutators.PropertyMutatorOutput();
+		if (context.GetObjects<PlateGirder>().Any(x => x.IsDefault))
+		{
+			output.ModifyAll(PropertyParameter.IsReadOnly, true);
+		}
+
+		return output;
+	}
+
+	public override void Setup(PGBuilder<PlateGirder> builder, IPropertyGridRepository repository)
 	{
 		builder.AddProperty(x => x.Name).WithName("Name").MakeEditableWhen(x => !x.IsImported);
 
@@ -58,7 +71,7 @@ internal static class Grids
 		creator.Add(new PositiveNumberValidator());
 		creator.Add(new RangeValidator());
 		creator.Add(new DelegateValidator());
-		creator.Add(new PlateGirderResource());
+		creator.Add<PlateGirder>(new PlateGirderResource());
 		return creator;
 	}
 

@@ -40,24 +40,34 @@ public interface IDataFeed<T>
 /// <summary>
 /// A feed that holds its value and tells its subscribers each new one.
 /// </summary>
-public class DataFeedSource<T> : IDataFeed<T>
+public class ValueDataFeed<T> : IDataFeed<T>
 {
 	private readonly List<Action<T>> _callbacks = [];
 	private T _value;
 
-	public DataFeedSource(T value)
+	public ValueDataFeed(T value)
 	{
 		_value = value;
 	}
 
 	public T GetValue() => _value;
 
-	public void SetValue(T value)
+	/// <summary>Replaces the value; the subscribers hear of it when <paramref name="notify"/> is set.</summary>
+	public void SetValue(T value, bool notify = true)
 	{
 		_value = value;
+		if (notify)
+		{
+			Notify();
+		}
+	}
+
+	/// <summary>Tells the subscribers the current value, e.g. after it was changed in place.</summary>
+	public void Notify()
+	{
 		foreach (var callback in _callbacks.ToArray())
 		{
-			callback(value);
+			callback(_value);
 		}
 	}
 

@@ -99,3 +99,29 @@ public abstract class ValuesUpdatedMutator : IInitializePropertyMutator, IValues
 
 	public IPropertyMutatorOutput OnValuesSet(IPropertyServiceContext context) => Mutate(context);
 }
+
+/// <summary>
+/// A mutator that sets the parameters of each row on its own when the grid is built.
+/// </summary>
+public abstract class ValuePropertyMutator : IInitializePropertyMutator
+{
+	public virtual bool IsEnabled(IPropertyServiceContext context) => true;
+
+	public IPropertyMutatorOutput OnInitialize(IPropertyServiceContext context)
+	{
+		var output = new PropertyMutatorOutput();
+		foreach (var (property, state) in context.Properties)
+		{
+			var parameters = OnInitialize(property, state);
+			if (parameters != null)
+			{
+				output.Modify(property, parameters);
+			}
+		}
+
+		return output;
+	}
+
+	/// <summary>The new parameters of the row, or null to leave them as they are.</summary>
+	protected abstract PropertyParameters? OnInitialize(Property property, PropertyState state);
+}

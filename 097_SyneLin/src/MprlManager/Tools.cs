@@ -142,14 +142,14 @@ namespace SyneLin.MprlManager
 
 		/// <summary>
 		/// Converts an OpenModel country code to the member name Enum.Parse looks up in
-		/// CI.CountryCode. Russia is renamed to the RUS_SP_16_13330_2017_5_16_2017 code-type name,
+		/// CI.CountryCode. Russia is renamed to the RUS code-type name,
 		/// and every other code passes through under its own enum name. A name with no matching
 		/// CI.CountryCode member makes Enum.Parse throw ArgumentException.
 		/// </summary>
 		private static string CountryCodeAdapt(SyneLin.OpenModel.CountryCode code)
 		{
 			if (code == SyneLin.OpenModel.CountryCode.Russia)
-				return SyneLin.WsLibCssService.CodeType.RUS_SP_16_13330_2017_5_16_2017.ToString();
+				return SyneLin.WsLibCssService.CodeType.RUS.ToString();
 			return code.ToString();
 		}
 	}

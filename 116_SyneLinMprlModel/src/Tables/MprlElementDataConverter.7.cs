@@ -360,7 +360,7 @@ namespace SyneLin.MprlModel.Tables
         }
 
         /// <summary>
-        /// SIA counterpart with the same texts and the same Smooth fallback.
+        /// SIA counterpart with the same texts and Plain as the fallback.
         /// </summary>
         private static GALVENO.StructModel.Libraries.Material.SIA.SurfaceCharacteristicTypeSIA ConvertSurfaceCharacteristicTypeSIA(string str)
         {

@@ -79,7 +79,7 @@ namespace SyneLin.MprlModel.Tables
         }
 
         /// <summary>
-        /// Matching is exact and case-sensitive; anything other than "R" or "N" maps to NotSelected
+        /// Matching is exact and case-sensitive; anything other than "R" or "N" maps to S
         /// rather than failing.
         /// </summary>
         private static ConcCementClassSIA ConvertConcCementClassSIA(string str)
@@ -93,7 +93,7 @@ namespace SyneLin.MprlModel.Tables
         }
 
         /// <summary>
-        /// Matching is exact and case-sensitive; unknown aggregate names map to NotSelected.
+        /// Matching is exact and case-sensitive; other aggregate names map to AlluvialGravel.
         /// </summary>
         private static ConcAggregateTypeSIA ConvertConcAggregateTypeSIA(string str)
         {

@@ -1,3 +1,5 @@
+// Contracts of the anisotropic and temperature-dependent isotropic material cards; the card files import
+// this namespace.
 using AnalysisModel;
 
 namespace BasicTypes

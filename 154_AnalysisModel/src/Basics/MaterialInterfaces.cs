@@ -1,3 +1,5 @@
+// Contracts of the nonlinear concrete and temperature-dependent material cards; the card files import
+// this namespace.
 using System.Collections.Generic;
 using AnalysisModel;
 

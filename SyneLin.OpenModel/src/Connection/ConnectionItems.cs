@@ -21,6 +21,12 @@ public class BeamData : OpenElementId
 
 	public bool MirrorY { get; set; }
 
+	/// <summary>The reference line of the beam is in its centre of gravity.</summary>
+	public bool RefLineInCenterOfGravity { get; set; }
+
+	/// <summary>The beam is cut by a work plane where it ends in the connection.</summary>
+	public bool AutoAddCutByWorkplane { get; set; }
+
 	public List<CutData>? Cuts { get; set; }
 }
 

@@ -16,4 +16,7 @@ public class ConnectedMember : OpenElementId
 {
 	/// <summary>Reference to the Member1D.</summary>
 	public ReferenceElement? MemberId { get; set; }
+
+	/// <summary>The member passes through the connection.</summary>
+	public bool IsContinuous { get; set; }
 }

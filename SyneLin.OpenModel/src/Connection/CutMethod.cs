@@ -7,4 +7,6 @@ public enum CutMethod
 	Surface,
 	Mitre,
 	SurfaceAll,
+	AllMembers = SurfaceAll,
+	Penetration,
 }

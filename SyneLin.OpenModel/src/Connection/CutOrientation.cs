@@ -5,4 +5,6 @@ public enum CutOrientation
 	Square,
 	ShortSide,
 	LongSide,
+	BiDirectional,
+	Negative,
 }

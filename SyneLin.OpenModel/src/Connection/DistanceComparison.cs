@@ -6,4 +6,6 @@ public enum DistanceComparison
 	Closer,
 	Farther,
 	Same,
+	Equal = Same,
+	InOut,
 }

@@ -12,4 +12,6 @@ public enum WeldType
 	TBack,
 	TFront,
 	TFull,
+	Full,
+	Combined,
 }

@@ -6,4 +6,9 @@ public enum LoadCaseType
 	Variable,
 	Seismic,
 	Other,
+	Accidental,
+	Combination,
+	LoadCombination = Combination,
+	EnvelopeNoGeometry,
+	RS,
 }

@@ -4,4 +4,5 @@ public enum LoadDirection
 {
 	Global,
 	Local,
+	LocalAxes = Local,
 }

@@ -7,4 +7,13 @@ public enum LoadGroupType
 	VariableQi,
 	Seismic,
 	PermanentUndefined,
+	Permanent = PermanentG,
+	Variable = VariableQi,
+	Accidental = 5,
+	ActionGroup,
+	StabilityGroup,
+	LinearCombination,
+	LgtPermanentLoadsType = PermanentG,
+	LgtVariableLoadsType = VariableQi,
+	LgtLwkVariableCyclicLoadsType = 9,
 }

@@ -5,4 +5,7 @@ public enum Relation
 {
 	Alternative,
 	Cooperative,
+	Standard,
+	Exclusive = Alternative,
+	And = Cooperative,
 }

@@ -8,4 +8,9 @@ public enum TypeCalculationCombiEC
 	Code610,
 	Code610ab,
 	NonLinear,
+	LinearCombiType = Linear,
+	EnvelopeOfCombiType = Envelope,
+	GeneralAccordingToEC0 = Code610,
+	Null = 5,
+	OtherEquation,
 }

@@ -12,4 +12,11 @@ public enum TypeOfCombiEC
 	SLS_Freq,
 	SLS_Quasi,
 	Fatigue,
+	Ultimate = ULS,
+	ULTS = ULS,
+	Serviceability = SLS_Char,
+	ServiceabilityFrequent = SLS_Freq,
+	ServiceabilityQuasiPermanent = SLS_Quasi,
+	TypeCombiEC6102 = 9,
+	TypeCombiEC6b,
 }

@@ -6,4 +6,11 @@ public enum VariableType
 	Live,
 	Prestressing,
 	Concrete,
+	Standard,
+	Static = Standard,
+	Variable,
+	ShortVariable,
+	Base,
+	Seismic,
+	Earthquake = Seismic,
 }

@@ -191,6 +191,7 @@ public class MatConcreteRUS : MatConcrete
 /// <summary>Reinforcement steel.</summary>
 public abstract class MatReinforcement : Material
 {
+	public ReinfBarSurface BarSurface { get; set; }
 
 }
 
@@ -204,8 +205,6 @@ public class MatReinforcementEc2 : MatReinforcement
 	public double CoeffFtkByFyk { get; set; }
 
 	public double Epsuk { get; set; }
-
-	public ReinfBarSurface BarSurface { get; set; }
 
 	public ReinfClass Class { get; set; }
 
@@ -224,8 +223,6 @@ public class MatReinforcementACI : MatReinforcement
 	public double Fy { get; set; }
 
 	public double Epssu { get; set; }
-
-	public ReinfBarSurface BarSurface { get; set; }
 }
 
 /// <summary>Reinforcement by CSA A23.3.</summary>
@@ -254,8 +251,6 @@ public class MatReinforcementAUS : MatReinforcement
 	public double Epssy { get; set; }
 
 	public double Epssu { get; set; }
-
-	public ReinfBarSurface BarSurface { get; set; }
 
 	public DuctilityClass DuctilityClass { get; set; }
 }

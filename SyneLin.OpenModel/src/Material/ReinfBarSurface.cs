@@ -5,4 +5,5 @@ public enum ReinfBarSurface
 {
 	Smooth = 0,
 	Ribbed = 1,
+	Deformed = Ribbed,
 }

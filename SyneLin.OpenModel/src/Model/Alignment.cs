@@ -1,5 +1,6 @@
 namespace SyneLin.OpenModel.Model;
 
+/// <summary>Alignment of a section on its member; the compass names (N = top centre, ...) are aliases.</summary>
 public enum Alignment
 {
 	TopLeft,
@@ -11,4 +12,13 @@ public enum Alignment
 	BottomLeft,
 	BottomCenter,
 	BottomRight,
+	Center = CenterMiddle,
+	N = TopCenter,
+	NE = TopRight,
+	E = CenterRight,
+	SE = BottomRight,
+	S = BottomCenter,
+	SW = BottomLeft,
+	W = CenterLeft,
+	NW = TopLeft,
 }

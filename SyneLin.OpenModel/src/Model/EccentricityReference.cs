@@ -5,4 +5,12 @@ public enum EccentricityReference
 {
 	Model,
 	Weld,
+	LocalCoordinateSystem,
+	Local = LocalCoordinateSystem,
+	GlobalCoordinateSystem,
+	Global = GlobalCoordinateSystem,
+	GCS = GlobalCoordinateSystem,
+	Axis,
+	Gravity,
+	LMA,
 }

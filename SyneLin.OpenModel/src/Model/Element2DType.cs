@@ -5,4 +5,5 @@ public enum Element2DType
 	Plate,
 	Panel,
 	Membrane,
+	ShellThinPlate = Plate,
 }

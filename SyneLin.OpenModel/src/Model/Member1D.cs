@@ -7,6 +7,8 @@ public class Member1D : OpenElementId
 {
 	public string? Name { get; set; }
 
+	public Member1DType Member1DType { get; set; }
+
 	/// <summary>The elements of the member (references to Element1D), in order.</summary>
 	public List<ReferenceElement> Elements1D { get; set; } = new List<ReferenceElement>();
 

@@ -10,4 +10,5 @@ public enum AnchorType
 	Screw = 1,
 	ThreadedRodPlate = 2,
 	Hook = 3,
+	Cast = Hook,
 }

@@ -6,4 +6,6 @@ public enum BoltShearType
 	Bearing,
 	Interaction,
 	Friction,
+	Standard = Bearing,
+	CutThreadsInShearPlane = 3,
 }

@@ -6,6 +6,14 @@ namespace SyneLin.OpenModel.Result;
 public class OpenModelResult
 {
 	public List<ResultOnMembers> ResultOnMembers { get; set; } = new List<ResultOnMembers>();
+
+	/// <summary>Writes the results as XML to a stream.</summary>
+	public void SaveToStream(Stream stream) => Serializer.Serialize(stream, this);
+
+	/// <summary>Reads results from XML in a stream.</summary>
+	public static OpenModelResult LoadFromStream(Stream stream) => (OpenModelResult)Serializer.Deserialize(stream)!;
+
+	private static readonly XmlSerializer Serializer = new XmlSerializer(typeof(OpenModelResult));
 }
 
 /// <summary>A set of results on members.</summary>
@@ -65,6 +73,7 @@ public enum ResultType
 {
 	InternalForces,
 	Displacements,
+	General,
 }
 
 public enum AbsoluteRelative

@@ -58,7 +58,8 @@ namespace CI.Geometry3D
 
         public Vector3D AxisZ => this.Row(2);
 
-        public IPoint3D Origin => new Point3D(this.MatrixElements[0, 3], this.MatrixElements[1, 3], this.MatrixElements[2, 3]);
+        /// <summary>The origin; setting its coordinates moves the system.</summary>
+        public IPoint3D Origin => new OriginPoint(this.MatrixElements);
 
         public IPoint3D TransformToLCS(IPoint3D point)
         {
@@ -94,6 +95,22 @@ namespace CI.Geometry3D
                 (v.DirectionX * cos) + (kxv.DirectionX * sin) + (k.DirectionX * kv * (1 - cos)),
                 (v.DirectionY * cos) + (kxv.DirectionY * sin) + (k.DirectionY * kv * (1 - cos)),
                 (v.DirectionZ * cos) + (kxv.DirectionZ * sin) + (k.DirectionZ * kv * (1 - cos)));
+        }
+
+        private sealed class OriginPoint : IPoint3D
+        {
+            private readonly double[,] elements;
+
+            public OriginPoint(double[,] elements)
+            {
+                this.elements = elements;
+            }
+
+            public double X { get => this.elements[0, 3]; set => this.elements[0, 3] = value; }
+
+            public double Y { get => this.elements[1, 3]; set => this.elements[1, 3] = value; }
+
+            public double Z { get => this.elements[2, 3]; set => this.elements[2, 3] = value; }
         }
 
         private Vector3D Row(int i) => new Vector3D(this.MatrixElements[i, 0], this.MatrixElements[i, 1], this.MatrixElements[i, 2]);

@@ -249,11 +249,11 @@ namespace SyneLin.MprlModel.DataContract
             IMprlWeldingMaterialECEN mprlWeldingMaterialECEN = source as IMprlWeldingMaterialECEN;
             // AddBasicMaterialData has already added an entry with this name from the material
             // itself. This second entry is appended after it, so the list holds two entries with
-            // that name, and the later one reads eWelding.
+            // that name, and the later one reads WeldingMaterial.
             result.Data.Add(new PropertyDescriptor
             {
                 Name = "IMprlMaterial.MaterialType",
-                Value = MaterialType.eWelding.ToString(),
+                Value = MaterialType.WeldingMaterial.ToString(),
                 Type = typeof(string).ToString()
             });
 
@@ -295,7 +295,7 @@ namespace SyneLin.MprlModel.DataContract
             result.Data.Add(new PropertyDescriptor
             {
                 Name = "IMprlMaterial.MaterialType",
-                Value = MaterialType.eWelding.ToString(),
+                Value = MaterialType.WeldingMaterial.ToString(),
                 Type = typeof(string).ToString()
             });
             result.Data.Add(new PropertyDescriptor
@@ -315,7 +315,7 @@ namespace SyneLin.MprlModel.DataContract
             result.Data.Add(new PropertyDescriptor
             {
                 Name = "IMprlMaterial.MaterialType",
-                Value = MaterialType.eWelding.ToString(),
+                Value = MaterialType.WeldingMaterial.ToString(),
                 Type = typeof(string).ToString()
             });
             result.Data.Add(new PropertyDescriptor
@@ -335,7 +335,7 @@ namespace SyneLin.MprlModel.DataContract
             result.Data.Add(new PropertyDescriptor
             {
                 Name = "IMprlMaterial.MaterialType",
-                Value = MaterialType.eWelding.ToString(),
+                Value = MaterialType.WeldingMaterial.ToString(),
                 Type = typeof(string).ToString()
             });
             result.Data.Add(new PropertyDescriptor
@@ -358,7 +358,7 @@ namespace SyneLin.MprlModel.DataContract
             result.Data.Add(new PropertyDescriptor
             {
                 Name = "IMprlMaterial.MaterialType",
-                Value = MaterialType.eWelding.ToString(),
+                Value = MaterialType.WeldingMaterial.ToString(),
                 Type = typeof(string).ToString()
             });
 
@@ -395,7 +395,7 @@ namespace SyneLin.MprlModel.DataContract
             result.Data.Add(new PropertyDescriptor
             {
                 Name = "IMprlMaterial.MaterialType",
-                Value = MaterialType.eWelding.ToString(),
+                Value = MaterialType.WeldingMaterial.ToString(),
                 Type = typeof(string).ToString()
             });
             // The key is Ffw, but the value comes from the Fu property.
@@ -425,7 +425,7 @@ namespace SyneLin.MprlModel.DataContract
             result.Data.Add(new PropertyDescriptor
             {
                 Name = "IMprlMaterial.MaterialType",
-                Value = MaterialType.eWelding.ToString(),
+                Value = MaterialType.WeldingMaterial.ToString(),
                 Type = typeof(string).ToString()
             });
 
@@ -452,7 +452,7 @@ namespace SyneLin.MprlModel.DataContract
             result.Data.Add(new PropertyDescriptor
             {
                 Name = "IMprlMaterial.MaterialType",
-                Value = MaterialType.eWelding.ToString(),
+                Value = MaterialType.WeldingMaterial.ToString(),
                 Type = typeof(string).ToString()
             });
 
@@ -958,7 +958,7 @@ namespace SyneLin.MprlModel.DataContract
             mprlElementData.Data.Add(new PropertyDescriptor
             {
                 Name = "MprlMaterialConcrete.CodeEdition",
-                Value = GALVENO.StructModel.CodeEditions.ConcreteCodeEdition.CSN_EN_1992_1_1_2023.ToString(),
+                Value = GALVENO.StructModel.CodeEditions.ConcreteCodeEdition.EN_1992_1_1_2023.ToString(),
                 Type = typeof(string).ToString()
             });
             mprlElementData.Data.Add(new PropertyDescriptor
@@ -2721,7 +2721,7 @@ namespace SyneLin.MprlModel.DataContract
             mprlElementData.Data.Add(new PropertyDescriptor
             {
                 Name = "IMprlMaterial.MaterialType",
-                Value = MaterialType.eBoltGrade.ToString(),
+                Value = MaterialType.BoltGrade.ToString(),
                 Type = typeof(string).ToString()
             });
             mprlElementData.Data.Add(new PropertyDescriptor
@@ -2757,7 +2757,7 @@ namespace SyneLin.MprlModel.DataContract
             mprlElementData.Data.Add(new PropertyDescriptor
             {
                 Name = "IMprlMaterial.MaterialType",
-                Value = MaterialType.eBoltGrade.ToString(),
+                Value = MaterialType.BoltGrade.ToString(),
                 Type = typeof(string).ToString()
             });
 

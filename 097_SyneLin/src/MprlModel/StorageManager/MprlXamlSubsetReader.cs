@@ -324,7 +324,7 @@ namespace SyneLin.MprlModel.StorageManager
 				}
 			}
 
-			if (member.Kind != MprlXamlMemberKind.Converted)
+			if (member.Kind != MprlXamlMemberKind.ConvertedAttribute)
 			{
 				// An object-typed property takes the attribute text as it stands.
 				if (member.Kind == MprlXamlMemberKind.ObjectProperty && member.Property.PropertyType == typeof(object))

@@ -23,7 +23,7 @@ namespace SyneLin.MprlService.Commands
             // material type property as the group name.
             if (string.IsNullOrWhiteSpace(inputParams.GroupName))
             {
-                if (inputParams.ContainerType == TableContainerType.FormedBoltsControl)
+                if (inputParams.ContainerType == TableContainerType.Fastener)
                 {
                     inputParams.GroupName = "#LNG093";
                 }
@@ -41,7 +41,7 @@ namespace SyneLin.MprlService.Commands
                 inputParams.TableName = propCC.Value as string;
             }
 
-            var storage = StorageManager.StorageManager.Instance.GetStorageByType(StorageType.XamlUserTables, null, null);
+            var storage = StorageManager.Instance.GetStorageByType(StorageType.XamlUserTables, null, null);
 
             // Without a given TableID the table name is resolved so that it matches the element's country code.
             if (inputParams.TableID == Guid.Empty)

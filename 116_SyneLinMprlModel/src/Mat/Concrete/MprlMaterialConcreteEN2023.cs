@@ -39,7 +39,7 @@ namespace SyneLin.MprlModel.Mat.Concrete
         {
             this.MaterialType = MaterialType.Concrete;
             this.CountryCode = CountryCode.ECEN;
-            this.CodeEdition = GALVENO.StructModel.CodeEditions.ConcreteCodeEdition.EN1992_2023_ECEN;
+            this.CodeEdition = GALVENO.StructModel.CodeEditions.ConcreteCodeEdition.EN_1992_1_1_2023;
             this.stoneDiameter = 0.016;
             // This uses the 2023-specific aggregate enum, which is a different type from the 2004
             // ConcAggregateType.

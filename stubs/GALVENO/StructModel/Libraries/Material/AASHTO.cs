@@ -24,6 +24,7 @@ namespace GALVENO.StructModel.Libraries.Material.AASHTO
 
     public enum ProductionType
     {
-        StressRelievedAnneal, StressRelievedStabilized, LowRelaxationAnneal, LowRelaxationStabilized
+        StressRelievedAnneal, StressRelievedStabilized, LowRelaxationAnneal, LowRelaxationStabilized,
+        Patented, ColdDrawn, StressRelieved, LowRelaxation, HotRolled
     }
 }

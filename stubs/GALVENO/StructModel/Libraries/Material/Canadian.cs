@@ -29,6 +29,7 @@ namespace GALVENO.StructModel.Libraries.Material.Canadian
 
     public enum ProductionType
     {
-        StressRelievedAnneal, StressRelievedStabilized, LowRelaxationAnneal, LowRelaxationStabilized
+        StressRelievedAnneal, StressRelievedStabilized, LowRelaxationAnneal, LowRelaxationStabilized,
+        Patented, ColdDrawn, StressRelieved, LowRelaxation, HotRolled
     }
 }

@@ -16,5 +16,7 @@ namespace GALVENO.MPRL.MprlModel_v2.Material.Other
         double Pbb { get; set; }
 
         double Pt { get; set; }
+
+        string Name { get; set; }
     }
 }

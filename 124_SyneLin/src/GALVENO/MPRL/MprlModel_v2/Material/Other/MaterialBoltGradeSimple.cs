@@ -5,7 +5,7 @@ using SyneLin.MprlModel.Material;
 
 namespace GALVENO.MPRL.MprlModel_v2.Material.Other
 {
-	public sealed class MaterialBoltGradeSimple : IMprlMaterialBoltGrade
+	public sealed class MaterialBoltGradeSimple : IMprlMaterialBoltGrade, IMprlMaterial, IMprlElement
 	{
 		public double Fub { get; set; }
 		public double Fyb { get; set; }

@@ -1,0 +1,124 @@
+using System;
+
+namespace PrideZa.ConnectionBasicTypes.Data
+{
+	/// <summary>
+	/// Material model of the plates in the connection analysis.
+	/// </summary>
+	public enum AnalysisMaterialModel
+	{
+		Nonlinear = 0,
+		BiLinear = 1,
+		QuadLinear = 2,
+	}
+
+	/// <summary>
+	/// Which concrete breakout checks are run: the values are flags, so Both covers Tension and Shear.
+	/// </summary>
+	[Flags]
+	public enum ConeBreakoutCheckType
+	{
+		None = 0,
+		Tension = 1,
+		Shear = 2,
+		Both = Tension | Shear,
+	}
+
+	/// <summary>
+	/// How the shear force of a base plate is transferred to the concrete.
+	/// </summary>
+	public enum ShearForceTransferMethods
+	{
+		Compression = 0,
+		FrictionForce = 1,
+		ShearIron = 2,
+	}
+
+	/// <summary>
+	/// Weld check method by the Hong Kong code.
+	/// </summary>
+	public enum WeldCheckMethodHK
+	{
+		Simplified = 0,
+		MethodA = 1,
+	}
+
+	/// <summary>
+	/// Code of the concrete in compression check by the Indian codes.
+	/// </summary>
+	public enum CrtCompCheckIS
+	{
+		IS800 = 0,
+		IS456 = 1,
+		WithoutConsideringFirstColumn = 2,
+	}
+
+	/// <summary>
+	/// Service factor of friction joints by SNiP.
+	/// </summary>
+	public enum FrictionJointServiceFactorSNIP
+	{
+		ProgramDetermined = 0,
+		One = 1,
+	}
+
+	/// <summary>
+	/// Load type of preloaded bolts by SNiP.
+	/// </summary>
+	public enum PreloadedBoltsLoadTypeSNIP
+	{
+		Static = 0,
+		Dynamic = 1,
+		LikeVSP84 = 2,
+	}
+
+	/// <summary>
+	/// Welding type by SNiP.
+	/// </summary>
+	public enum WeldingTypeSNIP
+	{
+		Manual = 0,
+		Automatic = 1,
+	}
+
+	/// <summary>
+	/// Weld position by SNiP.
+	/// </summary>
+	public enum WeldPositionSNIP
+	{
+		Lower = 0,
+		Horizontal = 1,
+		Vertical = 2,
+		Overhead = 3,
+	}
+
+	/// <summary>
+	/// Weld load type by the Chinese code.
+	/// </summary>
+	public enum WeldLoadTypeCHN
+	{
+		Fillet = 0,
+		Butt = 1,
+	}
+
+	/// <summary>
+	/// Anchor tensile resistance calculation by the Australian code.
+	/// </summary>
+	public enum AnchorTensileCalculationAUS
+	{
+		AS4100 = 0,
+		AS5216 = 1,
+		ConcreteFailure = 2,
+	}
+
+	/// <summary>
+	/// Bolt hole type.
+	/// </summary>
+	public enum BoltHoleType
+	{
+		Standard = 0,
+		Oversized = 1,
+		ShortSlotted = 2,
+		LongSlotted = 3,
+	}
+}
