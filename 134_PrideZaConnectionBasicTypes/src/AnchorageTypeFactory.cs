@@ -240,7 +240,7 @@ namespace PrideZa.ConnectionBasicTypes
 		{
 			return IsCompressionOrZeroForce(GetAxialForce(ctx.BoltTensionForce))
 			       && ctx.BasePlateContactType.IsBasePlateContactGap()
-			       && this.codeType == CodeType.Russian2004;
+			       && this.codeType == CodeType.RUS;
 		}
 
 		/// <summary>
@@ -252,7 +252,7 @@ namespace PrideZa.ConnectionBasicTypes
 		{
 			return IsCompressionOrZeroForce(GetAxialForce(ctx.BoltTensionForce))
 			       && ctx.BasePlateContactType.IsBasePlateContactGap()
-			       && this.codeType != CodeType.Russian2004
+			       && this.codeType != CodeType.RUS
 			       && !this.IsAmericanSteelEditionASD();
 		}
 
@@ -277,7 +277,7 @@ namespace PrideZa.ConnectionBasicTypes
 		{
 			return IsTensionOrZeroForce(GetAxialForce(ctx.BoltTensionForce))
 			       && ctx.BasePlateContactType.IsBasePlateContactGap()
-			       && this.codeType == CodeType.Russian2004;
+			       && this.codeType == CodeType.RUS;
 		}
 
 		/// <summary>
@@ -289,10 +289,7 @@ namespace PrideZa.ConnectionBasicTypes
 		{
 			return IsTensionOrZeroForce(GetAxialForce(ctx.BoltTensionForce))
 			       && ctx.BasePlateContactType.IsBasePlateContactGap()
-			       && (this.codeType == CodeType.Usa2005 ||
-						this.codeType == CodeType.Usa2010 ||
-						this.codeType == CodeType.Usa2015 ||
-						this.codeType == CodeType.Usa2016);
+			       && this.IsUsaCodeType();
 		}
 
 		/// <summary>
@@ -304,11 +301,8 @@ namespace PrideZa.ConnectionBasicTypes
 		{
 			return IsTensionOrZeroForce(GetAxialForce(ctx.BoltTensionForce))
 			       && ctx.BasePlateContactType.IsBasePlateContactGap()
-			       && (this.codeType != CodeType.Usa2005 &&
-						this.codeType != CodeType.Usa2010 &&
-						this.codeType != CodeType.Usa2015 &&
-						this.codeType != CodeType.Usa2016)
-			       && this.codeType != CodeType.Russian2004
+			       && !this.IsUsaCodeType()
+			       && this.codeType != CodeType.RUS
 			       && !this.IsAmericanSteelEditionASD();
 		}
 
@@ -319,7 +313,7 @@ namespace PrideZa.ConnectionBasicTypes
 		/// <returns></returns>		
 		public bool CalculateUnityChecksForMortarAnchorsSNIP(IAnchorCheckResData ctx)
 		{
-			return IsBasePlateContactMortar(ctx.BasePlateContactType) && this.codeType == CodeType.Russian2004;
+			return IsBasePlateContactMortar(ctx.BasePlateContactType) && this.codeType == CodeType.RUS;
 		}
 
 		/// <summary>
@@ -330,10 +324,7 @@ namespace PrideZa.ConnectionBasicTypes
 		public bool CalculateUnityChecksForMortarAnchorsExtended(IAnchorCheckResData ctx)
 		{
 			return IsBasePlateContactMortar(ctx.BasePlateContactType)
-						&& (this.codeType == CodeType.Usa2005 ||
-							this.codeType == CodeType.Usa2010 ||
-							this.codeType == CodeType.Usa2015 ||
-							this.codeType == CodeType.Usa2016
+						&& (this.IsUsaCodeType()
 							|| (this.IsAmericanSteelEditionLRFD() && this.IsAmericanConcreteEdition25OrLater()));
 		}
 		
@@ -345,11 +336,8 @@ namespace PrideZa.ConnectionBasicTypes
 		public bool CalculateUnityChecksForMortarAnchors(IAnchorCheckResData ctx)
 		{
 			return IsBasePlateContactMortar(ctx.BasePlateContactType)
-			       && (this.codeType != CodeType.Usa2005 &&
-					this.codeType != CodeType.Usa2010 &&
-					this.codeType != CodeType.Usa2015 &&
-					this.codeType != CodeType.Usa2016)
-			       && this.codeType != CodeType.Russian2004
+			       && !this.IsUsaCodeType()
+			       && this.codeType != CodeType.RUS
 			       && !this.IsAmericanSteelEditionASD()
 			       && !this.IsAmericanConcreteEdition25OrLater();
 		}
@@ -361,10 +349,7 @@ namespace PrideZa.ConnectionBasicTypes
 		public bool CalculateUnityChecksForDirectAnchorsExtended(IAnchorCheckResData ctx)
 		{
 			return IsBasePlateContactDirect(ctx.BasePlateContactType)
-						&& (this.codeType == CodeType.Usa2005 ||
-							this.codeType == CodeType.Usa2010 ||
-							this.codeType == CodeType.Usa2015 ||
-							this.codeType == CodeType.Usa2016 ||
+						&& (this.IsUsaCodeType() ||
 							(this.IsAmericanSteelEditionLRFD() && this.IsAmericanConcreteEdition25OrLater()));
 		}
 		/// <summary>
@@ -374,10 +359,7 @@ namespace PrideZa.ConnectionBasicTypes
 		public bool CalculateUnityChecksForDirectAnchors(IAnchorCheckResData ctx)
 		{
 			return IsBasePlateContactDirect(ctx.BasePlateContactType)
-						&& (this.codeType != CodeType.Usa2005 &&
-							this.codeType != CodeType.Usa2010 &&
-							this.codeType != CodeType.Usa2015 &&
-							this.codeType != CodeType.Usa2016 &&
+						&& (!this.IsUsaCodeType() &&
 							!this.IsAmericanSteelEditionASD() &&
 							!this.IsAmericanConcreteEdition25OrLater());
 		}
@@ -550,6 +532,12 @@ namespace PrideZa.ConnectionBasicTypes
 		/// ASD applies only when the code type is American. The steel edition is ignored for other
 		/// code types.
 		/// </summary>
+		/// <summary>
+		/// The US code types before the American code took editions. <see cref="CodeType"/> has none of
+		/// them, so the American code's editions decide instead.
+		/// </summary>
+		private bool IsUsaCodeType() => false;
+
 		private bool IsAmericanSteelEditionASD()
 		{
 			return this.codeType == CodeType.American && this.codeEditionData.SteelEdition.IsASD();
@@ -562,14 +550,12 @@ namespace PrideZa.ConnectionBasicTypes
 
 		private bool IsAmericanConcreteEdition25OrLater()
 		{
-			// Only ACI 318-19, 318-22 and 318-25 are mapped. Any other concrete edition under the
-			// American code makes the switch throw SwitchExpressionException. Non-American codes
-			// short-circuit before the switch.
+			// ACI 318-25 is the only such edition; earlier ones (318-14, the American default, and
+			// 318-19) give false. Non-American codes short-circuit before the switch.
 			return this.codeType == CodeType.American && this.codeEditionData.ConcreteEdition switch
 			{
-				ConcreteCodeEdition.ACI318_19 => false,
-				ConcreteCodeEdition.ACI318_22 => false,
-				ConcreteCodeEdition.ACI318_25 => true
+				ConcreteCodeEdition.ACI_318_25 => true,
+				_ => false
 			};
 		}
 	}

@@ -22,6 +22,7 @@ using Sentry;
 using System.Data.SQLite;
 using System.Diagnostics;
 using BoltGrade = SyneLin.MprlModelEF.Entities.BoltGrade;
+using MprlElementHeader = SyneLin.MprlModelEF.Entities.MprlElementHeader;
 
 #nullable enable
 namespace SyneLin.MprlModelEF;
@@ -63,7 +64,7 @@ public class EntityFrameworkStorage : IStorage, IAssignableUserTables, IDisposab
     internal string? TempFilePath => _tempFilePath;
 
     /// <see cref="IStorage.StorageType"/>.
-    public StorageManager.StorageType StorageType => SyneLin.MprlModel.StorageManager.StorageType.EntityFramework;
+    public SyneLin.MprlModel.StorageManager.StorageType StorageType => SyneLin.MprlModel.StorageManager.StorageType.EntityFramework;
 
     private string GetCacheKey(IMprlFilter filter, string? elementName)
     {
@@ -254,7 +255,7 @@ public class EntityFrameworkStorage : IStorage, IAssignableUserTables, IDisposab
             properties1.Add(new PropertyDescriptor() { Name = "MprlTable.GroupName", Type = typeof(string).ToString(), Value = tableHeader.GroupName });
             properties1.Add(new PropertyDescriptor() { Name = "MprlTable.GroupID", Type = typeof(Guid).ToString(), Value = tableHeader.TableGroupId });
 
-            if (tableHeader.ContainerType == TableContainerType.Materials)
+            if (tableHeader.ContainerType == TableContainerType.Material)
             {
                 properties1.Add(new PropertyDescriptor() { Name = "MprlTable.TableParam1", Type = typeof(string).ToString(), Value = tableHeader.MaterialType.ToString() });
                 properties1.Add(new PropertyDescriptor() { Name = "MprlTable.TableParam2", Type = typeof(string).ToString(), Value = tableHeader.CountryCode.ToString() });
@@ -266,11 +267,11 @@ public class EntityFrameworkStorage : IStorage, IAssignableUserTables, IDisposab
             {
                 properties1.Add(new PropertyDescriptor() { Name = "MprlTable.TableParam1", Type = typeof(string).ToString(), Value = tableHeader.UnitSystem.ToString() });
             }
-            else if (tableHeader.ContainerType == TableContainerType.CrossSections)
+            else if (tableHeader.ContainerType == TableContainerType.CrossSection)
             {
                 properties1.Add(new PropertyDescriptor() { Name = "MprlTable.TableParam1", Type = typeof(string).ToString(), Value = tableHeader.CssType.ToString() });
             }
-            else if (tableHeader.ContainerType == TableContainerType.FastenersAndWelds)
+            else if (tableHeader.ContainerType == TableContainerType.Fastener)
             {
                 properties1.Add(new PropertyDescriptor() { Name = "MprlTable.TableParam1", Type = typeof(string).ToString(), Value = tableHeader.FastenerType.ToString() });
                 // TableParam1 and TableParam2 both carry the fastener type for fastener tables.
@@ -379,133 +380,133 @@ public class EntityFrameworkStorage : IStorage, IAssignableUserTables, IDisposab
         using var db = this.GetDbContext();
         switch (elementHeader.DatabaseTableType)
         {
-            case EfTableType.Fastener_Bolt:
+            case EfTableType.Bolt:
                 return db.Bolt.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Fastener_BoltAssembly:
+            case EfTableType.BoltAssembly:
                 return db.BoltAssembly.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Fastener_Nut:
+            case EfTableType.Nut:
                 return db.Nut.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Fastener_Pin:
+            case EfTableType.Pin:
                 return db.Pin.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Fastener_Washer:
+            case EfTableType.Washer:
                 return db.Washer.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_BoltGrade:
+            case EfTableType.MaterialBoltGrade:
                 // Bolt grades are converted with ToMaterial before being returned, unlike the
                 // other entity sets, which are returned as loaded.
                 return db.MaterialBoltGrade.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId)?.ToMaterial();
-            case EfTableType.Material_BoltGradeHKG:
+            case EfTableType.MaterialBoltGradeHKG:
                 return db.MaterialBoltGradeHKG.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_ConcreteACI:
+            case EfTableType.MprlMaterialConcreteACI:
                 return db.MprlMaterialConcreteACI.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_ConcreteAUS:
+            case EfTableType.MprlMaterialConcreteAUS:
                 return db.MprlMaterialConcreteAUS.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_ConcreteAASHTO:
+            case EfTableType.MprlMaterialConcreteAASHTO:
                 return db.MprlMaterialConcreteAASHTO.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_ConcreteCAN:
+            case EfTableType.MprlMaterialConcreteCAN:
                 return db.MprlMaterialConcreteCAN.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_ConcreteCHN:
+            case EfTableType.MprlMaterialConcreteCHN:
                 return db.MprlMaterialConcreteCHN.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_ConcreteECEN:
+            case EfTableType.MprlMaterialConcreteECEN:
                 return db.MprlMaterialConcreteECEN.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_ConcreteEN2023:
+            case EfTableType.MprlMaterialConcreteEN2023:
                 return db.MprlMaterialConcreteEN2023.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_ConcreteGFRP:
+            case EfTableType.MprlMaterialConcreteGFRP:
                 return db.MprlMaterialConcreteGFRP.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_ConcreteHKG:
+            case EfTableType.MprlMaterialConcreteHKG:
                 return db.MprlMaterialConcreteHKG.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_ConcreteIND:
+            case EfTableType.MprlMaterialConcreteIND:
                 return db.MprlMaterialConcreteIND.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_ConcreteRUS:
+            case EfTableType.MprlMaterialConcreteRUS:
                 return db.MprlMaterialConcreteRUS.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_ConcreteSIA:
+            case EfTableType.MprlMaterialConcreteSIA:
                 return db.MprlMaterialConcreteSIA.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_Rebar_ACI:
+            case EfTableType.MprlMaterialReinforcementAci:
                 return db.MprlMaterialReinforcementAci.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_Rebar_AUS:
+            case EfTableType.MprlMaterialReinforcementAUS:
                 return db.MprlMaterialReinforcementAUS.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_Rebar_AASHTO:
+            case EfTableType.MprlMaterialReinforcementAASHTO:
                 return db.MprlMaterialReinforcementAASHTO.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_Rebar_CAN:
+            case EfTableType.MprlMaterialReinforcementCAN:
                 return db.MprlMaterialReinforcementCAN.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_Rebar_ECEN:
+            case EfTableType.MprlMaterialReinforcementEcen:
                 return db.MprlMaterialReinforcementEcen.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_Rebar_SIA:
+            case EfTableType.MprlMaterialReinforcementSia:
                 return db.MprlMaterialReinforcementSia.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_Rebar_GFRP:
+            case EfTableType.MprlMaterialReinforcementGfrp:
                 return db.MprlMaterialReinforcementGfrp.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_SteelASTM:
+            case EfTableType.MprlMaterialSteelAstm:
                 return db.MprlMaterialSteelAstm.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_SteelAUS:
+            case EfTableType.MprlMaterialSteelAus:
                 return db.MprlMaterialSteelAus.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_SteelAASHTO:
+            case EfTableType.MprlMaterialSteelAASHTO:
                 return db.MprlMaterialSteelAASHTO.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_SteelCAN:
+            case EfTableType.MprlMaterialSteelCan:
                 return db.MprlMaterialSteelCan.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_SteelCHN:
+            case EfTableType.MprlMaterialSteelChn:
                 return db.MprlMaterialSteelChn.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_SteelECEN:
+            case EfTableType.MprlMaterialSteelEcen:
                 return db.MprlMaterialSteelEcen.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_SteelHKG:
+            case EfTableType.MprlMaterialSteelHkg:
                 return db.MprlMaterialSteelHkg.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_SteelIND:
+            case EfTableType.MprlMaterialSteelInd:
                 return db.MprlMaterialSteelInd.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_SteelRUS:
+            case EfTableType.MprlMaterialSteelRus:
                 return db.MprlMaterialSteelRus.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_SteelSIA:
+            case EfTableType.MprlMaterialSteelSia:
                 return db.MprlMaterialSteelSia.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_Timber:
+            case EfTableType.MprlMaterialTimber:
                 return db.MprlMaterialTimber.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_WeldingAISC:
+            case EfTableType.MprlWeldingMaterialAisc:
                 return db.MprlWeldingMaterialAisc.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_WeldingAS:
+            case EfTableType.MprlWeldingMaterialAs:
                 return db.MprlWeldingMaterialAs.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_WeldingCHN:
+            case EfTableType.MprlWeldingMaterialChn:
                 return db.MprlWeldingMaterialChn.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_WeldingCISC:
+            case EfTableType.MprlWeldingMaterialCisc:
                 return db.MprlWeldingMaterialCisc.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_WeldingECEN:
+            case EfTableType.MprlWeldingMaterialEcen:
                 return db.MprlWeldingMaterialEcen.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_WeldingHKG:
+            case EfTableType.MprlWeldingMaterialHkg:
                 return db.MprlWeldingMaterialHkg.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_WeldingIS:
+            case EfTableType.MprlWeldingMaterialIis:
                 return db.MprlWeldingMaterialIis.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_WeldingRUS:
+            case EfTableType.MprlWeldingMaterialRus:
                 return db.MprlWeldingMaterialRus.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.CrossSection_Angle:
+            case EfTableType.CssAngle:
                 return db.CssAngle.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.CrossSection_Channel:
+            case EfTableType.CssChannel:
                 return db.CssChannel.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.CrossSection_CircularBar:
+            case EfTableType.CssCircularBar:
                 return db.CssCircularBar.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.CrossSection_CircularHollow:
+            case EfTableType.CssCircularHollow:
                 return db.CssCircularHollow.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.CrossSection_IProfile:
+            case EfTableType.CssIProfile:
                 return db.CssIProfile.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.CrossSection_RectangularHollow:
+            case EfTableType.CssRectangularHollow:
                 return db.CssRectangularHollow.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.CrossSection_SquareHollow:
+            case EfTableType.CssSquareHollow:
                 return db.CssSquareHollow.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.CrossSection_TSection:
+            case EfTableType.CssTSection:
                 return db.CssTSection.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.CrossSection_WideFlatPlate:
+            case EfTableType.CssWideFlatPlate:
                 return db.CssWideFlatPlate.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.CssThickness_EuTable11:
+            case EfTableType.SteelPlateThicknesses:
                 return db.SteelPlateThicknesses.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.PrestressingStrand_ACI:
+            case EfTableType.MprlSteelStrandsAci:
                 return db.MprlSteelStrandsAci.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.PrestressingStrand_ECEN:
+            case EfTableType.MprlSteelStrandsEcen:
                 return db.MprlSteelStrandsEcen.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.PrestressingStrand_SIA:
+            case EfTableType.MprlSteelStrandsSia:
                 return db.MprlSteelStrandsSia.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.PrestressingStrand_AUS:
+            case EfTableType.MprlPrestressMaterialAUS:
                 return db.MprlMaterialPrestressingAUS.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.PrestressingStrand_AASHTO:
+            case EfTableType.MprlSteelStrandsAASHTO:
                 return db.MprlSteelStrandsAASHTO.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.PrestressingStrand_CAN:
+            case EfTableType.MprlSteelStrandsCAN:
                 return db.MprlSteelStrandsCAN.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.Material_HeadedStudGrade:
+            case EfTableType.MprlMaterialHeadedStudGrade:
                 return db.MprlMaterialHeadedStudGrade.FirstOrDefault(x => x.UniqueElementId == elementHeader.UniqueElementId);
-            case EfTableType.TableHeader:
+            case EfTableType.None:
                 // Table headers carry no element body, so null is returned instead of throwing.
                 return null;
             default:
@@ -678,7 +679,7 @@ public class EntityFrameworkStorage : IStorage, IAssignableUserTables, IDisposab
             string[]? alternateNames = null;
             // A table that reports a conversion but leaves the array null adds nothing.
             if (this.ConversionTables.Index.TryGetValue(tableName, out var conversionTable) &&
-                conversionTable.TryConvertName(elementName, ref alternateNames) && alternateNames != null)
+                conversionTable.TryConvertName(elementName, out alternateNames) && alternateNames != null)
             {
                 foreach (var altName in alternateNames)
                 {
@@ -701,17 +702,17 @@ public class EntityFrameworkStorage : IStorage, IAssignableUserTables, IDisposab
             // Each flag set in the filter is expanded into its single value, because table headers
             // store one container type each and a flag combination would never equal a stored
             // value.
-            if (filter.ContainerType != TableContainerType.Undefined)
+            if (filter.ContainerType != default(TableContainerType))
             {
                 var containerTypes = new List<TableContainerType>();
-                if (filter.ContainerType.HasFlag(TableContainerType.FastenersAndWelds))
+                if (filter.ContainerType.HasFlag(TableContainerType.Fastener))
                 {
-                    containerTypes.Add(TableContainerType.FastenersAndWelds);
+                    containerTypes.Add(TableContainerType.Fastener);
                 }
 
-                if (filter.ContainerType.HasFlag(TableContainerType.Materials))
+                if (filter.ContainerType.HasFlag(TableContainerType.Material))
                 {
-                    containerTypes.Add(TableContainerType.Materials);
+                    containerTypes.Add(TableContainerType.Material);
                 }
 
                 if (filter.ContainerType.HasFlag(TableContainerType.PlateThickness))
@@ -719,14 +720,14 @@ public class EntityFrameworkStorage : IStorage, IAssignableUserTables, IDisposab
                     containerTypes.Add(TableContainerType.PlateThickness);
                 }
 
-                if (filter.ContainerType.HasFlag(TableContainerType.PrestressingStrands))
+                if (filter.ContainerType.HasFlag(TableContainerType.SteelStrands))
                 {
-                    containerTypes.Add(TableContainerType.PrestressingStrands);
+                    containerTypes.Add(TableContainerType.SteelStrands);
                 }
 
-                if (filter.ContainerType.HasFlag(TableContainerType.CrossSections))
+                if (filter.ContainerType.HasFlag(TableContainerType.CrossSection))
                 {
-                    containerTypes.Add(TableContainerType.CrossSections);
+                    containerTypes.Add(TableContainerType.CrossSection);
                 }
 
                 // Flags outside the five handled above are ignored; a filter with only such flags
@@ -735,65 +736,65 @@ public class EntityFrameworkStorage : IStorage, IAssignableUserTables, IDisposab
             }
 
             // Undefined and the value 511 both apply no cross-section filter.
-            if (filter.CrossSectionTypeFilter != CssType.Undefined && filter.CrossSectionTypeFilter != (CssType)511)
+            if (filter.CrossSectionTypeFilter != default(CssType) && filter.CrossSectionTypeFilter != (CssType)511)
             {
                 var cssTypes = new List<CssType>();
 
-                if (filter.CrossSectionTypeFilter.HasFlag(CssType.HEA))
+                if (filter.CrossSectionTypeFilter.HasFlag(CssType.ISection))
                 {
-                    cssTypes.Add(CssType.HEA);
+                    cssTypes.Add(CssType.ISection);
                 }
 
-                if (filter.CrossSectionTypeFilter.HasFlag(CssType.HEB))
+                if (filter.CrossSectionTypeFilter.HasFlag(CssType.SquareHollow))
                 {
-                    cssTypes.Add(CssType.HEB);
+                    cssTypes.Add(CssType.SquareHollow);
                 }
 
-                if (filter.CrossSectionTypeFilter.HasFlag(CssType.HEM))
+                if (filter.CrossSectionTypeFilter.HasFlag(CssType.RectangularHollow))
                 {
-                    cssTypes.Add(CssType.HEM);
+                    cssTypes.Add(CssType.RectangularHollow);
                 }
 
-                if (filter.CrossSectionTypeFilter.HasFlag(CssType.IPE))
+                if (filter.CrossSectionTypeFilter.HasFlag(CssType.CircularHollow))
                 {
-                    cssTypes.Add(CssType.IPE);
+                    cssTypes.Add(CssType.CircularHollow);
                 }
 
-                if (filter.CrossSectionTypeFilter.HasFlag(CssType.IPEAA))
+                if (filter.CrossSectionTypeFilter.HasFlag(CssType.Angle))
                 {
-                    cssTypes.Add(CssType.IPEAA);
+                    cssTypes.Add(CssType.Angle);
                 }
 
-                if (filter.CrossSectionTypeFilter.HasFlag(CssType.IPN))
+                if (filter.CrossSectionTypeFilter.HasFlag(CssType.Channel))
                 {
-                    cssTypes.Add(CssType.IPN);
+                    cssTypes.Add(CssType.Channel);
                 }
 
-                if (filter.CrossSectionTypeFilter.HasFlag(CssType.U))
+                if (filter.CrossSectionTypeFilter.HasFlag(CssType.T))
                 {
-                    cssTypes.Add(CssType.U);
+                    cssTypes.Add(CssType.T);
                 }
 
-                if (filter.CrossSectionTypeFilter.HasFlag(CssType.UAP))
+                if (filter.CrossSectionTypeFilter.HasFlag(CssType.WideFlatPlate))
                 {
-                    cssTypes.Add(CssType.UAP);
+                    cssTypes.Add(CssType.WideFlatPlate);
                 }
 
-                if (filter.CrossSectionTypeFilter.HasFlag(CssType.UPE))
+                if (filter.CrossSectionTypeFilter.HasFlag(CssType.Rod))
                 {
-                    cssTypes.Add(CssType.UPE);
+                    cssTypes.Add(CssType.Rod);
                 }
 
                 query = query.Where(x => cssTypes.Contains(x.CssType));
             }
 
             // Undefined and the value 511 both apply no material filter.
-            if (filter.MaterialFilter != MaterialType.Undefined && filter.MaterialFilter != (MaterialType)511)
+            if (filter.MaterialFilter != default(MaterialType) && filter.MaterialFilter != (MaterialType)511)
             {
                 var matTypes = new List<MaterialType>();
-                if (filter.MaterialFilter.HasFlag(MaterialType.Bolt))
+                if (filter.MaterialFilter.HasFlag(MaterialType.BoltGrade))
                 {
-                    matTypes.Add(MaterialType.Bolt);
+                    matTypes.Add(MaterialType.BoltGrade);
                 }
 
                 if (filter.MaterialFilter.HasFlag(MaterialType.Concrete))
@@ -801,14 +802,14 @@ public class EntityFrameworkStorage : IStorage, IAssignableUserTables, IDisposab
                     matTypes.Add(MaterialType.Concrete);
                 }
 
-                if (filter.MaterialFilter.HasFlag(MaterialType.Nut))
+                if (filter.MaterialFilter.HasFlag(MaterialType.WeldingMaterial))
                 {
-                    matTypes.Add(MaterialType.Nut);
+                    matTypes.Add(MaterialType.WeldingMaterial);
                 }
 
-                if (filter.MaterialFilter.HasFlag(MaterialType.ReinforcementSteel))
+                if (filter.MaterialFilter.HasFlag(MaterialType.Reinforcement))
                 {
-                    matTypes.Add(MaterialType.ReinforcementSteel);
+                    matTypes.Add(MaterialType.Reinforcement);
                 }
 
                 if (filter.MaterialFilter.HasFlag(MaterialType.Steel))
@@ -821,21 +822,21 @@ public class EntityFrameworkStorage : IStorage, IAssignableUserTables, IDisposab
                     matTypes.Add(MaterialType.Timber);
                 }
 
-                if (filter.MaterialFilter.HasFlag(MaterialType.PrestressingSteel))
+                if (filter.MaterialFilter.HasFlag(MaterialType.Prestress))
                 {
-                    matTypes.Add(MaterialType.PrestressingSteel);
+                    matTypes.Add(MaterialType.Prestress);
                 }
 
-                if (filter.MaterialFilter.HasFlag(MaterialType.FRP))
+                if (filter.MaterialFilter.HasFlag(MaterialType.HeadedStudGrade))
                 {
-                    matTypes.Add(MaterialType.FRP);
+                    matTypes.Add(MaterialType.HeadedStudGrade);
                 }
 
                 query = query.Where(x => matTypes.Contains(x.MaterialType));
             }
 
             // Undefined and the value 127 both apply no fastener filter.
-            if (filter.FastenerTypeFilter != FastenerType.Undefined && filter.FastenerTypeFilter != (FastenerType)127)
+            if (filter.FastenerTypeFilter != default(FastenerType) && filter.FastenerTypeFilter != (FastenerType)127)
             {
                 var fastenerTypes = new List<FastenerType>();
 
@@ -869,9 +870,9 @@ public class EntityFrameworkStorage : IStorage, IAssignableUserTables, IDisposab
 
             // The country filter is skipped when the container type is exactly PlateThickness or
             // CrossSections; a combined flag value still filters by country.
-            if (filter.CountryCodeFilter != default &&
+            if (filter.CountryCodeFilter != GALVENO.CountryCode.None &&
                 filter.ContainerType != TableContainerType.PlateThickness &&
-                filter.ContainerType != TableContainerType.CrossSections
+                filter.ContainerType != TableContainerType.CrossSection
                    )
             {
                 query = query.Where(x => x.CountryCode == filter.CountryCodeFilter);
@@ -885,14 +886,14 @@ public class EntityFrameworkStorage : IStorage, IAssignableUserTables, IDisposab
 
             // The concrete edition filter applies only when the container type is exactly
             // Materials and the material filter includes concrete or reinforcement.
-            if (filter.ContainerType == TableContainerType.Materials && filter.CodeEditionFilter.ConcreteEdition != 0 && (filter.MaterialFilter.HasFlag(MaterialType.Concrete) || filter.MaterialFilter.HasFlag(MaterialType.ReinforcementSteel)))
+            if (filter.ContainerType == TableContainerType.Material && filter.CodeEditionFilter.ConcreteEdition != 0 && (filter.MaterialFilter.HasFlag(MaterialType.Concrete) || filter.MaterialFilter.HasFlag(MaterialType.Reinforcement)))
             {
                 query = query.Where(x => x.ConcreteCodeEdition == filter.CodeEditionFilter.ConcreteEdition);
             }
 
             // The steel edition filter has the same conditions, with the steel flag in place of
             // concrete and reinforcement.
-            if (filter.ContainerType == TableContainerType.Materials && filter.CodeEditionFilter.SteelEdition != 0 && filter.MaterialFilter.HasFlag(MaterialType.Steel))
+            if (filter.ContainerType == TableContainerType.Material && filter.CodeEditionFilter.SteelEdition != 0 && filter.MaterialFilter.HasFlag(MaterialType.Steel))
             {
                 query = query.Where(x => x.SteelCodeEdition == filter.CodeEditionFilter.SteelEdition);
             }

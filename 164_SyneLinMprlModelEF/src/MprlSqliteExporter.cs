@@ -17,6 +17,7 @@ using SyneLin.MprlModel.Tables;
 using SyneLin.MprlModel.Tables.Access.Xml;
 using SyneLin.MprlModel.Tables.Xml;
 using SyneLin.MprlModelEF.Entities;
+using MprlElementHeader = SyneLin.MprlModelEF.Entities.MprlElementHeader;
 using SyneLin.MprlModel.Material.HeadedStud;
 
 namespace SyneLin.MprlModelEF
@@ -51,15 +52,15 @@ namespace SyneLin.MprlModelEF
         /// </summary>
         private static readonly TableContainerType[] ExportedContainers =
         {
-            TableContainerType.CrossSectionTables,
-            TableContainerType.MaterialTables,
-            TableContainerType.ReinforcementTables,
-            TableContainerType.SteelStrandsTables,
-            TableContainerType.ConcreteTables,
-            TableContainerType.FastenerTables,
-            TableContainerType.BoltAssemblyTables,
-            TableContainerType.PlateThicknessTables,
-            TableContainerType.PinTables,
+            TableContainerType.CrossSection,
+            TableContainerType.Material,
+            TableContainerType.Material,
+            TableContainerType.SteelStrands,
+            TableContainerType.Material,
+            TableContainerType.Fastener,
+            TableContainerType.Fastener,
+            TableContainerType.PlateThickness,
+            TableContainerType.Fastener,
         };
 
         /// <summary>
@@ -104,68 +105,68 @@ namespace SyneLin.MprlModelEF
             Set<CssChannel>(EfTableType.CssChannel, (c, e) => c.CssChannel.Add(e)),
             Set<CssIProfile>(EfTableType.CssIProfile, (c, e) => c.CssIProfile.Add(e)),
             Set<CssTSection>(EfTableType.CssTSection, (c, e) => c.CssTSection.Add(e)),
-            Set<CssRectangularHollow>(EfTableType.CssRectangularTube, (c, e) => c.CssRectangularHollow.Add(e)),
-            Set<CssSquareHollow>(EfTableType.CssSquareTube, (c, e) => c.CssSquareHollow.Add(e)),
-            Set<CssWideFlatPlate>(EfTableType.CssLamella, (c, e) => c.CssWideFlatPlate.Add(e)),
+            Set<CssRectangularHollow>(EfTableType.CssRectangularHollow, (c, e) => c.CssRectangularHollow.Add(e)),
+            Set<CssSquareHollow>(EfTableType.CssSquareHollow, (c, e) => c.CssSquareHollow.Add(e)),
+            Set<CssWideFlatPlate>(EfTableType.CssWideFlatPlate, (c, e) => c.CssWideFlatPlate.Add(e)),
 
-            Set<MprlMaterialSteelECEN>(EfTableType.MaterialSteelECEN, (c, e) => c.MprlMaterialSteelEcen.Add(e)),
-            Set<MprlMaterialSteelSIA>(EfTableType.MaterialSteelSIA, (c, e) => c.MprlMaterialSteelSia.Add(e)),
-            Set<MprlMaterialSteelASTM>(EfTableType.MaterialSteelASTM, (c, e) => c.MprlMaterialSteelAstm.Add(e)),
-            Set<MprlMaterialSteelCAN>(EfTableType.MaterialSteelCAN, (c, e) => c.MprlMaterialSteelCan.Add(e)),
-            Set<MprlMaterialSteelAUS>(EfTableType.MaterialSteelAUS, (c, e) => c.MprlMaterialSteelAus.Add(e)),
-            Set<MprlMaterialSteelRUS>(EfTableType.MaterialSteelRUS, (c, e) => c.MprlMaterialSteelRus.Add(e)),
-            Set<MprlMaterialSteelCHN>(EfTableType.MaterialSteelCHN, (c, e) => c.MprlMaterialSteelChn.Add(e)),
-            Set<MprlMaterialSteelIND>(EfTableType.MaterialSteelIND, (c, e) => c.MprlMaterialSteelInd.Add(e)),
+            Set<MprlMaterialSteelECEN>(EfTableType.MprlMaterialSteelEcen, (c, e) => c.MprlMaterialSteelEcen.Add(e)),
+            Set<MprlMaterialSteelSIA>(EfTableType.MprlMaterialSteelSia, (c, e) => c.MprlMaterialSteelSia.Add(e)),
+            Set<MprlMaterialSteelASTM>(EfTableType.MprlMaterialSteelAstm, (c, e) => c.MprlMaterialSteelAstm.Add(e)),
+            Set<MprlMaterialSteelCAN>(EfTableType.MprlMaterialSteelCan, (c, e) => c.MprlMaterialSteelCan.Add(e)),
+            Set<MprlMaterialSteelAUS>(EfTableType.MprlMaterialSteelAus, (c, e) => c.MprlMaterialSteelAus.Add(e)),
+            Set<MprlMaterialSteelRUS>(EfTableType.MprlMaterialSteelRus, (c, e) => c.MprlMaterialSteelRus.Add(e)),
+            Set<MprlMaterialSteelCHN>(EfTableType.MprlMaterialSteelChn, (c, e) => c.MprlMaterialSteelChn.Add(e)),
+            Set<MprlMaterialSteelIND>(EfTableType.MprlMaterialSteelInd, (c, e) => c.MprlMaterialSteelInd.Add(e)),
 #pragma warning disable CS0618
-            Set<MprlMaterialSteelHKG>(EfTableType.MaterialSteelHKG, (c, e) => c.MprlMaterialSteelHkg.Add(e)),
+            Set<MprlMaterialSteelHKG>(EfTableType.MprlMaterialSteelHkg, (c, e) => c.MprlMaterialSteelHkg.Add(e)),
 #pragma warning restore CS0618
-            Set<MprlMaterialSteelAASHTO>(EfTableType.MaterialSteelAASHTO, (c, e) => c.MprlMaterialSteelAASHTO.Add(e)),
+            Set<MprlMaterialSteelAASHTO>(EfTableType.MprlMaterialSteelAASHTO, (c, e) => c.MprlMaterialSteelAASHTO.Add(e)),
 
-            Set<MprlMaterialConcreteECEN>(EfTableType.MaterialConcreteECEN, (c, e) => c.MprlMaterialConcreteECEN.Add(e)),
-            Set<MprlMaterialConcreteEN2023>(EfTableType.MaterialConcreteEN2023, (c, e) => c.MprlMaterialConcreteEN2023.Add(e)),
-            Set<MprlMaterialConcreteGFRP>(EfTableType.MaterialConcreteGFRP, (c, e) => c.MprlMaterialConcreteGFRP.Add(e)),
-            Set<MprlMaterialConcreteACI>(EfTableType.MaterialConcreteACI, (c, e) => c.MprlMaterialConcreteACI.Add(e)),
-            Set<MprlMaterialConcreteCAN>(EfTableType.MaterialConcreteCAN, (c, e) => c.MprlMaterialConcreteCAN.Add(e)),
-            Set<MprlMaterialConcreteAUS>(EfTableType.MaterialConcreteAUS, (c, e) => c.MprlMaterialConcreteAUS.Add(e)),
-            Set<MprlMaterialConcreteRUS>(EfTableType.MaterialConcreteRUS, (c, e) => c.MprlMaterialConcreteRUS.Add(e)),
-            Set<MprlMaterialConcreteCHN>(EfTableType.MaterialConcreteCHN, (c, e) => c.MprlMaterialConcreteCHN.Add(e)),
-            Set<MprlMaterialConcreteIND>(EfTableType.MaterialConcreteIND, (c, e) => c.MprlMaterialConcreteIND.Add(e)),
+            Set<MprlMaterialConcreteECEN>(EfTableType.MprlMaterialConcreteECEN, (c, e) => c.MprlMaterialConcreteECEN.Add(e)),
+            Set<MprlMaterialConcreteEN2023>(EfTableType.MprlMaterialConcreteEN2023, (c, e) => c.MprlMaterialConcreteEN2023.Add(e)),
+            Set<MprlMaterialConcreteGFRP>(EfTableType.MprlMaterialConcreteGFRP, (c, e) => c.MprlMaterialConcreteGFRP.Add(e)),
+            Set<MprlMaterialConcreteACI>(EfTableType.MprlMaterialConcreteACI, (c, e) => c.MprlMaterialConcreteACI.Add(e)),
+            Set<MprlMaterialConcreteCAN>(EfTableType.MprlMaterialConcreteCAN, (c, e) => c.MprlMaterialConcreteCAN.Add(e)),
+            Set<MprlMaterialConcreteAUS>(EfTableType.MprlMaterialConcreteAUS, (c, e) => c.MprlMaterialConcreteAUS.Add(e)),
+            Set<MprlMaterialConcreteRUS>(EfTableType.MprlMaterialConcreteRUS, (c, e) => c.MprlMaterialConcreteRUS.Add(e)),
+            Set<MprlMaterialConcreteCHN>(EfTableType.MprlMaterialConcreteCHN, (c, e) => c.MprlMaterialConcreteCHN.Add(e)),
+            Set<MprlMaterialConcreteIND>(EfTableType.MprlMaterialConcreteIND, (c, e) => c.MprlMaterialConcreteIND.Add(e)),
 #pragma warning disable CS0618
-            Set<MprlMaterialConcreteHKG>(EfTableType.MaterialConcreteHKG, (c, e) => c.MprlMaterialConcreteHKG.Add(e)),
+            Set<MprlMaterialConcreteHKG>(EfTableType.MprlMaterialConcreteHKG, (c, e) => c.MprlMaterialConcreteHKG.Add(e)),
 #pragma warning restore CS0618
-            Set<MprlMaterialConcreteAASHTO>(EfTableType.MaterialConcreteAASHTO, (c, e) => c.MprlMaterialConcreteAASHTO.Add(e)),
+            Set<MprlMaterialConcreteAASHTO>(EfTableType.MprlMaterialConcreteAASHTO, (c, e) => c.MprlMaterialConcreteAASHTO.Add(e)),
 
-            Set<MprlMaterialReinforcementECEN>(EfTableType.MaterialReinforcementECEN, (c, e) => c.MprlMaterialReinforcementEcen.Add(e)),
-            Set<MprlMaterialReinforcementSIA>(EfTableType.MaterialReinforcementSIA, (c, e) => c.MprlMaterialReinforcementSia.Add(e)),
-            Set<MprlMaterialReinforcementGFRP>(EfTableType.MaterialReinforcementGFRP, (c, e) => c.MprlMaterialReinforcementGfrp.Add(e)),
-            Set<MprlMaterialReinforcementACI>(EfTableType.MaterialReinforcementACI, (c, e) => c.MprlMaterialReinforcementAci.Add(e)),
-            Set<MprlMaterialReinforcementAUS>(EfTableType.MaterialReinforcementAUS, (c, e) => c.MprlMaterialReinforcementAUS.Add(e)),
-            Set<MprlMaterialReinforcementAASHTO>(EfTableType.MaterialReinforcementAASHTO, (c, e) => c.MprlMaterialReinforcementAASHTO.Add(e)),
-            Set<MprlMaterialReinforcementCAN>(EfTableType.MaterialReinforcementCAN, (c, e) => c.MprlMaterialReinforcementCAN.Add(e)),
-            Set<MprlMaterialConcreteSIA>(EfTableType.MaterialConcreteSIA, (c, e) => c.MprlMaterialConcreteSIA.Add(e)),
+            Set<MprlMaterialReinforcementECEN>(EfTableType.MprlMaterialReinforcementEcen, (c, e) => c.MprlMaterialReinforcementEcen.Add(e)),
+            Set<MprlMaterialReinforcementSIA>(EfTableType.MprlMaterialReinforcementSia, (c, e) => c.MprlMaterialReinforcementSia.Add(e)),
+            Set<MprlMaterialReinforcementGFRP>(EfTableType.MprlMaterialReinforcementGfrp, (c, e) => c.MprlMaterialReinforcementGfrp.Add(e)),
+            Set<MprlMaterialReinforcementACI>(EfTableType.MprlMaterialReinforcementAci, (c, e) => c.MprlMaterialReinforcementAci.Add(e)),
+            Set<MprlMaterialReinforcementAUS>(EfTableType.MprlMaterialReinforcementAUS, (c, e) => c.MprlMaterialReinforcementAUS.Add(e)),
+            Set<MprlMaterialReinforcementAASHTO>(EfTableType.MprlMaterialReinforcementAASHTO, (c, e) => c.MprlMaterialReinforcementAASHTO.Add(e)),
+            Set<MprlMaterialReinforcementCAN>(EfTableType.MprlMaterialReinforcementCAN, (c, e) => c.MprlMaterialReinforcementCAN.Add(e)),
+            Set<MprlMaterialConcreteSIA>(EfTableType.MprlMaterialConcreteSIA, (c, e) => c.MprlMaterialConcreteSIA.Add(e)),
 
             Set<MaterialBoltGradeHKG>(EfTableType.MaterialBoltGradeHKG, (c, e) => c.MaterialBoltGradeHKG.Add(e)),
             Set<MaterialBoltGrade>(EfTableType.MaterialBoltGrade, (c, e) => c.MaterialBoltGrade.Add(BoltGrade.FromMaterial(e))),
 
-            Set<MprlWeldingMaterialECEN>(EfTableType.WeldMaterialECEN, (c, e) => c.MprlWeldingMaterialEcen.Add(e)),
-            Set<MprlWeldingMaterialCHN>(EfTableType.WeldMaterialCHN, (c, e) => c.MprlWeldingMaterialChn.Add(e)),
-            Set<MprlWeldingMaterialHKG>(EfTableType.WeldMaterialHKG, (c, e) => c.MprlWeldingMaterialHkg.Add(e)),
-            Set<MprlWeldingMaterialRUS>(EfTableType.WeldMaterialRUS, (c, e) => c.MprlWeldingMaterialRus.Add(e)),
-            Set<MprlWeldingMaterialAISC>(EfTableType.WeldMaterialAISC, (c, e) => c.MprlWeldingMaterialAisc.Add(e)),
-            Set<MprlWeldingMaterialIS>(EfTableType.WeldMaterialIS, (c, e) => c.MprlWeldingMaterialIis.Add(e)),
-            Set<MprlWeldingMaterialCISC>(EfTableType.WeldMaterialCISC, (c, e) => c.MprlWeldingMaterialCisc.Add(e)),
-            Set<MprlWeldingMaterialAS>(EfTableType.WeldMaterialAS, (c, e) => c.MprlWeldingMaterialAs.Add(e)),
+            Set<MprlWeldingMaterialECEN>(EfTableType.MprlWeldingMaterialEcen, (c, e) => c.MprlWeldingMaterialEcen.Add(e)),
+            Set<MprlWeldingMaterialCHN>(EfTableType.MprlWeldingMaterialChn, (c, e) => c.MprlWeldingMaterialChn.Add(e)),
+            Set<MprlWeldingMaterialHKG>(EfTableType.MprlWeldingMaterialHkg, (c, e) => c.MprlWeldingMaterialHkg.Add(e)),
+            Set<MprlWeldingMaterialRUS>(EfTableType.MprlWeldingMaterialRus, (c, e) => c.MprlWeldingMaterialRus.Add(e)),
+            Set<MprlWeldingMaterialAISC>(EfTableType.MprlWeldingMaterialAisc, (c, e) => c.MprlWeldingMaterialAisc.Add(e)),
+            Set<MprlWeldingMaterialIS>(EfTableType.MprlWeldingMaterialIis, (c, e) => c.MprlWeldingMaterialIis.Add(e)),
+            Set<MprlWeldingMaterialCISC>(EfTableType.MprlWeldingMaterialCisc, (c, e) => c.MprlWeldingMaterialCisc.Add(e)),
+            Set<MprlWeldingMaterialAS>(EfTableType.MprlWeldingMaterialAs, (c, e) => c.MprlWeldingMaterialAs.Add(e)),
 
-            Set<MprlMaterialTimber>(EfTableType.MaterialTimber, (c, e) => c.MprlMaterialTimber.Add(e)),
-            Set<HeadedStudGrade>(EfTableType.MaterialHeadedStudGrade, (c, e) => c.MprlMaterialHeadedStudGrade.Add(e)),
-            Set<SteelPlateThickness>(EfTableType.PlateThickness, (c, e) => c.SteelPlateThicknesses.Add(e)),
+            Set<MprlMaterialTimber>(EfTableType.MprlMaterialTimber, (c, e) => c.MprlMaterialTimber.Add(e)),
+            Set<HeadedStudGrade>(EfTableType.MprlMaterialHeadedStudGrade, (c, e) => c.MprlMaterialHeadedStudGrade.Add(e)),
+            Set<SteelPlateThickness>(EfTableType.SteelPlateThicknesses, (c, e) => c.SteelPlateThicknesses.Add(e)),
 
-            Set<MprlSteelStrandsECEN>(EfTableType.SteelStrandsECEN, (c, e) => c.MprlSteelStrandsEcen.Add(e)),
-            Set<MprlSteelStrandsSIA>(EfTableType.SteelStrandsSIA, (c, e) => c.MprlSteelStrandsSia.Add(e)),
-            Set<MprlSteelStrandsACI>(EfTableType.SteelStrandsACI, (c, e) => c.MprlSteelStrandsAci.Add(e)),
-            Set<MprlMaterialPrestressingAUS>(EfTableType.SteelStrandsAUS, (c, e) => c.MprlMaterialPrestressingAUS.Add(e)),
-            Set<MprlSteelStrandsAASHTO>(EfTableType.SteelStrandsAASHTO, (c, e) => c.MprlSteelStrandsAASHTO.Add(e)),
-            Set<MprlSteelStrandsCAN>(EfTableType.SteelStrandsCAN, (c, e) => c.MprlSteelStrandsCAN.Add(e)),
+            Set<MprlSteelStrandsECEN>(EfTableType.MprlSteelStrandsEcen, (c, e) => c.MprlSteelStrandsEcen.Add(e)),
+            Set<MprlSteelStrandsSIA>(EfTableType.MprlSteelStrandsSia, (c, e) => c.MprlSteelStrandsSia.Add(e)),
+            Set<MprlSteelStrandsACI>(EfTableType.MprlSteelStrandsAci, (c, e) => c.MprlSteelStrandsAci.Add(e)),
+            Set<MprlMaterialPrestressingAUS>(EfTableType.MprlPrestressMaterialAUS, (c, e) => c.MprlMaterialPrestressingAUS.Add(e)),
+            Set<MprlSteelStrandsAASHTO>(EfTableType.MprlSteelStrandsAASHTO, (c, e) => c.MprlSteelStrandsAASHTO.Add(e)),
+            Set<MprlSteelStrandsCAN>(EfTableType.MprlSteelStrandsCAN, (c, e) => c.MprlSteelStrandsCAN.Add(e)),
 
             Set<Bolt>(EfTableType.Bolt, (c, e) => c.Bolt.Add(e)),
             Set<Nut>(EfTableType.Nut, (c, e) => c.Nut.Add(e)),
@@ -353,13 +354,13 @@ namespace SyneLin.MprlModelEF
                     header.MaterialType = material.MaterialType;
                     header.CountryCode = material.CountryCode;
 #pragma warning disable CS0618
-                    // Code editions are written only for the concrete container; material tables
-                    // in other containers keep the entity defaults.
-                    if (container.ContainerType == TableContainerType.ConcreteTables)
+                    // Code editions are written only for the material container; tables in other
+                    // containers keep the entity defaults.
+                    if (container.ContainerType == TableContainerType.Material)
                     {
                         // A missing code edition is stored as Unknown instead of failing.
-                        header.ConcreteCodeEdition = material.CodeEdition?.ConcreteEdition ?? GALVENO.StructModel.CodeEditions.ConcreteCodeEdition.Unknown;
-                        header.SteelCodeEdition = material.CodeEdition?.SteelEdition ?? GALVENO.StructModel.CodeEditions.SteelCodeEdition.Unknown;
+                        header.ConcreteCodeEdition = material.CodeEdition?.ConcreteEdition ?? default(GALVENO.StructModel.CodeEditions.ConcreteCodeEdition);
+                        header.SteelCodeEdition = material.CodeEdition?.SteelEdition ?? default(GALVENO.StructModel.CodeEditions.SteelCodeEdition);
                     }
 #pragma warning restore CS0618
                     break;

@@ -40,6 +40,8 @@ namespace PrideZa.Plugin
 		Selection,
 		ActiveSelection,
 		SelectedItems,
-		CheckedItems
+		CheckedItems,
+		/// <summary>The selected members alone, as one substructure.</summary>
+		Substructure
 	}
 }

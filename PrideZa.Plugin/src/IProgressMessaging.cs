@@ -5,6 +5,7 @@ namespace PrideZa.Plugin
 	public enum MessageSeverity
 	{
 		Information,
+		Info = Information,
 		Warning,
 		Error
 	}
@@ -14,7 +15,8 @@ namespace PrideZa.Plugin
 	/// </summary>
 	public enum LocalisedMessage
 	{
-		ImportFailed
+		ImportFailed,
+		ImportingMembers
 	}
 
 	/// <summary>

@@ -56,6 +56,8 @@ public class OpenModel
 
 	public List<Member2D> Member2D { get; set; } = new List<Member2D>();
 
+	public List<DesignMember> DesignMember { get; set; } = new List<DesignMember>();
+
 	public List<Span> Span { get; set; } = new List<Span>();
 
 	public List<Taper> Taper { get; set; } = new List<Taper>();

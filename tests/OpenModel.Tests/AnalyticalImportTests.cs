@@ -6,6 +6,7 @@ using PrideZa.DataModel.Source.Analytical;
 using PrideZa.DataModel.Source.Analytical.Entities;
 using PrideZa.DataModel.Source.CrossSections;
 using SyneLin.OpenModel;
+using SyneLin.OpenModel.Result;
 
 namespace OpenModel.Tests;
 
@@ -61,6 +62,41 @@ public class AnalyticalImportTests
 		Assert.Equal(2, repository.GetAll<Member1D>().Count());
 		Assert.Equal("R 200x300", repository.GetById<CrossSection>(section.Id).Name);
 		Assert.Contains("SourceModelAnalyticalConversionSucceeded", log.Entries);
+	}
+
+	[Fact]
+	public async Task ResultsOnSectionsOfAMemberGoToItsElementPerLoadCase()
+	{
+		using var root = new DataModelRoot();
+		var logger = RecordingLogger.Create<IAnalyticalImportLoggers>();
+		var (model, _, _) = await ImportAsync(SampleModel.Create(), root);
+		var onMember = new ResultOnMember(new SyneLin.OpenModel.Result.Member(MemberType.Member1D, 1), ResultType.InternalForces);
+		// Absolute positions on the 5 m member, given out of order; the second load case id is
+		// not in the model and is skipped.
+		foreach (var (position, n) in new[] { (5.0, -20.0), (0.0, -10.0) })
+		{
+			onMember.Results.Add(new ResultOnSection
+			{
+				AbsoluteRelative = AbsoluteRelative.Absolute,
+				Position = position,
+				Results =
+				{
+					new ResultOfInternalForces { Loading = new SyneLin.OpenModel.Result.Loading(SyneLin.OpenModel.Result.LoadingType.LoadCase, 1), N = n, My = 2 * n },
+					new ResultOfInternalForces { Loading = new SyneLin.OpenModel.Result.Loading(SyneLin.OpenModel.Result.LoadingType.LoadCase, 99), N = 1 },
+				},
+			});
+		}
+		var results = new OpenModelResult { ResultOnMembers = { new ResultOnMembers { Members = { onMember } } } };
+
+		SourceModelAnalytical withResults = new SourceModelAnalyticalConverter(logger).ConvertResults(model, results);
+
+		ResultsOnElement onElement = Assert.Single(withResults.Members1D[1].Elements).ResultsOnElement!;
+		Assert.Equal(new[] { 0.0, 1.0 }, onElement.PositionsOnElement);
+		Assert.Equal(model.LoadCases[1].Id, Assert.Single(onElement.Loadings).Id);
+		Assert.Equal(new[] { -10f, -20f }, onElement.Values.Select(v => v.N));
+		Assert.Equal(-40f, onElement.Values[1].My);
+		Assert.Null(Assert.Single(withResults.Members1D[2].Elements).ResultsOnElement);
+		Assert.Contains("ResultsConversionLoadingSkipped", ((RecordingLogger)(object)logger).Entries);
 	}
 
 	[Fact]

@@ -23,3 +23,9 @@ public class RecordingLogger : DispatchProxy
 		return targetMethod.ReturnType == typeof(IDisposable) ? new MemoryStream() : null;
 	}
 }
+
+/// <summary>The loggers the physical import takes, as one interface.</summary>
+public interface IPhysicalImportLoggers : PrideZa.DataModel.Converters.Source.Diagnostics.Physical.IPhysicalSourceConvertersLoggers,
+	PrideZa.DataModel.Converters.Source.Diagnostics.Physical.ISourceModelPhysicalConverterLogger
+{
+}

@@ -31,8 +31,8 @@ public class BuildTests
 			grid.Store.State.Properties[((PrideZa.PropertyGrid.Presentation.Layout.LayoutProperty)row).Property].Parameters.Get(PropertyParameter.DisplayName, "");
 		Assert.Equal(["h", "r"], groups[1].Select(Name));
 
-		// New values keep the layout; other rows give a new one.
-		grid.SetValue(grid.Find("h"), 0.9);
+		// New values keep the layout.
+		grid.Row<double>("h").Dispatch(new PrideZa.PropertyGrid.Presentation.Properties.PropertyValueChangedAction<double>(0.9));
 		Assert.Same(layout, grid.Controller.CurrentLayout);
 	}
 
@@ -53,7 +53,10 @@ public class BuildTests
 
 		// Collapsing a group hides its rows; a new selection keeps the collapse.
 		var dimensions = grid.Store.State.Groups.Keys.Single(x => x.Id == "girder_dimensions");
-		grid.SetCollapsed(dimensions, true);
+		var groupStore = new PrideZa.PropertyGrid.Core.Presentation.GroupPresenterStore(grid, dimensions);
+		groupStore.Subscribe(_ => { });
+		groupStore.Dispatch(new PrideZa.PropertyGrid.Presentation.Groups.GroupToggleCollapsedAction());
+		Assert.True(groupStore.State.IsCollapsed);
 		Assert.False(store.State.IsVisible);
 		grid.SetObjects(new PlateGirder());
 		var rebuilt = grid.Store.State;

@@ -59,7 +59,7 @@ public class EditTests
 		var girder = new PlateGirder();
 		var grid = Grids.Create(girder);
 
-		Assert.Throws<ArgumentException>(() => grid.SetValue(grid.Find("r"), "half"));
+		Assert.Throws<ArgumentException>(() => grid.Row<object>("r").Dispatch(new PropertyValueChangedAction<object>("half")));
 		Assert.Equal(0.3, girder.Ratio);
 	}
 }

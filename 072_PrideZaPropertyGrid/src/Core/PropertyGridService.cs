@@ -57,10 +57,6 @@ internal sealed class PropertyGridService : IPropertyGrid
 
 	public void RaiseSignal(string signal) => Store.Dispatch(new SignalRaisedAction(signal));
 
-	internal void SetValue(Property property, object? value) => Store.Dispatch(new PropertyValueChangedAction(property, value));
-
-	internal void SetCollapsed(Group group, bool isCollapsed) => Store.Dispatch(new GroupCollapsedChangedAction(group, isCollapsed));
-
 	/// <summary>The description of a row, from which its editor is chosen.</summary>
 	internal PropertyDescriptor Describe(Property property) => _metainfo.GetDescriptor(property);
 

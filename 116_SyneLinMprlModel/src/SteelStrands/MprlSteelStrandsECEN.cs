@@ -2,6 +2,7 @@ using CI.DataModel;
 using GALVENO.StructModel.Libraries.Material;
 using GALVENO.StructModel.Libraries.Material.ECEN;
 using System.Collections.Generic;
+using System.ComponentModel;
 
 namespace SyneLin.MprlModel.SteelStrands
 {
@@ -94,6 +95,17 @@ namespace SyneLin.MprlModel.SteelStrands
         public PrestressSteelType Type { get; set; }
         public SurfaceCharacteristicType SurfaceCharacteristic { get; set; }
         public ProductionType Production { get; set; }
+
+        /// <summary>
+        /// Integer form of Production, hidden from designer serialization so only one form of the
+        /// value is written.
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int ProductionSerialized
+        {
+            get => (int)Production;
+            set => Production = (ProductionType)value;
+        }
         public ReinfDiagramType DiagramType { get; set; }
         public RelaxationTableECENType RelaxationTableType { get; set; }
         public IMprlRelaxationTableECEN RelaxationTable { get; set; }

@@ -5,19 +5,15 @@ namespace PrideZa.ConnectionBasicTypes.BasicTypesHelpers;
 public class CodeTypeHelper
 {
     /// <summary>
-    /// Returns the spacing symbol in square brackets, for example "[d0]" for CZ and SK and "[d]"
-    /// for EC and every other code.
+    /// Returns the spacing symbol in square brackets: "[d]" for every code.
     /// </summary>
     public static string GetDistanceBetweenBoltsSymbol(CodeType codeType)
     {
         switch (codeType)
         {
             // AISC is not listed here, so spacing falls back to "[d]" for it while the edge
-            // distance symbol is "[d0]".
-            case CodeType.CZ:
-            case CodeType.SK:
-                return WrapInSquareBrackets("d0");
-            case CodeType.EC:
+            // distance symbol is "[d0]". CodeType has no Czech or Slovak annex codes, which used "[d0]".
+            case CodeType.ECEN:
                 return WrapInSquareBrackets("d");
             // Any code not listed, including ones added later, gets "[d]".
             default:
@@ -26,17 +22,15 @@ public class CodeTypeHelper
     }
 
     /// <summary>
-    /// Same pattern as the spacing symbol, except AISC also maps to "[d0]".
+    /// The edge distance symbol: "[d0]" for AISC, "[d]" for every other code.
     /// </summary>
     public static string GetDistanceBetweenBoltAndEdgeSymbol(CodeType codeType)
     {
         switch (codeType)
         {
-            case CodeType.CZ:
-            case CodeType.SK:
-            case CodeType.AISC:
+            case CodeType.American:
                 return WrapInSquareBrackets("d0");
-            case CodeType.EC:
+            case CodeType.ECEN:
                 return WrapInSquareBrackets("d");
             default:
                 return WrapInSquareBrackets("d");

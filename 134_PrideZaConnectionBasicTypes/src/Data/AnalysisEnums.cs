@@ -72,14 +72,6 @@ namespace PrideZa.ConnectionBasicTypes.Data
 		LikeVSP84 = 2,
 	}
 
-	/// <summary>
-	/// Welding type by SNiP.
-	/// </summary>
-	public enum WeldingTypeSNIP
-	{
-		Manual = 0,
-		Automatic = 1,
-	}
 
 	/// <summary>
 	/// Weld position by SNiP.
@@ -92,14 +84,6 @@ namespace PrideZa.ConnectionBasicTypes.Data
 		Overhead = 3,
 	}
 
-	/// <summary>
-	/// Weld load type by the Chinese code.
-	/// </summary>
-	public enum WeldLoadTypeCHN
-	{
-		Fillet = 0,
-		Butt = 1,
-	}
 
 	/// <summary>
 	/// Anchor tensile resistance calculation by the Australian code.

@@ -69,14 +69,14 @@ public class SteelSettingsProvider : ISteelSettingsProvider
         // then left as they were.
         steel = codeType switch
         {
-            CodeType.EN or CodeType.NoCode => CreateAccessor<SteelEN, SteelENFactoryProvider>().Fetch<SteelEN>(root => root),
-            CodeType.AISC => CreateAccessor<SteelUS, SteelUSFactoryProvider>().Fetch<SteelUS>(root => root),
-            CodeType.CSA_Standard => CreateAccessor<SteelCAN, SteelCANFactoryProvider>().Fetch<SteelCAN>(root => root),
-            CodeType.AS_Standard => CreateAccessor<SteelAUS, SteelAUSFactoryProvider>().Fetch<SteelAUS>(root => root),
-            CodeType.SP => CreateAccessor<SteelRU, SteelRUFactoryProvider>().Fetch<SteelRU>(root => root),
-            CodeType.GB50010_2002 => CreateAccessor<SteelCHN, SteelCHNFactoryProvider>().Fetch<SteelCHN>(root => root),
-            CodeType.IS => CreateAccessor<SteelIND, SteelINDFactoryProvider>().Fetch<SteelIND>(root => root),
-            CodeType.CP65 => CreateAccessor<SteelHKG, SteelHKGFactoryProvider>().Fetch<SteelHKG>(root => root),
+            CodeType.ECEN or CodeType.None => CreateAccessor<SteelEN, SteelENFactoryProvider>().Fetch<SteelEN>(root => root),
+            CodeType.American => CreateAccessor<SteelUS, SteelUSFactoryProvider>().Fetch<SteelUS>(root => root),
+            CodeType.Canada => CreateAccessor<SteelCAN, SteelCANFactoryProvider>().Fetch<SteelCAN>(root => root),
+            CodeType.AUS => CreateAccessor<SteelAUS, SteelAUSFactoryProvider>().Fetch<SteelAUS>(root => root),
+            CodeType.RUS => CreateAccessor<SteelRU, SteelRUFactoryProvider>().Fetch<SteelRU>(root => root),
+            CodeType.CHN => CreateAccessor<SteelCHN, SteelCHNFactoryProvider>().Fetch<SteelCHN>(root => root),
+            CodeType.India => CreateAccessor<SteelIND, SteelINDFactoryProvider>().Fetch<SteelIND>(root => root),
+            CodeType.HKG => CreateAccessor<SteelHKG, SteelHKGFactoryProvider>().Fetch<SteelHKG>(root => root),
             _ => throw new NotSupportedException($"Unsupported CodeType: {codeType}")
         };
     }
@@ -93,21 +93,21 @@ public class SteelSettingsProvider : ISteelSettingsProvider
         // would hand out different settings.
         steel = codeType switch
         {
-            CodeType.EN or CodeType.NoCode =>
+            CodeType.ECEN or CodeType.None =>
                 await CreateAccessor<SteelEN, SteelENFactoryProvider>().FetchAsync<SteelEN>(s => s),
-            CodeType.AISC =>
+            CodeType.American =>
                 await CreateAccessor<SteelUS, SteelUSFactoryProvider>().FetchAsync<SteelUS>(s => s),
-            CodeType.CSA_Standard =>
+            CodeType.Canada =>
                 await CreateAccessor<SteelCAN, SteelCANFactoryProvider>().FetchAsync<SteelCAN>(s => s),
-            CodeType.AS_Standard =>
+            CodeType.AUS =>
                  await CreateAccessor<SteelAUS, SteelAUSFactoryProvider>().FetchAsync<SteelAUS>(s => s),
-            CodeType.SP =>
+            CodeType.RUS =>
                  await CreateAccessor<SteelRU, SteelRUFactoryProvider>().FetchAsync<SteelRU>(s => s),
-            CodeType.GB50010_2002 =>
+            CodeType.CHN =>
                  await CreateAccessor<SteelCHN, SteelCHNFactoryProvider>().FetchAsync<SteelCHN>(s => s),
-            CodeType.IS =>
+            CodeType.India =>
                  await CreateAccessor<SteelIND, SteelINDFactoryProvider>().FetchAsync<SteelIND>(s => s),
-            CodeType.CP65 =>
+            CodeType.HKG =>
                  await CreateAccessor<SteelHKG, SteelHKGFactoryProvider>().FetchAsync<SteelHKG>(s => s),
             _ => throw new NotSupportedException($"Unsupported CodeType: {codeType}")
         };

@@ -168,14 +168,14 @@ namespace SyneLin.MprlModelEF.Entities
         public string GroupName { get; set; }
         public Guid TableGroupId { get; set; }
         /// <summary>
-        /// Stays Unknown for tables that are not cross-section tables.
+        /// Stays 0 (no type) for tables that are not cross-section tables.
         /// </summary>
-        public CssType CssType { get; set; } = CssType.Unknown;
+        public CssType CssType { get; set; } = default;
         public EUnitSystem UnitSystem { get; set; }
         
         public GALVENO.CountryCode CountryCode { get; set; }
 
-        public MaterialType MaterialType { get; set; } = MaterialType.None;
+        public MaterialType MaterialType { get; set; } = default;
 
         /// <summary>
         /// Filled by the exporter only for tables of the concrete container.
@@ -189,8 +189,8 @@ namespace SyneLin.MprlModelEF.Entities
         public SteelCodeEdition SteelCodeEdition { get; set; }
 
         /// <summary>
-        /// Stays None for tables that are not fastener tables.
+        /// Stays 0 (no type) for tables that are not fastener tables.
         /// </summary>
-        public FastenerType FastenerType { get; set; } = FastenerType.None;
+        public FastenerType FastenerType { get; set; } = default;
     }
 }

@@ -12,6 +12,9 @@ public class IdeaConImportSettings
 	/// <summary>The members of a connection are ordered by their Id.</summary>
 	public bool OrderMembersById { get; set; } = true;
 
+	/// <summary>All linear combinations of the model are exported, not only those that govern.</summary>
+	public bool ExportAllLinearCombination { get; set; }
+
 	/// <summary>The application that runs the import (a SourceAppType name).</summary>
 	public string? RunningApplication { get; set; }
 

@@ -5,4 +5,8 @@ public enum Member1DType
 {
 	Beam,
 	Column,
+	Truss,
+	Bar = Truss,
+	Rod = Truss,
+	Other,
 }

@@ -4,7 +4,7 @@ using CI.Geometry3D;
 
 namespace GALVENO
 {
-    public static class Extension
+    public static partial class Extension
     {
         /// <summary>True when every coordinate of the two points differs by at most the tolerance.</summary>
         public static bool IsEqualWithTolerance(this IPoint3D a, IPoint3D b, double tolerance)

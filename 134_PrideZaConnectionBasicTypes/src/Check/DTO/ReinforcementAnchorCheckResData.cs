@@ -1,8 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using GALVENO.StructModel.CodeEditions;
-using GALVENO.StructModel.CodeEditions.CzEditions;
-using GALVENO.StructModel.CodeEditions.FixedShapeEditions;
 
 namespace PrideZa.ConnectionBasicTypes.Check.DTO
 {

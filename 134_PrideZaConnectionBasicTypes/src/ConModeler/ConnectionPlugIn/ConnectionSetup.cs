@@ -4,7 +4,6 @@ using CI.DataModel;
 using PrideZa.ConnectionBasicTypes.Data;
 using SyneLin.Connections.Data;
 using PrideZa.BasicTypes;
-using static PrideZa.ConnectionBasicTypes.Retrievers.ConnectionDesignSettingRetriever;
 
 namespace ConModeler.ConnectionPlugIn
 {

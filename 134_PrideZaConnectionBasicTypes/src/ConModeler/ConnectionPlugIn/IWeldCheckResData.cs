@@ -4,7 +4,6 @@ using PrideZa.ConnectionBasicTypes.BasicTypesHelpers;
 using PrideZa.ConnectionBasicTypes.Data;
 using PrideZa.BasicTypes;
 using SyneLin.Connections.Data;
-using PrideZa.ApplicationSettings;
 using SyneLin.Connections.Model;
 
 namespace ConModeler.ConnectionPlugIn

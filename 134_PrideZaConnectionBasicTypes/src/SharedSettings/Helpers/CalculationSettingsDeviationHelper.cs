@@ -48,28 +48,28 @@ namespace PrideZa.ConnectionBasicTypes.SharedSettings.Helpers
         {
             switch (designCode)
             {
-                case CodeType.ISO:
+                case CodeType.ECEN:
                     return CollectAsync<SteelEN, SteelENFactoryProvider, CalculationEN>(
                         sharedSettingsProvider,
                         new FactorySettingsSteelEN().Metric,
                         steel => steel.Calculation,
                         cancellationToken);
 
-                case CodeType.AISC:
+                case CodeType.American:
                     return CollectAsync<SteelUS, SteelUSFactoryProvider, CalculationUS>(
                         sharedSettingsProvider,
                         new FactorySettingsSteelUS().Metric,
                         steel => steel.Calculation,
                         cancellationToken);
 
-                case CodeType.CAN:
+                case CodeType.Canada:
                     return CollectAsync<SteelCAN, SteelCANFactoryProvider, CalculationCAN>(
                         sharedSettingsProvider,
                         new FactorySettingsSteelCAN().Metric,
                         steel => steel.Calculation,
                         cancellationToken);
 
-                case CodeType.AUST:
+                case CodeType.AUS:
                     return CollectAsync<SteelAUS, SteelAUSFactoryProvider, CalculationAUS>(
                         sharedSettingsProvider,
                         new FactorySettingsSteelAUS().Metric,
@@ -83,7 +83,7 @@ namespace PrideZa.ConnectionBasicTypes.SharedSettings.Helpers
                         steel => steel.Calculation,
                         cancellationToken);
 
-                case CodeType.IND:
+                case CodeType.India:
                     return CollectAsync<SteelIND, SteelINDFactoryProvider, CalculationIND>(
                         sharedSettingsProvider,
                         new FactorySettingsSteelIND().Metric,
@@ -97,7 +97,7 @@ namespace PrideZa.ConnectionBasicTypes.SharedSettings.Helpers
                         steel => steel.Calculation,
                         cancellationToken);
 
-                case CodeType.SP:
+                case CodeType.RUS:
                     return CollectAsync<SteelRU, SteelRUFactoryProvider, CalculationRU>(
                         sharedSettingsProvider,
                         new FactorySettingsSteelRU().Metric,

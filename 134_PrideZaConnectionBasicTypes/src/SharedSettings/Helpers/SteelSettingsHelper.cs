@@ -108,22 +108,22 @@ namespace PrideZa.ConnectionBasicTypes.SharedSettings.Helpers
 			switch (codeType)
 			{
 				// Standard shares the Eurocode root.
-				case CodeType.Standard:
-				case CodeType.Eurocode:
+				case CodeType.None:
+				case CodeType.ECEN:
 					return projectSettingsSerializerHelper.GetKeys<SteelEN>();
-				case CodeType.DesignCodeUS: // AISC
+				case CodeType.American: // AISC
 					return projectSettingsSerializerHelper.GetKeys<SteelUS>();
-				case CodeType.DesignCodeCAN:
+				case CodeType.Canada:
 					return projectSettingsSerializerHelper.GetKeys<SteelCAN>();
-				case CodeType.DesignCodeAUS:
+				case CodeType.AUS:
 					return projectSettingsSerializerHelper.GetKeys<SteelAUS>();
-				case CodeType.DesignCodeHKG:
+				case CodeType.HKG:
 					return projectSettingsSerializerHelper.GetKeys<SteelHKG>();
-				case CodeType.DesignCodeIND:
+				case CodeType.India:
 					return projectSettingsSerializerHelper.GetKeys<SteelIND>();
-				case CodeType.DesignCodeCHN:
+				case CodeType.CHN:
 					return projectSettingsSerializerHelper.GetKeys<SteelCHN>();
-				case CodeType.DesignCodeRU:
+				case CodeType.RUS:
 					return projectSettingsSerializerHelper.GetKeys<SteelRU>();
 				// Any design code without a case, including new enum values, is rejected.
 				default:
@@ -150,29 +150,29 @@ namespace PrideZa.ConnectionBasicTypes.SharedSettings.Helpers
 			switch (designCode)
 			{
 				// Standard is initialised with the Eurocode root, as in GetProjectSettingsKeys.
-				case CodeType.Standard:
-				case CodeType.Eurocode:
+				case CodeType.None:
+				case CodeType.ECEN:
 					InitializeProjectSettings<SteelEN, SteelENFactoryProvider>(projectSettingsProvider, projectSettings, materialDefaults);
 					break;
-				case CodeType.DesignCodeUS: // AISC
+				case CodeType.American: // AISC
 					InitializeProjectSettings<SteelUS, SteelUSFactoryProvider>(projectSettingsProvider, projectSettings, materialDefaults);
 					break;
-				case CodeType.DesignCodeCAN:
+				case CodeType.Canada:
 					InitializeProjectSettings<SteelCAN, SteelCANFactoryProvider>(projectSettingsProvider, projectSettings, materialDefaults);
 					break;
-				case CodeType.DesignCodeAUS:
+				case CodeType.AUS:
 					InitializeProjectSettings<SteelAUS, SteelAUSFactoryProvider>(projectSettingsProvider, projectSettings, materialDefaults);
 					break;
-				case CodeType.DesignCodeRU:
+				case CodeType.RUS:
 					InitializeProjectSettings<SteelRU, SteelRUFactoryProvider>(projectSettingsProvider, projectSettings, materialDefaults);
 					break;
-				case CodeType.DesignCodeCHN:
+				case CodeType.CHN:
 					InitializeProjectSettings<SteelCHN, SteelCHNFactoryProvider>(projectSettingsProvider, projectSettings, materialDefaults);
 					break;
-				case CodeType.DesignCodeIND:
+				case CodeType.India:
 					InitializeProjectSettings<SteelIND, SteelINDFactoryProvider>(projectSettingsProvider, projectSettings, materialDefaults);
 					break;
-				case CodeType.DesignCodeHKG:
+				case CodeType.HKG:
 					InitializeProjectSettings<SteelHKG, SteelHKGFactoryProvider>(projectSettingsProvider, projectSettings, materialDefaults);
 					break;
 				default:

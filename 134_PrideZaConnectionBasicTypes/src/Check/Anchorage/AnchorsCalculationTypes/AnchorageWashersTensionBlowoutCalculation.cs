@@ -21,7 +21,7 @@ public class AnchorageWashersTensionBlowoutCalculation : AnchorageCalculationDec
         // blow-out property is listed.
         SetViewProperties(
         [
-            nameof(IFastenerCheckResData.ConcreteEdgeFailureResistance)
+            nameof(IAnchorCheckResData.ConcreteEdgeFailureResistance)
         ]);
     }
 }

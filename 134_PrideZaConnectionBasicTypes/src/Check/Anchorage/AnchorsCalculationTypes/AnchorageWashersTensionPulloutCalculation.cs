@@ -21,7 +21,7 @@ public class AnchorageWashersTensionPulloutCalculation : AnchorageCalculationDec
         // renames.
         SetViewProperties(
         [
-            nameof(IFastenerCheckResData.ConcretePullOutResistance)
+            nameof(IAnchorCheckResData.ConcretePullOutResistance)
         ]);
     }
 }

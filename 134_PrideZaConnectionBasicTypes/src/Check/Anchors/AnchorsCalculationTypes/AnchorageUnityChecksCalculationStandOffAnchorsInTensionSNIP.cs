@@ -28,8 +28,8 @@ namespace PrideZa.ConnectionBasicTypes.Check.Anchors.AnchorsCalculationTypes
 
             // nameof keeps these names in step with the result properties when those are renamed.
             SetViewProperties(
-              nameof(NotImplementedAnchorCheckResDataAbstract.InteractionTensionShearSteel),
-              nameof(NotImplementedAnchorCheckResDataAbstract.InteractionTensionShearConcrete)
+              nameof(IAnchorCheckResData.InteractionTensionShearSteel),
+              nameof(IAnchorCheckResData.InteractionTensionShearConcrete)
               );
         }
     }

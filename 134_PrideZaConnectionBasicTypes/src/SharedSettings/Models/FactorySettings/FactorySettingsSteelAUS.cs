@@ -37,7 +37,7 @@ namespace PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings
             steel.CalculationCommon.Analysis.AnalysisGeneral.FrictionCoefficientInSlipResistance = 0.35;
             // This property is on the Calculation analysis settings. The helper above fills the
             // CalculationCommon ones.
-            analysisAndChecks.ConcreteBreakoutResistance = Data.ConeBreakoutCheckType.Prying;
+            analysisAndChecks.ConcreteBreakoutResistance = Data.ConeBreakoutCheckType.Both;
 
             //!UI
             var codeFactors = steel.Calculation.Analysis.CodeFactors;

@@ -31,7 +31,7 @@ public sealed class FactorySettingsSteelCAN : FactorySettingsSteel<SteelCAN>
 		// Set after FillMetricAnalysisAndChecks so this value replaces whatever that helper writes
 		// into the same common object.
 		steel.CalculationCommon.Analysis.AnalysisGeneral.Member_StiffnessReductionForGmnia = 0.8;
-		analysisGeneral.ConcreteBreakoutResistance = Data.ConeBreakoutCheckType.CSA_3Pt2Dot1;
+		analysisGeneral.ConcreteBreakoutResistance = Data.ConeBreakoutCheckType.Both;
 		analysisGeneral.BaseMetalCapacityAtFusionFace = false;
 		CodeFactorsCAN analysisCodeFactors = steel.Calculation.Analysis.CodeFactors;
 		analysisCodeFactors.StructuralSteelPhi = 0.9;
@@ -44,17 +44,17 @@ public sealed class FactorySettingsSteelCAN : FactorySettingsSteel<SteelCAN>
 		FillCheckSettings(steel.CalculationCommon.Checks);
 		checks.DistanceBetweenBolts = 2.7;
 		checks.AnchorDetailingMinimumPitch = 4.0;
-		Model.ModelGeneral general = steel.CalculationCommon.Model.ModelGeneral;
+		ModelGeneral general = steel.CalculationCommon.Model.ModelGeneral;
 		FillModelSettings(general);
-		Model.ModelGeneral member_ModelGeneral = steel.CalculationCommon.Model.Member_ModelGeneral;
+		ModelGeneral member_ModelGeneral = steel.CalculationCommon.Model.Member_ModelGeneral;
 		FillModelSettings(member_ModelGeneral);
-		Model.Mesh mesh = steel.CalculationCommon.Model.Mesh;
+		Mesh mesh = steel.CalculationCommon.Model.Mesh;
 		FillMeshSettings(mesh);
-		Model.Mesh member_Mesh = steel.CalculationCommon.Model.Member_Mesh;
+		Mesh member_Mesh = steel.CalculationCommon.Model.Member_Mesh;
 		FillMeshSettings(member_Mesh);
-		Model.Solver solver = steel.CalculationCommon.Model.Solver;
+		Solver solver = steel.CalculationCommon.Model.Solver;
 		FillSolverSettings(solver);
-		Model.Solver member_Solver = steel.CalculationCommon.Model.Member_Solver;
+		Solver member_Solver = steel.CalculationCommon.Model.Member_Solver;
 		FillSolverSettings(member_Solver);
 		Cost cost = steel.Cost;
 		cost.CostUserPreferences.CalculateCost = true;

@@ -28,8 +28,8 @@ public sealed class FactorySettingsSteelCHN : FactorySettingsSteel<SteelCHN>
 		FillMetricAnalysisAndChecks(steel.CalculationCommon.Analysis.AnalysisGeneral);
 		// Written after FillMetricAnalysisAndChecks so the helper cannot reset it.
 		steel.CalculationCommon.Analysis.AnalysisGeneral.FrictionCoefficientInSlipResistance = 0.4;
-		analysisGeneral.ConcreteBreakoutResistance = Data.ConeBreakoutCheckType.CSA_3Pt2Dot1;
-		analysisGeneral.WeldLoading = Data.WeldLoadTypeCHN.Fillet;
+		analysisGeneral.ConcreteBreakoutResistance = Data.ConeBreakoutCheckType.Both;
+		analysisGeneral.WeldLoading = Data.WeldLoadTypeCHN.Static;
 		CodeFactorsCHN analysisCodeFactors = steel.Calculation.Analysis.CodeFactors;
 		// Partial factors applied to resistances; the concrete factors (GammaRc) are higher than
 		// the steel ones (GammaRs).
@@ -53,17 +53,17 @@ public sealed class FactorySettingsSteelCHN : FactorySettingsSteel<SteelCHN>
 		checks.BoltToEdgeDistancePerpendicularToLoadBearing = 1.2;
 		checks.BoltToEdgeDistancePerpendicularToLoadPreloaded = 1.5;
 		checks.BracedSystem = false;
-		Model.ModelGeneral general = steel.CalculationCommon.Model.ModelGeneral;
+		ModelGeneral general = steel.CalculationCommon.Model.ModelGeneral;
 		FillModelSettings(general);
-		Model.ModelGeneral member_ModelGeneral = steel.CalculationCommon.Model.Member_ModelGeneral;
+		ModelGeneral member_ModelGeneral = steel.CalculationCommon.Model.Member_ModelGeneral;
 		FillModelSettings(member_ModelGeneral);
-		Model.Mesh mesh = steel.CalculationCommon.Model.Mesh;
+		Mesh mesh = steel.CalculationCommon.Model.Mesh;
 		FillMeshSettings(mesh);
-		Model.Mesh member_Mesh = steel.CalculationCommon.Model.Member_Mesh;
+		Mesh member_Mesh = steel.CalculationCommon.Model.Member_Mesh;
 		FillMeshSettings(member_Mesh);
-		Model.Solver solver = steel.CalculationCommon.Model.Solver;
+		Solver solver = steel.CalculationCommon.Model.Solver;
 		FillSolverSettings(solver);
-		Model.Solver member_Solver = steel.CalculationCommon.Model.Member_Solver;
+		Solver member_Solver = steel.CalculationCommon.Model.Member_Solver;
 		FillSolverSettings(member_Solver);
 		// A single catch-all entry for each cost group; null ids and thicknesses match any grade,
 		// thickness or diameter.

@@ -31,7 +31,7 @@ public sealed class FactorySettingsSteelEN : FactorySettingsSteel<SteelEN>
 		// Replaces the value set by FillMetricAnalysisAndChecks on the line above; swapping these
 		// two lines would lose it.
 		steel.CalculationCommon.Analysis.AnalysisGeneral.Member_StiffnessReductionForGmnia = 0.95;
-		analysisGeneral.ConcreteBreakoutResistance = Data.ConeBreakoutCheckType.CSA_3Pt2Dot1;
+		analysisGeneral.ConcreteBreakoutResistance = Data.ConeBreakoutCheckType.Both;
 		// Multiplier applied to bolt pretension, as in 0.7 × fub × As.
 		analysisGeneral.PretensionForceFactorK = 0.7;
 		CodeFactorsEN analysisCodeFactors = steel.Calculation.Analysis.CodeFactors;
@@ -67,17 +67,17 @@ public sealed class FactorySettingsSteelEN : FactorySettingsSteel<SteelEN>
 		checks.FatigueSectionOffset = 1.5;
 		checks.UseLimitedDeformationsDueToBearing = true;
 		checks.UseAlternativeWeldCheckForHighStrengthSteel = true;
-		Model.ModelGeneral general = steel.CalculationCommon.Model.ModelGeneral;
+		ModelGeneral general = steel.CalculationCommon.Model.ModelGeneral;
 		FillModelSettings(general);
-		Model.ModelGeneral member_ModelGeneral = steel.CalculationCommon.Model.Member_ModelGeneral;
+		ModelGeneral member_ModelGeneral = steel.CalculationCommon.Model.Member_ModelGeneral;
 		FillModelSettings(member_ModelGeneral);
-		Model.Mesh mesh = steel.CalculationCommon.Model.Mesh;
+		Mesh mesh = steel.CalculationCommon.Model.Mesh;
 		FillMeshSettings(mesh);
-		Model.Mesh member_Mesh = steel.CalculationCommon.Model.Member_Mesh;
+		Mesh member_Mesh = steel.CalculationCommon.Model.Member_Mesh;
 		FillMeshSettings(member_Mesh);
-		Model.Solver solver = steel.CalculationCommon.Model.Solver;
+		Solver solver = steel.CalculationCommon.Model.Solver;
 		FillSolverSettings(solver);
-		Model.Solver member_Solver = steel.CalculationCommon.Model.Member_Solver;
+		Solver member_Solver = steel.CalculationCommon.Model.Member_Solver;
 		FillSolverSettings(member_Solver);
 		Cost cost = steel.Cost;
 		cost.CostUserPreferences.CalculateCost = true;

@@ -1,8 +1,8 @@
-using CI.ApplicationSettings.PreDesign;
+using GALVENO.ApplicationSettings.PreDesign;
 using PrideZa.ConnectionBasicTypes.Data;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models.MprlConstants;
 using System.Collections.Generic;
-using CI.ApplicationSettings.FireDesign;
+using GALVENO.ApplicationSettings.FireDesign;
 using GALVENO.StructModel.Structure.FireExposure;
 
 namespace PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings
@@ -69,9 +69,9 @@ namespace PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings
 
 			// Connection and member models share the same helpers, so both start from identical
 			// model, mesh and solver defaults.
-			CalculationCommon.ModelGeneral ugModel = steel.CalculationCommon.Model.ModelGeneral;
+			ModelGeneral ugModel = steel.CalculationCommon.Model.ModelGeneral;
 			FillModelSettings(ugModel);
-			CalculationCommon.ModelGeneral ugMemberModel = steel.CalculationCommon.Model.Member_ModelGeneral;
+			ModelGeneral ugMemberModel = steel.CalculationCommon.Model.Member_ModelGeneral;
 			FillModelSettings(ugMemberModel);
 
 			Mesh mod = steel.CalculationCommon.Model.Mesh;

@@ -1,8 +1,8 @@
-using CI.ApplicationSettings.PreDesign;
+using GALVENO.ApplicationSettings.PreDesign;
 using PrideZa.ConnectionBasicTypes.Data;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models.MprlConstants;
 using System.Collections.Generic;
-using CI.ApplicationSettings.FireDesign;
+using GALVENO.ApplicationSettings.FireDesign;
 using GALVENO.StructModel.Structure.FireExposure;
 
 namespace PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings
@@ -38,7 +38,7 @@ namespace PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings
 			// The shared analysis fill sets common values; the concrete checks after it are set
 			// only on the IND analysis object.
 			FillMetricAnalysisAndChecks(steel.CalculationCommon.Analysis.AnalysisGeneral);
-			analysIsSettings.ConcreteBreakoutResistance = ConeBreakoutCheckType.ISCODesignGuide;
+			analysIsSettings.ConcreteBreakoutResistance = ConeBreakoutCheckType.Both;
 			analysIsSettings.ConcreteInCompressionCheck = CrtCompCheckIS.WithoutConsideringFirstColumn;
 
 			// IND uses separate partial factors for sections, members, friction, bolts, welds,
@@ -71,9 +71,9 @@ namespace PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings
 
 			#region Model
 
-			CalculationCommon.ModelGeneral ugModel = steel.CalculationCommon.Model.ModelGeneral;
+			ModelGeneral ugModel = steel.CalculationCommon.Model.ModelGeneral;
 			FillModelSettings(ugModel);
-			CalculationCommon.ModelGeneral ugMemberModel = steel.CalculationCommon.Model.Member_ModelGeneral;
+			ModelGeneral ugMemberModel = steel.CalculationCommon.Model.Member_ModelGeneral;
 			FillModelSettings(ugMemberModel);
 
 			Mesh mod = steel.CalculationCommon.Model.Mesh;

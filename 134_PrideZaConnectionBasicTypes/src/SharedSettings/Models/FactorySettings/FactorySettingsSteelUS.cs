@@ -1,43 +1,9 @@
 using PrideZa.ConnectionBasicTypes.Data;
-using PrideZa.ConnectionBasicTypes.FailureModeEnums.UtilizationType;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models.MprlConstants;
 using System.Collections.Generic;
-using CI.ApplicationSettings.ConnectionModel;
-using CI.ApplicationSettings.CostEstimation;
-using CI.ApplicationSettings.Design;
-using CI.ApplicationSettings.Design.All;
-using CI.ApplicationSettings.Design.Analysis;
-using CI.ApplicationSettings.Design.AutodesignAsync;
-using CI.ApplicationSettings.Design.BoltsDetailing;
-using CI.ApplicationSettings.Design.Checks;
-using CI.ApplicationSettings.Design.MaterialSettings;
-using CI.ApplicationSettings.Design.Tutorial;
-using CI.ApplicationSettings.FailureMode;
-using CI.ApplicationSettings.Import;
-using CI.ApplicationSettings.Loads;
-using CI.ApplicationSettings.Members;
-using CI.ApplicationSettings.Members.AnalysisModel;
-using CI.ApplicationSettings.Members.Cost;
-using CI.ApplicationSettings.Members.Design;
-using CI.ApplicationSettings.Members.Fabrication;
-using CI.ApplicationSettings.Members.Material;
-using CI.ApplicationSettings.Members.MemberSettings;
-using CI.ApplicationSettings.Outputs.Reports;
-using CI.ApplicationSettings.Outputs.Reports.Parts;
-using CI.ApplicationSettings.Outputs.Reports.Parts.Colors;
-using CI.ApplicationSettings.Outputs.Reports.Parts.Fonts;
-using CI.ApplicationSettings.PreDesign;
-using CI.ApplicationSettings.Tutorial.AdaptiveTips;
-using CI.ApplicationSettings.Tutorial.General;
-using CI.ApplicationSettings.UnitsType;
+using GALVENO.ApplicationSettings.PreDesign;
 using GALVENO.StructModel.Structure.FireExposure;
-using GALVENO.StructModel.MemberFabrication;
-using GALVENO.StructModel.Standard;
-using GALVENO.StructModel.FabricationModel;
-using CI.ApplicationSettings.Design.CalculationMethod;
-using CI.ApplicationSettings.FireDesign;
-using CI.ApplicationSettings.MemberMaterialDefaults;
-using PrideZa.ConnectionBasicTypes.FailureModeEnums.General;
+using GALVENO.ApplicationSettings.FireDesign;
 
 namespace PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings
 {
@@ -68,7 +34,7 @@ namespace PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings
 			// put in.
 			steel.CalculationCommon.Analysis.AnalysisGeneral.Member_StiffnessReductionForGmnia = 0.8;
 
-			analysisGeneral.ConcreteBreakoutResistance = ConeBreakoutCheckType.NoCheck;
+			analysisGeneral.ConcreteBreakoutResistance = ConeBreakoutCheckType.None;
 			analysisGeneral.BaseMetalCapacityAtFusionFace = false;
 			analysisGeneral.DeformationAtBoltHoleAtServiceLoadIsDesignConsideration = true;
 

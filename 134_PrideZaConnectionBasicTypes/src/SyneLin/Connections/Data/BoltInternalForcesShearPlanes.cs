@@ -1,0 +1,9 @@
+namespace SyneLin.Connections.Data
+{
+	/// <summary>
+	/// The internal forces of a bolt or anchor in its shear planes, which the check engine fills.
+	/// </summary>
+	public class BoltInternalForcesShearPlanes
+	{
+	}
+}

@@ -1,0 +1,29 @@
+namespace PrideZa.BimApi.Results
+{
+	/// <summary>The axes results are given in.</summary>
+	public enum ResultLocalSystemType
+	{
+		Principle,
+		Local
+	}
+
+	/// <summary>Internal forces in one section [N, Nm].</summary>
+	public readonly record struct InternalForcesData(double N, double Qy, double Qz, double Mx, double My, double Mz);
+
+	/// <summary>The internal forces of one loading along an object (positions relative, 0..1).</summary>
+	public class IdeaInternalForcesResult
+	{
+		public IdeaInternalForcesResult(string loadingId, ResultLocalSystemType coordinateSystem)
+		{
+			LoadingId = loadingId;
+			CoordinateSystem = coordinateSystem;
+		}
+
+		/// <summary>The <see cref="IIdeaObject.Id"/> of the load case or combination.</summary>
+		public string LoadingId { get; }
+
+		public ResultLocalSystemType CoordinateSystem { get; }
+
+		public List<(double Position, InternalForcesData Forces)> Sections { get; } = new();
+	}
+}

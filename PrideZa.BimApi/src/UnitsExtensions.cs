@@ -1,0 +1,9 @@
+namespace PrideZa.BimApi
+{
+	public static class UnitsExtensions
+	{
+		private const double MetersPerInch = 0.0254;
+
+		public static double InchesToMeters(this double inches) => inches * MetersPerInch;
+	}
+}

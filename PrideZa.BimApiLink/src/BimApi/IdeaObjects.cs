@@ -1,0 +1,150 @@
+using PrideZa.BimApi;
+using PrideZa.BimApiLink.Identifiers;
+using SyneLin.OpenModel.Loading;
+using SyneLin.OpenModel.Model;
+
+namespace PrideZa.BimApiLink.BimApi
+{
+	/// <summary>A BIM object an importer makes, known by its host identifier.</summary>
+	public abstract class IdeaObject<T> : IIdeaPersistentObject where T : IIdeaObject
+	{
+		protected IdeaObject(Identifier<T> identifier)
+		{
+			Identifier = identifier;
+			Name = identifier.GetId()?.ToString() ?? string.Empty;
+		}
+
+		public Identifier<T> Identifier { get; }
+
+		public virtual string Id => Identifier.GetStringId();
+
+		public virtual string Name { get; set; }
+
+		public IIdeaPersistenceToken Token => Identifier;
+	}
+
+	public class IdeaNode : IdeaObject<IIdeaNode>, IIdeaNode
+	{
+		public IdeaNode(Identifier<IIdeaNode> identifier) : base(identifier)
+		{
+		}
+
+		public IdeaVector3D Vector { get; set; } = new IdeaVector3D(0, 0, 0);
+	}
+
+	public class IdeaMaterialSteel : IdeaObject<IIdeaMaterial>, IIdeaMaterialSteel
+	{
+		public IdeaMaterialSteel(Identifier<IIdeaMaterial> identifier) : base(identifier)
+		{
+		}
+
+		public double E { get; set; }
+
+		public double G { get; set; }
+
+		public double Poisson { get; set; }
+
+		public double UnitMass { get; set; }
+
+		public double Fy { get; set; }
+
+		public double Fu { get; set; }
+	}
+
+	public class IdeaCrossSectionByName : IdeaObject<IIdeaCrossSection>, IIdeaCrossSectionByName
+	{
+		public IdeaCrossSectionByName(Identifier<IIdeaCrossSection> identifier) : base(identifier)
+		{
+		}
+
+		public IIdeaMaterial Material { get; set; } = null!;
+	}
+
+	public class IdeaLineSegment3D : IdeaObject<IIdeaSegment3D>, IIdeaLineSegment3D
+	{
+		public IdeaLineSegment3D(Identifier<IIdeaSegment3D> identifier) : base(identifier)
+		{
+		}
+
+		public IIdeaNode StartNode { get; set; } = null!;
+
+		public IIdeaNode EndNode { get; set; } = null!;
+	}
+
+	public class IdeaElement1D : IdeaObject<IIdeaElement1D>, IIdeaElement1D
+	{
+		public IdeaElement1D(Identifier<IIdeaElement1D> identifier) : base(identifier)
+		{
+		}
+
+		public IIdeaSegment3D Segment { get; set; } = null!;
+
+		public IIdeaCrossSection StartCrossSection { get; set; } = null!;
+
+		public IIdeaCrossSection EndCrossSection { get; set; } = null!;
+
+		public double RotationRx { get; set; }
+	}
+
+	public class IdeaMember1D : IdeaObject<IIdeaMember1D>, IIdeaMember1D
+	{
+		public IdeaMember1D(Identifier<IIdeaMember1D> identifier) : base(identifier)
+		{
+		}
+
+		public Member1DType Type { get; set; }
+
+		public List<IIdeaElement1D> Elements { get; set; } = new List<IIdeaElement1D>();
+	}
+
+	public class IdeaLoadGroup : IdeaObject<IIdeaLoadGroup>, IIdeaLoadGroup
+	{
+		public IdeaLoadGroup(Identifier<IIdeaLoadGroup> identifier) : base(identifier)
+		{
+		}
+
+		public LoadGroupType GroupType { get; set; }
+
+		public Relation Relation { get; set; }
+
+		public double GammaQ { get; set; }
+
+		public double Dzeta { get; set; }
+
+		public double GammaGInf { get; set; }
+
+		public double GammaGSup { get; set; }
+	}
+
+	public class IdeaLoadCase : IdeaObject<IIdeaLoadCase>, IIdeaLoadCase
+	{
+		public IdeaLoadCase(Identifier<IIdeaLoadCase> identifier) : base(identifier)
+		{
+		}
+
+		public LoadCaseType LoadType { get; set; }
+
+		public LoadCaseSubType Type { get; set; }
+
+		public VariableType Variable { get; set; }
+
+		public IIdeaLoadGroup LoadGroup { get; set; } = null!;
+
+		public string Description { get; set; } = string.Empty;
+	}
+
+	public class IdeaCombiInput : IdeaObject<IIdeaCombiInput>, IIdeaCombiInput
+	{
+		public IdeaCombiInput(Identifier<IIdeaCombiInput> identifier) : base(identifier)
+		{
+		}
+
+		public TypeOfCombiEC TypeCombiEC { get; set; }
+
+		public TypeCalculationCombiEC TypeCalculationCombi { get; set; }
+
+		public List<IIdeaCombiItem> CombiItems { get; set; } = new List<IIdeaCombiItem>();
+
+		public string Description { get; set; } = string.Empty;
+	}
+}

@@ -1,0 +1,195 @@
+using PrideZa.BimApiLink.Hooks;
+using PrideZa.BimApiLink.Importers;
+using PrideZa.BimApiLink.Persistence;
+using PrideZa.BimApiLink.Plugin;
+using PrideZa.BimImporter;
+using PrideZa.BimImporter.Persistence;
+using PrideZa.Plugin;
+using SyneLin.OpenModel;
+
+namespace PrideZa.BimApiLink
+{
+	/// <summary>
+	/// Configures a link: where the checking application is, how it is hosted, the log, the
+	/// progress and the importers; <see cref="Create"/> makes the link for a host model.
+	/// </summary>
+	public abstract class BimLink
+	{
+		private const string CheckbotExe = "IdeaCheckbot.exe";
+
+		protected BimLink(string applicationName, string projectPath)
+		{
+			ApplicationName = applicationName;
+			ProjectPath = projectPath;
+		}
+
+		public string ApplicationName { get; }
+
+		public string ProjectPath { get; }
+
+		protected string? CheckbotLocation { get; private set; }
+
+		protected string? CheckbotArguments { get; private set; }
+
+		protected IBimHostingFactory? BimHostingFactory { get; private set; }
+
+		protected IPluginLogger? Logger { get; private set; }
+
+		protected IProgressMessaging? ProgressMessaging { get; private set; }
+
+		protected ImportersConfiguration Importers { get; } = new ImportersConfiguration();
+
+		protected ResultsImportersConfiguration? ResultsImporters { get; private set; }
+
+		/// <summary>The checking application: its exe or the folder that holds it.</summary>
+		public BimLink WithPrideZa(string checkbotLocation)
+		{
+			CheckbotLocation = checkbotLocation;
+			return this;
+		}
+
+		public BimLink WithPrideZaArguments(string? arguments)
+		{
+			CheckbotArguments = arguments;
+			return this;
+		}
+
+		public BimLink WithBimHostingFactory(IBimHostingFactory factory)
+		{
+			BimHostingFactory = factory;
+			return this;
+		}
+
+		public BimLink WithLogger(IPluginLogger logger)
+		{
+			Logger = logger;
+			return this;
+		}
+
+		public BimLink WithProgressMessaging(IProgressMessaging progressMessaging)
+		{
+			ProgressMessaging = progressMessaging;
+			return this;
+		}
+
+		public BimLink WithImporters(Action<ImportersConfiguration> configure)
+		{
+			configure(Importers);
+			return this;
+		}
+
+		/// <summary>Replaces the results importers of the importers' container by those configured (none: no results).</summary>
+		public BimLink WithResultsImporters(Action<ResultsImportersConfiguration> configure)
+		{
+			ResultsImporters = new ResultsImportersConfiguration();
+			configure(ResultsImporters);
+			return this;
+		}
+
+		public abstract IApplicationBimRunnable Create(IFeaModel model);
+
+		protected string GetCheckbotExe()
+		{
+			string location = CheckbotLocation ?? throw new InvalidOperationException("The link has no checking application (WithPrideZa).");
+			return Directory.Exists(location) ? Path.Combine(location, CheckbotExe) : location;
+		}
+	}
+
+	/// <summary>The link of an analysis program: its application is a <see cref="FeaApplication"/>.</summary>
+	public class FeaBimLink : BimLink
+	{
+		protected FeaBimLink(string applicationName, string projectPath)
+			: base(applicationName, projectPath)
+		{
+		}
+
+		public static FeaBimLink Create(string applicationName, string projectPath) => new FeaBimLink(applicationName, projectPath);
+
+		/// <summary>
+		/// The link for the model. The project's id map is the importers' container's when it holds
+		/// one (<see cref="IProject"/>, <see cref="IFilePersistence"/>), else the link's own; it is
+		/// read from the project folder now and written there after each export.
+		/// </summary>
+		public override IApplicationBimRunnable Create(IFeaModel model)
+		{
+			IPluginLogger logger = Logger ?? throw new InvalidOperationException("The link has no logger (WithLogger).");
+			IServiceProvider? services = Importers.Services;
+			IFilePersistence persistence = services?.GetService(typeof(IFilePersistence)) as IFilePersistence ?? new JsonPersistence();
+			IProject project = services?.GetService(typeof(IProject)) as IProject ?? new Project(persistence);
+			IProjectStorage storage = new ProjectStorageFactory().CreateStorage(persistence, ProjectPath);
+			storage.Load();
+
+			var bimApiImporter = new BimApiImporter(model, services, ResultsImporters);
+			var bimImporter = new PrideZa.BimImporter.BimImporter(project, bimApiImporter, logger);
+			var hooks = new NoHooks();
+			IApplicationBIM application = CreateAppBim(logger, bimApiImporter, hooks, hooks, new ProjectUserData(ProjectPath),
+				TaskScheduler.Default, storage, project, bimImporter, model, true);
+			if (application is ApplicationBIM applicationBim)
+			{
+				applicationBim.Progress = ProgressMessaging;
+			}
+
+			return new LinkRunner(this, application, storage, logger);
+		}
+
+		protected virtual IApplicationBIM CreateAppBim(IPluginLogger logger, IBimApiImporter bimApiImporter,
+			IPluginHook pluginHook, IScopeHook scopeHook, IBimUserDataSource userDataSource, TaskScheduler taskScheduler,
+			IProjectStorage projectStorage, IProject projectAdapter, IBimImporter bimImporter, IFeaModel model, bool highlightSelection)
+		{
+			return new FeaApplication(ApplicationName, logger, projectAdapter, projectStorage, bimImporter, bimApiImporter,
+				pluginHook, scopeHook, userDataSource, taskScheduler, highlightSelection);
+		}
+
+		/// <summary>The application as the link runs it for the checking application.</summary>
+		private sealed class LinkRunner : IApplicationBimRunnable, IBimIdMapAccess
+		{
+			private readonly FeaBimLink link;
+			private readonly IApplicationBIM application;
+			private readonly IProjectStorage storage;
+			private readonly IPluginLogger logger;
+
+			public LinkRunner(FeaBimLink link, IApplicationBIM application, IProjectStorage storage, IPluginLogger logger)
+			{
+				this.link = link;
+				this.application = application;
+				this.storage = storage;
+				this.logger = logger;
+			}
+
+			public async Task Run()
+			{
+				IBimHostingFactory factory = link.BimHostingFactory
+					?? throw new InvalidOperationException("The link has no hosting (WithBimHostingFactory).");
+				string checkbotExe = link.GetCheckbotExe();
+				Directory.CreateDirectory(link.ProjectPath);
+				logger.LogInformation($"{link.ApplicationName}: project folder '{link.ProjectPath}', checking application '{checkbotExe}'");
+				IBIMPluginHosting hosting = factory.Create(this, logger);
+				await hosting.RunAsync(Environment.ProcessId.ToString(), link.ProjectPath, checkbotExe, link.CheckbotArguments);
+				storage.Save();
+			}
+
+			public string GetApplicationName() => application.GetApplicationName();
+
+			public Task<string> GetActiveSelectionModelXMLAsync(CountryCode countryCode, RequestedItemsType requestedType)
+				=> application.GetActiveSelectionModelXMLAsync(countryCode, requestedType);
+
+			public Task<string> GetModelForSelectionXMLAsync(CountryCode countryCode, List<BIMItemsGroup> items)
+				=> application.GetModelForSelectionXMLAsync(countryCode, items);
+
+			public List<BIMItemId> GetActiveSelection() => application.GetActiveSelection();
+
+			public Task SelectAsync(List<BIMItemId> items) => application.SelectAsync(items);
+
+			public IReadOnlyCollection<(int Id, string SafId)> ExportIdMap()
+				=> application is IBimIdMapAccess access ? access.ExportIdMap() : Array.Empty<(int, string)>();
+
+			public void ImportIdMap(IEnumerable<(int Id, string SafId)> entries)
+			{
+				if (application is IBimIdMapAccess access)
+				{
+					access.ImportIdMap(entries);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,120 @@
+using PrideZa.BimApi;
+using PrideZa.BimApi.Results;
+using PrideZa.BimApiLink.Identifiers;
+using PrideZa.BimApiLink.Plugin;
+using PrideZa.BimApiLink.Results;
+using PrideZa.BimImporter;
+using SyneLin.OpenModel;
+
+namespace PrideZa.BimApiLink.Importers
+{
+	/// <summary>The link's BIM objects: each made once per export by the importer of its type.</summary>
+	public interface IBimApiImporter
+	{
+		/// <summary>The object, or null when its importer does not export it.</summary>
+		T Get<T>(Identifier<T> identifier) where T : IIdeaObject;
+
+		IReadOnlyList<IIdeaMember1D> GetAllMembers();
+
+		(IReadOnlyList<IIdeaNode> Nodes, IReadOnlyList<IIdeaMember1D> Members) GetUserSelection();
+
+		void Select(IEnumerable<Identifier<IIdeaNode>> nodes, IEnumerable<Identifier<IIdeaMember1D>> members);
+
+		/// <summary>Forgets the objects made so far: the next export reads the host again.</summary>
+		void Reset();
+	}
+
+	/// <summary>The results importers of a link; when none are given, they come from the importers' container.</summary>
+	public class ResultsImportersConfiguration
+	{
+		internal List<Func<IReadOnlyList<IIdeaMember1D>, IEnumerable<(IIdeaObject, IdeaInternalForcesResult)>>> Importers { get; }
+			= new List<Func<IReadOnlyList<IIdeaMember1D>, IEnumerable<(IIdeaObject, IdeaInternalForcesResult)>>>();
+
+		public void RegisterImporter<T>(IInternalForcesImporter<T> importer) where T : IIdeaObject
+		{
+			Importers.Add(members => Flatten(importer.GetResults(members.OfType<T>().ToList())));
+		}
+
+		internal static IEnumerable<(IIdeaObject, IdeaInternalForcesResult)> Flatten<T>(IEnumerable<ResultsData<T>> data) where T : IIdeaObject
+		{
+			return data.SelectMany(d => d.Results.Select(r => ((IIdeaObject)d.Object, r)));
+		}
+	}
+
+	internal sealed class BimApiImporter : IBimApiImporter, IBimImportSource
+	{
+		private readonly IFeaModel model;
+		private readonly IServiceProvider? services;
+		private readonly ResultsImportersConfiguration? results;
+		private readonly Dictionary<(Type, string), IIdeaObject?> made = new Dictionary<(Type, string), IIdeaObject?>();
+
+		public BimApiImporter(IFeaModel model, IServiceProvider? services, ResultsImportersConfiguration? results)
+		{
+			this.model = model;
+			this.services = services;
+			this.results = results;
+		}
+
+		public T Get<T>(Identifier<T> identifier) where T : IIdeaObject
+		{
+			var key = (typeof(T), identifier.GetStringId());
+			if (made.TryGetValue(key, out IIdeaObject? known))
+			{
+				return (T)known!;
+			}
+
+			var importer = services?.GetService(typeof(IImporter<T>)) as IImporter<T>
+				?? throw new InvalidOperationException($"No importer of {typeof(T).Name} is registered.");
+			if (importer is BaseImporter<T> baseImporter)
+			{
+				baseImporter.Importer = this;
+			}
+
+			T obj = importer.Create(identifier);
+			made[key] = obj;
+			return obj;
+		}
+
+		public IReadOnlyList<IIdeaMember1D> GetAllMembers() => Members(model.GetAllMembers());
+
+		public (IReadOnlyList<IIdeaNode> Nodes, IReadOnlyList<IIdeaMember1D> Members) GetUserSelection()
+		{
+			FeaUserSelection selection = model.GetUserSelection();
+			return (selection.Nodes.Select(id => Get(id)).Where(n => n != null).ToList(), Members(selection.Members));
+		}
+
+		public void Select(IEnumerable<Identifier<IIdeaNode>> nodes, IEnumerable<Identifier<IIdeaMember1D>> members)
+			=> model.SelectUserSelection(nodes, members);
+
+		public void Reset() => made.Clear();
+
+		public OriginSettings GetOriginSettings() => model.GetOriginSettings();
+
+		public IEnumerable<IIdeaLoading> GetLoadings()
+		{
+			if (model is not IFeaExtendedModel extended)
+			{
+				return Enumerable.Empty<IIdeaLoading>();
+			}
+
+			IEnumerable<IIdeaLoading> loadCases = extended.GetAllLoadCases().Select(id => Get(id)).Where(l => l != null).Cast<IIdeaLoading>();
+			IEnumerable<IIdeaLoading> combinations = extended.GetAllCombinations().Select(id => Get(id)).Where(c => c != null).Cast<IIdeaLoading>();
+			return loadCases.Concat(combinations).ToList();
+		}
+
+		public IEnumerable<(IIdeaObject Object, IdeaInternalForcesResult Result)> GetResults(IReadOnlyList<IIdeaMember1D> members)
+		{
+			if (results != null)
+			{
+				return results.Importers.SelectMany(importer => importer(members)).ToList();
+			}
+
+			return services?.GetService(typeof(IInternalForcesImporter<IIdeaMember1D>)) is IInternalForcesImporter<IIdeaMember1D> importer
+				? ResultsImportersConfiguration.Flatten(importer.GetResults(members)).ToList()
+				: Enumerable.Empty<(IIdeaObject, IdeaInternalForcesResult)>();
+		}
+
+		private List<IIdeaMember1D> Members(IEnumerable<Identifier<IIdeaMember1D>> identifiers)
+			=> identifiers.Select(id => Get(id)).Where(m => m != null).ToList();
+	}
+}

@@ -1,0 +1,64 @@
+using PrideZa.BimApi;
+using PrideZa.BimApiLink.Identifiers;
+
+namespace PrideZa.BimApiLink.Importers
+{
+	/// <summary>Makes the BIM object of one type from its host identifier; null when it can't be exported.</summary>
+	public interface IImporter<T> where T : IIdeaObject
+	{
+		T Create(Identifier<T> identifier);
+	}
+
+	/// <summary>An importer that gets the other objects it refers to through the link's importer.</summary>
+	public abstract class BaseImporter<T> : IImporter<T> where T : IIdeaObject
+	{
+		internal IBimApiImporter? Importer { get; set; }
+
+		public abstract T Create(Identifier<T> identifier);
+
+		/// <summary>The object of another identifier, made once per export by its own importer.</summary>
+		protected TObject Get<TObject>(Identifier<TObject> identifier) where TObject : IIdeaObject
+		{
+			return (Importer ?? throw new InvalidOperationException($"{GetType().Name} is not registered with a link."))
+				.Get(identifier);
+		}
+	}
+
+	/// <summary>An importer of objects the host numbers.</summary>
+	public abstract class IntIdentifierImporter<T> : BaseImporter<T> where T : IIdeaObject
+	{
+		public abstract T Create(int id);
+
+		public override T Create(Identifier<T> identifier)
+		{
+			return identifier is IntIdentifier<T> intIdentifier
+				? Create(intIdentifier.Id)
+				: throw new ArgumentException($"{GetType().Name} takes numbered identifiers, not '{identifier}'.", nameof(identifier));
+		}
+	}
+
+	/// <summary>An importer of objects the host names.</summary>
+	public abstract class StringIdentifierImporter<T> : BaseImporter<T> where T : IIdeaObject
+	{
+		public abstract T Create(string id);
+
+		public override T Create(Identifier<T> identifier)
+		{
+			return identifier is StringIdentifier<T> stringIdentifier
+				? Create(stringIdentifier.Id)
+				: throw new ArgumentException($"{GetType().Name} takes named identifiers, not '{identifier}'.", nameof(identifier));
+		}
+	}
+
+	/// <summary>The importers of a link: where they are resolved from.</summary>
+	public class ImportersConfiguration
+	{
+		internal IServiceProvider? Services { get; private set; }
+
+		/// <summary>Importers and results importers are resolved from this provider by their interfaces.</summary>
+		public void RegisterContainer(IServiceProvider services)
+		{
+			Services = services;
+		}
+	}
+}

@@ -1,0 +1,79 @@
+using SyneLin.MprlModel;
+using SyneLin.MprlModel.DataContract;
+using SyneLin.MprlModel.Material;
+using SyneLin.MprlModel.StorageManager;
+using SyneLin.MprlService.Commands;
+
+namespace Catalogue.Tests
+{
+    /// <summary>
+    /// Job 2 (first half): a catalogue element copied into the user tables with
+    /// AddMprlElementIntoUserDBCommand, and read back from the saved file.
+    /// </summary>
+    [Collection(MprlStorageManagerCollection.Name)]
+    public class UserTableJobTests : IDisposable
+    {
+        private readonly string userFile = Path.Combine(Path.GetTempPath(), "UserMprl-" + Guid.NewGuid().ToString("N") + ".xml");
+
+        public UserTableJobTests()
+        {
+            StorageManager.Instance.CloseAll();
+            // The command opens the user tables by type; the first path asked for is the one kept.
+            StorageManager.Instance.GetStorageByType(StorageType.XamlUserTables, userFile);
+        }
+
+        public void Dispose()
+        {
+            StorageManager.Instance.CloseAll();
+            File.Delete(userFile);
+        }
+
+        private static MprlElementData CatalogueSteel(string name)
+        {
+            var catalogue = StorageManager.Instance.GetStorageByType(StorageType.Xaml);
+            var header = catalogue.SearchElement(new MprlFilter { MaterialFilter = MaterialType.Steel }, name);
+            return MprlDataContractFactory.CreateMprlElementData(catalogue.GetElement(header), false);
+        }
+
+        private static IStorage Reopen(string path)
+        {
+            var storage = new XamlStorage(StorageType.XamlUserTables) { Path = path };
+            Assert.True(storage.Load(false));
+            return storage;
+        }
+
+        [Fact]
+        public void Element_added_into_the_user_db_reads_back_from_the_file()
+        {
+            var header = new AddMprlElementIntoUserDBCommand().Execute(new AddMprlElementIntoUserDBCommandArg
+            {
+                MprlElement = CatalogueSteel("S 355"),
+                ContainerType = TableContainerType.Material
+            });
+
+            var user = Reopen(userFile);
+            // Without group and table names the element's material type and country name them.
+            var table = Assert.Single(user.GetDatabaseTree(new MprlFilter()));
+            Assert.Equal("Steel", table.GroupName);
+            Assert.Equal("ECEN", table.TableName);
+            var steel = Assert.IsAssignableFrom<IMprlMaterialSteelECEN>(user.GetElement(user.GetTable(table.TableUniqueID).Single()));
+            Assert.Equal("S 355", steel.Name);
+            Assert.Equal(355e6, steel.fy);
+            Assert.Equal(header.UniqueElementId, ((IMprlElement)steel).UniqueElementId);
+        }
+
+        [Fact]
+        public void A_table_name_taken_by_another_country_gets_the_country_appended()
+        {
+            var command = new AddMprlElementIntoUserDBCommand();
+            command.Execute(new AddMprlElementIntoUserDBCommandArg { MprlElement = CatalogueSteel("S 235"), ContainerType = TableContainerType.Material, TableName = "Mine" });
+
+            var other = CatalogueSteel("S 355");
+            other.Data.First(p => p.Name == "IMprlMaterial.CountryCode").Value = "SIA";
+            command.Execute(new AddMprlElementIntoUserDBCommandArg { MprlElement = other, ContainerType = TableContainerType.Material, TableName = "Mine" });
+
+            var names = Reopen(userFile).GetDatabaseTree(new MprlFilter()).Select(t => t.TableName).OrderBy(n => n);
+            Assert.Equal(new[] { "Mine", "Mine_SIA" }, names);
+        }
+    }
+}
