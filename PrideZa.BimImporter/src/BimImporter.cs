@@ -27,7 +27,7 @@ namespace PrideZa.BimImporter
 	{
 		OriginSettings GetOriginSettings();
 
-		/// <summary>The load cases and combinations of the model.</summary>
+		/// <summary>The load cases and combinations of the export.</summary>
 		IEnumerable<IIdeaLoading> GetLoadings();
 
 		/// <summary>The internal forces of the members, per loading.</summary>
@@ -57,6 +57,8 @@ namespace PrideZa.BimImporter
 			context.Model.OriginSettings = source.GetOriginSettings() ?? new OriginSettings();
 			context.Model.OriginSettings.CountryCode = countryCode;
 
+			// the results first: the loadings they are given for belong to the export too
+			var memberResults = source.GetResults(members).ToList();
 			foreach (IIdeaLoading loading in source.GetLoadings())
 			{
 				context.Loading(loading);
@@ -69,7 +71,7 @@ namespace PrideZa.BimImporter
 				items.Add(new BIMItemId { Id = converted.Id, Type = BIMItemType.Member });
 			}
 
-			OpenModelResult results = context.Results(source.GetResults(members));
+			OpenModelResult results = context.Results(memberResults);
 			logger.LogInformation($"Imported {members.Count} member(s), {context.Model.LoadCase.Count} load case(s), " +
 				$"{context.Model.CombiInput.Count} combination(s)");
 			return new ModelBIM

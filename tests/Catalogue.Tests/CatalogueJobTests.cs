@@ -7,8 +7,8 @@ using SyneLin.MprlModel.StorageManager;
 namespace Catalogue.Tests
 {
     /// <summary>
-    /// Job 1: the catalogue shipped beside the program (MprlData.xml) opened through the storage
-    /// manager and the MPRL manager.
+    /// Job 1: the catalogue shipped beside the program (MprlData.xml, and the same catalogue as
+    /// MprlData.sqlite) opened through the storage manager and the MPRL manager.
     /// </summary>
     [Collection(MprlStorageManagerCollection.Name)]
     public class CatalogueJobTests : IDisposable
@@ -29,16 +29,20 @@ namespace Catalogue.Tests
         public void Shipped_catalogue_lists_materials_and_cross_sections_and_gives_an_element_by_name_and_table()
         {
             var materials = Tools.GetAllMaterialsInNamedStructure(GALVENO.CountryCode.ECEN);
-            Assert.Contains(materials, m => m.Name == "S 235" && m.MaterialType == "Steel");
+            Assert.Contains(materials, m => m.Name == "S235" && m.MaterialType == "Steel");
             Assert.Contains(materials, m => m.Name == "C30/37" && m.MaterialType == "Concrete");
             var sections = Tools.GetAllMprlCrossections(SyneLin.OpenModel.CountryCode.ECEN);
             Assert.Contains(sections, s => s.Item1 == "IPE200" && s.Item2 == "IPE");
 
             var manager = new MprlManager(StorageType.Xaml);
-            Guid steelTable = Guid.Parse(materials.First(m => m.Name == "S 355").TableUniqueId);
-            var steel = Assert.IsAssignableFrom<IMprlMaterialSteelECEN>(manager.GetMprlElement("S 355", steelTable));
+            Guid steelTable = Guid.Parse(materials.First(m => m.Name == "S355").TableUniqueId);
+            var steel = Assert.IsAssignableFrom<IMprlMaterialSteelECEN>(manager.GetMprlElement("S355", steelTable));
             Assert.Equal(355e6, steel.fy);
-            Assert.Null(manager.GetMprlElement("S 999", steelTable));
+            Assert.Null(manager.GetMprlElement("S999", steelTable));
+
+            // The same catalogue ships as SQLite for the default (Entity Framework) storage.
+            var fromSqlite = new MprlManager(StorageType.EntityFramework).GetMprlElement("S355", Guid.Empty);
+            Assert.Equal(((IMprlElement)steel).UniqueElementId, fromSqlite.UniqueElementId);
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using SyneLin.MprlModel;
 using SyneLin.MprlModel.DataContract;
 using SyneLin.MprlModel.Material;
+using SyneLin.MprlModel.Material.Steel;
 using SyneLin.MprlModel.StorageManager;
 using SyneLin.MprlService.Commands;
 
@@ -47,7 +48,7 @@ namespace Catalogue.Tests
         {
             var header = new AddMprlElementIntoUserDBCommand().Execute(new AddMprlElementIntoUserDBCommandArg
             {
-                MprlElement = CatalogueSteel("S 355"),
+                MprlElement = CatalogueSteel("S355"),
                 ContainerType = TableContainerType.Material
             });
 
@@ -56,20 +57,22 @@ namespace Catalogue.Tests
             var table = Assert.Single(user.GetDatabaseTree(new MprlFilter()));
             Assert.Equal("Steel", table.GroupName);
             Assert.Equal("ECEN", table.TableName);
-            var steel = Assert.IsAssignableFrom<IMprlMaterialSteelECEN>(user.GetElement(user.GetTable(table.TableUniqueID).Single()));
-            Assert.Equal("S 355", steel.Name);
-            Assert.Equal(355e6, steel.fy);
-            Assert.Equal(header.UniqueElementId, ((IMprlElement)steel).UniqueElementId);
+            var element = user.GetElement(user.GetTable(table.TableUniqueID).Single());
+            Assert.Equal("S355", element.Name);
+            Assert.Equal(header.UniqueElementId, element.UniqueElementId);
+            Assert.Equal(355e6, Assert.IsAssignableFrom<IMprlMaterialSteelECEN>(element).fy);
         }
 
         [Fact]
         public void A_table_name_taken_by_another_country_gets_the_country_appended()
         {
             var command = new AddMprlElementIntoUserDBCommand();
-            command.Execute(new AddMprlElementIntoUserDBCommandArg { MprlElement = CatalogueSteel("S 235"), ContainerType = TableContainerType.Material, TableName = "Mine" });
+            command.Execute(new AddMprlElementIntoUserDBCommandArg { MprlElement = CatalogueSteel("S235"), ContainerType = TableContainerType.Material, TableName = "Mine" });
 
-            var other = CatalogueSteel("S 355");
-            other.Data.First(p => p.Name == "IMprlMaterial.CountryCode").Value = "SIA";
+            var other = MprlDataContractFactory.CreateMprlElementData(new MprlMaterialSteelSIA
+            {
+                Name = "S 355 SIA", MaterialType = MaterialType.Steel, CountryCode = GALVENO.CountryCode.SIA, E = 210e9, fy = 355e6, fu = 470e6
+            }, false);
             command.Execute(new AddMprlElementIntoUserDBCommandArg { MprlElement = other, ContainerType = TableContainerType.Material, TableName = "Mine" });
 
             var names = Reopen(userFile).GetDatabaseTree(new MprlFilter()).Select(t => t.TableName).OrderBy(n => n);

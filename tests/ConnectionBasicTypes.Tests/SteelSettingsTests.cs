@@ -37,6 +37,28 @@ public class SteelSettingsTests
     }
 
     [Fact]
+    public void EachConnectionCodeHasItsOwnRootAndCurrency()
+    {
+        using var folder = new UserSettingsDirectory();
+        var provider = new SteelSettingsProvider(SteelSettingsHelper.BuildDefaultSteelSharedSettingsProviderForApi());
+        var codes = new (CodeType Code, Type Root, string Currency)[]
+        {
+            (CodeType.None, typeof(SteelEN), "€"), (CodeType.American, typeof(SteelUS), "US$"), (CodeType.Canada, typeof(SteelCAN), "CA$"),
+            (CodeType.AUS, typeof(SteelAUS), "AU$"), (CodeType.RUS, typeof(SteelRU), "₽"), (CodeType.CHN, typeof(SteelCHN), "CN¥"),
+            (CodeType.India, typeof(SteelIND), "₹"), (CodeType.HKG, typeof(SteelHKG), "HK$"),
+        };
+
+        foreach (var (code, root, currency) in codes)
+        {
+            provider.Initialize(code);
+            Steel steel = provider.Get<Steel>();
+            Assert.IsType(root, steel);
+            Assert.Equal(currency, steel.Cost.CostUserPreferences.CurrencyUnitSymbol);
+            Assert.Equal(0.05, steel.CalculationCommon.Checks.LimitPlasticStrain);
+        }
+    }
+
+    [Fact]
     public async Task SettingsOfAnotherCodeOrOfNoCodeAreRefused()
     {
         using var folder = new UserSettingsDirectory();
@@ -91,7 +113,8 @@ public class SteelSettingsTests
         using var folder = new UserSettingsDirectory();
         var store = ProjectStore<SteelCAN, SteelCANFactoryProvider>();
         var projectSettings = new Dictionary<Key, object>();
-        var materials = new MaterialDefaults { WeldGrade = new MprlItemIdentifier { TableId = Guid.NewGuid(), ItemId = Guid.NewGuid() } };
+        MaterialDefaults materials = new FactorySettingsSteelCAN().Metric.Materials.MaterialDefaults;
+        materials.WeldGrade = new MprlItemIdentifier { TableId = Guid.NewGuid(), ItemId = Guid.NewGuid() };
 
         SteelSettingsHelper.InitializeProjectSettings(CodeType.Canada, store, projectSettings, materials);
 

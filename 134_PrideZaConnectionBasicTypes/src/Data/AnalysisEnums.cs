@@ -13,15 +13,15 @@ namespace PrideZa.ConnectionBasicTypes.Data
 	}
 
 	/// <summary>
-	/// Which concrete breakout checks are run: the values are flags, so Both covers Tension and Shear.
+	/// Which concrete breakout checks are run. Each value has a bit of its own, so that a set of
+	/// values combined with | can be asked with HasFlag whether it holds a value.
 	/// </summary>
-	[Flags]
 	public enum ConeBreakoutCheckType
 	{
-		None = 0,
-		Tension = 1,
-		Shear = 2,
-		Both = Tension | Shear,
+		None = 1,
+		Tension = 2,
+		Shear = 4,
+		Both = 8,
 	}
 
 	/// <summary>

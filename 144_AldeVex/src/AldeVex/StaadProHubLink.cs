@@ -19,7 +19,7 @@ internal static class StaadProHubLink
 		HubProgressRelay progressRelay, string appName, string projectName, int hostPid, IPluginLogger logger,
 		string mcId)
 	{
-		HubLinkDataService dataService = new HubLinkDataService(app, SourceRole.StaadPro, progressRelay,
+		HubLinkDataService dataService = new HubLinkDataService(app, SourceRole.Passive, progressRelay,
 			HubLog.To(logger), member1DResults);
 		HubLinkSessionOptions options = BuildOptions(appName, projectName, hostPid, mcId);
 
@@ -34,7 +34,7 @@ internal static class StaadProHubLink
 	{
 		return new HubLinkSessionOptions
 		{
-			Topology = LinkTopology.UserConnections,
+			Topology = LinkTopology.ModelCoordinatorLaunches,
 			AppName = appName,
 			ProjectName = projectName,
 			HostPid = hostPid,

@@ -13,11 +13,15 @@ namespace PrideZa.BimApi.Results
 	/// <summary>The internal forces of one loading along an object (positions relative, 0..1).</summary>
 	public class IdeaInternalForcesResult
 	{
-		public IdeaInternalForcesResult(string loadingId, ResultLocalSystemType coordinateSystem)
+		public IdeaInternalForcesResult(IIdeaPersistenceToken loading, string loadingId, ResultLocalSystemType coordinateSystem)
 		{
+			Loading = loading;
 			LoadingId = loadingId;
 			CoordinateSystem = coordinateSystem;
 		}
+
+		/// <summary>The host's identifier of the load case or combination.</summary>
+		public IIdeaPersistenceToken Loading { get; }
 
 		/// <summary>The <see cref="IIdeaObject.Id"/> of the load case or combination.</summary>
 		public string LoadingId { get; }

@@ -90,28 +90,58 @@ namespace PrideZa.BimApiLink.Importers
 
 		public OriginSettings GetOriginSettings() => model.GetOriginSettings();
 
+		/// <summary>
+		/// The model's load cases and combinations, and every other loading an importer made in
+		/// this export (e.g. a load case only a combination or a result names).
+		/// </summary>
 		public IEnumerable<IIdeaLoading> GetLoadings()
 		{
-			if (model is not IFeaExtendedModel extended)
+			if (model is IFeaExtendedModel extended)
 			{
-				return Enumerable.Empty<IIdeaLoading>();
+				foreach (Identifier<IIdeaLoadCase> loadCase in extended.GetAllLoadCases())
+				{
+					Get(loadCase);
+				}
+
+				foreach (Identifier<IIdeaCombiInput> combination in extended.GetAllCombinations())
+				{
+					Get(combination);
+				}
 			}
 
-			IEnumerable<IIdeaLoading> loadCases = extended.GetAllLoadCases().Select(id => Get(id)).Where(l => l != null).Cast<IIdeaLoading>();
-			IEnumerable<IIdeaLoading> combinations = extended.GetAllCombinations().Select(id => Get(id)).Where(c => c != null).Cast<IIdeaLoading>();
-			return loadCases.Concat(combinations).ToList();
+			return made.Values.OfType<IIdeaLoading>().ToList();
 		}
 
+		/// <summary>The results of the members; the loadings they are given for are made too.</summary>
 		public IEnumerable<(IIdeaObject Object, IdeaInternalForcesResult Result)> GetResults(IReadOnlyList<IIdeaMember1D> members)
 		{
+			List<(IIdeaObject Object, IdeaInternalForcesResult Result)> all;
 			if (results != null)
 			{
-				return results.Importers.SelectMany(importer => importer(members)).ToList();
+				all = results.Importers.SelectMany(importer => importer(members)).ToList();
+			}
+			else if (services?.GetService(typeof(IInternalForcesImporter<IIdeaMember1D>)) is IInternalForcesImporter<IIdeaMember1D> importer)
+			{
+				all = ResultsImportersConfiguration.Flatten(importer.GetResults(members)).ToList();
+			}
+			else
+			{
+				all = new List<(IIdeaObject, IdeaInternalForcesResult)>();
 			}
 
-			return services?.GetService(typeof(IInternalForcesImporter<IIdeaMember1D>)) is IInternalForcesImporter<IIdeaMember1D> importer
-				? ResultsImportersConfiguration.Flatten(importer.GetResults(members)).ToList()
-				: Enumerable.Empty<(IIdeaObject, IdeaInternalForcesResult)>();
+			foreach (IIdeaPersistenceToken loading in all.Select(r => r.Result.Loading).Distinct())
+			{
+				if (loading is Identifier<IIdeaLoadCase> loadCase)
+				{
+					Get(loadCase);
+				}
+				else if (loading is Identifier<IIdeaCombiInput> combination)
+				{
+					Get(combination);
+				}
+			}
+
+			return all;
 		}
 
 		private List<IIdeaMember1D> Members(IEnumerable<Identifier<IIdeaMember1D>> identifiers)

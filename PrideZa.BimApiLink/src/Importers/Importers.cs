@@ -49,7 +49,10 @@ namespace PrideZa.BimApiLink.Importers
 				: throw new ArgumentException($"{GetType().Name} takes named identifiers, not '{identifier}'.", nameof(identifier));
 		}
 	}
+}
 
+namespace PrideZa.BimApiLink
+{
 	/// <summary>The importers of a link: where they are resolved from.</summary>
 	public class ImportersConfiguration
 	{

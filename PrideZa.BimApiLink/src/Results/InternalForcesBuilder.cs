@@ -67,7 +67,7 @@ namespace PrideZa.BimApiLink.Results
 			IdeaInternalForcesResult? result = data.Results.FirstOrDefault(r => r.LoadingId == loadingId);
 			if (result == null)
 			{
-				result = new IdeaInternalForcesResult(loadingId, coordinateSystem);
+				result = new IdeaInternalForcesResult(loading, loadingId, coordinateSystem);
 				data.Results.Add(result);
 			}
 

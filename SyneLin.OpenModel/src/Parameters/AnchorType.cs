@@ -11,4 +11,6 @@ public enum AnchorType
 	ThreadedRodPlate = 2,
 	Hook = 3,
 	Cast = Hook,
+	Headed,
+	BondedAnchorRod,
 }

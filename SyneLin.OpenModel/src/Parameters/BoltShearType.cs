@@ -8,4 +8,11 @@ public enum BoltShearType
 	Friction,
 	Standard = Bearing,
 	CutThreadsInShearPlane = 3,
+	Default = Bearing,
+	Shank = 4,
+	Thread,
+	Shear,
+	Tension,
+	BoltProfile,
+	Welding,
 }

@@ -4,10 +4,9 @@ using PrideZa.SharedSettings.Models;
 namespace PrideZa.ConnectionBasicTypes.SharedSettings.Models;
 
 /// <summary>
-/// Root of the steel connection project settings. Each design code has its own root that adds the
-/// code's calculation settings to the common ones here.
+/// The code-independent settings root: the settings every design code shares.
 /// </summary>
-public abstract class Steel : IRoot
+public class SteelCommon : IRoot
 {
     public Project Project { get; set; }
 
@@ -30,16 +29,17 @@ public abstract class Steel : IRoot
 }
 
 /// <summary>
-/// The code-independent settings root.
+/// Root of the steel connection project settings of a design code: each code's root adds the
+/// code's calculation settings to the common ones.
 /// </summary>
-public class SteelCommon : Steel
+public abstract class Steel : SteelCommon
 {
 }
 
 /// <summary>
 /// Settings root of the Eurocode.
 /// </summary>
-public sealed class SteelEN : SteelCommon
+public sealed class SteelEN : Steel
 {
     public CalculationEN Calculation { get; set; }
 }
@@ -47,7 +47,7 @@ public sealed class SteelEN : SteelCommon
 /// <summary>
 /// Settings root of the American code (AISC), with its seismic provisions.
 /// </summary>
-public sealed class SteelUS : SteelCommon
+public sealed class SteelUS : Steel
 {
     public CalculationUS Calculation { get; set; }
 
@@ -57,7 +57,7 @@ public sealed class SteelUS : SteelCommon
 /// <summary>
 /// Settings root of the Canadian code.
 /// </summary>
-public sealed class SteelCAN : SteelCommon
+public sealed class SteelCAN : Steel
 {
     public CalculationCAN Calculation { get; set; }
 }
@@ -65,7 +65,7 @@ public sealed class SteelCAN : SteelCommon
 /// <summary>
 /// Settings root of the Australian code.
 /// </summary>
-public sealed class SteelAUS : SteelCommon
+public sealed class SteelAUS : Steel
 {
     public CalculationAUS Calculation { get; set; }
 }
@@ -73,7 +73,7 @@ public sealed class SteelAUS : SteelCommon
 /// <summary>
 /// Settings root of the Chinese code.
 /// </summary>
-public sealed class SteelCHN : SteelCommon
+public sealed class SteelCHN : Steel
 {
     public CalculationCHN Calculation { get; set; }
 }
@@ -81,7 +81,7 @@ public sealed class SteelCHN : SteelCommon
 /// <summary>
 /// Settings root of the Hong Kong code.
 /// </summary>
-public sealed class SteelHKG : SteelCommon
+public sealed class SteelHKG : Steel
 {
     public CalculationHKG Calculation { get; set; }
 }
@@ -89,7 +89,7 @@ public sealed class SteelHKG : SteelCommon
 /// <summary>
 /// Settings root of the Indian code.
 /// </summary>
-public sealed class SteelIND : SteelCommon
+public sealed class SteelIND : Steel
 {
     public CalculationIND Calculation { get; set; }
 }
@@ -97,7 +97,7 @@ public sealed class SteelIND : SteelCommon
 /// <summary>
 /// Settings root of the Russian code.
 /// </summary>
-public sealed class SteelRU : SteelCommon
+public sealed class SteelRU : Steel
 {
     public CalculationRU Calculation { get; set; }
 }

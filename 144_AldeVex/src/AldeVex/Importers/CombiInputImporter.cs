@@ -4,6 +4,7 @@ using AldeVex.BimApi;
 using PrideZa.BimApi;
 using PrideZa.BimApiLink.Importers;
 using PrideZa.BimImporter.ImportedObjects;
+using CombiInput = AldeVex.BimApi.CombiInput;
 using MathNet.Spatial.Euclidean;
 using System.Collections.Generic;
 

@@ -133,7 +133,7 @@ namespace AldeVex.Services
 
             var loadings = pairs.Select(p => new LoadingRef
             {
-                Type = LoadingType.Loadcase,
+                Type = LoadingType.LoadCase,
                 Id = p.Iom
             }).ToList();
 

@@ -30,7 +30,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
         {
             // A null filter yields null rather than an unfiltered search; callers wanting every
             // table must pass a filter whose flags are all set and whose country and unit system
-            // are UNKNOWN.
+            // are None.
             if (filter == null)
             {
                 return null;
@@ -69,7 +69,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                             }
                             else if (table is MprlMaterialElementHeaderTable) // material
                             {
-                                // UNKNOWN in CountryCodeFilter acts as a wildcard; any other value
+                                // None in CountryCodeFilter acts as a wildcard; any other value
                                 // must equal the table's CountryCode exactly.
                                 if (
                                         (filter.MaterialFilter & (table as MprlMaterialElementHeaderTable).MaterialType) == (table as MprlMaterialElementHeaderTable).MaterialType &&
@@ -79,8 +79,8 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                                     //filter for code edition           
                                     var isOk = true;
                                     // The concrete edition is checked only when the filter names a
-                                    // specific edition and asks for concrete or aluminium. A table
-                                    // whose own ConcreteEdition is UNKNOWN still passes, but a
+                                    // specific edition and asks for concrete. A table
+                                    // whose own ConcreteEdition is unset (0) still passes, but a
                                     // table with a null CodeEdition is rejected.
                                     if (filter.CodeEditionFilter.ConcreteEdition != default(GALVENO.StructModel.CodeEditions.ConcreteCodeEdition))
                                     {
@@ -93,7 +93,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                                     }
 
                                     // Unlike the concrete test, a steel edition must match
-                                    // exactly: a table with SteelEdition UNKNOWN or a null
+                                    // exactly: a table with SteelEdition unset (0) or a null
                                     // CodeEdition is rejected. This runs only if the concrete test
                                     // passed, so both conditions must hold when both apply.
                                     if (isOk && (filter.CodeEditionFilter.SteelEdition != default(GALVENO.StructModel.CodeEditions.SteelCodeEdition))
@@ -122,7 +122,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                             else if (table is MprlPlateThicknessHeaderTable)// plate thickness
                             {
                                 // Plate thickness tables are filtered only by unit system, with
-                                // UNKNOWN in the filter matching any table.
+                                // None in the filter matching any table.
                                 if (
                                     filter.UnitSystemFilter == (table as MprlPlateThicknessHeaderTable).UnitSystem ||
                                     filter.UnitSystemFilter == GALVENO.Units.EUnitSystem.None)
@@ -216,7 +216,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                     {
                         IMprlElementHeaderTable table = tableGroup.Tables[j];
                         // Only material and fastener tables carry a country; other tables are
-                        // reported as UNKNOWN.
+                        // reported as None.
                         GALVENO.CountryCode countryCode = GALVENO.CountryCode.None;
                         bool include = false;
                         if (table is MprlCssElementHeaderTable) //cross section table
@@ -959,7 +959,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
 
         /// <summary>
         /// Only concrete and ECEN reinforcement carry a concrete edition; the steel edition is
-        /// always UNKNOWN here, so the steel edition filter in SearchElement rejects tables filled
+        /// always unset (0) here, so the steel edition filter in SearchElement rejects tables filled
         /// through this path.
         /// </summary>
         private static GALVENO.StructModel.CodeEditions.CodeEditionData ReadCodeEdition(IMprlElement element)
@@ -981,7 +981,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                 };
             }
 
-            // Any other material gets UNKNOWN for both editions, which the concrete filter accepts
+            // Any other material gets unset (0) editions, which the concrete filter accepts
             // and a specific steel filter rejects.
             return new GALVENO.StructModel.CodeEditions.CodeEditionData()
             {

@@ -1,5 +1,3 @@
-using PrideZa.ConnectionBasicTypes.Check.Anchors;
-
 namespace PrideZa.ConnectionBasicTypes.Check.Anchorage.AnchorsCalculationTypes
 {
 	/// <summary>
@@ -10,7 +8,6 @@ namespace PrideZa.ConnectionBasicTypes.Check.Anchorage.AnchorsCalculationTypes
 		public AnchorageBaseShearForceCalculation(IAnchorageCalculation anchorsCalculation, bool isExecutable, IAnchorageCalculationHook? hook)
 			: base(anchorsCalculation, isExecutable, hook)
 		{
-
 			SetViewProperties(nameof(IAnchorCheckResData.BoltShearForce));
 		}
 	}

@@ -1,4 +1,4 @@
-namespace SyneLin.Connections.Data
+namespace PrideZa.ConnectionBasicTypes
 {
 	/// <summary>
 	/// The internal forces of a bolt or anchor in its shear planes, which the check engine fills.
