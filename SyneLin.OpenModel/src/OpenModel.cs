@@ -123,15 +123,17 @@ public class OpenModel
 
 	/// <summary>
 	/// Resolves the Element of every reference in the model from its type name and id, after the
-	/// model was read from a file. References that name an element the lists do not hold, and
-	/// those that already have their element, are left as they are.
+	/// model was read from a file. References that name an element the model does not hold, or
+	/// holds more than once under that type and id (e.g. plates of two connections), and those
+	/// that already have their element, are left as they are.
 	/// </summary>
 	public void ReferenceElementsReconstruction()
 	{
-		Dictionary<(string, int), OpenElementId> byKey = new();
+		Dictionary<(string, int), OpenElementId?> byKey = new();
 		foreach (OpenElementId element in AllElements())
 		{
-			byKey.TryAdd((element.GetType().Name, element.Id), element);
+			(string, int) key = (element.GetType().Name, element.Id);
+			byKey[key] = byKey.ContainsKey(key) ? null : element;
 		}
 
 		HashSet<object> visited = new(ReferenceEqualityComparer.Instance);
@@ -236,7 +238,7 @@ public class OpenModel
 		}
 	}
 
-	private static void Resolve(object item, Dictionary<(string, int), OpenElementId> byKey, HashSet<object> visited)
+	private static void Resolve(object item, Dictionary<(string, int), OpenElementId?> byKey, HashSet<object> visited)
 	{
 		if (!visited.Add(item))
 		{
@@ -246,7 +248,7 @@ public class OpenModel
 		if (item is ReferenceElement reference)
 		{
 			if (reference.Element == null && reference.TypeName != null
-				&& byKey.TryGetValue((reference.TypeName, reference.Id), out OpenElementId? element))
+				&& byKey.TryGetValue((reference.TypeName, reference.Id), out OpenElementId? element) && element != null)
 			{
 				reference.Element = element;
 			}

@@ -1,4 +1,5 @@
 using SyneLin.OpenModel;
+using SyneLin.OpenModel.Connection;
 using SyneLin.OpenModel.Geometry3D;
 using SyneLin.OpenModel.Model;
 
@@ -27,6 +28,34 @@ public class ModelFileTests
 		Assert.Same(loaded.CrossSection[0], loaded.Member1D[0].CrossSection!.Element);
 		var lcs = Assert.IsType<CoordSystemByVector>(segment.LocalCoordinateSystem);
 		Assert.Equal(1, lcs.VecX!.X);
+	}
+
+	[Fact]
+	public void ReferenceToAnIdTwoConnectionsShareIsLeftToTheConnection()
+	{
+		var model = SampleModel.Create();
+		foreach (var member in model.Member1D)
+		{
+			var plate = new PlateData { Id = 1, Name = $"P{member.Id}" };
+			var beam = new BeamData { Id = member.Id };
+			var grid = new BoltGrid { Id = 1, ConnectedParts = { new ReferenceElement(plate), new ReferenceElement(beam) } };
+			model.Connections.Add(new ConnectionData { Plates = [plate], Beams = [beam], BoltGrids = [grid] });
+		}
+		using var stream = new MemoryStream();
+		model.SaveToStream(stream);
+		stream.Position = 0;
+
+		var loaded = SyneLin.OpenModel.OpenModel.LoadFromStream(stream);
+
+		// Both connections hold a plate 1: the reference stays unresolved (the import looks it up
+		// in its own connection), while each beam, unique by its id, is resolved.
+		foreach (var connection in loaded.Connections)
+		{
+			var parts = connection.BoltGrids![0].ConnectedParts;
+			Assert.Equal("PlateData", parts[0].TypeName);
+			Assert.Null(parts[0].Element);
+			Assert.Same(connection.Beams![0], parts[1].Element);
+		}
 	}
 
 	[Fact]

@@ -276,6 +276,13 @@ namespace IdeaRcsRestApi
             
             builder.Services.AddTransient<NameConverterManager>();
 
+            // The controllers' services: the log, the settings, and the cache of open projects.
+            builder.Services.AddSingleton(_ => IdeaDiagnostics.GetLogger("rcs.restapi"));
+            builder.Services.AddSingleton<IAppSettings>(sp => sp.GetRequiredService<AppSettings>());
+            builder.Services.AddSingleton<IRcsControllerFactory, RcsControllerFactory>();
+            builder.Services.AddSingleton<IRcsProjectCache, RcsProjectCache>();
+            builder.Services.AddHttpContextAccessor();
+
             builder.Services.AddSignalR();
             var app = builder.Build();
 
@@ -300,6 +307,10 @@ namespace IdeaRcsRestApi
                 // An empty route prefix serves the Swagger UI at the site root.
                 c.RoutePrefix = string.Empty;
             });
+
+            // The controllers' routes answer before the terminal handler.
+            app.UseRouting();
+            app.UseEndpoints(endpoints => endpoints.MapControllers());
 
             // Terminal handler: any request not handled by earlier middleware gets the plain "API
             // is alive" text.

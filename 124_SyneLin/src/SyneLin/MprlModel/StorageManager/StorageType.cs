@@ -12,5 +12,7 @@ namespace SyneLin.MprlModel.StorageManager
         EntityFramework = 4,
         Manufacturers = 5,
         MultiStorage = 6, 
+        // The catalogue copied to the application's temporary folder (the web services).
+        APP_TEMP = 7,
     }
 }

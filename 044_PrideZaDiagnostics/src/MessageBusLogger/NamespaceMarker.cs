@@ -1,0 +1,6 @@
+namespace PrideZa.Diagnostics.MessageBusLogger;
+
+/// <summary>Holds the namespace, which the REST API services import.</summary>
+internal static class NamespaceMarker
+{
+}

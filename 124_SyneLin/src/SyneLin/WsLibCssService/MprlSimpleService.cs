@@ -1,0 +1,19 @@
+using SyneLin.MprlModel.StorageManager;
+
+namespace SyneLin.WsLibCssService
+{
+	/// <summary>
+	/// The catalogue access of the simple (web) services: the storage their catalogue is read from.
+	/// </summary>
+	public static class MprlSimpleService
+	{
+		/// <summary>The storage type set by <see cref="InitializeDataStorage(StorageType)"/>; null before.</summary>
+		public static StorageType? DataStorageType { get; private set; }
+
+		/// <summary>Sets the storage the services' catalogue is read from; it is opened when first used.</summary>
+		public static void InitializeDataStorage(StorageType storageType)
+		{
+			DataStorageType = storageType;
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace PrideZa.Api.Connection;
+
+/// <summary>Holds the namespace, which the REST API services import.</summary>
+internal static class NamespaceMarker
+{
+}

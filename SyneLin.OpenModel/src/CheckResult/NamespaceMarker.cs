@@ -1,0 +1,6 @@
+namespace SyneLin.OpenModel.CheckResult;
+
+/// <summary>Holds the namespace, which the links import.</summary>
+internal static class NamespaceMarker
+{
+}

@@ -1,0 +1,6 @@
+namespace SyneLin.OpenModel.CheckResults;
+
+/// <summary>Holds the namespace, which the links import.</summary>
+internal static class NamespaceMarker
+{
+}

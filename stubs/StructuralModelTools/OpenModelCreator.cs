@@ -1,0 +1,39 @@
+// Stand-in for the converter of structural-model (GALVENO) objects into open-model objects
+// (StructuralModelTools.Creator.OpenModelCreator). The structural model engine is not part of this
+// build: objects that already are open-model elements are added to the model as they are, others
+// have no conversion here.
+using GALVENO.DataModel;
+using SyneLin.OpenModel;
+
+namespace StructuralModelTools.Creator;
+
+public class OpenModelCreator
+{
+	public OpenModelCreator(OpenModel openModel)
+	{
+		OpenModel = openModel;
+	}
+
+	public OpenModel OpenModel { get; }
+
+	/// <summary>Prepares the conversion tables of the structural model's library items; there are none here.</summary>
+	public void ConvTable()
+	{
+	}
+
+	/// <summary>The open-model element of a structural-model object; null when it has no conversion.</summary>
+	public OpenElementId? ConvertSMobjToIOMObj(object? parent, object structuralObject, Dictionary<IModelItem, OpenElementId> convertedItems, bool addToModel)
+	{
+		if (structuralObject is not OpenElementId element)
+		{
+			return null;
+		}
+
+		if (addToModel)
+		{
+			OpenModel.AddObject(element);
+		}
+
+		return element;
+	}
+}

@@ -1,0 +1,117 @@
+using System.Diagnostics;
+using System.Text.Json;
+using Grpc.Core;
+using Grpc.Net.Client;
+using PrideZa.BimLinkHub.Contracts;
+using ModelBIM = PrideZa.Plugin.ModelBIM;
+using BimLink.Tests;
+
+namespace FeaLinks.Tests;
+
+/// <summary>
+/// The STAAD.Pro link (144) as a Model Coordinator starts it (<c>&lt;pid&gt; MC &lt;mcId&gt;</c>): its own
+/// process against the running hub, reading the model from the OpenSTAAD stand-in.
+/// </summary>
+public class StaadModelCoordinatorTests
+{
+    private static readonly TimeSpan Wait = TimeSpan.FromSeconds(30);
+
+    [Fact]
+    public async Task Link_RegistersWithTheHub_AnswersAModelRequest_AndASecondStartForTheHostIsRefused()
+    {
+        using var hub = Hub.Start();
+        string modelFile = Path.Combine(hub.DataHome, "frame.json");
+        File.WriteAllText(modelFile, JsonSerializer.Serialize(StaadModels.Frame(hub.DataHome)));
+        var registry = hub.Client();
+        var mc = registry.RegisterMc(new RegisterMcReq { Info = new McInfo { Pid = Environment.ProcessId } });
+        using var events = registry.Subscribe(new SubscribeReq { RegistrationId = mc.RegistrationId });
+        // the STAAD.Pro instance the coordinator names; the link ends with it
+        using var host = Process.Start("sleep", "300");
+        string[] args = { host.Id.ToString(), "MC", mc.RegistrationId };
+        using var link = StartLink(hub, modelFile, args);
+        try
+        {
+            LinkEntry entry = await NextAttachRequest(events);
+            Assert.Equal("STAAD.Pro", entry.Info.AppName);
+            Assert.Equal("Frame", entry.Info.ProjectName);
+            Assert.Equal(host.Id, entry.Info.Pid);
+
+            using var channel = GrpcChannel.ForAddress("http://" + entry.Info.DataEndpoint);
+            var data = new LinkDataService.LinkDataServiceClient(channel);
+            var responses = await ReadAll(data.GetModel(new GetModelReq { RequestedItems = RequestedItemsType.Entire }).ResponseStream);
+            byte[] xml = responses.Where(r => r.PayloadCase == GetModelResp.PayloadOneofCase.Packet).SelectMany(r => r.Packet.Data.ToByteArray()).ToArray();
+            ModelBIM model = ModelBIM.FromXml(System.Text.Encoding.UTF8.GetString(xml));
+            Assert.Equal(2, model.Model!.Member1D.Count);
+            Assert.Equal(new[] { "1:DEAD", "2:LIVE" }, model.Model.LoadCase.Select(l => l.Name));
+            Assert.Single(model.Model.CombiInput);
+            // in this mode the results go their own way
+            Assert.Null(model.Results);
+            Assert.Contains(responses[^1].IdMap.Entries, e => e.SourceIdToken == "PrideZa.BimApi.IIdeaMember1D-2");
+
+            var results = await ReadAll(data.GetMember1DResultsTyped(new GetMember1DResultsReq
+            {
+                Members = { model.Items.Select(i => new BimItemId { Id = i.Id, Type = BimItemType.Member }) },
+            }).ResponseStream);
+            Assert.Equal(model.Items.Select(i => i.Id), results.Select(r => r.MemberId));
+            Element1DResultsItem beam = results[1].Elements.Single();
+            Assert.Equal(model.Model.Element1D[1].Id, beam.ElementId);
+            Assert.Equal(model.Model.LoadCase.Select(l => l.Id), beam.Loadings.Select(l => l.Id));
+            Assert.Equal(5, beam.SectionCount);
+            Assert.Equal(2 * 5 * 6, beam.Values.Count);
+            Assert.Equal(-5000f, beam.Values[5]);
+
+            // a second start for the same STAAD.Pro instance leaves at once
+            using var second = StartLink(hub, modelFile, args);
+            Assert.True(second.WaitForExit(Wait), "the second link kept running");
+            Assert.Equal(0, second.ExitCode);
+            Assert.Single(registry.ListLinks(new ListLinksReq()).Links, l => l.Info.Pid == host.Id);
+        }
+        finally
+        {
+            // STAAD.Pro closes: the link follows
+            host.Kill();
+            Assert.True(link.WaitForExit(Wait), "the link outlived its host");
+        }
+    }
+
+    private static Process StartLink(Hub hub, string modelFile, string[] args)
+    {
+        var psi = new ProcessStartInfo("dotnet") { UseShellExecute = false, RedirectStandardOutput = true };
+        psi.ArgumentList.Add(LinkDll());
+        foreach (string arg in args)
+            psi.ArgumentList.Add(arg);
+        psi.Environment["XDG_DATA_HOME"] = hub.DataHome;
+        psi.Environment[OpenSTAAD.RunningObjectTable.ModelSetting] = modelFile;
+        var process = Process.Start(psi)!;
+        process.OutputDataReceived += (_, _) => { };
+        process.BeginOutputReadLine();
+        return process;
+    }
+
+    private static async Task<LinkEntry> NextAttachRequest(AsyncServerStreamingCall<RegistryEvent> events)
+    {
+        using var timeout = new CancellationTokenSource(Wait);
+        while (await events.ResponseStream.MoveNext(timeout.Token))
+        {
+            if (events.ResponseStream.Current.EventCase == RegistryEvent.EventOneofCase.AttachRequested)
+                return events.ResponseStream.Current.AttachRequested.Link;
+        }
+        throw new InvalidOperationException("the event stream ended");
+    }
+
+    private static async Task<List<T>> ReadAll<T>(IAsyncStreamReader<T> stream)
+    {
+        var items = new List<T>();
+        while (await stream.MoveNext(CancellationToken.None))
+            items.Add(stream.Current);
+        return items;
+    }
+
+    private static string LinkDll()
+    {
+        // tests/FeaLinks.Tests/bin/<Configuration>/net10.0/ -> repository root
+        var baseDir = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
+        string root = baseDir.Parent!.Parent!.Parent!.Parent!.Parent!.FullName;
+        return Path.Combine(root, "144_AldeVex", "bin", baseDir.Parent!.Name, "net10.0", "AldeVex.dll");
+    }
+}
