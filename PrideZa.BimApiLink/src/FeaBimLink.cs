@@ -122,7 +122,7 @@ namespace PrideZa.BimApiLink
 			var bimApiImporter = new BimApiImporter(model, services, ResultsImporters);
 			var bimImporter = new PrideZa.BimImporter.BimImporter(project, bimApiImporter, logger);
 			var hooks = new NoHooks();
-			IApplicationBIM application = CreateAppBim(logger, bimApiImporter, hooks, hooks, new ProjectUserData(ProjectPath),
+			IApplicationBIM application = CreateAppBim(logger, bimApiImporter, hooks, hooks, new ProjectUserData(),
 				TaskScheduler.Default, storage, project, bimImporter, model, true);
 			if (application is ApplicationBIM applicationBim)
 			{
@@ -141,7 +141,7 @@ namespace PrideZa.BimApiLink
 		}
 
 		/// <summary>The application as the link runs it for the checking application.</summary>
-		private sealed class LinkRunner : IApplicationBimRunnable, IBimIdMapAccess
+		private sealed class LinkRunner : IApplicationBimRunnable, IBimIdMapAccess, IBIMPluginFactoryWithArguments
 		{
 			private readonly FeaBimLink link;
 			private readonly IApplicationBIM application;
@@ -156,15 +156,22 @@ namespace PrideZa.BimApiLink
 				this.logger = logger;
 			}
 
+			public string FeaAppName => link.ApplicationName;
+
+			public string PrideZaAppPath => link.GetCheckbotExe();
+
+			public string? PrideZaAppArguments => link.CheckbotArguments;
+
+			public IApplicationBIM Create() => application;
+
 			public async Task Run()
 			{
 				IBimHostingFactory factory = link.BimHostingFactory
 					?? throw new InvalidOperationException("The link has no hosting (WithBimHostingFactory).");
-				string checkbotExe = link.GetCheckbotExe();
 				Directory.CreateDirectory(link.ProjectPath);
-				logger.LogInformation($"{link.ApplicationName}: project folder '{link.ProjectPath}', checking application '{checkbotExe}'");
+				logger.LogInformation($"{link.ApplicationName}: project folder '{link.ProjectPath}', checking application '{PrideZaAppPath}'");
 				IBIMPluginHosting hosting = factory.Create(this, logger);
-				await hosting.RunAsync(Environment.ProcessId.ToString(), link.ProjectPath, checkbotExe, link.CheckbotArguments);
+				await hosting.RunAsync(Environment.ProcessId.ToString(), link.ProjectPath);
 				storage.Save();
 			}
 

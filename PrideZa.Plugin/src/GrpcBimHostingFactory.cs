@@ -3,19 +3,54 @@ using System.Globalization;
 
 namespace PrideZa.Plugin
 {
-	/// <summary>
-	/// Hosts a link's application for the checking application: starts it and waits until it
-	/// ends.
-	/// </summary>
+	/// <summary>Makes a link's application and tells where the checking application is.</summary>
+	public interface IBIMPluginFactory
+	{
+		string FeaAppName { get; }
+
+		/// <summary>The checking application's exe.</summary>
+		string PrideZaAppPath { get; }
+
+		IApplicationBIM Create();
+	}
+
+	public interface IBIMPluginFactoryWithArguments : IBIMPluginFactory
+	{
+		/// <summary>The checking application's start arguments; null for none.</summary>
+		string? PrideZaAppArguments { get; }
+	}
+
+	public enum AppStatus
+	{
+		NotStarted,
+		Started
+	}
+
+	public class ISEventArgs : EventArgs
+	{
+		public ISEventArgs(AppStatus status)
+		{
+			Status = status;
+		}
+
+		public AppStatus Status { get; }
+	}
+
+	/// <summary>Hosts a link's application for the checking application.</summary>
 	public interface IBimHostingFactory
 	{
-		IBIMPluginHosting Create(IApplicationBIM application, IPluginLogger logger);
+		IBIMPluginHosting Create(IBIMPluginFactory factory, IPluginLogger logger);
 	}
 
 	public interface IBIMPluginHosting
 	{
-		/// <summary>Starts the checking application for the project folder and waits for its end.</summary>
-		Task RunAsync(string id, string workingDirectory, string checkbotExe, string? arguments);
+		event EventHandler<ISEventArgs>? AppStatusChanged;
+
+		/// <summary>The application served; null before <see cref="RunAsync"/>.</summary>
+		IApplicationBIM? Service { get; }
+
+		/// <summary>Starts the checking application for the project folder and returns when it ends.</summary>
+		Task RunAsync(string id, string workingDirectory);
 	}
 
 	/// <summary>
@@ -32,26 +67,32 @@ namespace PrideZa.Plugin
 			return progress;
 		}
 
-		public IBIMPluginHosting Create(IApplicationBIM application, IPluginLogger logger)
+		public IBIMPluginHosting Create(IBIMPluginFactory factory, IPluginLogger logger)
 		{
-			return new ProcessHosting(application, logger);
+			return new ProcessHosting(factory, logger);
 		}
 
 		private sealed class ProcessHosting : IBIMPluginHosting
 		{
-			private readonly IApplicationBIM application;
+			private readonly IBIMPluginFactory factory;
 			private readonly IPluginLogger logger;
 
-			public ProcessHosting(IApplicationBIM application, IPluginLogger logger)
+			public ProcessHosting(IBIMPluginFactory factory, IPluginLogger logger)
 			{
-				this.application = application;
+				this.factory = factory;
 				this.logger = logger;
 			}
 
-			public async Task RunAsync(string id, string workingDirectory, string checkbotExe, string? arguments)
+			public event EventHandler<ISEventArgs>? AppStatusChanged;
+
+			public IApplicationBIM? Service { get; private set; }
+
+			public async Task RunAsync(string id, string workingDirectory)
 			{
-				string args = $"-bimApp=\"{application.GetApplicationName()}\" -id={id} -project=\"{workingDirectory}\"";
-				if (!string.IsNullOrEmpty(arguments))
+				Service = factory.Create();
+				string checkbotExe = factory.PrideZaAppPath;
+				string args = $"-bimApp=\"{factory.FeaAppName}\" -id={id} -project=\"{workingDirectory}\"";
+				if (factory is IBIMPluginFactoryWithArguments { PrideZaAppArguments: { Length: > 0 } arguments })
 				{
 					args += " " + arguments;
 				}
@@ -62,8 +103,10 @@ namespace PrideZa.Plugin
 					UseShellExecute = false,
 					WorkingDirectory = workingDirectory
 				}) ?? throw new InvalidOperationException($"'{checkbotExe}' did not start.");
+				AppStatusChanged?.Invoke(this, new ISEventArgs(AppStatus.Started));
 				await process.WaitForExitAsync();
 				logger.LogInformation($"'{checkbotExe}' ended with {process.ExitCode}");
+				AppStatusChanged?.Invoke(this, new ISEventArgs(AppStatus.NotStarted));
 			}
 		}
 

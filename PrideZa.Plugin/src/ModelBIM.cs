@@ -26,14 +26,6 @@ namespace PrideZa.Plugin
 
 		public static string ToXml(List<ModelBIM> models) => Serialize(typeof(List<ModelBIM>), models);
 
-		public static ModelBIM FromXml(string xml)
-		{
-			using var reader = new StringReader(xml);
-			var model = (ModelBIM)new XmlSerializer(typeof(ModelBIM)).Deserialize(reader)!;
-			model.Model?.ReferenceElementsReconstruction();
-			return model;
-		}
-
 		private static string Serialize(Type type, object value)
 		{
 			using var writer = new StringWriter();

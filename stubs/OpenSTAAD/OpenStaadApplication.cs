@@ -5,17 +5,17 @@ namespace OpenSTAAD
 {
 	public class OpenStaadApplication
 	{
+		private readonly StaadModel model;
+
 		public OpenStaadApplication(StaadModel model, int processId)
 		{
-			Model = model;
+			this.model = model;
 			ProcessId = processId;
 			Geometry = new OSGeometry(model);
 			Property = new OSProperty(model);
 			Load = new OSLoad(model);
 			Output = new OSOutput(model, Geometry);
 		}
-
-		public StaadModel Model { get; }
 
 		public int ProcessId { get; }
 
@@ -31,19 +31,19 @@ namespace OpenSTAAD
 
 		public void GetSTAADFile(ref object fileName, bool fullPath)
 		{
-			fileName = fullPath ? Model.File : System.IO.Path.GetFileName(Model.File);
+			fileName = fullPath ? model.File : System.IO.Path.GetFileName(model.File);
 		}
 
 		public void GetShortJobInfo(ref object jobName, ref object client, ref object engineer)
 		{
-			jobName = Model.JobName;
-			client = Model.Client;
-			engineer = Model.Engineer;
+			jobName = model.JobName;
+			client = model.Client;
+			engineer = model.Engineer;
 		}
 
-		public int GetBaseUnit() => Model.BaseUnit;
+		public int GetBaseUnit() => model.BaseUnit;
 
-		public bool IsZUp() => Model.ZUp;
+		public bool IsZUp() => model.ZUp;
 	}
 
 	public class OSGeometry

@@ -17,14 +17,6 @@ namespace OpenSTAAD
 			}
 		}
 
-		public static void Revoke(string progId)
-		{
-			lock (Running)
-			{
-				Running.Remove(progId);
-			}
-		}
-
 		/// <summary>The running object, or null when none is registered.</summary>
 		public static object? GetActiveObject(string progId)
 		{

@@ -62,7 +62,7 @@ public interface IRcsController : IAsyncDisposable
 
 	RcsReinforcedCrossSection AddReinforcedCrossSection(ReinforcedCrossSectionData data);
 
-	ReinforcedCrossSectionData GetReinforcedCrossSectionData(int reinforcedCrossSectionId);
+	SyneLin.OpenModel.CrossSection.ReinforcedCrossSection GetReinforcedCrossSectionData(int reinforcedCrossSectionId);
 
 	IEnumerable<object> GetMaterials(MaterialType materialType);
 

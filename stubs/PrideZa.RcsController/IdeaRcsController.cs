@@ -34,11 +34,9 @@ public class IdeaRcsController : IRcsController
 		return true;
 	}
 
+	/// <summary>The engine's project files are not written here.</summary>
 	public Task SaveAsIdeaProjectFileAsync(string fileName)
-	{
-		(model ?? new OpenModel()).SaveToXmlFile(fileName);
-		return Task.CompletedTask;
-	}
+		=> throw new NotSupportedException("RCS project files are not written by this stand-in.");
 
 	public RcsProjectSummary GetProjectSummary(RcsProjectEnum parts = RcsProjectEnum.All) => summary;
 
@@ -82,10 +80,10 @@ public class IdeaRcsController : IRcsController
 		return section;
 	}
 
-	public ReinforcedCrossSectionData GetReinforcedCrossSectionData(int reinforcedCrossSectionId)
+	public SyneLin.OpenModel.CrossSection.ReinforcedCrossSection GetReinforcedCrossSectionData(int reinforcedCrossSectionId)
 	{
 		RcsReinforcedCrossSection section = summary.ReinforcedCrossSections.First(s => s.Id == reinforcedCrossSectionId);
-		return new ReinforcedCrossSectionData { Id = section.Id, Name = section.Name };
+		return new SyneLin.OpenModel.CrossSection.ReinforcedCrossSection { Id = section.Id };
 	}
 
 	public IEnumerable<object> GetMaterials(MaterialType materialType) => Enumerable.Empty<object>();

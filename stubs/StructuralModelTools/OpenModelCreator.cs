@@ -1,7 +1,7 @@
 // Stand-in for the converter of structural-model (GALVENO) objects into open-model objects
 // (StructuralModelTools.Creator.OpenModelCreator). The structural model engine is not part of this
-// build: objects that already are open-model elements are added to the model as they are, others
-// have no conversion here.
+// build: objects that already are open-model elements are handed back (and added to the model when
+// asked) as they are; others have no conversion here.
 using GALVENO.DataModel;
 using SyneLin.OpenModel;
 

@@ -1,6 +1,9 @@
 using AdvanceDesignPlugIn_IDEA_Connection;
 using PrideZa.Diagnostics;
 
+// 052's test sets up the process-wide log, which the server tests write to as well.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ExchangePrograms.Tests;
 
 /// <summary>052: the CAD host starts the plug-in as "&lt;plug-in&gt; &lt;model.gtc&gt; &lt;folder&gt; &lt;name&gt; &lt;window&gt;".</summary>

@@ -23,10 +23,10 @@ public class StaadLinkExportTests : IDisposable
 
     public StaadLinkExportTests()
     {
-        // the link looks for the checking application beside itself before it builds
+        // the link looks for the checking application beside itself; this one notes how it was started
         string checkbot = Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe");
-        if (!File.Exists(checkbot))
-            File.WriteAllText(checkbot, "");
+        File.WriteAllText(checkbot, "#!/bin/sh\necho \"$@\" > checkbot-args.txt\n");
+        File.SetUnixFileMode(checkbot, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
     }
 
     public void Dispose() => Directory.Delete(_folder, recursive: true);
@@ -39,7 +39,7 @@ public class StaadLinkExportTests : IDisposable
     }
 
     private static async Task<ModelBIM> Export(IApplicationBimRunnable link, RequestedItemsType requested)
-        => ModelBIM.FromXml(await link.GetActiveSelectionModelXMLAsync(CountryCode.ECEN, requested));
+        => Exports.Read(await link.GetActiveSelectionModelXMLAsync(CountryCode.ECEN, requested));
 
     [Fact]
     public async Task WholeModel_BecomesTheExchangeModel_WithLoadingAndResults()
@@ -77,6 +77,16 @@ public class StaadLinkExportTests : IDisposable
     }
 
     [Fact]
+    public async Task CheckbotPath_StartsTheCheckingApplication_OnTheProjectFolder()
+    {
+        await Link(StaadModels.Frame(_folder)).Run();
+
+        string args = File.ReadAllText(Path.Combine(_folder, "checkbot-args.txt"));
+        Assert.Contains("-bimApp=STAAD.Pro", args);
+        Assert.Contains("-project=" + _folder, args);
+    }
+
+    [Fact]
     public async Task Exports_KeepTheirIds_AndASelectionOrAGroupExportsOnlyItsMembers()
     {
         ModelBIM whole = await Export(Link(StaadModels.Frame(_folder)), RequestedItemsType.Entire);
@@ -95,9 +105,24 @@ public class StaadLinkExportTests : IDisposable
             new() { Id = 2, Type = RequestedItemsType.Members, Items = { new BIMItemId { Id = 999, Type = BIMItemType.Member } } },
         };
         string xml = await again.GetModelForSelectionXMLAsync(CountryCode.ECEN, groups);
-        var models = (List<ModelBIM>)new System.Xml.Serialization.XmlSerializer(typeof(List<ModelBIM>)).Deserialize(new StringReader(xml))!;
+        List<ModelBIM> models = Exports.ReadList(xml);
         Assert.Equal(column, Assert.Single(models[0].Model!.Member1D).Id);
         Assert.Empty(models[1].Model!.Member1D);
+    }
+
+    [Fact]
+    public async Task IdsTheReceiverHandsBack_AreTheIdsOfTheNextExport()
+    {
+        IApplicationBimRunnable link = Link(StaadModels.Frame(_folder));
+        var idMap = Assert.IsAssignableFrom<PrideZa.BimImporter.IBimIdMapAccess>(link);
+        idMap.ImportIdMap(new[] { (50, "PrideZa.BimApi.IIdeaMember1D-1") });
+
+        ModelBIM bim = await Export(link, RequestedItemsType.Entire);
+
+        Assert.Equal(50, bim.Model!.Member1D[0].Id);
+        Assert.Contains((50, "PrideZa.BimApi.IIdeaMember1D-1"), idMap.ExportIdMap());
+        // new objects take ids above the receiver's
+        Assert.All(bim.Model.Member1D.Skip(1), m => Assert.True(m.Id > 50));
     }
 
     [Fact]

@@ -40,7 +40,7 @@ public class StaadModelCoordinatorTests
             var data = new LinkDataService.LinkDataServiceClient(channel);
             var responses = await ReadAll(data.GetModel(new GetModelReq { RequestedItems = RequestedItemsType.Entire }).ResponseStream);
             byte[] xml = responses.Where(r => r.PayloadCase == GetModelResp.PayloadOneofCase.Packet).SelectMany(r => r.Packet.Data.ToByteArray()).ToArray();
-            ModelBIM model = ModelBIM.FromXml(System.Text.Encoding.UTF8.GetString(xml));
+            ModelBIM model = Exports.Read(System.Text.Encoding.UTF8.GetString(xml));
             Assert.Equal(2, model.Model!.Member1D.Count);
             Assert.Equal(new[] { "1:DEAD", "2:LIVE" }, model.Model.LoadCase.Select(l => l.Name));
             Assert.Single(model.Model.CombiInput);
@@ -71,6 +71,8 @@ public class StaadModelCoordinatorTests
             // STAAD.Pro closes: the link follows
             host.Kill();
             Assert.True(link.WaitForExit(Wait), "the link outlived its host");
+            // the link's working folder for this host
+            Directory.Delete(Path.Combine(Path.GetTempPath(), "PrideZa", "ModelCoordinator", "STAAD.Pro", host.Id.ToString()), true);
         }
     }
 

@@ -84,6 +84,29 @@ namespace IdeaRcsRestApi
         /// <returns></returns>
         public static async Task<int> Main(string[] args)
         {
+            var app = CreateApp(args);
+
+            // A licence seat is reserved before the server starts listening; if the reservation
+            // throws, Main fails and the host is never run.
+            async Task InitLicenseAsync()
+            {
+                BackgroundLicenseJobs = LicenseObjectFactory.CreateInstance<IBackgroundJobs>();
+
+                ReservedSeat = await GlobalUsingManager.ReserveFree().ConfigureAwait(false);
+            }
+
+            await InitLicenseAsync();
+            await app.RunAsync();
+
+            // Reached only after the host shuts down.
+            return 0;
+        }
+
+        /// <summary>
+        /// Builds the web application, its services and its request pipeline, as Main runs it.
+        /// </summary>
+        public static WebApplication CreateApp(string[] args)
+        {
             // Create a new web application builder
             var builder = WebApplication.CreateBuilder(args);
 
@@ -319,20 +342,7 @@ namespace IdeaRcsRestApi
                 await context.Response.WriteAsync("API is alive");
             });
 
-            // A licence seat is reserved before the server starts listening; if the reservation
-            // throws, Main fails and the host is never run.
-            async Task InitLicenseAsync()
-            {
-                BackgroundLicenseJobs = LicenseObjectFactory.CreateInstance<IBackgroundJobs>();
-
-                ReservedSeat = await GlobalUsingManager.ReserveFree().ConfigureAwait(false);
-            }
-
-            await InitLicenseAsync();
-            await app.RunAsync();
-
-            // Reached only after the host shuts down.
-            return 0;
+            return app;
         }
 
         /// <summary>

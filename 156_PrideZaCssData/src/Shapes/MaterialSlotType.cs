@@ -10,4 +10,5 @@ public enum MaterialSlotType
     Weld,
     SteelCzMaterialEds,
     CrackingCMaterialEds,
+    Timber,
 }

@@ -12,4 +12,12 @@ public static class JsonTools
 		settings.Converters.Add(new StringEnumConverter());
 		settings.ReferenceLoopHandling = ReferenceLoopHandling.Ignore;
 	}
+
+	/// <summary>New settings of the REST services, set as <see cref="SetForIdea"/> sets them.</summary>
+	public static JsonSerializerSettings CreateIdeaRestJsonSettingsForPerst()
+	{
+		JsonSerializerSettings settings = new JsonSerializerSettings();
+		SetForIdea(settings);
+		return settings;
+	}
 }

@@ -17,7 +17,6 @@ namespace PrideZa.BimApiLink.Persistence
 	/// <summary>What a user keeps with the link's project besides the id map.</summary>
 	public interface IBimUserDataSource
 	{
-		string ProjectPath { get; }
 	}
 
 	public class ProjectStorageFactory
@@ -50,11 +49,5 @@ namespace PrideZa.BimApiLink.Persistence
 
 	internal sealed class ProjectUserData : IBimUserDataSource
 	{
-		public ProjectUserData(string projectPath)
-		{
-			ProjectPath = projectPath;
-		}
-
-		public string ProjectPath { get; }
 	}
 }

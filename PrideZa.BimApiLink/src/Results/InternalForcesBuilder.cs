@@ -24,23 +24,6 @@ namespace PrideZa.BimApiLink.Results
 		IEnumerable<ResultsData<T>> GetResults(IReadOnlyList<T> objects);
 	}
 
-	/// <summary>The forces of one object and loading, section by section.</summary>
-	public sealed class InternalForcesSections
-	{
-		private readonly IdeaInternalForcesResult result;
-
-		internal InternalForcesSections(IdeaInternalForcesResult result)
-		{
-			this.result = result;
-		}
-
-		/// <summary>Adds the forces in a section at a relative position (0..1) [N, Nm].</summary>
-		public void Add(double position, double n, double qy, double qz, double mx, double my, double mz)
-		{
-			result.Sections.Add((position, new InternalForcesData(n, qy, qz, mx, my, mz)));
-		}
-	}
-
 	/// <summary>Collects internal forces per object and loading, in the order they are added.</summary>
 	public class InternalForcesBuilder<T> : IEnumerable<ResultsData<T>> where T : IIdeaObject
 	{
@@ -54,7 +37,7 @@ namespace PrideZa.BimApiLink.Results
 		}
 
 		/// <summary>The sections of an object for a loading; a second call for the same pair adds to the first.</summary>
-		public InternalForcesSections For(T obj, IIdentifier loading)
+		public Sections For(T obj, IIdentifier loading)
 		{
 			if (!byObject.TryGetValue(obj.Id, out ResultsData<T>? data))
 			{
@@ -71,7 +54,24 @@ namespace PrideZa.BimApiLink.Results
 				data.Results.Add(result);
 			}
 
-			return new InternalForcesSections(result);
+			return new Sections(result);
+		}
+
+		/// <summary>The forces of one object and loading, section by section.</summary>
+		public sealed class Sections
+		{
+			private readonly IdeaInternalForcesResult result;
+
+			internal Sections(IdeaInternalForcesResult result)
+			{
+				this.result = result;
+			}
+
+			/// <summary>Adds the forces in a section at a relative position (0..1) [N, Nm].</summary>
+			public void Add(double position, double n, double qy, double qz, double mx, double my, double mz)
+			{
+				result.Sections.Add((position, new InternalForcesData(n, qy, qz, mx, my, mz)));
+			}
 		}
 
 		public IEnumerator<ResultsData<T>> GetEnumerator() => ordered.GetEnumerator();

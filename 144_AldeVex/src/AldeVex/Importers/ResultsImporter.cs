@@ -39,7 +39,7 @@ namespace AldeVex.Importers
 				foreach (IIdeaMember1D member in members)
 				{
 					int memberNo = (int)((IdeaMember1D)member).Identifier.GetId();
-					InternalForcesSections sections = builder.For(member, loading);
+					InternalForcesBuilder<IIdeaMember1D>.Sections sections = builder.For(member, loading);
 					foreach (ResultLocation location in forceReader.GetResultLocations(memberNo))
 					{
 						StaadInternalForces f = forceReader.GetInternalForces(memberNo, location.Absolute, loadCase);

@@ -30,12 +30,12 @@ public class BaseRcsController : ControllerBase
 	/// Any exception from the delegate becomes a 400 with its message, so callers never see a 500
 	/// from this path; unlike the async variant, no log operation scope is pushed here.
 	/// </summary>
-	protected ActionResult<T> ExecuteWithLog<T>(Func<T> execute, [CallerMemberName] string apiMethodName = "")
+	protected ActionResult<T> ExecuteWithLog<T>(Func<T> func, [CallerMemberName] string name = "")
 	{
 		try
 		{
-			LogEndpointCallToGA(apiMethodName);
-			T res = execute();
+			LogEndpointCallToGA(name);
+			T res = func();
 			return Ok(res);
 		}
 		catch (Exception ex)
@@ -49,14 +49,14 @@ public class BaseRcsController : ControllerBase
 	/// The delegate is awaited inside the try, so faults thrown after the first await are also
 	/// turned into a 400.
 	/// </summary>
-	protected async Task<ActionResult<T>> ExecuteWithLogAsync<T>(Func<Task<T>> execute, [CallerMemberName] string apiMethodName = "")
+	protected async Task<ActionResult<T>> ExecuteWithLogAsync<T>(Func<Task<T>> func, [CallerMemberName] string name = "")
 	{
-		using (_ideaLogger.PushOperation(GetMethodLogName(apiMethodName) + "()"))
+		using (_ideaLogger.PushOperation(GetMethodLogName(name) + "()"))
 		{
 			try
 			{
-				LogEndpointCallToGA(apiMethodName);
-				T res = await execute();
+				LogEndpointCallToGA(name);
+				T res = await func();
 				return Ok(res);
 			}
 			catch (Exception ex)
