@@ -38,7 +38,7 @@ internal sealed record EltezaDesignContext(
     /// so callers never need to check <see cref="RestoreStatus"/> themselves.
     /// </summary>
     public IReadOnlyList<EltezaScopeCheck> EffectiveScopeChecks() =>
-        this.RestoreStatus == EltezaRestoreStatus.RestoreRequired
+        this.RestoreStatus == EltezaRestoreStatus.Failed
             ? Array.Empty<EltezaScopeCheck>()
             : this.LastScopeChecks;
 }

@@ -158,7 +158,7 @@ internal sealed class EltezaService : IEltezaService
         {
             LastFailureModes = response.ToFailureModes(),
             LastScopeChecks = response.ToScopeChecks(),
-            RestoreStatus = EltezaRestoreStatus.None,
+            RestoreStatus = EltezaRestoreStatus.Ok,
         });
         DesignChanged?.Invoke(connectionId);
         return defaults;
@@ -546,7 +546,7 @@ internal sealed class EltezaService : IEltezaService
             LastScopeChecks = response.ToScopeChecks(),
 
             // Clear degraded once a real Calculate lands.
-            RestoreStatus = EltezaRestoreStatus.None,
+            RestoreStatus = EltezaRestoreStatus.Ok,
         };
 
         store.AddContext(updatedCtx);
@@ -668,7 +668,7 @@ internal sealed class EltezaService : IEltezaService
                 // Only an existing context can be marked; a failure inside CreateNewProjectDesign
                 // leaves nothing stored, so no degraded status is recorded and the exception alone
                 // reports it.
-                store.AddContext(current with { RestoreStatus = EltezaRestoreStatus.RestoreFailed });
+                store.AddContext(current with { RestoreStatus = EltezaRestoreStatus.Failed });
                 DesignChanged?.Invoke(connectionId);
             }
 

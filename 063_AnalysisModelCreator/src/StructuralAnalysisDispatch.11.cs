@@ -88,7 +88,7 @@ namespace AnalysisModelCreator
         /// <param name="endImpuls"></param>
         /// <param name="eB"></param>
         /// <param name="eE"></param>
-        private void GetGCSMomentFromEccForStability(LoadDirection loadDirection, GALVENO.Geometry3D.Matrix44 matrix44, IFemElement1D femElem, SolverLoadCase analysisLoadCase, LoadImpulse begImpuls, LoadImpulse endImpuls, Vector eB, Vector eE)
+        private void GetGCSMomentFromEccForStability(LoadDirection loadDirection, CI.Geometry3D.Matrix44 matrix44, IFemElement1D femElem, SolverLoadCase analysisLoadCase, LoadImpulse begImpuls, LoadImpulse endImpuls, Vector eB, Vector eE)
         {
             // The 2D eccentricity (X, Y) maps onto local (y, z); local x is zero. Unlike the
             // overload below, the element eccentricity is not taken away here.
@@ -114,7 +114,7 @@ namespace AnalysisModelCreator
             }
         }
 
-        private void GetGCSMomentFromEcc(LoadDirection loadDirection, GALVENO.Geometry3D.Matrix44 matrix44, IFemElement1D femElem, SolverLoadCase analysisLoadCase, LoadImpulse begImpuls, LoadImpulse endImpuls, Vector eB, Vector eE)
+        private void GetGCSMomentFromEcc(LoadDirection loadDirection, CI.Geometry3D.Matrix44 matrix44, IFemElement1D femElem, SolverLoadCase analysisLoadCase, LoadImpulse begImpuls, LoadImpulse endImpuls, Vector eB, Vector eE)
         {
             
             // The element's global end eccentricities are moved into local axes and taken from the

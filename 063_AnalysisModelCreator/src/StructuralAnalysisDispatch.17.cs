@@ -28,10 +28,10 @@ namespace AnalysisModelCreator
 		/// end. With a length of 2 and unit weights of 10 and 14, the share is 20/4 + 28/4 = 12.
 		/// The first node's left share and the last node's right share stay 0.
 		/// </summary>
-		private static System.Collections.Generic.IDictionary<int, System.Tuple<double, double>> CalculateAxisPointWeight(System.Collections.Generic.IList<GALVENO.StructModel.Structure.IMember1D> members, System.Collections.Generic.IDictionary<GALVENO.Geometry3D.IPoint3D, AnalysisModelCreator.Ltb.AxisPosition> mapAxisPoint, System.Collections.Generic.IDictionary<GALVENO.Geometry3D.IPoint3D, int> mapNodes, int phase)
+		private static System.Collections.Generic.IDictionary<int, System.Tuple<double, double>> CalculateAxisPointWeight(System.Collections.Generic.IList<GALVENO.StructModel.Structure.IMember1D> members, System.Collections.Generic.IDictionary<CI.Geometry3D.IPoint3D, AnalysisModelCreator.Ltb.AxisPosition> mapAxisPoint, System.Collections.Generic.IDictionary<CI.Geometry3D.IPoint3D, int> mapNodes, int phase)
 		{
 			var mapWeight = new System.Collections.Generic.Dictionary<int, System.Tuple<double, double>>();
-			var totalLength = members.Sum(m => GALVENO.Geometry3D.GeomOperation.GetLength(m.Geometry));
+			var totalLength = members.Sum(m => CI.Geometry3D.GeomOperation.GetLength(m.Geometry));
 			var axisPoints = mapAxisPoint.Values.OrderBy(it => it.RelPosition).ToList();
 			for(var i = 0; i < axisPoints.Count; i++)
 			{
@@ -74,9 +74,9 @@ namespace AnalysisModelCreator
 		/// foot has relPos in [0,1]. By the lever rule, relPos 0.25 gives 0.75 to the segment's
 		/// start node and 0.25 to its end node. If no segment matches, the result is empty.
 		/// </summary>
-		private static System.Collections.Generic.IDictionary<int, System.Tuple<double, GALVENO.Geometry3D.Vector3D>> CalculatePointLoadWeight(GALVENO.Geometry3D.IPoint3D point, System.Windows.Vector ecc, System.Collections.Generic.IDictionary<GALVENO.Geometry3D.IPoint3D, AnalysisModelCreator.Ltb.AxisPosition> mapAxisPoint, System.Collections.Generic.IDictionary<GALVENO.Geometry3D.IPoint3D, int> mapNodes)
+		private static System.Collections.Generic.IDictionary<int, System.Tuple<double, CI.Geometry3D.Vector3D>> CalculatePointLoadWeight(CI.Geometry3D.IPoint3D point, System.Windows.Vector ecc, System.Collections.Generic.IDictionary<CI.Geometry3D.IPoint3D, AnalysisModelCreator.Ltb.AxisPosition> mapAxisPoint, System.Collections.Generic.IDictionary<CI.Geometry3D.IPoint3D, int> mapNodes)
 		{
-			var mapWeight = new System.Collections.Generic.Dictionary<int, System.Tuple<double, GALVENO.Geometry3D.Vector3D>>();
+			var mapWeight = new System.Collections.Generic.Dictionary<int, System.Tuple<double, CI.Geometry3D.Vector3D>>();
 			var axisPoints = mapAxisPoint.Values.OrderBy(it => it.RelPosition).ToList();
 			var isFirst = true;
 			for(var i = 0; i < axisPoints.Count - 1; i++)
@@ -84,7 +84,7 @@ namespace AnalysisModelCreator
 				var currentPoint = axisPoints[i];
 				var nextPoint = axisPoints[i + 1];
 				var relPos = -1.0;
-				GALVENO.Geometry3D.GeomOperation.GetPerpendicuralPoint(new GALVENO.Geometry3D.LineSegment3D(currentPoint.Position, nextPoint.Position), point, ref relPos);
+				CI.Geometry3D.GeomOperation.GetPerpendicuralPoint(new CI.Geometry3D.LineSegment3D(currentPoint.Position, nextPoint.Position), point, ref relPos);
 				if(GALVENO.Extension.IsGreaterOrEqual(relPos, 0.0) && GALVENO.Extension.IsLesserOrEqual(relPos, 1.0))
 				{
 					var weightNext = 1.0 - relPos;
@@ -97,10 +97,10 @@ namespace AnalysisModelCreator
 						if(currentPoint.RightLcs != null)
 						{
 							var nodeId = mapNodes[currentPoint.Position];
-							var matrix = new GALVENO.Geometry3D.Matrix44(currentPoint.RightLcs.VecX, currentPoint.RightLcs.VecY, currentPoint.RightLcs.VecZ);
+							var matrix = new CI.Geometry3D.Matrix44(currentPoint.RightLcs.VecX, currentPoint.RightLcs.VecY, currentPoint.RightLcs.VecZ);
 							// The lever is the offset from node to load point plus the load
 							// eccentricity, taken as local y and z and turned into global axes.
-							var ecc2 = GALVENO.Geometry3D.GeomOperation.Subtract(point, currentPoint.Position) + matrix.TransformToGCS(new GALVENO.Geometry3D.Vector3D(0, ecc.X, ecc.Y));
+							var ecc2 = CI.Geometry3D.GeomOperation.Subtract(point, currentPoint.Position) + matrix.TransformToGCS(new CI.Geometry3D.Vector3D(0, ecc.X, ecc.Y));
 							mapWeight.Add(nodeId, System.Tuple.Create(weightNext, ecc2));
 						}
 					}
@@ -108,8 +108,8 @@ namespace AnalysisModelCreator
 					if(GALVENO.Extension.IsGreater(weightPrev, 0) && currentPoint.LeftLcs != null)
 					{
 						var nodeId = mapNodes[nextPoint.Position];
-						var matrix = new GALVENO.Geometry3D.Matrix44(currentPoint.LeftLcs.VecX, currentPoint.LeftLcs.VecY, currentPoint.LeftLcs.VecZ);
-						var ecc2 = GALVENO.Geometry3D.GeomOperation.Subtract(point, nextPoint.Position) + matrix.TransformToGCS(new GALVENO.Geometry3D.Vector3D(0, ecc.X, ecc.Y));
+						var matrix = new CI.Geometry3D.Matrix44(currentPoint.LeftLcs.VecX, currentPoint.LeftLcs.VecY, currentPoint.LeftLcs.VecZ);
+						var ecc2 = CI.Geometry3D.GeomOperation.Subtract(point, nextPoint.Position) + matrix.TransformToGCS(new CI.Geometry3D.Vector3D(0, ecc.X, ecc.Y));
 						mapWeight.Add(nodeId, System.Tuple.Create(weightPrev, ecc2));
 					}
 
@@ -135,24 +135,24 @@ namespace AnalysisModelCreator
 		/// axis point but the last needs RightLcs and every one but the first needs LeftLcs, or
 		/// this throws.
 		/// </summary>
-		private static System.Collections.Generic.IDictionary<int, System.Collections.Generic.IList<System.Tuple<GALVENO.StructModel.Loading.LoadImpulse, GALVENO.Geometry3D.Vector3D>>> CalculateLineLoadWeight(GALVENO.StructModel.Loading.ILoadOnLine loadOnLine, System.Collections.Generic.IList<GALVENO.StructModel.Structure.IMember1D> members, System.Collections.Generic.IDictionary<GALVENO.Geometry3D.IPoint3D, AnalysisModelCreator.Ltb.AxisPosition> mapAxisPoint, System.Collections.Generic.IDictionary<GALVENO.Geometry3D.IPoint3D, int> mapNodes)
+		private static System.Collections.Generic.IDictionary<int, System.Collections.Generic.IList<System.Tuple<GALVENO.StructModel.Loading.LoadImpulse, CI.Geometry3D.Vector3D>>> CalculateLineLoadWeight(GALVENO.StructModel.Loading.ILoadOnLine loadOnLine, System.Collections.Generic.IList<GALVENO.StructModel.Structure.IMember1D> members, System.Collections.Generic.IDictionary<CI.Geometry3D.IPoint3D, AnalysisModelCreator.Ltb.AxisPosition> mapAxisPoint, System.Collections.Generic.IDictionary<CI.Geometry3D.IPoint3D, int> mapNodes)
 		{
-			var mapWeight = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.IList<System.Tuple<GALVENO.StructModel.Loading.LoadImpulse, GALVENO.Geometry3D.Vector3D>>>();
-			var totalLength = members.Sum(m => GALVENO.Geometry3D.GeomOperation.GetLength(m.Geometry));
+			var mapWeight = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.IList<System.Tuple<GALVENO.StructModel.Loading.LoadImpulse, CI.Geometry3D.Vector3D>>>();
+			var totalLength = members.Sum(m => CI.Geometry3D.GeomOperation.GetLength(m.Geometry));
 			var axisPoints = mapAxisPoint.Values.OrderBy(it => it.RelPosition).ToList();
 			for(var i = 1; i < axisPoints.Count; i++)
 			{
 				var nextPoint = axisPoints[i];
 				var prevPoint = axisPoints[i - 1];
-				var matrix = new GALVENO.Geometry3D.Matrix44(prevPoint.RightLcs.VecX, prevPoint.RightLcs.VecY, prevPoint.RightLcs.VecZ);
-				var vec = new GALVENO.Geometry3D.Vector3D(1, 0, 0);
+				var matrix = new CI.Geometry3D.Matrix44(prevPoint.RightLcs.VecX, prevPoint.RightLcs.VecY, prevPoint.RightLcs.VecZ);
+				var vec = new CI.Geometry3D.Vector3D(1, 0, 0);
 				vec = matrix.TransformToGCS(vec);
-				GALVENO.Geometry3D.IPoint3D intersection1 = null;
+				CI.Geometry3D.IPoint3D intersection1 = null;
 				double position1 = double.NaN;
 				var impulse1 = new GALVENO.StructModel.Loading.LoadImpulse();
 				System.Windows.Vector ecc1 = new System.Windows.Vector();
-				GALVENO.Geometry3D.PlaneIntersectionOperation.PlaneIntersection minIntersection = null;
-				if(GALVENO.Geometry3D.PlaneIntersectionOperation.GetNearestPlaneIntersection(loadOnLine.GeometryPolyLine, vec, prevPoint.Position, ref minIntersection))
+				CI.Geometry3D.PlaneIntersectionOperation.PlaneIntersection minIntersection = null;
+				if(CI.Geometry3D.PlaneIntersectionOperation.GetNearestPlaneIntersection(loadOnLine.GeometryPolyLine, vec, prevPoint.Position, ref minIntersection))
 				{
 					intersection1 = minIntersection.Intersection;
 					position1 = minIntersection.RelativePosition;
@@ -160,15 +160,15 @@ namespace AnalysisModelCreator
 					ecc1 = loadOnLine.GetEccOnPosition(position1);
 				}
 
-				var matrix2 = new GALVENO.Geometry3D.Matrix44(nextPoint.LeftLcs.VecX, nextPoint.LeftLcs.VecY, nextPoint.LeftLcs.VecZ);
-				vec = new GALVENO.Geometry3D.Vector3D(1, 0, 0);
+				var matrix2 = new CI.Geometry3D.Matrix44(nextPoint.LeftLcs.VecX, nextPoint.LeftLcs.VecY, nextPoint.LeftLcs.VecZ);
+				vec = new CI.Geometry3D.Vector3D(1, 0, 0);
 				vec = matrix2.TransformToGCS(vec);
-				GALVENO.Geometry3D.IPoint3D intersection2 = null;
+				CI.Geometry3D.IPoint3D intersection2 = null;
 				double position2 = double.NaN;
 				var impulse2 = new GALVENO.StructModel.Loading.LoadImpulse();
 				System.Windows.Vector ecc2 = new System.Windows.Vector();
 				minIntersection = null;
-				if(GALVENO.Geometry3D.PlaneIntersectionOperation.GetNearestPlaneIntersection(loadOnLine.GeometryPolyLine, vec, nextPoint.Position, ref minIntersection))
+				if(CI.Geometry3D.PlaneIntersectionOperation.GetNearestPlaneIntersection(loadOnLine.GeometryPolyLine, vec, nextPoint.Position, ref minIntersection))
 				{
 					intersection2 = minIntersection.Intersection;
 					position2 = minIntersection.RelativePosition;
@@ -179,7 +179,7 @@ namespace AnalysisModelCreator
 				// A segment is skipped unless both planes cut the load line.
 				if(!double.IsNaN(position1) && !double.IsNaN(position2))
 				{
-					var length = GALVENO.Geometry3D.GeomOperation.Subtract(intersection2, intersection1).Magnitude;
+					var length = CI.Geometry3D.GeomOperation.Subtract(intersection2, intersection1).Magnitude;
 					var l1 = 0.0;
 					var l2 = length;
 					// The segment takes load if either cut lies within the loaded range, or the
@@ -216,20 +216,20 @@ namespace AnalysisModelCreator
 							var eccEli1 = (ecc1 * lengthPart * (length - l2 + lengthPart / 2.0) / length) + ((ecc2 - ecc1) / 2.0 * (length - l2 + lengthPart / 3.0) / length);
 							var impulseEli2 = (impulse1 * lengthPart * (l1 + lengthPart / 2.0) / length) + ((impulse2 - impulse1) / 2.0 * (l1 + lengthPart * 2.0 / 3.0) / length);
 							var eccEli2 = (ecc1 * lengthPart * (l1 + lengthPart / 2.0) / length) + ((ecc2 - ecc1) / 2.0 * (l1 + lengthPart * 2.0 / 3.0) / length);
-							var ecc21 = GALVENO.Geometry3D.GeomOperation.Subtract(intersection1, prevPoint.Position) + matrix.TransformToGCS(new GALVENO.Geometry3D.Vector3D(0, eccEli1.X, eccEli1.Y));
+							var ecc21 = CI.Geometry3D.GeomOperation.Subtract(intersection1, prevPoint.Position) + matrix.TransformToGCS(new CI.Geometry3D.Vector3D(0, eccEli1.X, eccEli1.Y));
 							var nodeId = mapNodes[prevPoint.Position];
 							if(!mapWeight.TryGetValue(nodeId, out var l))
 							{
-								l = new System.Collections.Generic.List<System.Tuple<GALVENO.StructModel.Loading.LoadImpulse, GALVENO.Geometry3D.Vector3D>>();
+								l = new System.Collections.Generic.List<System.Tuple<GALVENO.StructModel.Loading.LoadImpulse, CI.Geometry3D.Vector3D>>();
 								mapWeight.Add(nodeId, l);
 							}
 
 							l.Add(System.Tuple.Create(impulseEli1, ecc21));
-							var ecc22 = GALVENO.Geometry3D.GeomOperation.Subtract(intersection2, nextPoint.Position) + matrix2.TransformToGCS(new GALVENO.Geometry3D.Vector3D(0, eccEli2.X, eccEli2.Y));
+							var ecc22 = CI.Geometry3D.GeomOperation.Subtract(intersection2, nextPoint.Position) + matrix2.TransformToGCS(new CI.Geometry3D.Vector3D(0, eccEli2.X, eccEli2.Y));
 							nodeId = mapNodes[nextPoint.Position];
 							if(!mapWeight.TryGetValue(nodeId, out var listNext))
 							{
-								listNext = new System.Collections.Generic.List<System.Tuple<GALVENO.StructModel.Loading.LoadImpulse, GALVENO.Geometry3D.Vector3D>>();
+								listNext = new System.Collections.Generic.List<System.Tuple<GALVENO.StructModel.Loading.LoadImpulse, CI.Geometry3D.Vector3D>>();
 								mapWeight.Add(nodeId, listNext);
 							}
 
@@ -247,7 +247,7 @@ namespace AnalysisModelCreator
 		/// node itself. Otherwise one offset node per RbeKey is created and cached, and it is tied
 		/// to the axis node by a fully rigid RBE2 (all six components).
 		/// </summary>
-		private static int GetLoadNodeIdRbe(AnalysisModel.AnalysisModelK2 analysisModel, AnalysisModelCreator.Ltb.RbeKey rbeKey, System.Collections.Generic.IDictionary<int, System.Collections.Generic.IList<int>> mapDependentNodes, System.Collections.Generic.IDictionary<GALVENO.Geometry3D.IPoint3D, int> mapNodes, System.Collections.Generic.IDictionary<AnalysisModelCreator.Ltb.RbeKey, int> mapRbeLoadNodes)
+		private static int GetLoadNodeIdRbe(AnalysisModel.AnalysisModelK2 analysisModel, AnalysisModelCreator.Ltb.RbeKey rbeKey, System.Collections.Generic.IDictionary<int, System.Collections.Generic.IList<int>> mapDependentNodes, System.Collections.Generic.IDictionary<CI.Geometry3D.IPoint3D, int> mapNodes, System.Collections.Generic.IDictionary<AnalysisModelCreator.Ltb.RbeKey, int> mapRbeLoadNodes)
 		{
 			if(GALVENO.Extension.IsZero(rbeKey.Ecc.Magnitude))
 			{
@@ -264,7 +264,7 @@ namespace AnalysisModelCreator
 			var id = (analysisModel.Nodes.OfType<AnalysisModel.Node>().Any()) ? analysisModel.Nodes.OfType<AnalysisModel.Node>().Max(it => it.Id) : 0;
 			var rbeId = GetLastFemId(analysisModel);
 			var baseNodeId = rbeKey.NodeId;
-			var position = GALVENO.Geometry3D.GeomOperation.Add(analysisModel.MapedNodes[baseNodeId], rbeKey.Ecc);
+			var position = CI.Geometry3D.GeomOperation.Add(analysisModel.MapedNodes[baseNodeId], rbeKey.Ecc);
 			// A node already at the offset position is reused without a link and without caching.
 			if(mapNodes.TryGetValue(position, out var existingId))
 			{
@@ -300,12 +300,12 @@ namespace AnalysisModelCreator
 		/// dependent in the support's components only. If the offset position is already mapped,
 		/// the axis node is returned instead. The support position must already be in mapNodes.
 		/// </summary>
-		private static AnalysisModel.Node AddSupports(AnalysisModel.AnalysisModelK2 analysisModel, AnalysisModelCreator.Ltb.SupportPosition support, System.Collections.Generic.IDictionary<int, System.Collections.Generic.IList<int>> mapDependentNodes, System.Collections.Generic.IDictionary<GALVENO.Geometry3D.IPoint3D, int> mapNodes, System.Collections.Generic.IList<System.Tuple<int, int>> mapRbe)
+		private static AnalysisModel.Node AddSupports(AnalysisModel.AnalysisModelK2 analysisModel, AnalysisModelCreator.Ltb.SupportPosition support, System.Collections.Generic.IDictionary<int, System.Collections.Generic.IList<int>> mapDependentNodes, System.Collections.Generic.IDictionary<CI.Geometry3D.IPoint3D, int> mapNodes, System.Collections.Generic.IList<System.Tuple<int, int>> mapRbe)
 		{
 			var id = (analysisModel.Nodes.OfType<AnalysisModel.Node>().Any()) ? analysisModel.Nodes.OfType<AnalysisModel.Node>().Max(it => it.Id) : 0;
 			var rbeId = GetLastFemId(analysisModel);
 			var nodeId = mapNodes[support.Position];
-			var position = GALVENO.Geometry3D.GeomOperation.Add(support.Position, support.Ecc);
+			var position = CI.Geometry3D.GeomOperation.Add(support.Position, support.Ecc);
 			AnalysisModel.Node newNode = null;
 			if(!mapNodes.ContainsKey(position))
 			{

@@ -702,7 +702,7 @@ namespace AnalysisModelCreator
             IList<Ltb.PreTendonPoint> preTendonPoints = new List<Ltb.PreTendonPoint>();
             IMatrix44 cssLcs = element.GetLcsOnPosition(relPos, true);
             IPoint3D center = null;
-            GALVENO.Geometry3D.GeomOperation.GetPointOnSegment(element.LineSegment, relPos, ref center);
+            CI.Geometry3D.GeomOperation.GetPointOnSegment(element.LineSegment, relPos, ref center);
 
             // Get plane orientation
             Vector3D planeOrientation = new Vector3D(1, 0, 0);
@@ -710,9 +710,9 @@ namespace AnalysisModelCreator
 
             foreach (var tendon in preTendons)
             {
-                GALVENO.Geometry3D.PlaneIntersectionOperation.PlaneIntersection intersection = null;
+                CI.Geometry3D.PlaneIntersectionOperation.PlaneIntersection intersection = null;
                 // A tendon that does not cross the plane gives no point.
-                if (GALVENO.Geometry3D.PlaneIntersectionOperation.GetNearestPlaneIntersection(tendon.Item1.Geometry.FinalGeometry, planeOrientation, center, ref intersection, 1e-6))
+                if (CI.Geometry3D.PlaneIntersectionOperation.GetNearestPlaneIntersection(tendon.Item1.Geometry.FinalGeometry, planeOrientation, center, ref intersection, 1e-6))
                 {
                     // now get relative position on tendon in g
                     IPoint3D point = intersection.Intersection;
@@ -721,16 +721,16 @@ namespace AnalysisModelCreator
                     double relStartPos = 0;
                     foreach (IPolyLine3D syr in tendon.Item1.Geometry.FinalGeometry)
                     {
-                        double length = GALVENO.Geometry3D.GeomOperation.GetLength(syr);
+                        double length = CI.Geometry3D.GeomOperation.GetLength(syr);
                         if (syr == intersection.Geometry)
                         {
                             relStartPos += length * intersection.RelativePosition;
                             Vector3D syrTangent = new Vector3D();
-                            GALVENO.Geometry3D.GeomOperation.GetTangent(syr, intersection.RelativePosition, ref syrTangent);
+                            CI.Geometry3D.GeomOperation.GetTangent(syr, intersection.RelativePosition, ref syrTangent);
 
                             // The offset from the member axis point is taken into local
                             // coordinates, and its local Y and Z become the section point.
-                            Vector3D tendonPoint = GALVENO.Geometry3D.GeomOperation.Subtract(point, center);
+                            Vector3D tendonPoint = CI.Geometry3D.GeomOperation.Subtract(point, center);
                             tendonPoint = cssLcs.TransformToLCS(tendonPoint);
                             var shortTermLosses = tendon.Item2.GetLossesByTendonPosition(relStartPos, 1e-6);
                             double initialStrain = 0;

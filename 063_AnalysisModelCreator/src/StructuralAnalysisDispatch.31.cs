@@ -418,7 +418,7 @@ namespace AnalysisModelCreator
         foreach (IPoint3D currentPoint in generPoint)
         {
           double relPosOnTendon = 0;
-          GALVENO.Geometry3D.GeomOperation.GetRelativePosition(plineTendon, currentPoint, ref relPosOnTendon);
+          CI.Geometry3D.GeomOperation.GetRelativePosition(plineTendon, currentPoint, ref relPosOnTendon);
           double absPosOnTendon = relPosOnTendon * tendonLength;
 
           // create InitialStrainNode for every point

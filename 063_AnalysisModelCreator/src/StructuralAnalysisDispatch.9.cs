@@ -578,16 +578,16 @@ namespace AnalysisModelCreator
         /// Meshes the load outline on its own. Nodes are added to listNodes, which the caller uses
         /// to look up triangle corners.
         /// </summary>
-        protected IList<AnalysisModel.IFemElement2D> DivideRegion(GALVENO.Geometry3D.IRegion3D region, double elementSize, IList<GALVENO.Geometry3D.IPoint3D> listNodes)
+        protected IList<AnalysisModel.IFemElement2D> DivideRegion(CI.Geometry3D.IRegion3D region, double elementSize, IList<CI.Geometry3D.IPoint3D> listNodes)
         {
-            IDictionary<GALVENO.Geometry3D.ISegment3D, IList<double>> positionsUniform = this.CreateRelPositions(region.Outline);
+            IDictionary<CI.Geometry3D.ISegment3D, IList<double>> positionsUniform = this.CreateRelPositions(region.Outline);
 
             IDictionary<ISegment3D, IList<double>> addPosDict = this.AddInterMediatePoints(elementSize, null, positionsUniform);
 
-            IDictionary<GALVENO.Geometry3D.ISegment3D, IList<GALVENO.Geometry3D.IPoint3D>> dictionary = new Dictionary<GALVENO.Geometry3D.ISegment3D, IList<GALVENO.Geometry3D.IPoint3D>>();
+            IDictionary<CI.Geometry3D.ISegment3D, IList<CI.Geometry3D.IPoint3D>> dictionary = new Dictionary<CI.Geometry3D.ISegment3D, IList<CI.Geometry3D.IPoint3D>>();
             this.CreatePointsFromRelativePositions(addPosDict, dictionary, null, false);
             this.AddNodesToAnalysisModel(dictionary, listNodes);
-            GALVENO.Geometry3D.Matrix44 trMatrix = GALVENO.Geometry3D.GeomOperation.MatrixRegion(region);
+            CI.Geometry3D.Matrix44 trMatrix = CI.Geometry3D.GeomOperation.MatrixRegion(region);
             IList<IPoint3D> list = new List<IPoint3D>();
             this.AddNodesRegion(region.Outline, dictionary, list);
             IList<AnalysisModel.IFemElement2D> list2Elems = new List<AnalysisModel.IFemElement2D>();
@@ -600,7 +600,7 @@ namespace AnalysisModelCreator
         /// Global loads use the identity matrix, so the components stay along the global axes;
         /// local ones use the region's axes.
         /// </summary>
-        protected GALVENO.Geometry3D.Matrix44 MatrixLoad(GALVENO.StructModel.Loading.ILoadOnLine sructImpuls, IRegion3D reg)
+        protected CI.Geometry3D.Matrix44 MatrixLoad(GALVENO.StructModel.Loading.ILoadOnLine sructImpuls, IRegion3D reg)
         {
             if (sructImpuls.Direction == GALVENO.StructModel.Loading.LoadDirection.Global)
             {
@@ -611,7 +611,7 @@ namespace AnalysisModelCreator
             return GeomOperation.MatrixRegion(reg);                                            
         }
 
-        protected GALVENO.Geometry3D.Matrix44 MatrixLoad(GALVENO.StructModel.Loading.ILoadOnSurface sructImpuls)
+        protected CI.Geometry3D.Matrix44 MatrixLoad(GALVENO.StructModel.Loading.ILoadOnSurface sructImpuls)
         {
             if (sructImpuls.Direction == GALVENO.StructModel.Loading.LoadDirection.Global)
             {
@@ -628,7 +628,7 @@ namespace AnalysisModelCreator
         /// the direction vector into LoadN1..N3. Values within 1E-06 of zero add nothing to the
         /// load case.
         /// </summary>
-        protected void AddImpuls(double forValue, GALVENO.Geometry3D.Vector3D loadVector, AnalysisModel.LoadSurface loadSurface, AnalysisModel.SolverLoadCase analysisLoadCase)
+        protected void AddImpuls(double forValue, CI.Geometry3D.Vector3D loadVector, AnalysisModel.LoadSurface loadSurface, AnalysisModel.SolverLoadCase analysisLoadCase)
         {
             //Add force only if is not zero
             if (!Extension.IsEqual(forValue, 0.0, 1E-06))

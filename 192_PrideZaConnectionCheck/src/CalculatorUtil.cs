@@ -683,9 +683,9 @@ public static class CalculatorUtil
     {
         return codeType switch
         {
-            CodeType.EN => new WeldDetailingCalculatorEN(weld, weldDetailingData, weldDetailingConstraints,
+            CodeType.ECEN => new WeldDetailingCalculatorEN(weld, weldDetailingData, weldDetailingConstraints,
                 weldCheckResDataExt, detailingChecks),
-            CodeType.IS => new WeldDetailingCalculatorIS(weld, weldDetailingData, weldDetailingConstraints,
+            CodeType.India => new WeldDetailingCalculatorIS(weld, weldDetailingData, weldDetailingConstraints,
                 weldCheckResDataExt, detailingChecks),
             _ =>
                 new WeldDetailingCalculator(weld, weldDetailingData, weldDetailingConstraints, weldCheckResDataExt,

@@ -7,8 +7,6 @@ using PrideZa.DataModel.Checkbot;
 using PrideZa.DataModel.Converters.Source;
 using PrideZa.DataModel.Converters.Geometric;
 using PrideZa.DataModel.Converters.OpenModel.Diagnostics;
-using PrideZa.DataModel.Converters.OpenModel.Geometric;
-using PrideZa.DataModel.Converters.OpenModel.Source.Analytical;
 using System.Collections.Generic;
 
 namespace PrideZa.DataModel.Converters.OpenModel

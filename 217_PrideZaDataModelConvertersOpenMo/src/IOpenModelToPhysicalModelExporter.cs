@@ -2,12 +2,9 @@ using System;
 using SyneLin.OpenModel;
 using PrideZa.DataModel.Converters.Geometric;
 using PrideZa.DataModel.Converters.OpenModel.Diagnostics;
-using PrideZa.DataModel.Converters.OpenModel.Source.Analytical;
-using PrideZa.DataModel.Converters.OpenModel.Source.Physical;
 using PrideZa.DataModel.Converters.Source;
 using PrideZa.DataModel.Source.Analytical;
 using PrideZa.DataModel.Source.Physical;
-using PrideZa.DataModel.Converters.OpenModel.Geometric;
 using System.Collections.Generic;
 
 namespace PrideZa.DataModel.Converters.OpenModel

@@ -66,7 +66,7 @@ namespace PrideZa.DataModel.Converters.OpenModel
 				{
 					// Only members acting as members get analytical links; other roles are left
 					// out of the result.
-					if (effectiveRole(physMember) != ConnectedElementRole.Member)
+					if (effectiveRole(physMember) != ConnectedElementRole.Structural)
 						continue;
 					var physSegments = physMember.MemberSegments?.ToList() ?? [];
 					var pairs = new List<PhysicalToAnalytical.MemberSegmentToElements>();
@@ -154,7 +154,7 @@ namespace PrideZa.DataModel.Converters.OpenModel
 				// ignored.
 				var physicalMember = memberToMembers.PhysicalMembers.First();
 
-				if (physicalMember.ConnectedMemberType == ConnectedElementRole.Member)
+				if (physicalMember.ConnectedMemberType == ConnectedElementRole.Structural)
 				{
 					if (!memberIdMapping.TryGetValue(physicalMember, out var iomMemberId))
 					{
@@ -195,7 +195,7 @@ namespace PrideZa.DataModel.Converters.OpenModel
 					{
 						GeometricMember = geomPhysEntry.Key,
 						SegmentsToElements = segmentMappings.ToEntityList(),
-						Category = MappingCategory.AnalyticalToGeometric
+						Category = MappingCategory.Linked
 					};
 
 					result.Add(memberMapping1D);

@@ -11,6 +11,9 @@ using PrideZa.DataModel.Source.Physical.Entities;
 
 namespace PrideZa.DataModel.Converters.OpenModel;
 
+using Geometric = PrideZa.DataModel.Geometric;
+using Source = PrideZa.DataModel.Source;
+
 public class MappingGeomToPhysicalFactory
 {
     /// <summary>

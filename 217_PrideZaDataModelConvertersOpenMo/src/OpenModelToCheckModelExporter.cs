@@ -21,6 +21,7 @@ using PrideZa.DataModel.Converters.Geometric.ConnectionDetection;
 namespace PrideZa.DataModel.Converters.OpenModel;
 
 using OpenModel = SyneLin.OpenModel.OpenModel;
+using Geometric = PrideZa.DataModel.Geometric;
 
 /// <summary>
 /// Converter of SyneLin.OpenModel.OpenModel to PrideZa.DataModel.Checkbot.CheckModel

@@ -68,5 +68,11 @@ namespace PrideZa.BimApi
 		Member1DType Type { get; }
 
 		List<IIdeaElement1D> Elements { get; }
+
+		/// <summary>Offset of the member's start from its reference line [m]; null for none.</summary>
+		IdeaVector3D? EccentricityBegin { get; }
+
+		/// <summary>Offset of the member's end from its reference line [m]; null for none.</summary>
+		IdeaVector3D? EccentricityEnd { get; }
 	}
 }

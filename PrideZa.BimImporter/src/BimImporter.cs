@@ -103,6 +103,16 @@ namespace PrideZa.BimImporter
 			public SyneLin.OpenModel.Model.Member1D Member(IIdeaMember1D member) => Once(member, () =>
 			{
 				var result = new SyneLin.OpenModel.Model.Member1D { Name = member.Name, Member1DType = member.Type };
+				if (member.EccentricityBegin is { } begin)
+				{
+					result.EccentricityBegin = new Vector3D(begin.X, begin.Y, begin.Z);
+				}
+
+				if (member.EccentricityEnd is { } end)
+				{
+					result.EccentricityEnd = new Vector3D(end.X, end.Y, end.Z);
+				}
+
 				foreach (IIdeaElement1D element in member.Elements)
 				{
 					result.Elements1D.Add(new ReferenceElement(Element(element)));

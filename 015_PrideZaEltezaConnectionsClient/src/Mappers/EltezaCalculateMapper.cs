@@ -9,10 +9,10 @@ namespace PrideZa.Elteza.ConnectionsClient.Mappers;
 
 internal static class EltezaCalculateMapper
 {
-    public static EltezaFailureModes? ToFailureModes(CalculateResponseDto response) =>
+    public static EltezaFailureModes? ToFailureModes(this CalculateResponseDto response) =>
         ToFailureModes(response.FailureModes);
 
-    public static IReadOnlyList<EltezaScopeCheck> ToScopeChecks(CalculateResponseDto response) =>
+    public static IReadOnlyList<EltezaScopeCheck> ToScopeChecks(this CalculateResponseDto response) =>
         response.ScopeChecks.Select(EltezaDtoMapper.ToDomain).ToList();
 
     /// <summary>
@@ -82,7 +82,7 @@ internal static class EltezaCalculateMapper
         };
     }
 
-    public static EltezaDesignResult ToDesignResult(CalculateResponseDto dto)
+    public static EltezaDesignResult ToDesignResult(this CalculateResponseDto dto)
     {
         return new EltezaDesignResult
         {

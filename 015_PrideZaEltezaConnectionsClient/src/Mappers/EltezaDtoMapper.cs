@@ -11,11 +11,11 @@ internal static class EltezaDtoMapper
 {
     public static EltezaCodeLists ToDomain(CodeListsResponseDto dto) =>
         new(
-            regions: dto.Regions.Select(ToDomain).ToList(),
-            designTypes: dto.DesignTypes.Select(ToDomain).ToList(),
-            designStandards: dto.DesignStandards.Select(ToDomain).ToList(),
-            designMethodGroups: dto.DesignMethodGroups.Select(ToDomain).ToList(),
-            steelGuidelines: dto.SteelGuidelines.Select(ToDomain).ToList()
+            Regions: dto.Regions.Select(ToDomain).ToList(),
+            DesignTypes: dto.DesignTypes.Select(ToDomain).ToList(),
+            DesignStandards: dto.DesignStandards.Select(ToDomain).ToList(),
+            DesignMethodGroups: dto.DesignMethodGroups.Select(ToDomain).ToList(),
+            SteelGuidelines: dto.SteelGuidelines.Select(ToDomain).ToList()
         );
 
     /// <summary>

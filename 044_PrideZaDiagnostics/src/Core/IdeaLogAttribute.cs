@@ -17,6 +17,11 @@ public sealed class IdeaLogAttribute : Attribute
     EventId = eventId;
   }
 
+  public IdeaLogAttribute(LogLevel level, string message)
+    : this(level, message, false)
+  {
+  }
+
   public IdeaLogAttribute(LogLevel level, string message, bool skipEnabledCheck)
   {
     Level = level;

@@ -62,13 +62,13 @@ namespace RobotPlugin
                 ideaLogger.LogEventInformation(new BimPluginCommandEvent("PrideZa", decision.Destination.ToString()));
                 switch (decision.Destination)
                 {
-                    case WizardDestination.Cancelled:
+                    case WizardDestination.Cancel:
                         ideaLogger.LogInformation("The Checkbot launcher was cancelled - nothing to do.");
                         break;
-                    case WizardDestination.Checkbot:
+                    case WizardDestination.LocalFile:
                         StartCheckbot(decision);
                         break;
-                    case WizardDestination.LinkServerOpenModel:
+                    case WizardDestination.ModelCoordinator:
                         // Preselect the MC the user checked in the launcher, so the hub offers it first.
                         RunModelCoordinator(WizardHandOver.NullIfEmpty(decision.ModelCoordinatorId), null);
                         break;

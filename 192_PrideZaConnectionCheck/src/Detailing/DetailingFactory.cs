@@ -24,14 +24,14 @@ namespace PrideZa.ConnectionCheck.Detailing
             ISteelSettingsProvider steelSettingsProvider)
             => codeType switch
             {
-                CodeType.AISC => new DetailingConstraintsAISC(steelSettingsProvider.Get<SteelUS>()),
-                CodeType.CAN => new DetailingConstraintsCISC(steelSettingsProvider.Get<SteelCAN>()),
+                CodeType.American => new DetailingConstraintsAISC(steelSettingsProvider.Get<SteelUS>()),
+                CodeType.Canada => new DetailingConstraintsCISC(steelSettingsProvider.Get<SteelCAN>()),
                 CodeType.AUS => new DetailingConstraintsAUS(steelSettingsProvider.Get<SteelAUS>()),
-                CodeType.SNIP => new DetailingConstraintsSNIP(steelSettingsProvider.Get<SteelRU>()),
+                CodeType.RUS => new DetailingConstraintsSNIP(steelSettingsProvider.Get<SteelRU>()),
                 CodeType.CHN => new DetailingConstraintsCHN(steelSettingsProvider.Get<SteelCHN>()),
-                CodeType.IS => new DetailingConstraintsIS(steelSettingsProvider.Get<SteelIND>()),
-                CodeType.EN => new DetailingConstraintsEN(steelSettingsProvider.Get<SteelEN>()),
-                CodeType.HK => new DetailingConstraintsHK(steelSettingsProvider.Get<SteelHKG>()),
+                CodeType.India => new DetailingConstraintsIS(steelSettingsProvider.Get<SteelIND>()),
+                CodeType.ECEN => new DetailingConstraintsEN(steelSettingsProvider.Get<SteelEN>()),
+                CodeType.HKG => new DetailingConstraintsHK(steelSettingsProvider.Get<SteelHKG>()),
                 _ => throw new NotSupportedException($"Code type '{codeType}' is not supported."),
             };
     }

@@ -6,6 +6,8 @@ using PrideZa.DataModel.Geometric.Entities;
 
 namespace PrideZa.DataModel.Converters.OpenModel.GeometricToIom
 {
+	using Connection = PrideZa.DataModel.Geometric.Entities.Connection;
+
 	/// <summary>
 	/// DM Connection becomes an IOM ConnectionPoint. Each ConnectionPoint holds a Point3D
 	/// (the connection reference node) and a list of connected members that use that node.

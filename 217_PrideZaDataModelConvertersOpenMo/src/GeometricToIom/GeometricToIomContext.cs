@@ -10,6 +10,8 @@ using PrideZa.DataModel.Materials;
 
 namespace PrideZa.DataModel.Converters.OpenModel.GeometricToIom
 {
+	using Connection = PrideZa.DataModel.Geometric.Entities.Connection;
+
 	/// <summary>
 	/// Shared state for the single-pass geometric → IOM mapping. Owns the output OpenModel and
 	/// the registry of domain-id → IOM element produced so far. Mappers receive a ctx and

@@ -334,7 +334,7 @@ internal static class MaterialMapper
 	private static SyneLin.OpenModel.Material.ReinfBarSurface ToIomBarSurface(DmReinf.BarSurface s) => s switch
 	{
 		DmReinf.BarSurface.Smooth => SyneLin.OpenModel.Material.ReinfBarSurface.Smooth,
-		DmReinf.BarSurface.Deformed => SyneLin.OpenModel.Material.ReinfBarSurface.Deformed,
+		DmReinf.BarSurface.Ribbed => SyneLin.OpenModel.Material.ReinfBarSurface.Deformed,
 		_ => SyneLin.OpenModel.Material.ReinfBarSurface.Deformed,
 	};
 
@@ -343,8 +343,8 @@ internal static class MaterialMapper
 	/// </summary>
 	private static SyneLin.OpenModel.Material.DuctilityClass ToIomDuctilityClass(DmReinf.DuctilityClass c) => c switch
 	{
-		DmReinf.DuctilityClass.Normal => SyneLin.OpenModel.Material.DuctilityClass.Normal,
-		DmReinf.DuctilityClass.High => SyneLin.OpenModel.Material.DuctilityClass.High,
+		DmReinf.DuctilityClass.N => SyneLin.OpenModel.Material.DuctilityClass.Normal,
+		DmReinf.DuctilityClass.L => SyneLin.OpenModel.Material.DuctilityClass.High,
 		_ => SyneLin.OpenModel.Material.DuctilityClass.Normal,
 	};
 
@@ -353,8 +353,8 @@ internal static class MaterialMapper
 	/// </summary>
 	private static SyneLin.OpenModel.Material.GradeType ToIomGradeType(DmReinf.GradeType g) => g switch
 	{
-		DmReinf.GradeType.ASTM => SyneLin.OpenModel.Material.GradeType.ASTM,
-		DmReinf.GradeType.CSA => SyneLin.OpenModel.Material.GradeType.CSA,
+		DmReinf.GradeType.Regular => SyneLin.OpenModel.Material.GradeType.ASTM,
+		DmReinf.GradeType.Weldable => SyneLin.OpenModel.Material.GradeType.CSA,
 		_ => SyneLin.OpenModel.Material.GradeType.ASTM,
 	};
 
@@ -363,10 +363,10 @@ internal static class MaterialMapper
 	/// </summary>
 	private static SyneLin.OpenModel.WeldingTypeSNIP ToIomWeldingType(DmWeld.WeldingTypeRUS t) => t switch
 	{
-		DmWeld.WeldingTypeRUS.AutomaticWeldingFlux => SyneLin.OpenModel.WeldingTypeSNIP.AutomaticWeldingFlux,
-		DmWeld.WeldingTypeRUS.ManualWelding => SyneLin.OpenModel.WeldingTypeSNIP.ManualWelding,
-		DmWeld.WeldingTypeRUS.AutomaticWeldingGalseCO2 => SyneLin.OpenModel.WeldingTypeSNIP.AutomaticWeldingGalseCO2,
-		DmWeld.WeldingTypeRUS.AutomaticOrSemiAutomaticWeldingSelfProtectingFineWire => SyneLin.OpenModel.WeldingTypeSNIP.AutomaticOrSemiAutomaticWeldingSelfProtectingFineWire,
+		DmWeld.WeldingTypeRUS.Automatic => SyneLin.OpenModel.WeldingTypeSNIP.AutomaticWeldingFlux,
+		DmWeld.WeldingTypeRUS.Manual => SyneLin.OpenModel.WeldingTypeSNIP.ManualWelding,
+		DmWeld.WeldingTypeRUS.AutomaticAndMachine => SyneLin.OpenModel.WeldingTypeSNIP.AutomaticWeldingGalseCO2,
+		DmWeld.WeldingTypeRUS.ManualSmallRodDiam => SyneLin.OpenModel.WeldingTypeSNIP.AutomaticOrSemiAutomaticWeldingSelfProtectingFineWire,
 		_ => SyneLin.OpenModel.WeldingTypeSNIP.AutomaticWeldingFlux,
 	};
 
@@ -375,8 +375,8 @@ internal static class MaterialMapper
 	/// </summary>
 	private static SyneLin.OpenModel.Libraries.Material.WeldLoadTypeCHN ToIomWeldLoadType(DmWeld.WeldLoadTypeCHN l) => l switch
 	{
-		DmWeld.WeldLoadTypeCHN.LongitudinalStaticLoad => SyneLin.OpenModel.Libraries.Material.WeldLoadTypeCHN.LongitudinalStaticLoad,
-		DmWeld.WeldLoadTypeCHN.LongitudinalOtherLoad => SyneLin.OpenModel.Libraries.Material.WeldLoadTypeCHN.LongitudinalOtherLoad,
+		DmWeld.WeldLoadTypeCHN.Static => SyneLin.OpenModel.Libraries.Material.WeldLoadTypeCHN.LongitudinalStaticLoad,
+		DmWeld.WeldLoadTypeCHN.Dynamic => SyneLin.OpenModel.Libraries.Material.WeldLoadTypeCHN.LongitudinalOtherLoad,
 		_ => SyneLin.OpenModel.Libraries.Material.WeldLoadTypeCHN.LongitudinalStaticLoad,
 	};
 }

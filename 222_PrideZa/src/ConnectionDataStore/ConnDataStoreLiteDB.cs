@@ -16,6 +16,7 @@ using PrideZa.Diagnostics;
 using SyneLin.Connections.Topology;
 using SyneLin.OpenModel.Connection;
 using LiteDB;
+using JsonSerializer = System.Text.Json.JsonSerializer;
 
 namespace PrideZa.ConnectionDataStore
 {

@@ -1,12 +1,7 @@
+using SyneLin.OpenModel.Result;
+
 namespace PrideZa.BimApi.Results
 {
-	/// <summary>The axes results are given in.</summary>
-	public enum ResultLocalSystemType
-	{
-		Principle,
-		Local
-	}
-
 	/// <summary>Internal forces in one section [N, Nm].</summary>
 	public readonly record struct InternalForcesData(double N, double Qy, double Qz, double Mx, double My, double Mz);
 

@@ -95,6 +95,10 @@ namespace PrideZa.BimApiLink.BimApi
 		public Member1DType Type { get; set; }
 
 		public List<IIdeaElement1D> Elements { get; set; } = new List<IIdeaElement1D>();
+
+		public IdeaVector3D? EccentricityBegin { get; set; }
+
+		public IdeaVector3D? EccentricityEnd { get; set; }
 	}
 
 	public class IdeaLoadGroup : IdeaObject<IIdeaLoadGroup>, IIdeaLoadGroup

@@ -2,6 +2,7 @@ using System.Collections;
 using PrideZa.BimApi;
 using PrideZa.BimApi.Results;
 using PrideZa.BimApiLink.Identifiers;
+using SyneLin.OpenModel.Result;
 
 namespace PrideZa.BimApiLink.Results
 {

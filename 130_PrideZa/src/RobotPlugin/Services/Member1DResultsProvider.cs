@@ -32,7 +32,7 @@ internal class Member1DResultsProvider : IMember1DResultsSource
 
 	public IEnumerable<Member1DResultsItem> StreamResults(List<BIMItemsGroup> requestedItems)
 	{
-		_ideaLogger.LogDebug("Streaming member 1D results", null);
+		_ideaLogger.LogDebug("Streaming member 1D results");
 
 		// Storage is loaded before any persistence-token or IOM-id lookup below.
 		_projectStorageReader.Load();
@@ -46,7 +46,7 @@ internal class Member1DResultsProvider : IMember1DResultsSource
 		}
 		catch (Exception ex)
 		{
-			_ideaLogger.LogError("Error preparing loadcases for member 1D results", ex, null);
+			_ideaLogger.LogError("Error preparing loadcases for member 1D results", ex);
 			// Because this is an iterator, the failure surfaces only once enumeration starts, and
 			// the whole stream is then empty.
 			yield break;
@@ -54,7 +54,7 @@ internal class Member1DResultsProvider : IMember1DResultsSource
 
 		if (loadCaseNos.Count == 0)
 		{
-			_ideaLogger.LogDebug("No supported load cases available.", null);
+			_ideaLogger.LogDebug("No supported load cases available.");
 			yield break;
 		}
 
@@ -76,7 +76,7 @@ internal class Member1DResultsProvider : IMember1DResultsSource
 			}
 			catch (Exception ex)
 			{
-				_ideaLogger.LogDebug($"Skipping bim item id={modelId.Id}: {ex.Message}", null);
+				_ideaLogger.LogDebug($"Skipping bim item id={modelId.Id}: {ex.Message}");
 				continue;
 			}
 
@@ -87,7 +87,7 @@ internal class Member1DResultsProvider : IMember1DResultsSource
 			}
 			catch (Exception ex)
 			{
-				_ideaLogger.LogError($"Error reading element geometry of bar '{barNumber}'", ex, null);
+				_ideaLogger.LogError($"Error reading element geometry of bar '{barNumber}'", ex);
 				continue;
 			}
 
@@ -95,7 +95,7 @@ internal class Member1DResultsProvider : IMember1DResultsSource
 			// The member is omitted from the stream.
 			if (geometry == null)
 			{
-				_ideaLogger.LogDebug($"Member 1D '{barNumber}' has no results.", null);
+				_ideaLogger.LogDebug($"Member 1D '{barNumber}' has no results.");
 				continue;
 			}
 
@@ -118,7 +118,7 @@ internal class Member1DResultsProvider : IMember1DResultsSource
 			catch (Exception ex)
 			{
 				// A failing member is logged and dropped; the remaining members still stream.
-				_ideaLogger.LogError($"Error reading results for bar '{barNumber}'", ex, null);
+				_ideaLogger.LogError($"Error reading results for bar '{barNumber}'", ex);
 				continue;
 			}
 
@@ -132,8 +132,7 @@ internal class Member1DResultsProvider : IMember1DResultsSource
 				? $"Member 1D results streamed per-position: {coverage.FallbackReads} Forces.Value() reads"
 				: $"Member 1D results streamed batched: {batchedForces.PairCount} (bar, case) pairs from query, "
 					+ $"{coverage.BoundaryServed} boundary points from the element query, "
-					+ $"{coverage.FallbackReads} per-position fallback reads",
-			null);
+					+ $"{coverage.FallbackReads} per-position fallback reads");
 	}
 
 	/// <summary>
@@ -153,7 +152,7 @@ internal class Member1DResultsProvider : IMember1DResultsSource
 		// Legacy mode forces every value through the per-position path.
 		if (ResultsMode.Resolve() == "legacy")
 		{
-			_ideaLogger.LogInformation("Batched results disabled (legacy mode) — streaming per-position reads", null);
+			_ideaLogger.LogInformation("Batched results disabled (legacy mode) — streaming per-position reads");
 			return null;
 		}
 
@@ -179,8 +178,7 @@ internal class Member1DResultsProvider : IMember1DResultsSource
 		{
 			_ideaLogger.LogError(
 				"Batched force query failed — streaming falls back to per-position reads",
-				ex,
-				null);
+				ex);
 			return null;
 		}
 	}
@@ -201,7 +199,7 @@ internal class Member1DResultsProvider : IMember1DResultsSource
 			{
 				// A case without an IOM id is left out of both lists, so it produces no loading
 				// and no values.
-				_ideaLogger.LogInformation($"GetSortedLoadingsById : skipping loadcase '{robotNo}'", null);
+				_ideaLogger.LogInformation($"GetSortedLoadingsById : skipping loadcase '{robotNo}'");
 			}
 		}
 
@@ -211,13 +209,12 @@ internal class Member1DResultsProvider : IMember1DResultsSource
 		cases.Sort((a, b) => a.iomId.CompareTo(b.iomId));
 
 		List<LoadingRef> loadings = cases
-			.Select(p => new LoadingRef { Type = LoadingType.Static, Id = p.iomId })
+			.Select(p => new LoadingRef { Type = LoadingType.LoadCase, Id = p.iomId })
 			.ToList();
 		List<int> loadCaseNos = cases.Select(p => p.robotNo).ToList();
 
 		_ideaLogger.LogDebug(
-			$"GetSortedLoadingsById : returning {loadings.Count} Robot loadcases",
-			null);
+			$"GetSortedLoadingsById : returning {loadings.Count} Robot loadcases");
 
 		return (loadings, loadCaseNos);
 	}
@@ -340,7 +337,7 @@ internal class Member1DResultsProvider : IMember1DResultsSource
 		double memberLength = GetDistance(nodeCache, elements[0].StartNode, elements[elements.Count - 1].EndNode);
 		if (memberLength <= 0)
 		{
-			_ideaLogger.LogDebug($"Bar '{barNumber}' has zero/unknown length.", null);
+			_ideaLogger.LogDebug($"Bar '{barNumber}' has zero/unknown length.");
 			return null;
 		}
 

@@ -6,6 +6,7 @@ using PrideZa.BimApiLink.BimApi;
 using PrideZa.BimApiLink.Identifiers;
 using PrideZa.BimApiLink.Results;
 using PrideZa.Plugin;
+using SyneLin.OpenModel.Result;
 
 namespace AldeVex.Importers
 {

@@ -73,9 +73,9 @@ namespace PrideZa.ConnectionCheck.CodeSpecificCalculations.EN
 			var holeType = GenericCalculatorEN.GetBoltHoleSizeType(CurrentConnector, NormalRoundHoleSizeFactor);
 			// A slotted hole is expected to match the width of a normal round hole. Any other
 			// class is reported.
-			if (holeType != BoltHoleType.Normal)
+			if (holeType != BoltHoleType.Standard)
 			{
-				double normalRoundHoleClearance = GenericCalculatorEN.GetNominalHoleClearance(CurrentConnector, BoltHoleType.Normal);
+				double normalRoundHoleClearance = GenericCalculatorEN.GetNominalHoleClearance(CurrentConnector, BoltHoleType.Standard);
                 // The slotted hole width equals the normal round hole clearance
 				DetailingChecks.AppendDetailingCheck(DetailingCheckHelper.CreateCheckSlottedHoleWidthNotNormalRound(plate, normalRoundHoleClearance));
 			}
@@ -105,13 +105,13 @@ namespace PrideZa.ConnectionCheck.CodeSpecificCalculations.EN
 			// IBoltCheckResData.
 			if (IsFrictionTypeBolt())
 			{
-				return BoltHoleType.Oversize;
+				return BoltHoleType.Oversized;
 			}
 			else if (GetBoltShearUtilization() <= BearingBoltOversizeShearUtilizationLimit)
 			{
-				return BoltHoleType.Oversize;
+				return BoltHoleType.Oversized;
 			}
-			return BoltHoleType.Normal;
+			return BoltHoleType.Standard;
 		}
 
 		private double GetBoltShearUtilization()

@@ -15,7 +15,7 @@ namespace PrideZa.ConnectionCheck.CodeSpecificCalculations.IS
 			IBoltDetailingData boltDetailingData,
 			IBoltDetailingConstraints boltDetailingConstraints,
 			IBaseCheckResData baseCheckResData,
-			GALVENO.Connections.Data.Detailing.IDetailingChecks boltDetailingChecks,
+			CI.Connections.Data.Detailing.IDetailingChecks boltDetailingChecks,
 			SteelIND steelSettings)
 			: base(currentConnector, boltDetailingData, boltDetailingConstraints, baseCheckResData, boltDetailingChecks)
 		{
@@ -42,7 +42,7 @@ namespace PrideZa.ConnectionCheck.CodeSpecificCalculations.IS
 			// IsGreater is used so that a grip exactly at the limit is not reported.
 			if (GALVENO.Extension.IsGreater(gripLength, maxGripLength))
 			{
-				DetailingChecks.AppendDetailingCheck(GALVENO.Connections.Data.Detailing.DetailingCheckHelper.CreateCheckBoltGripLengthTooBig(maxGripLength));
+				DetailingChecks.AppendDetailingCheck(CI.Connections.Data.Detailing.DetailingCheckHelper.CreateCheckBoltGripLengthTooBig(maxGripLength));
 			}
 		}
 	}

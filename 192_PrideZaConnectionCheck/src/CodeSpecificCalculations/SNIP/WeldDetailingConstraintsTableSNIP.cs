@@ -10,11 +10,11 @@ namespace PrideZa.ConnectionCheck.CodeSpecificCalculations.SNIP
 		{
             // WeldConstraintTableSet takes pairs [ConnectedPlateMaxThickness(CPMT), weldMinSize], where if CPMT is less than specified value, minimal size
             // of weld(s) in the weld group is specified value of the pair.
-			new WeldConstraintTableSet(WeldTypeCode.Fillet, WeldingTypeSNIP.Arc, double.MaxValue, new Dictionary<double, double> { { 0.006, 0.003 },
+			new WeldConstraintTableSet(WeldTypeCode.Fillet, WeldingTypeSNIP.Manual, double.MaxValue, new Dictionary<double, double> { { 0.006, 0.003 },
 				{ 0.011, 0.004 }, { 0.017, 0.006 }, { 0.023, 0.010 }, { 0.033, 0.012 }, { double.MaxValue, 0.016 } }),
-			new WeldConstraintTableSet(WeldTypeCode.BlockApprox45Deg, WeldingTypeSNIP.Arc, double.MaxValue, new Dictionary<double, double> { { 0.006, 0.003 },
+			new WeldConstraintTableSet(WeldTypeCode.BlockApprox45Deg, WeldingTypeSNIP.Manual, double.MaxValue, new Dictionary<double, double> { { 0.006, 0.003 },
 				{ 0.011, 0.005 }, { 0.017, 0.008 }, { 0.023, 0.012 }, { 0.033, 0.016 }, { double.MaxValue, 0.022 } }),
-			new WeldConstraintTableSet(WeldTypeCode.BlockRectangular, WeldingTypeSNIP.Arc, double.MaxValue, new Dictionary<double, double> { { 0.006, 0.003 },
+			new WeldConstraintTableSet(WeldTypeCode.BlockRectangular, WeldingTypeSNIP.Manual, double.MaxValue, new Dictionary<double, double> { { 0.006, 0.003 },
 				{ 0.011, 0.005 }, { 0.017, 0.008 }, { 0.023, 0.012 }, { 0.033, 0.016 }, { double.MaxValue, 0.022 } })
 		};
 

@@ -1,0 +1,85 @@
+using CI.Connections.Data.Detailing;
+using PrideZa.ConnectionBasicTypes.Check;
+using PrideZa.ConnectionBasicTypes.Data;
+using SyneLin.Connections.Data;
+
+namespace PrideZa.ConnectionBasicTypes
+{
+	/// <summary>
+	/// Weld check results data: the values the code calculators fill in for a weld in a load case
+	/// (stresses, resistances, unity checks, detailing).
+	/// </summary>
+	public class WeldCheckResDataExt : BaseCheckResDataExt, IWeldFormulasContext
+	{
+		public double Fuw { get; set; }
+		public double PhiW { get; set; }
+		public double OmegaW { get; set; }
+		public double WeldResistance { get; set; }
+		public double BaseMetalResistance { get; set; }
+		public double SigmaPerpendicularResistance { get; set; }
+		public double EquivalentStressResistance { get; set; }
+		public double MaxEquivalentStress { get; set; }
+		public double PlasticCapacity { get; set; }
+		public double WeldElemArea { get; set; }
+		public double Xu { get; set; }
+		public double ThetaWeld { get; set; }
+		public bool UseDirectionalStrengthIncrease { get; set; }
+		public double Theta1Weld { get; set; }
+		public double Theta2Weld { get; set; }
+		public double Mw { get; set; }
+		public double FusionAreaElem { get; set; }
+		public double FuBaseMetal { get; set; }
+		public double FnWeld { get; set; }
+		public double LengthElemReduced { get; set; }
+		public double LengthReduced { get; set; }
+		public double BetaW { get; set; }
+		public double BetaWMod { get; set; }
+		public double FuFillerMetal { get; set; }
+		public WeldMaterialSource GoverningMaterialSource { get; set; }
+		public WeldResistanceMethodEN ResistanceMethodEN { get; set; }
+		public double GammaM0 { get; set; }
+		public double GammaM2 { get; set; }
+		public double BetaF_SNIP { get; set; }
+		public double BetaZ_SNIP { get; set; }
+		public double Rwf_SNIP { get; set; }
+		public double Rwz_SNIP { get; set; }
+		public double GammaC { get; set; }
+		public double GammaWm_SNIP { get; set; }
+		public double Fexx { get; set; }
+		public double Fnbm { get; set; }
+		public double Awe { get; set; }
+		public double Abm { get; set; }
+		public bool BaseMetalCapacity { get; set; }
+		public DetailingChecksWeld ChecksNonconformities => DetailingChecksWeld;
+		public DetailingChecksWeld DetailingChecksWeld { get; set; }
+		public double BetaF_CHN { get; set; }
+		public double SigmaPerpendicular { get; set; }
+		public double SigmaPerpendicularMax { get; set; }
+		public double Taux { get; set; }
+		public double Tauy { get; set; }
+		public bool IsButtWeld { get; set; }
+		public bool IsButtWeldThatMayFail { get; set; }
+		public double GammaMw_IS { get; set; }
+		public double WeldTheta_HK { get; set; }
+		public double WeldCoeffK_HK { get; set; }
+		public bool IsWeldDesignStrengthTableValue { get; set; }
+		public bool IsEcenWeldMaterialAndElectrode { get; set; }
+		public double Ue { get; set; }
+		public double Us { get; set; }
+		public WeldPositionSNIP WeldPositionSNIP { get; set; }
+		public WeldingTypeSNIP WeldingTypeSNIP { get; set; }
+		public double Length { get; set; }
+		public double LengthElem { get; set; }
+		public double Thickness { get; set; }
+		public string MaterialName { get; set; }
+		public double Fn { get; set; }
+		public double Rnd { get; set; }
+		public double UnityCheckWeld { get; set; }
+		public double UnityCheckStress { get; set; }
+		public double UnityCheckBaseMetal { get; set; }
+		public WeldTypeCode WeldType2 { get; set; }
+		public bool IsDetailingStatusOK { get; set; }
+		public bool IsDetailingStatusForReportOK { get; set; }
+		public double PlasticStrain { get; set; }
+	}
+}

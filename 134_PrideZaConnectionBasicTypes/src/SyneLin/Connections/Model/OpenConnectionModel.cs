@@ -1,0 +1,93 @@
+using System.Collections.Generic;
+using CI.Geometry3D;
+using SyneLin.Connections.Data;
+
+namespace SyneLin.Connections.Model
+{
+	/// <summary>
+	/// An item a weld can join (a plate or a member).
+	/// </summary>
+	public interface IWeldable
+	{
+		int UniqueId { get; }
+
+		string Name { get; }
+
+		double Thickness { get; }
+	}
+
+	/// <summary>
+	/// A plate of a connection.
+	/// </summary>
+	public interface IOpenPlate : IWeldable
+	{
+		/// <summary>The plate's system: its plane is XY.</summary>
+		IMatrix44 LCS { get; }
+	}
+
+	/// <summary>
+	/// A weld of a connection: a line of a given type and throat size joining parts.
+	/// </summary>
+	public interface IOpenWeld
+	{
+		int UniqueId { get; }
+
+		string Name { get; }
+
+		WeldTypeCode WeldType { get; }
+
+		/// <summary>Throat size (m).</summary>
+		double Size { get; }
+
+		IList<IWeldable> ConnectedParts { get; }
+	}
+
+	/// <summary>
+	/// A part (plate) a connector grid passes through.
+	/// </summary>
+	public interface IOpenConnectorGridPart
+	{
+		IOpenPlate Plate { get; }
+	}
+
+	/// <summary>
+	/// The connection model: plates, welds and connector grids.
+	/// </summary>
+	public interface IConnectionModel
+	{
+		IList<IOpenConnectorGrid> ConnectorGrids { get; }
+	}
+
+	/// <summary>
+	/// A concrete block under a base plate.
+	/// </summary>
+	public interface IConcreteBlock
+	{
+		int UniqueId { get; }
+
+		/// <summary>The block's top surface.</summary>
+		IRegion3D Geometry { get; }
+
+		IMatrix44 LCS { get; }
+	}
+
+	/// <summary>
+	/// The contact of a base plate with its concrete block.
+	/// </summary>
+	public interface IBasePlateContact
+	{
+		BasePlateContactType Type { get; }
+
+		/// <summary>Thickness of the mortar joint or gap (m).</summary>
+		double Thickness { get; }
+	}
+
+	/// <summary>
+	/// A shear lug (shear iron) under a base plate.
+	/// </summary>
+	public interface IShearIron
+	{
+		/// <summary>Rotation of the lug about the base plate's Z axis.</summary>
+		double Rotation { get; }
+	}
+}

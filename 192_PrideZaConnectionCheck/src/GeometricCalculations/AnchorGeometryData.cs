@@ -1,0 +1,10 @@
+namespace PrideZa.ConnectionCheck
+{
+	public class AnchorGeometryData
+	{
+	}
+
+	public class ShearBreakoutAreaSegmentAnchorGroup
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace PrideZa.ConnectionCheck.GeometricCalculations.BearingGeometry
+{
+	public static class PlateEdgeSegments
+	{
+	}
+}

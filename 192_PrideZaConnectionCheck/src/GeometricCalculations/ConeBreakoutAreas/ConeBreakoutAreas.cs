@@ -1,0 +1,10 @@
+namespace PrideZa.ConnectionCheck.GeometricCalculations.ConeBreakoutAreas
+{
+	public class BlowOutAnchorsData
+	{
+	}
+
+	public class ConeBreakoutAreasCalculatorWrapper
+	{
+	}
+}

@@ -1,0 +1,11 @@
+// Stand-in for the GALVENO structural model: a connection point of the model, known by its id
+// and name (callers: 222's connection store, 131, 038, 049).
+namespace GALVENO.StructModel.Structure
+{
+	public interface IConnectionPoint
+	{
+		int Id { get; }
+
+		string Name { get; }
+	}
+}

@@ -1,0 +1,83 @@
+// Stand-in for Robot Structural Analysis' automation API (RobotOM): the enumerations 130 uses.
+namespace RobotOM
+{
+	public enum IRobotCaseAnalizeType
+	{
+		I_CAT_COMB = 0,
+		I_CAT_STATIC_LINEAR = 1,
+		I_CAT_STATIC_NONLINEAR,
+		I_CAT_STATIC_FLAMBEMENT,
+		I_CAT_STATIC_NONLINEAR_FLAMBEMENT,
+		I_CAT_STATIC_NONLINEAR_MODAL,
+		I_CAT_DYNAMIC_MODAL,
+		I_CAT_DYNAMIC_SPECTRAL,
+		I_CAT_DYNAMIC_SEISMIC,
+		I_CAT_DYNAMIC_HARMONIC,
+		I_CAT_DYNAMIC_FRF,
+		I_CAT_DYNAMIC_FOOTFALL,
+		I_CAT_TEMPORAR,
+		I_CAT_PUSH_OVER,
+		I_CAT_MOBILE_MAIN,
+		I_CAT_MOBILE_DERIVED,
+		I_CAT_COMB_NONLINEAR,
+		I_CAT_COMB_NONLINEAR_BUCKLING
+	}
+
+	public enum IRobotCaseNature
+	{
+		I_CN_PERMANENT,
+		I_CN_EXPLOATATION,
+		I_CN_WIND,
+		I_CN_SNOW,
+		I_CN_TEMPERATURE,
+		I_CN_ACCIDENTAL,
+		I_CN_SEISMIC
+	}
+
+	public enum IRobotCombinationType
+	{
+		I_CBT_ULS,
+		I_CBT_SLS,
+		I_CBT_ALS
+	}
+
+	public enum IRobotObjectType
+	{
+		I_OT_NODE,
+		I_OT_BAR,
+		I_OT_CASE
+	}
+
+	public enum IRobotComponentType
+	{
+		I_CT_RESULT_QUERY_PARAMS
+	}
+
+	public enum IRobotLabelType
+	{
+		I_LT_BAR_SECTION,
+		I_LT_MATERIAL,
+		I_LT_BAR_OFFSET
+	}
+
+	public enum IRobotResultQueryReturnType
+	{
+		I_RQRT_DONE,
+		I_RQRT_MORE_AVAILABLE
+	}
+
+	public enum IRobotResultParamType
+	{
+		I_RPT_BAR,
+		I_RPT_LOAD_CASE,
+		I_RPT_BAR_DIV_COUNT,
+		I_RPT_BAR_DIV_POINT,
+		I_RPT_BAR_RELATIVE_POINT,
+		I_RPT_BAR_ELEMENT,
+		I_RPT_BAR_ELEMENT_DIV_COUNT,
+		I_RPT_BAR_ELEMENT_DIV_POINT,
+		I_RPT_BAR_ELEMENT_DIV_DISCONTINUITY,
+		I_RPT_BAR_ELEMENT_DIV_DISCONTINUITY_OFFSET,
+		I_RPT_RESULT_POINT_COORDINATES
+	}
+}
