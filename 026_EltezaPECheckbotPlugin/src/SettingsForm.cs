@@ -102,7 +102,7 @@ public class SettingsForm : Form
         label1.TabIndex = 4;
         label1.ForeColor = Color.Red;
         label1.Text = $"Complex design might not be enabled in Idea checkbot.\nStatus: {CheckbotComplexDesignStatus}";
-        label1.Visible = CheckbotComplexDesignStatus != CheckbotComplexDesignStatus.Enabled;
+        label1.Visible = CheckbotComplexDesignStatus != CheckbotComplexDesignStatus.ComplexDesignEnabled;
         // 
         // dropdownEnvironments
         // 

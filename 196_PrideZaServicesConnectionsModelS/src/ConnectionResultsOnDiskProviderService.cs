@@ -1,5 +1,5 @@
 using ConModeler.ConnectionPlugIn;
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 using ConModeler.ConnectionPlugIn.Service.CostEstimation.Services;
 using SyneLin.ConnectionCalculator;
 using SyneLin.ConnectionCalculator.FireDesign;

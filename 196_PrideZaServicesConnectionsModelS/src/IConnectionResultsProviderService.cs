@@ -1,5 +1,5 @@
 using ConModeler.ConnectionPlugIn;
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 using PrideZa.Models.Connection;
 
 namespace PrideZa.Services.Connections.ModelService

@@ -105,8 +105,12 @@ namespace PrideZa.BimApiLink
 
 			var nodes = items.Where(i => i.Type == BIMItemType.Node).Select(i => TryGetToken(i.Id)).OfType<Identifier<IIdeaNode>>().ToList();
 			var members = items.Where(i => i.Type == BIMItemType.Member).Select(i => TryGetToken(i.Id)).OfType<Identifier<IIdeaMember1D>>().ToList();
-			Run(() => bimApiImporter.Select(nodes, members));
+			Run(() => Select(nodes, members));
 		}
+
+		/// <summary>Selects the objects in the host.</summary>
+		protected virtual void Select(IEnumerable<Identifier<IIdeaNode>> nodes, IEnumerable<Identifier<IIdeaMember1D>> members)
+			=> bimApiImporter.Select(nodes, members);
 
 		public override List<BIMItemId> GetActiveSelection()
 		{

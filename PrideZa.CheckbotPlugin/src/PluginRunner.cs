@@ -197,7 +197,7 @@ public sealed class PluginRunner : IServiceProvider, IAsyncDisposable
         public TextReader GetModel(Models.ModelExportOptions options) =>
             new StringReader(_client.GetModel(new Protos.GetModelReq { Options = new Protos.ModelExportOptions() }).ModelXml);
 
-        public TextReader GetObjects(List<Models.ModelObject> objects, Models.ModelExportOptions options)
+        public TextReader GetObjects(IEnumerable<Models.ModelObject> objects, Models.ModelExportOptions options)
         {
             var req = new Protos.GetObjectsReq { Options = new Protos.ModelExportOptions() };
             req.Objects.AddRange(objects.Select(Mapper.Map));

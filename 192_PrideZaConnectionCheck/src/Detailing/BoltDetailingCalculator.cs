@@ -1,3 +1,4 @@
+using PrideZa.Common.Presentation3D.Extensions;
 using GALVENO;
 using SyneLin.Connections.Model;
 using PrideZa.ConnectionCheck.Detailing.Data;

@@ -1,3 +1,4 @@
+using PrideZa.Common.Presentation3D.Extensions;
 using CI.Geometry3D;
 using ConModeler.ConnectionPlugIn;
 using SyneLin.Connections.Model;
@@ -55,14 +56,14 @@ namespace PrideZa.ConnectionCheck.Detailing
 		{
 			// Spacing fails only when it is short of the limit by more than the tolerance, so a
 			// spacing that equals the limit passes.
-			return GALVENO.Extension.IsLesser(currentDistance, limitDistance, DetailingTolerance.BoltDistance);
+			return DoubleExtensions.IsLesser(currentDistance, limitDistance, DetailingTolerance.BoltDistance);
 		}
 
 		public static bool IsConnector2EdgeDistanceTooSmall(
 			double minimumConnector2EdgeDistance,
 			double limitConnector2EdgeDistance)
 		{
-			return GALVENO.Extension.IsLesser(minimumConnector2EdgeDistance, limitConnector2EdgeDistance, DetailingTolerance.BoltDistance);
+			return DoubleExtensions.IsLesser(minimumConnector2EdgeDistance, limitConnector2EdgeDistance, DetailingTolerance.BoltDistance);
 		}
 
 		public static double GetCurrentDistance(

@@ -1,3 +1,4 @@
+using PrideZa.Common.Presentation3D.Extensions;
 using SyneLin.Connections;
 using SyneLin.Connections.Commands;
 using SyneLin.Connections.Data;
@@ -79,14 +80,14 @@ namespace PrideZa.ConnectionCheck.Detailing
 			var minThroatSizeAllowedTolerance = Math.Floor(minThroatSizeAllowed * 100000) / 100000;
 			var maxThroatSizeAllowedTolerance = Math.Ceiling(maxThroatSizeAllowed * 100000) / 100000;
 
-			if (GALVENO.Extension.IsLesser(this.WeldDetailingData.ThroatSize, minThroatSizeAllowedTolerance, DetailingTolerance.WeldSize))
+			if (DoubleExtensions.IsLesser(this.WeldDetailingData.ThroatSize, minThroatSizeAllowedTolerance, DetailingTolerance.WeldSize))
 			{
 				// The report uses the unrounded limit, and GetConstraintFilletWeldSize turns it
 				// back into a leg size when required.
 				this.WeldDetailingChecks.AppendDetailingCheck(DetailingCheckHelper.CreateCheckWeldTooSmall(this.GetConstraintFilletWeldSize(minThroatSizeAllowed)));
 			}
 
-			if (GALVENO.Extension.IsGreater(this.WeldDetailingData.ThroatSize, maxThroatSizeAllowedTolerance, DetailingTolerance.WeldSize))
+			if (DoubleExtensions.IsGreater(this.WeldDetailingData.ThroatSize, maxThroatSizeAllowedTolerance, DetailingTolerance.WeldSize))
 			{
 				this.WeldDetailingChecks.AppendDetailingCheck(DetailingCheckHelper.CreateCheckWeldTooBig(this.GetConstraintFilletWeldSize(maxThroatSizeAllowed)));
 			}
@@ -114,7 +115,7 @@ namespace PrideZa.ConnectionCheck.Detailing
 			// The value is a throat limit despite its name, because the leg limit is divided by
 			// √2.
 			double maxLegSize = this.WeldDetailingConstraints.GetFilletWeldMaxLegSizeConsideringLapJoint(this.WeldDetailingData) / Math.Sqrt(2);
-			if (GALVENO.Extension.IsGreater(
+			if (DoubleExtensions.IsGreater(
 				this.WeldDetailingData.ThroatSize,
 				maxLegSize,
 				DetailingTolerance.WeldSize))
@@ -122,7 +123,7 @@ namespace PrideZa.ConnectionCheck.Detailing
 				// When even the smallest allowed throat stays under the lap limit, a smaller
 				// fillet can be used. Otherwise no fillet fits, and deep penetration is reported
 				// instead.
-				if (GALVENO.Extension.IsLesser(this.GetMinThroatSizeDecisive(), maxLegSize, DetailingTolerance.WeldSize))
+				if (DoubleExtensions.IsLesser(this.GetMinThroatSizeDecisive(), maxLegSize, DetailingTolerance.WeldSize))
 				{
 					this.WeldDetailingChecks.AppendDetailingCheck(
 						DetailingCheckHelper.CreateCheckWeldIsTooBigForLapJoint(this.GetConstraintFilletWeldSize(maxLegSize)));
@@ -152,7 +153,7 @@ namespace PrideZa.ConnectionCheck.Detailing
 			}
 
 			double minLength = this.WeldDetailingConstraints.GetWeldMinLength(this.WeldDetailingData);
-			if (!this.WeldDetailingData.IsWeldCircular && GALVENO.Extension.IsLesser(this.WeldDetailingData.WeldLength, minLength, DetailingTolerance.Ratio))
+			if (!this.WeldDetailingData.IsWeldCircular && DoubleExtensions.IsLesser(this.WeldDetailingData.WeldLength, minLength, DetailingTolerance.Ratio))
 			{
 				this.WeldDetailingChecks.AppendDetailingCheck(DetailingCheckHelper.CreateCheckWeldTooShort(minLength));
 			}
@@ -164,7 +165,7 @@ namespace PrideZa.ConnectionCheck.Detailing
 			// ignored, and if there are no plates, Min throws.
 			var partMaxTensileStrength = this.Weld.ConnectedParts.OfType<IPlate>().Select(x =>
 				x.Material.AsSteel().GetFu(x.Thickness)).Min();
-			if (GALVENO.Extension.IsGreater(SyneLin.Connections.Model.WeldGoverningMaterial.GetGoverningMaterialFu(this.Weld, this.WeldCheckResData.GoverningMaterialSource), partMaxTensileStrength, DetailingTolerance.MaterialStrength))
+			if (DoubleExtensions.IsGreater(SyneLin.Connections.Model.WeldGoverningMaterial.GetGoverningMaterialFu(this.Weld, this.WeldCheckResData.GoverningMaterialSource), partMaxTensileStrength, DetailingTolerance.MaterialStrength))
 			{
 				this.WeldDetailingChecks.AppendDetailingCheck(DetailingCheckHelper.CreateCheckWeldMaximumUltimateStrength(partMaxTensileStrength));
 			}
@@ -215,7 +216,7 @@ namespace PrideZa.ConnectionCheck.Detailing
 				// An edge butt weld is flagged when part [1], the plate joined by its edge, has a
 				// higher Fu than part [0]. Both indexers assume at least two connected parts.
 				var connectedPartsFu = weld.ConnectedParts[0].Material.AsSteel().GetFu(weld.ConnectedParts[0].Thickness);
-				return GALVENO.Extension.IsGreater(weld.ConnectedParts[1].Material.AsSteel().GetFu(weld.ConnectedParts[1].Thickness), connectedPartsFu, DetailingTolerance.MaterialStrength);
+				return DoubleExtensions.IsGreater(weld.ConnectedParts[1].Material.AsSteel().GetFu(weld.ConnectedParts[1].Thickness), connectedPartsFu, DetailingTolerance.MaterialStrength);
 			}
 			else if (weld.Placement == WeldLinePlacemet.PlateToPlateMiddleButtWeld)
 			{
@@ -225,10 +226,10 @@ namespace PrideZa.ConnectionCheck.Detailing
 				var connectedPart2Fu = weld.ConnectedParts[1].Material.AsSteel().GetFu(connectedPart2Thickness);
 				// A middle butt weld is flagged when the thicker plate has the lower Fu. Plates of
 				// equal thickness are never flagged.
-				return GALVENO.Extension.IsGreater(connectedPart1Thickness, connectedPart2Thickness, DetailingTolerance.PlateThickness)
-					&& GALVENO.Extension.IsLesser(connectedPart1Fu, connectedPart2Fu, DetailingTolerance.MaterialStrength)
-					|| GALVENO.Extension.IsGreater(connectedPart2Thickness, connectedPart1Thickness, DetailingTolerance.PlateThickness)
-					&& GALVENO.Extension.IsLesser(connectedPart2Fu, connectedPart1Fu, DetailingTolerance.MaterialStrength);
+				return DoubleExtensions.IsGreater(connectedPart1Thickness, connectedPart2Thickness, DetailingTolerance.PlateThickness)
+					&& DoubleExtensions.IsLesser(connectedPart1Fu, connectedPart2Fu, DetailingTolerance.MaterialStrength)
+					|| DoubleExtensions.IsGreater(connectedPart2Thickness, connectedPart1Thickness, DetailingTolerance.PlateThickness)
+					&& DoubleExtensions.IsLesser(connectedPart2Fu, connectedPart1Fu, DetailingTolerance.MaterialStrength);
 			}
 			else
 			{

@@ -14,7 +14,7 @@ public record UnbalancedForce(string Name, double N, double Vy, double Vz, doubl
 
 public record ProjectInfo(string Name);
 
-public class ModelExportOptions
+public partial class ModelExportOptions
 {
     public static ModelExportOptions Default { get; } = new();
 }

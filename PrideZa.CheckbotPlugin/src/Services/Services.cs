@@ -19,7 +19,7 @@ public interface IProjectService
 
     TextReader GetModel(ModelExportOptions options);
 
-    TextReader GetObjects(List<ModelObject> objects, ModelExportOptions options);
+    TextReader GetObjects(IEnumerable<ModelObject> objects, ModelExportOptions options);
 
     Task<IReadOnlyCollection<ModelObject>> ListObjects();
 }

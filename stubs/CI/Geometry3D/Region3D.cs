@@ -42,6 +42,15 @@ namespace CI.Geometry3D
     [Serializable]
     public class PolyLine3D : IPolyLine3D
     {
+        public PolyLine3D()
+        {
+        }
+
+        public PolyLine3D(IEnumerable<ISegment3D> segments)
+        {
+            this.Segments = new List<ISegment3D>(segments);
+        }
+
         public IList<ISegment3D> Segments { get; } = new List<ISegment3D>();
 
         public int Count => this.Segments.Count;

@@ -1,3 +1,4 @@
+using PrideZa.Common.Presentation3D.Extensions;
 using GALVENO;
 using CI.Connections.Data.AnchorCheck;
 using CI.Connections.Data.Detailing;

@@ -1,3 +1,4 @@
+using PrideZa.Common.Presentation3D.Extensions;
 using AnalysisModelCreatorConnection.GenericCalculators;
 using GALVENO;
 using CI.Connections.Data.Detailing;

@@ -1,3 +1,4 @@
+using PrideZa.Common.Presentation3D.Extensions;
 using SyneLin.Connections.Model;
 using PrideZa.ConnectionBasicTypes;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
@@ -40,7 +41,7 @@ namespace PrideZa.ConnectionCheck.CodeSpecificCalculations.IS
 			double maxGripLength = this.steelSettings.Calculation.Checks.BoltMaximumGripLength * CurrentConnector.Properties.Diameter;
 
 			// IsGreater is used so that a grip exactly at the limit is not reported.
-			if (GALVENO.Extension.IsGreater(gripLength, maxGripLength))
+			if (DoubleExtensions.IsGreater(gripLength, maxGripLength))
 			{
 				DetailingChecks.AppendDetailingCheck(CI.Connections.Data.Detailing.DetailingCheckHelper.CreateCheckBoltGripLengthTooBig(maxGripLength));
 			}

@@ -1,3 +1,4 @@
+using PrideZa.Common.Presentation3D.Extensions;
 using GALVENO;
 using CI.Geometry3D;
 using SyneLin.Connections.Model;

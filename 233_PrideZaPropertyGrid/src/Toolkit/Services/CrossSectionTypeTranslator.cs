@@ -4,6 +4,8 @@ using System;
 using System.Collections.Generic;
 
 namespace PrideZa.PropertyGrid.Toolkit.Services;
+// Without the alias, Resources names the namespace PrideZa.PropertyGrid.Resources (or .UI.Resources).
+using Resources = global::SyneLin.WsLibCssService.Properties.Resources;
 /// <summary>
 /// Maps each cross-section shape type to a localized display name for the property grid. Several
 /// variants share one name, for example every WeldedBox variant shows Resources.WeldedBox and both

@@ -12,6 +12,7 @@ namespace SyneLin.Connections.Data
 		HeadedStud = 4,
 		Reinforcement = 5,
 		General = 6,
+		ReinforcingRod = Reinforcement,
 	}
 
 	/// <summary>
@@ -20,6 +21,8 @@ namespace SyneLin.Connections.Data
 	public static class AnchorTypeExtensions
 	{
 		public static bool IsStraightAnchor(this AnchorType type) => type == AnchorType.Straight;
+
+		public static bool IsCircularWasherPlateAnchor(this AnchorType type) => type == AnchorType.CircularWasherPlate;
 
 		public static bool IsRectangularWasherPlateAnchor(this AnchorType type) => type == AnchorType.RectangularWasherPlate;
 

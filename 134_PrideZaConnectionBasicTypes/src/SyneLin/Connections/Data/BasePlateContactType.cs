@@ -9,6 +9,9 @@ namespace SyneLin.Connections.Data
 		Direct = 0,
 		Mortar = 1,
 		Gap = 2,
+		ContactAndOneShearLug = 3,
+		NoContactOneShearLug = 4,
+		NoContactTwoShearLugs = 5,
 	}
 
 	/// <summary>

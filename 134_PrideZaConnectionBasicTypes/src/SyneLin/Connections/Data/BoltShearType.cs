@@ -7,5 +7,9 @@ namespace SyneLin.Connections.Data
 	{
 		Thread = 0,
 		Shank = 1,
+		Preloaded = 2,
+		Friction = 3,
+		Bearing = Thread,
+		BearingShearThreadsExcluded = Shank,
 	}
 }

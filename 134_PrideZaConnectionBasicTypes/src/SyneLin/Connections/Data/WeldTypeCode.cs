@@ -12,5 +12,9 @@ namespace SyneLin.Connections.Data
 		Square = 4,
 		PJP = 5,
 		CJP = 6,
+		BlockRectangular = 7,
+		BlockApprox45Deg = 8,
+		ButtIntermittent = 0x40,
+		NoOption = None,
 	}
 }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using CI.Geometry3D;
+using GALVENO.StructModel.Libraries.Material;
 using PrideZa.ConnectionBasicTypes.Data;
 using SyneLin.Connections.Data;
 
@@ -19,6 +20,20 @@ namespace SyneLin.Connections.Model
 		System.Windows.Point PositionInGrid { get; }
 
 		double Length { get; }
+
+		/// <summary>The slotted hole of the connector in a plate (a round hole when the plate has none).</summary>
+		ISlottedHole GetSlottedHoleByPlateId(int plateId);
+
+		IConnector Clone();
+	}
+
+	/// <summary>
+	/// The hole of a connector in a plate: round, or slotted with a length of SizeFactor times the bore hole.
+	/// </summary>
+	public interface ISlottedHole
+	{
+		/// <summary>Slot length over the bore hole diameter (1 for a round hole).</summary>
+		double SizeFactor { get; }
 	}
 
 	/// <summary>
@@ -45,6 +60,8 @@ namespace SyneLin.Connections.Model
 		string GradeName { get; }
 
 		string BoltAssemblyName { get; }
+
+		IMaterial Material { get; }
 	}
 
 	/// <summary>
@@ -68,8 +85,8 @@ namespace SyneLin.Connections.Model
 	{
 		int Id { get; }
 
-		/// <summary>Whether the tension and shear interaction of the bolts is checked.</summary>
-		bool ApplyInteractionBolt { get; }
+		/// <summary>How the bolts carry shear (bearing, preloaded, friction).</summary>
+		BoltShearType ApplyInteractionBolt { get; }
 	}
 
 	/// <summary>
@@ -96,6 +113,9 @@ namespace SyneLin.Connections.Model
 		double AnchorHookLength { get; }
 
 		double ReinforcementMandrelDiameter { get; }
+
+		/// <summary>A copy of the grid with copies of its anchors.</summary>
+		IOpenAnchorGrid CloneOpenAnchorGrid();
 	}
 
 	/// <summary>

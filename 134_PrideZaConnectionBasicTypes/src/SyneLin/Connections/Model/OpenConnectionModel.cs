@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using CI.Geometry3D;
+using GALVENO.StructModel.Libraries.Material;
 using SyneLin.Connections.Data;
 
 namespace SyneLin.Connections.Model
@@ -14,6 +15,11 @@ namespace SyneLin.Connections.Model
 		string Name { get; }
 
 		double Thickness { get; }
+
+		IMaterial Material { get; }
+
+		/// <summary>The shape parameters of the part (for a general plate an <see cref="IGeneralPlateParam"/>).</summary>
+		object Parameters { get; }
 	}
 
 	/// <summary>
@@ -23,6 +29,12 @@ namespace SyneLin.Connections.Model
 	{
 		/// <summary>The plate's system: its plane is XY.</summary>
 		IMatrix44 LCS { get; }
+
+		/// <summary>The plate's outline and openings in the global system.</summary>
+		IRegion3D Geometry { get; }
+
+		/// <summary>The welds on the plate.</summary>
+		IList<IOpenWeld> MyWelds { get; }
 	}
 
 	/// <summary>
@@ -40,6 +52,29 @@ namespace SyneLin.Connections.Model
 		double Size { get; }
 
 		IList<IWeldable> ConnectedParts { get; }
+
+		/// <summary>Filler metal.</summary>
+		IMaterial Material { get; }
+
+		WeldLinePlacemet Placement { get; }
+
+		IWeldGeometry Geometry { get; }
+	}
+
+	/// <summary>
+	/// The line of a weld.
+	/// </summary>
+	public interface IWeldGeometry
+	{
+		ISegment3D Line1 { get; }
+	}
+
+	/// <summary>
+	/// An intermittent weld: its welded pieces along the weld line.
+	/// </summary>
+	public interface IIntermittentWeld : IOpenWeld
+	{
+		IWeldGeometry GetIntermittentSegments();
 	}
 
 	/// <summary>
@@ -55,7 +90,8 @@ namespace SyneLin.Connections.Model
 	/// </summary>
 	public interface IConnectionModel
 	{
-		IList<IOpenConnectorGrid> ConnectorGrids { get; }
+		/// <summary>The bolt, anchor and pin grids by id.</summary>
+		IDictionary<int, IFastenerGrid> ConnectorGrids { get; }
 	}
 
 	/// <summary>
@@ -69,6 +105,8 @@ namespace SyneLin.Connections.Model
 		IRegion3D Geometry { get; }
 
 		IMatrix44 LCS { get; }
+
+		IMaterial Material { get; }
 	}
 
 	/// <summary>

@@ -1,3 +1,4 @@
+using PrideZa.Common.Presentation3D.Extensions;
 using System;
 
 namespace PrideZa.ConnectionCheck.CodeSpecificCalculations.EN.BearingGeometryCalculation

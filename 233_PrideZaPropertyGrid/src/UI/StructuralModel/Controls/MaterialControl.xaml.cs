@@ -6,6 +6,8 @@ using PrideZa.PropertyGrid.Properties;
 
 namespace PrideZa.PropertyGrid.UI.StructuralModel.Controls
 {
+    // Without the alias, Resources names the namespace PrideZa.PropertyGrid.Resources (or .UI.Resources).
+    using Resources = global::PrideZa.PropertyGrid.Properties.Resources;
     /// <summary>
     /// Interaction logic for MaterialControl.xaml
     /// </summary>

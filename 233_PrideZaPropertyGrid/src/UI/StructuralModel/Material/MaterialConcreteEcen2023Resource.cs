@@ -15,6 +15,8 @@ using PropertyGrid.DescriptionTemplates;
 
 namespace PrideZa.PropertyGrid.UI.StructuralModel.Material
 {
+    // Without the alias, Resources names the namespace PrideZa.PropertyGrid.Resources (or .UI.Resources).
+    using Resources = global::PrideZa.Translation.Resources;
     internal class MaterialConcreteEcen2023Resource : IPropertyGridResource<IMatConcreteEN2023>
     {
         private static readonly string PropertiesGroupId = "material_concrete_ecen_2023";

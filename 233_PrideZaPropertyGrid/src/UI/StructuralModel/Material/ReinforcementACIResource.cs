@@ -6,6 +6,8 @@ using PrideZa.Translation;
 using PrideZa.PropertyGrid.Toolkit.Units;
 
 namespace PrideZa.PropertyGrid.UI.StructuralModel.Material;
+// Without the alias, Resources names the namespace PrideZa.PropertyGrid.Resources (or .UI.Resources).
+using Resources = global::PrideZa.Translation.Resources;
 
 /// <summary>
 /// Registers the American-code reinforcement editor, which shows only the yield strength.

@@ -10,6 +10,8 @@ using PrideZa.PropertyGrid.Toolkit.Units;
 using PrideZa.PropertyGrid.Types;
 
 namespace PrideZa.PropertyGrid.UI.StructuralModel.Material;
+// Without the alias, Resources names the namespace PrideZa.PropertyGrid.Resources (or .UI.Resources).
+using Resources = global::PrideZa.Translation.Resources;
 
 /// <summary>
 /// Registers the Australian-code reinforcement editor: strengths, strains, ductility class and

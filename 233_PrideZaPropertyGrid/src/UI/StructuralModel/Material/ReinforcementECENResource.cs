@@ -12,6 +12,8 @@ using PrideZa.Translation;
 
 namespace PrideZa.PropertyGrid.UI.StructuralModel.Material
 {
+    // Without the alias, Resources names the namespace PrideZa.PropertyGrid.Resources (or .UI.Resources).
+    using Resources = global::PrideZa.Translation.Resources;
 	/// <summary>
 	/// Property-grid definition for Eurocode steel reinforcement: two strengths checked to be
 	/// positive, then four enum choices shown as comboboxes.

@@ -8,6 +8,8 @@ using PrideZa.PropertyGrid.Creator;
 
 namespace PrideZa.PropertyGrid.UI.StructuralModel.Material
 {
+    // Without the alias, Resources names the namespace PrideZa.PropertyGrid.Resources (or .UI.Resources).
+    using Resources = global::PrideZa.Translation.Resources;
 	/// <summary>
 	/// Property-grid definition for glass-fibre reinforcement: two characteristic strengths and the
 	/// ultimate strain, with no range checks.

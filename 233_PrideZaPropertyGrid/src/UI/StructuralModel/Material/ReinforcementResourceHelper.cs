@@ -7,6 +7,8 @@ using PrideZa.Translation;
 using PrideZa.PropertyGrid.Types;
 
 namespace PrideZa.PropertyGrid.UI.StructuralModel.Material;
+// Without the alias, Resources names the namespace PrideZa.PropertyGrid.Resources (or .UI.Resources).
+using Resources = global::PrideZa.Translation.Resources;
 
 /// <summary>
 /// Shared, read-only option lists for reinforcement dropdowns in the property grid. Each option

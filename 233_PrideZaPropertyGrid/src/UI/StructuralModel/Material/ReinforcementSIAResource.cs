@@ -11,6 +11,8 @@ using PrideZa.Translation;
 
 namespace PrideZa.PropertyGrid.UI.StructuralModel.Material
 {
+    // Without the alias, Resources names the namespace PrideZa.PropertyGrid.Resources (or .UI.Resources).
+    using Resources = global::PrideZa.Translation.Resources;
     /// <summary>
     /// Property grid resource for IMatReinforcementSIA: five numeric properties with units and four
     /// combo-box properties, all placed in one SIA group.

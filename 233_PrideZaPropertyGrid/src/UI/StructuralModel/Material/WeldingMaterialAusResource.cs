@@ -12,6 +12,8 @@ using PropertyGrid.DescriptionTemplates;
 
 namespace PrideZa.PropertyGrid.UI.StructuralModel.Material
 {
+    // Without the alias, Resources names the namespace PrideZa.PropertyGrid.Resources (or .UI.Resources).
+    using Resources = global::PrideZa.Translation.Resources;
     /// <summary>
     /// Property grid resource class for <see cref="IWeldingMaterialAUS"/>.
     /// </summary>

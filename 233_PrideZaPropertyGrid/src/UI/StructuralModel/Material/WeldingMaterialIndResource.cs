@@ -9,6 +9,8 @@ using PropertyGrid.DescriptionTemplates;
 
 namespace PrideZa.PropertyGrid.UI.StructuralModel.Material
 {
+    // Without the alias, Resources names the namespace PrideZa.PropertyGrid.Resources (or .UI.Resources).
+    using Resources = global::PrideZa.Translation.Resources;
     /// <inheritdoc/>
     internal class WeldingMaterialIndResource : IPropertyGridResource<IWeldingMaterialIS>
     {

@@ -11,6 +11,8 @@ using PrideZa.PropertyGrid.Types;
 
 namespace PrideZa.PropertyGrid.UI.StructuralModel.Material
 {
+    // Without the alias, Resources names the namespace PrideZa.PropertyGrid.Resources (or .UI.Resources).
+    using Resources = global::PrideZa.Translation.Resources;
     /// <inheritdoc/>
     internal class WeldingMaterialRusResource : IPropertyGridResource<IWeldingMaterialRUS>
     {

@@ -1,0 +1,6 @@
+namespace PrideZa.BasicTypes.Diagnostics.CalculatorInfo;
+
+/// <summary>Holds the namespace, which 202's weld helper imports.</summary>
+internal static class NamespaceMarker
+{
+}

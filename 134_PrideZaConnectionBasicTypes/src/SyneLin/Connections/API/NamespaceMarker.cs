@@ -1,0 +1,6 @@
+namespace SyneLin.Connections.API;
+
+/// <summary>Holds the namespace, which 202's generic calculators imports.</summary>
+internal static class NamespaceMarker
+{
+}

@@ -1,0 +1,13 @@
+namespace SyneLin.Connections.Model
+{
+	/// <summary>
+	/// Seismic setting of a dissipative zone: the connection coefficient and the strain hardening factor
+	/// that together raise the design forces of a connection to a dissipative member.
+	/// </summary>
+	public class DissipativeZoneSetting
+	{
+		public double ConnectionCoeff { get; set; } = 1.0;
+
+		public double StrainHardeningFactor { get; set; } = 1.0;
+	}
+}
