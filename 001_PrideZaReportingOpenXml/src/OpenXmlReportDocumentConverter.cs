@@ -52,6 +52,7 @@ public sealed class OpenXmlReportDocumentConverter : IReportDocumentConverter
         byte[] bytes = stream.ToArray();
         if (!string.IsNullOrEmpty(request.OutputPath))
         {
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(request.OutputPath))!);
             File.WriteAllBytes(request.OutputPath, bytes);
         }
 

@@ -22,7 +22,10 @@ namespace SyneLin.ConnectionCalculator
 
 		public double ShortSlotted { get; }
 	}
+}
 
+namespace SyneLin.ConnectionCalculator.Helpers
+{
 	/// <summary>
 	/// Hole rules of bolts.
 	/// </summary>

@@ -174,7 +174,7 @@ public class ConnectionStoreTests : IDisposable
 	[Fact]
 	public void AnInvalidDatabaseFileIsMovedAsideAndStartedAfresh()
 	{
-		File.WriteAllText(Path.Combine(dir, ConnDataStoreLiteDB.StoreFileName), new string('x', 3 * 8192));
+		File.WriteAllBytes(Path.Combine(dir, ConnDataStoreLiteDB.StoreFileName), new byte[3 * 8192]);
 
 		using IConnectionDataStore store = new StoreFactoryLiteDb().GetStore(dir);
 

@@ -30,7 +30,7 @@ public class EltezaClientTests : IDisposable
 		public ConcurrentQueue<(string Path, string Body, string? User)> Requests { get; } = new();
 		public string BaseUrl { get; }
 
-		public EltezaServer(Func<string, string> reply)
+		public EltezaServer(Func<string, string> reply, Func<string, int>? status = null)
 		{
 			var probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
@@ -49,6 +49,7 @@ public class EltezaClientTests : IDisposable
 					string path = ctx.Request.Url!.AbsolutePath;
 					Requests.Enqueue((path, body, ctx.Request.Headers["HC-UID"]));
 					byte[] bytes = Encoding.UTF8.GetBytes(reply(path));
+					ctx.Response.StatusCode = status?.Invoke(path) ?? 200;
 					ctx.Response.ContentType = "application/json";
 					ctx.Response.ContentLength64 = bytes.Length;
 					await ctx.Response.OutputStream.WriteAsync(bytes);
@@ -134,5 +135,23 @@ public class EltezaClientTests : IDisposable
 		Assert.Null(await off.GetCodeListsAsync());
 		Assert.Null(await off.GetDefaultsAsync(Guid.NewGuid(), Design));
 		Assert.Single(server.Requests);
+	}
+
+	[Fact]
+	public async Task AnErrorOfTheServiceReachesTheCallerWithItsReason()
+	{
+		bool failing = true;
+		using var server = new EltezaServer(path => failing && path.EndsWith("/calculate") ? "anchor plate too thin" : Reply(path),
+			path => failing && path.EndsWith("/calculate") ? 400 : 200);
+		IEltezaService service = await CreateService(server.BaseUrl, new AllEnabledFeatureFlagsProvider());
+		Guid connection = Guid.NewGuid();
+
+		var ex = await Assert.ThrowsAsync<HttpRequestException>(() => service.GetDefaultsAsync(connection, Design));
+
+		Assert.Equal("Elteza API error 400: anchor plate too thin", ex.Message);
+		Assert.Null(service.GetAnchorResults(connection));
+		failing = false;
+		Assert.NotNull(await service.GetDefaultsAsync(connection, Design));
+		Assert.Single(server.Requests, r => r.Path.EndsWith("/new-design"));
 	}
 }

@@ -1,7 +1,6 @@
 using System.Linq;
 using PrideZa.DataModel.Materials.Concrete;
 using PrideZa.PropertyGrid;
-using PrideZa.PropertyGrid.Configurator;
 using PrideZa.PropertyGrid.Creator;
 using PrideZa.PropertyGrid.Types;
 using PrideZa.SteelCommon.Translations.Materials;

@@ -6,10 +6,6 @@ using PrideZa.DataModel.Materials.Concrete;
 using PrideZa.PropertyGrid;
 using PrideZa.PropertyGrid.Creator;
 using PrideZa.PropertyGrid.Types;
-using PrideZa.SteelCommon.PropertyGrid;
-using PrideZa.SteelCommon.Utils.Data;
-using PrideZa.SteelCommon.Translation;
-using ConcreteType = PrideZa.DataModel.Materials.Concrete.ConcreteType;
 
 namespace PrideZa.SteelCommon.Materials.Wpf.PropertyGrid;
 

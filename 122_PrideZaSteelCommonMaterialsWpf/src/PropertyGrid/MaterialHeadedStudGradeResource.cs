@@ -4,7 +4,6 @@ using PrideZa.PropertyGrid.Builder;
 using PrideZa.PropertyGrid.Toolkit.Units;
 using PrideZa.PropertyGrid.Common;
 using PrideZa.PropertyGrid.Creator;
-using PrideZa.SteelCommon.Materials.PresentationLogic.PropertyGrid;
 using PrideZa.SteelCommon.Translations.Materials;
 
 namespace PrideZa.SteelCommon.Materials.Wpf.PropertyGrid;

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using CI.Connections.Data.Detailing;
+using ConModeler.ConnectionPlugIn;
 using PrideZa.ConnectionBasicTypes.Check;
 using PrideZa.ConnectionBasicTypes.Data;
 using SyneLin.Connections.Data;
@@ -9,7 +11,7 @@ namespace PrideZa.ConnectionBasicTypes
 	/// Weld check results data: the values the code calculators fill in for a weld in a load case
 	/// (stresses, resistances, unity checks, detailing).
 	/// </summary>
-	public class WeldCheckResDataExt : BaseCheckResDataExt, IWeldFormulasContext
+	public class WeldCheckResDataExt : BaseCheckResDataExt, IWeldFormulasContext, IWeldCheckResData
 	{
 		public double Fuw { get; set; }
 		public double PhiW { get; set; }
@@ -68,18 +70,29 @@ namespace PrideZa.ConnectionBasicTypes
 		public double Us { get; set; }
 		public WeldPositionSNIP WeldPositionSNIP { get; set; }
 		public WeldingTypeSNIP WeldingTypeSNIP { get; set; }
+		public string JoinedItemName { get; set; }
+		public double Thickness { get; set; }
+		public double LegSize { get; set; }
 		public double Length { get; set; }
 		public double LengthElem { get; set; }
-		public double Thickness { get; set; }
 		public string MaterialName { get; set; }
+		public double PlasticStrain { get; set; }
 		public double Fn { get; set; }
 		public double Rnd { get; set; }
-		public double UnityCheckWeld { get; set; }
-		public double UnityCheckStress { get; set; }
-		public double UnityCheckBaseMetal { get; set; }
+		public double WeldArea { get; set; }
 		public WeldTypeCode WeldType2 { get; set; }
+		public IList<int> Items { get; set; }
+		public double UnityCheckWeld { get; set; }
+		public double UnityCheckBaseMetal { get; set; }
 		public bool IsDetailingStatusOK { get; set; }
 		public bool IsDetailingStatusForReportOK { get; set; }
-		public double PlasticStrain { get; set; }
+		public double theta { get; set; }
+		public bool IsClosedWeld { get; set; }
+		public WeldCheckMethodHK WeldCheckMethodHK { get; set; }
+		public double WeldLongitudinalForce { get; set; }
+		public double WeldTransversalForce { get; set; }
+		public double WeldLongitudinalResistance { get; set; }
+		public double WeldTransversalResistance { get; set; }
+		public double UnityCheckStress { get; set; }
 	}
 }

@@ -225,7 +225,7 @@ namespace ConModeler.ConnectionPlugIn
                             oppositeInternalForces = -1.0f;
                         }
 
-                        GALVENO.Analysis.IInternalForce vecShearInternalForce = ((List<GALVENO.Analysis.IInternalForce>)singleBoltForces)[internalForcePlateIndex];
+                        CI.Analysis.IInternalForce vecShearInternalForce = ((List<CI.Analysis.IInternalForce>)singleBoltForces)[internalForcePlateIndex];
                         var vecShear = new double[] { vecShearInternalForce.N, vecShearInternalForce.Qy, vecShearInternalForce.Qz };
                         vecShear[0] *= oppositeInternalForces;
                         vecShear[1] *= oppositeInternalForces;

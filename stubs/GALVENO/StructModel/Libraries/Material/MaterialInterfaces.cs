@@ -12,5 +12,7 @@ namespace GALVENO.StructModel.Libraries.Material
 
     public partial interface IMatConcrete : IMaterial
     {
+        /// <summary>Design compressive strength (Pa).</summary>
+        double Fc { get; }
     }
 }

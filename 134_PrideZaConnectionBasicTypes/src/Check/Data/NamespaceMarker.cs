@@ -1,0 +1,6 @@
+namespace PrideZa.ConnectionBasicTypes.Check.Data;
+
+/// <summary>Holds the namespace, which 192's weld detailing data imports.</summary>
+internal static class NamespaceMarker
+{
+}

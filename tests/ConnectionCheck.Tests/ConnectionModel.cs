@@ -1,0 +1,61 @@
+using CI.Geometry3D;
+using GALVENO.StructModel.Libraries.Material;
+using SyneLin.Connections.Data;
+using SyneLin.Connections.Model;
+
+namespace ConnectionCheck.Tests;
+
+// The connection model the connection modeler hands to the check engine: an end plate welded to
+// a beam and bolted to a column flange. Lengths in m, strengths in Pa.
+
+internal sealed class Steel(string name, double fy, double fu) : IMatSteel
+{
+    public string Name => name;
+    public double UnitMass => 7850;
+    public double E => 210e9;
+    public double fy => fy;
+    public double fu => fu;
+
+    // EN 10025-2: above 40 mm the strengths drop.
+    public double GetFy(double thickness) => thickness <= 0.040 ? fy : fy - 20e6;
+    public double GetFu(double thickness) => thickness <= 0.040 ? fu : fu - 20e6;
+}
+
+internal sealed class Plate : IPlate
+{
+    public int UniqueId { get; init; }
+    public string Name { get; init; } = "";
+    public double Thickness { get; init; }
+    public IMaterial Material { get; init; } = null!;
+    public object Parameters => null!;
+    public IMatrix44 LCS { get; init; } = new Matrix44();
+    public IRegion3D Geometry { get; init; } = new Region3D();
+    public IList<IOpenWeld> MyWelds { get; } = new List<IOpenWeld>();
+    public PlateType PartType => PlateType.Rectangular;
+    public object Assembly => null!;
+
+    /// <summary>A rectangle of width x height in the XY plane of the global system, corner at the origin.</summary>
+    public static Region3D Rectangle(double width, double height)
+    {
+        var points = new IPoint3D[] { new Point3D(0, 0, 0), new Point3D(width, 0, 0), new Point3D(width, height, 0), new Point3D(0, height, 0) };
+        var region = new Region3D();
+        for (int i = 0; i < points.Length; i++)
+        {
+            region.Outline.Segments.Add(new LineSegment3D(points[i], points[(i + 1) % points.Length]));
+        }
+
+        return region;
+    }
+}
+
+internal sealed class Weld : IOpenWeld
+{
+    public int UniqueId { get; init; }
+    public string Name { get; init; } = "";
+    public WeldTypeCode WeldType { get; init; }
+    public double Size { get; init; }
+    public IList<IWeldable> ConnectedParts { get; init; } = new List<IWeldable>();
+    public IMaterial Material { get; init; } = null!;
+    public WeldLinePlacemet Placement { get; init; }
+    public IWeldGeometry Geometry { get; init; } = null!;
+}
