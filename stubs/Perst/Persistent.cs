@@ -3,7 +3,7 @@ namespace Perst
 {
     /// <summary>Base of objects kept by a storage; load and store hooks are called by the storage.</summary>
     [Serializable]
-    public class Persistent
+    public partial class Persistent
     {
         [NonSerialized]
         private Storage storage;

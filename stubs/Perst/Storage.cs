@@ -2,7 +2,7 @@
 namespace Perst
 {
     /// <summary>In-memory storage: creates the collections and calls the store hooks on commit.</summary>
-    public class Storage
+    public partial class Storage
     {
         private readonly HashSet<Persistent> modified = new HashSet<Persistent>();
 
@@ -44,7 +44,7 @@ namespace Perst
         Storage Storage { get; }
     }
 
-    internal class PersistentMap<TKey, TValue> : Dictionary<TKey, TValue>, IPersistentMap<TKey, TValue> where TKey : notnull
+    internal partial class PersistentMap<TKey, TValue> : Dictionary<TKey, TValue>, IPersistentMap<TKey, TValue> where TKey : notnull
     {
         public PersistentMap(Storage storage)
         {

@@ -59,3 +59,14 @@ internal sealed class Weld : IOpenWeld
     public WeldLinePlacemet Placement { get; init; }
     public IWeldGeometry Geometry { get; init; } = null!;
 }
+
+internal sealed class WeldLine(IPoint3D start, IPoint3D end) : IWeldGeometry
+{
+    public ISegment3D Line1 => new LineSegment3D(start, end);
+}
+
+/// <summary>The project's check settings as the application hands them in.</summary>
+internal sealed class SteelSettings(PrideZa.ConnectionBasicTypes.SharedSettings.Models.Steel steel) : PrideZa.ConnectionBasicTypes.SharedSettings.ISteelSettingsProvider
+{
+    public T Get<T>() where T : PrideZa.ConnectionBasicTypes.SharedSettings.Models.Steel => (T)(object)steel;
+}

@@ -21,11 +21,6 @@ public class WeldDetailingTests
 {
     private static readonly Steel S355 = new("S355", 355e6, 490e6);
 
-    private sealed class Settings(Steel steel) : ISteelSettingsProvider
-    {
-        public T Get<T>() where T : PrideZa.ConnectionBasicTypes.SharedSettings.Models.Steel => (T)(object)steel;
-    }
-
     /// <summary>End plate 15 mm (normal along X) and beam flange 10 mm (normal along Z), double fillet of throat a.</summary>
     private static Weld FlangeWeld(double throat) => new()
     {
@@ -56,7 +51,7 @@ public class WeldDetailingTests
     private static WeldCheckResDataExt Check(double throat)
     {
         SteelEN steel = new FactorySettingsSteelEN().Metric;
-        IDetailingConstraints constraints = DetailingFactory.CreateConstraints(CodeType.ECEN, new Settings(steel));
+        IDetailingConstraints constraints = DetailingFactory.CreateConstraints(CodeType.ECEN, new SteelSettings(steel));
         WeldCheckResDataExt result = StressCheckResult();
         CalculatorUtil.CheckWeldsDetailing(CodeType.ECEN, FlangeWeld(throat), result, constraints, steel);
         return result;
@@ -99,7 +94,7 @@ public class WeldDetailingTests
         SteelEN steel = new FactorySettingsSteelEN().Metric;
         WeldCheckResDataExt result = StressCheckResult();
         result.ResistanceMethodEN = WeldResistanceMethodEN.MadinstonCriteria;
-        CalculatorUtil.CheckWeldsDetailing(CodeType.ECEN, FlangeWeld(0.0032), result, DetailingFactory.CreateConstraints(CodeType.ECEN, new Settings(steel)), steel);
+        CalculatorUtil.CheckWeldsDetailing(CodeType.ECEN, FlangeWeld(0.0032), result, DetailingFactory.CreateConstraints(CodeType.ECEN, new SteelSettings(steel)), steel);
 
         DetailingCheck recommended = Assert.Single(result.DetailingChecksWeld.Checks);
         Assert.Equal(nameof(DetailingCheckHelper.CreateCheckWeldTooSmallRecommended), recommended.Name);
@@ -109,6 +104,6 @@ public class WeldDetailingTests
     [Fact]
     public void CodeWithoutDetailingConstraintsIsRefused()
     {
-        Assert.Throws<NotSupportedException>(() => DetailingFactory.CreateConstraints(CodeType.SIA, new Settings(new FactorySettingsSteelEN().Metric)));
+        Assert.Throws<NotSupportedException>(() => DetailingFactory.CreateConstraints(CodeType.SIA, new SteelSettings(new FactorySettingsSteelEN().Metric)));
     }
 }

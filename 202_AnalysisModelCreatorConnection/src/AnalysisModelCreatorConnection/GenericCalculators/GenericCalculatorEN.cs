@@ -1104,9 +1104,8 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
             // The clearance must be strictly greater than 1 mm under the library comparison, so a
             // hole of exactly d + 1 mm keeps the factor at 1. Example: M12 grade 8.8 in a 14 mm
             // hole has a 2 mm clearance and gives 0.85.
-            bool isClearanceHoleReductionUsed = isSmallerThanM14 && !isGrade46Or56 && GALVENO.Extension
-                .IsGreater(connectorProperties.BoreHole - connectorProperties.Diameter,
-                    NormalRoundHoleClearanceUpToM14);
+            bool isClearanceHoleReductionUsed = isSmallerThanM14 && !isGrade46Or56 && (connectorProperties.BoreHole - connectorProperties.Diameter)
+                .IsGreater(NormalRoundHoleClearanceUpToM14);
 
             return isClearanceHoleReductionUsed
                 ? ClearanceHoleShearReductionFactor
@@ -1123,7 +1122,7 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
             // Compares with the library equality helper rather than ==, and relies on the other
             // method returning exactly this constant. Any other factor, including 1, reads as not
             // applied.
-            return GALVENO.Extension.IsEqual(reductionFactor, ClearanceHoleShearReductionFactor);
+            return reductionFactor.IsEqual(ClearanceHoleShearReductionFactor);
         }
 
         #endregion

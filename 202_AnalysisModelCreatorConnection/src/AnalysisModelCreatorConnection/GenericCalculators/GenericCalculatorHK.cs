@@ -100,11 +100,11 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
                 double fvw_ensyn = double.MaxValue;
                 // Steel grades with fu ≈ 430 MPa or 510 MPa, within 0.1 MPa, have a fixed strength
                 // cap. Other fu values keep MaxValue, so no cap applies.
-                if (GALVENO.Extension.IsEqual(fu_parentMaterialMin, 430e6, 100000))
+                if (fu_parentMaterialMin.IsEqual(430e6, 100000))
                 {
                     fvw_ensyn = 220e6;
                 }
-                else if (GALVENO.Extension.IsEqual(fu_parentMaterialMin, 510e6, 100000))
+                else if (fu_parentMaterialMin.IsEqual(510e6, 100000))
                 {
                     fvw_ensyn = 250e6;
                 }

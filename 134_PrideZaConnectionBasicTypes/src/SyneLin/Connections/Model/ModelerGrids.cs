@@ -76,8 +76,8 @@ namespace SyneLin.Connections.Model
 		/// The ultimate strength of the weld's filler metal, or of the weakest connected part (each part
 		/// at its own thickness).
 		/// </summary>
-		public static double GetGoverningMaterialFu(IOpenWeld weld, WeldMaterialSource source)
-			=> source == WeldMaterialSource.WeldGoverningMaterial
+		public static double GetGoverningMaterialFu(IOpenWeld weld, WeldMaterialSource steelMaterialSource)
+			=> steelMaterialSource == WeldMaterialSource.WeldGoverningMaterial
 				? weld.Material.AsSteel().fu
 				: weld.ConnectedParts.Min(p => p.Material.AsSteel().GetFu(p.Thickness));
 	}

@@ -4,6 +4,11 @@ namespace GALVENO.StructModel.Libraries.Material.ECEN
 {
     public partial interface IMatReinforcementECEN : IMaterial
     {
+        /// <summary>Kind of stress-strain diagram of the bar.</summary>
+        ReinfDiagramType DiagramType { get; }
+
+        /// <summary>Ductility factor k = ftk / fyk.</summary>
+        double CoeffFtkByFyk { get; }
     }
 
     public partial interface IMatSteelECEN : IMatSteel
@@ -24,6 +29,16 @@ namespace GALVENO.StructModel.Libraries.Material.ECEN
         double BetaWMod { get; }
 
         bool UseBetaWMod { get; }
+    }
+}
+
+namespace GALVENO.StructModel.Libraries.Material
+{
+    /// <summary>Filler metal by the Hong Kong code.</summary>
+    public partial interface IWeldingMaterialHKG : IMaterial
+    {
+        /// <summary>Whether the electrode is classified by the Eurocode.</summary>
+        bool EcenElectrode { get; }
     }
 }
 
