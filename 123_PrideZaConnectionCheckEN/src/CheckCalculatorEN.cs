@@ -28,7 +28,7 @@ namespace PrideZa.ConnectionCheckEN;
 public class CheckCalculatorEN : ICheckCalculator
 {
 #pragma warning disable IDE1006 // Naming Styles - codeType is used internally only
-	private const CodeType codeType = CodeType.EN;
+	private const CodeType codeType = CodeType.ECEN;
 #pragma warning restore IDE1006 // Naming Styles - codeType is used internally only
 
 	/// <acronym>Bridge to analysis for code checks</acronym>

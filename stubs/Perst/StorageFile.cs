@@ -87,6 +87,12 @@ namespace Perst
 
         /// <summary>The object's identifier, unique in the process.</summary>
         public int Oid { get; } = Interlocked.Increment(ref lastOid);
+
+        /// <summary>Stores the object at once; in memory that is marking it modified.</summary>
+        public virtual void Store()
+        {
+            this.Modify();
+        }
     }
 
     /// <summary>A map from keys to objects; with a unique index a second Put of a key is refused.</summary>

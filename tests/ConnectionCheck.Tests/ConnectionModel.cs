@@ -6,15 +6,15 @@ using SyneLin.Connections.Model;
 namespace ConnectionCheck.Tests;
 
 // The connection model the connection modeler hands to the check engine: an end plate welded to
-// a beam and bolted to a column flange. Lengths in m, strengths in Pa.
+// a beam. Lengths in m, strengths in Pa.
 
-internal sealed class Steel(string name, double fy, double fu) : IMatSteel
+internal sealed class Steel(string name, double yieldStrength, double ultimateStrength) : IMatSteel
 {
     public string Name => name;
     public double UnitMass => 7850;
     public double E => 210e9;
-    public double fy => fy;
-    public double fu => fu;
+    public double fy => yieldStrength;
+    public double fu => ultimateStrength;
 
     // EN 10025-2: above 40 mm the strengths drop.
     public double GetFy(double thickness) => thickness <= 0.040 ? fy : fy - 20e6;

@@ -8,5 +8,10 @@ namespace PrideZa.ConnectionCheck.Common
 		ULSAll,
 		ULSTension,
 		ULSShear,
+		Interaction,
+		InteractionTensionShear,
+		Combination,
+		Tension = ULSTension,
+		Shear = ULSShear,
 	}
 }

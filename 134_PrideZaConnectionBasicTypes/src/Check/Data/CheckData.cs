@@ -19,6 +19,18 @@ namespace PrideZa.ConnectionBasicTypes
 	{
 		/// <summary>Centre of the compressed area (global system).</summary>
 		public IPoint3D CompressionCenter { get; set; }
+
+		/// <summary>Resultant of the contact stress (N).</summary>
+		public double NormalForceResultant { get; set; }
+
+		/// <summary>Area of the contact stress (m2).</summary>
+		public double StressArea { get; set; }
+
+		/// <summary>The concrete area that supports the stressed area, geometrically similar and concentric (m2).</summary>
+		public double SupportingArea { get; set; }
+
+		/// <summary>Width of bearing added around the plate outline (m).</summary>
+		public double AdditionalBearingWidth { get; set; }
 	}
 
 	/// <summary>

@@ -94,5 +94,13 @@ namespace PrideZa.ConnectionBasicTypes
 		public double WeldLongitudinalResistance { get; set; }
 		public double WeldTransversalResistance { get; set; }
 		public double UnityCheckStress { get; set; }
+		/// <summary>Equivalent stress and strain of the weld's elements in this load case.</summary>
+		public WeldCriteriaValuesElements WeldCriteria { get; set; }
+		public bool IsHorizontalTying { get; set; }
+		public double GammaMfi { get; set; }
+		/// <summary>Throat area of the elements with criteria values (plastic capacity check).</summary>
+		public double PlasticCapacityArea { get; set; }
+		/// <summary>Sum of element area times equivalent stress over those elements.</summary>
+		public double PlasticCapacityAreaVal { get; set; }
 	}
 }

@@ -1,7 +1,7 @@
 using PrideZa.ConnectionBasicTypes;
 using SyneLin.Connections.Model;
 
-namespace PrideZa.ConnectionCheck.CodeSpecificCalculations.EN
+namespace PrideZa.ConnectionCheck
 {
 	/// <summary>
 	/// Bearing geometry of a connector in one plate (EN 1993-1-8 Table 3.3): the end and edge

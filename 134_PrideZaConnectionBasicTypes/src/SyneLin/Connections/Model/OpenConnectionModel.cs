@@ -101,12 +101,17 @@ namespace SyneLin.Connections.Model
 	{
 		int UniqueId { get; }
 
+		string Name { get; }
+
+		/// <summary>Height of the block under its top surface (m).</summary>
+		double Depth { get; }
+
 		/// <summary>The block's top surface.</summary>
 		IRegion3D Geometry { get; }
 
 		IMatrix44 LCS { get; }
 
-		IMaterial Material { get; }
+		IMatConcrete Material { get; }
 	}
 
 	/// <summary>
