@@ -212,9 +212,9 @@ internal class ResultsImporter : BimLinkObject, IInternalForcesImporter<Member1D
 			double mt = item.Item2.Mt;
 			double my = item.Item2.My;
 			double mz = item.Item2.Mz;
-			// RFEM internal axes are mapped to the target orientation by sign flips. Y orientation
-			// flips torsion and Mz; any other orientation flips both shears and My.
-			if (GetImportParams().LocalAxesOrientation == LocalAxesOrientation.Y)
+			// RFEM internal axes are mapped to the target orientation by sign flips. A Y-up
+			// orientation flips torsion and Mz; any other orientation flips both shears and My.
+			if (GetImportParams().LocalAxesOrientation is LocalAxesOrientation.YUpXDirection or LocalAxesOrientation.YUpZDirection)
 			{
 				mt *= -1.0;
 				mz *= -1.0;

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Windows.Media;
 using PrideZa.Common.EyeshotRenderer.Core.Labels;
-using PrideZa.Common.EyeshotRenderer.Core.MeasureOverlay;
 using Color = System.Drawing.Color;
 
 namespace PrideZa.Common.EyeshotRenderer.Core

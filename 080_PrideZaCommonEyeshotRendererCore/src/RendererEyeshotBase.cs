@@ -165,9 +165,8 @@ namespace PrideZa.Common.EyeshotRenderer.Core
                     blockReference.LineWeightMethod = colorMethodType.byEntity;
                     blockReference.Selectable = selectable;
                     blockReference.Visible = visible;
-                    // This call passes updateItem null and so cannot queue a modify. Because
-                    // covariant:true binds to the isInit parameter, this is the init path.
-                    UpdateTransformation(blockReference, covariant: true, transformation, relativeLcs, scaleX, scaleY, scaleZ, updateItem: null);
+                    // This call passes updateItem null and so cannot queue a modify; this is the init path.
+                    UpdateTransformation(blockReference, isInit: true, transformation, relativeLcs, scaleX, scaleY, scaleZ, updateItem: null);
 
                     _logger.AddingBlockReference(ViewModel.UniqueIdentifier, blockKey, ViewModel.GetName());
 
@@ -307,13 +306,13 @@ namespace PrideZa.Common.EyeshotRenderer.Core
         }
 
         /// <summary>
-        /// The order is fixed: Global, then Member, then Segment.
+        /// The order is fixed: Full, then Simplified, then InDistance.
         /// </summary>
         protected void ExecuteForEachLevelOfDetail(Action<LevelOfDetail> action)
         {
-            action(LevelOfDetail.Global);
-            action(LevelOfDetail.Member);
-            action(LevelOfDetail.Segment);
+            action(LevelOfDetail.Full);
+            action(LevelOfDetail.Simplified);
+            action(LevelOfDetail.InDistance);
         }
 
         protected virtual void OnLayerChanged(NotifyWithTracingBase sender, PropertyChangedEventArgsExt e)

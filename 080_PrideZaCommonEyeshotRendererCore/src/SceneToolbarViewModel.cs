@@ -54,11 +54,11 @@ namespace PrideZa.Common.EyeshotRenderer.Core
 
             _interactionMode = new[]
             {
-                CreateActivity(DefaultInteractionActivity.Selection, Translation.Resources.Select, Translation.Resources.EyeshotControl_selectItemsAnyTT, "C_Cursor-filled.xaml"),
+                CreateActivity(DefaultInteractionActivity.NoActivity, Translation.Resources.Select, Translation.Resources.EyeshotControl_selectItemsAnyTT, "C_Cursor-filled.xaml"),
                 CreateActivity(DefaultInteractionActivity.Rotate, Translation.Resources.EyeshotControl_rotateTT, null, "C_rotate.xaml"),
                 CreateActivity(DefaultInteractionActivity.Pan, Translation.Resources.EyeshotControl_panTT, null, "C_pan.xaml"),
                 CreateActivity(DefaultInteractionActivity.Zoom, Translation.Resources.EyeshotControl_zoomTT, null, "C_zoom.xaml"),
-                CreateActivity(DefaultInteractionActivity.ZoomWindow, Translation.Resources.EyeshotControl_zoomWindowTT, null, "C_zoom_in_region.xaml"),
+                CreateActivity(DefaultInteractionActivity.ZoomInRegion, Translation.Resources.EyeshotControl_zoomWindowTT, null, "C_zoom_in_region.xaml"),
             };
 
             _measure = new[]
@@ -74,9 +74,9 @@ namespace PrideZa.Common.EyeshotRenderer.Core
 
             _viewType = new[]
             {
-                CreateViewType(SceneViewType.AllBeamModel, Translation.Resources.EyeshotControl_allBeamModel, Translation.Resources.EyeshotControl_allBeamModelTT, "C_view_wireframe.xaml"),
-                CreateViewType(SceneViewType.AllTransparent, Translation.Resources.EyeshotControl_allTransparent, Translation.Resources.EyeshotControl_allTransparentTT, "C_view_transparent.xaml"),
-                CreateViewType(SceneViewType.AllSolid, Translation.Resources.EyeshotControl_allSolid, Translation.Resources.EyeshotControl_allSolidTT, "C_view_solid.xaml"),
+                CreateViewType(SceneViewType.Wireframe, Translation.Resources.EyeshotControl_allBeamModel, Translation.Resources.EyeshotControl_allBeamModelTT, "C_view_wireframe.xaml"),
+                CreateViewType(SceneViewType.Transparent, Translation.Resources.EyeshotControl_allTransparent, Translation.Resources.EyeshotControl_allTransparentTT, "C_view_transparent.xaml"),
+                CreateViewType(SceneViewType.Solid, Translation.Resources.EyeshotControl_allSolid, Translation.Resources.EyeshotControl_allSolidTT, "C_view_solid.xaml"),
             };
 
             _navigation = new ToolbarItemViewModelBase[]

@@ -22,7 +22,7 @@ namespace PrideZa.BimLinkHub.LinkClient
     /// 64 &#160;KiB chunks, then an id map; selection control also flows through here.
     /// It serves model and selection exchange, plus beam results.
     /// </summary>
-    public class HubLinkDataService : LinkDataService.LinkDataServiceBase
+    public class HubLinkDataService : LinkDataService.LinkDataServiceBase, IModelSource
     {
         /// <summary>
         /// Each model packet carries at most this many bytes; the last packet carries the

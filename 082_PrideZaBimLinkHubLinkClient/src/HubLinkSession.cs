@@ -91,6 +91,15 @@ namespace PrideZa.BimLinkHub.LinkClient
             Run(service, options, logger, connector, GrpcCoreLinkDataServer.Start, CancellationToken.None);
         }
 
+        /// <summary>
+        /// <see cref="Run(HubLinkDataService, HubLinkSessionOptions, IPluginLogger)"/> for a host
+        /// link that holds its data service as the model source.
+        /// </summary>
+        public static void Run(IModelSource source, HubLinkSessionOptions options, IPluginLogger logger)
+            => Run(source as HubLinkDataService
+                ?? throw new ArgumentException("The link serves its model through a HubLinkDataService.", nameof(source)),
+                options, logger);
+
         internal static void Run(HubLinkDataService service, HubLinkSessionOptions options,
             IPluginLogger logger, HubLinkConnector connector,
             Func<HubLinkDataService, IPluginLogger, ILinkDataServer> serveData, CancellationToken stop)

@@ -6,7 +6,6 @@ using PrideZa.BimApiLink;
 using PrideZa.BimApiLink.Plugin;
 using PrideZa.BimApiLink.Results;
 using PrideZa.BimApiLink.Hooks;
-using PrideZa.BimApiLink.IO;
 using PrideZa.BimImporter.Extensions;
 using PrideZa.Common.Tools;
 using PrideZa.Diagnostics;

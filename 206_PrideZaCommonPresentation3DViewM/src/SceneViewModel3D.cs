@@ -224,7 +224,16 @@ namespace PrideZa.Common.Presentation3D.ViewModels
         /// </summary>
         Solid,
         Transparent,
-        Wireframe
+        Wireframe,
+
+        /// <summary>
+        /// View modes of the steel-component scene that its renderers (166) read: plates seen from behind,
+        /// shaded, components always hidden, and editing.
+        /// </summary>
+        BehindPlates,
+        Shaded,
+        HideAlways,
+        Edit
     }
 
     /// <summary>

@@ -2,7 +2,7 @@ using System;
 using GALVENO;
 using CI.GiCL2D;
 using CI.SceneDrw2D;
-using CI.SceneDrw2D.Scene2D;
+using static CI.SceneDrw2D.Scene2D;
 using System.Windows.Media;
 using System.Xml.Linq;
 using Pen = CI.SceneDrw2D.Scene2D.Pen;

@@ -3,7 +3,7 @@ using CI.BasicTypes.Extending;
 using GALVENO.Common;
 using CI.GiCL2D;
 using CI.SceneDrw2D;
-using CI.SceneDrw2D.Scene2D;
+using static CI.SceneDrw2D.Scene2D;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

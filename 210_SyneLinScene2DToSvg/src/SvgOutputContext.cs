@@ -1,4 +1,4 @@
-using CI.SceneDrw2D.Scene2D;
+using static CI.SceneDrw2D.Scene2D;
 using System.Windows;
 
 namespace SyneLin.Scene2DToSvg

@@ -8,7 +8,7 @@ namespace SyneLin.Scene2DToSvg
     public class SvgText : SvgEntity
     {
         public SvgText()
-            : base(XName.Get("text", SvgElement.svgNamespace))
+            : base(XName.Get("text", SvgElement.SvgNamespace))
         {
         }
     }

@@ -74,5 +74,8 @@ namespace PrideZa.BimApi
 
 		/// <summary>Offset of the member's end from its reference line [m]; null for none.</summary>
 		IdeaVector3D? EccentricityEnd { get; }
+
+		/// <summary>The member's cross-section, where its elements give none.</summary>
+		IIdeaCrossSection? CrossSection => null;
 	}
 }

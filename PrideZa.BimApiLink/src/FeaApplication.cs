@@ -46,10 +46,21 @@ namespace PrideZa.BimApiLink
 		protected override string ApplicationName => applicationName;
 
 		protected sealed override ModelBIM ImportActive(CountryCode countryCode, RequestedItemsType requestedType)
-			=> Export(() => ImportSelection(countryCode, requestedType));
+			=> Export(countryCode, () =>
+			{
+				pluginHook.EnterImportSelection(requestedType);
+				try
+				{
+					return ImportSelection(countryCode, requestedType);
+				}
+				finally
+				{
+					pluginHook.ExitImportSelection(requestedType);
+				}
+			});
 
 		protected sealed override List<ModelBIM> ImportSelection(CountryCode countryCode, List<BIMItemsGroup> items)
-			=> Export(() => Synchronize(countryCode, items));
+			=> Export(countryCode, () => Synchronize(countryCode, items));
 
 		/// <summary>
 		/// The whole model's members for <see cref="RequestedItemsType.Entire"/>, otherwise the
@@ -138,7 +149,7 @@ namespace PrideZa.BimApiLink
 		/// One export: on the host's scheduler, in the host's scope, reading the host afresh; the
 		/// ids given go to the project's storage.
 		/// </summary>
-		private T Export<T>(Func<T> import)
+		private T Export<T>(CountryCode countryCode, Func<T> import)
 		{
 			T result = Run(() =>
 			{
@@ -147,7 +158,15 @@ namespace PrideZa.BimApiLink
 				try
 				{
 					using IDisposable scope = scopeHook.BeginScope();
-					return import();
+					pluginHook.EnterImport(countryCode);
+					try
+					{
+						return import();
+					}
+					finally
+					{
+						pluginHook.ExitImport(countryCode);
+					}
 				}
 				finally
 				{

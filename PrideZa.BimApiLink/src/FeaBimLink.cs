@@ -72,6 +72,48 @@ namespace PrideZa.BimApiLink
 			return this;
 		}
 
+		protected IPluginHook? PluginHook { get; private set; }
+
+		protected IImporterHook? ImporterHook { get; private set; }
+
+		public BimLink WithPluginHook(IPluginHook hook)
+		{
+			PluginHook = hook;
+			return this;
+		}
+
+		public BimLink WithImporterHook(IImporterHook hook)
+		{
+			ImporterHook = hook;
+			return this;
+		}
+
+		protected IScopeHook? ScopeHook { get; private set; }
+
+		protected IBimUserDataSource? UserDataSource { get; private set; }
+
+		public BimLink WithScopeHook(IScopeHook hook)
+		{
+			ScopeHook = hook;
+			return this;
+		}
+
+		/// <summary>The link's own settings, which its importers read as their <c>UserData</c>.</summary>
+		public BimLink WithUserDataSource(IBimUserDataSource userDataSource)
+		{
+			UserDataSource = userDataSource;
+			return this;
+		}
+
+		protected IProjectStorage? ProjectStorage { get; private set; }
+
+		/// <summary>Where the project's id map is kept, in place of a file in the project folder.</summary>
+		public BimLink WithProjectStorage(IProjectStorage projectStorage)
+		{
+			ProjectStorage = projectStorage;
+			return this;
+		}
+
 		public BimLink WithImporters(Action<ImportersConfiguration> configure)
 		{
 			configure(Importers);
@@ -108,7 +150,8 @@ namespace PrideZa.BimApiLink
 		/// <summary>
 		/// The link for the model. The project's id map is the importers' container's when it holds
 		/// one (<see cref="IProject"/>, <see cref="IFilePersistence"/>), else the link's own; it is
-		/// read from the project folder now and written there after each export.
+		/// read from the project folder (or the storage given, <see cref="BimLink.WithProjectStorage"/>) now and
+		/// written there after each export.
 		/// </summary>
 		public override IApplicationBimRunnable Create(IFeaModel model)
 		{
@@ -116,13 +159,15 @@ namespace PrideZa.BimApiLink
 			IServiceProvider? services = Importers.Services;
 			IFilePersistence persistence = services?.GetService(typeof(IFilePersistence)) as IFilePersistence ?? new JsonPersistence();
 			IProject project = services?.GetService(typeof(IProject)) as IProject ?? new Project(persistence);
-			IProjectStorage storage = new ProjectStorageFactory().CreateStorage(persistence, ProjectPath);
+			IProjectStorage storage = ProjectStorage ?? new ProjectStorageFactory().CreateStorage(persistence, ProjectPath);
 			storage.Load();
 
 			var bimApiImporter = new BimApiImporter(model, services, ResultsImporters);
 			var bimImporter = new PrideZa.BimImporter.BimImporter(project, bimApiImporter, logger);
 			var hooks = new NoHooks();
-			IApplicationBIM application = CreateAppBim(logger, bimApiImporter, hooks, hooks, new ProjectUserData(),
+			bimApiImporter.ImporterHook = ImporterHook;
+			bimApiImporter.UserData = UserDataSource;
+			IApplicationBIM application = CreateAppBim(logger, bimApiImporter, PluginHook ?? hooks, ScopeHook ?? hooks, UserDataSource ?? new ProjectUserData(),
 				TaskScheduler.Default, storage, project, bimImporter, model, true);
 			if (application is ApplicationBIM applicationBim)
 			{

@@ -115,10 +115,10 @@ namespace PrideZa.BimImporter
 
 				foreach (IIdeaElement1D element in member.Elements)
 				{
-					result.Elements1D.Add(new ReferenceElement(Element(element)));
+					result.Elements1D.Add(new ReferenceElement(Element(element, member.CrossSection)));
 				}
 
-				IIdeaCrossSection? crossSection = member.Elements.FirstOrDefault()?.StartCrossSection;
+				IIdeaCrossSection? crossSection = member.Elements.FirstOrDefault()?.StartCrossSection ?? member.CrossSection;
 				if (crossSection != null)
 				{
 					result.CrossSection = new ReferenceElement(CrossSection(crossSection));
@@ -127,12 +127,12 @@ namespace PrideZa.BimImporter
 				return result;
 			});
 
-			private Element1D Element(IIdeaElement1D element) => Once(element, () => new Element1D
+			private Element1D Element(IIdeaElement1D element, IIdeaCrossSection? memberCrossSection) => Once(element, () => new Element1D
 			{
 				Name = element.Name,
 				Segment = new ReferenceElement(Segment(element.Segment)),
-				CrossSectionBegin = new ReferenceElement(CrossSection(element.StartCrossSection)),
-				CrossSectionEnd = new ReferenceElement(CrossSection(element.EndCrossSection ?? element.StartCrossSection)),
+				CrossSectionBegin = new ReferenceElement(CrossSection(element.StartCrossSection ?? memberCrossSection!)),
+				CrossSectionEnd = new ReferenceElement(CrossSection(element.EndCrossSection ?? element.StartCrossSection ?? memberCrossSection!)),
 				RotationRx = element.RotationRx
 			});
 
@@ -148,8 +148,16 @@ namespace PrideZa.BimImporter
 			private SyneLin.OpenModel.CrossSection.CrossSection CrossSection(IIdeaCrossSection crossSection) => Once(crossSection, () =>
 			{
 				var result = new CrossSectionParameter { Name = crossSection.Name };
-				// a section by name is looked up by the receiver in its library
-				result.Parameters.Add(new ParameterString { Name = "UniqueName", Value = crossSection.Name });
+				if (crossSection is IIdeaCrossSectionByParameters byParameters)
+				{
+					result.CrossSectionType = byParameters.Type;
+					result.Parameters.AddRange(byParameters.Parameters);
+				}
+				else
+				{
+					// a section by name is looked up by the receiver in its library
+					result.Parameters.Add(new ParameterString { Name = "UniqueName", Value = crossSection.Name });
+				}
 				if (crossSection.Material != null)
 				{
 					Material? material = Material(crossSection.Material);
@@ -164,6 +172,14 @@ namespace PrideZa.BimImporter
 
 			private Material? Material(IIdeaMaterial material)
 			{
+				if (material is IIdeaMaterialByName byName)
+				{
+					// looked up by the receiver in its library by name
+					return Once(material, () => byName.MaterialType == MaterialType.Concrete
+						? (Material)new MatConcreteEc2 { Name = byName.Name }
+						: countryCode == CountryCode.American ? new MatSteelAISC { Name = byName.Name } : new MatSteelEc2 { Name = byName.Name });
+				}
+
 				if (material is not IIdeaMaterialSteel steel)
 				{
 					if (converted.TryAdd("unsupported:" + material.Id, null!))

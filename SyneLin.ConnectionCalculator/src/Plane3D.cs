@@ -1,4 +1,3 @@
-using CI.Geometry3D;
 using MediaPoint3D = System.Windows.Media.Media3D.Point3D;
 using MediaVector3D = System.Windows.Media.Media3D.Vector3D;
 
@@ -36,22 +35,6 @@ namespace SyneLin.ConnectionCalculator
 
 			double t = MediaVector3D.DotProduct(plane.Normal, plane.Point - linePoint) / denominator;
 			return linePoint + (lineDirection * t);
-		}
-	}
-
-	/// <summary>
-	/// The conversions of CI's GeomOperation to and from the WPF 3D types; they sit here because the
-	/// CI stand-in builds without WPF.
-	/// </summary>
-	public static class GeomOperationMedia
-	{
-		extension(GeomOperation)
-		{
-			public static MediaPoint3D ToMediaPoint(IPoint3D point) => new MediaPoint3D(point.X, point.Y, point.Z);
-
-			public static MediaVector3D ToMediaVector(CI.Geometry3D.Vector3D vector) => new MediaVector3D(vector.DirectionX, vector.DirectionY, vector.DirectionZ);
-
-			public static IPoint3D ToIndoPoint3D(MediaPoint3D point) => new CI.Geometry3D.Point3D(point.X, point.Y, point.Z);
 		}
 	}
 }

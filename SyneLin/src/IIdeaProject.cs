@@ -5,7 +5,7 @@ namespace SyneLin
 	/// <summary>
 	/// An open project: what it is and where its files are.
 	/// </summary>
-	public interface IIdeaProject
+	public partial interface IIdeaProject
 	{
 		ProjectInfo ProjectInfo { get; set; }
 

@@ -44,7 +44,7 @@ internal class MembersGeometryHookAdapter : IPluginHook, IImporterHook
 
     public void EnterImportSelection(RequestedItemsType requestedType)
     {
-        if (requestedType == RequestedItemsType.All)
+        if (requestedType == RequestedItemsType.Entire)
         {
             _membersGeometry.FetchAll();
         }

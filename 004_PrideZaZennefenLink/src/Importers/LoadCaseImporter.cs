@@ -8,6 +8,7 @@ using PrideZa.ZennefenLink.Identifiers;
 using PrideZa.Plugin;
 using System;
 using LoadCaseType = SyneLin.OpenModel.Loading.LoadCaseType;
+using LoadGroup = PrideZa.ZennefenLink.BimApi.LoadGroup;
 
 namespace PrideZa.ZennefenLink.Importers
 {

@@ -15,6 +15,9 @@ using PrideZa.BimApiLink.BimApi;
 using PrideZa.Plugin;
 using MathNet.Numerics;
 using MathNet.Spatial.Euclidean;
+using Member1D = PrideZa.ZennefenLink.BimApi.Member1D;
+using Span = PrideZa.ZennefenLink.BimApi.Span;
+using Segment3D = PrideZa.ZennefenLink.BimApi.Segment3D;
 
 namespace PrideZa.ZennefenLink.Importers;
 
@@ -373,23 +376,23 @@ internal class MemberImporter : BaseImporter<IIdeaMember1D>
         // eccentricity is defined only on end
         if (idBegin <= 0)
         {
-            var zennefenEccEnd = Model.get_member_eccentricity(idEnd);
-            if (zennefenEccEnd.specification_type == member_eccentricity_specification_type.ABSOLUTE)
+            var zennefenEccEndOnly = Model.get_member_eccentricity(idEnd);
+            if (zennefenEccEndOnly.specification_type == member_eccentricity_specification_type.ABSOLUTE)
             {
                 return DefaultEcc();
             }
 
             // check that the alignment for insertion point is a default
-            if (zennefenEccEnd.specification_type == member_eccentricity_specification_type.INSERTION_POINT)
+            if (zennefenEccEndOnly.specification_type == member_eccentricity_specification_type.INSERTION_POINT)
             {
-                alignment = GetInsertionPoint(zennefenEccEnd);
+                alignment = GetInsertionPoint(zennefenEccEndOnly);
                 if (alignment != InsertionPoints.Default)
                 {
                     return DefaultEcc();
                 }
             }
             // get eccentricity vector
-            var eccRelatedEnd = ProcessAbsoluteEcc(zennefenEccEnd);
+            var eccRelatedEnd = ProcessAbsoluteEcc(zennefenEccEndOnly);
             return (begin, eccRelatedEnd.Item1, alignment, eccRelatedEnd.Item2);
         }
 

@@ -16,7 +16,7 @@ namespace PrideZa.AppAutomation
 	/// Check module for concrete details. Unlike the connection and member modules, it passes no
 	/// data port to the child.
 	/// </summary>
-	public class DetailModuleGrpc : CheckModuleGrpc<IConcreteWall>, IDetailModule
+	public abstract class DetailModuleGrpc : CheckModuleGrpc<IConcreteWall>, IDetailModule
 	{
 		protected DetailModuleGrpc() : base("Detail")
 		{ }

@@ -55,7 +55,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core.Caching
         /// Returns the shared block and its generated key, which is not originalKey. The factory
         /// runs only for a new key, and it runs inside the lock.
         /// </summary>
-        public (Block Block, string Key) GetBlock(string originalKey, Guid userIdentifier, SceneUpdateItem updateItem, Func<IEnumerable<Entity>> factory)
+        public (Block block, string blockGuid) GetBlock(string originalKey, Guid userIdentifier, SceneUpdateItem updateItem, Func<IEnumerable<Entity>> factory)
         {
             lock (_dictLock)
             {

@@ -78,7 +78,7 @@ public class IsolationHandler : IIsolationHandler, System.IDisposable
 	public void Hide(IReadOnlyCollection<ViewModel3DBase> items)
 	{
 		// Logged even when no scene is set, in which case nothing is hidden.
-		_logger.LogEventInformation(new Scene3DEvent("Hide", $"user hidden {items.Count} entities", count: items.Count));
+		_logger.LogEventInformation(new Scene3DEvent("Hide", $"user hidden {items.Count} entities", eventValue: items.Count));
 
 		if (_scene != null)
 		{
@@ -106,7 +106,7 @@ public class IsolationHandler : IIsolationHandler, System.IDisposable
 	/// <param name="items"></param>
 	public void Isolate(IReadOnlyCollection<ViewModel3DBase> items)
 	{
-		_logger.LogEventInformation(new Scene3DEvent("Isolation", $"user isolated {items.Count} entities", count: items.Count));
+		_logger.LogEventInformation(new Scene3DEvent("Isolation", $"user isolated {items.Count} entities", eventValue: items.Count));
 
 		// Each isolation starts from the new selection only; earlier isolated sets are dropped.
 		_isolatedItems.Clear();
@@ -155,7 +155,7 @@ public class IsolationHandler : IIsolationHandler, System.IDisposable
 	/// </summary>
 	public void Reset()
 	{
-		_logger.LogEventInformation(new Scene3DEvent("ResetVisibility", $"user reset visibility of entities", count: _hiddenItems.Count));
+		_logger.LogEventInformation(new Scene3DEvent("ResetVisibility", $"user reset visibility of entities", eventValue: _hiddenItems.Count));
 
 		if (_scene != null)
 		{

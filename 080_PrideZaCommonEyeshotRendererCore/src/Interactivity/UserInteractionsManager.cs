@@ -42,7 +42,13 @@ namespace PrideZa.Common.EyeshotRenderer.Core.Interactivity
 		/// This can be replaced internally so the key state can be supplied without a real
 		/// keyboard.
 		/// </summary>
-		internal Func<Key, bool> IsKeyDown { get; set; } = Keyboard.IsKeyDown;
+		internal Func<Key, bool> IsKeyDown { get; set; } = key => key switch
+		{
+			// Only the modifier keys are read from the keyboard state.
+			Key.LeftShift => Keyboard.IsKeyDown(System.Windows.Input.Key.LeftShift),
+			Key.LeftControl => Keyboard.IsKeyDown(System.Windows.Input.Key.LeftCtrl),
+			_ => false,
+		};
 		private readonly MeasureActivityHandler _measureHandler;
 		private bool _isMeasuring;
 		private readonly List<IActivityHandler> _activityHandlers = new();
@@ -420,7 +426,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core.Interactivity
 					delegate (object _)
 					{
 						shiftDown = IsKeyDown(Key.LeftShift);
-						controlDown = IsKeyDown(Key.LeftCtrl);
+						controlDown = IsKeyDown(Key.LeftControl);
 					},
 					null
 				);

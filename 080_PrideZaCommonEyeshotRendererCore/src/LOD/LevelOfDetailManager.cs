@@ -74,31 +74,33 @@ public sealed class LevelOfDetailManager : ILevelOfDetailManager, IAsyncDisposab
 
 	/// <summary>
 	/// Returns the level of the node the model lands in; before Init there is no scene, so
-	/// everything stays ExactModel and is not tracked.
+	/// everything stays Full and is not tracked.
 	/// </summary>
 	public LevelOfDetail AddModel(ViewModel3DBase model)
 	{
 		if (_scene is null)
 		{
-			return LevelOfDetail.ExactModel;
+			return LevelOfDetail.Full;
 		}
 
 		// models might not be available at the time when the clusterer is initialized. They should be added after init returns.
 		return _lodSpace.AddItem(model, (center, halfDiameter) =>
 		{
-			LevelOfDetailViewModel levelOfDetailViewModel = new(_scene, _logger);
-			levelOfDetailViewModel.LCS = new CoordinateSystem
+			LevelOfDetailViewModel levelOfDetailViewModel = new(_scene, _logger)
 			{
-				Origin = center,
-				AxisX = CoordinateSystem.DefaultAxisX,
-				AxisY = CoordinateSystem.DefaultAxisY,
-				AxisZ = CoordinateSystem.DefaultAxisZ,
+				LCS = new CoordinateSystem
+				{
+					Origin = center,
+					AxisX = CoordinateSystem.DefaultAxisX,
+					AxisY = CoordinateSystem.DefaultAxisY,
+					AxisZ = CoordinateSystem.DefaultAxisZ,
+				},
+				Layer = _lodLayer,
 			};
-			levelOfDetailViewModel.Layer = _lodLayer;
 			// The space reports half the diameter, e.g. a half size of 5 gives a node diameter of
 			// 10.
 			levelOfDetailViewModel.Diameter = 2 * halfDiameter;
-			levelOfDetailViewModel.NodeLevelOfDetail = LevelOfDetail.ExactModel;
+			levelOfDetailViewModel.NodeLevelOfDetail = LevelOfDetail.Full;
 
 			_logger.CreatedNewLODViewModel(center);
 
@@ -297,9 +299,7 @@ public sealed class LevelOfDetailManager : ILevelOfDetailManager, IAsyncDisposab
 	{
 		if (_scene is not null)
 		{
-			// Bounding box is not recomputed since the node is a helper entity, not model
-			// geometry.
-			_scene.AddViewModelEntity(node.Data, updateBB: false);
+			_scene.AddViewModelEntity(node.Data);
 
 			_logger.AddedLevelOfDetailViewModelToScene(node.Center, node.Data);
 
@@ -320,7 +320,7 @@ public sealed class LevelOfDetailManager : ILevelOfDetailManager, IAsyncDisposab
 
 	private void CubeSpaceNodeRemoved(ICubeSpace<ViewModel3DBase, LevelOfDetailViewModel> tree, IReadOnlyCubeNode<ViewModel3DBase, LevelOfDetailViewModel> node)
 	{
-		_scene?.RemoveViewModelEntity(node.Data, updateBB: false);
+		_scene?.RemoveViewModelEntity(node.Data);
 
 		_logger.RemovedLevelOfDetailViewModelToScene(node.Center, node.Data);
 
@@ -377,7 +377,7 @@ public sealed class LevelOfDetailManager : ILevelOfDetailManager, IAsyncDisposab
 	{
 		if (distance < _settings.SimplifiedThreshold)
 		{
-			return LevelOfDetail.ExactModel;
+			return LevelOfDetail.Full;
 		}
 
 		if (distance < _settings.InDistanceThreshold)

@@ -1,4 +1,3 @@
-using devDept.Eyeshot.Labels;
 using devDept.Geometry;
 using System.Drawing;
 

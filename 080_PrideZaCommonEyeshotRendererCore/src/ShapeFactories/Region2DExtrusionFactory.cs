@@ -257,9 +257,9 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
             }
             catch (Exception)
             {
-                // On any extrusion failure, the call is retried once with the full forced-detail
+                // On any extrusion failure, the call is retried once with the full full-detail
                 // region. A second failure propagates.
-                r = SimplifyRegion(css1, css2, LevelOfDetail.Forced, false);
+                r = SimplifyRegion(css1, css2, LevelOfDetail.Full, false);
                 MoveRegionToTargetPlace(r, startPoint, rotationX, mirrorY, mirrorZ);
                 return extrude(r, extrusionVector, tolerance);
             }
@@ -383,10 +383,10 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
         /// Converts level of detail to the mesh nature used by extrusion fallback conversion.
         /// </summary>
         /// <param name="levelOfDetail">Requested detail level.</param>
-        /// <returns>Rich smooth mesh nature for forced detail; smooth otherwise.</returns>
+        /// <returns>Rich smooth mesh nature for full detail; smooth otherwise.</returns>
         private static devDept.Eyeshot.Entities.Mesh.natureType GetMeshNature(LevelOfDetail levelOfDetail)
         {
-            return levelOfDetail == LevelOfDetail.Forced
+            return levelOfDetail == LevelOfDetail.Full
                 ? devDept.Eyeshot.Entities.Mesh.natureType.RichSmooth
                 : devDept.Eyeshot.Entities.Mesh.natureType.Smooth;
         }
@@ -397,7 +397,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
         /// <param name="outline">Translated outline contour.</param>
         /// <param name="openings">Translated opening contours.</param>
         /// <param name="levelOfDetail">Requested detail level.</param>
-        /// <param name="skipSimplified">Whether all non-forced levels should use the full converted region.</param>
+        /// <param name="skipSimplified">Whether all levels below Full should use the full converted region.</param>
         /// <returns>Eyeshot region for extrusion.</returns>
         private static devDept.Eyeshot.Entities.Region SimplifyRegion(
             devDept.Eyeshot.Entities.CompositeCurve outline,
@@ -406,30 +406,30 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
             bool skipSimplified)
         {
             // The loft path, with skipSimplified set, must keep real contours rather than a grid
-            // silhouette. Below forced detail, Minimal keeps the outline and Low uses the bounding
+            // silhouette. Below full detail, Simplified keeps the outline and InDistance uses the bounding
             // rectangle.
             if (skipSimplified)
             {
-                if (levelOfDetail == LevelOfDetail.Forced)
+                if (levelOfDetail == LevelOfDetail.Full)
                 {
                     return new devDept.Eyeshot.Entities.Region([outline, .. openings]);
                 }
 
-                return levelOfDetail == LevelOfDetail.Minimal
+                return levelOfDetail == LevelOfDetail.Simplified
                     ? new devDept.Eyeshot.Entities.Region([outline])
                     : new devDept.Eyeshot.Entities.Region([GenerateMinMaxForCurve(outline)]);
             }
 
-            // The prismatic path drops openings below forced detail, so Minimal and Low produce
+            // The prismatic path drops openings below full detail, so Simplified and InDistance produce
             // solid silhouettes.
-            if (levelOfDetail == LevelOfDetail.Forced)
+            if (levelOfDetail == LevelOfDetail.Full)
             {
                 return new devDept.Eyeshot.Entities.Region([outline, .. openings]);
             }
 
-            // Minimal samples a 10×10 grid and the other levels a 4×4 grid, so Minimal keeps more
-            // of the shape than Low.
-            return levelOfDetail == LevelOfDetail.Minimal
+            // Simplified samples a 10×10 grid and the other levels a 4×4 grid, so Simplified keeps more
+            // of the shape than InDistance.
+            return levelOfDetail == LevelOfDetail.Simplified
                 ? ReduceRegionComplexity(outline, 10)
                 : ReduceRegionComplexity(outline, 4);
         }
@@ -548,18 +548,18 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
             // For example, a shortest segment of 0.00001 is clamped to 0.0001 and one of 0.5 is
             // clamped to 0.1, so tolerance stays within 0.0001 to 0.1.
             tolerance = Math.Clamp(minChord, MinChordTolerance, 0.1);
-            // 20 degrees is about 0.349 rad. It becomes about 0.436 at Minimal and about 0.873 at
-            // Low.
+            // 20 degrees is about 0.349 rad. It becomes about 0.436 at Simplified and about 0.873 at
+            // InDistance.
             deviationAngle = 20.0 * ((2 * Math.PI) / 360.0);
-            if (levelOfDetail == LevelOfDetail.Minimal)
+            if (levelOfDetail == LevelOfDetail.Simplified)
             {
                 tolerance = tolerance * 3;
                 deviationAngle = deviationAngle * 1.25;
             }
 
-            if (levelOfDetail == LevelOfDetail.Low)
+            if (levelOfDetail == LevelOfDetail.InDistance)
             {
-                // At Low, a 0.1 base becomes 10, a chord much coarser than at Minimal.
+                // At InDistance, a 0.1 base becomes 10, a chord much coarser than at Simplified.
                 tolerance = tolerance * 100;
                 deviationAngle = deviationAngle * 2.5;
             }

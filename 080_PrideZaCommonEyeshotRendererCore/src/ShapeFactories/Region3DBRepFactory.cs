@@ -27,7 +27,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
             }
 
             // outline must be closed
-            CompositeCurve outline = region.Outline.ToCurve(closeLoop: false);
+            CompositeCurve outline = region.Outline.ToCurve(includeZeroEdges: false);
             if (outline == null)
             {
                 return null;
@@ -46,7 +46,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
             // plate; openings that cannot be turned into a curve are skipped.
             foreach (PolyLine3D opening in region.Openings)
             {
-                CompositeCurve openingCurve = opening.ToCurve(closeLoop: false);
+                CompositeCurve openingCurve = opening.ToCurve(includeZeroEdges: false);
                 if (openingCurve != null)
                 {
                     surface.ContourList.Add(openingCurve);

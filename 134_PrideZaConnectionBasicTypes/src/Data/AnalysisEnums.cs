@@ -104,5 +104,9 @@ namespace PrideZa.ConnectionBasicTypes.Data
 		Oversized = 1,
 		ShortSlotted = 2,
 		LongSlotted = 3,
+		BHTStandard = Standard,
+		BHTOversized = Oversized,
+		BHTShortSlotted = ShortSlotted,
+		BHTLongSlotted = LongSlotted,
 	}
 }

@@ -219,9 +219,9 @@ namespace PrideZa.SteelCommon.Renderer3D.Renderers
 
 			// Edges are coloured with the body colour and drawn unlit. The values are applied
 			// again after creation because the reference type carries its own edge settings.
-			BlockWithEdgeReference reference = (BlockWithEdgeReference)AddReference(cacheKey, factory, addToScreenManager: true, color: GetColor(), updateItem, coordinateSystem,
-				layerName: ViewModel.Layer.Name, unlitEdges: true, visible: GetVisibility(),
-				referenceFactory: (originalKey, blockName) => new BlockWithEdgeReference(originalKey, ViewModel, blockName));
+			BlockWithEdgeReference reference = (BlockWithEdgeReference)AddReference(cacheKey, factory, applyParentColor: true, color: GetColor(), updateItem, coordinateSystem,
+				layerName: ViewModel.Layer.Name, selectable: true, visible: GetVisibility(),
+				blockReferenceFactoryMethod: (originalKey, blockName) => new BlockWithEdgeReference(originalKey, ViewModel, blockName));
 
 			if (reference != null)
 			{

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq.Expressions;
 using System.Text;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Translators;
 using PrideZa.Common.EyeshotRenderer.Core;
 using PrideZa.Common.EyeshotRenderer.Core.Caching;
 using PrideZa.Common.EyeshotRenderer.Core.Diagnostics;
@@ -42,7 +41,7 @@ namespace PrideZa.SteelCommon.Renderer3D.Renderers
 		/// </summary>
 		protected override void CreateSceneEntities(Common.EyeshotRenderer.Core.Updates.SceneUpdateItem updateItem)
 		{
-			this.lineReference = this.AddReference(this.GetCacheKey(), CreateAxisEntities, hidden: true, GetColor(), updateItem, null, ViewModel.Layer.Name, ViewModel.CanBePicked, visible: this.GetVisibility());
+			this.lineReference = this.AddReference(this.GetCacheKey(), CreateAxisEntities, applyParentColor: true, GetColor(), updateItem, null, "X", ViewModel.CanBePicked, visible: this.GetVisibility());
 		}
 
 		private void UpdateColor()
@@ -83,7 +82,7 @@ namespace PrideZa.SteelCommon.Renderer3D.Renderers
 
 		private IEnumerable<Entity> CreateAxisEntities()
 		{
-			var type = ViewModel.IsRod ? IdeaLineType.Rod : IdeaLineType.Line;
+			var type = ViewModel.IsRod ? IdeaLineType.dashed : IdeaLineType.continuous;
 			return PolyLineToPointCloudFactory.CreateRefLine(ViewModel, type, ViewModel.Geometry);
 		}
 

@@ -5,7 +5,7 @@ using System.Globalization;
 using System.Linq.Expressions;
 using System.Text;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Translators;
+using Region = devDept.Eyeshot.Entities.Region;
 using PrideZa.Common.EyeshotRenderer.Core;
 using PrideZa.Common.EyeshotRenderer.Core.Caching;
 using PrideZa.Common.EyeshotRenderer.Core.Diagnostics;
@@ -75,9 +75,9 @@ namespace PrideZa.SteelCommon.Renderer3D.Renderers
 		{
 			// The edge colour is set after creation because the reference is only built with the
 			// fill colour; edges always use the opaque variant.
-			this.plateReference = (BlockWithEdgeReference)this.AddReference(this.GetCacheKey(), CreatePlateEntity, hidden: true, GetColor(), updateItem, null, ViewModel.Layer.Name, true,
+			this.plateReference = (BlockWithEdgeReference)this.AddReference(this.GetCacheKey(), CreatePlateEntity, applyParentColor: true, GetColor(), updateItem, null, ViewModel.Layer.Name, true,
 				visible: GetVisibility(), 0.5f,
-				viewModelFactory: (originalKey, blockName) =>
+				blockReferenceFactoryMethod: (originalKey, blockName) =>
 					new BlockWithEdgeReference(originalKey, ViewModel, blockName));
 			if (this.plateReference != null)
 			{
@@ -90,8 +90,8 @@ namespace PrideZa.SteelCommon.Renderer3D.Renderers
 			// the label null until the plate is rebuilt.
 			if (!string.IsNullOrEmpty(ViewModel.Name))
 			{
-				label = this.AddFastLabel(ViewModel.Name!, GetLabelPosition(), fontName: "Tahoma", 
-					backColor: SteelComponentLabelStyle.PlateLabelBackground,
+				label = this.AddFastLabel(ViewModel.Name!, GetLabelPosition(), fontFamily: "Tahoma", 
+					backgroundFillColor: SteelComponentLabelStyle.PlateLabelBackground,
 					visible: GetLabelVisibility());
 			}
 		}

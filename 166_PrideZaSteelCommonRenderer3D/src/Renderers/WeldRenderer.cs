@@ -9,7 +9,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using PrideZa.Common.EyeshotRenderer.Core;
 using PrideZa.Common.EyeshotRenderer.Core.Caching;
-using PrideZa.Common.EyeshotRenderer.Core.Utils;
 using PrideZa.Common.EyeshotRenderer.Core.Diagnostics;
 using PrideZa.Common.EyeshotRenderer.Core.Entities;
 using PrideZa.Common.EyeshotRenderer.Core.Updates;

@@ -1,5 +1,6 @@
 using PrideZa.BimApi;
 using PrideZa.BimApiLink.Identifiers;
+using SyneLin.OpenModel.Geometry3D;
 using SyneLin.OpenModel.Loading;
 using SyneLin.OpenModel.Model;
 
@@ -21,6 +22,10 @@ namespace PrideZa.BimApiLink.BimApi
 		public virtual string Name { get; set; }
 
 		public IIdeaPersistenceToken Token => Identifier;
+
+		/// <summary>Another object this one refers to, made by its importer in the export under way.</summary>
+		protected TObject Get<TObject>(Identifier<TObject> identifier) where TObject : IIdeaObject
+			=> (BimLinkObject.Current ?? throw new InvalidOperationException($"{Id}: no export is under way.")).Get(identifier);
 	}
 
 	public class IdeaNode : IdeaObject<IIdeaNode>, IIdeaNode
@@ -57,7 +62,7 @@ namespace PrideZa.BimApiLink.BimApi
 		{
 		}
 
-		public IIdeaMaterial Material { get; set; } = null!;
+		public virtual IIdeaMaterial Material { get; set; } = null!;
 	}
 
 	public class IdeaLineSegment3D : IdeaObject<IIdeaSegment3D>, IIdeaLineSegment3D
@@ -66,9 +71,12 @@ namespace PrideZa.BimApiLink.BimApi
 		{
 		}
 
-		public IIdeaNode StartNode { get; set; } = null!;
+		public virtual IIdeaNode StartNode { get; set; } = null!;
 
-		public IIdeaNode EndNode { get; set; } = null!;
+		public virtual IIdeaNode EndNode { get; set; } = null!;
+
+		/// <summary>The segment's local axes; null for the receiver's default.</summary>
+		public CoordSystem? LocalCoordinateSystem { get; set; }
 	}
 
 	public class IdeaElement1D : IdeaObject<IIdeaElement1D>, IIdeaElement1D
@@ -99,6 +107,15 @@ namespace PrideZa.BimApiLink.BimApi
 		public IdeaVector3D? EccentricityBegin { get; set; }
 
 		public IdeaVector3D? EccentricityEnd { get; set; }
+
+		/// <summary>The member's cross-section, where its elements give none.</summary>
+		public virtual IIdeaCrossSection? CrossSection { get; set; }
+
+		public IIdeaTaper? Taper { get; set; }
+
+		public EccentricityReference EccentricityReference { get; set; }
+
+		public InsertionPoints InsertionPoint { get; set; }
 	}
 
 	public class IdeaLoadGroup : IdeaObject<IIdeaLoadGroup>, IIdeaLoadGroup
@@ -107,17 +124,23 @@ namespace PrideZa.BimApiLink.BimApi
 		{
 		}
 
-		public LoadGroupType GroupType { get; set; }
+		public virtual LoadGroupType GroupType { get; set; }
 
-		public Relation Relation { get; set; }
+		public virtual Relation Relation { get; set; }
 
-		public double GammaQ { get; set; }
+		public virtual double GammaQ { get; set; }
 
-		public double Dzeta { get; set; }
+		public virtual double Dzeta { get; set; }
 
-		public double GammaGInf { get; set; }
+		public virtual double GammaGInf { get; set; }
 
-		public double GammaGSup { get; set; }
+		public virtual double GammaGSup { get; set; }
+
+		public virtual double Psi0 { get; set; }
+
+		public virtual double Psi1 { get; set; }
+
+		public virtual double Psi2 { get; set; }
 	}
 
 	public class IdeaLoadCase : IdeaObject<IIdeaLoadCase>, IIdeaLoadCase

@@ -14,6 +14,9 @@ namespace PrideZa.BimApiLink.Importers
 		/// <summary>The object, or null when its importer does not export it.</summary>
 		T Get<T>(Identifier<T> identifier) where T : IIdeaObject;
 
+		/// <summary>The link's settings, if it was given any.</summary>
+		object? UserData => null;
+
 		IReadOnlyList<IIdeaMember1D> GetAllMembers();
 
 		(IReadOnlyList<IIdeaNode> Nodes, IReadOnlyList<IIdeaMember1D> Members) GetUserSelection();
@@ -48,6 +51,11 @@ namespace PrideZa.BimApiLink.Importers
 		private readonly ResultsImportersConfiguration? results;
 		private readonly Dictionary<(Type, string), IIdeaObject?> made = new Dictionary<(Type, string), IIdeaObject?>();
 
+		internal Hooks.IImporterHook? ImporterHook { get; set; }
+
+		/// <summary>The link's settings (<see cref="BimLinkObject.UserData"/>).</summary>
+		public object? UserData { get; set; }
+
 		public BimApiImporter(IFeaModel model, IServiceProvider? services, ResultsImportersConfiguration? results)
 		{
 			this.model = model;
@@ -57,6 +65,7 @@ namespace PrideZa.BimApiLink.Importers
 
 		public T Get<T>(Identifier<T> identifier) where T : IIdeaObject
 		{
+			BimLinkObject.Current = this;
 			var key = (typeof(T), identifier.GetStringId());
 			if (made.TryGetValue(key, out IIdeaObject? known))
 			{
@@ -70,7 +79,9 @@ namespace PrideZa.BimApiLink.Importers
 				baseImporter.Importer = this;
 			}
 
+			ImporterHook?.EnterCreate(identifier);
 			T obj = importer.Create(identifier);
+			ImporterHook?.ExitCreate(identifier, obj);
 			made[key] = obj;
 			return obj;
 		}
@@ -86,7 +97,12 @@ namespace PrideZa.BimApiLink.Importers
 		public void Select(IEnumerable<Identifier<IIdeaNode>> nodes, IEnumerable<Identifier<IIdeaMember1D>> members)
 			=> model.SelectUserSelection(nodes, members);
 
-		public void Reset() => made.Clear();
+		/// <summary>Also makes this the importer of the export under way (<see cref="BimLinkObject"/>).</summary>
+		public void Reset()
+		{
+			made.Clear();
+			BimLinkObject.Current = this;
+		}
 
 		public OriginSettings GetOriginSettings() => model.GetOriginSettings();
 
@@ -108,6 +124,13 @@ namespace PrideZa.BimApiLink.Importers
 					Get(combination);
 				}
 			}
+			else
+			{
+				foreach (Identifier<IIdeaCombiInput> combination in model.GetAllCombinations())
+				{
+					Get(combination);
+				}
+			}
 
 			return made.Values.OfType<IIdeaLoading>().ToList();
 		}
@@ -115,6 +138,7 @@ namespace PrideZa.BimApiLink.Importers
 		/// <summary>The results of the members; the loadings they are given for are made too.</summary>
 		public IEnumerable<(IIdeaObject Object, IdeaInternalForcesResult Result)> GetResults(IReadOnlyList<IIdeaMember1D> members)
 		{
+			BimLinkObject.Current = this;
 			List<(IIdeaObject Object, IdeaInternalForcesResult Result)> all;
 			if (results != null)
 			{

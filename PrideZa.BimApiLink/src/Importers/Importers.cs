@@ -14,6 +14,9 @@ namespace PrideZa.BimApiLink.Importers
 	{
 		internal IBimApiImporter? Importer { get; set; }
 
+		/// <summary>The link's settings (<see cref="BimLink.WithUserDataSource"/>).</summary>
+		protected object? UserData => Importer?.UserData;
+
 		public abstract T Create(Identifier<T> identifier);
 
 		/// <summary>The object of another identifier, made once per export by its own importer.</summary>

@@ -15,6 +15,9 @@ namespace PrideZa.BimApiLink.Plugin
 		FeaUserSelection GetUserSelection();
 
 		void SelectUserSelection(IEnumerable<Identifier<IIdeaNode>> nodes, IEnumerable<Identifier<IIdeaMember1D>> members);
+
+		/// <summary>The model's combinations (their load cases come with them); none unless the model says.</summary>
+		IEnumerable<Identifier<IIdeaCombiInput>> GetAllCombinations() => Array.Empty<Identifier<IIdeaCombiInput>>();
 	}
 
 	/// <summary>A model that also lists its load cases and combinations.</summary>
@@ -22,7 +25,7 @@ namespace PrideZa.BimApiLink.Plugin
 	{
 		IEnumerable<Identifier<IIdeaLoadCase>> GetAllLoadCases();
 
-		IEnumerable<Identifier<IIdeaCombiInput>> GetAllCombinations();
+		new IEnumerable<Identifier<IIdeaCombiInput>> GetAllCombinations();
 	}
 
 	public class FeaUserSelection

@@ -32,6 +32,12 @@ namespace PrideZa.BimApiLink.Results
 		private readonly Dictionary<string, ResultsData<T>> byObject = new Dictionary<string, ResultsData<T>>();
 		private readonly List<ResultsData<T>> ordered = new List<ResultsData<T>>();
 
+		/// <summary>Forces in the members' local axes.</summary>
+		public InternalForcesBuilder()
+			: this(ResultLocalSystemType.Local)
+		{
+		}
+
 		public InternalForcesBuilder(ResultLocalSystemType coordinateSystem)
 		{
 			this.coordinateSystem = coordinateSystem;

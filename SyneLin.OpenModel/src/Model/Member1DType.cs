@@ -6,7 +6,7 @@ public enum Member1DType
 	Beam,
 	Column,
 	Truss,
-	Bar = Truss,
+	Bar = Beam,
 	Rod = Truss,
 	Other,
 }

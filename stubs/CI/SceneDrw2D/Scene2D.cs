@@ -2,6 +2,6 @@
 // nothing is drawn here.
 namespace CI.SceneDrw2D;
 
-public class Scene2D
+public partial class Scene2D
 {
 }

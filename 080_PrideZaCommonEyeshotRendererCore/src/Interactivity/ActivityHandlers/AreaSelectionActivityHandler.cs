@@ -170,7 +170,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core.Interactivity.ActivityHandlers
                 // * left button is down before currently recognized and dispatched mouse move event
                 // * camera movement navigation is not in progress (ui lock, camera interaction in progress will automatically trigger end of the logic part below)
                 // * total mouse movement is larger than we needed to be recognized as "single mouse click" which would mean deselect
-                else if (_owner.CurrentActivity is InteractionActivity.None && _mouseLeftDown && !_cameraMoving && !_owner.IsMeasuring)
+                else if (_owner.CurrentActivity is InteractionActivity.NoActivity && _mouseLeftDown && !_cameraMoving && !_owner.IsMeasuring)
                 {
                     Point pos = e.Location;
                     int dx = Math.Abs(pos.X - _areaSelectionStart.Value.X);

@@ -18,7 +18,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core.Interactivity.ActivityHandlers
 
             // Escape clears the selection only when no activity is in progress, so it does not
             // conflict with cancelling an active activity.
-            if (_owner.CurrentActivity == InteractionActivity.None && e.Key == Key.Escape)
+            if (_owner.CurrentActivity == InteractionActivity.NoActivity && e.Key == Key.Escape)
             {
                 _owner.SelectEntities([]);
             }

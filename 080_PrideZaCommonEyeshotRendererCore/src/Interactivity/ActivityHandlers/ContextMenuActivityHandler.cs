@@ -31,7 +31,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core.Interactivity.ActivityHandlers
 
             // The context menu opens only when no activity is in progress, and needs a scene to
             // read the selection from.
-            if (_owner.CurrentActivity == InteractionActivity.None
+            if (_owner.CurrentActivity == InteractionActivity.NoActivity
                 && e.Button == MouseButton.Right
                 && Scene != null)
             {

@@ -32,15 +32,16 @@ namespace PrideZa.Common.EyeshotRenderer.Core.Interactivity.ActivityHandlers
             _entityDescriptionProvider = entityDescriptionProvider;
             _logger = logger;
             // The label starts empty and is filled only while an entity is highlighted.
+            // Anchored at the bottom-left corner of the viewport.
             _highlightedEntityLabel = labelFactory.CreateLabel(
-                line: 5,
-                order: 0,
-                possiblyHasXAndIdSeparately: false,
-                useBackgroundMaterialForFontColor: true,
-                startingText: "",
-                defaultColor: Color.Black,
-                highlightBackColor: Color.FromArgb(100, Color.White),
-                fontFamilyName: model.FontFamilyName,
+                x: 5,
+                y: 5,
+                verticalTop: false,
+                horizontalLeft: true,
+                text: "",
+                color: Color.Black,
+                backgroundFillColor: Color.FromArgb(100, Color.White),
+                fontFamily: model.FontFamilyName,
                 fontSize: model.FontSize,
                 contentAlignment: ContentAlignment.BottomLeft);
 
@@ -63,7 +64,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core.Interactivity.ActivityHandlers
 
             switch (_owner.CurrentActivity)
             {
-                case InteractionActivity.None:
+                case InteractionActivity.NoActivity:
                     HighlightEntitiesUnderMouseCursor(e);
                     break;
                 default:

@@ -6,10 +6,9 @@ using PrideZa.Common.EyeshotRenderer.Core.Updates;
 using PrideZa.Common.Presentation3D.ViewModels;
 using PrideZa.Diagnostics.Core;
 using devDept.Geometry;
-using Line = devDept.Geometry.Line;
 using Point3D = PrideZa.Geometry.Point3D;
 
-using SnapTargetKind = PrideZa.Common.EyeshotRenderer.Core.Interactivity.ActivityHandlers.SnapTargetKind;
+using SnapTargetKind = PrideZa.Common.EyeshotRenderer.Core.Interactivity.SnapTargetKind;
 
 using System.Drawing;
 

@@ -78,7 +78,7 @@ public class PolygonSelectionActivityHandler : ActivityHandlerBase
 
                     _model.ProcessSelectionByPolygonVisibleOnly(
                         _polygonPoints,
-                        ignoreZeroEdges: false,
+                        invert: false,
                         selectListCrossing);
 
                     // Build the bounding box and per-segment list of the screen polygon.
@@ -123,7 +123,7 @@ public class PolygonSelectionActivityHandler : ActivityHandlerBase
                 {
                     _model.ProcessSelectionByPolygonEnclosed(
                         _polygonPoints,
-                        ignoreZeroEdges: false,
+                        invert: false,
                         eventArgs);
                 }
 
@@ -177,7 +177,7 @@ public class PolygonSelectionActivityHandler : ActivityHandlerBase
 
         // Polygon selection only starts from the idle state, so shift does nothing while another
         // activity runs.
-        if (e.Key == Key.LeftShift && _owner.CurrentActivity == InteractionActivity.NotSet)
+        if (e.Key == Key.LeftShift && _owner.CurrentActivity == InteractionActivity.NoActivity)
         {
             _owner.SetCurrentActivity(InteractionActivity.PolygonSelection);
             _owner.PolygonSelection.Active = true;

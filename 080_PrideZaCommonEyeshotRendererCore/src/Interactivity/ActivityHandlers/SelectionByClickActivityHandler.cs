@@ -35,7 +35,7 @@ public class SelectionByClickActivityHandler : ActivityHandlerBase
     {
         base.OnMouseUp(e);
 
-        if (Owner.CurrentActivity != InteractionActivity.NotSet
+        if (Owner.CurrentActivity != InteractionActivity.NoActivity
             || Owner.IsMeasuring
             || e.Button != MouseButton.Left)
             return;
@@ -63,7 +63,7 @@ public class SelectionByClickActivityHandler : ActivityHandlerBase
     /// </summary>
     protected virtual void SelectUnderCursor(System.Drawing.Point location)
     {
-        var items = Model.GetAllItemsUnderMouseCursorSafe(location, ignoreZeroEdges: false);
+        var items = Model.GetAllItemsUnderMouseCursorSafe(location, onlySelectable: false);
         if (items.Length != 0)
         {
             Owner.SelectEntities(items);
@@ -78,7 +78,7 @@ public class SelectionByClickActivityHandler : ActivityHandlerBase
 
         // The press position is only recorded when idle, so a press taken during another activity
         // leaves the old position in place.
-        if (Owner.CurrentActivity == InteractionActivity.NotSet && e.Button == MouseButton.Left)
+        if (Owner.CurrentActivity == InteractionActivity.NoActivity && e.Button == MouseButton.Left)
             _mouseDownPosition = e.Location;
     }
 }

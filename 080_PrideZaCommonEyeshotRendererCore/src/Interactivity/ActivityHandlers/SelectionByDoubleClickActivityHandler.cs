@@ -33,14 +33,14 @@ public sealed class SelectionByDoubleClickActivityHandler : ActivityHandlerBase
     {
         base.OnMouseDoubleClick(e);
 
-        if (_owner.CurrentActivity != InteractionActivity.NotSet
+        if (_owner.CurrentActivity != InteractionActivity.NoActivity
             || _owner.IsMeasuring
             || e.Button != MouseButton.Left)
             return;
 
         // GetAllItemsUnderMouseCursorSafe returns every intersected entity;
         // the first one is the one reported.
-        var items = _model.GetAllItemsUnderMouseCursorSafe(e.Location, ignoreZeroEdges: false);
+        var items = _model.GetAllItemsUnderMouseCursorSafe(e.Location, onlySelectable: false);
         if (items.Length == 0)
             return;
 

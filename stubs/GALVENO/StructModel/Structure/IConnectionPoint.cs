@@ -2,9 +2,9 @@
 // and name (callers: 222's connection store, 131, 038, 049).
 namespace GALVENO.StructModel.Structure
 {
-	public interface IConnectionPoint
+	public interface IConnectionPoint : CI.DataModel.IModelItem
 	{
-		int Id { get; }
+		new int Id { get; }
 
 		string Name { get; }
 	}

@@ -87,6 +87,9 @@ namespace SyneLin.Connections.Model
 
 		/// <summary>How the bolts carry shear (bearing, preloaded, friction).</summary>
 		BoltShearType ApplyInteractionBolt { get; }
+
+		/// <summary>True when the shear planes cross the threads of the connectors.</summary>
+		bool ShearPlaneThread { get; }
 	}
 
 	/// <summary>

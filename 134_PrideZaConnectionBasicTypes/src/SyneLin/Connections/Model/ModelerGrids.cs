@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using GALVENO.StructModel.Libraries.Material;
@@ -69,17 +70,38 @@ namespace SyneLin.Connections.Model
 		Spatial,
 	}
 
-	/// <summary>The material that governs the strength of a weld.</summary>
+	/// <summary>The material that governs the strength of a weld: its filler metal or the weakest part it joins.</summary>
 	public static class WeldGoverningMaterial
 	{
+		/// <summary>The filler metal governs a weld that has one; otherwise the weakest connected part.</summary>
+		public static WeldMaterialSource GetMaterialSource(IOpenWeld weld)
+			=> weld.Material != null ? WeldMaterialSource.WeldGoverningMaterial : WeldMaterialSource.ConnectedPlatesGoverningMaterial;
+
 		/// <summary>
-		/// The ultimate strength of the weld's filler metal, or of the weakest connected part (each part
-		/// at its own thickness).
+		/// The ultimate strength of the weld's filler metal, of the weakest connected part (each part
+		/// at its own thickness), or the lower of both (all materials).
 		/// </summary>
 		public static double GetGoverningMaterialFu(IOpenWeld weld, WeldMaterialSource steelMaterialSource)
-			=> steelMaterialSource == WeldMaterialSource.WeldGoverningMaterial
-				? weld.Material.AsSteel().fu
-				: weld.ConnectedParts.Min(p => p.Material.AsSteel().GetFu(p.Thickness));
+			=> steelMaterialSource switch
+			{
+				WeldMaterialSource.WeldGoverningMaterial => weld.Material.AsSteel().fu,
+				WeldMaterialSource.AllMaterials => Math.Min(weld.Material.AsSteel().fu, WeakestPart(weld).Fu),
+				_ => WeakestPart(weld).Fu,
+			};
+
+		/// <summary>The name of the governing material.</summary>
+		public static string GetGoverningMaterialName(IOpenWeld weld, WeldMaterialSource steelMaterialSource)
+			=> steelMaterialSource == WeldMaterialSource.WeldGoverningMaterial ? weld.Material.Name : WeakestPart(weld).Part.Material.Name;
+
+		/// <summary>True when parts of different materials share the lowest strength, so no one material governs.</summary>
+		public static bool HasAmbiguousGoverningPlates(IOpenWeld weld, WeldMaterialSource steelMaterialSource)
+		{
+			double fu = WeakestPart(weld).Fu;
+			return weld.ConnectedParts.Where(p => p.Material.AsSteel().GetFu(p.Thickness) == fu).Select(p => p.Material.Name).Distinct().Count() > 1;
+		}
+
+		private static (IWeldable Part, double Fu) WeakestPart(IOpenWeld weld)
+			=> weld.ConnectedParts.Select(p => (p, p.Material.AsSteel().GetFu(p.Thickness))).MinBy(x => x.Item2);
 	}
 
 	/// <summary>Comparisons of anchor grids when grids on one base plate are merged.</summary>

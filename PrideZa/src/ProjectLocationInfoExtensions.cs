@@ -1,0 +1,14 @@
+namespace PrideZa;
+
+/// <summary>
+/// Files of an open project that follow from its folders.
+/// </summary>
+public static class ProjectLocationInfoExtensions
+{
+	/// <summary>
+	/// The repository of the library entities the project uses, in its temp folder; a check
+	/// application shares the folder it stands in.
+	/// </summary>
+	public static string TempLibEntReposFile(this ProjectLocationInfo location)
+		=> Path.Combine(location.TempDir, "LibEntities", "LibEntRepos.db");
+}

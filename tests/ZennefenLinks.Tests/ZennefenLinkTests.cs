@@ -1,0 +1,113 @@
+using FeaLinks.Tests;
+using PrideZa.BimApiLink.Plugin;
+using PrideZa.Diagnostics;
+using PrideZa.Diagnostics.PluginAdapter;
+using PrideZa.Plugin;
+using PrideZa.ZennefenLink.Api;
+using SyneLin.OpenModel;
+using SyneLin.OpenModel.CrossSection;
+using SyneLin.OpenModel.Model;
+using SyneLin.OpenModel.Result;
+using Zennefen.WS.Rfem6.Model;
+using Program = PrideZa.ZennefenLink.Program;
+
+namespace ZennefenLinks.Tests;
+
+/// <summary>
+/// The RFEM 6 link (004) as RFEM starts it for the checking application: it reads the model open in
+/// RFEM through the web-service stand-in and the framework builds the exchange model.
+/// </summary>
+public class ZennefenLinkTests : IDisposable
+{
+    private readonly string _folder = Directory.CreateTempSubdirectory("rfem-link").FullName;
+
+    public ZennefenLinkTests()
+    {
+        // the link looks for the checking application beside itself; this one notes how it was started
+        string checkbot = Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe");
+        File.WriteAllText(checkbot, "#!/bin/sh\necho \"$@\" > checkbot-args.txt\n");
+        File.SetUnixFileMode(checkbot, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+    }
+
+    public void Dispose() => Directory.Delete(_folder, recursive: true);
+
+    private string ProjectFolder => Path.Combine(_folder, "PrideZa-Frame");
+
+    private static void Open(RfemModel model) => RfemStandIn.Open(ApiPortReader.GetUri(), model);
+
+    private static async Task<ModelBIM> Export(RfemModel model)
+    {
+        Open(model);
+        var factory = new GrpcBimHostingFactory();
+        IProgressMessaging progress = factory.InitGrpcClient(new PluginLogger(IdeaDiagnostics.GetLogger("zennefenlinks.tests")));
+        IApplicationBimRunnable link = Program.CreateLink(factory, progress);
+        return Exports.Read(await link.GetActiveSelectionModelXMLAsync(CountryCode.ECEN, RequestedItemsType.Entire));
+    }
+
+    [Fact]
+    public void Main_StartsTheCheckingApplication_OnTheModelsProjectFolder()
+    {
+        Open(RfemModels.Frame(_folder));
+
+        Program.Main([]);
+
+        string args = File.ReadAllText(Path.Combine(ProjectFolder, "checkbot-args.txt"));
+        Assert.Contains("-bimApp=RFEM 6", args);
+        Assert.Contains("-project=" + ProjectFolder, args);
+    }
+
+    [Fact]
+    public async Task WholeModel_BecomesTheExchangeModel_WithNodesMembersAndResults()
+    {
+        ModelBIM bim = await Export(RfemModels.Frame(_folder));
+        OpenModel model = bim.Model!;
+
+        // the cable is left out; Z down turns into Z up
+        Assert.Equal(new[] { "M1", "M2", "M4" }, model.Member1D.Select(m => m.Name));
+        Assert.Equal(new[] { Member1DType.Beam, Member1DType.Beam, Member1DType.Beam }, model.Member1D.Select(m => m.Member1DType));
+        Assert.Contains(model.Point3D, p => p.X == 4 && p.Y == 0 && p.Z == 3);
+        // node 5 is given from node 4: (0, 3, 0) from (2, 0, 3), flipped before it is added
+        Assert.Contains(model.Point3D, p => p.Name == "5" && p.X == 2 && p.Y == -3 && p.Z == 3);
+        var section = (CrossSectionParameter)Assert.Single(model.CrossSection);
+        Assert.Equal("HEB 200", section.Name);
+        Assert.Equal("S235", Assert.IsAssignableFrom<SyneLin.OpenModel.Material.Material>(section.Material!.Element).Name);
+
+        // the beam is split where the secondary beam starts
+        Assert.Equal(2, model.Member1D[1].Elements1D.Count);
+
+        ResultOnMember beam = bim.Results!.ResultOnMembers.Single().Members.Single(r => r.Member!.Id == model.Member1D[1].Id);
+        var sections = beam.Results.Cast<ResultOnSection>().ToList();
+        Assert.Equal(new[] { 0, 0.5, 1 }, sections.Select(s => s.Position));
+        Assert.Equal(new[] { "LC1 Self weight", "LC2 Imposed", "CO1" }, model.LoadCase.Select(l => l.Name));
+        var selfWeight = sections.Select(s => s.Results.Cast<ResultOfInternalForces>().Single(r => r.Loading!.Id == model.LoadCase[0].Id)).ToList();
+        // My changes sign with the local axes (Z down)
+        Assert.Equal(new[] { 0.0, -20000, 0 }, selfWeight.Select(f => f.My));
+        Assert.All(selfWeight, f => Assert.Equal(-1000, f.N));
+        // no row half-way for LC2: interpolated between its ends
+        var imposed = sections[1].Results.Cast<ResultOfInternalForces>().Single(r => r.Loading!.Id == model.LoadCase[1].Id);
+        Assert.Equal(-2000, imposed.My, 6);
+    }
+
+    [Fact]
+    public async Task WithoutDetailedResults_TheRowsOfTheMembersSectionByNumberAreRead()
+    {
+        RfemModel frame = RfemModels.Frame(_folder);
+        frame.results.Clear();
+        member_results byLocation = RfemModels.Forces(case_object_types.E_OBJECT_TYPE_LOAD_CASE, 1, 1, (0, -100, 0), (3, -100, 0));
+        // no location flags: the detailed results are not given
+        byLocation.rows.ForEach(r => r.row.location_flags = null);
+        byLocation.rows_by_section = RfemModels.Forces(case_object_types.E_OBJECT_TYPE_LOAD_CASE, 1, 1, (0, -300, 0), (3, -300, 0)).rows
+            .Select(r => new members_internal_forces_by_section_row { description = "1", row = r.row })
+            .Concat(RfemModels.Forces(case_object_types.E_OBJECT_TYPE_LOAD_CASE, 1, 1, (0, -900, 0), (3, -900, 0)).rows
+                .Select(r => new members_internal_forces_by_section_row { description = "2", row = r.row }))
+            .ToList();
+        frame.results.Add(byLocation);
+
+        ModelBIM bim = await Export(frame);
+
+        ResultOnMember column = bim.Results!.ResultOnMembers.Single().Members.Single(r => r.Member!.Id == bim.Model!.Member1D[0].Id);
+        var forces = column.Results.Cast<ResultOnSection>().SelectMany(s => s.Results.Cast<ResultOfInternalForces>()).ToList();
+        Assert.Equal(2, forces.Count);
+        Assert.All(forces, f => Assert.Equal(-300, f.N));
+    }
+}
