@@ -31,7 +31,7 @@ namespace PrideZa.ConnectionCheckAISC
     /// </summary>
     public class CheckCalculatorAISC : ICheckCalculator
     {
-        private const SyneLin.WsLibCssService.CodeType codeType = SyneLin.WsLibCssService.CodeType.AISC;
+        private const SyneLin.WsLibCssService.CodeType codeType = SyneLin.WsLibCssService.CodeType.American;
 
         private readonly ICodeBridge codeBridge;
 
@@ -81,12 +81,12 @@ namespace PrideZa.ConnectionCheckAISC
             IBoltBearingDistancesCalculator boltBearingDistancesCalculator = new BoltBearingCalculatorAISC();
             AnchorsInteractionBetweenBasePlates anchorsInteractionBetweenBasePlates = new AnchorsInteractionBetweenBasePlates(connectorData.AnchorGrids);
             ConeBreakoutChecksAISC specificCalculator = new ConeBreakoutChecksAISC();
-            ConeBreakoutAreasCalculatorWrapper coneBreakoutAreasCalculatorWrapper = new ConeBreakoutAreasCalculatorWrapper(connectorData.AnchorGrids.ToList(), connectorLoadData, connectorData.BoltsLCS, SyneLin.WsLibCssService.CodeType.AISC, specificCalculator);
+            ConeBreakoutAreasCalculatorWrapper coneBreakoutAreasCalculatorWrapper = new ConeBreakoutAreasCalculatorWrapper(connectorData.AnchorGrids.ToList(), connectorLoadData, connectorData.BoltsLCS, SyneLin.WsLibCssService.CodeType.American, specificCalculator);
             // The cone breakout areas are computed once for all grids and load cases before the
             // loop. GetAnchorGeometryData below reads them per anchor and load case, so this call
             // must come first.
             coneBreakoutAreasCalculatorWrapper.ExecuteCalculations();
-            var anchorageTypeFactory = new AnchorageTypeFactory(SyneLin.WsLibCssService.CodeType.AISC, codeEditionData);
+            var anchorageTypeFactory = new AnchorageTypeFactory(SyneLin.WsLibCssService.CodeType.American, codeEditionData);
             foreach (KeyValuePair<int, string> loadCase in connectorLoadData.LoadCases)
             {
                 // Every load case must have integral forces, bolt forces, bearing geometry and
@@ -288,7 +288,7 @@ namespace PrideZa.ConnectionCheckAISC
             IDictionary<int, IBaseCheckResData> checkResults = new Dictionary<int, IBaseCheckResData>();
             // Butt welds are set into the results before the load-case loop and are not tied to
             // any load case.
-            CalculatorUtil.SetButtWelds(weldStructData, checkResults, SyneLin.WsLibCssService.CodeType.AISC, detailingConstraints, steelSettings);
+            CalculatorUtil.SetButtWelds(weldStructData, checkResults, SyneLin.WsLibCssService.CodeType.American, detailingConstraints, steelSettings);
             foreach (KeyValuePair<int, string> loadCase in weldLoadData.LoadCases)
             {
                 // Load cases without weld results and welds missing from ConnectionWelds are
@@ -305,7 +305,7 @@ namespace PrideZa.ConnectionCheckAISC
                             weldCalculatoAISC.ExecuteChecks();
                             // Weld detailing is called on every weld regardless of the steel
                             // settings flag; CalculatorUtil gets the settings and decides itself.
-                            CalculatorUtil.CheckWeldsDetailing(SyneLin.WsLibCssService.CodeType.AISC, weld, weldCheckResDataExt, detailingConstraints, steelSettings);
+                            CalculatorUtil.CheckWeldsDetailing(SyneLin.WsLibCssService.CodeType.American, weld, weldCheckResDataExt, detailingConstraints, steelSettings);
                             CalculatorUtil.UpdateCheckResults(checkResults, weldCheckResDataExt, weldStress.Key);
                         }
                     }
@@ -363,7 +363,7 @@ namespace PrideZa.ConnectionCheckAISC
 
                     // Grids whose shear transfer method AISC does not support get no base plate
                     // shear result.
-                    if (anchorGrid != null && GALVENO.Connections.Data.ShearForceTransferMethodsExtensions.IsShearForceTransferMethodSupported(anchorGrid.ShearForceTransfer, SyneLin.WsLibCssService.CodeType.AISC))
+                    if (anchorGrid != null && GALVENO.Connections.Data.ShearForceTransferMethodsExtensions.IsShearForceTransferMethodSupported(anchorGrid.ShearForceTransfer, SyneLin.WsLibCssService.CodeType.American))
                     {
                         // All grids sharing this base plate are collected, so the anchor forces
                         // below cover every anchor under the plate, not just this grid.

@@ -13,8 +13,14 @@ namespace PrideZa.ConnectionCheckAISC
 	/// </summary>
 	public interface IBasePlateShearSubcodeChecksAISC
 	{
+		/// <summary>
+		/// Fills the factor the resistance check reads, so it is called first.
+		/// </summary>
 		void GetCoefficient(BasePlateShearCheckResDataExt ctx, SteelUS steelSettings);
 
+		/// <summary>
+		/// The code edition is passed per call, so one implementation can serve several editions.
+		/// </summary>
 		void BasePlateShearResistanceCheck(BasePlateShearCheckResDataExt ctx, SteelCodeEdition steelCodeEdition);
 	}
 }

@@ -11,10 +11,16 @@ namespace PrideZa.ConnectionCheckAISC
 	/// </summary>
 	public interface ICrtBlockSubcodeChecksAISC
 	{
+		/// <summary>
+		/// Sets the factor used by the bearing strength step, so it runs first.
+		/// </summary>
 		void GetCoefficient(ConcreteBlockCheckResDataExt ctx, SteelUS steelSettings);
 
 		void GetFactoredConcreteBlockBearingStrength(ConcreteBlockCheckResDataExt ctx);
 
+		/// <summary>
+		/// Compares stress against the factored bearing strength, which must already be computed.
+		/// </summary>
 		void UnityCheckStressExt(ConcreteBlockCheckResDataExt ctx);
 	}
 }

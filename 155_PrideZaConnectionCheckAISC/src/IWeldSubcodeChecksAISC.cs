@@ -12,6 +12,9 @@ namespace PrideZa.ConnectionCheckAISC
 	/// </summary>
 	public interface IWeldSubcodeChecksAISC
 	{
+		/// <summary>
+		/// Called before WeldCheck and BaseMetalCheck, which read the factor it sets.
+		/// </summary>
 		void GetCoefficient(WeldCheckResDataExt ctx, SteelUS steelSettings);
 
 		void WeldCheck(WeldCheckResDataExt ctx);

@@ -49,6 +49,8 @@ namespace PrideZa.BimApi
 
 	public interface IIdeaLineSegment3D : IIdeaSegment3D
 	{
+		/// <summary>The segment's local axes; null for the receiver's default.</summary>
+		SyneLin.OpenModel.Geometry3D.CoordSystem? LocalCoordinateSystem => null;
 	}
 
 	public interface IIdeaElement1D : IIdeaObject

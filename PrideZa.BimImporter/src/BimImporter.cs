@@ -139,7 +139,8 @@ namespace PrideZa.BimImporter
 			private Segment3D Segment(IIdeaSegment3D segment) => Once(segment, () => new LineSegment3D
 			{
 				StartPoint = new ReferenceElement(Point(segment.StartNode)),
-				EndPoint = new ReferenceElement(Point(segment.EndNode))
+				EndPoint = new ReferenceElement(Point(segment.EndNode)),
+				LocalCoordinateSystem = (segment as IIdeaLineSegment3D)?.LocalCoordinateSystem
 			});
 
 			private Point3D Point(IIdeaNode node) => Once(node, () =>

@@ -48,15 +48,18 @@ public class MidasLinkTests : IDisposable
 		["db/lcom-steel"] = """{"LCOM-STEEL":{}}""",
 	};
 
-	/// <summary>The beam's forces: 5 sections per load case; the moment -5, -2.5, 0, 2.5, 5 kN m under DEAD.</summary>
+	/// <summary>
+	/// The beam's forces in the model's units (kN, mm; the link asks for no other): 5 sections per
+	/// load case; the moment -5, -2.5, 0, 2.5, 5 kN m under DEAD.
+	/// </summary>
 	private static string BeamForces()
 	{
 		var rows = new List<string>();
 		int index = 1;
 		foreach (var (load, factor) in new[] { ("DEAD", 1.0), ("LIVE", 2.0) })
-			foreach (double m in new[] { -5, -2.5, 0, 2.5, 5 })
+			foreach (double m in new[] { -5000, -2500, 0, 2500, 5000 })
 				rows.Add($"""["{index++}","2","{load}","{-1 * factor}","0","{2 * factor}","0","0","{m * factor}"]""");
-		return """{"BeamForce":{"FORCE":"KN","DIST":"M","HEAD":["Index","Elem","Load","Axial","Shear-y","Shear-z","Torsion","Moment-y","Moment-z"],"DATA":[""" + string.Join(",", rows) + "]}}";
+		return """{"BeamForce":{"FORCE":"KN","DIST":"MM","HEAD":["Index","Elem","Load","Axial","Shear-y","Shear-z","Torsion","Moment-y","Moment-z"],"DATA":[""" + string.Join(",", rows) + "]}}";
 	}
 
 	private static Func<MapiServer.Request, (int, string)> Answer(Dictionary<string, string> tables) => request =>

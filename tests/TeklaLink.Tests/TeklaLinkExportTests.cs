@@ -43,6 +43,31 @@ public class TeklaLinkExportTests
     }
 
     [Fact]
+    public async Task CheckbotWorkflow_StartsTheCheckingApplication_OnAProjectInTheModelFolder()
+    {
+        string modelFolder = Directory.CreateTempSubdirectory("tekla-link").FullName;
+        try
+        {
+            // the link looks for the checking application beside itself; this one notes how it was started
+            string checkbot = Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe");
+            File.WriteAllText(checkbot, "#!/bin/sh\necho \"$@\" > checkbot-args.txt\n");
+            File.SetUnixFileMode(checkbot, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+            Model.Open(TeklaModels.Frame(modelFolder));
+
+            await new PrideZaClient(new PluginLogger(IdeaDiagnostics.GetLogger("teklalink.tests"))).Run(null!, "-mode=check");
+
+            string project = Path.Combine(modelFolder, "PrideZa");
+            string args = File.ReadAllText(Path.Combine(project, "checkbot-args.txt"));
+            Assert.Equal($"-bimApp=Tekla Structures -id={Environment.ProcessId} -project={project} -mode=check", args.Trim());
+            Assert.True(File.Exists(Path.Combine(project, ProjectStorageFactory.FileName)));
+        }
+        finally
+        {
+            Directory.Delete(modelFolder, true);
+        }
+    }
+
+    [Fact]
     public async Task CurrentSelection_ExportsTheSelectedPartsOnly()
     {
         OpenModel model = (await Export(BulkSelectionSource.CurrentSelection)).Model!;

@@ -72,8 +72,11 @@ public class ZennefenLinkTests : IDisposable
         Assert.Equal("HEB 200", section.Name);
         Assert.Equal("S235", Assert.IsAssignableFrom<SyneLin.OpenModel.Material.Material>(section.Material!.Element).Name);
 
-        // the beam is split where the secondary beam starts
+        // the beam is split where the secondary beam starts; its segments keep the beam's local axes
         Assert.Equal(2, model.Member1D[1].Elements1D.Count);
+        var segment = (SyneLin.OpenModel.Geometry3D.LineSegment3D)((Element1D)model.Member1D[1].Elements1D[0].Element!).Segment!.Element!;
+        var axes = Assert.IsType<SyneLin.OpenModel.Geometry3D.CoordSystemByVector>(segment.LocalCoordinateSystem);
+        Assert.Equal((1.0, 0.0, 0.0), (axes.VecX!.X, axes.VecX.Y, axes.VecX.Z));
 
         ResultOnMember beam = bim.Results!.ResultOnMembers.Single().Members.Single(r => r.Member!.Id == model.Member1D[1].Id);
         var sections = beam.Results.Cast<ResultOnSection>().ToList();
@@ -109,5 +112,30 @@ public class ZennefenLinkTests : IDisposable
         var forces = column.Results.Cast<ResultOnSection>().SelectMany(s => s.Results.Cast<ResultOfInternalForces>()).ToList();
         Assert.Equal(2, forces.Count);
         Assert.All(forces, f => Assert.Equal(-300, f.N));
+    }
+
+    [Fact]
+    public void TheProgramsPort_IsTakenFromTheLinksConfigFile_AndABadOneFallsBackTo8081()
+    {
+        string? dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+        Environment.SetEnvironmentVariable("XDG_DATA_HOME", _folder);
+        try
+        {
+            string config = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "SYNELIN", "IdeaRFEMLink.config.json");
+            Directory.CreateDirectory(Path.GetDirectoryName(config)!);
+
+            File.WriteAllText(config, "{\"Port\": 18081}");
+            Assert.Equal("http://localhost:18081", ApiPortReader.GetUri());
+
+            File.WriteAllText(config, "{\"Port\": 70000}");
+            Assert.Equal("http://localhost:8081", ApiPortReader.GetUri());
+
+            File.WriteAllText(config, "not json");
+            Assert.Equal("http://localhost:8081", ApiPortReader.GetUri());
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHome);
+        }
     }
 }

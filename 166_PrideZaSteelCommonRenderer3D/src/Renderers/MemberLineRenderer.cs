@@ -41,7 +41,7 @@ namespace PrideZa.SteelCommon.Renderer3D.Renderers
 		/// </summary>
 		protected override void CreateSceneEntities(Common.EyeshotRenderer.Core.Updates.SceneUpdateItem updateItem)
 		{
-			this.lineReference = this.AddReference(this.GetCacheKey(), CreateAxisEntities, applyParentColor: true, GetColor(), updateItem, null, "X", ViewModel.CanBePicked, visible: this.GetVisibility());
+			this.lineReference = this.AddReference(this.GetCacheKey(), CreateAxisEntities, applyParentColor: true, GetColor(), updateItem, null, ViewModel.Layer.Name, ViewModel.CanBePicked, visible: this.GetVisibility());
 		}
 
 		private void UpdateColor()

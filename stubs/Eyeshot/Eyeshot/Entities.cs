@@ -158,12 +158,33 @@ namespace devDept.Eyeshot.Entities
 		/// <summary>Boolean operations are not rebuilt: the stand-in has no result.</summary>
 		public static Brep[]? Difference(Brep a, Brep b) => null;
 
-		/// <summary>A brep extruded from a region becomes its prism; a loft is not tessellated (no mesh).</summary>
+		/// <summary>
+		/// A brep extruded from a region becomes its prism; a loft through sections of equal point counts becomes the
+		/// side faces joining them. Anything else is not tessellated (no mesh).
+		/// </summary>
 		public Mesh? ConvertToMesh(double tolerance, double angularTolerance, Mesh.natureType nature, bool weld)
 		{
-			if (Extrusion == null || Sections.Count == 0 || Sections[0] is not CompositeCurve outline)
+			var sections = Sections.OfType<CompositeCurve>().Select(c => c.Vertices).ToList();
+			if (sections.Count == 0 || sections.Count != Sections.Count)
 				return null;
-			var mesh = Mesh.Prism(outline.Vertices, Extrusion, capped: true);
+			Mesh mesh;
+			if (Extrusion != null)
+				mesh = Mesh.Prism(sections[0], Extrusion, capped: true);
+			else if (sections.Count > 1 && sections.All(s => s.Length == sections[0].Length))
+			{
+				int n = sections[0].Length;
+				var triangles = new List<IndexTriangle>();
+				for (int k = 0; k + 1 < sections.Count; k++)
+					for (int i = 0; i < n; i++)
+					{
+						int a = k * n + i, b = k * n + (i + 1) % n;
+						triangles.Add(new IndexTriangle(a, b, b + n));
+						triangles.Add(new IndexTriangle(a, b + n, a + n));
+					}
+				mesh = new Mesh(sections.SelectMany(s => s.Select(p => p.Clone())), triangles);
+			}
+			else
+				return null;
 			mesh.NatureType = nature;
 			return mesh;
 		}

@@ -33,8 +33,8 @@ namespace PrideZa.TeklaStructuresPlugin
 		}
 
 		/// <summary>
-		/// A client whose exports keep the fabrication of the parts by reference: the parts are known
-		/// to the receiver by their Tekla identifiers, kept in the link's id map.
+		/// The client of the Model Coordinator workflow: what the receiver designs for the parts stays
+		/// with it by reference (through the link's id map) and is not written into the Tekla model.
 		/// </summary>
 		public static PrideZaClient WithFabricationByReference(IPluginLogger pluginLogger)
 		{
