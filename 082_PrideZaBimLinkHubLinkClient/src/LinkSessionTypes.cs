@@ -19,7 +19,12 @@ namespace PrideZa.BimLinkHub.LinkClient
         /// <summary>
         /// A Model Coordinator launched the link and gave it its id.
         /// </summary>
-        ModelCoordinatorLaunches
+        ModelCoordinatorLaunches,
+
+        /// <summary>
+        /// The name the links that know of the hub give <see cref="ReverseWithMc"/>.
+        /// </summary>
+        LinkAware = ReverseWithMc
     }
 
     /// <summary>

@@ -1,5 +1,6 @@
 using PrideZa.BimApi;
 using PrideZa.BimImporter.Persistence;
+using PrideZa.Plugin;
 
 namespace PrideZa.BimImporter
 {
@@ -30,6 +31,16 @@ namespace PrideZa.BimImporter
 		{
 			this.persistence = persistence;
 		}
+
+		/// <summary>A project whose host objects can be made again from their tokens by the restorer.</summary>
+		public Project(IPluginLogger logger, IPersistence persistence, IObjectRestorer restorer)
+			: this(persistence)
+		{
+			Restorer = restorer;
+			logger.LogDebug($"Project with {persistence.GetMappings().Count} id mapping(s)");
+		}
+
+		public IObjectRestorer? Restorer { get; }
 
 		public int GetIomId(IIdeaObject obj)
 		{

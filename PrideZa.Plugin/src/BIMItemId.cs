@@ -4,7 +4,9 @@ namespace PrideZa.Plugin
 	{
 		Member,
 		Node,
-		Loading
+		Loading,
+		/// <summary>An item of no kind the receiver knows.</summary>
+		Unknown
 	}
 
 	/// <summary>
@@ -42,6 +44,8 @@ namespace PrideZa.Plugin
 		SelectedItems,
 		CheckedItems,
 		/// <summary>The selected members alone, as one substructure.</summary>
-		Substructure
+		Substructure,
+		/// <summary>The selected nodes with the members that meet there.</summary>
+		Connections
 	}
 }

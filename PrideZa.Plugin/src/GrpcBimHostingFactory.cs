@@ -67,6 +67,17 @@ namespace PrideZa.Plugin
 			return progress;
 		}
 
+		/// <summary>The same progress; the links that pass no session id (null) take this form.</summary>
+		public IProgressMessaging InitGrpcClient(IPluginLogger logger, string? communicationId)
+		{
+			if (communicationId != null)
+			{
+				logger.LogDebug($"Progress for session '{communicationId}'");
+			}
+
+			return InitGrpcClient(logger);
+		}
+
 		public IBIMPluginHosting Create(IBIMPluginFactory factory, IPluginLogger logger)
 		{
 			return new ProcessHosting(factory, logger);

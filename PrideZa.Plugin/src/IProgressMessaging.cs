@@ -16,7 +16,8 @@ namespace PrideZa.Plugin
 	public enum LocalisedMessage
 	{
 		ImportFailed,
-		ImportingMembers
+		ImportingMembers,
+		PERSISTENCY_DATA_UPDATE
 	}
 
 	/// <summary>
@@ -39,7 +40,7 @@ namespace PrideZa.Plugin
 
 		void InitProgressDialog();
 
-		void SetStageLocalised(int stage, int stageMax, LocalisedMessage msg, params object[] args);
+		void SetStageLocalised(int progress, int substage, LocalisedMessage msg, params object[] args);
 
 		void SetStage(int stage, int stageMax, string name);
 

@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using PrideZa.BimApi;
+using PrideZa.Plugin;
 
 namespace PrideZa.BimImporter.Persistence
 {
@@ -20,6 +21,10 @@ namespace PrideZa.BimImporter.Persistence
 		void Load(string path);
 
 		void Save(string path);
+
+		void Load(TextReader reader);
+
+		void Save(TextWriter writer);
 	}
 
 	/// <summary>
@@ -35,7 +40,17 @@ namespace PrideZa.BimImporter.Persistence
 		};
 
 		private readonly object sync = new object();
+		private readonly IPluginLogger? logger;
 		private Dictionary<string, IdMapping> mappings = new Dictionary<string, IdMapping>();
+
+		public JsonPersistence()
+		{
+		}
+
+		public JsonPersistence(IPluginLogger logger)
+		{
+			this.logger = logger;
+		}
 
 		public IReadOnlyCollection<IdMapping> GetMappings()
 		{
@@ -73,6 +88,24 @@ namespace PrideZa.BimImporter.Persistence
 		{
 			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path))!);
 			File.WriteAllText(path, JsonConvert.SerializeObject(GetMappings().OrderBy(m => m.IomId).ToList(), Settings));
+		}
+
+		/// <summary>Replaces the map with the one the reader holds.</summary>
+		public void Load(TextReader reader)
+		{
+			List<IdMapping> loaded = JsonConvert.DeserializeObject<List<IdMapping>>(reader.ReadToEnd(), Settings)
+				?? new List<IdMapping>();
+			lock (sync)
+			{
+				mappings = loaded.ToDictionary(m => m.Id);
+			}
+
+			logger?.LogDebug($"Loaded {loaded.Count} id mapping(s)");
+		}
+
+		public void Save(TextWriter writer)
+		{
+			writer.Write(JsonConvert.SerializeObject(GetMappings().OrderBy(m => m.IomId).ToList(), Settings));
 		}
 	}
 }

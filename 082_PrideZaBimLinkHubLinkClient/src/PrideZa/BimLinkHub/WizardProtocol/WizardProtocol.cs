@@ -163,6 +163,8 @@ namespace PrideZa.BimLinkHub.WizardProtocol
 		// The links also name the launcher's answers so.
 		Cancel = None,
 		ModelCoordinator = ExistingModelCoordinator,
-		LocalFile
+		LocalFile,
+		// The checking application on the local project file.
+		Checkbot = LocalFile
 	}
 }
