@@ -26,11 +26,7 @@ public class MidasLinkTests : IDisposable
 
 	private readonly string _folder = Directory.CreateTempSubdirectory("midas-link").FullName;
 
-	public MidasLinkTests()
-	{
-		// the link looks for the checking application beside itself
-		File.WriteAllText(Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe"), "");
-	}
+	public MidasLinkTests() => Checkbot.Install();
 
 	public void Dispose() => Directory.Delete(_folder, recursive: true);
 
@@ -146,5 +142,17 @@ public class MidasLinkTests : IDisposable
 			var link = await Link(server);
 			await Assert.ThrowsAnyAsync<Exception>(() => link.GetActiveSelectionModelXMLAsync(CountryCode.ECEN, RequestedItemsType.Entire));
 		}
+	}
+
+	[Fact]
+	public async Task CheckbotPath_StartsTheCheckingApplication_OnTheProjectFolder()
+	{
+		using var server = new MapiServer(Answer(Frame));
+		await (await Link(server)).Run();
+
+		string project = Path.Combine(_folder, "PrideZa-Frame");
+		string args = File.ReadAllText(Path.Combine(project, Checkbot.ArgsFile));
+		Assert.Contains("-bimApp=MIDAS CIVIL NX", args);
+		Assert.Contains("-project=" + project, args);
 	}
 }

@@ -35,6 +35,8 @@ public class SciaLinkTests : IDisposable
 
 	private readonly string _folder = Directory.CreateTempSubdirectory("scia-link").FullName;
 
+	public SciaLinkTests() => Checkbot.Install();
+
 	public void Dispose() => Directory.Delete(_folder, recursive: true);
 
 	/// <summary>The project's Checkbot folder, as SCIA reports it.</summary>
@@ -115,6 +117,21 @@ public class SciaLinkTests : IDisposable
 		var groups = new List<BIMItemsGroup> { new() { Type = RequestedItemsType.Substructure, Items = [bim.Items[1]] } };
 		List<ModelBIM> again = (List<ModelBIM>)new XmlSerializer(typeof(List<ModelBIM>)).Deserialize(new StringReader(await app.GetModelForSelectionXMLAsync(CountryCode.ECEN, groups)))!;
 		Assert.Equal(new[] { bim.Items[1].Id }, Assert.Single(again).Items.Select(i => i.Id));
+	}
+
+	[Fact]
+	public async Task CheckbotPath_StartsTheCheckingApplication_OnTheChosenProject()
+	{
+		var (api, _) = Scia(Configure(Column, Beam));
+		// as Application.RunCheckbotAsync does with the launcher's answer
+		var hosting = new GrpcBimHostingFactory();
+		var factory = new PluginFactory(Logger, api, BackupFolder, hosting.InitGrpcClient(Logger, null), true, "-create:new");
+		await hosting.Create(factory, Logger).RunAsync(Environment.ProcessId.ToString(), BackupFolder);
+
+		string args = File.ReadAllText(Path.Combine(BackupFolder, Checkbot.ArgsFile));
+		Assert.Contains("-bimApp=SCIA", args);
+		Assert.Contains("-project=" + BackupFolder, args);
+		Assert.EndsWith("-create:new", args.Trim());
 	}
 
 	[Fact]
