@@ -21,6 +21,15 @@ internal sealed class Steel(string name, double yieldStrength, double ultimateSt
     public double GetFu(double thickness) => thickness <= 0.040 ? fu : fu - 20e6;
 }
 
+internal sealed class WeldMetal(string name, double ultimateStrength) : IWeldMaterial
+{
+    public string Name => name;
+    public double UnitMass => 7850;
+    public double E => 210e9;
+    public double Fu => ultimateStrength;
+    public IMaterial WeldingMaterial => this;
+}
+
 internal sealed class Plate : IPlate
 {
     public int UniqueId { get; init; }
@@ -55,7 +64,7 @@ internal sealed class Weld : IOpenWeld
     public WeldTypeCode WeldType { get; init; }
     public double Size { get; init; }
     public IList<IWeldable> ConnectedParts { get; init; } = new List<IWeldable>();
-    public IMaterial Material { get; init; } = null!;
+    public IWeldMaterial Material { get; init; } = null!;
     public WeldLinePlacemet Placement { get; init; }
     public IWeldGeometry Geometry { get; init; } = null!;
 }

@@ -20,6 +20,7 @@ namespace ConnectionCheck.Tests;
 public class WeldDetailingTests
 {
     private static readonly Steel S355 = new("S355", 355e6, 490e6);
+    private static readonly WeldMetal G46 = new("G 46", 560e6);
 
     /// <summary>End plate 15 mm (normal along X) and beam flange 10 mm (normal along Z), double fillet of throat a.</summary>
     private static Weld FlangeWeld(double throat) => new()
@@ -28,7 +29,7 @@ public class WeldDetailingTests
         Name = "W1",
         WeldType = WeldTypeCode.DoubleFillet,
         Size = throat,
-        Material = S355,
+        Material = G46,
         Placement = WeldLinePlacemet.ContactSection,
         ConnectedParts =
         {
@@ -45,7 +46,7 @@ public class WeldDetailingTests
         GammaM2 = 1.25,
         GammaM0 = 1.0,
         ResistanceMethodEN = WeldResistanceMethodEN.EN1993,
-        GoverningMaterialSource = WeldMaterialSource.WeldGoverningMaterial,
+        GoverningMaterialSource = WeldMaterialSource.ConnectedPlatesGoverningMaterial,
     };
 
     private static WeldCheckResDataExt Check(double throat)
@@ -72,7 +73,7 @@ public class WeldDetailingTests
     }
 
     [Fact]
-    public void ThroatUnderTheDuctilityLimitOfTheThickerPartFails()
+    public void ThroatUnderTheDuctilityLimitOfTheJoinedMemberPartFails()
     {
         // Ductility: a >= t * betaW * gammaM2 * fy / (sqrt2 * fu * gammaM0) * min(1, 1.1 fy / fu) for the
         // flange (second part at a contact section), double fillet:

@@ -62,6 +62,15 @@ namespace SyneLin.Connections.Model
 		string BoltAssemblyName { get; }
 
 		IMaterial Material { get; }
+
+		/// <summary>Diameter of the bolt head or nut in contact with the plate (across flats).</summary>
+		double ConnectorContactDiameter { get; }
+
+		/// <summary>Diameter of the bolt head or nut across corners.</summary>
+		double DiagonalHeadDiameter { get; }
+
+		/// <summary>Properties of a general (user-defined) anchor from the catalogue.</summary>
+		IList<SyneLin.MprlModel.DataContract.PropertyDescriptor> CustomProperties { get; }
 	}
 
 	/// <summary>

@@ -78,14 +78,15 @@ namespace SyneLin.Connections.Model
 			=> weld.Material != null ? WeldMaterialSource.WeldGoverningMaterial : WeldMaterialSource.ConnectedPlatesGoverningMaterial;
 
 		/// <summary>
-		/// The ultimate strength of the weld's filler metal, of the weakest connected part (each part
-		/// at its own thickness), or the lower of both (all materials).
+		/// The ultimate strength of the weld's filler metal, or the lower of the filler and the weakest
+		/// part (all materials); any other source (the connected plates, the EN standard and
+		/// alternative sources) takes the weakest connected part, each part at its own thickness.
 		/// </summary>
 		public static double GetGoverningMaterialFu(IOpenWeld weld, WeldMaterialSource steelMaterialSource)
 			=> steelMaterialSource switch
 			{
-				WeldMaterialSource.WeldGoverningMaterial => weld.Material.AsSteel().fu,
-				WeldMaterialSource.AllMaterials => Math.Min(weld.Material.AsSteel().fu, WeakestPart(weld).Fu),
+				WeldMaterialSource.WeldGoverningMaterial => weld.Material.Fu,
+				WeldMaterialSource.AllMaterials => Math.Min(weld.Material.Fu, WeakestPart(weld).Fu),
 				_ => WeakestPart(weld).Fu,
 			};
 

@@ -54,11 +54,24 @@ namespace SyneLin.Connections.Model
 		IList<IWeldable> ConnectedParts { get; }
 
 		/// <summary>Filler metal.</summary>
-		IMaterial Material { get; }
+		IWeldMaterial Material { get; }
 
 		WeldLinePlacemet Placement { get; }
 
 		IWeldGeometry Geometry { get; }
+	}
+
+	/// <summary>
+	/// The filler metal of a weld: its name and strength, and the welding consumable of the
+	/// code's catalogue it stands for.
+	/// </summary>
+	public interface IWeldMaterial : IMaterial
+	{
+		/// <summary>Ultimate strength of the filler metal (Pa).</summary>
+		double Fu { get; }
+
+		/// <summary>The welding consumable (e.g. a Eurocode welding material with its correlation factor).</summary>
+		IMaterial WeldingMaterial { get; }
 	}
 
 	/// <summary>
