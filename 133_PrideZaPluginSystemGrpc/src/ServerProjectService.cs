@@ -38,7 +38,7 @@ internal class ServerProjectService : ProjectService.ProjectServiceBase
     {
         return GrpcTools.RunUnary(async () =>
         {
-            var model = await _serverProjectService.GetModel(GrpcTools.GetSessionId(context), CheckbotPlugin.Models.ModelExportOptions.Default);
+            var model = await _serverProjectService.GetModel(GrpcTools.GetSessionId(context), CheckbotPlugin.Common.Mappers.Mapper.Map(request.Options));
             return new ModelResp { ModelXml = ToXml(model) };
         });
     }
@@ -48,7 +48,7 @@ internal class ServerProjectService : ProjectService.ProjectServiceBase
         return GrpcTools.RunUnary(async () =>
         {
             var objects = request.Objects.Select(CheckbotPlugin.Common.Mappers.Mapper.Map).ToList();
-            var model = await _serverProjectService.GetObjects(GrpcTools.GetSessionId(context), objects, CheckbotPlugin.Models.ModelExportOptions.Default);
+            var model = await _serverProjectService.GetObjects(GrpcTools.GetSessionId(context), objects, CheckbotPlugin.Common.Mappers.Mapper.Map(request.Options));
             return new ModelResp { ModelXml = ToXml(model) };
         });
     }

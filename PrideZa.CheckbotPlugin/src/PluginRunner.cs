@@ -195,11 +195,11 @@ public sealed class PluginRunner : IServiceProvider, IAsyncDisposable
         public async Task<Models.ProjectInfo> GetInfo() => new((await _client.GetInfoAsync(new Protos.GetInfoReq())).Name);
 
         public TextReader GetModel(Models.ModelExportOptions options) =>
-            new StringReader(_client.GetModel(new Protos.GetModelReq { Options = new Protos.ModelExportOptions() }).ModelXml);
+            new StringReader(_client.GetModel(new Protos.GetModelReq { Options = Mapper.Map(options) }).ModelXml);
 
         public TextReader GetObjects(IEnumerable<Models.ModelObject> objects, Models.ModelExportOptions options)
         {
-            var req = new Protos.GetObjectsReq { Options = new Protos.ModelExportOptions() };
+            var req = new Protos.GetObjectsReq { Options = Mapper.Map(options) };
             req.Objects.AddRange(objects.Select(Mapper.Map));
             return new StringReader(_client.GetObjects(req).ModelXml);
         }

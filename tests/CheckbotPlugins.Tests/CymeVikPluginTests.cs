@@ -37,6 +37,7 @@ public class CymeVikPluginTests
             }
             Assert.Equal([nameof(FakeHost.GetObjects), nameof(FakeHost.GetInfo), nameof(FakeHost.GetAllSettings)], host.Calls.ToArray());
             Assert.Equal([new ModelObject("Connection", 7)], host.RequestedObjects.ToArray());
+            Assert.Equal("2.0.0", host.ObjectsExportVersion);
 
             await system.PluginActions.Broadcast(new ActionPluginStop()).WaitAsync(TimeSpan.FromSeconds(30));
         }

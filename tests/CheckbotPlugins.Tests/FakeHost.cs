@@ -44,9 +44,12 @@ internal sealed class FakeHost : IPluginHostProjectService, IPluginHostApplicati
 
     public Task<OpenModelContainer> GetModel(Plugin plugin, ModelExportOptions options) => Task.FromResult(new OpenModelContainer());
 
+    public string? ObjectsExportVersion { get; private set; }
+
     public Task<OpenModelContainer> GetObjects(Plugin plugin, List<ModelObject> objects, ModelExportOptions options)
     {
         Calls.Enqueue(nameof(GetObjects));
+        ObjectsExportVersion = options.Version;
         foreach (ModelObject o in objects)
         {
             RequestedObjects.Enqueue(o);

@@ -18,6 +18,13 @@ public static class Mapper
 
     public static Models.ModelObject Map(Protos.ModelObject source) => new(source.Type, source.Id);
 
+    public static Protos.ModelExportOptions Map(Models.ModelExportOptions? source) => source is null ? new() :
+        new() { Version = source.Version ?? string.Empty, WithResults = source.WithResults, AllCrossSectionsAsGeneral = source.AllCrossSectionsAsGeneral };
+
+    /// <summary>A request without options gets the default ones.</summary>
+    public static Models.ModelExportOptions Map(Protos.ModelExportOptions? source) => source is null ? Models.ModelExportOptions.Default :
+        new() { Version = source.Version.Length == 0 ? null : source.Version, WithResults = source.WithResults, AllCrossSectionsAsGeneral = source.AllCrossSectionsAsGeneral };
+
     public static Protos.UnbalancedForce Map(Models.UnbalancedForce source) =>
         new() { Name = source.Name ?? string.Empty, N = source.N, Vy = source.Vy, Vz = source.Vz, Mx = source.Mx, My = source.My, Mz = source.Mz };
 
