@@ -217,7 +217,7 @@ namespace PropertyGrid.DescriptionTemplates
 
 		public static string SteelDescription_CoeffRu_ry => ResourceManager.GetString("SteelDescription_CoeffRu_ry", resourceCulture);
 
-		public static string SteelDescription_GammaM_ => ResourceManager.GetString("SteelDescription_GammaM_", resourceCulture);
+		public static string SteelDescription_GammaM_γm => ResourceManager.GetString("SteelDescription_GammaM_γm", resourceCulture);
 
 		public static string SteelDescription_GammaVOFu_GammaVOFu => ResourceManager.GetString("SteelDescription_GammaVOFu_GammaVOFu", resourceCulture);
 

@@ -334,6 +334,7 @@ namespace AnalysisModel
         int AnalysisCheck { get; set; }
         double WeldRefFactor { get; set; }
         double SafeFactor { get; set; }
+        double ServiceFactor_Mf { get; set; }
     }
 
     public interface INetReinforcement

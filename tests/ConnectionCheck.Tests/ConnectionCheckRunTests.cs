@@ -32,10 +32,10 @@ public class ConnectionCheckRunTests
     {
         var endPlate = new Plate { UniqueId = 10, Name = "EP1", Thickness = 0.015, Material = S355 };
         var flange = new Plate { UniqueId = 11, Name = "B1-bfl", Thickness = 0.010, Material = S355 };
-        var fillet = new Weld { UniqueId = 1, Name = "W1", WeldType = WeldTypeCode.DoubleFillet, Size = 0.005, Material = G46, ConnectedParts = { endPlate, flange } };
+        var fillet = new Weld { UniqueId = 1, Name = "W1", WeldType = WeldTypeCode.DoubleFillet, Size = 0.005, Material = G46, ConnectedParts = [endPlate, flange] };
         var butt = new Weld
         {
-            UniqueId = 2, Name = "W2", WeldType = WeldTypeCode.Bevel, Size = 0.010, Material = G46, ConnectedParts = { endPlate, flange },
+            UniqueId = 2, Name = "W2", WeldType = WeldTypeCode.Bevel, Size = 0.010, Material = G46, ConnectedParts = [endPlate, flange],
             Placement = WeldLinePlacemet.PlateToPlateMiddleButtWeld, Geometry = new WeldLine(new Point3D(0, 0, 0), new Point3D(0.2, 0, 0)),
         };
         var welds = new WeldStructData { ConnectionWelds = { [1] = fillet, [2] = butt } };

@@ -8,8 +8,10 @@ namespace ConnectionCheck.Tests;
 // The connection model the connection modeler hands to the check engine: an end plate welded to
 // a beam. Lengths in m, strengths in Pa.
 
-internal sealed class Steel(string name, double yieldStrength, double ultimateStrength) : IMatSteel
+internal sealed class Steel(string name, double yieldStrength, double ultimateStrength) : MaterialBase, IMatSteel
 {
+    public object? MaterialStrength { get; set; }
+    public override MaterialType GetMaterialType() => MaterialType.Steel;
     public string Name => name;
     public double UnitMass => 7850;
     public double E => 210e9;
@@ -21,13 +23,26 @@ internal sealed class Steel(string name, double yieldStrength, double ultimateSt
     public double GetFu(double thickness) => thickness <= 0.040 ? fu : fu - 20e6;
 }
 
-internal sealed class WeldMetal(string name, double ultimateStrength) : IWeldMaterial
+internal sealed class WeldMetal(string name, double ultimateStrength) : MaterialBase, IWeldMaterial
 {
     public string Name => name;
     public double UnitMass => 7850;
     public double E => 210e9;
     public double Fu => ultimateStrength;
     public IMaterial WeldingMaterial => this;
+    public override MaterialType GetMaterialType() => MaterialType.Welding;
+}
+
+/// <summary>The material data the checks here do not read, kept as set.</summary>
+internal abstract class MaterialBase
+{
+    public double G { get; set; } = 81e9;
+    public double Poisson { get; set; } = 0.3;
+    public double SpecificHeat { get; set; }
+    public double ThermalConductivity { get; set; }
+    public double ThermalExpansion { get; set; }
+    public bool IsDefaultMaterial => false;
+    public abstract MaterialType GetMaterialType();
 }
 
 internal sealed class Plate : IPlate
@@ -63,10 +78,11 @@ internal sealed class Weld : IOpenWeld
     public string Name { get; init; } = "";
     public WeldTypeCode WeldType { get; init; }
     public double Size { get; init; }
-    public IList<IWeldable> ConnectedParts { get; init; } = new List<IWeldable>();
+    public IWeldable[] ConnectedParts { get; init; } = [];
     public IWeldMaterial Material { get; init; } = null!;
     public WeldLinePlacemet Placement { get; init; }
     public IWeldGeometry Geometry { get; init; } = null!;
+    public bool IsConnectingEdgeSusceptibleToLocalBuckling() => false;
 }
 
 internal sealed class WeldLine(IPoint3D start, IPoint3D end) : IWeldGeometry

@@ -32,10 +32,10 @@ public class WeldDetailingTests
         Material = G46,
         Placement = WeldLinePlacemet.ContactSection,
         ConnectedParts =
-        {
+        [
             new Plate { UniqueId = 10, Name = "EP1", Thickness = 0.015, Material = S355, LCS = new Matrix44(new Point3D(), new Vector3D(0, 1, 0), new Vector3D(0, 0, 1)) },
             new Plate { UniqueId = 11, Name = "B1-bfl", Thickness = 0.010, Material = S355 },
-        },
+        ],
     };
 
     /// <summary>What the EN weld calculator leaves on the result before detailing (EN 1993-1-8, S355).</summary>

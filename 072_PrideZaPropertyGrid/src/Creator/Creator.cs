@@ -11,6 +11,8 @@ namespace PrideZa.PropertyGrid.Creator;
 /// </summary>
 public interface IPropertyGridRepository
 {
+	/// <summary>Registers a mutator for the grids the creator makes.</summary>
+	void Add(IPropertyMutator mutator, int priority = 0);
 }
 
 /// <summary>Describes the rows of objects of type <typeparamref name="T"/>.</summary>
@@ -29,7 +31,7 @@ public interface IPropertyGridResource
 /// A description of <typeparamref name="T"/> that also adjusts its rows while objects of the type
 /// are edited: when the grid is built and after each write.
 /// </summary>
-public abstract class AbstractResource<T> : IPropertyGridResource<T>
+public abstract partial class AbstractResource<T> : IPropertyGridResource<T>
 {
 	public abstract void Setup(PGBuilder<T> builder, IPropertyGridRepository repository);
 

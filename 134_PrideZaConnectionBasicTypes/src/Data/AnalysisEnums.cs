@@ -60,6 +60,8 @@ namespace PrideZa.ConnectionBasicTypes.Data
 	{
 		ProgramDetermined = 0,
 		One = 1,
+		FromThreeToTen = 2,
+		MoreThanTen = 3,
 	}
 
 	/// <summary>
@@ -108,5 +110,8 @@ namespace PrideZa.ConnectionBasicTypes.Data
 		BHTOversized = Oversized,
 		BHTShortSlotted = ShortSlotted,
 		BHTLongSlotted = LongSlotted,
+		Size1 = 4,
+		Slotted = 5,
+		ShortSlotHoleNonStandard = 6,
 	}
 }

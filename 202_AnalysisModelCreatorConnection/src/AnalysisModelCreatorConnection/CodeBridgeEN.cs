@@ -3,6 +3,7 @@ using CI.Connections.Data;
 using GALVENO.StructModel.CodeEditions;
 using GALVENO.StructModel.Libraries.Material;
 using GALVENO.StructModel.Libraries.Material.ECEN;
+using SyneLin.Connections.Data;
 using SyneLin.Connections.Model;
 using SyneLin.ConnectionCalculator;
 using PrideZa.ConnectionBasicTypes.Check;
@@ -479,8 +480,8 @@ namespace AnalysisModelCreatorConnection
 		public bool IsQuadLinearMaterialModel()
 		{
 			// The quad-linear model is selected only when the analysis material model is
-			// SectionForceMethod.
-			return steelSettings.CalculationCommon.Analysis.AnalysisGeneral.AnalysisMaterialModel == AnalysisMaterialModel.SectionForceMethod;
+			// QuadLinear.
+			return steelSettings.CalculationCommon.Analysis.AnalysisGeneral.AnalysisMaterialModel == AnalysisMaterialModel.QuadLinear;
 		}
 	}
 }

@@ -14,18 +14,18 @@ namespace AnalysisModelCreatorConnection
 	{
 		public static ICodeBridge CreateCodeBridge(CodeType designCode, ISteelSettingsProvider steelSettingsProvider, GALVENO.StructModel.CodeEditions.ICodeEditionData codeEditionData, int analysisCheckType)
 		{
-			// ANY is mapped to the Eurocode bridge. Any code not listed throws.
+			// None (a code not described) is mapped to the Eurocode bridge. Any code not listed throws.
 			ICodeBridge codeBridge = designCode switch
 			{
-				CodeType.EN1993_2005 => new CodeBridgeEN(steelSettingsProvider.Get<SteelEN>(), codeEditionData, IsHorizontalTying(analysisCheckType)),
-				CodeType.AISC360_2010 => new CodeBridgeAISC(steelSettingsProvider.Get<SteelUS>(), codeEditionData),
-				CodeType.CANCSA_S16 => new CodeBridgeCAN(steelSettingsProvider.Get<SteelCAN>()),
-				CodeType.AS4100_1998 => new CodeBridgeAUS(steelSettingsProvider.Get<SteelAUS>()),
-				CodeType.IS800_2007 => new CodeBridgeIND(steelSettingsProvider.Get<SteelIND>()),
-				CodeType.Hongkong => new CodeBridgeHKG(steelSettingsProvider.Get<SteelHKG>()),
-				CodeType.Chinese => new CodeBridgeCHN(steelSettingsProvider.Get<SteelCHN>()),
-				CodeType.Russian => new CodeBridgeRUS(steelSettingsProvider.Get<SteelRU>()),
-				CodeType.ANY => new CodeBridgeEN(steelSettingsProvider.Get<SteelEN>(), codeEditionData, IsHorizontalTying(analysisCheckType)),
+				CodeType.ECEN => new CodeBridgeEN(steelSettingsProvider.Get<SteelEN>(), codeEditionData, IsHorizontalTying(analysisCheckType)),
+				CodeType.American => new CodeBridgeAISC(steelSettingsProvider.Get<SteelUS>(), codeEditionData),
+				CodeType.Canada => new CodeBridgeCAN(steelSettingsProvider.Get<SteelCAN>()),
+				CodeType.AUS => new CodeBridgeAUS(steelSettingsProvider.Get<SteelAUS>()),
+				CodeType.India => new CodeBridgeIND(steelSettingsProvider.Get<SteelIND>()),
+				CodeType.HKG => new CodeBridgeHKG(steelSettingsProvider.Get<SteelHKG>()),
+				CodeType.CHN => new CodeBridgeCHN(steelSettingsProvider.Get<SteelCHN>()),
+				CodeType.RUS => new CodeBridgeRUS(steelSettingsProvider.Get<SteelRU>()),
+				CodeType.None => new CodeBridgeEN(steelSettingsProvider.Get<SteelEN>(), codeEditionData, IsHorizontalTying(analysisCheckType)),
 				_ => throw new SwitchExpressionException(designCode)
 			};
 			return codeBridge;

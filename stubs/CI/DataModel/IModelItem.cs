@@ -5,5 +5,8 @@ namespace CI.DataModel
     public interface IModelItem
     {
         int Id { get; }
+
+        /// <summary>The item's name; items that carry none (points, nodes) give an empty one.</summary>
+        string Name => string.Empty;
     }
 }

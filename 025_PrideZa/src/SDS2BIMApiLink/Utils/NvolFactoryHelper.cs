@@ -1,6 +1,5 @@
 using System.Windows;
 using PrideZa.BimApiLink.Utils;
-using BimDefinitions = PrideZa.BimApiLink.Definitions;
 using CI = PrideZa.BimApiLink.Utils;
 using CssPart = DesignData.SDS2.Model.CssPart;
 using DBasic = SyneLin.OpenModel.BasicTypes;
@@ -18,7 +17,6 @@ using DStructure = SyneLin.OpenModel.Structure;
 using DUtils = SyneLin.OpenModel.Utils.Cis;
 using Geometry = DesignData.SDS2.Model.Geometry;
 using Identifier = DesignData.SDS2.Database.Identifier;
-using Identity = PrideZa.BimApiLink.Definitions.CrossSectionIdentity;
 
 namespace PrideZa.SDS2BIMApiLink.Utils
 {

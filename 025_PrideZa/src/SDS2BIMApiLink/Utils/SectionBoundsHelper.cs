@@ -7,7 +7,6 @@ using DLoad = SyneLin.OpenModel.Loading;
 using DResult = SyneLin.OpenModel.Result;
 using DCombine = SyneLin.OpenModel.Combine;
 using DConnection = SyneLin.OpenModel.Connection;
-using BimDefinitions = PrideZa.BimApiLink.Definitions;
 using CssPart = DesignData.SDS2.Model.CssPart;
 using DStructure = SyneLin.OpenModel.Structure;
 using DRebar = SyneLin.OpenModel.Rebar;
@@ -16,7 +15,6 @@ using DRoad = SyneLin.OpenModel.Road;
 using System.Windows;
 using Identifier = DesignData.SDS2.Database.Identifier;
 using Geometry = DesignData.SDS2.Model.Geometry;
-using Identity = PrideZa.BimApiLink.Definitions.CrossSectionIdentity;
 using CI = PrideZa.BimApiLink.Utils;
 
 namespace PrideZa.SDS2BIMApiLink.Utils

@@ -217,9 +217,9 @@ public static class GenericCalculatorAISC
 	{
 		return codeEditionData.ConcreteEdition switch
 		{
-			ConcreteCodeEdition.ACI318_14 => false,
-			ConcreteCodeEdition.ACI318_19 => false,
-			ConcreteCodeEdition.ACI318_25 => true,
+			ConcreteCodeEdition.ACI_318_14 => false,
+			ConcreteCodeEdition.ACI_318_19 => false,
+			ConcreteCodeEdition.ACI_318_25 => true,
 			_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(codeEditionData.ConcreteEdition),
 		};
 	}

@@ -63,12 +63,12 @@ public static class GenericCalculatorAUS
 	public static double GetFactorForAnchorTensileResistance(AnchorTensileCalculationAUS anchorTensileCalculation,
 		double anchorYieldStrength, double anchorUltimateStrength, SteelAUS steelSettings) // [-]
 	{
-		if (anchorTensileCalculation == AnchorTensileCalculationAUS.AnchorRodFailure)
+		if (anchorTensileCalculation == AnchorTensileCalculationAUS.AS5216)
 		{
 			var anchorFactorAX = GetCapacityFactorForAnchorTensionFailure(anchorYieldStrength, anchorUltimateStrength);
 			return anchorFactorAX;
 		}
-		if (anchorTensileCalculation == AnchorTensileCalculationAUS.AnchorRodFailureInShearPlane)
+		if (anchorTensileCalculation == AnchorTensileCalculationAUS.AS4100)
 		{
 			var factors = steelSettings.Calculation.Analysis.CodeFactors;
 			double anchorFactorKX = factors.BoltsInTensionAndShear; // [AS4100-1998, pg: 23 / via: AISC-360v16-macros.bas / @UI_Formula(\*Table-J3.3-Factor-Kx*\)

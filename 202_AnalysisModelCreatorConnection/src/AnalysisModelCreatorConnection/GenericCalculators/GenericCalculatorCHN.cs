@@ -264,7 +264,7 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
             // applies only to tension welds at that angle.
             bool dihedralAngle = Math.Abs(fusionFacesAngle - (Math.PI / 2.0)) < 0.001;
 
-            if ((weldLoadTypeCHN == WeldLoadTypeCHN.Tension) && (dihedralAngle))
+            if ((weldLoadTypeCHN == WeldLoadTypeCHN.Static) && (dihedralAngle))
             {
                 return 1.22;
             }

@@ -765,8 +765,8 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
             // expression throw SwitchExpressionException.
             return edition switch
             {
-                SteelCodeEdition.V_2014_A1 => false,
-                SteelCodeEdition.V_2024 => true
+                SteelCodeEdition.EN_1993_1_8_2005 => false,
+                SteelCodeEdition.EN_1993_1_8_2024 => true
             };
         }
 

@@ -174,7 +174,7 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
 
                 // For example, an M12 bolt in a 15 mm round hole is Size1, while a 14 mm hole
                 // gives None.
-                return (boltHoleSize > 14) ? BoltHoleType.Size1 : BoltHoleType.None;
+                return (boltHoleSize > 14) ? BoltHoleType.Size1 : BoltHoleType.Standard;
             }
             else if (clearance <= 16)
             {
@@ -187,7 +187,7 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
                     return BoltHoleType.Slotted;
                 }
 
-                return (boltHoleSize > 18) ? BoltHoleType.Size1 : BoltHoleType.None;
+                return (boltHoleSize > 18) ? BoltHoleType.Size1 : BoltHoleType.Standard;
             }
             else if (clearance <= 18)
             {
@@ -200,7 +200,7 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
                     return BoltHoleType.Slotted;
                 }
 
-                return (boltHoleSize > 20) ? BoltHoleType.Size1 : BoltHoleType.None;
+                return (boltHoleSize > 20) ? BoltHoleType.Size1 : BoltHoleType.Standard;
             }
             else if (clearance <= 20)
             {
@@ -213,7 +213,7 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
                     return BoltHoleType.Slotted;
                 }
 
-                return (boltHoleSize > 22) ? BoltHoleType.Size1 : BoltHoleType.None;
+                return (boltHoleSize > 22) ? BoltHoleType.Size1 : BoltHoleType.Standard;
             }
             else if (clearance <= 22)
             {
@@ -226,7 +226,7 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
                     return BoltHoleType.Slotted;
                 }
 
-                return (boltHoleSize > 24) ? BoltHoleType.Size1 : BoltHoleType.None;
+                return (boltHoleSize > 24) ? BoltHoleType.Size1 : BoltHoleType.Standard;
             }
             else if (clearance <= 24)
             {
@@ -239,7 +239,7 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
                     return BoltHoleType.Slotted;
                 }
 
-                return (boltHoleSize > 26) ? BoltHoleType.Size1 : BoltHoleType.None;
+                return (boltHoleSize > 26) ? BoltHoleType.Size1 : BoltHoleType.Standard;
             }
             else
             {
@@ -253,7 +253,7 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
                     return BoltHoleType.Slotted;
                 }
 
-                return (boltHoleSize - clearance > 3) ? BoltHoleType.Size1 : BoltHoleType.None;
+                return (boltHoleSize - clearance > 3) ? BoltHoleType.Size1 : BoltHoleType.Standard;
             }
         }
 
@@ -272,7 +272,7 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
                     return 0.7;
                 case BoltHoleType.Oversized:
                     return 0.5;
-                case BoltHoleType.None:
+                case BoltHoleType.Standard:
                     return 1.0;
                 default:
                     throw new ArgumentOutOfRangeException($"Unexpected {nameof(BoltHoleType)}: {boltHoleSizeType}");
@@ -288,7 +288,7 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
             BoltHoleType boltHoleSizeType = GenericCalculatorHK.GetBoltHoleSizeType(connector, maxSlottedHoleSizeFactor);
             switch (boltHoleSizeType)
             {
-                case BoltHoleType.None:
+                case BoltHoleType.Standard:
                     return 1.0;
                 case BoltHoleType.Size1:
                     return 0.85; // Table 11.12, note 2

@@ -177,7 +177,7 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
                 BoltHoleType.Size1 => 0.7,
                 BoltHoleType.Slotted => 0.7,
                 BoltHoleType.Oversized => 0.5,
-                BoltHoleType.None => 1.0,
+                BoltHoleType.Standard => 1.0,
                 _ => throw new System.Runtime.CompilerServices.SwitchExpressionException(boltHoleSizeType)
             };
             return kt;

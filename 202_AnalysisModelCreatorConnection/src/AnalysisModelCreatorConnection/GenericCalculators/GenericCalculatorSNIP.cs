@@ -440,10 +440,10 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
 			gammaB = default;
 			switch (frictionJointServiceFactorSNIP)
 			{
-				case FrictionJointServiceFactorSNIP.Noncritical:
+				case FrictionJointServiceFactorSNIP.ProgramDetermined:
 					return false;
 
-				case FrictionJointServiceFactorSNIP.OneOrTwo:
+				case FrictionJointServiceFactorSNIP.One:
 					gammaB = 1;
 					break;
 
@@ -463,7 +463,7 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
 		{
 			switch (weldingTypeSNIP)
 			{
-				case WeldingTypeSNIP.FilletCompression:
+				case WeldingTypeSNIP.AutomaticAndMachine:
 					if (weldPositionSNIP == WeldPositionSNIP.Lower)
 					{
 						if (legSize <= 0.012)
@@ -493,10 +493,10 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
 						return 0.7;
 					}
 
-				case WeldingTypeSNIP.FilletTension:
+				case WeldingTypeSNIP.Manual:
 					return 0.7;
 
-				case WeldingTypeSNIP.Butt:
+				case WeldingTypeSNIP.Automatic:
 					if (weldPositionSNIP == WeldPositionSNIP.Lower)
 					{
 						if (legSize <= 0.016)
@@ -530,7 +530,7 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
 		{
 			switch (weldingTypeSNIP)
 			{
-				case WeldingTypeSNIP.FilletCompression:
+				case WeldingTypeSNIP.AutomaticAndMachine:
 
 					if (weldPositionSNIP == WeldPositionSNIP.Lower)
 					{
@@ -551,10 +551,10 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
 						return 1.0;
 					}
 
-				case WeldingTypeSNIP.FilletTension:
+				case WeldingTypeSNIP.Manual:
 					return 1.0;
 
-				case WeldingTypeSNIP.Butt:
+				case WeldingTypeSNIP.Automatic:
 					if (weldPositionSNIP == WeldPositionSNIP.Lower)
 					{
 						if (legSize <= 0.016)

@@ -50,8 +50,8 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
     {
       return edition switch
       {
-        SteelCodeEdition.EC_EN_1993_1_8_2005 => grade.Edition2005,
-        SteelCodeEdition.EC_EN_1993_1_8_2024 => grade.Edition2024,
+        SteelCodeEdition.EN_1993_1_8_2005 => grade.Edition2005,
+        SteelCodeEdition.EN_1993_1_8_2024 => grade.Edition2024,
         _ => throw new NotSupportedException($"Weld correlation factor beta_w is not defined for steel code edition '{edition}'."),
       };
     }

@@ -13,6 +13,7 @@ namespace SyneLin.Connections.Data
 		Reinforcement = 5,
 		General = 6,
 		ReinforcingRod = Reinforcement,
+		Elteza = 7,
 	}
 
 	/// <summary>
@@ -41,5 +42,9 @@ namespace SyneLin.Connections.Data
 		public static bool IsReinforcementAnchor(this AnchorType type) => type == AnchorType.Reinforcement;
 
 		public static bool IsGeneralAnchor(this AnchorType type) => type == AnchorType.General;
+
+		public static bool IsEltezaAnchor(this AnchorType type) => type == AnchorType.Elteza;
+
+		public static bool IsWasherPlateOrHeadedStudAnchor(this AnchorType type) => type.IsWasherPlateAnchor() || type.IsHeadedStudAnchor();
 	}
 }

@@ -24,6 +24,12 @@ namespace SyneLin.Connections.Model
 		/// <summary>The slotted hole of the connector in a plate (a round hole when the plate has none).</summary>
 		ISlottedHole GetSlottedHoleByPlateId(int plateId);
 
+		/// <summary>Whether the connector has a slotted hole in any plate it passes through.</summary>
+		bool IsAnySlottedHole();
+
+		/// <summary>The largest slot size factor over the plates it passes through (1 when all holes are round).</summary>
+		double GetMaxSlottedHoleSizeFactor();
+
 		IConnector Clone();
 	}
 

@@ -59,6 +59,9 @@ namespace SyneLin.Connections.Model
 		string AssemblyName { get; }
 
 		bool IsHollowSection();
+
+		/// <summary>Whether the member is a rod (a round bar).</summary>
+		bool IsRod();
 	}
 
 	/// <summary>How a weld lies: on a contact of a member section, between plate edges or middles, or in space.</summary>

@@ -51,7 +51,7 @@ namespace SyneLin.Connections.Model
 		/// <summary>Throat size (m).</summary>
 		double Size { get; }
 
-		IList<IWeldable> ConnectedParts { get; }
+		IWeldable[] ConnectedParts { get; }
 
 		/// <summary>Filler metal.</summary>
 		IWeldMaterial Material { get; }
@@ -59,6 +59,9 @@ namespace SyneLin.Connections.Model
 		WeldLinePlacemet Placement { get; }
 
 		IWeldGeometry Geometry { get; }
+
+		/// <summary>Whether the edge the weld joins is prone to local buckling.</summary>
+		bool IsConnectingEdgeSusceptibleToLocalBuckling();
 	}
 
 	/// <summary>

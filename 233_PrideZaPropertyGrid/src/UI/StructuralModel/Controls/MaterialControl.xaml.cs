@@ -48,7 +48,7 @@ namespace PrideZa.PropertyGrid.UI.StructuralModel.Controls
         {
             // With several objects holding different materials, a "multiple values" text is shown
             // instead of a single name.
-            _materialName = value.IsMixedValues ? Resources.MultipleValues : value.SingleValue.Name;
+            _materialName = value.IsMixedValues ? PrideZa.PropertyGrid.Properties.Resources.MultipleValues : value.SingleValue.Name;
             // _materialName has no change notification of its own, so the binding refreshes only
             // through this call.
             NotifyPropertyChanged(nameof(MaterialName));

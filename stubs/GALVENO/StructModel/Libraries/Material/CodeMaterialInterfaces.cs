@@ -5,7 +5,7 @@ namespace GALVENO.StructModel.Libraries.Material.ECEN
     public partial interface IMatReinforcementECEN : IMaterial
     {
         /// <summary>Kind of stress-strain diagram of the bar.</summary>
-        ReinfDiagramType DiagramType { get; }
+        ReinfDiagramType DiagramType { get; set; }
 
         /// <summary>Ductility factor k = ftk / fyk.</summary>
         double CoeffFtkByFyk { get; }

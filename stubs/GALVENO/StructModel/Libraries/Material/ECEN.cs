@@ -34,7 +34,7 @@ namespace GALVENO.StructModel.Libraries.Material.ECEN
 
     public enum ReinfFabrication
     {
-        HotRolled, ColdWorking
+        HotRolled, ColdWorking, ColdWorked
     }
 
     public enum PrestressSteelType

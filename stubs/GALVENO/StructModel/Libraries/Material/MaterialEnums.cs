@@ -18,6 +18,8 @@ namespace GALVENO.StructModel.Libraries.Material
         ElPlasticTensComp,
         Biliner,
         BilinerInclined,
+        BilinerWithAnInclinedTopBranch,
+        BilinerWithOutAnInclinedTopBranch,
         BiLinearWithoutHardening,
         IdealElastoPlastic,
         InclinedTopBranch,

@@ -32,7 +32,7 @@ namespace GALVENO.StructModel.Libraries.Material
     public partial interface IMatConcrete
     {
         /// <summary>Characteristic cylinder strength (Pa).</summary>
-        double Fck { get; }
+        double Fck { get; set; }
     }
 
     public static class MaterialExtensions

@@ -1,0 +1,46 @@
+using CI.DataModel;
+using PrideZa.PropertyGrid.Common;
+using PrideZa.PropertyGrid.Core;
+using PrideZa.PropertyGrid.Creator;
+using PrideZa.PropertyGrid.UI.StructuralModel;
+using PGD = PropertyGrid.DescriptionTemplates;
+
+namespace PropertyGrid.Tests;
+
+/// <summary>
+/// 233's structural-model resources built into a grid. Its material and section panels give their
+/// rows units through 074's UnitParameters, which needs WPF at run time, so the row here is the
+/// unit-free one that every model item gets.
+/// </summary>
+public class StructuralResourceTests
+{
+	private sealed class LibrarySection : IModelItem
+	{
+		public int Id { get; set; } = 7;
+		public string Name { get; set; } = "IPE 200";
+	}
+
+	/// <summary>A grid with the item resources registered as AddStructuralModelItems registers them.</summary>
+	private static PropertyGridService Grid(params object[] items)
+	{
+		var creator = new PropertyGridCreator { SynchronizationContext = new InlineSynchronizationContext() };
+		creator.Add<IModelItem>(new ModelItemResource());
+		var grid = (PropertyGridService)creator.Create();
+		grid.SetObjects(items);
+		return grid;
+	}
+
+	[Fact]
+	public void Model_item_gets_its_name_row_with_the_text_editor()
+	{
+		var item = new LibrarySection();
+		var grid = Grid(item);
+
+		var name = grid.Find(PGD.Localization.BaseDescription_offset_Name);
+		var row = grid.Store.State.Properties[name];
+		Assert.Equal("IPE 200", row.Value.ObjectValues.Single());
+		Assert.Equal("text_Name", row.Parameters.Get(PropertyParameter.AutomationId, ""));
+		Assert.Equal(typeof(string), grid.Describe(name).PresentedValueType);
+		Assert.Equal(Group.NoGroup, grid.Describe(name).Group);
+	}
+}
