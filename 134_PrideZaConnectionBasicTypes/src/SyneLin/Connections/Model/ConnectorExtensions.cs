@@ -10,5 +10,9 @@ namespace SyneLin.Connections.Model
 		/// <summary>Slot length over bore hole of the hole; 1 for a round or missing hole.</summary>
 		public static double GetSizeFactorOrDefault(ISlottedHole hole)
 			=> SlottedHoleExtensions.GetSizeFactorOrDefault(hole);
+
+		/// <summary>The largest slot factor of the connector's holes.</summary>
+		public static double GetMaxSlottedHoleSizeFactor(IConnector connector)
+			=> connector.GetMaxSlottedHoleSizeFactor();
 	}
 }
