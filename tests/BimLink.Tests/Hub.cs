@@ -1,6 +1,7 @@
 using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
+using Grpc.Core;
 using Grpc.Net.Client;
 using PrideZa.BimLinkHub.Contracts;
 
@@ -85,6 +86,26 @@ internal sealed class Hub : IDisposable
         _channel?.Dispose();
         if (_ownsDataHome)
             Directory.Delete(DataHome, recursive: true);
+    }
+
+    /// <summary>The link of the next attach request on a registry event stream (30 s at most).</summary>
+    internal static async Task<LinkEntry> NextAttachRequest(AsyncServerStreamingCall<RegistryEvent> events)
+    {
+        using var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(30));
+        while (await events.ResponseStream.MoveNext(timeout.Token))
+        {
+            if (events.ResponseStream.Current.EventCase == RegistryEvent.EventOneofCase.AttachRequested)
+                return events.ResponseStream.Current.AttachRequested.Link;
+        }
+        throw new InvalidOperationException("the event stream ended");
+    }
+
+    internal static async Task<List<T>> ReadAll<T>(IAsyncStreamReader<T> stream)
+    {
+        var items = new List<T>();
+        while (await stream.MoveNext(CancellationToken.None))
+            items.Add(stream.Current);
+        return items;
     }
 
     public static int FreePort()

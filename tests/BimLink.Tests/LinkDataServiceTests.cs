@@ -8,7 +8,7 @@ using OpenCountryCode = SyneLin.OpenModel.CountryCode;
 using PluginRequested = PrideZa.Plugin.RequestedItemsType;
 using RequestedItemsType = PrideZa.BimLinkHub.Contracts.RequestedItemsType;
 using CountryCode = PrideZa.BimLinkHub.Contracts.CountryCode;
-using static BimLink.Tests.LinkSessionTests;
+using static BimLink.Tests.Hub;
 
 namespace BimLink.Tests;
 

@@ -37,7 +37,7 @@ public class LinkSessionTests
         var session = Task.Run(() => HubLinkSession.Run(service, options, logger));
 
         // the hub relays the link's attach request to the Model Coordinator, and lists the link
-        LinkEntry link = await NextAttachRequest(events);
+        LinkEntry link = await Hub.NextAttachRequest(events);
         Assert.Equal("Frame FEA", link.Info.AppName);
         Assert.Equal(SourceRole.Fea, link.Info.Role);
         Assert.Contains(registry.ListLinks(new ListLinksReq()).Links, l => l.RegistrationId == link.RegistrationId && l.Info.Pid == Environment.ProcessId);
@@ -45,7 +45,7 @@ public class LinkSessionTests
         // the Model Coordinator asks the link's data endpoint for the model
         using var channel = GrpcChannel.ForAddress("http://" + link.Info.DataEndpoint);
         var data = new LinkDataService.LinkDataServiceClient(channel);
-        var responses = await ReadAll(data.GetModel(new GetModelReq { CountryCode = CountryCode.Aus, RequestedItems = RequestedItemsType.Entire }).ResponseStream);
+        var responses = await Hub.ReadAll(data.GetModel(new GetModelReq { CountryCode = CountryCode.Aus, RequestedItems = RequestedItemsType.Entire }).ResponseStream);
         Assert.Equal(OpenCountryCode.Australia, host.Country);
         Assert.Equal(PluginRequested.Entire, host.Requested);
         Assert.Equal("Exporting members", responses[0].Progress.Text);
@@ -61,7 +61,7 @@ public class LinkSessionTests
         Assert.Equal(3003, idMap.NextIomId);
 
         // and the internal forces of two members
-        var results = await ReadAll(data.GetMember1DResultsTyped(new GetMember1DResultsReq
+        var results = await Hub.ReadAll(data.GetMember1DResultsTyped(new GetMember1DResultsReq
         {
             Members = { new BimItemId { Id = 1, Type = BimItemType.Member }, new BimItemId { Id = 2, Type = BimItemType.Member } },
         }).ResponseStream);
@@ -96,7 +96,7 @@ public class LinkSessionTests
             var options = new HubLinkSessionOptions { AppName = "Frame FEA", HostPid = Environment.ProcessId, McId = mc.RegistrationId };
             var connector = new HubLinkConnector(HubChannel.Create, null, null, HubLog.To(logger));
             session = Task.Run(() => HubLinkSession.Run(service, options, logger, connector, GrpcCoreLinkDataServer.Start, stop.Token));
-            await NextAttachRequest(events);
+            await Hub.NextAttachRequest(events);
         }
 
         // the hub went down (the Model Coordinator did not close); a new one publishes another port
@@ -114,24 +114,5 @@ public class LinkSessionTests
             Assert.Empty(second.Client().ListLinks(new ListLinksReq()).Links);
         }
         Directory.Delete(home, true);
-    }
-
-    internal static async Task<LinkEntry> NextAttachRequest(AsyncServerStreamingCall<RegistryEvent> events)
-    {
-        using var timeout = new CancellationTokenSource(Wait);
-        while (await events.ResponseStream.MoveNext(timeout.Token))
-        {
-            if (events.ResponseStream.Current.EventCase == RegistryEvent.EventOneofCase.AttachRequested)
-                return events.ResponseStream.Current.AttachRequested.Link;
-        }
-        throw new InvalidOperationException("the event stream ended");
-    }
-
-    internal static async Task<List<T>> ReadAll<T>(IAsyncStreamReader<T> stream)
-    {
-        var items = new List<T>();
-        while (await stream.MoveNext(CancellationToken.None))
-            items.Add(stream.Current);
-        return items;
     }
 }

@@ -1,7 +1,7 @@
 using Grpc.Core;
 using PrideZa.BimLinkHub.Contracts;
 using PrideZa.TeklaStructures.Plugin;
-using static BimLink.Tests.LinkSessionTests;
+using static BimLink.Tests.Hub;
 using OpenCountryCode = SyneLin.OpenModel.CountryCode;
 using PluginRequested = PrideZa.Plugin.RequestedItemsType;
 

@@ -31,14 +31,14 @@ public class StaadModelCoordinatorTests
         using var link = StartLink(hub, modelFile, args);
         try
         {
-            LinkEntry entry = await NextAttachRequest(events);
+            LinkEntry entry = await Hub.NextAttachRequest(events);
             Assert.Equal("STAAD.Pro", entry.Info.AppName);
             Assert.Equal("Frame", entry.Info.ProjectName);
             Assert.Equal(host.Id, entry.Info.Pid);
 
             using var channel = GrpcChannel.ForAddress("http://" + entry.Info.DataEndpoint);
             var data = new LinkDataService.LinkDataServiceClient(channel);
-            var responses = await ReadAll(data.GetModel(new GetModelReq { RequestedItems = RequestedItemsType.Entire }).ResponseStream);
+            var responses = await Hub.ReadAll(data.GetModel(new GetModelReq { RequestedItems = RequestedItemsType.Entire }).ResponseStream);
             byte[] xml = responses.Where(r => r.PayloadCase == GetModelResp.PayloadOneofCase.Packet).SelectMany(r => r.Packet.Data.ToByteArray()).ToArray();
             ModelBIM model = Exports.Read(System.Text.Encoding.UTF8.GetString(xml));
             Assert.Equal(2, model.Model!.Member1D.Count);
@@ -48,7 +48,7 @@ public class StaadModelCoordinatorTests
             Assert.Null(model.Results);
             Assert.Contains(responses[^1].IdMap.Entries, e => e.SourceIdToken == "PrideZa.BimApi.IIdeaMember1D-2");
 
-            var results = await ReadAll(data.GetMember1DResultsTyped(new GetMember1DResultsReq
+            var results = await Hub.ReadAll(data.GetMember1DResultsTyped(new GetMember1DResultsReq
             {
                 Members = { model.Items.Select(i => new BimItemId { Id = i.Id, Type = BimItemType.Member }) },
             }).ResponseStream);
@@ -90,24 +90,7 @@ public class StaadModelCoordinatorTests
         return process;
     }
 
-    private static async Task<LinkEntry> NextAttachRequest(AsyncServerStreamingCall<RegistryEvent> events)
-    {
-        using var timeout = new CancellationTokenSource(Wait);
-        while (await events.ResponseStream.MoveNext(timeout.Token))
-        {
-            if (events.ResponseStream.Current.EventCase == RegistryEvent.EventOneofCase.AttachRequested)
-                return events.ResponseStream.Current.AttachRequested.Link;
-        }
-        throw new InvalidOperationException("the event stream ended");
-    }
 
-    private static async Task<List<T>> ReadAll<T>(IAsyncStreamReader<T> stream)
-    {
-        var items = new List<T>();
-        while (await stream.MoveNext(CancellationToken.None))
-            items.Add(stream.Current);
-        return items;
-    }
 
     private static string LinkDll()
     {

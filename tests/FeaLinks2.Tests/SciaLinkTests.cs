@@ -162,14 +162,14 @@ public class SciaLinkTests : IDisposable
 		Task link = Task.Run(() => SciaHubLink.Run(app, relay, host.Id, WizardEntry.ProjectName(BackupFolder), Logger, mc.RegistrationId, null));
 		try
 		{
-			LinkEntry entry = await NextAttachRequest(events);
+			LinkEntry entry = await Hub.NextAttachRequest(events);
 			Assert.Equal("SCIA", entry.Info.AppName);
 			Assert.Equal("Frame.CheckbotProject", entry.Info.ProjectName);
 			Assert.Equal(host.Id, entry.Info.Pid);
 
 			using var channel = GrpcChannel.ForAddress("http://" + entry.Info.DataEndpoint);
 			var data = new LinkDataService.LinkDataServiceClient(channel);
-			var responses = await ReadAll(data.GetModel(new GetModelReq { RequestedItems = PrideZa.BimLinkHub.Contracts.RequestedItemsType.Entire }).ResponseStream);
+			var responses = await Hub.ReadAll(data.GetModel(new GetModelReq { RequestedItems = PrideZa.BimLinkHub.Contracts.RequestedItemsType.Entire }).ResponseStream);
 			byte[] xml = responses.Where(r => r.PayloadCase == GetModelResp.PayloadOneofCase.Packet).SelectMany(r => r.Packet.Data.ToByteArray()).ToArray();
 			ModelBIM model = Read(System.Text.Encoding.UTF8.GetString(xml));
 			Assert.Equal(new[] { "B1", "B2" }, model.Model!.Member1D.Select(m => m.Name));
@@ -183,24 +183,5 @@ public class SciaLinkTests : IDisposable
 			host.Kill();
 			Assert.True(link.Wait(Wait), "the link outlived its host");
 		}
-	}
-
-	private static async Task<LinkEntry> NextAttachRequest(AsyncServerStreamingCall<RegistryEvent> events)
-	{
-		using var timeout = new CancellationTokenSource(Wait);
-		while (await events.ResponseStream.MoveNext(timeout.Token))
-		{
-			if (events.ResponseStream.Current.EventCase == RegistryEvent.EventOneofCase.AttachRequested)
-				return events.ResponseStream.Current.AttachRequested.Link;
-		}
-		throw new InvalidOperationException("the event stream ended");
-	}
-
-	private static async Task<List<T>> ReadAll<T>(IAsyncStreamReader<T> stream)
-	{
-		var items = new List<T>();
-		while (await stream.MoveNext(CancellationToken.None))
-			items.Add(stream.Current);
-		return items;
 	}
 }

@@ -38,7 +38,7 @@ public class TeklaModelCoordinatorTests
         {
             tekla.StandardInput.WriteLine($"MC {tekla.Id} {mc.RegistrationId}");
             tekla.StandardInput.Flush();
-            LinkEntry entry = await NextAttachRequest(events);
+            LinkEntry entry = await Hub.NextAttachRequest(events);
             Assert.Equal("Tekla Structures", entry.Info.AppName);
             Assert.Equal("Frame", entry.Info.ProjectName);
             Assert.Equal(tekla.Id, entry.Info.Pid);
@@ -46,7 +46,7 @@ public class TeklaModelCoordinatorTests
 
             using var channel = GrpcChannel.ForAddress("http://" + entry.Info.DataEndpoint);
             var data = new LinkDataService.LinkDataServiceClient(channel);
-            var responses = await ReadAll(data.GetModel(new GetModelReq { RequestedItems = RequestedItemsType.Entire }).ResponseStream);
+            var responses = await Hub.ReadAll(data.GetModel(new GetModelReq { RequestedItems = RequestedItemsType.Entire }).ResponseStream);
             byte[] xml = responses.Where(r => r.PayloadCase == GetModelResp.PayloadOneofCase.Packet).SelectMany(r => r.Packet.Data.ToByteArray()).ToArray();
             ModelBIM model = Exports.Read(System.Text.Encoding.UTF8.GetString(xml));
             Assert.Equal(new[] { "COLUMN", "BEAM" }, model.Model!.Member1D.Select(m => m.Name));
@@ -101,24 +101,7 @@ public class TeklaModelCoordinatorTests
         throw new InvalidOperationException("no such output");
     }
 
-    private static async Task<LinkEntry> NextAttachRequest(AsyncServerStreamingCall<RegistryEvent> events)
-    {
-        using var timeout = new CancellationTokenSource(Wait);
-        while (await events.ResponseStream.MoveNext(timeout.Token))
-        {
-            if (events.ResponseStream.Current.EventCase == RegistryEvent.EventOneofCase.AttachRequested)
-                return events.ResponseStream.Current.AttachRequested.Link;
-        }
-        throw new InvalidOperationException("the event stream ended");
-    }
 
-    private static async Task<List<T>> ReadAll<T>(IAsyncStreamReader<T> stream)
-    {
-        var items = new List<T>();
-        while (await stream.MoveNext(CancellationToken.None))
-            items.Add(stream.Current);
-        return items;
-    }
 
     private static string LinkDll()
     {
