@@ -1,13 +1,11 @@
-using ZennefenApiLib;
 using PrideZa.ZennefenGrpcLink.Importers;
 using Autofac;
 using Autofac.Extensions.DependencyInjection;
-using Zennefen.ApiKeySetup.SetupComponents.Zennefen_API_DLLs;
 using Zennefen.ApiKeySetup;
-using Zennefen.ApiKeySetup.SetupComponents.Zennefen_APIKey;
 using Zennefen.Api.Rfem;
 using PrideZa.BimApiLink;
 using PrideZa.BimApiLink.Hooks;
+using PrideZa.BimApiLink.Plugin;
 using PrideZa.BimImporter;
 using PrideZa.Diagnostics;
 using PrideZa.Diagnostics.PluginAdapter;
@@ -180,7 +178,7 @@ namespace PrideZa.ZennefenGrpcLink
 		private string GetLinkName()
 		{
 			// Any product other than RFEM is named as RSTAB.
-			return _zennefenProduct != ZennefenProduct.RFEM ? "Zennefen RSTAB 9 (gRPC)" : "Zennefen RFEM 6 (gRPC)";
+			return _zennefenProduct != ZennefenProduct.Rfem ? "Zennefen RSTAB 9 (gRPC)" : "Zennefen RFEM 6 (gRPC)";
 		}
 
 		private static string GetProjectPath(ApplicationRfem app)

@@ -14,7 +14,7 @@ namespace PrideZa.Diagnostics;
 /// out loggers. Loggers may be taken before Init; they write nothing until Init has run and write
 /// to the sinks of the latest Init.
 /// </summary>
-public static class IdeaDiagnostics
+public static partial class IdeaDiagnostics
 {
   private const string OutputTemplate = "{Timestamp:yyyy-MM-dd HH:mm:ss.fff} [{Level:u3}] {SourceContext}: {Message:lj}{NewLine}{Exception}";
 

@@ -17,5 +17,14 @@ namespace PrideZa.DataModel.Connection
 		Fatigue = 4,
 		FireResistance = 5,
 		HorizontalTying = 6,
+		Design = 7,
+		Check = 8,
+		Capacity = 9,
+		With_plasticity = 10,
+		With_plasticity_taking_into_account_equivalent_forces = 11,
+		With_plasticity_and_geometrical_nonlinearity = 12,
+		Full_nonlinearity_methods = 13,
+		SteelDesign = 14,
+		ConcreteDesign = 15,
 	}
 }

@@ -9,6 +9,7 @@ using GALVENO.StructModel.CodeEditions;
 using SyneLin.WsLibCssService;
 using SyneLin.Connections.Model;
 using PrideZa.ConnectionBasicTypes;
+using PrideZa.ConnectionBasicTypes.Data;
 using PrideZa.ConnectionBasicTypes.SharedSettings;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
 using PrideZa.ConnectionCheck;
@@ -28,7 +29,7 @@ using PrideZa.ConnectionCheckCanada.Calculators.Anchors;
 /// </summary>
 public class CheckCalculatorCAN : ICheckCalculator
 {
-	private const CodeType codeType = CodeType.CSA_S16R1614;
+	private const CodeType codeType = CodeType.Canada;
 
 	/// <summary>
 	/// The code bridge converting measurement units between Core and serializable model.
@@ -108,10 +109,10 @@ public class CheckCalculatorCAN : ICheckCalculator
 		// Cone breakout areas are computed once for all anchor grids and load cases before the
 		// loop, because each anchor's geometry data is then looked up per load case from this
 		// shared calculator.
-		ConeBreakoutAreasCalculatorWrapper coneBreakoutAreasCalculator = new ConeBreakoutAreasCalculatorWrapper(connectorData.AnchorGrids.ToList(), connectorLoadData, connectorData.BoltsLCS, CodeType.CSA_S16R1614, coneBreakoutCISC);
+		ConeBreakoutAreasCalculatorWrapper coneBreakoutAreasCalculator = new ConeBreakoutAreasCalculatorWrapper(connectorData.AnchorGrids.ToList(), connectorLoadData, connectorData.BoltsLCS, CodeType.Canada, coneBreakoutCISC);
 		coneBreakoutAreasCalculator.ExecuteCalculations();
 
-		var anchorageTypeFactory = new AnchorageTypeFactory(CodeType.CSA_S16R1614, codeEditionData);
+		var anchorageTypeFactory = new AnchorageTypeFactory(CodeType.Canada, codeEditionData);
 
 		foreach (KeyValuePair<int, string> loadCase in connectorLoadData.LoadCases)
 		{
@@ -346,7 +347,7 @@ public class CheckCalculatorCAN : ICheckCalculator
 
 		// Butt welds are handled once, before and independently of the load cases, and write
 		// straight into the result.
-		CalculatorUtil.SetButtWelds(weldStructData, result, CodeType.CSA_S16R1614, detailingConstraints, steelSettings);
+		CalculatorUtil.SetButtWelds(weldStructData, result, CodeType.Canada, detailingConstraints, steelSettings);
 
 		foreach (KeyValuePair<int, string> loadCase in weldLoadData.LoadCases)
 		{
@@ -367,7 +368,7 @@ public class CheckCalculatorCAN : ICheckCalculator
 
 						// Weld detailing is called here without checking the detailing setting;
 						// the settings are passed in for CalculatorUtil to decide.
-						CalculatorUtil.CheckWeldsDetailing(CodeType.CSA_S16R1614, weld, weldCheckResDataExt, detailingConstraints, steelSettings);
+						CalculatorUtil.CheckWeldsDetailing(CodeType.Canada, weld, weldCheckResDataExt, detailingConstraints, steelSettings);
 
 						CalculatorUtil.UpdateCheckResults(result, weldCheckResDataExt, elementsStressValues.Key);
 					}
@@ -442,7 +443,7 @@ public class CheckCalculatorCAN : ICheckCalculator
 		{
 			// Both per load case lookups throw KeyNotFoundException if the load case is missing.
 			ConcreteBlocksStressData concreteBlocksStressData = connectorLoadData.ConcreteBlocksStressDataLoadCases[loadCase.Key];
-			BasePlateShearData basePlateShearDataLoadCase = connectorLoadData.BasePlateShearDataLoadCases[loadCase.Key];
+			IDictionary<int, Vector3D> basePlateShearDataLoadCase = connectorLoadData.BasePlateShearDataLoadCases[loadCase.Key];
 			foreach (KeyValuePair<int, ConcreteBlockStressData> concreteBlockStressData in concreteBlocksStressData)
 			{
 				// Stress data not tied to an anchor grid gives no base plate shear result.
@@ -451,7 +452,7 @@ public class CheckCalculatorCAN : ICheckCalculator
 				{
 					// Grids whose shear transfer method this code does not support are skipped
 					// silently, with no failed result.
-					if (!anchorGrid.ShearForceTransfer.IsShearForceTransferMethodSupported(CodeType.CSA_S16R1614))
+					if (!anchorGrid.ShearForceTransfer.IsShearForceTransferMethodSupported(CodeType.Canada))
 					{
 						continue;
 					}

@@ -8,6 +8,8 @@ using CI.Connections.Data;
 using CI.Connections.Data.Detailing;
 using CI.Geometry3D;
 using PrideZa.ConnectionBasicTypes;
+using PrideZa.ConnectionBasicTypes.Data;
+using SyneLin.Connections.Data;
 using SyneLin.Connections.Model;
 using PrideZa.ConnectionBasicTypes.SharedSettings;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;

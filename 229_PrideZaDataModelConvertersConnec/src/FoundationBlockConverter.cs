@@ -1,5 +1,6 @@
 namespace PrideZa.DataModel.Converters.Connection;
 
+using ShearForceTransferMethods = PrideZa.ConnectionBasicTypes.Data.ShearForceTransferMethods;
 using SyneLin.Connections.Data;
 using PrideZa.DataModel.Connection.Operations;
 using BasePlateContactType = PrideZa.DataModel.Connection.Operations.BasePlateContactType;
@@ -18,10 +19,10 @@ internal static class FoundationBlockConverter
         // new member on either enum fails at run time until an arm is added.
         return method switch
         {
-            SyneLin.Connections.Data.ShearForceTransferMethods.None => ShearForceTransferMethod.None,
-            SyneLin.Connections.Data.ShearForceTransferMethods.InFrictionOnly => ShearForceTransferMethod.InFrictionOnly,
-            SyneLin.Connections.Data.ShearForceTransferMethods.PartlyInFrictionAndPartlyInBoltsBearing => ShearForceTransferMethod.PartlyInFrictionAndPartlyInBoltsBearing,
-            SyneLin.Connections.Data.ShearForceTransferMethods.InBoltsBearing => ShearForceTransferMethod.InBoltsBearing,
+            PrideZa.ConnectionBasicTypes.Data.ShearForceTransferMethods.None => ShearForceTransferMethod.None,
+            PrideZa.ConnectionBasicTypes.Data.ShearForceTransferMethods.InFrictionOnly => ShearForceTransferMethod.InFrictionOnly,
+            PrideZa.ConnectionBasicTypes.Data.ShearForceTransferMethods.PartlyInFrictionAndPartlyInBoltsBearing => ShearForceTransferMethod.PartlyInFrictionAndPartlyInBoltsBearing,
+            PrideZa.ConnectionBasicTypes.Data.ShearForceTransferMethods.InBoltsBearing => ShearForceTransferMethod.InBoltsBearing,
             _ => throw new System.Runtime.CompilerServices.SwitchExpressionException(nameof(method))
         };
     }
@@ -30,10 +31,10 @@ internal static class FoundationBlockConverter
     {
         return method switch
         {
-            ShearForceTransferMethod.None => SyneLin.Connections.Data.ShearForceTransferMethods.None,
-            ShearForceTransferMethod.InFrictionOnly => SyneLin.Connections.Data.ShearForceTransferMethods.InFrictionOnly,
-            ShearForceTransferMethod.PartlyInFrictionAndPartlyInBoltsBearing => SyneLin.Connections.Data.ShearForceTransferMethods.PartlyInFrictionAndPartlyInBoltsBearing,
-            ShearForceTransferMethod.InBoltsBearing => SyneLin.Connections.Data.ShearForceTransferMethods.InBoltsBearing,
+            ShearForceTransferMethod.None => PrideZa.ConnectionBasicTypes.Data.ShearForceTransferMethods.None,
+            ShearForceTransferMethod.InFrictionOnly => PrideZa.ConnectionBasicTypes.Data.ShearForceTransferMethods.InFrictionOnly,
+            ShearForceTransferMethod.PartlyInFrictionAndPartlyInBoltsBearing => PrideZa.ConnectionBasicTypes.Data.ShearForceTransferMethods.PartlyInFrictionAndPartlyInBoltsBearing,
+            ShearForceTransferMethod.InBoltsBearing => PrideZa.ConnectionBasicTypes.Data.ShearForceTransferMethods.InBoltsBearing,
             _ => throw new System.Runtime.CompilerServices.SwitchExpressionException(nameof(method))
         };
     }

@@ -14,6 +14,12 @@ namespace ConModeler.Data
 
 		public int Id { get; set; }
 
+		public ConnectionHeaderData Header { get; set; } = new ConnectionHeaderData();
+
+		public Dictionary<int, BeamData> Beams { get; set; } = new Dictionary<int, BeamData>();
+
+		public Dictionary<int, InternalForcesData> Forces { get; set; } = new Dictionary<int, InternalForcesData>();
+
 		public Dictionary<int, OpCommandData> OpCommands { get; set; } = new Dictionary<int, OpCommandData>();
 
 		public Dictionary<int, LoadEffectData> Loads { get; set; } = new Dictionary<int, LoadEffectData>();

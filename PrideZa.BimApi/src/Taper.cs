@@ -3,7 +3,7 @@ namespace PrideZa.BimApi
 	/// <summary>A member whose cross-section changes along its length, span by span.</summary>
 	public interface IIdeaTaper : IIdeaObject
 	{
-		List<IIdeaSpan> Spans { get; }
+		IList<IIdeaSpan> Spans { get; }
 	}
 
 	/// <summary>A part of a taper between two relative positions (0..1) and its end cross-sections.</summary>

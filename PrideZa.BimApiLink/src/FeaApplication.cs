@@ -83,6 +83,15 @@ namespace PrideZa.BimApiLink
 		/// </summary>
 		protected virtual List<ModelBIM> Synchronize(CountryCode countryCode, List<BIMItemsGroup> items)
 		{
+			if (pluginHook is ISynchronizationHook synchronizationHook)
+			{
+				synchronizationHook.EnterSynchronization(items.SelectMany(g => g.Items)
+					.Where(i => i.Type == BIMItemType.Member)
+					.Select(i => TryGetToken(i.Id))
+					.OfType<Identifier<IIdeaMember1D>>()
+					.ToList());
+			}
+
 			var models = new List<ModelBIM>();
 			foreach (BIMItemsGroup group in items)
 			{

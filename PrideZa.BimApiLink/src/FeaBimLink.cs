@@ -114,6 +114,15 @@ namespace PrideZa.BimApiLink
 			return this;
 		}
 
+		protected TaskScheduler? Scheduler { get; private set; }
+
+		/// <summary>Where the application's work on the host runs (the host's own thread), in place of the thread pool.</summary>
+		public BimLink WithTaskScheduler(TaskScheduler scheduler)
+		{
+			Scheduler = scheduler;
+			return this;
+		}
+
 		public BimLink WithImporters(Action<ImportersConfiguration> configure)
 		{
 			configure(Importers);
@@ -125,6 +134,23 @@ namespace PrideZa.BimApiLink
 		{
 			ResultsImporters = new ResultsImportersConfiguration();
 			configure(ResultsImporters);
+			return this;
+		}
+
+		protected bool HighlightSelection { get; private set; } = true;
+
+		/// <summary>Whether the items the checking application activates are selected in the host.</summary>
+		public BimLink WithHighlightingSelection(bool highlightSelection)
+		{
+			HighlightSelection = highlightSelection;
+			return this;
+		}
+
+		protected BimImporterConfiguration? BimImporterConfiguration { get; private set; }
+
+		public BimLink WithBimImporterConfiguration(BimImporterConfiguration configuration)
+		{
+			BimImporterConfiguration = configuration;
 			return this;
 		}
 
@@ -164,11 +190,16 @@ namespace PrideZa.BimApiLink
 
 			var bimApiImporter = new BimApiImporter(model, services, ResultsImporters);
 			var bimImporter = new PrideZa.BimImporter.BimImporter(project, bimApiImporter, logger);
+			if (BimImporterConfiguration != null)
+			{
+				bimImporter.Configuration = BimImporterConfiguration;
+			}
+
 			var hooks = new NoHooks();
 			bimApiImporter.ImporterHook = ImporterHook;
 			bimApiImporter.UserData = UserDataSource;
 			IApplicationBIM application = CreateAppBim(logger, bimApiImporter, PluginHook ?? hooks, ScopeHook ?? hooks, UserDataSource ?? new ProjectUserData(),
-				TaskScheduler.Default, storage, project, bimImporter, model, true);
+				Scheduler ?? TaskScheduler.Default, storage, project, bimImporter, model, HighlightSelection);
 			if (application is ApplicationBIM applicationBim)
 			{
 				applicationBim.Progress = ProgressMessaging;

@@ -51,9 +51,11 @@ namespace PrideZa.BimImporter
 			this.logger = logger;
 		}
 
+		public BimImporterConfiguration Configuration { get; set; } = new BimImporterConfiguration();
+
 		public ModelBIM ImportSubstructure(List<IIdeaMember1D> members, CountryCode countryCode)
 		{
-			var context = new Context(project, countryCode);
+			var context = new Context(project, countryCode, Configuration.ResultSectionPositionPrecision);
 			context.Model.OriginSettings = source.GetOriginSettings() ?? new OriginSettings();
 			context.Model.OriginSettings.CountryCode = countryCode;
 
@@ -89,11 +91,13 @@ namespace PrideZa.BimImporter
 			private readonly IProject project;
 			private readonly CountryCode countryCode;
 			private readonly Dictionary<string, OpenElementId> converted = new Dictionary<string, OpenElementId>();
+			private readonly double positionPrecision;
 
-			public Context(IProject project, CountryCode countryCode)
+			public Context(IProject project, CountryCode countryCode, double positionPrecision)
 			{
 				this.project = project;
 				this.countryCode = countryCode;
+				this.positionPrecision = positionPrecision;
 			}
 
 			public OpenModel Model { get; } = new OpenModel();
@@ -279,8 +283,9 @@ namespace PrideZa.BimImporter
 
 						var loadingRef = new SyneLin.OpenModel.Result.Loading(
 							loading is CombiInput ? LoadingType.Combination : LoadingType.LoadCase, loading.Id);
-						foreach ((double position, InternalForcesData forces) in result.Sections)
+						foreach ((double given, InternalForcesData forces) in result.Sections)
 						{
+							double position = sections.Keys.FirstOrDefault(p => Math.Abs(p - given) <= positionPrecision, given);
 							if (!sections.TryGetValue(position, out ResultOnSection? section))
 							{
 								section = new ResultOnSection { AbsoluteRelative = AbsoluteRelative.Relative, Position = position };

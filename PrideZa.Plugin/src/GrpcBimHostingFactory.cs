@@ -57,7 +57,7 @@ namespace PrideZa.Plugin
 	/// The hosting the links use: the checking application is started as its own process with the
 	/// link's id and project folder. Until it connects, the link's progress goes to the log.
 	/// </summary>
-	public class GrpcBimHostingFactory : IBimHostingFactory
+	public partial class GrpcBimHostingFactory : IBimHostingFactory
 	{
 		private LoggedProgressMessaging? progress;
 

@@ -12,6 +12,10 @@ namespace PrideZa.Plugin
 
 		Task<string> GetActiveSelectionModelXMLAsync(CountryCode countryCode, RequestedItemsType requestedType);
 
+		/// <summary>The export, waited for (callers off the host's thread, e.g. a background export).</summary>
+		string GetActiveSelectionModelXML(CountryCode countryCode, RequestedItemsType requestedType)
+			=> GetActiveSelectionModelXMLAsync(countryCode, requestedType).GetAwaiter().GetResult();
+
 		Task<string> GetModelForSelectionXMLAsync(CountryCode countryCode, List<BIMItemsGroup> items);
 
 		List<BIMItemId> GetActiveSelection();

@@ -6,6 +6,7 @@ namespace PrideZa.Plugin
 	{
 		Information,
 		Info = Information,
+		Regular = Information,
 		Warning,
 		Error
 	}
@@ -17,7 +18,8 @@ namespace PrideZa.Plugin
 	{
 		ImportFailed,
 		ImportingMembers,
-		PERSISTENCY_DATA_UPDATE
+		PERSISTENCY_DATA_UPDATE,
+		OpeningModel
 	}
 
 	/// <summary>

@@ -3,7 +3,7 @@ namespace PrideZa;
 /// <summary>
 /// What a project is; ProjectId identifies it.
 /// </summary>
-public class ProjectInfo
+public partial class ProjectInfo
 {
 	public Guid ProjectId { get; set; }
 }

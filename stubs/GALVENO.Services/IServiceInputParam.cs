@@ -2,7 +2,7 @@
 // the working directory of its structural model (caller: 038's member module).
 namespace GALVENO.Services.Common
 {
-	public interface IServiceInputParam
+	public partial interface IServiceInputParam
 	{
 		string StructModelWorkingDirectory { get; }
 	}

@@ -1,5 +1,6 @@
 // Stand-in for the analysis programs' API server: the Rfem application service on 119's
-// generated service base. Objects go to the ModelStore; there is no solver, so no model has results.
+// generated service base. Objects go to the ModelStore; there is no solver, so a model has only the
+// results it was given (ModelResults).
 using Google.Protobuf.WellKnownTypes;
 using Grpc.Core;
 using Zennefen.Api.Common;
@@ -100,8 +101,9 @@ public class RfemApplicationService([FromKeyedServices("rfem")] ModelStore store
     }
 
     public override Task<BoolValue> has_results(HasResultsRequest request, ServerCallContext context)
-        => Task.FromResult(new BoolValue { Value = false });
+        => Task.FromResult(new BoolValue { Value = ModelResults.Has(store.Find(request.ModelId).Path) });
 
     public override Task<TableData> get_results_impl(Zennefen.Api.Rfem.Results.ResultsQuery request, ServerCallContext context)
-        => throw new RpcException(new Status(StatusCode.FailedPrecondition, "The model has no results."));
+        => Task.FromResult(ModelResults.Get(store.Find(request.ModelId).Path, (int)request.ResultsType, request.Filters.Select(f => (f.ColumnId, f.FilterExpression)))
+            ?? throw new RpcException(new Status(StatusCode.FailedPrecondition, "The model has no results.")));
 }

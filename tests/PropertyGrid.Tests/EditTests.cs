@@ -1,3 +1,6 @@
+using PrideZa.PropertyGrid.Builder;
+using PrideZa.PropertyGrid.Core;
+using PrideZa.PropertyGrid.Creator;
 using PrideZa.PropertyGrid.Events;
 using PrideZa.PropertyGrid.Presentation.Properties;
 
@@ -61,5 +64,32 @@ public class EditTests
 
 		Assert.Throws<ArgumentException>(() => grid.Row<object>("r").Dispatch(new PropertyValueChangedAction<object>("half")));
 		Assert.Equal(0.3, girder.Ratio);
+	}
+
+	public sealed record Plate(string Name, double Thickness);
+
+	/// <summary>Immutable items are described as 122's materials are: each setter returns the copy to keep.</summary>
+	private sealed class PlateResource : AbstractResource<Plate>
+	{
+		public override void Setup(PGBuilder<Plate> builder, IPropertyGridRepository repository) =>
+			builder.AddProperty(x => x.Thickness, "").WithName("t").WithSetter((x, v) => x with { Thickness = v });
+	}
+
+	[Fact]
+	public void Record_edited_through_its_setter_is_replaced_by_the_copy()
+	{
+		var creator = new PropertyGridCreator { SynchronizationContext = new InlineSynchronizationContext() };
+		creator.Add<Plate>(new PlateResource());
+		var grid = (PropertyGridService)creator.Create();
+		var plate = new Plate("P1", 0.01);
+		grid.SetObjects(plate);
+		InstanceChangedArgs? changed = null;
+		grid.InstanceChanged += x => changed = x;
+
+		grid.Row<double>("t").Dispatch(new PropertyValueChangedAction<double>(0.02));
+
+		Assert.Equal(new Plate("P1", 0.02), grid.Store.State.Objects.Single());
+		Assert.Equal((plate, grid.Store.State.Objects.Single()), (changed!.Old, changed.New));
+		Assert.Equal(0.01, plate.Thickness);
 	}
 }

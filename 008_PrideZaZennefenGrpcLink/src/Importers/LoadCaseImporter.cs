@@ -43,7 +43,7 @@ internal class LoadCaseImporter : StringIdentifierImporter<IIdeaLoadCase>
             ? ""
             : " " + zennefenLoadCase.Name;
 
-        var loadCase = new IdeaLoadCase(id)
+        var loadCase = new IdeaLoadCase(new Identifiers.LoadIdentifier(id, LoadCaseIdentifierType.LoadCase))
         {
             Name = "LC" + id + nameEnding,
             Description = zennefenLoadCase.Name,

@@ -4,7 +4,6 @@ using PrideZa.ZennefenGrpcLink.Utils;
 using PrideZa.BimApi;
 using PrideZa.BimApiLink.BimApi;
 using PrideZa.BimApiLink.Importers;
-using PrideZa.BimApiLink.Logger;
 using System.Runtime.InteropServices;
 using Member = Zennefen.Api.Rfem.StructureCore.Member;
 
@@ -19,7 +18,7 @@ namespace PrideZa.ZennefenGrpcLink.Importers
 		private readonly IZennefenCache _zennefenCache;
 		private readonly IEccentricityHelper _eccHelper;
 
-		private readonly PrideZa.Diagnostics.IIdeaLogger _logger = PrideZa.Diagnostics.Logger.Get("importers.memberimporter");
+		private readonly PrideZa.Diagnostics.IIdeaLogger _logger = Logger.Get("importers.memberimporter");
 
 		public MemberImporter(IZennefenCache zennefenCache, IEccentricityHelper eccHelper)
 		{
@@ -58,10 +57,10 @@ namespace PrideZa.ZennefenGrpcLink.Importers
 				Name = "M" + id,
 				Elements = CreateElements(zennefenMember),
 				CrossSection = Get<IIdeaCrossSection>(zennefenMember.CrossSectionStart),
-				EccentricityBegin = eccentricities.start,
-				EccentricityEnd = eccentricities.end,
-				EccentricityReference = eccentricities.reference,
-				InsertionPoint = eccentricities.insertionPont,
+				EccentricityBegin = eccentricities.OffsetBegin,
+				EccentricityEnd = eccentricities.OffsetEnd,
+				EccentricityReference = eccentricities.EccRef,
+				InsertionPoint = eccentricities.IpBegin,
 				Type = GetMemberType(zennefenMember),
 			};
 

@@ -48,7 +48,7 @@ internal class ResultsImporter : BimLinkObject, IInternalForcesImporter<IIdeaMem
 
         // The cast requires every member token to be an IntIdentifier; a duplicate id throws from
         // ToDictionary.
-        Dictionary<int, IIdeaMember1D> membersById = members.ToDictionary(m => ((IntIdentifier<IIdeaMember1D>)m.Token).Id);
+        Dictionary<int, IIdeaMember1D> membersById = members.ToDictionary(m => ((IntIdentifier<IIdeaMember1D>)((IIdeaPersistentObject)m).Token).Id);
         if (membersById.Count == 0)
         {
             return [];

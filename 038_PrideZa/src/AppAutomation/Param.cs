@@ -41,6 +41,14 @@ namespace PrideZa.AppAutomation
 		/// <summary>
 		/// New connection Xml came from CAD.
 		/// </summary>
-		CadResync = 2
+		CadResync = 2,
+
+		// The reasons the connection application's store (131) invalidates connections for.
+		None,
+		ValueChanged,
+		BIM,
+		ApplicationUpdated,
+		NewResults,
+		CadModelUpdated,
 	}
 }

@@ -5,7 +5,7 @@ namespace PrideZa.Diagnostics.PluginAdapter;
 /// <summary>
 /// The diagnostics log as the link plug-ins' <see cref="IPluginLogger"/>.
 /// </summary>
-public class PluginLogger : IPluginLogger
+public partial class PluginLogger : IPluginLogger
 {
   private readonly IIdeaLogger _logger;
 

@@ -14,4 +14,8 @@ public enum ReinforcementAnchorShape
     /// shape of the member like "U"
     /// </summary>
     UShape = 1,
+    Straight = 2,
+    Hooked = 3,
+    Hook = 4,
+    Loop = 5,
 }

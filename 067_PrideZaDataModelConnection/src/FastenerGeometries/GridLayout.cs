@@ -29,4 +29,12 @@ public enum GridLayout
     /// second shifted grid - short rows
     /// </summary>
     SecondShiftedShort = 4,
+    Flush = 5,
+    Staggered = 6,
+    LeftOffsetFlush = 7,
+    RightOffsetFlush = 8,
+    Square = 9,
+    Diamond = 10,
+    Projection = 11,
+    Triangle = 12,
 }

@@ -15,5 +15,24 @@ namespace PrideZa.DataModel.Connection.Geometry
 		/// Connected on the end of the member
 		/// </summary>
 		End = 1,
+		Web = 2,
+		Flange = 3,
+		Start = 4,
+		Part2 = 5,
+		Part1 = 6,
+		Flanges = 7,
+		Beam = 8,
+		Base = 9,
+		Facing = 10,
+		Back = 11,
+		Member1 = 12,
+		Member2 = 13,
+		Member = 14,
+		Plate = 15,
+		Second = 16,
+		First = 17,
+		Line = 18,
+		StrongTo = 19,
+		WeakTo = 20,
 	}
 }

@@ -16,5 +16,7 @@ namespace PrideZa.DataModel.Connection.Geometry
 		/// member is connected to the connected member only from one side
 		/// </summary>
 		Ended = 1,
+		Line = 2,
+		Point = 3,
 	}
 }

@@ -15,5 +15,9 @@ namespace PrideZa.DataModel.Connection.Geometry
 		/// To member plate - intersection of the connected member's plate and the member
 		/// </summary>
 		ToMemberPlate = 1,
+		FollowMemberAlignment = 2,
+		AlignedToPlate = 3,
+		TopRow = 4,
+		AlignByPlateInConnectedBeam = 5,
 	}
 }

@@ -10,5 +10,9 @@ namespace PrideZa.DataModel.Connection.Geometry
 		Rotation = 0,
 		Vector3D = 1,
 		Lcs = 2,
+		Offset = 3,
+		Axis = 4,
+		Direction = 5,
+		Pitch = 6,
 	}
 }

@@ -27,5 +27,13 @@ namespace PrideZa.DataModel.Connection.Geometry
 		/// The all 3D forces will be taken into account without secondary bending moments
 		/// </summary>
 		LoadedInXYZ_NoBending = 32,
+		Beam = 33,
+		Member = 34,
+		Generator = 35,
+		Group = 36,
+		GenericMemberOrPolyline = 37,
+		GenericDeformableMember = 38,
+		HollowRectMember = 39,
+		ShapePolyline = 40,
 	}
 }

@@ -12,5 +12,15 @@ public enum BoltShearTransfer
     /// <summary>
     /// The only available friction option in steel - timber and timber - timber joints
     /// </summary>
-    Friction = 1
+    Friction = 1,
+    Tension = 2,
+    Shear = 3,
+    PlateAndMember = 4,
+    BetweenPlates = 5,
+    SharedBySection = 6,
+    SharedByBolt = 7,
+    Profile = 8,
+    Fillet = 9,
+    Computed = 10,
+    Defined = 11,
 }

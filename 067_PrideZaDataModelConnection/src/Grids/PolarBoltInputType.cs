@@ -13,5 +13,17 @@ public enum PolarBoltInputType
     /// <summary>
     /// polar bolt grid created by angle step
     /// </summary>
-    ByAngle = 1
+    ByAngle = 1,
+    ByCounts = 2,
+    ByAngles = 3,
+    Angles = 4,
+    Counts = 5,
+    EqualAngle = 6,
+    CentralAngle = 7,
+    AnglesCount = 8,
+    AnglesValues = 9,
+    CountAndSpacing = 10,
+    CountAndAngles = 11,
+    CountAngle = 12,
+    AngleCount = 13,
 }

@@ -19,4 +19,7 @@ public enum BasePlateContactType
     /// connection by gap
     /// </summary>
     Gap = 2,
+    FullContact = 3,
+    SmallEccentricityContact = 4,
+    LargeEccentricityContact = 5,
 }

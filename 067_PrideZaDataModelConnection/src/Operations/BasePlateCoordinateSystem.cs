@@ -13,5 +13,8 @@ public enum BasePlateCoordinateSystem
     /// <summary>
     /// the global coordinate system
     /// </summary>
-    Global = 1
+    Global = 1,
+    Local = 2,
+    Target = 3,
+    Plane = 4,
 }

@@ -23,5 +23,13 @@ public enum BasePlateOrientation
     /// <summary>
     /// custom position of baseplate is defined by the user
     /// </summary>
-    Custom = 3
+    Custom = 3,
+    None = 4,
+    Web = 5,
+    FlangeTops = 6,
+    FlangeBottoms = 7,
+    Top = 8,
+    Right = 9,
+    Bottom = 10,
+    Left = 11,
 }

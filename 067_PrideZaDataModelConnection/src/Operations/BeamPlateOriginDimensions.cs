@@ -26,5 +26,15 @@ public enum BeamPlateOriginDimensions
     /// <summary>
     /// editable width and height with symmetrical  alignment to the axis
     /// </summary>
-    RectangleSymmetrical = 4
+    RectangleSymmetrical = 4,
+    Global = 5,
+    BeamSide = 6,
+    BeamTDim = 7,
+    BeamWebSide = 8,
+    BeamWebTDim = 9,
+    FromUpperLimitsToWeldingEndWithoutFlangesThickness = 10,
+    UpperAndLowerFlangeLimits = 11,
+    WebLimits = 12,
+    BoltLimits = 13,
+    FromUpperLimitsToWeldingEndWithFlangeThickness = 14,
 }

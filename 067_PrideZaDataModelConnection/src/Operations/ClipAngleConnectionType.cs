@@ -23,5 +23,13 @@ public enum ClipAngleConnectionType
     /// <summary>
     /// The clip angle is atteched to the baseplate by bolts
     /// </summary>
-    BoltedToConnectedMember = 3
+    BoltedToConnectedMember = 3,
+    OneSide = 4,
+    TwoSides = 5,
+    OneSideOffset = 6,
+    TwoSidesOffset = 7,
+    Top = 8,
+    Bottom = 9,
+    Left = 10,
+    Both = 11,
 }

@@ -27,5 +27,7 @@ public enum ConcreteBlockSurface
     /// <summary>
     /// member is located on the top side of concrete block
     /// </summary>
-    Top = 6
+    Top = 6,
+    Cylinder = 7,
+    SectionBorder = 8,
 }

@@ -24,4 +24,17 @@ public enum ConnectedToType
     /// baseplate is connected to two sides of previously created joint part. 
     /// </summary>
     NewPlate2x = 3,
+    Plate = 4,
+    MemberFlange = 5,
+    IProfile = 6,
+    TubeOrFlatArea = 7,
+    Weld = 8,
+    MemberPlate = 9,
+    BETWEEN = 10,
+    IN = 11,
+    Bottom = 12,
+    TwoSides = 13,
+    Plane = 14,
+    MemberWebPlate = 15,
+    ExistingSplicePlate = 16,
 }

@@ -15,5 +15,9 @@ public enum CuttingDirection
     /// <summary>
     /// The baseplate is cutted perpendicular to the  member’s axis
     /// </summary>
-    Perpendicular = 1
+    Perpendicular = 1,
+    Left = 2,
+    Right = 3,
+    Match = 4,
+    Opposite = 5,
 }

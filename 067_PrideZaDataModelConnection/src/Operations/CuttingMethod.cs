@@ -23,5 +23,21 @@ public enum CuttingMethod
     /// <summary>
     /// A pen is projected towards the plate, and everything the pen interacts with is removed
     /// </summary>
-    MitreCut = 3
+    MitreCut = 3,
+    PerpendicularToWorkplane = 4,
+    BisectingAngle = 5,
+    Angle90MinusFeatureAngle = 6,
+    FeatureAngle = 7,
+    NoCut = 8,
+    AllAround = 9,
+    FromTop = 10,
+    FromBottom = 11,
+    NoPsi = 12,
+    KeepOriginalProfile = 13,
+    KeepFarPartProfile = 14,
+    KeepShape = 15,
+    NoCutting = 16,
+    WithGap = 17,
+    WithGapAndWeldPreparation = 18,
+    WithWeldPreparation = 19,
 }

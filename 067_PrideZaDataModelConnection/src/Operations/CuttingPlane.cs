@@ -13,5 +13,9 @@ public enum CuttingPlane
     /// <summary>
     /// The farther plane in the baseplate orientation
     /// </summary>
-    Farther = 1
+    Farther = 1,
+    Connecting = 2,
+    Intersecting = 3,
+    NotAffectFarEnd = 4,
+    FarthestFromStartLocalPoint = 5,
 }

@@ -13,5 +13,7 @@ public enum DefinedBy
     /// <summary>
     /// defined by a coordinate system
     /// </summary>
-    CoordinateSystem = 1
+    CoordinateSystem = 1,
+    Vertices = 2,
+    AxisSystem = 3,
 }

@@ -19,5 +19,10 @@ public enum EndPlateStiffenerType
     /// <summary>
     /// stiffeners cover beam height
     /// </summary>
-    Partial = 2
+    Partial = 2,
+    Plate = 3,
+    Rib = 4,
+    TwoPlatesOppositeSides = 5,
+    SinglePlate = 6,
+    KnuckleStiffener = 7,
 }

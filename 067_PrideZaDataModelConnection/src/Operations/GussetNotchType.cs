@@ -28,5 +28,14 @@ public enum GussetNotchType
     /// <summary>
     /// Roundings are used and modified accoding to the size of the member’s width flange
     /// </summary>
-    Member = 4
+    Member = 4,
+    Rectangular = 5,
+    Curved = 6,
+    Elliptical = 7,
+    FollowingFlanges = 8,
+    ShowCut = 9,
+    TopLeft = 10,
+    BottomLeft = 11,
+    TopRight = 12,
+    BottomRight = 13,
 }

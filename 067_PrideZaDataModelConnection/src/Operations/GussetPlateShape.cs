@@ -12,5 +12,19 @@ public enum GussetPlateShape
     Chamfer = 1,
 
     /// <summary>circle</summary>
-    Circle = 2
+    Circle = 2,
+    Round = 3,
+    Polygon = 4,
+    EdgeRemovedRamp = 5,
+    EdgeRemovedTrapezoid = 6,
+    Rectangle = 7,
+    Truss = 8,
+    Ring = 9,
+    RectangleParallelogram = 10,
+    RightAndIsoscelesTriangle = 11,
+    CutCornerEdge = 12,
+    CutEdge = 13,
+    Standard = 14,
+    Arc = 15,
+    ArcSimple = 16,
 }

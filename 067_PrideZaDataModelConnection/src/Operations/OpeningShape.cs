@@ -29,4 +29,13 @@ public enum OpeningShape
     /// Rectangular hole with circular arcs around ist corners
     /// </summary>
     DogBoneArc = 5,
+    Circular = 6,
+    Polygonal = 7,
+    TriangleRT = 8,
+    TrianglePT = 9,
+    Trapezoidal = 10,
+    RectangleWithHalfCircles = 11,
+    RectangleWithCircularCorners = 12,
+    RegularPolygon = 13,
+    RectangularWithTrapezoidalCorners = 14,
 }

@@ -12,5 +12,13 @@ public enum PlateShape
     Circle = 1,
 
     /// <summary>polygon</summary>
-    Polygon = 2
+    Polygon = 2,
+    Round = 3,
+    Rectangle = 4,
+    Trapezium = 5,
+    Ring = 6,
+    Triangle = 7,
+    RegularPolygon = 8,
+    Standard = 9,
+    TAPERED = 10,
 }

@@ -13,5 +13,9 @@ public enum RestraintStiffnessType
     /// <summary>
     /// Flexible
     /// </summary>
-    Flexible = 1
+    Flexible = 1,
+    Infinite = 2,
+    Stiffness = 3,
+    Free = 4,
+    Spring = 5,
 }

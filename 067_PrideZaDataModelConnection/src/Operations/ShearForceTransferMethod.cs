@@ -19,5 +19,9 @@ public enum ShearForceTransferMethod
     /// <summary>
     /// using sliding
     /// </summary>
-    Sliding = 3
+    Sliding = 3,
+    None = 4,
+    InFrictionOnly = 5,
+    PartlyInFrictionAndPartlyInBoltsBearing = 6,
+    InBoltsBearing = 7,
 }

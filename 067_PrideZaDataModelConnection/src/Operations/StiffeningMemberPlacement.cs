@@ -13,5 +13,13 @@ public enum StiffeningMemberPlacement
     /// <summary>
     /// Member's Local coorditate system will be defined by the grid positions
     /// </summary>
-    Lcs = 1
+    Lcs = 1,
+    OnXYXZPlane = 2,
+    Free = 3,
+    AlphaBeta = 4,
+    LocationAndDirections = 5,
+    ByAngles = 6,
+    ByAxis = 7,
+    EccentricityPlacement = 8,
+    AxesPlacement = 9,
 }

@@ -13,5 +13,9 @@ public enum StiffeningPlateType
     /// <summary>
     /// In the api the plates are non struct
     /// </summary>
-    Negative = 1
+    Negative = 1,
+    Default = 2,
+    Flange = 3,
+    Undefined = 4,
+    Stiffener = 5,
 }

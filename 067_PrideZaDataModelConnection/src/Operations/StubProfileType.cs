@@ -19,4 +19,10 @@ public enum StubProfileType
     /// No profile is defined, so the end plate is added directly to the column
     /// </summary>
     None = 2,
+    Member = 3,
+    Profile = 4,
+    Rectangle = 5,
+    Normal = 6,
+    Ring = 7,
+    Dependent = 8,
 }

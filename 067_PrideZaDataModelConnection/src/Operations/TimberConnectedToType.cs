@@ -29,5 +29,15 @@ public enum TimberConnectedToType
     /// <summary>
     /// gusset plate is used without any connected member
     /// </summary>
-    NotConnected = 4
+    NotConnected = 4,
+    Beam = 5,
+    SinglePlate = 6,
+    FlangePlate = 7,
+    Beam254 = 8,
+    Hanger = 9,
+    Member = 10,
+    MemberCapPlate = 11,
+    Plate = 12,
+    MemberPlate = 13,
+    None = 14,
 }

@@ -12,5 +12,9 @@ public enum TimberGussetPlateType
     /// <summary>
     /// The solid gusset plate is placed on both size of the connected member
     /// </summary>
-    Enclosed = 1
+    Enclosed = 1,
+    SinglePlate = 2,
+    Sandwich = 3,
+    Along = 4,
+    Perpendicular = 5,
 }

@@ -12,5 +12,9 @@ public enum TimberInsertedPlateType
     /// <summary>
     /// The plate is placed on both sides of the connected member
     /// </summary>
-    Enclosed = 1
+    Enclosed = 1,
+    Flange = 2,
+    Hanger = 3,
+    Flat = 4,
+    Double = 5,
 }

@@ -14,5 +14,9 @@ public enum TimberTonguePlateType
     /// <summary>
     /// double tongue plate will be added
     /// </summary>
-    Double = 1
+    Double = 1,
+    FixedToParent = 2,
+    FixedToChild = 3,
+    SingleTongue = 4,
+    DoubleTongue = 5,
 }

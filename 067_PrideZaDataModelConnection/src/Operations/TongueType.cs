@@ -29,4 +29,14 @@ public enum TongueType
     /// A lid created by two plates which are notched to the tongue plate and welded to each other
     /// </summary>
     Lid2x = 4,
+    PrFlange = 5,
+    MemberWidth = 6,
+    CurrentProfile = 7,
+    MemberHeight = 8,
+    Manual = 9,
+    Plate = 10,
+    Left = 11,
+    Right = 12,
+    Cut = 13,
+    CutAngles = 14,
 }

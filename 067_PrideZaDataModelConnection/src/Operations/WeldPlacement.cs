@@ -13,5 +13,11 @@ public enum WeldPlacement
     /// <summary>
     /// A close-leg angle (CLA) stiffener is plivoted and welded by its broad leg to the base plate or the gusset plate and by its edge to the member.
     /// </summary>
-    EdgeToEdge = 1
+    EdgeToEdge = 1,
+    Weld = 2,
+    Rim = 3,
+    Unknown = 4,
+    OutOfPlate = 5,
+    MemberToMember = 6,
+    MemberToPlate = 7,
 }

@@ -24,5 +24,15 @@ public enum WidenerCssParts
     /// <summary>
     /// Web
     /// </summary>
-    Web = 4
+    Web = 4,
+    Default = 5,
+    OnlyFlanges = 6,
+    OnlyWeb = 7,
+    FlangesDetails = 8,
+    WholeCss = 9,
+    Footing = 10,
+    Undefined = 11,
+    Column = 12,
+    BeamLeft = 13,
+    BeamRight = 14,
 }

@@ -18,5 +18,21 @@ public enum WorkPlaneMethod
     /// <summary>
     /// A gusset is used as the work plane 
     /// </summary>
-    ByIntersection = 2
+    ByIntersection = 2,
+    ThreePoints = 3,
+    Point = 4,
+    Line = 5,
+    ByMemberLcs = 6,
+    ByThreePoints = 7,
+    Edit = 8,
+    Tree = 9,
+    Related = 10,
+    Perpendicular = 11,
+    Direct = 12,
+    AlignedToMember = 13,
+    NormalVector = 14,
+    RotationAngles = 15,
+    Parallel = 16,
+    Points = 17,
+    Normal = 18,
 }

@@ -18,5 +18,8 @@ public enum WorkPlaneRelatedTo
     /// <summary>
     /// The work plane related to the plate.
     /// </summary>
-    Plate = 2
+    Plate = 2,
+    Other = 3,
+    Connection = 4,
+    Beam = 5,
 }

@@ -26,5 +26,12 @@ namespace PrideZa.DataModel.Connection.PlateEditor
 		/// A polygon hole.
 		/// </summary>
 		Polygon = 3,
+		Custom = 4,
+		Circular = 5,
+		Elliptical = 6,
+		Rectangular = 7,
+		Round = 8,
+		Elongated = 9,
+		Polygonal = 10,
 	}
 }

@@ -48,7 +48,8 @@ namespace PrideZa.ConnectionCheckAUS.Utility
 				// Uses the first entry whose MaxThickness is strictly above the plate thickness,
 				// so the list is expected in ascending thickness order; returns null when no entry
 				// is thicker.
-				return mat.MaterialStrength.List.Find(mat => ((IWeldable)plate).Thickness < mat.MaxThickness);
+				// The engine's material keeps its strength table untyped; for steel it is a MaterialStrengthProperty.
+				return ((MaterialStrengthProperty)mat.MaterialStrength).List.Find(mat => ((IWeldable)plate).Thickness < mat.MaxThickness);
 			}
 			else
 			{

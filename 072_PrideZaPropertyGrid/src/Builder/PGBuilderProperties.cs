@@ -11,39 +11,32 @@ namespace PrideZa.PropertyGrid.Builder;
 /// </summary>
 public static class PGBuilderProperties
 {
-	public static PropertyConfiguration<TType> AddProperty<TType, TProperty>(this PGBuilder<TType> builder,
+	public static PropertyConfiguration<TType, TProperty> AddProperty<TType, TProperty>(this PGBuilder<TType> builder,
 		string id, Func<TType, TProperty> getter)
 	{
 		// The descriptor and the data access share one configuration object, so later With calls
 		// affect both.
-		var config = new PropertyConfiguration<TType>(new Property(id, typeof(TProperty)));
+		var config = new PropertyConfiguration<TType, TProperty>(new Property(id, typeof(TProperty)));
 		builder.AddProperty(config);
 		builder.AddPropertyDataAccess(config);
-		return config.WithGetter(getter);
+		config.WithGetter(getter);
+		return config;
 	}
 
-	public static PropertyConfiguration<TType> AddProperty<TType, TProperty>(this PGBuilder<TType> builder,
+	public static PropertyConfiguration<TType, TProperty> AddProperty<TType, TProperty>(this PGBuilder<TType> builder,
 		string id, Func<TType, TProperty> getter, Action<TType, TProperty> setter)
 	{
-		var config = new PropertyConfiguration<TType>(new Property(id, typeof(TProperty)));
-		builder.AddProperty(config);
-		builder.AddPropertyDataAccess(config);
-		return config.WithGetter(getter)
-			.WithSetter(setter);
+		return builder.AddProperty(id, getter).WithSetter(setter);
 	}
 
 	/// <summary>
 	/// The setter returns the instance, so value types can be replaced rather than mutated in
 	/// place.
 	/// </summary>
-	public static PropertyConfiguration<TType> AddProperty<TType, TProperty>(this PGBuilder<TType> builder,
+	public static PropertyConfiguration<TType, TProperty> AddProperty<TType, TProperty>(this PGBuilder<TType> builder,
 		string id, Func<TType, TProperty> getter, Func<TType, TProperty, TType> setter)
 	{
-		var config = new PropertyConfiguration<TType>(new Property(id, typeof(TProperty)));
-		builder.AddProperty(config);
-		builder.AddPropertyDataAccess(config);
-		return config.WithGetter(getter)
-			.WithSetter(setter);
+		return builder.AddProperty(id, getter).WithSetter(setter);
 	}
 
 	public static PropertyConfiguration<TType> AddProperty<TType>(this PGBuilder<TType> builder,
@@ -85,18 +78,19 @@ public static class PGBuilderProperties
 	/// A plain member access such as x =&gt; x.Size gets a setter when writable; any other
 	/// expression is read-only.
 	/// </summary>
-	public static PropertyConfiguration<TType> AddProperty<TType, TProperty>(
+	public static PropertyConfiguration<TType, TProperty> AddProperty<TType, TProperty>(
 		this PGBuilder<TType> builder,
-		Expression<Func<TType, TProperty>> expression, string suffix = "")
+		Expression<Func<TType, TProperty>> expression, string defaultValue = "")
 	{
+		// The second argument only tells apart registrations of the same expression in their ids.
 		if (expression.Body is MemberExpression memberExpression)
 		{
-			return AddMemberAccessProperty(builder, expression, memberExpression, suffix);
+			return AddMemberAccessProperty(builder, expression, memberExpression, defaultValue);
 		}
-		return AddLambdaProperty(builder, expression, suffix);
+		return AddLambdaProperty(builder, expression, defaultValue);
 	}
 	
-	private static PropertyConfiguration<TType> AddMemberAccessProperty<TType, TProperty>(
+	private static PropertyConfiguration<TType, TProperty> AddMemberAccessProperty<TType, TProperty>(
 		PGBuilder<TType> builder,
 		Expression<Func<TType, TProperty>> expression, MemberExpression memberExpression, string suffix = "")
 	{
@@ -146,7 +140,7 @@ public static class PGBuilderProperties
 	/// <summary>
 	/// Computed expressions have no assignable target, so only a getter is registered.
 	/// </summary>
-	private static PropertyConfiguration<TType> AddLambdaProperty<TType, TProperty>(
+	private static PropertyConfiguration<TType, TProperty> AddLambdaProperty<TType, TProperty>(
 		PGBuilder<TType> builder,
 		Expression<Func<TType, TProperty>> expression, string suffix = "")
 	{

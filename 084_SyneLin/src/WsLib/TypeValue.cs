@@ -14,6 +14,19 @@ namespace SyneLin.WsLib
         Enum,
         Object,
         Expression,
-        EnumRadioButtons
+        EnumRadioButtons,
+        Integer,
+        Choice,
+        Schema,
+        EnumSelect,
+        TypeInteger,
+        UnsignedInteger32,
+        Global,
+        Input,
+        Int32,
+        MemberName,
+        TXT,
+        All,
+        e_string = 1,
     }
 }

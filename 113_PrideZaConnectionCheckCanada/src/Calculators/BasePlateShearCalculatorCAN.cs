@@ -11,6 +11,7 @@ using GALVENO.StructModel.Libraries.Material;
 using CI.Connections.Data;
 using PrideZa.ConnectionCheck;
 using PrideZa.ConnectionBasicTypes;
+using PrideZa.ConnectionBasicTypes.Data;
 using CI.Headers;
 using PrideZa.ConnectionCheckCanada.Numerical;
 using PrideZa.ConnectionCheckCanada.Results;

@@ -140,7 +140,7 @@ namespace PrideZa.ConnectionCheckCanada.Calculators
 
 			foreach (WeldStressValuesElement weldStressElem in WeldStressElems.Values)
 			{
-				GALVENO.Geometry3D.Vector3D forceVector = WeldCalculatorHelper.GetWeldElementForceVector(weldStressElem);
+				CI.Geometry3D.Vector3D forceVector = WeldCalculatorHelper.GetWeldElementForceVector(weldStressElem);
 				double force = forceVector.Magnitude;
 
 				if (force > ctx.Fn)

@@ -574,12 +574,8 @@ namespace PrideZa.SteelCommon.Materials.Wpf.PropertyGrid
 				return m;
 			}
 
-			// An empty with-expression makes a shallow copy, and Fc is then assigned on that copy,
-			// so the caller's record is not mutated. The order matters: assigning before copying
-			// would change the shared instance.
-			var updated = can with { };
-			updated.Fc = value;
-			return updated;
+			// The with-expression makes a copy with Fc replaced, so the caller's record is not mutated.
+			return can with { Fc = value };
 		}
 
 		private static double GetChnFck(MaterialConcrete m)

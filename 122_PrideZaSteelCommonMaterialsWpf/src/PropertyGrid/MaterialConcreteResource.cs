@@ -20,33 +20,32 @@ public sealed partial class MaterialConcreteResource : AbstractResource<Material
         // Identification
         builder.AddProperty(x => x.Name, "")
             .WithName(Material.Materials_Pg_Name)
-                   .WithSetter((x, v) => { x.Name = (string)v; return x; });
+                   .WithSetter((x, v) => x with { Name = v });
 
         //physical properties
         var phisicalProperties = builder.AddGroup("physical_properties_group").WithName(Material.Materials_Pg_PhysicalProperties);
         // The physical properties have no MakeHiddenWhen, so they show for every material, custom
-        // or not. Each setter writes the value straight onto the material and returns that same
-        // instance.
+        // or not. Each setter returns a copy of the material with the value replaced.
         builder.AddProperty(x => x.E, "")
             .WithName("E")
             .WithGroup(phisicalProperties)
             .WithUnit(PGUnitType.StressMaterial)
             .WithControlId("number_control_w_spinner")
-            .WithSetter((x, v) => { x.E = v; return x; });
+            .WithSetter((x, v) => x with { E = v });
         // ν is shown with the Coefficient unit, and the G row below reads it.
         builder.AddProperty(x => x.Poisson, "")
             .WithName("ν")
             .WithGroup(phisicalProperties)
             .WithUnit(PGUnitType.Coefficient)
             .WithControlId("number_control_w_spinner")
-            .WithSetter((x, v) => { x.Poisson = v; return x; });
+            .WithSetter((x, v) => x with { Poisson = v });
         // m is shown with the Density unit.
         builder.AddProperty(x => x.UnitMass, "")
             .WithName("m")
             .WithGroup(phisicalProperties)
             .WithUnit(PGUnitType.Density)
             .WithControlId("number_control_w_spinner")
-            .WithSetter((x, v) => { x.UnitMass = v; return x; });
+            .WithSetter((x, v) => x with { UnitMass = v });
         // G has no setter, so the grid shows it read-only. It is worked out from E and ν on every
         // read, so editing either of those changes G.
         builder.AddProperty(x => MaterialsFormatter.ShearModulus(x.E, x.Poisson), "")
@@ -60,19 +59,19 @@ public sealed partial class MaterialConcreteResource : AbstractResource<Material
             .WithGroup(phisicalProperties)
             .WithUnit(PGUnitType.LinearCoefficient)
             .WithControlId("number_control_w_spinner")
-            .WithSetter((x, v) => { x.ThermalExpansion = v; return x; });
+            .WithSetter((x, v) => x with { ThermalExpansion = v });
         builder.AddProperty(x => x.ThermalConductivity, "")
             .WithName("λ")
             .WithGroup(phisicalProperties)
             .WithUnit(PGUnitType.ThermalConductivityCoefficient)
             .WithControlId("number_control_w_spinner")
-            .WithSetter((x, v) => { x.ThermalConductivity = v; return x; });
+            .WithSetter((x, v) => x with { ThermalConductivity = v });
         builder.AddProperty(x => x.SpecificHeatCapacity, "")
             .WithName("c")
             .WithGroup(phisicalProperties)
             .WithUnit(PGUnitType.SpecificHeatCapacity)
             .WithControlId("number_control_w_spinner")
-            .WithSetter((x, v) => { x.SpecificHeatCapacity = v; return x; });
+            .WithSetter((x, v) => x with { SpecificHeatCapacity = v });
 
         // EN
         var enProperties = builder.AddGroup("en_properties_group").WithName(Material.Materials_Pg_PropsEcen);

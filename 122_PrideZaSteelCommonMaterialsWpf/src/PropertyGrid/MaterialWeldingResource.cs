@@ -247,8 +247,8 @@ namespace PrideZa.SteelCommon.Materials.Wpf.PropertyGrid
 		private static string Display(WeldingTypeRUS value) => value switch
 		{
 			WeldingTypeRUS.Manual => Res.Materials_Pg_Weld_Manual,
-			WeldingTypeRUS.ManualThinRod => Res.Materials_Pg_Weld_ManualThinRod,
-			WeldingTypeRUS.AutomaticMachine => Res.Materials_Pg_Weld_AutomaticMachine,
+			WeldingTypeRUS.ManualSmallRodDiam => Res.Materials_Pg_Weld_ManualThinRod,
+			WeldingTypeRUS.AutomaticAndMachine => Res.Materials_Pg_Weld_AutomaticMachine,
 			WeldingTypeRUS.Automatic => Res.Materials_Pg_Weld_Automatic,
 			_ => value.ToString()
 		};

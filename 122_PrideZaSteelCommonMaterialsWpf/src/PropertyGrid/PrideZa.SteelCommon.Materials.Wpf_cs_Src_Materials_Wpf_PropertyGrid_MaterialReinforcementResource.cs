@@ -210,10 +210,10 @@ public sealed class MaterialReinforcementResource : AbstractResource<MaterialRei
 	{
 		return (value switch
 		{
-			ReinforcementType.Bar => Materials_Pg_Reinf_Bars, 
-			ReinforcementType.CoilRod => Materials_Pg_Reinf_DecoiledRods, 
-			ReinforcementType.Weldedmesh => Materials_Pg_Reinf_WireFabrics, 
-			ReinforcementType.Weldedbars => Materials_Pg_Reinf_LatticeGirders, 
+			ReinforcementType.Bars => Materials_Pg_Reinf_Bars, 
+			ReinforcementType.DecoiledRods => Materials_Pg_Reinf_DecoiledRods, 
+			ReinforcementType.WireFabrics => Materials_Pg_Reinf_WireFabrics, 
+			ReinforcementType.LatticeGirders => Materials_Pg_Reinf_LatticeGirders, 
 			_ => value.ToString(), 
 		})!;
 	}
@@ -292,9 +292,9 @@ public sealed class MaterialReinforcementResource : AbstractResource<MaterialRei
 	{
 		return (value switch
 		{
-			DiagramType.BilinearInclined => Materials_Pg_Diagram_BilinearInclined, 
-			DiagramType.BilinearHorizontal => Materials_Pg_Diagram_BilinearFlat, 
-			DiagramType.UserDefined => Materials_Pg_Diagram_UserDefined, 
+			DiagramType.BilinerWithAnInclinedTopBranch => Materials_Pg_Diagram_BilinearInclined, 
+			DiagramType.BilinerWithOutAnInclinedTopBranch => Materials_Pg_Diagram_BilinearFlat, 
+			DiagramType.DefinedByUser => Materials_Pg_Diagram_UserDefined, 
 			_ => value.ToString(), 
 		})!;
 	}
@@ -389,8 +389,8 @@ public sealed class MaterialReinforcementResource : AbstractResource<MaterialRei
 	{
 		return (value switch
 		{
-			DuctilityClass.Normal => Materials_Pg_Ductility_Normal, 
-			DuctilityClass.Low => Materials_Pg_Ductility_Low, 
+			DuctilityClass.N => Materials_Pg_Ductility_Normal, 
+			DuctilityClass.L => Materials_Pg_Ductility_Low, 
 			_ => value.ToString(), 
 		})!;
 	}

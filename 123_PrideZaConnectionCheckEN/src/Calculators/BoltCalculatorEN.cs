@@ -218,8 +218,8 @@ public class BoltCalculatorEN
         // out from alphaB. Any other edition throws.
         return steelEdition switch
         {
-            GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN1993_1_8_2005 => 0.6,
-            GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN1993_1_8_2022 => GenericCalculatorEN.GetBearingResistanceReductionFactor(connector, plate, alphaB),
+            GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN_1993_1_8_2005 => 0.6,
+            GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN_1993_1_8_2024 => GenericCalculatorEN.GetBearingResistanceReductionFactor(connector, plate, alphaB),
             _ => throw new System.Runtime.CompilerServices.SwitchExpressionException(steelEdition), 
         };
     }
@@ -231,8 +231,8 @@ public class BoltCalculatorEN
         // form is about three times larger, capped at 3.0.
         return steelEdition switch
         {
-            GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN1993_1_8_2005 => new double[4] { boltFu / plateFu, e1 / 3.0 / boreHoleDiameter, p1 / 3.0 / boreHoleDiameter - 0.25, 1.0 }.Min(), 
-            GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN1993_1_8_2022 => new double[4] { e1 / boreHoleDiameter, p1 / boreHoleDiameter - 0.5, 3.0 * boltFu / plateFu, 3.0 }.Min(), 
+            GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN_1993_1_8_2005 => new double[4] { boltFu / plateFu, e1 / 3.0 / boreHoleDiameter, p1 / 3.0 / boreHoleDiameter - 0.25, 1.0 }.Min(), 
+            GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN_1993_1_8_2024 => new double[4] { e1 / boreHoleDiameter, p1 / boreHoleDiameter - 0.5, 3.0 * boltFu / plateFu, 3.0 }.Min(), 
             _ => throw new System.Runtime.CompilerServices.SwitchExpressionException(steelEdition), 
         };
     }
@@ -253,7 +253,7 @@ public class BoltCalculatorEN
 
     private static bool IsLimitedDeformationApplied(GALVENO.StructModel.CodeEditions.SteelCodeEdition steelEdition, SteelEN steelSettings)
     {
-        return steelEdition == GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN1993_1_8_2022 && steelSettings.Calculation.Checks.UseLimitedDeformationsDueToBearing;
+        return steelEdition == GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN_1993_1_8_2024 && steelSettings.Calculation.Checks.UseLimitedDeformationsDueToBearing;
     }
 
     /// <summary>
@@ -300,8 +300,8 @@ public class BoltCalculatorEN
         // k1 enters only the 2005 form, and Km only the 2022 form.
         return steelEdition switch
         {
-            GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN1993_1_8_2005 => factorForSlottedHoleKb * k1 * alphaB * factorForVeryThinPlateKt * plateUltimateTensileStrength * diameter * plateThickness / gammaM2, 
-            GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN1993_1_8_2022 => factorForSlottedHoleKb * factorForHighStrengthSteelKm * alphaB * factorForVeryThinPlateKt * plateUltimateTensileStrength * diameter * plateThickness / gammaM2, 
+            GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN_1993_1_8_2005 => factorForSlottedHoleKb * k1 * alphaB * factorForVeryThinPlateKt * plateUltimateTensileStrength * diameter * plateThickness / gammaM2, 
+            GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN_1993_1_8_2024 => factorForSlottedHoleKb * factorForHighStrengthSteelKm * alphaB * factorForVeryThinPlateKt * plateUltimateTensileStrength * diameter * plateThickness / gammaM2, 
             _ => throw new System.Runtime.CompilerServices.SwitchExpressionException(steelEdition), 
         };
     }

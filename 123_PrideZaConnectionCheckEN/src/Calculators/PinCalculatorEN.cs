@@ -1,5 +1,6 @@
 using AnalysisModelCreatorConnection.GenericCalculators;
 using CI.Analysis;
+using GALVENO.StructModel.Libraries.Material;
 using SyneLin.Connections.Model;
 using PrideZa.ConnectionBasicTypes;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;

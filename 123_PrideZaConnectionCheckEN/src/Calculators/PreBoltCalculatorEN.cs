@@ -45,7 +45,7 @@ namespace PrideZa.ConnectionCheckEN.Calculators
 			bool isHorizontalTying)
 		{
 			// check if at least two connected plates
-			allConnectedPlates.EnsureAtLeastTwoConnectedPlates(nameof(Initialize));
+			CalculatorUtil.EnsureAtLeastTwoConnectedPlates(allConnectedPlates, nameof(Initialize));
 			this.allConnectedPlates = allConnectedPlates;
 			this.isHorizontalTying = isHorizontalTying;
 

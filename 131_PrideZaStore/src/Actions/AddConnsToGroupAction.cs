@@ -41,7 +41,7 @@ public sealed class AddConnsToGroupAction : SetStorageAction
         CanBeInGroupValidationResult validationResult = validationService.CanBeAssignedToGroup(connsToAdd, connectionsState);
         // An inconsistent-typology result is still accepted, even when other flags are set
         // alongside it.
-        this.CanPointsBeAdded = validationResult.State == ConGroupValidationStates.OK
+        this.CanPointsBeAdded = validationResult.State == ConGroupValidationStates.Valid
             || validationResult.State.HasFlag(ConGroupValidationStates.InconsistentTypology);
 
         if (this.CanPointsBeAdded)

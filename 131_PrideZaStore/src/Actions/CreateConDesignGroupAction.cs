@@ -18,7 +18,7 @@ public sealed class CreateConDesignGroupAction : SetStorageAction
         var validationResult = validationService.CanBeAssignedToGroup(connectionPointsInGroup, connectionsState);
         // Creation is allowed on a full pass or when the result includes the inconsistent-typology
         // flag; otherwise Storage and the new group stay unset.
-        CanGroupBeCreated = validationResult.State == ConGroupValidationStates.Passed ||
+        CanGroupBeCreated = validationResult.State == ConGroupValidationStates.Valid ||
                             validationResult.State.HasFlag(ConGroupValidationStates.InconsistentTypology);
 
         if (CanGroupBeCreated)

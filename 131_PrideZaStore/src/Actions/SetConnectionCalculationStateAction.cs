@@ -4,6 +4,7 @@ using GALVENO.StructModel.Structure;
 using PrideZa.Diagnostics;
 using PrideZa.Store.States;
 using Redux;
+using CalculationStatus = PrideZa.Store.States.CalculationStatus;
 
 /// <summary>
 /// Set connection calculation state action to run or done

@@ -9,9 +9,9 @@ namespace PrideZa.Store.Converters
         {
             return typeOfReport switch
             {
-                ReportSettings.SelectedItemsInReportEnum.ALL => ConnectionBasicTypes.SharedSettings.Models.ReportRangeType.ALL,
-                ReportSettings.SelectedItemsInReportEnum.SELECTED => ConnectionBasicTypes.SharedSettings.Models.ReportRangeType.FROM_SELECTED_TREE_NODE,
-                _ => ConnectionBasicTypes.SharedSettings.Models.ReportRangeType.FROM_TREE_VIEW,
+                ReportSettings.SelectedItemsInReportEnum.ALL => ConnectionBasicTypes.SharedSettings.Models.ReportRangeType.All,
+                ReportSettings.SelectedItemsInReportEnum.SELECTED => ConnectionBasicTypes.SharedSettings.Models.ReportRangeType.Selected,
+                _ => ConnectionBasicTypes.SharedSettings.Models.ReportRangeType.Current,
             };
         }
 
@@ -23,8 +23,8 @@ namespace PrideZa.Store.Converters
         {
             return reportType switch
             {
-                (ConnectionBasicTypes.SharedSettings.Models.ReportRangeType.ALL) => ReportSettings.SelectedItemsInReportEnum.ALL,
-                (ConnectionBasicTypes.SharedSettings.Models.ReportRangeType.FROM_SELECTED_TREE_NODE) => ReportSettings.SelectedItemsInReportEnum.SELECTED,
+                (ConnectionBasicTypes.SharedSettings.Models.ReportRangeType.All) => ReportSettings.SelectedItemsInReportEnum.ALL,
+                (ConnectionBasicTypes.SharedSettings.Models.ReportRangeType.Selected) => ReportSettings.SelectedItemsInReportEnum.SELECTED,
                 _ => ReportSettings.SelectedItemsInReportEnum.ALL,
             };
         }

@@ -9,10 +9,10 @@ namespace PrideZa.Store.Converters
         {
             return typeOfReport switch
             {
-                ReportSettings.TypeOfReportEnum.BRIEF => ConnectionBasicTypes.SharedSettings.Models.ReportType.BRIEF,
-                ReportSettings.TypeOfReportEnum.ONEPAGE => ConnectionBasicTypes.SharedSettings.Models.ReportType.ONEPAGE,
-                ReportSettings.TypeOfReportEnum.DETAILED => ConnectionBasicTypes.SharedSettings.Models.ReportType.DETAILED,
-                _ => ConnectionBasicTypes.SharedSettings.Models.ReportType.UNDEFINED,
+                ReportSettings.TypeOfReportEnum.BRIEF => ConnectionBasicTypes.SharedSettings.Models.ReportType.Brief,
+                ReportSettings.TypeOfReportEnum.ONEPAGE => ConnectionBasicTypes.SharedSettings.Models.ReportType.OnePage,
+                ReportSettings.TypeOfReportEnum.DETAILED => ConnectionBasicTypes.SharedSettings.Models.ReportType.Detailed,
+                _ => default,
             };
         }
 
@@ -24,9 +24,9 @@ namespace PrideZa.Store.Converters
         {
             return reportType switch
             {
-                (ConnectionBasicTypes.SharedSettings.Models.ReportType.BRIEF) => ReportSettings.TypeOfReportEnum.BRIEF,
-                (ConnectionBasicTypes.SharedSettings.Models.ReportType.ONEPAGE) => ReportSettings.TypeOfReportEnum.ONEPAGE,
-                (ConnectionBasicTypes.SharedSettings.Models.ReportType.DETAILED) => ReportSettings.TypeOfReportEnum.DETAILED,
+                (ConnectionBasicTypes.SharedSettings.Models.ReportType.Brief) => ReportSettings.TypeOfReportEnum.BRIEF,
+                (ConnectionBasicTypes.SharedSettings.Models.ReportType.OnePage) => ReportSettings.TypeOfReportEnum.ONEPAGE,
+                (ConnectionBasicTypes.SharedSettings.Models.ReportType.Detailed) => ReportSettings.TypeOfReportEnum.DETAILED,
                 _ => ReportSettings.TypeOfReportEnum.BRIEF,
             };
         }

@@ -7,7 +7,7 @@ namespace PrideZa.Store.ReportSettings
 	/// </summary>
 	public interface IReportDataSetup
 	{
-		ProjectItemSettings ProjectItemSettings { get; set; }
+		ReportProjectItemSettings ProjectItemSettings { get; set; }
 		string LanguageInReport { get; set; }
 	}
 }

@@ -20,7 +20,7 @@ using PrideZa.SharedSettings.Providers;
 
 namespace PrideZa.Store.States
 {
-    using static ProjectLocationExtensions;
+    using static ProjectLocationInfoExtensions;
 
     /// <summary>
     /// Root application state reducer

@@ -32,6 +32,10 @@ namespace PrideZa.ConnectionBasicTypes.Data
 		Compression = 0,
 		FrictionForce = 1,
 		ShearIron = 2,
+		None = 3,
+		InFrictionOnly = 4,
+		PartlyInFrictionAndPartlyInBoltsBearing = 5,
+		InBoltsBearing = 6,
 	}
 
 	/// <summary>

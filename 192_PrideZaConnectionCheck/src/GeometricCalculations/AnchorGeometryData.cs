@@ -8,7 +8,7 @@ namespace PrideZa.ConnectionCheck
 	/// The cone breakout geometry of an anchor in one load case: cX, cY the centre of the tensioned
 	/// anchors in the concrete block's system.
 	/// </summary>
-	public class AnchorGeometryData
+	public partial class AnchorGeometryData
 	{
 		public double cX { get; set; }
 
@@ -57,7 +57,7 @@ namespace PrideZa.ConnectionCheck
 	/// <summary>
 	/// A group of anchors that breaks out towards one concrete block edge together.
 	/// </summary>
-	public class ShearBreakoutAreaSegmentAnchorGroup
+	public partial class ShearBreakoutAreaSegmentAnchorGroup
 	{
 		public IList<ShearBreakoutAreaItem> Items { get; } = new List<ShearBreakoutAreaItem>();
 

@@ -1,3 +1,4 @@
+using AnchorType = SyneLin.Connections.Data.AnchorType;
 using System;
 using ConModeler.ConnectionPlugIn;
 using GALVENO.Common;
@@ -83,6 +84,7 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
                     var bondedAnchorData = libData.ReadObject<BoltAssemblyOpCmdProp>(450) ?? new BoltAssemblyOpCmdProp();
                     return new GeneralAnchor
                     {
+                        UserPositions = [],
                         AnchorAssembly = fastenerProvider.GetAnchorAssembly(bondedAnchorData),
                         AnchorLength = anchorLength,
                     };
@@ -92,6 +94,7 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
                     var assemblyData = libData.ReadObject<BoltAssemblyOpCmdProp>(AnchorIds.BAssemblyId) ?? new BoltAssemblyOpCmdProp();
                     return new ThreadedRod
                     {
+                        UserPositions = [],
                         AnchorAssembly = fastenerProvider.GetAnchorAssembly(assemblyData),
                         AnchorLength = anchorLength,
                     };
@@ -135,6 +138,7 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
                         var hookLength = libData.ReadDouble(AnchorIds.HookLengthPropProp);
                         return new HookedAnchor
                         {
+                            UserPositions = [],
                             AnchorAssembly = fastenerProvider.GetAnchorAssembly(hookedAssemblyData),
                             AnchorLength = anchorLength,
                             HookLength = hookLength,
@@ -148,6 +152,7 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
                         var materialData = libData.ReadObject<MatOpCmdProp>(AnchorIds.HeadedStudMaterialPropProp);
                         return new HeadedStud
                         {
+                            UserPositions = [],
                             Diameter = diameter,
                             HeadDiameter = headDiameter,
                             AnchorLength = anchorLength,
@@ -165,6 +170,8 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
 
                         return new Reinforcement
                         {
+                            UserPositions = [],
+                            HookRotations = [],
                             Diameter = reinforcementDiameter,
                             Material = materialProvider.GetReinforcementMaterial(reinforcementMaterial),
                             Shape = ConvertReinforcementShape(shape),

@@ -1,3 +1,4 @@
+using ShearForceTransferMethods = PrideZa.ConnectionBasicTypes.Data.ShearForceTransferMethods;
 using System;
 using System.Collections.Generic;
 using SyneLin.Connections.Data;

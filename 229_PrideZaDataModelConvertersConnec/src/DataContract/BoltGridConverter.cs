@@ -1,5 +1,6 @@
 namespace PrideZa.DataModel.Converters.Connection.DataContract;
 
+using BoltShearType = SyneLin.OpenModel.Parameters.BoltShearType;
 using System;
 using System.Collections.Immutable;
 using System.Globalization;
@@ -137,8 +138,10 @@ internal static class BoltGridConverter
     if (integers == null)
       return null;
 
-    PolarBoltCounts countDivisionMethod = new PolarBoltCounts();
-    countDivisionMethod.Values = integers.ToImmutableList();
+    PolarBoltCounts countDivisionMethod = new PolarBoltCounts
+    {
+    	Values = integers.ToImmutableList(),
+    };
     return countDivisionMethod; 
   }
 

@@ -1,5 +1,6 @@
 #nullable enable
 
+using PlateShapeCode = SyneLin.Connections.Model.PlateShapeCode;
 using System;
 using System.Collections.Generic;
 using ConModeler.ConnectionPlugIn;
@@ -147,63 +148,65 @@ internal class ConnectingPlateOperationConverter : IOperationConverter
 		// with 0 when it is missing.
 		PlateMprlData? tonguePlateMprl = data.ReadObject<PlateMprlData>(Id(TonguePlateLibCmd.myID.BuiltInMaterial2, TonguePlateLibCmd2.myID.BuiltInMaterial2));
 
-		ConnectingPlateOperation op = new ConnectingPlateOperation();
-		op.Name = _opCommand.Name;
-		op.IsActive = _opCommand.IsActive;
-		op.Member = member;
-		op.RemainingPart = remainingPart;
-		op.ConnectedTo = connectedToType;
-		op.PlateTarget = plateTarget;
-		op.FlangeTarget = flangeTarget;
-		op.BottomTarget = bottomTarget;
-		op.SideTarget = sideTarget;
-		op.GussetPlate = gussetPlate;
-		op.GussetWidth          = data.ReadDouble(Id(TonguePlateLibCmd.myID.GussetWidth,    TonguePlateLibCmd2.myID.GussetWidth));
-		op.GussetHeight         = data.ReadDouble(Id(TonguePlateLibCmd.myID.GussetHeight,   TonguePlateLibCmd2.myID.GussetHeight));
-		// GussetPositionX is filled from the stored GussetPositionY value.
-		op.GussetPositionX      = data.ReadDouble(Id(TonguePlateLibCmd.myID.GussetPositionY, TonguePlateLibCmd2.myID.GussetPositionY));
-		op.GussetAngle          = data.ReadDouble(Id(TonguePlateLibCmd.myID.gussetangle,    TonguePlateLibCmd2.myID.gussetangle));
-		op.GussetShape          = ConvertPlateShapeCode(data.ReadEnum<PlateShapeCode>(Id(TonguePlateLibCmd.myID.GussetShape, TonguePlateLibCmd2.myID.GussetShape), TypeValue.Int32));
-		op.GussetShapeParam1    = data.ReadDouble(Id(TonguePlateLibCmd.myID.GussetShapeParam1, TonguePlateLibCmd2.myID.GussetShapeParam1));
-		op.GussetShapeParam2    = data.ReadDouble(Id(TonguePlateLibCmd.myID.GussetShapeParam2, TonguePlateLibCmd2.myID.GussetShapeParam2));
-		op.TonguePlate          = tonguePlate;
-		// XPosition is filled from the stored TongueOffsetY value.
-		op.XPosition  = data.ReadDouble(Id(TonguePlateLibCmd.myID.TongueOffsetY, TonguePlateLibCmd2.myID.TongueOffsetY));
-		op.Alignment  = ConvertAlignment(
-			data.ReadEnum<PositionCode>(Id(TonguePlateLibCmd.myID.PositionTongue, TonguePlateLibCmd2.myID.PositionTongue), TypeValue.Int32));
-		op.TongueType = tongueType;
-		op.TongueLength = data.ReadDouble(Id(TonguePlateLibCmd.myID.TongueLength, TonguePlateLibCmd2.myID.TongueLength));
-		op.TongueWidth  = data.ReadDouble(Id(TonguePlateLibCmd.myID.TongueWidth,  TonguePlateLibCmd2.myID.TongueWidth));
-		// Eccentricity and overlap are read from the stored cope values M and N.
-		op.TongueEccentricity = data.ReadDouble(Id(TonguePlateLibCmd.myID.TongueCopeM, TonguePlateLibCmd2.myID.TongueCopeM));
-		op.Overlap      = data.ReadDouble(Id(TonguePlateLibCmd.myID.TongueCopeN, TonguePlateLibCmd2.myID.TongueCopeN));
+		ConnectingPlateOperation op = new ConnectingPlateOperation
+		{
+			Name = _opCommand.Name,
+			IsActive = _opCommand.IsActive,
+			Member = member,
+			RemainingPart = remainingPart,
+			ConnectedTo = connectedToType,
+			PlateTarget = plateTarget,
+			FlangeTarget = flangeTarget,
+			BottomTarget = bottomTarget,
+			SideTarget = sideTarget,
+			GussetPlate = gussetPlate,
+			GussetWidth          = data.ReadDouble(Id(TonguePlateLibCmd.myID.GussetWidth,    TonguePlateLibCmd2.myID.GussetWidth)),
+			GussetHeight         = data.ReadDouble(Id(TonguePlateLibCmd.myID.GussetHeight,   TonguePlateLibCmd2.myID.GussetHeight)),
+			// GussetPositionX is filled from the stored GussetPositionY value.
+			GussetPositionX      = data.ReadDouble(Id(TonguePlateLibCmd.myID.GussetPositionY, TonguePlateLibCmd2.myID.GussetPositionY)),
+			GussetAngle          = data.ReadDouble(Id(TonguePlateLibCmd.myID.gussetangle,    TonguePlateLibCmd2.myID.gussetangle)),
+			GussetShape          = ConvertPlateShapeCode(data.ReadEnum<PlateShapeCode>(Id(TonguePlateLibCmd.myID.GussetShape, TonguePlateLibCmd2.myID.GussetShape), TypeValue.Int32)),
+			GussetShapeParam1    = data.ReadDouble(Id(TonguePlateLibCmd.myID.GussetShapeParam1, TonguePlateLibCmd2.myID.GussetShapeParam1)),
+			GussetShapeParam2    = data.ReadDouble(Id(TonguePlateLibCmd.myID.GussetShapeParam2, TonguePlateLibCmd2.myID.GussetShapeParam2)),
+			TonguePlate          = tonguePlate,
+			// XPosition is filled from the stored TongueOffsetY value.
+			XPosition  = data.ReadDouble(Id(TonguePlateLibCmd.myID.TongueOffsetY, TonguePlateLibCmd2.myID.TongueOffsetY)),
+			Alignment  = ConvertAlignment(
+				data.ReadEnum<PositionCode>(Id(TonguePlateLibCmd.myID.PositionTongue, TonguePlateLibCmd2.myID.PositionTongue), TypeValue.Int32)),
+			TongueType = tongueType,
+			TongueLength = data.ReadDouble(Id(TonguePlateLibCmd.myID.TongueLength, TonguePlateLibCmd2.myID.TongueLength)),
+			TongueWidth  = data.ReadDouble(Id(TonguePlateLibCmd.myID.TongueWidth,  TonguePlateLibCmd2.myID.TongueWidth)),
+			// Eccentricity and overlap are read from the stored cope values M and N.
+			TongueEccentricity = data.ReadDouble(Id(TonguePlateLibCmd.myID.TongueCopeM, TonguePlateLibCmd2.myID.TongueCopeM)),
+			Overlap      = data.ReadDouble(Id(TonguePlateLibCmd.myID.TongueCopeN, TonguePlateLibCmd2.myID.TongueCopeN)),
 
-		op.CapPlateThickness = tonguePlateMprl?.Thickness ?? 0;
-		op.CapPlateOffset = FoundationBlockConverter.ParseCapPlateOffset(
-			data.ReadString(Id(TonguePlateLibCmd.myID.CapPlateOffset, TonguePlateLibCmd2.myID.CapPlateOffset)));
-		op.CapPlateShape  = ConvertCapPlateShape(
-			data.ReadEnum<PlateShapeCode>(Id(TonguePlateLibCmd.myID.CapPlateShape, TonguePlateLibCmd2.myID.CapPlateShape), TypeValue.Int32));
-		op.ConnectionType = ConvertConnectionType(
-			data.ReadEnum<SyneLin.Connections.Data.ConnectionType>(Id(TonguePlateLibCmd.myID.TongueConnectionType, TonguePlateLibCmd2.myID.TongueConnectionType), TypeValue.Int32));
-		op.InsideWeldLength = data.ReadDouble(Id(TonguePlateLibCmd.myID.InsideWeldLength, TonguePlateLibCmd2.myID.InsideWeldLength));
-		op.GussetPlateWeld = WeldDataConverter.ConvertFromObject(
-			data.ReadObject<WeldDataCmdProp>(Id(TonguePlateLibCmd.myID.WeldGussetChildGui, TonguePlateLibCmd2.myID.WeldGussetChildGui)),
-			_materialProvider);
-		op.CapPlateWeld = WeldDataConverter.ConvertFromObject(
-			data.ReadObject<WeldDataCmdProp>(Id(TonguePlateLibCmd.myID.WeldCapTongueChildGui, TonguePlateLibCmd2.myID.WeldCapTongueChildGui)),
-			_materialProvider);
-		op.TonguePlateWeld = WeldDataConverter.ConvertFromObject(
-			data.ReadObject<WeldDataCmdProp>(Id(TonguePlateLibCmd.myID.WeldTongueChildGui, TonguePlateLibCmd2.myID.WeldTongueChildGui)),
-			_materialProvider);
-		// The tongue weld is read by the shared lib-data reader, unlike the three welds above,
-		// which are read by explicit property id.
-		op.TongueWeld = WeldDataConverter.ConvertFromLibData(data, _materialProvider);
+			CapPlateThickness = tonguePlateMprl?.Thickness ?? 0,
+			CapPlateOffset = FoundationBlockConverter.ParseCapPlateOffset(
+				data.ReadString(Id(TonguePlateLibCmd.myID.CapPlateOffset, TonguePlateLibCmd2.myID.CapPlateOffset))),
+			CapPlateShape  = ConvertCapPlateShape(
+				data.ReadEnum<PlateShapeCode>(Id(TonguePlateLibCmd.myID.CapPlateShape, TonguePlateLibCmd2.myID.CapPlateShape), TypeValue.Int32)),
+			ConnectionType = ConvertConnectionType(
+				data.ReadEnum<SyneLin.Connections.Data.ConnectionType>(Id(TonguePlateLibCmd.myID.TongueConnectionType, TonguePlateLibCmd2.myID.TongueConnectionType), TypeValue.Int32)),
+			InsideWeldLength = data.ReadDouble(Id(TonguePlateLibCmd.myID.InsideWeldLength, TonguePlateLibCmd2.myID.InsideWeldLength)),
+			GussetPlateWeld = WeldDataConverter.ConvertFromObject(
+				data.ReadObject<WeldDataCmdProp>(Id(TonguePlateLibCmd.myID.WeldGussetChildGui, TonguePlateLibCmd2.myID.WeldGussetChildGui)),
+				_materialProvider),
+			CapPlateWeld = WeldDataConverter.ConvertFromObject(
+				data.ReadObject<WeldDataCmdProp>(Id(TonguePlateLibCmd.myID.WeldCapTongueChildGui, TonguePlateLibCmd2.myID.WeldCapTongueChildGui)),
+				_materialProvider),
+			TonguePlateWeld = WeldDataConverter.ConvertFromObject(
+				data.ReadObject<WeldDataCmdProp>(Id(TonguePlateLibCmd.myID.WeldTongueChildGui, TonguePlateLibCmd2.myID.WeldTongueChildGui)),
+				_materialProvider),
+			// The tongue weld is read by the shared lib-data reader, unlike the three welds above,
+			// which are read by explicit property id.
+			TongueWeld = WeldDataConverter.ConvertFromLibData(data, _materialProvider),
 
-		// Bolt set 0 is converted first and then has its editor data applied on top, using the
-		// same index.
-		op.BoltGrid = FastenerEditorConverter.ApplyBoltEditorData(
-			BoltGridConverter.ConvertFromLibData(data, _fastenerProvider, boltsIndex: 0),
-			data, boltsIndex: 0);
+			// Bolt set 0 is converted first and then has its editor data applied on top, using the
+			// same index.
+			BoltGrid = FastenerEditorConverter.ApplyBoltEditorData(
+				BoltGridConverter.ConvertFromLibData(data, _fastenerProvider, boltsIndex: 0),
+				data, boltsIndex: 0),
+		};
 
 		return op;
 	}

@@ -35,19 +35,19 @@ internal class ConnectionConverter : IConnectionConverter
 		_memberMapProvider = memberMapProvider;
 	}
 
-	public DataModel.Connection.Connection Convert(ConnectionDataContract dataContract)
+	public global::PrideZa.DataModel.Connection.Connection Convert(ConnectionDataContract dataContract)
 	{
 		MemberConverter memberConverter = new MemberConverter(_memberMapProvider);
 		// Converting the beams first fills the member map and member cross-sections that the
 		// operation converters read through the factory.
 		List<Member> list = dataContract.Beams.Values.Select((BeamData beamData) => memberConverter.Convert(beamData, _crossSectionProvider)).ToList();
 		Dictionary<int, WorkPlaneOperation> workPlaneMap = new Dictionary<int, WorkPlaneOperation>();
-		Dictionary<int, DataModel.Connection.Operations.Operation> operationMap = new Dictionary<int, DataModel.Connection.Operations.Operation>();
+		Dictionary<int, global::PrideZa.DataModel.Connection.Operations.Operation> operationMap = new Dictionary<int, global::PrideZa.DataModel.Connection.Operations.Operation>();
 		OperationConverterFactory converterFactory = new OperationConverterFactory(memberConverter.MemberMap, workPlaneMap, operationMap, _materialProvider, _fastenerProvider, _crossSectionProvider, memberConverter.MemberCrossSections);
 		// Commands are ordered by id so the output order is stable and matches the order of the
 		// stored ids.
 		List<OpCommandData> list2 = dataContract.OpCommands.Values.OrderBy((OpCommandData c) => c.Id).ToList();
-		DataModel.Connection.Operations.Operation[] array = new DataModel.Connection.Operations.Operation[list2.Count];
+		global::PrideZa.DataModel.Connection.Operations.Operation[] array = new global::PrideZa.DataModel.Connection.Operations.Operation[list2.Count];
 		// First pass: operations of the four referenceable command types are converted first, so
 		// they are already in the operation map when others resolve targets against it.
 		for (int i = 0; i < list2.Count; i++)
@@ -68,13 +68,13 @@ internal class ConnectionConverter : IConnectionConverter
 		}
 		// Analysis type is worked out once, because the load effects conversion needs it too.
 		AnalysisType analysisType = AnalysisTypeMap.ToAnalysisType(dataContract.HeaderData.AnalysisCheck);
-		return new DataModel.Connection.Connection
+		return new global::PrideZa.DataModel.Connection.Connection
 		{
 			Id = dataContract.HeaderData.ConnectionID,
 			Name = dataContract.HeaderData.Name,
 			Description = dataContract.HeaderData.Description,
 			Members = EntityList.CreateRange<Member>(list),
-			Operations = EntityList.CreateRange<DataModel.Connection.Operations.Operation>(array),
+			Operations = EntityList.CreateRange<global::PrideZa.DataModel.Connection.Operations.Operation>(array),
 			LoadEffects = LoadEffectsConverter.Convert(dataContract, analysisType, _memberMapProvider),
 			AnalysisType = analysisType,
 			DesignCode = DesignCodeMap.ToDesignCode(dataContract.HeaderData.DesignCode),
@@ -94,9 +94,9 @@ internal class ConnectionConverter : IConnectionConverter
 		return false;
 	}
 
-	private static DataModel.Connection.Operations.Operation ConvertOne(OpCommandData opCommand, OperationConverterFactory factory, IDictionary<int, DataModel.Connection.Operations.Operation> operationMap)
+	private static global::PrideZa.DataModel.Connection.Operations.Operation ConvertOne(OpCommandData opCommand, OperationConverterFactory factory, IDictionary<int, global::PrideZa.DataModel.Connection.Operations.Operation> operationMap)
 	{
-		DataModel.Connection.Operations.Operation operation = factory.Create(opCommand).Convert();
+		global::PrideZa.DataModel.Connection.Operations.Operation operation = factory.Create(opCommand).Convert();
 		// Add throws on a repeated command id, so ids must be unique within a connection.
 		operationMap.Add(opCommand.Id, operation);
 		return operation;

@@ -11,14 +11,14 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract;
 internal class CutOperationConverter : IOperationConverter
 {
 	private ConModeler.ConnectionPlugIn.OpCommandData _opCommand;
-	private IDictionary<int, DataModel.Connection.Geometry.MemberBase> _memberMap;
+	private IDictionary<int, global::PrideZa.DataModel.Connection.Geometry.MemberBase> _memberMap;
 	private IDictionary<int, WorkPlaneOperation> _workPlaneMap;
 	private IDictionary<int, Operation> _operationMap;
 	private IModelMaterialProvider _materialProvider;
 
 	public CutOperationConverter(
 		ConModeler.ConnectionPlugIn.OpCommandData opCommand,
-		IDictionary<int, DataModel.Connection.Geometry.MemberBase> memberMap,
+		IDictionary<int, global::PrideZa.DataModel.Connection.Geometry.MemberBase> memberMap,
 		IDictionary<int, WorkPlaneOperation> workPlaneMap,
 		IDictionary<int, Operation> operationMap,
 		IModelMaterialProvider materialProvider)
@@ -48,7 +48,7 @@ internal class CutOperationConverter : IOperationConverter
 
 		// The cutting target is a composite selection at slot 15, so it may resolve to a member, a
 		// work plane or an earlier operation, and this needs the work-plane map as well.
-		DataModel.Connection.Targets.TargetBase cutBy = OperationTargetHelper.FromComposite(
+		global::PrideZa.DataModel.Connection.Targets.TargetBase cutBy = OperationTargetHelper.FromComposite(
 			data.ReadObject<ConModeler.ConnectionPlugIn.SelectOpCmdWithFilterSwitchProp>(15),
 			_memberMap,
 			_workPlaneMap,
@@ -58,37 +58,39 @@ internal class CutOperationConverter : IOperationConverter
 		// used for the reference member.
 		cutBy = OperationTargetHelper.ApplyRemainingPart(cutBy, ConvertCutPart(data.ReadEnum<SyneLin.Connections.Data.CutPart>(17, SyneLin.WsLib.TypeValue.Enum)));
 
-		var op = new CutOperation();
-		op.Name = _opCommand.Name;
-		op.IsActive = _opCommand.IsActive;
-		op.Member = refMember;
-		op.CutBy = cutBy;
-		// Slot 14 sets the cutting method. Each stored enum read below goes through a switch that
-		// throws on values it does not map.
-		op.CuttingMethod = ConvertCuttingMethod(data.ReadEnum<SyneLin.Connections.Data.CutMethod>(14, SyneLin.WsLib.TypeValue.Enum));
-		// Older data may not store slot 19, so the member is not extended unless the flag is
-		// present.
-		op.ExtendMember = data.ReadBoolOrDefault(19, false);
-		op.CuttingPlane = ConvertCuttingPlane(data.ReadEnum<SyneLin.Connections.Data.DistanceComparison>(7, SyneLin.WsLib.TypeValue.Enum));
-		op.Direction = ConvertDirection(data.ReadEnum<SyneLin.Connections.Data.CutOrientation>(8, SyneLin.WsLib.TypeValue.Enum));
-		op.Offset = data.ReadDouble(3);
-		// The web weld is read from the item data itself, while the flange weld comes from the
-		// nested object at slot 12.
-		op.WebsWeld = WeldDataConverter.ConvertFromLibData(data, _materialProvider);
-		op.FlangesWeld = WeldDataConverter.ConvertFromObject(data.ReadObject<ConModeler.ConnectionPlugIn.WeldDataCmdProp>(12), _materialProvider);
+		var op = new CutOperation
+		{
+			Name = _opCommand.Name,
+			IsActive = _opCommand.IsActive,
+			Member = refMember,
+			CutBy = cutBy,
+			// Slot 14 sets the cutting method. Each stored enum read below goes through a switch that
+			// throws on values it does not map.
+			CuttingMethod = ConvertCuttingMethod(data.ReadEnum<SyneLin.Connections.Data.CutMethod>(14, SyneLin.WsLib.TypeValue.Enum)),
+			// Older data may not store slot 19, so the member is not extended unless the flag is
+			// present.
+			ExtendMember = data.ReadBoolOrDefault(19, false),
+			CuttingPlane = ConvertCuttingPlane(data.ReadEnum<SyneLin.Connections.Data.DistanceComparison>(7, SyneLin.WsLib.TypeValue.Enum)),
+			Direction = ConvertDirection(data.ReadEnum<SyneLin.Connections.Data.CutOrientation>(8, SyneLin.WsLib.TypeValue.Enum)),
+			Offset = data.ReadDouble(3),
+			// The web weld is read from the item data itself, while the flange weld comes from the
+			// nested object at slot 12.
+			WebsWeld = WeldDataConverter.ConvertFromLibData(data, _materialProvider),
+			FlangesWeld = WeldDataConverter.ConvertFromObject(data.ReadObject<ConModeler.ConnectionPlugIn.WeldDataCmdProp>(12), _materialProvider),
+		};
 		return op;
 	}
 
 	/// <summary>
 	/// Converts <see cref="SyneLin.Connections.Data.CutPart"/> to the domain
-	/// <see cref="DataModel.Connection.Geometry.ConnectedBy"/> enum.
+	/// <see cref="global::PrideZa.DataModel.Connection.Geometry.ConnectedBy"/> enum.
 	/// </summary>
-	private static DataModel.Connection.Geometry.ConnectedBy ConvertCutPart(SyneLin.Connections.Data.CutPart cutPart)
+	private static global::PrideZa.DataModel.Connection.Geometry.ConnectedBy ConvertCutPart(SyneLin.Connections.Data.CutPart cutPart)
 	{
 		return cutPart switch
 		{
-			SyneLin.Connections.Data.CutPart.Web => DataModel.Connection.Geometry.ConnectedBy.Web,
-			SyneLin.Connections.Data.CutPart.Flanges => DataModel.Connection.Geometry.ConnectedBy.Flanges,
+			SyneLin.Connections.Data.CutPart.Web => global::PrideZa.DataModel.Connection.Geometry.ConnectedBy.Web,
+			SyneLin.Connections.Data.CutPart.Flanges => global::PrideZa.DataModel.Connection.Geometry.ConnectedBy.Flanges,
 			_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(nameof(cutPart)),
 		};
 	}

@@ -1,12 +1,10 @@
+using PlateShapeCode = SyneLin.Connections.Model.PlateShapeCode;
 using System.Collections.Generic;
 using ConModeler.ConnectionPlugIn;
 using SyneLin.Connections.Data;
 using SyneLin.WsLib;
 using PrideZa.BasicTypes;
-using PrideZa.DataModel.Connection.Bolts;
-using PrideZa.DataModel.Connection.Components;
 using PrideZa.DataModel.Connection.Geometry;
-using PrideZa.DataModel.Connection.Members;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Connection.Targets;
 using PrideZa.DataModel.CrossSections;

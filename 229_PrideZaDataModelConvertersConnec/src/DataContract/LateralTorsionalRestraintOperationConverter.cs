@@ -3,7 +3,6 @@ using ConModeler.ConnectionPlugIn;
 using SyneLin.Connections.Data;
 using SyneLin.WsLib;
 using PrideZa.DataModel.Connection.Geometry;
-using PrideZa.DataModel.Connection.Members;
 using PrideZa.DataModel.Connection.Operations;
 
 namespace PrideZa.DataModel.Converters.Connection.DataContract

@@ -1,3 +1,5 @@
+using Point3D = SyneLin.OpenModel.Geometry3D.Point3D;
+using Vector3D = PrideZa.DataModel.Common.Geometry3D.Vector3D;
 using ConModeler.ConnectionPlugIn;
 using SyneLin.Connections.Data;
 using SyneLin.OpenModel.Geometry3D;

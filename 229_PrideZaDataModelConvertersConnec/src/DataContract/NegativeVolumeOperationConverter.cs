@@ -12,7 +12,6 @@ using PrideZa.DataModel.Connection.Geometry;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Connection.Positioning;
 using PrideZa.DataModel.Connection.Targets;
-using PrideZa.DataModel.Converters.Connection.Intermediate;
 using Point3D = SyneLin.OpenModel.Geometry3D.Point3D;
 
 namespace PrideZa.DataModel.Converters.Connection.DataContract
@@ -23,8 +22,8 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
 	internal class NegativeVolumeOperationConverter : IOperationConverter
 	{
 		OpCommandData opCommand;
-		IDictionary<int, DataModel.Connection.Geometry.MemberBase> memberMap;
-		IDictionary<int, DataModel.Connection.Operations.Operation> operationMap;
+		IDictionary<int, global::PrideZa.DataModel.Connection.Geometry.MemberBase> memberMap;
+		IDictionary<int, global::PrideZa.DataModel.Connection.Operations.Operation> operationMap;
 		IModelCrossSectionProvider crossSectionProvider;
 		IModelMaterialProvider materialProvider;
 
@@ -37,7 +36,7 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
 		/// <summary>
 		/// Initializes a new instance of the <see cref="NegativeVolumeOperationConverter"/> class.
 		/// </summary>
-		public NegativeVolumeOperationConverter(OpCommandData opCommand, IDictionary<int, DataModel.Connection.Geometry.MemberBase> memberMap, IDictionary<int, DataModel.Connection.Operations.Operation> operationMap, IModelCrossSectionProvider crossSectionProvider, IModelMaterialProvider materialProvider)
+		public NegativeVolumeOperationConverter(OpCommandData opCommand, IDictionary<int, global::PrideZa.DataModel.Connection.Geometry.MemberBase> memberMap, IDictionary<int, global::PrideZa.DataModel.Connection.Operations.Operation> operationMap, IModelCrossSectionProvider crossSectionProvider, IModelMaterialProvider materialProvider)
 		{
 			this.opCommand = opCommand;
 			this.memberMap = memberMap;
@@ -48,7 +47,7 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
 		/// <summary>
 		/// Converts to DataModel.
 		/// </summary>
-		public DataModel.Connection.Operations.Operation Convert()
+		public global::PrideZa.DataModel.Connection.Operations.Operation Convert()
 		{
 			var libData = opCommand.Data;
 			// Property 9999 selects the cut-out kind; any value other than member or plate throws
@@ -117,7 +116,7 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
 				AngleAlpha = libData.ReadDouble(2),
 				AngleBeta = -1 * libData.ReadDouble(3),
 				RotationRx = libData.ReadDouble(4),
-				InsertPoint = new DataModel.Common.Geometry3D.Point3D(libData.ReadDouble(5), libData.ReadDouble(6), libData.ReadDouble(7)),
+				InsertPoint = new global::PrideZa.DataModel.Common.Geometry3D.Point3D(libData.ReadDouble(5), libData.ReadDouble(6), libData.ReadDouble(7)),
 				PlacementDefinition = ConvertPlacement(method),
 				AxisX = axisX,
 				AxisY = axisY,
@@ -380,10 +379,10 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
 			{
 				return new LocalCoordinateSystem
 				{
-					Origin = new DataModel.Common.Geometry3D.Point3D(0, 0, 0),
-					XAxis = new DataModel.Common.Geometry3D.Vector3D(1, 0, 0),
-					YAxis = new DataModel.Common.Geometry3D.Vector3D(0, 1, 0),
-					ZAxis = new DataModel.Common.Geometry3D.Vector3D(0, 0, 1)
+					Origin = new global::PrideZa.DataModel.Common.Geometry3D.Point3D(0, 0, 0),
+					XAxis = new global::PrideZa.DataModel.Common.Geometry3D.Vector3D(1, 0, 0),
+					YAxis = new global::PrideZa.DataModel.Common.Geometry3D.Vector3D(0, 1, 0),
+					ZAxis = new global::PrideZa.DataModel.Common.Geometry3D.Vector3D(0, 0, 1)
 				};
 			}
 
@@ -398,9 +397,9 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
 			return new LocalCoordinateSystem
 			{
 				Origin = new PrideZa.DataModel.Common.Geometry3D.Point3D(values[0], values[1], values[2]),
-				XAxis = new DataModel.Common.Geometry3D.Vector3D(values[3], values[4], values[5]),
-				YAxis = new DataModel.Common.Geometry3D.Vector3D(values[6], values[7], values[8]),
-				ZAxis = new DataModel.Common.Geometry3D.Vector3D(values[9], values[10], values[11])
+				XAxis = new global::PrideZa.DataModel.Common.Geometry3D.Vector3D(values[3], values[4], values[5]),
+				YAxis = new global::PrideZa.DataModel.Common.Geometry3D.Vector3D(values[6], values[7], values[8]),
+				ZAxis = new global::PrideZa.DataModel.Common.Geometry3D.Vector3D(values[9], values[10], values[11])
 			};
 		}
 
@@ -428,17 +427,17 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
 		/// <summary>
 		/// Reads a 3D point from three named double properties.
 		/// </summary>
-		static DataModel.Common.Geometry3D.Point3D ReadPoint3D(LibItemData libData, int xId, int yId, int zId)
+		static global::PrideZa.DataModel.Common.Geometry3D.Point3D ReadPoint3D(LibItemData libData, int xId, int yId, int zId)
 		{
-			return new DataModel.Common.Geometry3D.Point3D(libData.ReadDouble(xId), libData.ReadDouble(yId), libData.ReadDouble(zId));
+			return new global::PrideZa.DataModel.Common.Geometry3D.Point3D(libData.ReadDouble(xId), libData.ReadDouble(yId), libData.ReadDouble(zId));
 		}
 
 		/// <summary>
 		/// Reads a 3D vector from three named double properties.
 		/// </summary>
-		static DataModel.Common.Geometry3D.Vector3D ReadVector3D(LibItemData libData, int xId, int yId, int zId)
+		static global::PrideZa.DataModel.Common.Geometry3D.Vector3D ReadVector3D(LibItemData libData, int xId, int yId, int zId)
 		{
-			return new DataModel.Common.Geometry3D.Vector3D(libData.ReadDouble(xId), libData.ReadDouble(yId), libData.ReadDouble(zId));
+			return new global::PrideZa.DataModel.Common.Geometry3D.Vector3D(libData.ReadDouble(xId), libData.ReadDouble(yId), libData.ReadDouble(zId));
 		}
 
 		// ===== Enum conversions =====

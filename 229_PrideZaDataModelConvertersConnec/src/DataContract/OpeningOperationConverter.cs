@@ -1,3 +1,4 @@
+using PlateShapeCode = SyneLin.Connections.Model.PlateShapeCode;
 using System.Globalization;
 using System.Runtime.CompilerServices;
 
@@ -155,7 +156,7 @@ internal class OpeningOperationConverter : IOperationConverter
 	/// <summary>
 	/// Only these four base points are accepted; any other position code throws during conversion.
 	/// </summary>
-	private static DataModel.Connection.Geometry.Location ConvertLocation(PositionCode positionCode) => positionCode switch
+	private static global::PrideZa.DataModel.Connection.Geometry.Location ConvertLocation(PositionCode positionCode) => positionCode switch
 	{
 		PositionCode.Bottom => Geometry.Location.Bottom,
 		PositionCode.Center => Geometry.Location.CenterY,

@@ -1,13 +1,12 @@
+using SyneLin.GeometricItems;
 using System.Collections.Generic;
 using ConModeler.ConnectionPlugIn;
 using SyneLin.Connections.Data.PlateEditor;
-using SyneLin.GeometricItems;
 using SyneLin.WsLib;
 using SyneLin.WsLibCssService;
 using PrideZa.DataModel.Connection.Geometry;
 using PrideZa.DataModel.Connection.PlateEditor;
 using PrideZa.DataModel.Materials.Steel;
-using PrideZa.DataModel.Shapes;
 
 namespace PrideZa.DataModel.Converters.Connection.DataContract;
 

@@ -6,8 +6,6 @@ using PrideZa.ConnectionChecks.Models;
 using PrideZa.ConnectionChecks.Service;
 using PrideZa.DataModel.CrossSections;
 using PrideZa.DataModel.Collections;
-using PrideZa.DataModel.Messages;
-using PrideZa.DataModel.Connection.Messages;
 using PrideZa.Models.Connection;
 
 namespace PrideZa.DataModel.Converters.Connection.DataContract

@@ -1,3 +1,4 @@
+using PlateShapeCode = SyneLin.Connections.Model.PlateShapeCode;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -7,7 +7,6 @@ using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.CrossSections;
 using PrideZa.DataModel.Connection.Targets;
 using PrideZa.DataModel;
-using PrideZa.DataModel.Connection.Messages;
 using SyneLin.Connections.Data;
 using SyneLin.OpenModel.Parameters;
 

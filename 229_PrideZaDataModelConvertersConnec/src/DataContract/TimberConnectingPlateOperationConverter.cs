@@ -1,3 +1,4 @@
+using PlateShapeCode = SyneLin.Connections.Model.PlateShapeCode;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -137,7 +138,7 @@ internal class TimberConnectingPlateOperationConverter : IOperationConverter
             GussetHeight = data.ReadDouble(16),
             GussetPositionX = data.ReadDouble(17),
             GussetAngle = data.ReadDouble(18),
-            GussetShape = ConvertPlateShapeCode(data.ReadEnum<SyneLin.Connections.Data.PlateShapeCode>(19, TypeValue.TXT)),
+            GussetShape = ConvertPlateShapeCode(data.ReadEnum<SyneLin.Connections.Model.PlateShapeCode>(19, TypeValue.TXT)),
             GussetShapeParam1 = data.ReadDouble(20),
             GussetShapeParam2 = data.ReadDouble(21),
             TonguePlateType = ConvertTonguePlateType(data.ReadEnum<SyneLin.Connections.Data.TimberTonguePlateType>(56, TypeValue.TXT)),
@@ -160,7 +161,7 @@ internal class TimberConnectingPlateOperationConverter : IOperationConverter
                 ShapeOperations = PlateConverter.ConvertShapeOperations(data, 42)
             },
             CapPlateOffsets = data.ReadString(33) ?? "0",
-            CapPlateShape = ConvertCapPlateShape(data.ReadEnum<SyneLin.Connections.Data.PlateShapeCode>(34, TypeValue.TXT)),
+            CapPlateShape = ConvertCapPlateShape(data.ReadEnum<SyneLin.Connections.Model.PlateShapeCode>(34, TypeValue.TXT)),
             InsertedPlateType = ConvertInsertedPlateType(data.ReadEnum<SyneLin.Connections.Data.TimberInsertedPlateType>(58, TypeValue.TXT)),
             InsertedPlateData = new Plate
             {
@@ -228,21 +229,21 @@ internal class TimberConnectingPlateOperationConverter : IOperationConverter
     /// <summary>
     /// Unknown shape codes fall back to Rectangle.
     /// </summary>
-    private static GussetPlateShape ConvertPlateShapeCode(SyneLin.Connections.Data.PlateShapeCode code) => code switch
+    private static GussetPlateShape ConvertPlateShapeCode(SyneLin.Connections.Model.PlateShapeCode code) => code switch
     {
-        SyneLin.Connections.Data.PlateShapeCode.Rect => GussetPlateShape.Rectangle,
-        SyneLin.Connections.Data.PlateShapeCode.Truss => GussetPlateShape.Truss,
-        SyneLin.Connections.Data.PlateShapeCode.Ring => GussetPlateShape.Ring,
+        SyneLin.Connections.Model.PlateShapeCode.Rect => GussetPlateShape.Rectangle,
+        SyneLin.Connections.Model.PlateShapeCode.Truss => GussetPlateShape.Truss,
+        SyneLin.Connections.Model.PlateShapeCode.Ring => GussetPlateShape.Ring,
         _ => GussetPlateShape.Rectangle
     };
 
     /// <summary>
     /// Truss is not a cap plate shape, so it and any other unknown code become Rectangle.
     /// </summary>
-    private static PrideZa.DataModel.Connection.Operations.PlateShape ConvertCapPlateShape(SyneLin.Connections.Data.PlateShapeCode code) => code switch
+    private static PrideZa.DataModel.Connection.Operations.PlateShape ConvertCapPlateShape(SyneLin.Connections.Model.PlateShapeCode code) => code switch
     {
-        SyneLin.Connections.Data.PlateShapeCode.Rect => PrideZa.DataModel.Connection.Operations.PlateShape.Rectangle,
-        SyneLin.Connections.Data.PlateShapeCode.Ring => PrideZa.DataModel.Connection.Operations.PlateShape.Ring,
+        SyneLin.Connections.Model.PlateShapeCode.Rect => PrideZa.DataModel.Connection.Operations.PlateShape.Rectangle,
+        SyneLin.Connections.Model.PlateShapeCode.Ring => PrideZa.DataModel.Connection.Operations.PlateShape.Ring,
         _ => PrideZa.DataModel.Connection.Operations.PlateShape.Rectangle
     };
 

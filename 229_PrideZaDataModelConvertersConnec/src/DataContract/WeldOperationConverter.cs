@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using GALVENO.Common;
 using ConModeler.ConnectionPlugIn;
 using SyneLin.Connections.Data;
-using PrideZa.DataContractModel;
 using PrideZa.DataModel.Common.Interfaces;
 using PrideZa.DataModel.Connection.Geometry;
-using PrideZa.DataModel.Connection.Loads;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Connection.Targets;
 using PrideZa.DataModel.CrossSections;
@@ -99,7 +97,7 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
         /// Returns plain weld data unless an intermittent geometry type is stored and is not None;
         /// a missing option counts as None.
         /// </summary>
-        private WeldData ConvertWeldData(LibItemData libData)
+        private WeldData ConvertWeldData(SyneLin.WsLib.LibItemData libData)
         {
             var weldData = WeldDataConverter.ConvertFromLibData(libData, _materialProvider);
             if (!libData.TryReadEnum<WeldGeometryType>((int)WeldGeneralTabRimOption.WeldGeometryType, out var geometryType)

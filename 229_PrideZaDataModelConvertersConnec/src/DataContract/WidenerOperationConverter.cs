@@ -4,7 +4,6 @@ using ConModeler.ConnectionPlugIn;
 using SyneLin.Connections.Data;
 using SyneLin.Connections.Model;
 using SyneLin.WsLibCssService;
-using PrideZa.DataContractModel;
 using PrideZa.DataModel.Common.Interfaces;
 using PrideZa.DataModel.Connection.Geometry;
 using PrideZa.DataModel.Connection.Operations;
@@ -101,12 +100,12 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
             PlateShapeCode.pcRectTapered => WidenerShape.RectTapered
         };
 
-        private static Geometry.Location ConvertLocation(PositionCode positionCode) => positionCode switch
+        private static PrideZa.DataModel.Connection.Geometry.Location ConvertLocation(PositionCode positionCode) => positionCode switch
         {
-            PositionCode.opTopFlange => Geometry.Location.Top,
-            PositionCode.opBottomFlange => Geometry.Location.Bottom,
-            PositionCode.opWeb => Geometry.Location.Web,
-            PositionCode.opWhole => Geometry.Location.All
+            PositionCode.opTopFlange => PrideZa.DataModel.Connection.Geometry.Location.Top,
+            PositionCode.opBottomFlange => PrideZa.DataModel.Connection.Geometry.Location.Bottom,
+            PositionCode.opWeb => PrideZa.DataModel.Connection.Geometry.Location.Web,
+            PositionCode.opWhole => PrideZa.DataModel.Connection.Geometry.Location.All
         };
     }
 }

@@ -4,7 +4,6 @@ using SyneLin.Connections;
 using SyneLin.Connections.Data;
 using SyneLin.WsLib;
 using PrideZa.ConnectionChecks.ConnectionPlugIn.LibCommand;
-using PrideZa.DataModel.Connection.BaseTypes;
 using PrideZa.DataModel.Connection.Geometry;
 using PrideZa.DataModel.Connection.Grids;
 using PrideZa.DataModel.Connection.Operations;

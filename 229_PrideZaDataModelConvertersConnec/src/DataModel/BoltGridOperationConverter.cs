@@ -3,7 +3,6 @@ using SyneLin.Connections;
 using SyneLin.Connections.Data;
 using SyneLin.WsLib;
 using PrideZa.DataModel.Connection.Operations;
-using PrideZa.DataModel.Converters.Connection.FastenerMethods;
 using System;
 using System.Collections.Generic;
 

@@ -1,3 +1,4 @@
+using PlateShapeCode = SyneLin.Connections.Model.PlateShapeCode;
 using System;
 using System.Collections.Generic;
 using ConModeler.ConnectionPlugIn;
@@ -69,12 +70,12 @@ internal class ConnectingPlateOperationConverter : IOperationConverter
         // targets.
         switch (operation.ConnectedTo)
         {
-            case Operations.ConnectedToType.Bottom:
-            case Operations.ConnectedToType.TwoSides:
+            case PrideZa.DataModel.Connection.Operations.ConnectedToType.Bottom:
+            case PrideZa.DataModel.Connection.Operations.ConnectedToType.TwoSides:
                 data.WriteObject(43, OperationTargetHelper.ToSimple(operation.BottomTarget, memberIdMap, operationIdMap));
                 data.WriteObject(44, OperationTargetHelper.ToSimple(operation.SideTarget, memberIdMap, operationIdMap));
                 break;
-            case Operations.ConnectedToType.Plate:
+            case PrideZa.DataModel.Connection.Operations.ConnectedToType.Plate:
                 {
                     // If the plate target is not a PlateTarget, property 3 is left at its default.
                     if (operation.PlateTarget is PlateTarget plateTarget)
@@ -87,7 +88,7 @@ internal class ConnectingPlateOperationConverter : IOperationConverter
 
                     break;
                 }
-            case Operations.ConnectedToType.Flange:
+            case PrideZa.DataModel.Connection.Operations.ConnectedToType.Flange:
                 {
                     if (operation.FlangeTarget is MemberPlateTarget flangeTarget)
                     {
@@ -147,29 +148,29 @@ internal class ConnectingPlateOperationConverter : IOperationConverter
         return result;
     }
 
-    private static ConnectedToType ConvertConnectedToType(Operations.ConnectedToType connectedToType)
+    private static ConnectedToType ConvertConnectedToType(PrideZa.DataModel.Connection.Operations.ConnectedToType connectedToType)
     {
         // This is the only mapping in this class that throws for an unmapped value, so the switch
         // in Convert covers every value this mapping accepts.
         return (connectedToType) switch
         {
-            Operations.ConnectedToType.Bottom => ConnectedToType.Bottom,
-            Operations.ConnectedToType.Plate => ConnectedToType.Plate,
-            Operations.ConnectedToType.Flange => ConnectedToType.Flange,
-            Operations.ConnectedToType.TwoSides => ConnectedToType.TwoSides,
+            PrideZa.DataModel.Connection.Operations.ConnectedToType.Bottom => ConnectedToType.Bottom,
+            PrideZa.DataModel.Connection.Operations.ConnectedToType.Plate => ConnectedToType.Plate,
+            PrideZa.DataModel.Connection.Operations.ConnectedToType.Flange => ConnectedToType.Flange,
+            PrideZa.DataModel.Connection.Operations.ConnectedToType.TwoSides => ConnectedToType.TwoSides,
             _ => throw new System.Runtime.CompilerServices.SwitchExpressionException("connectedToType"),
         };
     }
 
-    private static TongueType ConvertTongueType(Operations.TongueType tongueType)
+    private static TongueType ConvertTongueType(PrideZa.DataModel.Connection.Operations.TongueType tongueType)
     {
         return (tongueType) switch
         {
-            Operations.TongueType.Plate => TongueType.Plate,
-            Operations.TongueType.Left => TongueType.Left,
-            Operations.TongueType.Right => TongueType.Right,
-            Operations.TongueType.Cut => TongueType.Cut,
-            Operations.TongueType.CutAngles => TongueType.CutAngles,
+            PrideZa.DataModel.Connection.Operations.TongueType.Plate => TongueType.Plate,
+            PrideZa.DataModel.Connection.Operations.TongueType.Left => TongueType.Left,
+            PrideZa.DataModel.Connection.Operations.TongueType.Right => TongueType.Right,
+            PrideZa.DataModel.Connection.Operations.TongueType.Cut => TongueType.Cut,
+            PrideZa.DataModel.Connection.Operations.TongueType.CutAngles => TongueType.CutAngles,
             _ => throw new System.Runtime.CompilerServices.SwitchExpressionException("tongueType"),
         };
     }
@@ -208,12 +209,12 @@ internal class ConnectingPlateOperationConverter : IOperationConverter
         };
     }
 
-    private static ConnectionType ConvertConnectionType(Operations.ConnectionType connectionType)
+    private static ConnectionType ConvertConnectionType(PrideZa.DataModel.Connection.Operations.ConnectionType connectionType)
     {
         return (connectionType) switch
         {
-            Operations.ConnectionType.Longitudinal => ConnectionType.Longitudinal,
-            Operations.ConnectionType.Transverse => ConnectionType.Transverse,
+            PrideZa.DataModel.Connection.Operations.ConnectionType.Longitudinal => ConnectionType.Longitudinal,
+            PrideZa.DataModel.Connection.Operations.ConnectionType.Transverse => ConnectionType.Transverse,
             _ => ConnectionType.Transverse,
         };
     }

@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using PrideZa.DataModel.Connection.Geometry;
 using PrideZa.DataModel.Connection.Operations;
-using Material = PrideZa.DataModel.Materials.Material;
 using CrossSection = PrideZa.DataModel.CrossSections.CrossSection;
-using Fastener = PrideZa.DataModel.CrossSections.Shapes.Fastener;
 using SyneLin.Connections.Data;
 using PrideZa.DataModel.Connection.Targets;
 using MemberTarget = PrideZa.DataModel.Connection.Targets.MemberTarget;
-using OperationTarget = PrideZa.DataModel.Connection.Targets.OperationTarget;
 using PlateTarget = PrideZa.DataModel.Connection.Targets.PlateTarget;
 
 namespace PrideZa.DataModel.Converters.Connection.DataModel

@@ -1,4 +1,3 @@
-using Material = PrideZa.DataModel.Materials.Material;
 using CrossSection = PrideZa.DataModel.CrossSections.CrossSection;
 
 namespace PrideZa.DataModel.Converters.Connection.DataModel

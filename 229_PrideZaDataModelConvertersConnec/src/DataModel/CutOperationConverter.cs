@@ -9,10 +9,8 @@ using SyneLin.WsLib;
 using PrideZa.DataModel.Connection.Geometry;
 using PrideZa.DataModel.CrossSections.Shapes;
 using PrideZa.DataModel.Connection.Operations;
-using Material = PrideZa.DataModel.Materials.Material;
 using PrideZa.DataModel.Connection.Targets;
 using MemberTarget = PrideZa.DataModel.Connection.Targets.MemberTarget;
-using OperationTarget = PrideZa.DataModel.Connection.Targets.OperationTarget;
 using PlateTarget = PrideZa.DataModel.Connection.Targets.PlateTarget;
 
 namespace PrideZa.DataModel.Converters.Connection.DataModel

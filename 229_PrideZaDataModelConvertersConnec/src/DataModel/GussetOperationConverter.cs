@@ -1,9 +1,9 @@
+using PlateShapeCode = SyneLin.Connections.Model.PlateShapeCode;
 using SyneLin.Connections;
 using SyneLin.Connections.Data;
 using SyneLin.WsLib;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Connection.Targets;
-using PrideZa.DataModel.Converters.Connection.Helpers;
 
 namespace PrideZa.DataModel.Converters.Connection.DataModel;
 

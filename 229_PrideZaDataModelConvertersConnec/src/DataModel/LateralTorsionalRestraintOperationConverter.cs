@@ -2,7 +2,6 @@ using SyneLin.Connections;
 using SyneLin.Connections.Data;
 using SyneLin.WsLib;
 using PrideZa.DataModel.Connection.Operations;
-using PrideZa.DataModel.Converters.Connection.Helpers;
 
 namespace PrideZa.DataModel.Converters.Connection.DataModel;
 

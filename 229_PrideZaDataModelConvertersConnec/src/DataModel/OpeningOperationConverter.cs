@@ -1,3 +1,4 @@
+using PlateShapeCode = SyneLin.Connections.Model.PlateShapeCode;
 using System.Collections.Generic;
 using System.Globalization;
 using ConModeler.ConnectionPlugIn;

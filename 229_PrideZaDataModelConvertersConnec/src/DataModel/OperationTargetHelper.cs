@@ -168,7 +168,7 @@ namespace PrideZa.DataModel.Converters.Connection.DataModel
 		/// part, and work-plane targets are not handled.
 		/// </summary>
 		public static SelectOpCmdWithFilterSwitchProp ToSimple(
-					TargetBase operationTarget,
+					this TargetBase operationTarget,
 					IDictionary<Guid, int> memberIdMap,
 					IDictionary<Guid, int> operationIdMap)
 		{

@@ -1,7 +1,7 @@
+using SyneLin.GeometricItems;
 using ConModeler.ConnectionPlugIn;
 using SyneLin.Connections.Data;
 using SyneLin.Connections.Data.PlateEditor;
-using SyneLin.GeometricItems;
 using SyneLin.OpenModel;
 using SyneLin.WsLib;
 using SyneLin.WsLibCssService;

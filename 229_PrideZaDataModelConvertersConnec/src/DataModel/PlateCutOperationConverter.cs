@@ -2,7 +2,6 @@ using ConModeler.ConnectionPlugIn;
 using ConModeler.Data;
 using SyneLin.Connections;
 using SyneLin.Connections.Data;
-using SyneLin.Connections.DataModel;
 using SyneLin.WsLib;
 using PrideZa.DataModel.Connection.Geometry;
 using PrideZa.DataModel.Connection.Operations;

@@ -1,6 +1,7 @@
 namespace PrideZa.DataModel.Converters.Connection.DataModel
 {
 	using System;
+	using PlateShapeCode = SyneLin.Connections.Model.PlateShapeCode;
 	using System.Collections.Generic;
 	using ConModeler.ConnectionPlugIn;
 	using SyneLin.Connections;

@@ -5,14 +5,11 @@ using ConModeler.ConnectionPlugIn;
 using SyneLin.Connections;
 using SyneLin.Connections.Data;
 using SyneLin.Connections.Model;
-using SyneLin.Connections.Precise;
 using SyneLin.WsLib;
 using PrideZa.DataModel.Connection;
 using PrideZa.DataModel.Connection.Geometry;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Connection.Positioning;
-using PrideZa.DataModel.Connection.Sections;
-using PrideZa.DataModel.Converters.Connection.ConModelConverterHelpers;
 
 namespace PrideZa.DataModel.Converters.Connection.DataModel;
 
@@ -92,7 +89,7 @@ internal class StiffeningPlateOperationConverter : IOperationConverter
 		// positioning and otherwise is true for any weld type other than None.
 		if (_stiffeningPlateOperation.Positioning is not JointPositioning)
 		{
-			libData.WriteBool(25, _stiffeningPlateOperation.Weld.Type != ConnectionJointType.None);
+			libData.WriteBool(25, _stiffeningPlateOperation.Weld.Type != PrideZa.DataModel.Common.Enums.WeldType.None);
 		}
 
 		PlateConverter.ConvertToLibData(_stiffeningPlateOperation.PlateData, libData, _materialProvider);

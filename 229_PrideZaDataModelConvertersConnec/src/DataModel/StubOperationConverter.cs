@@ -5,7 +5,6 @@ using SyneLin.Connections;
 using SyneLin.Connections.Data;
 using SyneLin.WsLib;
 using PrideZa.DataModel.Connection.Operations;
-using PrideZa.DataModel.Converters.Connection.ConModelConverterHelpers;
 using ConnectionType = SyneLin.Connections.Data.ConnectionType;
 using StubProfileType = SyneLin.Connections.Data.StubProfileType;
 using Operations = PrideZa.DataModel.Connection.Operations;
@@ -146,55 +145,55 @@ internal class StubOperationConverter : IOperationConverter
 	}
 
 	/// <summary>
-	/// Converts a DC <see cref="Operations.ConnectionType"/> to the SyneLin <see cref="ConnectionType"/>.
+	/// Converts a DC <see cref="PrideZa.DataModel.Connection.Operations.ConnectionType"/> to the SyneLin <see cref="ConnectionType"/>.
 	/// </summary>
 	/// <param name="connectionType">The DC connection type.</param>
 	/// <returns>The corresponding SyneLin connection type.</returns>
-	private static ConnectionType ConvertConnectionType(Operations.ConnectionType connectionType)
+	private static ConnectionType ConvertConnectionType(PrideZa.DataModel.Connection.Operations.ConnectionType connectionType)
 	{
 		// The stub connection types map onto the legacy beam types: stub to column becomes beam to
 		// column, stub to stub becomes beam to beam.
 		return connectionType switch
 		{
-			Operations.ConnectionType.StubToColumn => ConnectionType.BeamToColumn,
-			Operations.ConnectionType.StubToStub => ConnectionType.BeamToBeam,
+			PrideZa.DataModel.Connection.Operations.ConnectionType.StubToColumn => ConnectionType.BeamToColumn,
+			PrideZa.DataModel.Connection.Operations.ConnectionType.StubToStub => ConnectionType.BeamToBeam,
 			_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(nameof(connectionType)),
 		};
 	}
 
 	/// <summary>
-	/// Converts a DC <see cref="Operations.OriginDimensions"/> to the SyneLin <see cref="PlateSizeMethodTypes"/>.
+	/// Converts a DC <see cref="PrideZa.DataModel.Connection.Operations.OriginDimensions"/> to the SyneLin <see cref="PlateSizeMethodTypes"/>.
 	/// </summary>
 	/// <param name="originDimensions">The DC origin dimensions method.</param>
 	/// <returns>The corresponding SyneLin plate size method type.</returns>
-	private static PlateSizeMethodTypes ConvertOriginDimensions(Operations.OriginDimensions originDimensions)
+	private static PlateSizeMethodTypes ConvertOriginDimensions(PrideZa.DataModel.Connection.Operations.OriginDimensions originDimensions)
 	{
 		// Some names differ: Anchor maps to gaps at column flanges and FromRings to from connected
 		// stubs. Any value not listed throws.
 		return originDimensions switch
 		{
-			Operations.OriginDimensions.GapsAtMemberEdges => PlateSizeMethodTypes.GapsAtMemberEdges,
-			Operations.OriginDimensions.ProfileBoundingBox => PlateSizeMethodTypes.ProfileBoundingBox,
-			Operations.OriginDimensions.Anchor => PlateSizeMethodTypes.GapsAtColumnFlanges,
-			Operations.OriginDimensions.FromRings => PlateSizeMethodTypes.FromConnectedStubs,
-			Operations.OriginDimensions.Dependent => PlateSizeMethodTypes.Dependent,
-			Operations.OriginDimensions.Circular => PlateSizeMethodTypes.Circular,
+			PrideZa.DataModel.Connection.Operations.OriginDimensions.GapsAtMemberEdges => PlateSizeMethodTypes.GapsAtMemberEdges,
+			PrideZa.DataModel.Connection.Operations.OriginDimensions.ProfileBoundingBox => PlateSizeMethodTypes.ProfileBoundingBox,
+			PrideZa.DataModel.Connection.Operations.OriginDimensions.Anchor => PlateSizeMethodTypes.GapsAtColumnFlanges,
+			PrideZa.DataModel.Connection.Operations.OriginDimensions.FromRings => PlateSizeMethodTypes.FromConnectedStubs,
+			PrideZa.DataModel.Connection.Operations.OriginDimensions.Dependent => PlateSizeMethodTypes.Dependent,
+			PrideZa.DataModel.Connection.Operations.OriginDimensions.Circular => PlateSizeMethodTypes.Circular,
 			_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(nameof(originDimensions)),
 		};
 	}
 
 	/// <summary>
-	/// Converts a DC <see cref="Operations.StubProfileType"/> to the SyneLin <see cref="StubProfileType"/>.
+	/// Converts a DC <see cref="PrideZa.DataModel.Connection.Operations.StubProfileType"/> to the SyneLin <see cref="StubProfileType"/>.
 	/// </summary>
 	/// <param name="profileType">The DC stub profile type.</param>
 	/// <returns>The corresponding SyneLin profile type.</returns>
-	private static StubProfileType ConvertProfileType(Operations.StubProfileType profileType)
+	private static StubProfileType ConvertProfileType(PrideZa.DataModel.Connection.Operations.StubProfileType profileType)
 	{
 		return profileType switch
 		{
-			Operations.StubProfileType.Normal => StubProfileType.Normal,
-			Operations.StubProfileType.Ring => StubProfileType.Ring,
-			Operations.StubProfileType.Dependent => StubProfileType.Dependent,
+			PrideZa.DataModel.Connection.Operations.StubProfileType.Normal => StubProfileType.Normal,
+			PrideZa.DataModel.Connection.Operations.StubProfileType.Ring => StubProfileType.Ring,
+			PrideZa.DataModel.Connection.Operations.StubProfileType.Dependent => StubProfileType.Dependent,
 			_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(nameof(profileType)),
 		};
 	}

@@ -1,3 +1,4 @@
+using PlateShapeCode = SyneLin.Connections.Model.PlateShapeCode;
 using SyneLin.Connections;
 using SyneLin.Connections.Data;
 using SyneLin.Connections.Data.PlateEditor;

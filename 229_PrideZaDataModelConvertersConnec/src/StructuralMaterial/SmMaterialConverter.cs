@@ -1,5 +1,4 @@
 using SyneLin.WsLibCssService;
-using SyneLin.WsLibCssService.Service;
 using PrideZa.DataModel.Materials;
 using PrideZa.DataModel.Materials.BoltGrade;
 using PrideZa.DataModel.Materials.Concrete;

@@ -155,9 +155,12 @@ namespace PrideZa.BimApiLink.BimApi
 
 		public VariableType Variable { get; set; }
 
-		public IIdeaLoadGroup LoadGroup { get; set; } = null!;
+		public virtual IIdeaLoadGroup LoadGroup { get; set; } = null!;
 
 		public string Description { get; set; } = string.Empty;
+
+		/// <summary>The loads the case puts on 2D members.</summary>
+		public List<IIdeaLoadOnSurface> LoadsOnSurface { get; set; } = new List<IIdeaLoadOnSurface>();
 	}
 
 	public class IdeaCombiInput : IdeaObject<IIdeaCombiInput>, IIdeaCombiInput

@@ -9,7 +9,7 @@ namespace PrideZa.BimApiLink.BimApi
 		{
 		}
 
-		public List<IIdeaSpan> Spans { get; set; } = new List<IIdeaSpan>();
+		public IList<IIdeaSpan> Spans { get; set; } = new List<IIdeaSpan>();
 	}
 
 	public class IdeaSpan : IdeaObject<IIdeaSpan>, IIdeaSpan

@@ -19,11 +19,27 @@ namespace PrideZa.BimApiLink.Importers
 
 		public abstract T Create(Identifier<T> identifier);
 
-		/// <summary>The object of another identifier, made once per export by its own importer.</summary>
+		/// <summary>
+		/// The object of another identifier, made once per export by its own importer (the link's
+		/// importer of the export under way when this one is called by another importer).
+		/// </summary>
 		protected TObject Get<TObject>(Identifier<TObject> identifier) where TObject : IIdeaObject
 		{
-			return (Importer ?? throw new InvalidOperationException($"{GetType().Name} is not registered with a link."))
+			return (Importer ?? BimLinkObject.Current ?? throw new InvalidOperationException($"{GetType().Name} is not registered with a link."))
 				.Get(identifier);
+		}
+
+		/// <summary>As <see cref="Get{TObject}"/>, but null where the other object can't be made (none, or its import fails).</summary>
+		protected TObject? GetMaybe<TObject>(Identifier<TObject> identifier) where TObject : class, IIdeaObject
+		{
+			try
+			{
+				return Get(identifier);
+			}
+			catch (Exception)
+			{
+				return null;
+			}
 		}
 	}
 

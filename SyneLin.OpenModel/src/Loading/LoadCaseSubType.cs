@@ -32,7 +32,6 @@ public enum LoadCaseSubType
 	OtherSeismic = SeismicLoad,
 	PredominantSeismic = SeismicLoad,
 	Quake = SeismicLoad,
-	SeismicGen = SeismicLoad,
 	GammaG = 13,
 	QpA,
 	QqA,
@@ -50,4 +49,6 @@ public enum LoadCaseSubType
 	Normal,
 	HorizEarth,
 	HorizEarthPassive,
+	/// <summary>Generalized static seismic loading (its own kind: a stability group, where other seismic loads are actions).</summary>
+	SeismicGen,
 }

@@ -15,4 +15,8 @@ public enum BoltShearType
 	Tension,
 	BoltProfile,
 	Welding,
+	Computed = 20,
+	Defined = 21,
+	BetweenPlateAndMember = 22,
+	BetweenPlates = 23,
 }

@@ -2,7 +2,7 @@
 // (222's store updater, 131, 007) only pass on.
 namespace CI.DataModel
 {
-	public interface IContainerStorage
+	public partial interface IContainerStorage
 	{
 	}
 }

@@ -8,5 +8,8 @@ namespace CI.DataModel
 
         /// <summary>The item's name; items that carry none (points, nodes) give an empty one.</summary>
         string Name => string.Empty;
+
+        /// <summary>The container (model) the item belongs to; items kept in none give an empty id.</summary>
+        Guid ContainerID => Guid.Empty;
     }
 }

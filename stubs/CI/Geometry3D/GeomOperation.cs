@@ -8,7 +8,7 @@ namespace CI.Geometry3D
         ZX,
     }
 
-    public static class GeomOperation
+    public static partial class GeomOperation
     {
         public static IPoint3D Add(IPoint3D a, IPoint3D b) => new Point3D(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
 

@@ -59,7 +59,16 @@ namespace CI.Geometry3D
         public Vector3D AxisZ => this.Row(2);
 
         /// <summary>The origin; setting its coordinates moves the system.</summary>
-        public IPoint3D Origin => new OriginPoint(this.MatrixElements);
+        public IPoint3D Origin
+        {
+            get => new OriginPoint(this.MatrixElements);
+            set
+            {
+                this.MatrixElements[0, 3] = value.X;
+                this.MatrixElements[1, 3] = value.Y;
+                this.MatrixElements[2, 3] = value.Z;
+            }
+        }
 
         public IPoint3D TransformToLCS(IPoint3D point)
         {

@@ -21,7 +21,7 @@ namespace PrideZa.NetSetupHelper.Tools
         /// is used when several exist. When nothing is found it throws FileNotFoundException and
         /// never returns null. A null logger is allowed.
         /// </summary>
-        public static string FindNetFolder(string rootFolder, string file, IIdeaLogger ideaLogger)
+        public static string FindNetFolder(string rootFolder, string file, IIdeaLogger ideaLogger = null)
         {
             ideaLogger?.LogDebug($"FindNetFolder : rootFolder : '{rootFolder}' file : '{file}'");
          

@@ -774,7 +774,7 @@ public class AnchorCalculatorEN : IAnchorCalculatorEN
 	{
 		ctx.ds = GenericCalculatorCommon.GetConnectorDiameterReducedByThread(connector.Properties.ConnectorTensileArea);
 		ctx.BasePlateTh = fanchorGrid.BasePlate.Thickness;
-		if (fanchorGrid.BasePlateContact?.Type == BasePlateContactType.Grout)
+		if (fanchorGrid.BasePlateContact?.Type == BasePlateContactType.Mortar)
 		{
 			ctx.GroutTh = fanchorGrid.BasePlateContact.Thickness;
 			// The stand-off gap and the shear lever arm are set together, and only for grout

@@ -54,5 +54,17 @@ namespace SyneLin.WsLibCssService
 		/// AASHTO
 		/// </summary>
 		AASHTO,
+		/// <summary>
+		/// Codes a connection's header names (the data model's design codes).
+		/// </summary>
+		Eurocode,
+		DIN,
+		EN_3,
+		IS_456,
+		JKARS,
+		BSK,
+		CISC,
+		NBN,
+		Aisc360_10,
 	}
 }

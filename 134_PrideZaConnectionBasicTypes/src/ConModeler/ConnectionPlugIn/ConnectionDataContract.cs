@@ -9,5 +9,11 @@ namespace ConModeler.ConnectionPlugIn
 		public ConnectionHeaderData HeaderData { get; set; } = new ConnectionHeaderData();
 
 		public Dictionary<int, LoadEffectData> Loads { get; set; } = new Dictionary<int, LoadEffectData>();
+
+		public Dictionary<int, BeamData> Beams { get; set; } = new Dictionary<int, BeamData>();
+
+		public Dictionary<int, OpCommandData> OpCommands { get; set; } = new Dictionary<int, OpCommandData>();
+
+		public Dictionary<int, InternalForcesData> Forces { get; set; } = new Dictionary<int, InternalForcesData>();
 	}
 }

@@ -275,5 +275,13 @@ namespace ConModeler.ConnectionPlugIn
         PlateOfBeam = 4,
         WorkPlane = 8,
         ConcreteBlock = 16,
+        BeamMember = 32,
+        BeamWeb = 64,
+        Adjustable = 128,
+        PlateWithSide = 256,
+        WeldMember = 512,
+        rpPlate = 1024,
+        rpRibPlate = 2048,
+        rpWorkingPlane = 4096,
     }
 }

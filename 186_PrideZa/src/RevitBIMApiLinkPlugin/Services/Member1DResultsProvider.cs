@@ -86,7 +86,7 @@ namespace PrideZa.RevitBIMApiLinkPlugin.Services
 		private StoredResults Read(List<(int MemberIomId, string MemberId)> members)
 		{
 			var state = _resultsReader.GetResultsState();
-			if (state == ResultsState.NotRun)
+			if (state == ResultsState.None)
 			{
 				_logger.LogInformation("The model holds no results package; no results are sent");
 				return null;

@@ -240,7 +240,7 @@ namespace PrideZa.RevitBIMApiLinkPlugin.Threading
             {
                 // The state is checked under the lock after raising, so a Dispose or drain during
                 // the raise stops the retries.
-                if (result == HostEventRaiseResult.Raised || result == HostEventRaiseResult.Pending || _disposed || _queue.Count == 0)
+                if (result == HostEventRaiseResult.Accepted || result == HostEventRaiseResult.Pending || _disposed || _queue.Count == 0)
                 {
                     StopRetrying();
                     return;

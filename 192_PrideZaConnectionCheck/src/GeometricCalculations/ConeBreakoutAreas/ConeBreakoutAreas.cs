@@ -1,10 +1,10 @@
 namespace PrideZa.ConnectionCheck.GeometricCalculations.ConeBreakoutAreas
 {
-	public class BlowOutAnchorsData
+	public partial class BlowOutAnchorsData
 	{
 	}
 
-	public class ConeBreakoutAreasCalculatorWrapper
+	public partial class ConeBreakoutAreasCalculatorWrapper
 	{
 	}
 }

@@ -232,7 +232,7 @@ namespace CSiLink.Services
                 return null;
 
             // N stations -> N-1 sections (section i spans Stations[i] -> Stations[i+1])
-            var memberSections = ResultSectionPositions.BuildMemberSections(frameForces, isFrame2D: false);
+            var memberSections = ResultSectionPositions.BuildMemberSections(frameForces, replicateEndStations: false);
 
             // N node coords -> N-1 element ranges (Element1D per member span)
             var elementRanges = GetElementRanges(frameLabel);
@@ -316,7 +316,7 @@ namespace CSiLink.Services
             var element = new Element1DResults<float>(
                 sectionCount: sections.Count,
                 loadingCount: loadCaseNames.Count,
-                valueCountInSection: ValueCountInSection)
+                valuesInSection: ValueCountInSection)
             {
                 // Results are keyed by the IOM id of the element rather than of the enclosing frame.
                 ElementId = GetIomIdForElement(frameLabel, elementOrdinal),

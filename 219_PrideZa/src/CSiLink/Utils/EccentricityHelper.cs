@@ -1,5 +1,5 @@
 using SyneLin.OpenModel.Model;
-using PrideZa.CSiLink.Importers.MemberImporter;
+using static PrideZa.CSiLink.Importers.MemberImporter;
 using PrideZa.CSiLink.Utils;
 using System;
 

@@ -2,7 +2,7 @@
 // and name (callers: 222's connection store, 131, 038, 049).
 namespace GALVENO.StructModel.Structure
 {
-	public interface IConnectionPoint : CI.DataModel.IModelItem
+	public partial interface IConnectionPoint : CI.DataModel.IModelItem
 	{
 		new int Id { get; }
 

@@ -2,7 +2,7 @@
 // by its id (caller: 038's member module).
 namespace GALVENO.StructModel.Structure
 {
-	public interface ISubStructure : CI.DataModel.IModelItem
+	public partial interface ISubStructure : CI.DataModel.IModelItem
 	{
 	}
 }

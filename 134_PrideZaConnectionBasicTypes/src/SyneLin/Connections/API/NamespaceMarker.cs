@@ -1,6 +1,6 @@
 namespace SyneLin.Connections.API;
 
-/// <summary>Holds the namespace, which 202's generic calculators imports.</summary>
+/// <summary>Holds the namespace, which 202's generic calculators import.</summary>
 internal static class NamespaceMarker
 {
 }

@@ -14,6 +14,9 @@ namespace SyneLin.Connections.Data
 		General = 6,
 		ReinforcingRod = Reinforcement,
 		Elteza = 7,
+		Circular = 8,
+		Rectangular = 9,
+		ThreadedRod = 10,
 	}
 
 	/// <summary>

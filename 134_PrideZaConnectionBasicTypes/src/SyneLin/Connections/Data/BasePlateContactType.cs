@@ -12,6 +12,9 @@ namespace SyneLin.Connections.Data
 		ContactAndOneShearLug = 3,
 		NoContactOneShearLug = 4,
 		NoContactTwoShearLugs = 5,
+		FullContact = 6,
+		LargeEccentricityContact = 7,
+		SmallEccentricityContact = 8,
 	}
 
 	/// <summary>

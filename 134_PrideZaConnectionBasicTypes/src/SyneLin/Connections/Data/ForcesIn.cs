@@ -21,5 +21,9 @@ namespace SyneLin.Connections.Data
         MaxCapacityCalculation = 1,
         MaxCapacityCalculationNegative = 2,
         HorizontalTyingCalculation = 3,
+        Construction = 4,
+        Design = 5,
+        ConcreteDesign = 6,
+        General = 7,
     }
 }

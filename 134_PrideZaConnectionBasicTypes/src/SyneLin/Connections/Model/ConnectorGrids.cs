@@ -141,5 +141,7 @@ namespace SyneLin.Connections.Model
 	/// </summary>
 	public interface IOpenPinGrid : IOpenConnectorGrid
 	{
+		/// <summary>True when the pin is meant to be replaceable (EN 1993-1-8 Table 3.10 limits its bearing stress).</summary>
+		bool IsReplaceablePin { get; }
 	}
 }

@@ -3,6 +3,7 @@ using PrideZa.BimApi;
 using PrideZa.BimApiLink.Importers;
 using PrideZa.Plugin;
 using PrideZa.RevitBIMApiLinkPlugin.Fea.BimApi;
+using LoadCase = PrideZa.RevitBIMApiLinkPlugin.Fea.BimApi.LoadCase;
 using PrideZa.RevitBIMApiLinkPlugin.Fea.Readers;
 
 namespace PrideZa.RevitBIMApiLinkPlugin.Fea.Importers;

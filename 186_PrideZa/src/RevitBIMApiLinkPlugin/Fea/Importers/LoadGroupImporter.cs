@@ -3,6 +3,7 @@ using SyneLin.OpenModel.Loading;
 using PrideZa.BimApi;
 using PrideZa.BimApiLink.Importers;
 using PrideZa.RevitBIMApiLinkPlugin.Fea.BimApi;
+using LoadGroup = PrideZa.RevitBIMApiLinkPlugin.Fea.BimApi.LoadGroup;
 
 namespace PrideZa.RevitBIMApiLinkPlugin.Fea.Importers;
 

@@ -11,7 +11,7 @@ namespace PrideZa.CSiLink.Importers
 	/// <summary>
 	/// Import the IdeaLoadGroup from CSi
 	/// </summary>
-	class LoadGroupImporter : BaseImporter<IIdeaLoadGroup>
+	partial class LoadGroupImporter : BaseImporter<IIdeaLoadGroup>
 	{
 		public LoadGroupImporter(cSapModel model, UnitConverter unitConverter) : base(model, unitConverter)
 		{

@@ -3,7 +3,7 @@
 // first component).
 namespace GALVENO.StructModel.Libraries.CrossSection
 {
-    public interface ICrossSection
+    public partial interface ICrossSection
     {
         CrossSectionCharacteristics CssCharact { get; }
 

@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+
+namespace SyneLin.WsLibCssService
+{
+	/// <summary>
+	/// A material picked from the project's library by its id; -1 for none.
+	/// </summary>
+	[DataContract]
+	public class MaterialMprlData
+	{
+		[DataMember]
+		public int Id { get; set; }
+	}
+}

@@ -1,0 +1,6 @@
+namespace ConnectionStudio.ProjectResources;
+
+/// <summary>Holds the namespace, which 131 imports.</summary>
+internal static class NamespaceMarker
+{
+}

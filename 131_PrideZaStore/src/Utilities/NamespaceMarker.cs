@@ -1,0 +1,6 @@
+namespace PrideZa.Store.Utilities;
+
+/// <summary>Holds the namespace, which 131 imports.</summary>
+internal static class NamespaceMarker
+{
+}

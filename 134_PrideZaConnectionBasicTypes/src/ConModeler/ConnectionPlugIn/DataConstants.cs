@@ -1,0 +1,10 @@
+namespace ConModeler.ConnectionPlugIn
+{
+	/// <summary>
+	/// Keys shared by the commands' data.
+	/// </summary>
+	public static class DataConstants
+	{
+		public const int MODELTYPE = 32100;
+	}
+}

@@ -1,0 +1,98 @@
+namespace ConModeler.ConnectionPlugIn
+{
+	/// <summary>
+	/// The command that adds a general plate to a connection.
+	/// </summary>
+	public class GeneralPlateLibCmd
+	{
+		public GeneralPlateLibCmd(IConnectionEditorContextProvider contextProvider)
+		{
+			ContextProvider = contextProvider;
+		}
+
+		public IConnectionEditorContextProvider ContextProvider { get; }
+
+		/// <summary>
+		/// Keys of the command's values in its data.
+		/// </summary>
+		public enum myID
+		{
+			ST_Shape = 50000,
+			ST_Width = 50001,
+			ST_Length = 50002,
+			ST_Width2 = 50003,
+			ST_Length2 = 50004,
+			ST_Radius = 50005,
+			ST_Region = 50006,
+			ST_Kind = 50007,
+			ST_OffsetX = 50008,
+			ST_OffsetY = 50009,
+			ST_OffsetZ = 50010,
+			ST_RotationX = 50011,
+			ST_RotationY = 50012,
+			ST_RotationZ = 50013,
+			ST_OnMemberRef = 50014,
+			ST_PlateOnMemberIndex = 50015,
+			ST_AssemblyType = 50016,
+			ST_Location = 50017,
+			ST_WebLocation = 50018,
+			ST_LocationX = 50019,
+			ST_Pitch = 50020,
+			ST_Rotation = 50021,
+			ST_WorkPlaneMethod = 50022,
+			ST_NormalX = 50023,
+			ST_NormalY = 50024,
+			ST_NormalZ = 50025,
+			ST_PlateOnPlateAssemblyType = 50026,
+			ST_PlateOnPlateLocation = 50027,
+			ST_EdgeOrder = 50028,
+			ST_LocationY = 50029,
+			ST_ConcreteBlockRef = 50030,
+			ST_ConcreteSurface = 50031,
+			ST_CoordinateSystem = 50032,
+			ST_Type = 50033,
+			Shape = 50034,
+			ShapePolygon = 50035,
+			ShapeWidthX = 50036,
+			ShapeWidthY = 50037,
+			ShapeWidthX2 = 50038,
+			ShapeWidthY2 = 50039,
+			ShapeWidthRadius = 50040,
+			PositioningElementType = 50041,
+			JointOffsetX = 50042,
+			JointOffsetY = 50043,
+			JointOffsetZ = 50044,
+			JointRotationX = 50045,
+			JointRotationY = 50046,
+			JointRotationZ = 50047,
+			MemberPartPlatedMemberCounterId = 50048,
+			MemberPartPlateOnMemberCounterId = 50049,
+			MemberPartMountType = 50050,
+			MemberPartEndPointMountLocation = 50051,
+			MemberPartMountLocation = 50052,
+			MemberPartPositionX = 50053,
+			MemberPartPitch = 50054,
+			MemberPartRotation = 50055,
+			MemberPartMethod = 50056,
+			MemberPartLcsNormalVectorX = 50057,
+			MemberPartLcsNormalVectorY = 50058,
+			MemberPartLcsNormalVectorZ = 50059,
+			PlateCoreFunction = 50060,
+			PlateCoreLocation = 50061,
+			PlateCoreEdgeNumber = 50062,
+			PlateCorePositionY = 50063,
+			ConcreteBlockName = 50064,
+			ConcreteBlockSurface = 50065,
+			PlateCoreLocation2 = 50066,
+		}
+
+		/// <summary>
+		/// Gives the definition the data a new command of this kind starts from; values not
+		/// written later read as their defaults.
+		/// </summary>
+		public void CreateMyDefine(SyneLin.WsLib.LibItemDefine define)
+		{
+			define.InitData = new SyneLin.WsLib.LibItemData();
+		}
+	}
+}

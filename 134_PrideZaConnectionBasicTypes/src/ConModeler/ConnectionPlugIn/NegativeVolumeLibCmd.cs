@@ -1,0 +1,27 @@
+namespace ConModeler.ConnectionPlugIn
+{
+	/// <summary>
+	/// The command that adds a negative volume to a connection.
+	/// </summary>
+	public class NegativeVolumeLibCmd
+	{
+		public NegativeVolumeLibCmd(IConnectionEditorContextProvider contextProvider, SyneLin.Connections.Data.NvolType nvolType)
+		{
+			ContextProvider = contextProvider;
+			NvolType = nvolType;
+		}
+
+		public SyneLin.Connections.Data.NvolType NvolType { get; }
+
+		public IConnectionEditorContextProvider ContextProvider { get; }
+
+		/// <summary>
+		/// Gives the definition the data a new command of this kind starts from; values not
+		/// written later read as their defaults.
+		/// </summary>
+		public void CreateMyDefine(SyneLin.WsLib.LibItemDefine define)
+		{
+			define.InitData = new SyneLin.WsLib.LibItemData();
+		}
+	}
+}

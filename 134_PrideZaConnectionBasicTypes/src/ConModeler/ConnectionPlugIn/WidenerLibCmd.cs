@@ -1,0 +1,24 @@
+namespace ConModeler.ConnectionPlugIn
+{
+	/// <summary>
+	/// The command that adds a widener to a connection.
+	/// </summary>
+	public class WidenerLibCmd
+	{
+		public WidenerLibCmd(IConnectionEditorContextProvider contextProvider)
+		{
+			ContextProvider = contextProvider;
+		}
+
+		public IConnectionEditorContextProvider ContextProvider { get; }
+
+		/// <summary>
+		/// Gives the definition the data a new command of this kind starts from; values not
+		/// written later read as their defaults.
+		/// </summary>
+		public void CreateMyDefine(SyneLin.WsLib.LibItemDefine define)
+		{
+			define.InitData = new SyneLin.WsLib.LibItemData();
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace SyneLin.IdeaProject;
+
+/// <summary>Holds the namespace, which 131 imports.</summary>
+internal static class NamespaceMarker
+{
+}

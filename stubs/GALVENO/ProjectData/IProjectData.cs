@@ -1,0 +1,15 @@
+// Stand-in for the GALVENO engine's project data item (project name, description, ...) that the
+// connection application's store (131) keeps in its containers.
+namespace GALVENO.ProjectData
+{
+	public interface IProjectData : CI.DataModel.IModelItem
+	{
+		string ProjectName { get; }
+
+		string ProjectNo { get; }
+
+		string Author { get; }
+
+		string Description { get; }
+	}
+}

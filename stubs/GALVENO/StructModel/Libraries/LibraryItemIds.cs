@@ -1,0 +1,28 @@
+// Stand-in for the GALVENO engine's library items: materials, cross-sections, bolt assemblies and
+// pins are kept in a model's containers by id (callers: 131's reducers and material actions).
+namespace GALVENO.StructModel.Libraries.Material
+{
+    public partial interface IMaterial
+    {
+        /// <summary>The id in the model's container; a material not kept in a model has none.</summary>
+        int Id => throw new NotSupportedException("The material is not kept in a model.");
+    }
+
+    public partial interface IBoltAssembly
+    {
+        int Id { get; }
+    }
+
+    public partial interface IPin
+    {
+        int Id { get; }
+    }
+}
+
+namespace GALVENO.StructModel.Libraries.CrossSection
+{
+    public partial interface ICrossSection
+    {
+        int Id { get; }
+    }
+}

@@ -1,0 +1,36 @@
+// Stand-in for the GALVENO structural model's loading: the load cases, groups, combinations and
+// result classes that the connection application's store (131) keeps in its containers.
+namespace GALVENO.StructModel.Loading
+{
+	public interface ICombiInput : CI.DataModel.IModelItem
+	{
+	}
+
+	public interface ICombiItem : CI.DataModel.IModelItem
+	{
+	}
+
+	public interface ILoadCase : CI.DataModel.IModelItem
+	{
+	}
+
+	public interface ILoadGroup : CI.DataModel.IModelItem
+	{
+	}
+
+	public interface IResultClass : CI.DataModel.IModelItem
+	{
+	}
+
+	public interface IResultClassProviderDictionary : CI.DataModel.IModelItem
+	{
+	}
+
+	public interface ISelectionItemForResults : CI.DataModel.IModelItem
+	{
+	}
+
+	public interface IStructureLoadCase : CI.DataModel.IModelItem
+	{
+	}
+}

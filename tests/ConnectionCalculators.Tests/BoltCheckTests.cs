@@ -1,0 +1,100 @@
+using CI.Analysis;
+using CI.Geometry3D;
+using PrideZa.ConnectionBasicTypes;
+using PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings;
+using PrideZa.ConnectionCheck;
+using PrideZa.ConnectionCheckIS.Calculators;
+using SyneLin.Connections.Model;
+
+namespace ConnectionCheck.Tests;
+
+/// <summary>
+/// Job 2: four M20 bolts join an end plate (20 mm) to a column flange (20 mm), both S355; each bolt
+/// carries the tension and the shear of one shear plane the analysis gives.
+/// </summary>
+public class BoltCheckTests
+{
+    private static readonly Steel S355 = new("S355", 355e6, 490e6);
+    private static readonly Plate EndPlate = new() { UniqueId = 10, Name = "EP1", Thickness = 0.020, Material = S355 };
+    private static readonly Plate Flange = new() { UniqueId = 20, Name = "C1-fl", Thickness = 0.020, Material = S355 };
+
+    internal static BoltInternalForcesShearPlanes Plane(double tension, double shear)
+    {
+        var planes = new BoltInternalForcesShearPlanes();
+        planes.Add(new InternalForce(tension, shear, 0, 0, 0, 0));
+        return planes;
+    }
+
+    internal static (ConnectorData Data, ConnectorLoadData Loads) BoltGroup(BoltAssembly assembly, bool threadInShearPlane, params (double N, double V)[] forces)
+    {
+        var bolts = forces.Select((_, i) => (IConnector)new Bolt(i + 1, assembly, (i % 2) * 0.070, (i / 2) * 0.070)).ToList();
+        var grid = new BoltGrid { Id = 1, Fasteners = bolts, ConnectedParts = [new GridPart(EndPlate), new GridPart(Flange)], ShearPlaneThread = threadInShearPlane };
+        var data = new ConnectorData { Grids = [grid], BoltsLCS = bolts.ToDictionary(b => b.UniqueId, _ => (IMatrix44)new Matrix44()) };
+
+        // e1 = e2 = 40 mm, p1 = p2 = 70 mm in both plates.
+        var bearingEN = bolts.ToDictionary(b => b.UniqueId, _ => (IList<BearingGeometryDataEN>)[Bearing(EndPlate), Bearing(Flange)]);
+        var boltForces = new BoltInternalForces();
+        for (int i = 0; i < bolts.Count; i++)
+        {
+            boltForces.BoltsForces[bolts[i].UniqueId] = Plane(forces[i].N, forces[i].V);
+        }
+
+        var loads = new ConnectorLoadData
+        {
+            LoadCases = { [1] = "LC1" },
+            BoltInternalForcesLoadCases = { [1] = boltForces },
+            BearingGeometryDataByLoadCaseID = { [1] = new BearingGeometryData() },
+            BearingGeometryDataENByLoadCaseID = { [1] = bearingEN },
+        };
+        return (data, loads);
+    }
+
+    private static BearingGeometryDataEN Bearing(IOpenPlate plate)
+        => new(plate) { BoltEdgeDist_e1 = 0.040, BoltEdgeDist_e2 = 0.040, BoltInterDist_p1 = 0.070, BoltInterDist_p2 = 0.070 };
+
+    [Fact]
+    public void EN_bolt_group_in_shear_and_tension_follows_EN1993_1_8_table_3_4()
+    {
+        var (data, loads) = BoltGroup(BoltAssembly.M20("8.8", 800e6, 640e6), threadInShearPlane: true, (60e3, 30e3), (60e3, 30e3), (20e3, 30e3), (20e3, 30e3));
+
+        var results = Calculators.EN(Calculators.SettingsEN()).CheckBolts(data, loads, null!);
+
+        Assert.Equal(4, results.Count);
+        var top = (BoltCheckResDataExt)results[1];
+        // By hand: F_t,Rd = 0.9 * 800 * 245 / 1.25 = 141.12 kN; F_v,Rd = 0.6 * 800 * 245 / 1.25 = 94.08 kN;
+        // interaction 30 / 94.08 + 60 / (1.4 * 141.12) = 0.3189 + 0.3037 = 0.6226 governs.
+        Assert.Equal(141.12e3, top.BoltTensionResistance, 0);
+        Assert.Equal(94.08e3, top.BoltShearResistance, 0);
+        Assert.Equal(0.6226, top.MaxUnityCheck, 4);
+        Assert.True(top.CheckStatus);
+        Assert.True(results[3].MaxUnityCheck < top.MaxUnityCheck);
+
+        // A grade the EN table 3.4 does not list (12.9) takes alpha_v = 0.5 when the thread is in the shear plane.
+        var (data129, loads129) = BoltGroup(BoltAssembly.M20("12.9", 800e6, 640e6), threadInShearPlane: true, (60e3, 30e3));
+        var unlisted = (BoltCheckResDataExt)Calculators.EN(Calculators.SettingsEN()).CheckBolts(data129, loads129, null!)[1];
+        Assert.Equal(78.4e3, unlisted.BoltShearResistance, 0);
+    }
+
+    [Fact]
+    public void IS_bolt_in_shear_and_tension_follows_IS800_10_3()
+    {
+        var (data, loads) = BoltGroup(BoltAssembly.M20("8.8", 800e6, 640e6), threadInShearPlane: true, (60e3, 30e3));
+        var grid = data.Grids.Single();
+        var bolt = grid.Fasteners[0];
+        var result = new BoltCheckResDataExt();
+        var calculator = new BoltCalculatorIS(result, new FactorySettingsSteelIND().Metric);
+
+        calculator.Initialize(bolt, grid.ConnectedParts, new KeyValuePair<int, string>(1, "LC1"), loads.BoltInternalForcesLoadCases[1].BoltsForces[1],
+            new Matrix44(), grid, [0.040, 0.040], [0.070, 0.070], data);
+        calculator.ExecuteChecks();
+
+        // By hand (IS 800 10.3.3, 10.3.5): V_nsb = 800 / sqrt 3 * 245 = 113.2 kN, V_dsb = 113.2 / 1.25 = 90.53 kN;
+        // T_nb = min(0.9 * 800 * 245, 640 * 314 * 1.25 / 1.1) = 176.4 kN, T_db = 141.12 kN;
+        // interaction (30 / 90.53)^2 + (60 / 141.12)^2 = 0.1098 + 0.1808 = 0.2906.
+        Assert.Equal(90.53, result.BoltShearResistance / 1e3, 2);
+        Assert.Equal(141.12e3, result.BoltTensionResistance, 0);
+        Assert.Equal(0.2906, result.InteractionTensionShear, 3);
+        Assert.Equal(60e3 / 141.12e3, result.MaxUnityCheck, 4);
+        Assert.True(result.CheckStatus);
+    }
+}
