@@ -77,7 +77,7 @@ namespace PrideZa.Store
                 Description = string.Empty,
                 ProjectPath = string.Empty,
                 NationalAnnex = NationalAnnexCode.Default,
-                CodeEditionData = CodeEditionData.GetDefault(countryCode.ToCodeType()),
+                CodeEditionData = CodeEditionData.GetDefault(countryCode.GetCodeType()),
                 EnableFatigue = false,
                 EnableFireResistance = false,
                 DesignWorkingTime = 50,

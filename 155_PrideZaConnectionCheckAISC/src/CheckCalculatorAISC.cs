@@ -5,6 +5,7 @@ using CI.Geometry3D;
 using GALVENO.StructModel.CodeEditions;
 using SyneLin.Connections.Model;
 using PrideZa.ConnectionBasicTypes;
+using PrideZa.ConnectionBasicTypes.Data;
 using PrideZa.ConnectionBasicTypes.SharedSettings;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
 using PrideZa.ConnectionCheck;
@@ -74,7 +75,7 @@ namespace PrideZa.ConnectionCheckAISC
             IDictionary<int, IList<IOpenConnectorGridPart>> connectedPlates = CalculatorUtil.GetConnectedPlates(connectorData.AnchorGrids);
             IDictionary<int, IOpenAnchorGrid> anchorGridsByConnId = CalculatorUtil.AnchorGrids(connectorData.AnchorGrids);
             IDictionary<int, IMatrix44> anchorGridsLCS = CalculatorUtil.AnchorsGridsLCS(connectorData.AnchorGrids);
-            IDictionary<int, GALVENO.Analysis.IInternalForce> connectorsIntegralForce = CalculatorUtil.GetConnectorsIntegralForce(connectorLoadData.BoltInternalForcesLoadCases, anchorsById.Keys.ToList());
+            IDictionary<int, CI.Analysis.IInternalForce> connectorsIntegralForce = CalculatorUtil.GetConnectorsIntegralForce(connectorLoadData.BoltInternalForcesLoadCases, anchorsById.Keys.ToList());
             // Worked out once for all base plates and passed to every anchor calculation, so it
             // describes the whole connection, not a single grid.
             bool areAnchorsOfSameType = CalculatorUtil.AreBasePlatesAnchorsOfSameType(connectorData.AnchorGrids);
@@ -363,7 +364,7 @@ namespace PrideZa.ConnectionCheckAISC
 
                     // Grids whose shear transfer method AISC does not support get no base plate
                     // shear result.
-                    if (anchorGrid != null && GALVENO.Connections.Data.ShearForceTransferMethodsExtensions.IsShearForceTransferMethodSupported(anchorGrid.ShearForceTransfer, SyneLin.WsLibCssService.CodeType.American))
+                    if (anchorGrid != null && anchorGrid.ShearForceTransfer.IsShearForceTransferMethodSupported(SyneLin.WsLibCssService.CodeType.American))
                     {
                         // All grids sharing this base plate are collected, so the anchor forces
                         // below cover every anchor under the plate, not just this grid.
@@ -380,7 +381,7 @@ namespace PrideZa.ConnectionCheckAISC
                         // The shear lug breakout check is added only for LRFD editions and only
                         // when shear is carried by a shear lug. It writes into the same checkRes
                         // before the merge.
-                        if (codeEditionData.SteelEdition.IsLRFD() && GALVENO.Connections.Data.ShearForceTransferMethodsExtensions.IsShearForceTransferedByShearLug(anchorGrid.ShearForceTransfer))
+                        if (codeEditionData.SteelEdition.IsLRFD() && anchorGrid.ShearForceTransfer.IsShearForceTransferedByShearLug())
                         {
                             var shearLugShearBreakoutAreaCalculator = new ShearLugShearBreakoutAreaCalculator(anchorGrid.ShearIron, anchorGrid, anchorGrid.ConcreteBlock);
                             ShearIronCalculationDecoratorLRFD shearFJRDirectionCalculator = new ShearIronCalculationDecoratorLRFD(checkRes);

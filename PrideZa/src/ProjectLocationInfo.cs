@@ -13,4 +13,7 @@ public class ProjectLocationInfo
 	public string ConnectionsDir { get; set; } = string.Empty;
 
 	public string ConnectionsTempDir { get; set; } = string.Empty;
+
+	/// <summary>The folder of the project's library entities (163 opens its repository there).</summary>
+	public string LibraryDir { get; set; } = string.Empty;
 }

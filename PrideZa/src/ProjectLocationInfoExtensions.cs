@@ -11,4 +11,8 @@ public static class ProjectLocationInfoExtensions
 	/// </summary>
 	public static string TempLibEntReposFile(this ProjectLocationInfo location)
 		=> Path.Combine(location.TempDir, "LibEntities", "LibEntRepos.db");
+
+	/// <summary>The repository of the library entities in the project's own folder (163 copies it to the temp folder).</summary>
+	public static string LibEntReposFile(this ProjectLocationInfo location)
+		=> Path.Combine(location.LibraryDir, "LibEntRepos.db");
 }

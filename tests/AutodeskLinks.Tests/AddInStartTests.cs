@@ -14,7 +14,7 @@ public class AddInStartTests
     public void RevitStartup_AddsTheCheckbotButton_ThatRunsTheProjectManager()
     {
         Skip.IfNot(OperatingSystem.IsWindows(), "WPF's PresentationCore loads only on Windows.");
-        var application = new UIControlledApplication(RevitModels.RevitWith(RevitModels.Frame()));
+        var application = new UIControlledApplication();
 
         Assert.Equal(Result.Succeeded, new ConnectionAddPanel().OnStartup(application));
 

@@ -7,6 +7,8 @@ using PrideZa.BimLinkHub.LinkClient;
 using PrideZa.Plugin;
 using PrideZa.RevitBIMApiLinkPlugin;
 using PrideZa.RevitBIMApiLinkPlugin.Selection;
+using PrideZa.RevitBIMApiLinkPlugin.Services;
+using Autodesk.Revit.DB.ResultsBuilder;
 using PrideZa.RevitBIMApiLinkPlugin.Threading;
 using SyneLin.OpenModel;
 using SyneLin.OpenModel.CrossSection;
@@ -38,13 +40,18 @@ public class RevitFeaLinkTests : IDisposable
         Directory.Delete(_folder, recursive: true);
     }
 
+    private (IApplicationBIM Application, Member1DResultsProvider Results) Link(Document model)
+    {
+        var document = new RevitLinkDocument(_context, model);
+        return RevitFeaLinkFactory.Create("Autodesk Revit 2025", model.Title, _folder, document,
+            new CurrentSelectionSource(document, _logger), _scheduler.Scheduler, new HubProgressRelay(), _logger);
+    }
+
     private ModelBIM Export(Document model, RequestedItemsType requested, Action<UIApplication>? beforeExport = null)
     {
         UIApplication revit = RevitModels.RevitWith(model);
         beforeExport?.Invoke(revit);
-        var document = new RevitLinkDocument(_context, model);
-        var (application, _) = RevitFeaLinkFactory.Create("Autodesk Revit 2025", model.Title, _folder, document,
-            new CurrentSelectionSource(document, _logger), _scheduler.Scheduler, new HubProgressRelay(), _logger);
+        IApplicationBIM application = Link(model).Application;
         return Exports.Read(RevitModels.WhileRevitIdles(revit, () => application.GetActiveSelectionModelXML(CountryCode.ECEN, requested)));
     }
 
@@ -140,5 +147,52 @@ public class RevitFeaLinkTests : IDisposable
         Assert.Equal(LoadCaseType.Permanent, model.LoadCase.Single(l => l.Name == "SW").LoadType);
         Assert.Equal(LoadCaseType.Variable, model.LoadCase.Single(l => l.Name == "M1").LoadType);
         Assert.Contains(_logger.Warnings, w => w.Contains("M1") && w.Contains("not recognised"));
+    }
+
+    [Fact]
+    public void ResultsOfAnExportedMember_ComeInTheReceiversUnitsAndSigns()
+    {
+        Document frame = RevitModels.Frame();
+        var beam = frame.Elements.OfType<AnalyticalMember>().Single(m => m.Name == "Beam");
+        var dead = frame.Elements.OfType<LoadCase>().Single(l => l.Name == "DL1");
+        var package = new ResultsPackage();
+        ResultsAccess.CreateResultsAccess(frame).Packages.Add(package);
+        foreach (LinearResultType type in Enum.GetValues<LinearResultType>())
+        {
+            // tension of 10 kN along the beam, the bending moment about z rising from 0 to 20 kN m, the rest 0
+            double start = type == LinearResultType.AxialForceX ? 10 : 0, end = type == LinearResultType.AxialForceX ? 10 : type == LinearResultType.BendingMomentZ ? 20 : 0;
+            ForgeTypeId unit = type.ToString().StartsWith("Bending") ? UnitTypeId.KilonewtonMeters : UnitTypeId.Kilonewtons;
+            package.SetMemberResult(beam.Id, dead.Id, type, unit, new Dictionary<double, double> { [0] = start, [1] = end });
+        }
+
+        UIApplication revit = RevitModels.RevitWith(frame);
+        var (application, results) = Link(frame);
+        OpenModel model = Exports.Read(RevitModels.WhileRevitIdles(revit, () => application.GetActiveSelectionModelXML(CountryCode.ECEN, RequestedItemsType.Entire))).Model!;
+        int beamId = model.Member1D.Single(m => m.Member1DType == Member1DType.Beam).Id;
+        var request = new List<BIMItemsGroup> { new() { Id = 1, Type = RequestedItemsType.Members, Items = { new BIMItemId { Id = beamId, Type = BIMItemType.Member } } } };
+
+        var item = Assert.Single(RevitModels.WhileRevitIdles(revit, () => results.StreamResults(request).ToList()));
+
+        Assert.Equal(beamId, item.MemberId);
+        var element = Assert.Single(item.Elements);
+        Assert.Equal(model.LoadCase.Single(l => l.Name == "DL1").Id, Assert.Single(element.Loadings).Id);
+        Assert.Equal(11, element.PositionsOnElement.Count);
+        var midSpan = element.Values.Skip(5 * 6).Take(6).ToArray();
+        Assert.Equal(new[] { -10000f, 0, 0, 0, 0, -10000f }, midSpan);
+    }
+
+    [Fact]
+    public void Export_RefusesWhenAnotherModelIsActive()
+    {
+        Document frame = RevitModels.Frame();
+        UIApplication revit = RevitModels.RevitWith(frame);
+        IApplicationBIM application = Link(frame).Application;
+        revit.ActiveUIDocument = new UIDocument(new Document { Title = "Other" });
+
+        var failure = Assert.ThrowsAny<Exception>(() => RevitModels.WhileRevitIdles(revit,
+            () => application.GetActiveSelectionModelXML(CountryCode.ECEN, RequestedItemsType.Entire)));
+
+        Assert.Contains("'Frame'", failure.Message);
+        Assert.Contains("not the active model", failure.Message);
     }
 }

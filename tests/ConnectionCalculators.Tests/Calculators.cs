@@ -3,6 +3,8 @@ using GALVENO.StructModel.CodeEditions;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings;
 using PrideZa.ConnectionCheck.Detailing;
+using PrideZa.ConnectionCheckAISC;
+using PrideZa.ConnectionCheckCanada;
 using PrideZa.ConnectionCheckEN;
 using SyneLin.WsLibCssService;
 
@@ -16,6 +18,31 @@ internal static class Calculators
         SteelEN steel = new FactorySettingsSteelEN().Metric;
         steel.CalculationCommon.Analysis.AnalysisGeneral.Detailing = detailing;
         return steel;
+    }
+
+    public static CheckCalculatorCAN CAN(SteelCAN steel)
+    {
+        steel.CalculationCommon.Analysis.AnalysisGeneral.Detailing = false;
+        var settings = new SteelSettings(steel);
+        var editionData = new CodeEditionData { SteelEdition = SteelCodeEdition.CSA_S16_19 };
+        return new CheckCalculatorCAN(
+            CodeBridgeFactory.CreateCodeBridge(CodeType.Canada, settings, editionData, 0),
+            editionData,
+            settings,
+            DetailingFactory.CreateConstraints(CodeType.Canada, settings));
+    }
+
+    public static CheckCalculatorAISC AISC(SteelCodeEdition edition)
+    {
+        SteelUS steel = new FactorySettingsSteelUS().Metric;
+        steel.CalculationCommon.Analysis.AnalysisGeneral.Detailing = false;
+        var settings = new SteelSettings(steel);
+        var editionData = new CodeEditionData { SteelEdition = edition };
+        return new CheckCalculatorAISC(
+            CodeBridgeFactory.CreateCodeBridge(CodeType.American, settings, editionData, 0),
+            editionData,
+            settings,
+            DetailingFactory.CreateConstraints(CodeType.American, settings));
     }
 
     public static CheckCalculatorEN EN(SteelEN steel, SteelCodeEdition edition = SteelCodeEdition.EN_1993_1_8_2005)

@@ -23,6 +23,7 @@ internal sealed record BoltAssembly(string Name, string Grade, double Diameter, 
     public IMaterial Material => null!;
     public double ConnectorContactDiameter => HeadAcrossFlats;
     public double DiagonalHeadDiameter => HeadAcrossCorners;
+    public double WasherThickness => 0.004;
     public IList<SyneLin.MprlModel.DataContract.PropertyDescriptor> CustomProperties => [];
 
     public static BoltAssembly M20(string grade, double fu, double fy) => new($"M20 {grade}", grade, 0.020, 0.022, 245e-6, 314e-6, fu, fy, 0.030, 0.0346);

@@ -1,4 +1,5 @@
 using CI.Geometry3D;
+using PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings;
 using PrideZa.ConnectionBasicTypes;
 using SyneLin.Connections.Data;
 using SyneLin.Connections.Model;
@@ -16,13 +17,13 @@ public class WeldCheckTests
     internal const double WeldLength = 0.200;
     internal const int Elements = 10;
 
-    internal static Weld FilletOnEndPlate(double throat)
+    internal static Weld FilletOnEndPlate(double throat, WeldTypeCode type = WeldTypeCode.Fillet)
     {
         var endPlate = new Plate { UniqueId = 10, Name = "EP1", Thickness = 0.020, Material = S355 };
         var flange = new Plate { UniqueId = 11, Name = "B1-tfl", Thickness = 0.016, Material = S355 };
         return new Weld
         {
-            UniqueId = 1, Name = "W1", WeldType = WeldTypeCode.Fillet, Size = throat, Material = G46, ConnectedParts = [endPlate, flange],
+            UniqueId = 1, Name = "W1", WeldType = type, Size = throat, Material = G46, ConnectedParts = [endPlate, flange],
             Placement = WeldLinePlacemet.PlateToPlateMiddleButtWeld, Geometry = new WeldLine(new Point3D(0, 0, 0), new Point3D(WeldLength, 0, 0)),
         };
     }
@@ -67,6 +68,26 @@ public class WeldCheckTests
 
         var small = (WeldCheckResDataExt)check.CheckWelds(new WeldStructData { ConnectionWelds = { [1] = FilletOnEndPlate(0.004) } }, TransverseForce(300e3, 0.004), null!)[1];
         Assert.Equal(0.974 * 5 / 4, small.MaxUnityCheck, 3);
+        Assert.False(small.CheckStatus);
+    }
+
+    [Fact]
+    public void CSA_fillet_weld_utilisation_follows_S16_13_13_2_2_and_a_too_small_throat_fails()
+    {
+        var check = Calculators.CAN(new FactorySettingsSteelCAN().Metric);
+        var weld = FilletOnEndPlate(0.005, WeldTypeCode.DoubleFillet);
+
+        var result = (WeldCheckResDataExt)check.CheckWelds(new WeldStructData { ConnectionWelds = { [1] = weld } }, TransverseForce(300e3, 0.005), null!)[1];
+
+        // By hand: each 20 mm element carries 300 / 10 = 30 kN across the weld (theta = 90 deg);
+        // V_r = 0.67 phi_w A_w X_u (1 + 0.5 sin^1.5 theta) = 0.67 * 0.67 * (0.005 * 0.02) * 560 MPa * 1.5 = 37.71 kN -> 0.796.
+        Assert.Equal(Math.PI / 2, result.Theta1Weld, 6);
+        Assert.Equal(0.67 * 0.67 * 1e-4 * 560e6 * 1.5, result.WeldResistance, 0);
+        Assert.Equal(30e3 / 37.7085e3, result.MaxUnityCheck, 4);
+        Assert.True(result.CheckStatus);
+
+        var small = (WeldCheckResDataExt)check.CheckWelds(new WeldStructData { ConnectionWelds = { [1] = FilletOnEndPlate(0.003, WeldTypeCode.DoubleFillet) } }, TransverseForce(300e3, 0.003), null!)[1];
+        Assert.Equal(30e3 / 37.7085e3 * 5 / 3, small.MaxUnityCheck, 4);
         Assert.False(small.CheckStatus);
     }
 }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using GALVENO.StructModel.Libraries.CrossSection;
 using GALVENO.StructModel.Libraries.Material;
 using SyneLin.WsLibCssService;
+using MaterialType = SyneLin.WsLibCssService.MaterialType;
 
 namespace PrideZa.UserMprl.StructModelAdapter.Serialization;
 

@@ -1,5 +1,5 @@
 using PrideZa.Diagnostics.Core;
-using PrideZa.Diagnostics.PluginAdapter;
+using PrideZa.Plugin;
 
 namespace PrideZa.Diagnostics.PluginAdapter
 {
@@ -9,10 +9,7 @@ namespace PrideZa.Diagnostics.PluginAdapter
     public void LogEventInformation(IIdeaUserEvent userEvent, string? screenName = null, Dictionary<int, string>? eventCustomDimensions = null)
       => _logger.LogEventInformation(userEvent, screenName, eventCustomDimensions);
   }
-}
 
-namespace PrideZa.Plugin
-{
   /// <summary>User events sent through a plug-in log (the links' loggers are <see cref="IPluginLogger"/>s).</summary>
   public static class PluginLoggerEvents
   {

@@ -51,5 +51,7 @@ namespace PrideZa.DataModel.Connection.Geometry
 		Opposite = 41,
 		FromLeft = 42,
 		FromRight = 43,
+		CenterY = 44,
+		Centroid = 45,
 	}
 }

@@ -15,9 +15,9 @@ namespace PrideZa.DataModel.Connection.Geometry
 		/// To member plate - intersection of the connected member's plate and the member
 		/// </summary>
 		ToMemberPlate = 1,
-		FollowMemberAlignment = 2,
-		AlignedToPlate = 3,
+		FollowMemberAlignment = InNode,
+		AlignedToPlate = ToMemberPlate,
 		TopRow = 4,
-		AlignByPlateInConnectedBeam = 5,
+		AlignByPlateInConnectedBeam = ToMemberPlate,
 	}
 }

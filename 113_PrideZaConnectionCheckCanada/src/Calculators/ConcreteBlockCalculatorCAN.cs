@@ -77,7 +77,7 @@ namespace PrideZa.ConnectionCheckCanada.Calculators
         {
             // With zero stress areas every division below is skipped, leaving MaxUnityCheck as it
             // was before the status is set.
-            if (!ctx.HasConcreteBlockZeroStressAreas())
+            if (!ConcreteBlockCheckResultsHelper.HasConcreteBlockZeroStressAreas(ctx))
             {
                 GetConcreteBlockBearingStrength();
                 ConcreteBlockCompressiveResistanceCheck();

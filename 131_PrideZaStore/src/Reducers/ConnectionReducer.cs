@@ -7,6 +7,8 @@ using PrideZa.AppAutomation;
 using PrideZa.ConDesignProposer.Common;
 using PrideZa.ConnectionDataStore;
 using PrideZa.ConnectionDataStore.Model;
+using PrideZa.ConnectionChecks.Extensions;
+using GALVENO.Common.CheckMember;
 using PrideZa.Diagnostics;
 using PrideZa.Helpers;
 using SyneLin.OpenModel.Connection;
@@ -120,7 +122,7 @@ namespace PrideZa.Store.Reducers
                             var connectionState = connState.States[connPt.Id];
                             connState.States[connPt.Id] = new ConnectionState(connectionState)
                             {
-                                ProjItemConnectionData = (ProjItemConnectionData)ModuleService.InitProjectItem(state.Project, connPt, addConnectionToCheckService: false),
+                                ProjItemConnectionData = (ProjItemConnectionData)ModuleService.InitProjectItem(state.Project, connPt, false),
                             };
                         }
 
@@ -471,7 +473,7 @@ namespace PrideZa.Store.Reducers
                         // store at most once.
                         foreach (IConDesignGroup cDG in a.ConDesignGroups.Distinct().ToList())
                         {
-                            if (newConnectionsState.ConnectionDataStore.TryGetConGroup(cDG.Id, ref existingGroupRecord))
+                            if (newConnectionsState.ConnectionDataStore.TryGetConGroup(cDG.Id, out existingGroupRecord))
                             {
                                 SyneLin.BimToConnections.Service.LoadAggregation.Helpers.DeleteGroupFromStore(state.ConnectionsState.ConnectionDataStore, cDG);
                             }
@@ -687,8 +689,8 @@ namespace PrideZa.Store.Reducers
                                 {
                                     // changed
                                     var copies = storage.Elements1D.Values.Where(x =>
-                                        x.CrossSectionBegin?.Id == editedCrossSection.Id ||
-                                        x.CrossSectionEnd?.Id == editedCrossSection.Id);
+                                        (x.CrossSectionBegin as ICrossSection)?.Id == editedCrossSection.Id ||
+                                        (x.CrossSectionEnd as ICrossSection)?.Id == editedCrossSection.Id);
 
                                     var copiesIntroducedByMember = storage.Members1D.Values
                                         .Where(m => m.CrossSection?.Id == editedCrossSection.Id)

@@ -11,6 +11,17 @@ namespace PrideZa.Store.Services
 		public int ConGroupId { get; set; }
 
 		public ConGroupValidationStates State { get; set; }
+
+		/// <summary>The outcome for each connection of the group, by connection point id.</summary>
+		public Dictionary<int, ConInGroupValidationResult> ConValidationResults { get; set; } = new Dictionary<int, ConInGroupValidationResult>();
+	}
+
+	/// <summary>
+	/// The outcome of validating one connection within its design group.
+	/// </summary>
+	public class ConInGroupValidationResult
+	{
+		public ConGroupValidationStates State { get; set; }
 	}
 
 	/// <summary>

@@ -13,7 +13,7 @@ public static class CalculationStatusExtensions
     public static bool HasOngoingCalculation(this CalculationStatus status)
     {
         return status is
-            CalculationStatus.InQueue or
+            CalculationStatus.Enqueued or
             CalculationStatus.Cancelling or
             CalculationStatus.InProgress;
     }

@@ -239,7 +239,7 @@ namespace PrideZa.Store.States
                     newState.ConcreteItemChanged = true;
                     break;
                 case SetConnectionCalculationStateAction a:
-                    newState.RenderSpecifiedItems = ImmutableList.Create(a.ConnectionPoint);
+                    newState.RenderSpecifiedItems = ImmutableList.Create<IModelItem>(a.ConnectionPoint);
                     break;
             }
 

@@ -23,10 +23,10 @@ public class SortedConGroupsState
     public SortedConGroupsState(IEnumerable<int> connectionIds)
     {
         MainConnectionGroup = new SortedConGroup(
-            groupId: 0, 
+            order: 0, 
             groupLevel: GroupLevel.ConnectionsNode, 
-            label: PrideZa.Translation.Resources.Connections, 
-            itemsCount: connectionIds.Count())
+            name: PrideZa.Translation.Resources.Connections, 
+            memberCount: connectionIds.Count())
         {
             ConnectionIds = connectionIds.ToList()
         };

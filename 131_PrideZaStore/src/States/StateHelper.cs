@@ -207,7 +207,7 @@ namespace PrideZa.Store.States
 						// Collect all connection IDs from selected groups (avoid duplicates with Distinct)
 						var allConnectionIds = state.SelectedItems
 							.Select(si => SortedConGroup.FindGroupWithId(state.SortedConGroupsState.MainConnectionGroup, si.Id))
-							.SelectMany(g => g.GetAllConnectionIds())
+							.SelectMany(g => SortedConGroup.GetAllConnectionIds(g))
 							.Distinct();
 
 						return allConnectionIds
@@ -229,7 +229,7 @@ namespace PrideZa.Store.States
 				else
 				{
 					// Regular SelectedItems (not sorted groups)
-					return state.SelectedItems.GetModelItems(state.Storage).Where(e => e != null).ToList();
+					return state.Storage.GetModelItems(state.SelectedItems).Where(e => e != null).ToList();
 				}
 			}
 

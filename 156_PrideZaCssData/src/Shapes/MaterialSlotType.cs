@@ -11,4 +11,6 @@ public enum MaterialSlotType
     SteelCzMaterialEds,
     CrackingCMaterialEds,
     Timber,
+    Reinforcing,
+    Tendon,
 }

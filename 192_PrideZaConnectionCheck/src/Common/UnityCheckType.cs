@@ -13,5 +13,7 @@ namespace PrideZa.ConnectionCheck.Common
 		Combination,
 		Tension = ULSTension,
 		Shear = ULSShear,
+		NormalForceCheck = ULSTension,
+		ShearCheck = ULSShear,
 	}
 }

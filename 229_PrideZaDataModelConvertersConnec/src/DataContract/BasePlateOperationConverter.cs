@@ -144,7 +144,7 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
         Offset = FoundationBlockConverter.ParseSideOffsets(libData.ReadString(13)),
         Height = libData.ReadDouble(18),
         ShearForceTransfer = shearForceTransfer,
-        ContactType = FoundationBlockConverter.ConvertContactType(libData.ReadEnum<BasePlateContactType>(21, TypeValue.Schema)),
+        ContactType = FoundationBlockConverter.ConvertContactType(libData.ReadEnum<SyneLin.Connections.Data.BasePlateContactType>(21, TypeValue.Schema)),
         MortarThickness = libData.ReadDouble(22),
         ShearLug = shearLug,
       };

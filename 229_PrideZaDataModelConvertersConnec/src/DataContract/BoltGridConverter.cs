@@ -1,5 +1,6 @@
 namespace PrideZa.DataModel.Converters.Connection.DataContract;
 
+using PrideZa.DataModel.Connection.Fasteners;
 using BoltShearType = SyneLin.OpenModel.Parameters.BoltShearType;
 using System;
 using System.Collections.Immutable;

@@ -121,14 +121,14 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
 
 				// Member2
 				BoltGrid = FastenerEditorConverter.ApplyBoltEditorData(
-					BoltGridConverter.ConvertFromLibData(libData, _fastenerProvider, shiftForSecondCover3B: boltShift), libData, boltShift),
+					BoltGridConverter.ConvertFromLibData(libData, _fastenerProvider, idOffset: boltShift), libData, boltShift),
 
 				SameBoltsOnLegs = libData.ReadBool((int)DataFormat_.TH_SameBoltsOnLegs),
 
 
 				// Connected To
 				BoltGrid2 = FastenerEditorConverter.ApplyBoltEditorData(
-					BoltGridConverter.ConvertFromLibData(libData, _fastenerProvider, shiftForSecondCover3B: idShift2), libData, idShift2)
+					BoltGridConverter.ConvertFromLibData(libData, _fastenerProvider, idOffset: idShift2), libData, idShift2)
 			};
 			return op;
 		}

@@ -204,8 +204,8 @@ internal class ConnectingPlateOperationConverter : IOperationConverter
 			// Bolt set 0 is converted first and then has its editor data applied on top, using the
 			// same index.
 			BoltGrid = FastenerEditorConverter.ApplyBoltEditorData(
-				BoltGridConverter.ConvertFromLibData(data, _fastenerProvider, boltsIndex: 0),
-				data, boltsIndex: 0),
+				BoltGridConverter.ConvertFromLibData(data, _fastenerProvider, idOffset: 0),
+				data, idOffset: 0),
 		};
 
 		return op;

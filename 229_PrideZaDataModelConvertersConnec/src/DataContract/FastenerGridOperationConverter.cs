@@ -71,16 +71,16 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
     {
       // Bolt, anchor and pin grids resolve connected items with the switch type honoured. Only the
       // contact grid ignores it.
-      ConnectedItemSet connectedItems = ConnectedItemsConverter.ConvertFromLibData(
-        libData, m_memberMap, m_workPlaneMap, m_operationMap, ignoreSwitchType: false);
+      var connectedItems = ConnectedItemsConverter.ConvertFromLibData(
+        libData, m_memberMap, m_workPlaneMap, m_operationMap);
 
       // The base grid is built first and the editor data is then overlaid on it. Both calls use
       // fastenerIndex 0, and the two indices must stay equal so the overlay targets the same
       // fastener.
-      FastenerGrid boltGrid = FastenerEditorConverter.ApplyBoltEditorData(
-        BoltGridConverter.ConvertFromLibData(libData, m_fastenerProvider, fastenerIndex: 0),
+      var boltGrid = FastenerEditorConverter.ApplyBoltEditorData(
+        BoltGridConverter.ConvertFromLibData(libData, m_fastenerProvider, idOffset: 0),
         libData,
-        fastenerIndex: 0);
+        idOffset: 0);
 
       return new BoltGridOperation
       {
@@ -95,12 +95,12 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
 
     private AnchorGridOperation ConvertAnchorGridOperation(LibItemData libData)
     {
-      ConnectedItemSet connectedItems = ConnectedItemsConverter.ConvertFromLibData(
-        libData, m_memberMap, m_workPlaneMap, m_operationMap, ignoreSwitchType: false);
+      var connectedItems = ConnectedItemsConverter.ConvertFromLibData(
+        libData, m_memberMap, m_workPlaneMap, m_operationMap);
 
       // Unlike bolts and pins, the anchor grid also takes the material provider, and its editor
       // overlay has no fastener index.
-      FastenerGrid anchorGrid = FastenerEditorConverter.ApplyAnchorEditorData(
+      var anchorGrid = FastenerEditorConverter.ApplyAnchorEditorData(
         AnchorGridConverter.ConvertFromLibData(libData, m_fastenerProvider, m_materialProvider),
         libData);
 
@@ -120,10 +120,10 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
 
     private PinGridOperation ConvertPinGridOperation(LibItemData libData)
     {
-      ConnectedItemSet connectedItems = ConnectedItemsConverter.ConvertFromLibData(
-        libData, m_memberMap, m_workPlaneMap, m_operationMap, ignoreSwitchType: false);
+      var connectedItems = ConnectedItemsConverter.ConvertFromLibData(
+        libData, m_memberMap, m_workPlaneMap, m_operationMap);
 
-      FastenerGrid pinGrid = FastenerEditorConverter.ApplyPinEditorData(
+      var pinGrid = FastenerEditorConverter.ApplyPinEditorData(
         PinGridConverter.ConvertFromLibData(libData, m_fastenerProvider),
         libData);
 
@@ -151,8 +151,8 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
 
       // This is the only grid kind that resolves connected items with ignoreSwitchType set to
       // true.
-      ConnectedItemSet connectedItems = ConnectedItemsConverter.ConvertFromLibData(
-        libData, m_memberMap, m_workPlaneMap, m_operationMap, ignoreSwitchType: true);
+      var connectedItems = ConnectedItemsConverter.ConvertFromLibData(
+        libData, m_memberMap, m_workPlaneMap, m_operationMap, lastItemInLastEntity: true);
 
       return new ContactGridOperation
       {
@@ -217,7 +217,7 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
         Height = libData.ReadDouble(10010),
         ShearForceTransfer = shearForceTransfer,
         ContactType = FoundationBlockConverter.ConvertContactType(
-          libData.ReadEnum<BasePlateContactType>(
+          libData.ReadEnum<SyneLin.Connections.Data.BasePlateContactType>(
             10015, TypeValue.TypeInteger)),
         MortarThickness = libData.ReadDouble(10016),
         ShearLug = shearLug,

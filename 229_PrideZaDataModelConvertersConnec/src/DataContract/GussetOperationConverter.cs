@@ -144,9 +144,9 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
           libData.ReadObject<WeldDataCmdProp>(25), m_materialProvider),
         MemberWeld = WeldDataConverter.ConvertFromLibData(libData, m_materialProvider),
         BoltGrid = FastenerEditorConverter.ApplyBoltEditorData(
-          BoltGridConverter.ConvertFromLibData(libData, m_fastenerProvider, fastenerIndex: 0),
+          BoltGridConverter.ConvertFromLibData(libData, m_fastenerProvider, idOffset: 0),
           libData,
-          fastenerIndex: 0),
+          idOffset: 0),
       };
     }
 

@@ -81,7 +81,7 @@ internal class OpeningOperationConverter : IOperationConverter
 			Diameter = openingShape == OpeningShape.Circular || openingShape == OpeningShape.Polygonal ? libData.ReadDouble((int)LibItemData.DataOrder.Diameter) : 0,
 			NSides = openingShape == OpeningShape.Polygonal ? libData.ReadInt((int)LibItemData.DataOrder.PlateNSides) : 0,
 			
-			Location = openingShape is OpeningShape.Trapezoidal or OpeningShape.TriangleRT or OpeningShape.TrianglePT ? ConvertLocation(libData.ReadEnum<PositionCode>((int)LibItemData.DataOrder.PlateDistanceBasePoint)) : Geometry.Location.Bottom,
+			Location = openingShape is OpeningShape.Trapezoidal or OpeningShape.TriangleRT or OpeningShape.TrianglePT ? ConvertLocation(libData.ReadEnum<PositionCode>((int)LibItemData.DataOrder.PlateDistanceBasePoint)) : PrideZa.DataModel.Connection.Geometry.Location.Bottom,
 
 			WidthB = openingShape == OpeningShape.Trapezoidal ? ParseFirstDouble(libData.ReadString((int)LibItemData.DataOrder.PlateDefinedPoints)) :
 					 openingShape is OpeningShape.TriangleRT or OpeningShape.TrianglePT ? ParseFirstDouble(libData.ReadString((int)LibItemData.DataOrder.PlateDimension)) :
@@ -158,10 +158,10 @@ internal class OpeningOperationConverter : IOperationConverter
 	/// </summary>
 	private static global::PrideZa.DataModel.Connection.Geometry.Location ConvertLocation(PositionCode positionCode) => positionCode switch
 	{
-		PositionCode.Bottom => Geometry.Location.Bottom,
-		PositionCode.Center => Geometry.Location.CenterY,
-		PositionCode.Top => Geometry.Location.Top,
-		PositionCode.Centroid => Geometry.Location.Centroid,
+		PositionCode.Bottom => PrideZa.DataModel.Connection.Geometry.Location.Bottom,
+		PositionCode.Center => PrideZa.DataModel.Connection.Geometry.Location.CenterY,
+		PositionCode.Top => PrideZa.DataModel.Connection.Geometry.Location.Top,
+		PositionCode.Centroid => PrideZa.DataModel.Connection.Geometry.Location.Centroid,
 		_ => throw new SwitchExpressionException(nameof(positionCode)),
 	};
 

@@ -173,7 +173,7 @@ internal static class OperationTargetHelper
 		member is StiffeningMemberTarget stiffener
 			? stiffener with
 			{
-				RemainingPart = remainingPart,
+				RemainingPart = remainingPart ?? stiffener.RemainingPart,
 			}
 			: member;
 
@@ -185,7 +185,7 @@ internal static class OperationTargetHelper
 		target is StiffeningMemberTarget stiffener
 			? stiffener with
 			{
-				RemainingPart = remainingPart,
+				RemainingPart = remainingPart ?? stiffener.RemainingPart,
 			}
 			: target;
 

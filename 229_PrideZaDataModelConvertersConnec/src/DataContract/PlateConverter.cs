@@ -12,7 +12,7 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract;
 
 internal static class PlateConverter
 {
-	public static Plate? ConvertFromLibData(LibItemData libData, IModelMaterialProvider materialProvider, MaterialSteel? attachedPartGrade)
+	public static Plate? ConvertFromLibData(LibItemData libData, IModelMaterialProvider materialProvider, MaterialSteel? attachedPartGrade = null)
 	{
 		// The plate thickness comes from the material parameters entry, and the grade itself comes
 		// from the separate MATERIAL entry.

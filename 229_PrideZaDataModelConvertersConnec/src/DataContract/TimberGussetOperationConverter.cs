@@ -1,3 +1,4 @@
+using BoltShearType = SyneLin.OpenModel.Parameters.BoltShearType;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -6,7 +6,7 @@ using PrideZa.DataModel.Connection.Grids;
 using SyneLin.Connections.Data.PlateEditor;
 using SyneLin.WsLib;
 using System.Linq;
-using System.Windows;
+using Point = GALVENO.UI.Common.PointClass;
 
 /// <summary>
 /// Writes user-edited fastener layouts as a single-grid AnchoringEditorData2 object. Null or empty

@@ -102,12 +102,12 @@ namespace PrideZa.DataModel.Converters.Connection.DataModel
 			// The second grid pass writes the same bolt grid under keys offset by ShiftId, so each
 			// spliced member gets its own copy; ByCustom maps to ByFlange1 and every other choice
 			// to ByFlange2 for this copy.
-			BoltGridConverter.ConvertToLibData(_operation.BoltGrid, libData, _fastenerProvider, boltGridDimensions, shiftId: ShiftId);
+			BoltGridConverter.ConvertToLibData(_operation.BoltGrid, libData, _fastenerProvider, boltGridDimensions, idOffset: ShiftId);
 
 			FastenerEditorConverter.ConvertBoltEditorToLibData(_operation.BoltGrid, libData);
 			// Mirrors the grid pair above: one editor per bolt grid copy, the second under the
 			// ShiftId offset.
-			FastenerEditorConverter.ConvertBoltEditorToLibData(_operation.BoltGrid, libData, shiftId: ShiftId);
+			FastenerEditorConverter.ConvertBoltEditorToLibData(_operation.BoltGrid, libData, idOffset: ShiftId);
 
 			// Webs weld goes through the converter's own writes, while the flanges weld is built
 			// as an object and stored under key 6.

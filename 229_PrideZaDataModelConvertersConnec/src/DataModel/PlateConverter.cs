@@ -9,7 +9,7 @@ using PrideZa.DataModel.Connection.Geometry;
 using PrideZa.DataModel.Connection.PlateEditor;
 using System;
 using System.Collections.Generic;
-using System.Windows;
+using Point = GALVENO.UI.Common.PointClass;
 
 namespace PrideZa.DataModel.Converters.Connection.DataModel
 {

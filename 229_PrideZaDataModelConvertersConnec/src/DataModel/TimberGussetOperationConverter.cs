@@ -1,3 +1,4 @@
+using BoltShearType = SyneLin.OpenModel.Parameters.BoltShearType;
 using SyneLin.Connections.Data;
 using SyneLin.Connections;
 using SyneLin.OpenModel;

@@ -44,14 +44,6 @@ namespace Autodesk.AutoCAD.ApplicationServices.Core
         }
 
         public static event PreTranslateMessageEventHandler PreTranslateMessage;
-
-        /// <summary>AutoCAD passing a window message through its hook; true when a handler took it.</summary>
-        public static bool SendMessage(WindowMessage message)
-        {
-            var args = new PreTranslateMessageEventArgs(message);
-            PreTranslateMessage?.Invoke(null, args);
-            return args.Handled;
-        }
     }
 }
 
@@ -76,8 +68,5 @@ namespace Autodesk.Windows
     {
         public static event EventHandler ToolTipOpened;
         public static event EventHandler ToolTipClosed;
-
-        public static void OpenToolTip(object toolTip, EventArgs e) => ToolTipOpened?.Invoke(toolTip, e);
-        public static void CloseToolTip(object toolTip, EventArgs e) => ToolTipClosed?.Invoke(toolTip, e);
     }
 }

@@ -75,7 +75,7 @@ namespace Autodesk.Revit.DB
 
         public string Title { get; set; } = string.Empty;
         public string PathName { get; set; } = string.Empty;
-        public bool IsValidObject { get; private set; } = true;
+        public bool IsValidObject => true;
 
         public IReadOnlyList<Element> Elements => _elements;
 
@@ -91,12 +91,6 @@ namespace Autodesk.Revit.DB
         public Element GetElement(string uniqueId) => _elements.FirstOrDefault(e => e.UniqueId == uniqueId);
 
         public Element GetElement(ElementId id) => id is null ? null : _elements.FirstOrDefault(e => e.Id == id);
-
-        public bool Close(bool saveModified = false)
-        {
-            IsValidObject = false;
-            return true;
-        }
     }
 
     public class FilteredElementCollector : IEnumerable<Element>
@@ -165,9 +159,7 @@ namespace Autodesk.Revit.DB
     /// <summary>The units the links convert between; Revit keeps lengths in feet and forces in kg ft/s².</summary>
     public static class UnitTypeId
     {
-        public static readonly ForgeTypeId Feet = new ForgeTypeId("autodesk.unit.unit:feet");
         public static readonly ForgeTypeId Meters = new ForgeTypeId("autodesk.unit.unit:meters");
-        public static readonly ForgeTypeId Millimeters = new ForgeTypeId("autodesk.unit.unit:millimeters");
         public static readonly ForgeTypeId Newtons = new ForgeTypeId("autodesk.unit.unit:newtons");
         public static readonly ForgeTypeId Kilonewtons = new ForgeTypeId("autodesk.unit.unit:kilonewtons");
         public static readonly ForgeTypeId NewtonMeters = new ForgeTypeId("autodesk.unit.unit:newtonMeters");
@@ -181,9 +173,7 @@ namespace Autodesk.Revit.DB
         // One internal unit in SI: lengths in feet, forces in kg ft / s², moments in kg ft² / s².
         private static readonly Dictionary<ForgeTypeId, double> InternalPerUnit = new Dictionary<ForgeTypeId, double>
         {
-            [UnitTypeId.Feet] = 1,
             [UnitTypeId.Meters] = 1 / Foot,
-            [UnitTypeId.Millimeters] = 0.001 / Foot,
             [UnitTypeId.Newtons] = 1 / Foot,
             [UnitTypeId.Kilonewtons] = 1000 / Foot,
             [UnitTypeId.NewtonMeters] = 1 / (Foot * Foot),

@@ -1,18 +1,13 @@
 // Stand-in for Revit's user-interface API (RevitAPIUI.dll, Autodesk.Revit.UI) and the running Revit
-// (Autodesk.Revit.ApplicationServices): the session holding the active document, its ribbon, its Idling
-// event and the external events that add-ins raise. Revit runs them between its own work; here whoever
-// plays Revit's thread calls Idle().
+// (Autodesk.Revit.ApplicationServices): the session holding the active document, the ribbon an add-in
+// adds to at start, and the external events that add-ins raise. Revit runs those between its own work;
+// here whoever plays Revit's thread calls Idle().
 namespace Autodesk.Revit.ApplicationServices
 {
     public class Application
     {
         public string VersionNumber { get; set; } = "2025";
     }
-}
-
-namespace Autodesk.Revit.UI.Events
-{
-    public class IdlingEventArgs : EventArgs { }
 }
 
 namespace Autodesk.Revit.UI.Selection
@@ -48,47 +43,16 @@ namespace Autodesk.Revit.UI
         public Selection.Selection Selection { get; } = new Selection.Selection();
     }
 
-    public enum PostableCommand { ExitRevit }
-
-    public class RevitCommandId
-    {
-        private RevitCommandId(PostableCommand command) { Command = command; }
-        public PostableCommand Command { get; }
-        public static RevitCommandId LookupPostableCommandId(PostableCommand command) => new RevitCommandId(command);
-    }
-
     /// <summary>The running Revit session.</summary>
     public class UIApplication
     {
-        private readonly Dictionary<string, Document> _openable = new Dictionary<string, Document>();
-
         public UIApplication(ApplicationServices.Application application) { Application = application; }
 
         public ApplicationServices.Application Application { get; }
         public UIDocument ActiveUIDocument { get; set; }
-        public List<RevitCommandId> PostedCommands { get; } = new List<RevitCommandId>();
 
-        public event EventHandler<Events.IdlingEventArgs> Idling;
-
-        /// <summary>Puts a model file where OpenAndActivateDocument finds it.</summary>
-        public void AddModelFile(string path, Document document) => _openable[path] = document;
-
-        public UIDocument OpenAndActivateDocument(string modelPath)
-        {
-            if (!_openable.TryGetValue(modelPath, out var document))
-                throw new System.IO.FileNotFoundException("The model cannot be opened.", modelPath);
-            ActiveUIDocument = new UIDocument(document);
-            return ActiveUIDocument;
-        }
-
-        public void PostCommand(RevitCommandId commandId) => PostedCommands.Add(commandId);
-
-        /// <summary>Revit between its own work: runs the external events raised since, then raises Idling.</summary>
-        public void Idle()
-        {
-            ExternalEvent.RunPending(this);
-            Idling?.Invoke(this, new Events.IdlingEventArgs());
-        }
+        /// <summary>Revit between its own work: runs the external events raised since.</summary>
+        public void Idle() => ExternalEvent.RunPending(this);
     }
 
     public class ExternalCommandData
@@ -159,20 +123,6 @@ namespace Autodesk.Revit.UI
             }
         }
     }
-
-    public static class TaskDialog
-    {
-        /// <summary>The dialogs shown, title and text; the stand-in answers each with OK.</summary>
-        public static List<(string Title, string Text)> Shown { get; } = new List<(string, string)>();
-
-        public static TaskDialogResult Show(string title, string mainInstruction)
-        {
-            lock (Shown) Shown.Add((title, mainInstruction));
-            return TaskDialogResult.Ok;
-        }
-    }
-
-    public enum TaskDialogResult { None, Ok, Cancel, Yes, No }
 
     public enum ContextualHelpType { None, ContextId, Url, ChmFile }
 
@@ -248,22 +198,10 @@ namespace Autodesk.Revit.UI
         }
     }
 
-    /// <summary>The Revit an add-in is loaded into at start: its ribbon tabs and panels, and its Idling event.</summary>
+    /// <summary>The Revit an add-in is loaded into at start: its ribbon tabs and panels.</summary>
     public class UIControlledApplication
     {
         private readonly Dictionary<string, List<RibbonPanel>> _tabs = new Dictionary<string, List<RibbonPanel>>();
-
-        public UIControlledApplication(UIApplication application) { Session = application; }
-
-        public UIApplication Session { get; }
-
-        public IReadOnlyCollection<string> RibbonTabs => _tabs.Keys;
-
-        public event EventHandler<Events.IdlingEventArgs> Idling
-        {
-            add => Session.Idling += value;
-            remove => Session.Idling -= value;
-        }
 
         public void CreateRibbonTab(string tabName)
         {

@@ -80,6 +80,17 @@ namespace CI.DataModel
 
 		IContainerStorageProvider StorageProvider => throw new NotSupportedException("This storage has no storage provider.");
 
+		IContainer<T> GetContainer<T>()
+			where T : class
+			=> throw new NotSupportedException($"This storage holds no typed container of {typeof(T).Name}.");
+
+		IContainer GetContainer(Guid containerId) => throw new NotSupportedException("This storage holds no typed containers.");
+
+		IContainer GetContainer(Type containerType, bool create = false) => throw new NotSupportedException("This storage holds no typed containers.");
+
+		/// <summary>Writes the storage to a stream.</summary>
+		void CopyTo(Stream stream) => throw new NotSupportedException("This storage cannot be written.");
+
 		bool TryGetContainer<T>(out IContainer<T> foundContainer)
 			where T : class
 		{

@@ -132,6 +132,19 @@ namespace GALVENO.StructModel.Structure
         int Id { get; }
 
         ISegment3D LineSegment { get; }
+
+        /// <summary>The cross-sections at the element's start and end (GALVENO cross-sections).</summary>
+        object CrossSectionBegin { get; }
+
+        object CrossSectionEnd { get; }
+
+        /// <summary>Rotation of the sections about the element's axis.</summary>
+        double RotationRx { get; }
+
+        /// <summary>Offsets of the element's ends from its line.</summary>
+        IPoint3D EccentricityBegin { get; }
+
+        IPoint3D EccentricityEnd { get; }
     }
 
     public class Element1D : IElement1D
@@ -139,6 +152,16 @@ namespace GALVENO.StructModel.Structure
         public int Id { get; set; }
 
         public ISegment3D LineSegment { get; set; }
+
+        public object CrossSectionBegin { get; set; }
+
+        public object CrossSectionEnd { get; set; }
+
+        public double RotationRx { get; set; }
+
+        public IPoint3D EccentricityBegin { get; set; } = new Point3D();
+
+        public IPoint3D EccentricityEnd { get; set; } = new Point3D();
     }
 }
 

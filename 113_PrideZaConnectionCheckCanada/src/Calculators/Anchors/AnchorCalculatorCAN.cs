@@ -466,7 +466,7 @@ namespace PrideZa.ConnectionCheckCanada.Calculators.Anchors
         /// </summary>
         private void SetStandOffProperties()
         {
-            if (fanchorGrid?.BasePlateContact?.Type == BasePlateContactType.LockNutTightened)
+            if (fanchorGrid?.BasePlateContact?.Type == BasePlateContactType.Gap)
             {
                 // This is set only for lock-nut-tightened contact. The moment equals shear times
                 // the contact thickness, taken as a positive value. For any other contact type the
@@ -499,15 +499,15 @@ namespace PrideZa.ConnectionCheckCanada.Calculators.Anchors
             {
                 // ReSharper disable once SwitchStatementMissingSomeCases
 
-                case AnchorType.CastInSquareWounded:
+                case AnchorType.Straight:
                     ctx.Abrg = 0;
                     break;
-                case AnchorType.CastInContinuous:
+                case AnchorType.CircularWasherPlate:
                     // Bearing area is the ring between the washer size and the rod diameter: π(D²
                     // − d²)/4.
                     ctx.Abrg = Math.PI * (Math.Pow(ctx.AnchorWasherPlateSize, 2) - Math.Pow(ctx.ConnectorDiameter, 2)) / 4;
                     break;
-                case AnchorType.CastInCircleWinkler:
+                case AnchorType.RectangularWasherPlate:
                     // Bearing area is a square plate of side AnchorWasherPlateSize less the rod's
                     // circular area.
                     ctx.Abrg = Math.Pow(ctx.AnchorWasherPlateSize, 2) - Math.PI * Math.Pow(ctx.ConnectorDiameter, 2) / 4;

@@ -18,5 +18,6 @@ namespace SyneLin.WsLibCssService
 		HeadedStud,
 		Reinforcing,
 		Bolt,
+		Tendon,
 	}
 }

@@ -11,7 +11,7 @@ using System.IO;
 
 namespace PrideZa.Modules
 {
-    public class ProjItemConnectionData
+    public partial class ProjItemConnectionData
     {
         public ProjItemConnectionData()
         {

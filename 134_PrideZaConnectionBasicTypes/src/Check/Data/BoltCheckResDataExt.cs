@@ -7,7 +7,7 @@ namespace PrideZa.ConnectionBasicTypes
 	/// <summary>
 	/// Bearing bolt check results data: the values the code calculators fill in for a bolt in a load case.
 	/// </summary>
-	public class BoltCheckResDataExt : BaseCheckResDataExt, IBoltCheckResData
+	public partial class BoltCheckResDataExt : BaseCheckResDataExt, IBoltCheckResData
 	{
 		public IDictionary<int, float[]> ForcesAllLoadCases { get; set; }
 		public double BoltTensionForce { get; set; }

@@ -4,7 +4,7 @@ namespace PrideZa.ConnectionBasicTypes
 	/// <summary>
 	/// Concrete block check results data: the values the code calculators fill in for a concrete block in a load case (stresses in Pa, areas in m2).
 	/// </summary>
-	public class ConcreteBlockCheckResDataExt : BaseCheckResDataExt, IConcreteBlockCheckResData
+	public partial class ConcreteBlockCheckResDataExt : BaseCheckResDataExt, IConcreteBlockCheckResData
 	{
 		public double Aeff { get; set; }
 		public double Aeff2 { get; set; }

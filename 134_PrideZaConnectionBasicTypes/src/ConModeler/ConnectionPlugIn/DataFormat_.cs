@@ -5,7 +5,7 @@ namespace ConModeler.ConnectionPlugIn
 	/// </summary>
 	public enum DataFormat_
 	{
-		CntSizeLists = 34000,
+		CntSizeLists = 1,
 		Pos_PositionTo = 34001,
 		THMemberCmd = 34002,
 		THMemberParts = 34003,

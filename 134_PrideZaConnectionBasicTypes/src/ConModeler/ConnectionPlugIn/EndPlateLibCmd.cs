@@ -14,11 +14,14 @@ namespace ConModeler.ConnectionPlugIn
 
 		/// <summary>
 		/// Gives the definition the data a new command of this kind starts from; values not
-		/// written later read as their defaults.
+		/// written later read as their defaults (the bolts' shear type: shear). True when the definition was made.
 		/// </summary>
-		public void CreateMyDefine(SyneLin.WsLib.LibItemDefine define)
+		public bool CreateMyDefine(SyneLin.WsLib.LibItemDefine define)
 		{
 			define.InitData = new SyneLin.WsLib.LibItemData();
+			// The grid's bolts carry shear unless the user picks tension.
+			define.InitData.WriteEnum((int)ConnectorsSubLibCmd3.myID.TypeBoltShear, SyneLin.OpenModel.Parameters.BoltShearType.Shear);
+			return true;
 		}
 	}
 }

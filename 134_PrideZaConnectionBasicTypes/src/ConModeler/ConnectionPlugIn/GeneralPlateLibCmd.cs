@@ -10,7 +10,18 @@ namespace ConModeler.ConnectionPlugIn
 			ContextProvider = contextProvider;
 		}
 
+		/// <summary>
+		/// A command whose keys are shifted by the given amount, for a plate held inside another
+		/// command's data.
+		/// </summary>
+		public GeneralPlateLibCmd(IConnectionEditorContextProvider contextProvider, int idShift) : this(contextProvider)
+		{
+			IdShift = idShift;
+		}
+
 		public IConnectionEditorContextProvider ContextProvider { get; }
+
+		public int IdShift { get; }
 
 		/// <summary>
 		/// Keys of the command's values in its data.
@@ -88,11 +99,12 @@ namespace ConModeler.ConnectionPlugIn
 
 		/// <summary>
 		/// Gives the definition the data a new command of this kind starts from; values not
-		/// written later read as their defaults.
+		/// written later read as their defaults. True when the definition was made.
 		/// </summary>
-		public void CreateMyDefine(SyneLin.WsLib.LibItemDefine define)
+		public bool CreateMyDefine(SyneLin.WsLib.LibItemDefine define)
 		{
 			define.InitData = new SyneLin.WsLib.LibItemData();
+			return true;
 		}
 	}
 }

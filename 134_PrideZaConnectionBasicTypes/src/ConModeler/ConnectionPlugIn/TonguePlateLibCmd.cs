@@ -54,11 +54,12 @@ namespace ConModeler.ConnectionPlugIn
 
 		/// <summary>
 		/// Gives the definition the data a new command of this kind starts from; values not
-		/// written later read as their defaults.
+		/// written later read as their defaults. True when the definition was made.
 		/// </summary>
-		public void CreateMyDefine(SyneLin.WsLib.LibItemDefine define)
+		public bool CreateMyDefine(SyneLin.WsLib.LibItemDefine define)
 		{
 			define.InitData = new SyneLin.WsLib.LibItemData();
+			return true;
 		}
 	}
 }

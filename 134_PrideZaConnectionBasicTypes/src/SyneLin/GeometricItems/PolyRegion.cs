@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using SyneLin.WsLib;
+using GALVENO.UI.Common;
 
 namespace SyneLin.GeometricItems
 {

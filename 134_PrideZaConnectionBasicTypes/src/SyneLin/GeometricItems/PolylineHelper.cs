@@ -1,6 +1,6 @@
 using System.Globalization;
 using System.Linq;
-using SyneLin.WsLib;
+using GALVENO.UI.Common;
 
 namespace SyneLin.GeometricItems
 {

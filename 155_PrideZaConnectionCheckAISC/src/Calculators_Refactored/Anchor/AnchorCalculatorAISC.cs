@@ -87,7 +87,7 @@ public class AnchorCalculatorAISC : IAnchorCalculatorAISC
         ctx.BasePlateContactType = CalculatorUtil.GetBasePlateContactType(fanchorGrid);
         // Only the General contact type is treated as stand-off; ExecuteChecks uses this flag to
         // decide whether to create the stand-off subcode checks.
-        ctx.AreStandOffAnchors = ctx.BasePlateContactType == BasePlateContactType.General;
+        ctx.AreStandOffAnchors = ctx.BasePlateContactType == BasePlateContactType.Gap;
         ctx.ConnectorDiameter = connector.Properties.Diameter;
         ctx.ConnectorFy = CalculatorUtil.GetAnchorYieldStrength(fanchorGrid, connector);
         ctx.ConnectorFu = connector.Properties.fu;
@@ -249,7 +249,7 @@ public class AnchorCalculatorAISC : IAnchorCalculatorAISC
         // its previous value in ctx.
         double coefficientPhiAnchorTension = 1.0;
         double coefficientPsiCmn = 1.0;
-        if (codeEditionData.UseStrengthModificationFactorsForAnchors())
+        if (GenericCalculatorAISC.UseStrengthModificationFactorsForAnchors(codeEditionData))
         {
             coefficientPhiAnchorTension = ctx.ModificationFactorForAnchorsInTension;
             coefficientPsiCmn = GetModificationFactorPsiCmn();
@@ -341,7 +341,7 @@ public class AnchorCalculatorAISC : IAnchorCalculatorAISC
         else
         {
             var coefficientPhiAnchorTension = 1.0;
-            if (codeEditionData.UseStrengthModificationFactorsForAnchors())
+            if (GenericCalculatorAISC.UseStrengthModificationFactorsForAnchors(codeEditionData))
             {
                 coefficientPhiAnchorTension = ctx.ModificationFactorForAnchorsInTension;
             }
@@ -435,11 +435,11 @@ public class AnchorCalculatorAISC : IAnchorCalculatorAISC
         // SwitchExpressionException at run time.
         return codeEditionData.ConcreteEdition switch
         {
-            ConcreteCodeEdition.ACI2014 =>
+            ConcreteCodeEdition.ACI_318_14 =>
                 Edition14(),
-            ConcreteCodeEdition.ACI2019 =>
+            ConcreteCodeEdition.ACI_318_19 =>
                 Edition19(),
-            ConcreteCodeEdition.ACI2025 =>
+            ConcreteCodeEdition.ACI_318_25 =>
                 Edition25()
         };
     }
@@ -486,7 +486,7 @@ public class AnchorCalculatorAISC : IAnchorCalculatorAISC
         ctx.SideFaceReduction = Math.Min(checkLimitedByMaximumSpacing, checkLimitedByMinimumSpacing);
 
         var coefficientPhiAnchorTension = 1.0;
-        if (codeEditionData.UseStrengthModificationFactorsForAnchors())
+        if (GenericCalculatorAISC.UseStrengthModificationFactorsForAnchors(codeEditionData))
         {
             coefficientPhiAnchorTension = ctx.ModificationFactorForAnchorsInTension;
         }
@@ -517,7 +517,7 @@ public class AnchorCalculatorAISC : IAnchorCalculatorAISC
 
         var coefficientPhiShearBreakout = 1.0;
 
-        if (codeEditionData.UseStrengthModificationFactorsForAnchors())
+        if (GenericCalculatorAISC.UseStrengthModificationFactorsForAnchors(codeEditionData))
         {
             coefficientPhiShearBreakout = ctx.ModificationFactorForAnchorsInShear;
         }
@@ -729,7 +729,7 @@ public class AnchorCalculatorAISC : IAnchorCalculatorAISC
 
     public void InteractionTensionShearCheck()
     {
-        if (codeEditionData.ShouldCheckConcreteAndSteelInteractionIndependently())
+        if (GenericCalculatorAISC.ShouldCheckConcreteAndSteelInteractionIndependently(codeEditionData))
         {
             InteractionTensionShearSteelBasicCheck();
             InteractionTensionShearConcreteCheck();
@@ -799,7 +799,7 @@ public class AnchorCalculatorAISC : IAnchorCalculatorAISC
         ctx.ConeBreakoutCheckType = steelSettings.Calculation.Analysis.AnalysisGeneral.ConcreteBreakoutResistance;
         ctx.lambdaA = 1.0;
 
-        if (codeEditionData.UseStrengthModificationFactorsForAnchors())
+        if (GenericCalculatorAISC.UseStrengthModificationFactorsForAnchors(codeEditionData))
         {
             ctx.ModificationFactorForAnchorsInTension = steelSettings.Calculation.Analysis.CodeFactors.LRFD.StrengthModificationFactorForAnchorsInTension;
             ctx.ModificationFactorForAnchorsInShear = steelSettings.Calculation.Analysis.CodeFactors.LRFD.StrengthModificationFactorForAnchorsInShear;
@@ -839,7 +839,7 @@ public class AnchorCalculatorAISC : IAnchorCalculatorAISC
 
     private void SetStandOffProperties()
     {
-        if (fanchorGrid?.BasePlateContact?.Type == BasePlateContactType.General)
+        if (fanchorGrid?.BasePlateContact?.Type == BasePlateContactType.Gap)
         {
             ctx.StandOffGap = fanchorGrid.BasePlateContact.Thickness;
             // The stand-off moment is the largest plane shear times the gap thickness.

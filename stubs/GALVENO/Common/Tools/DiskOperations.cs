@@ -1,7 +1,7 @@
 // Stand-in for the GALVENO engine's disk helpers (GALVENO.Common.Tools.DiskOperations).
 namespace GALVENO.Common.Tools;
 
-public static class DiskOperations
+public static partial class DiskOperations
 {
 	/// <summary>Deletes a file; a file that does not exist is left as it is.</summary>
 	public static void DeleteFile(string fileName)

@@ -3,7 +3,7 @@
 namespace GALVENO.StructModel.Structure
 {
 	/// <summary>A member connected in a connection point, by its design member.</summary>
-	public interface IConnectedMember
+	public partial interface IConnectedMember
 	{
 		GALVENO.Common.CheckMember.IDesignMember DesignMember { get; }
 	}
@@ -31,7 +31,7 @@ namespace GALVENO.StructModel.Structure
 		bool IsLoadAggregation { get; }
 	}
 
-	public interface IDesignMemberInSubStructure : CI.DataModel.IModelItem
+	public partial interface IDesignMemberInSubStructure : CI.DataModel.IModelItem
 	{
 	}
 
@@ -39,12 +39,12 @@ namespace GALVENO.StructModel.Structure
 	{
 	}
 
-	public interface IHingeElement1D : CI.DataModel.IModelItem
+	public partial interface IHingeElement1D : CI.DataModel.IModelItem
 	{
 	}
 
 	/// <summary>A 1D member: its elements and its cross-section.</summary>
-	public interface IMember1D : CI.DataModel.IModelItem
+	public partial interface IMember1D : CI.DataModel.IModelItem
 	{
 		IList<IElement1D> Elements1D { get; }
 

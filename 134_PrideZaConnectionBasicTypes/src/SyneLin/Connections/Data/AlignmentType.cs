@@ -7,7 +7,7 @@ namespace SyneLin.Connections.Data
 	{
 		TopRight,
 		Centerline,
-		ByCenterline,
+		ByCenterline = Centerline,
 		ToPlate,
 	}
 }

@@ -17,6 +17,13 @@ namespace SyneLin.Connections.Data
 		Circular = 8,
 		Rectangular = 9,
 		ThreadedRod = 10,
+		AnchorReinforcement = 11,
+		SimpleReinforcement = 12,
+		WasherAtHead = 13,
+		WasherAtBaseplate = 14,
+		RectangularWasherAtBasePlate = 15,
+		Headed = 11,
+		BondedAnchorRod = 12,
 	}
 
 	/// <summary>

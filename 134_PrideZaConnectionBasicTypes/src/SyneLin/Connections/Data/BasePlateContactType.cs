@@ -13,6 +13,7 @@ namespace SyneLin.Connections.Data
 		NoContactOneShearLug = 4,
 		NoContactTwoShearLugs = 5,
 		FullContact = 6,
+		Grout = 7,
 		LargeEccentricityContact = 7,
 		SmallEccentricityContact = 8,
 	}

@@ -8,12 +8,12 @@ namespace SyneLin.Connections.Data
 		/// <summary>
 		/// Keys of a command's own options.
 		/// </summary>
-		public enum ECOId
+		public static class ECOId
 		{
 			/// <summary>
 			/// The command's main weld (the key weld converters write it to).
 			/// </summary>
-			Weld = 105,
+			public const int Weld = 105;
 		}
 	}
 }

@@ -45,7 +45,7 @@ namespace SyneLin.Connections.Model
 	/// <summary>
 	/// Size, hole and strength of a connector (from its bolt assembly or anchor in the catalogue).
 	/// </summary>
-	public interface IConnectorProperties
+	public partial interface IConnectorProperties
 	{
 		double Diameter { get; }
 
@@ -74,6 +74,9 @@ namespace SyneLin.Connections.Model
 
 		/// <summary>Diameter of the bolt head or nut across corners.</summary>
 		double DiagonalHeadDiameter { get; }
+
+		/// <summary>Thickness of the washer (m).</summary>
+		double WasherThickness { get; }
 
 		/// <summary>Properties of a general (user-defined) anchor from the catalogue.</summary>
 		IList<SyneLin.MprlModel.DataContract.PropertyDescriptor> CustomProperties { get; }
@@ -123,6 +126,9 @@ namespace SyneLin.Connections.Model
 		AnchorType AnchorTypeData { get; }
 
 		ShearForceTransferMethods ShearForceTransfer { get; }
+
+		/// <summary>The shear lug under the base plate (null when the plate has none).</summary>
+		IShearIron ShearIron { get; }
 
 		double HeadedStudHeadDiameter { get; }
 

@@ -10,7 +10,7 @@ namespace SyneLin.Connections.Model
 	/// <summary>
 	/// A grid of fasteners as the connection modeler holds it; the checks work on its simple form.
 	/// </summary>
-	public interface IFastenerGrid
+	public partial interface IFastenerGrid
 	{
 		IOpenConnectorGrid ToSimpleConnectorGrid();
 	}
@@ -19,7 +19,7 @@ namespace SyneLin.Connections.Model
 	{
 	}
 
-	public interface IAnchorGrid : IFastenerGrid
+	public partial interface IAnchorGrid : IFastenerGrid
 	{
 		new IOpenAnchorGrid ToSimpleConnectorGrid();
 	}

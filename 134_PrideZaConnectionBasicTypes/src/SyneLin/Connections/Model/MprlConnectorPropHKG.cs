@@ -35,6 +35,8 @@ namespace SyneLin.Connections.Model
 
 		public double DiagonalHeadDiameter { get; set; }
 
+		public double WasherThickness { get; set; }
+
 		public IList<SyneLin.MprlModel.DataContract.PropertyDescriptor> CustomProperties { get; set; } = new List<SyneLin.MprlModel.DataContract.PropertyDescriptor>();
 
 		/// <summary>Shear strength of the bolt grade (Pa).</summary>

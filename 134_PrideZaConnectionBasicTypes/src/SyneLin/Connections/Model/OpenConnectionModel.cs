@@ -148,5 +148,11 @@ namespace SyneLin.Connections.Model
 	{
 		/// <summary>Rotation of the lug about the base plate's Z axis.</summary>
 		double Rotation { get; }
+
+		/// <summary>The lug's cross-section from the section library.</summary>
+		GALVENO.StructModel.Libraries.CrossSection.ICrossSection CrossSection { get; }
+
+		/// <summary>Length of the lug below the base plate (m).</summary>
+		double Length { get; }
 	}
 }

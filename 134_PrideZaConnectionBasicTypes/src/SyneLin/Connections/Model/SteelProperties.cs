@@ -9,5 +9,9 @@ namespace SyneLin.Connections.Model
 		/// <summary>Whether a yield strength (Pa) is that of high strength steel, 460 MPa included.</summary>
 		public static bool IsHighStrengthSteelInclusive(double yieldStrength)
 			=> yieldStrength >= HighStrengthSteelYieldStrength;
+
+		/// <summary>Whether a yield strength (Pa) is above that of high strength steel, 460 MPa excluded.</summary>
+		public static bool IsHighStrengthSteelExclusive(this double yieldStrength)
+			=> yieldStrength > HighStrengthSteelYieldStrength;
 	}
 }

@@ -22,7 +22,7 @@ namespace PrideZa.PluginSystem.Services.ApplicationService
 
             // The handler runs on a background thread, so readers may still see the old list until
             // the rebuild finishes.
-            eventAggregator.GetEvent<UnitsSettingsChangedEvent>().Subscribe(OnUnitSettingsChanged, ThreadOption.Background, false);
+            eventAggregator.GetEvent<UnitsSettingsChangedEvent>().Subscribe(OnUnitSettingsChanged, ThreadOption.AsyncBackgroundThread, false);
 
             RebuildSettings();
         }

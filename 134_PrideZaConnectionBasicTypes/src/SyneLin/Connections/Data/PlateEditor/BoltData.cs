@@ -9,7 +9,7 @@ namespace SyneLin.Connections.Data.PlateEditor
 	public class BoltData
 	{
 		[DataMember]
-		public SyneLin.WsLib.PointClass Node { get; set; }
+		public GALVENO.UI.Common.PointClass Node { get; set; }
 
 		[DataMember]
 		public int BoltGridIndex { get; set; }

@@ -18,7 +18,7 @@ namespace SyneLin.Connections.Data.PlateEditor
 		public System.Collections.Generic.List<HookData> Hooks { get; set; } = new System.Collections.Generic.List<HookData>();
 
 		[DataMember]
-		public SlottedHolesData SlottedHolesV1 { get; set; }
+		public System.Collections.Generic.List<SlottedHolesData> SlottedHolesV1 { get; set; }
 
 		/// <summary>
 		/// States of the grid; Exploded when its bolts were placed one by one.
@@ -26,8 +26,10 @@ namespace SyneLin.Connections.Data.PlateEditor
 		[System.Flags]
 		public enum Flags
 		{
-			None = 0,
-			Exploded = 1,
+			Default = 0,
+			IsExploded = 1,
+			None = Default,
+			Exploded = IsExploded,
 		}
 	}
 }

@@ -12,7 +12,7 @@ namespace SyneLin.Connections.Data.PlateEditor
 		public Type TypeShape { get; set; }
 
 		[DataMember]
-		public System.Collections.Generic.List<SyneLin.WsLib.PointClass> Points { get; set; } = new System.Collections.Generic.List<SyneLin.WsLib.PointClass>();
+		public System.Collections.Generic.List<GALVENO.UI.Common.PointClass> Points { get; set; } = new System.Collections.Generic.List<GALVENO.UI.Common.PointClass>();
 
 		[DataMember]
 		public SyneLin.GeometricItems.PolyRegion CustomGeometry { get; set; }

@@ -1,14 +1,13 @@
 using System.Runtime.Serialization;
+using ConModeler.ConnectionPlugIn;
 
-namespace ConModeler.ConnectionPlugIn
+namespace PrideZa.ConnectionChecks.ConnectionPlugIn.LibCommand
 {
 	/// <summary>
 	/// A command value that selects a surface of a concrete block by its id.
 	/// </summary>
 	[DataContract]
-	public class ConcreteBlockSurfaceCmdProp
+	public class ConcreteBlockSurfaceCmdProp : SelectOpCmdProp
 	{
-		[DataMember]
-		public int ActualId { get; set; }
 	}
 }

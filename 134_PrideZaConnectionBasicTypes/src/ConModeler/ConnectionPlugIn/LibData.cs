@@ -1,4 +1,4 @@
-namespace ConModeler.Data
+namespace ConModeler.ConnectionPlugIn
 {
 	/// <summary>
 	/// Keys of the values in a command's data that the pin grid command uses.

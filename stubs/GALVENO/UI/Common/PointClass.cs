@@ -1,6 +1,8 @@
+// Stand-in for the GALVENO engine's UI common types: a point in a plane that connection commands keep in
+// their data (shear lug centres, plate editor outlines); callers: 229's converters, 134's plate editor data.
 using System.Runtime.Serialization;
 
-namespace SyneLin.WsLib
+namespace GALVENO.UI.Common
 {
 	/// <summary>
 	/// A point in a plane kept in a library item's data.

@@ -1,0 +1,25 @@
+namespace ConModeler.ConnectionPlugIn
+{
+	/// <summary>
+	/// The command that adds a gusset plate to a connection.
+	/// </summary>
+	public class GussetLibCmd3
+	{
+		public GussetLibCmd3(IConnectionEditorContextProvider contextProvider)
+		{
+			ContextProvider = contextProvider;
+		}
+
+		public IConnectionEditorContextProvider ContextProvider { get; }
+
+		/// <summary>
+		/// Gives the definition the data a new command of this kind starts from; values not
+		/// written later read as their defaults. True when the definition was made.
+		/// </summary>
+		public bool CreateMyDefine(SyneLin.WsLib.LibItemDefine define)
+		{
+			define.InitData = new SyneLin.WsLib.LibItemData();
+			return true;
+		}
+	}
+}

@@ -1,6 +1,0 @@
-namespace PrideZa.Vm;
-
-/// <summary>Holds the namespace, which 131 imports.</summary>
-internal static class NamespaceMarker
-{
-}

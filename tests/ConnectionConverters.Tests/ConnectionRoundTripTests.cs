@@ -1,0 +1,136 @@
+using System.Collections.Immutable;
+using ConModeler.ConnectionPlugIn;
+using ConModeler.Data;
+using PrideZa.DataModel.Collections;
+using PrideZa.DataModel.Common.Enums;
+using PrideZa.DataModel.Connection;
+using PrideZa.DataModel.Connection.FastenerGeometries;
+using PrideZa.DataModel.Connection.Geometry;
+using PrideZa.DataModel.Connection.Grids;
+using PrideZa.DataModel.Connection.Operations;
+using PrideZa.DataModel.Connection.Positioning;
+using PrideZa.DataModel.Connection.Targets;
+using PrideZa.DataModel.Converters.Connection;
+using PrideZa.DataModel.Materials.Welding;
+using ModelToContract = PrideZa.DataModel.Converters.Connection.DataModel.ConnectionConverter;
+using ContractToModel = PrideZa.DataModel.Converters.Connection.DataContract.ConvertersFactory;
+
+namespace ConnectionConverters.Tests;
+
+public class ConnectionRoundTripTests
+{
+	/// <summary>
+	/// Job: a connection converts from the legacy data contract into the data model and back,
+	/// keeping its plate, bolts and welds.
+	/// </summary>
+	[Fact]
+	public void EndPlateConnection_LegacyToModelAndBack_KeepsPlateBoltsAndWelds()
+	{
+		var library = new LibraryDataMock();
+		ConnectionDataContract legacy = ToContract(ToLegacy(library, EndPlateConnection(library)));
+
+		Connection model = new ContractToModel(library, library, library, library).CreateConnectionConverter().Convert(legacy);
+		ConnectionDataContract back = ToContract(ToLegacy(library, model));
+
+		var plate = Assert.IsType<StiffeningPlateOperation>(model.Operations[0]);
+		Assert.Equal(0.02, plate.PlateData.Thickness, 9);
+		Assert.Equal(0.006, plate.Weld.Size, 9);
+		var grid = Assert.IsType<OrthogonalGeometry>(Assert.IsType<BoltGridOperation>(model.Operations[1]).BoltGrid!.Geometry);
+		Assert.Equal([0.05, 0.1], grid.TopLayers.Values.Single().Select(v => v.Value));
+		var weld = Assert.IsType<WeldOperation>(model.Operations[2]);
+		Assert.Equal(0.008, weld.Weld.Size, 9);
+		Assert.Same(plate, Assert.IsType<PlateTarget>(weld.MemberOrPlate).Operation);
+		Assert.Equal(2, model.Members.Count);
+
+		Assert.Equal(legacy.OpCommands.Count, back.OpCommands.Count);
+		foreach (var (before, after) in legacy.OpCommands.Values.Zip(back.OpCommands.Values))
+		{
+			Assert.Equal(before.CommandId, after.CommandId);
+			Assert.Equal(before.Data.Data.Keys.Order(), after.Data.Data.Keys.Order());
+			Assert.All(before.Data.Data, kv => Assert.Equal(kv.Value.Data, after.Data.Data[kv.Key].Data));
+		}
+	}
+	private static ConnData ToLegacy(LibraryDataMock library, Connection connection)
+		=> new ModelToContract(library, library, library, library).Convert(connection, new PrideZa.DataModel.Converters.Connection.DataModel.IdGenerator(), new Dictionary<Guid, int>(), new HashSet<Guid>());
+
+	/// <summary>
+	/// The connection's data as the check engine takes it.
+	/// </summary>
+	private static ConnectionDataContract ToContract(ConnData data) => new()
+	{
+		HeaderData = data.Header,
+		Beams = data.Beams,
+		OpCommands = data.OpCommands,
+		Loads = data.Loads,
+		Forces = data.Forces,
+	};
+
+	private static Connection EndPlateConnection(LibraryDataMock library)
+	{
+		var column = new Member { Name = "C1", CrossSection = library.GetCrossSection(new CssOpCmdProp { CssId = 1 }), IsBearing = true, ModelType = MemberModelType.GenericMemberOrPolyline, DefinedBy = MemberDefinitionType.Direction, ConnectedBy = ConnectedBy.Line };
+		var beam = new Member { Name = "B1", CrossSection = library.GetCrossSection(new CssOpCmdProp { CssId = 2 }), Direction = Math.PI, ModelType = MemberModelType.GenericMemberOrPolyline, DefinedBy = MemberDefinitionType.Direction, ConnectedBy = ConnectedBy.Line };
+		var steel = library.GetSteelMaterial(new MatOpCmdProp { MatId = 3 }, null!);
+		var weldMaterial = library.GetWeldMaterial(new SyneLin.WsLibCssService.MaterialMprlData { Id = 4 });
+		WeldData Weld(double size) => new() { Size = size, Type = WeldType.Fillet, Material = weldMaterial };
+		GridPositions Layers(params double[] values) => new() { Values = [values.Select(v => new RepeatedValue { Value = v, RepeatCount = 1 }).ToImmutableList()] };
+
+		var plate = new StiffeningPlateOperation
+		{
+			Name = "SP1",
+			IsActive = true,
+			PlateData = new Plate { Thickness = 0.02, Material = steel },
+			Shape = PlateShape.Rectangle,
+			PolygonData = string.Empty,
+			Width = 0.2,
+			Height = 0.4,
+			Width2 = 0,
+			Height2 = 0,
+			Radius = 0,
+			PlateType = StiffeningPlateType.Stiffener,
+			Positioning = new JointPositioning(),
+			Weld = Weld(0.006),
+		};
+		var plateTarget = new PlateTarget { Operation = plate, PlateIndex = 0 };
+		var bolts = new BoltGridOperation
+		{
+			Name = "BG1",
+			IsActive = true,
+			ConnectedItems = EntityList.CreateRange<TargetBase>([plateTarget, new MemberTarget { Member = column }]),
+			DefinedBy = DefinedBy.Vertices,
+			BoltGrid = new BoltGrid
+			{
+				BoltAssembly = library.GetBoltAssembly(new BoltAssemblyOpCmdProp { Id = 5 }),
+				ShearForceTransfer = BoltShearTransfer.SharedBySection,
+				Geometry = new OrthogonalGeometry
+				{
+					TopLayers = Layers(0.05, 0.1),
+					LeftLayers = Layers(0.04),
+					BottomLayers = Layers(0.05, 0.1),
+					RightLayers = Layers(0.04),
+				},
+			},
+		};
+		var weld = new WeldOperation
+		{
+			Name = "W1",
+			IsActive = true,
+			Placement = WeldPlacement.MemberToPlate,
+			MemberOrPlate = plateTarget,
+			FirstPlateEdgeIndex = [1],
+			SecondPlate = new MemberTarget { Member = beam },
+			SecondPlateEdgeIndex = 0,
+			Weld = Weld(0.008),
+		};
+
+		return new Connection
+		{
+			Name = "Joint 1",
+			Description = "beam to column",
+			AnalysisType = AnalysisType.Design,
+			DesignCode = DesignCode.EuroCode,
+			Members = EntityList.CreateRange<Member>([column, beam]),
+			Operations = EntityList.CreateRange<Operation>([plate, bolts, weld]),
+			LoadEffects = EntityList.CreateRange<PrideZa.DataModel.Connection.Loading.AnalysisLoadEffects>([]),
+		};
+	}
+}
