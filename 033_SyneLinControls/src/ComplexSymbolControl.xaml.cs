@@ -24,7 +24,7 @@ namespace SyneLin.Controls
         public ComplexSymbolControl()
         {
             Parts = new FreezableCollection<SymbolPart>();
-            Parts.CollectionChanged += OnPartsChanged;
+            ((INotifyCollectionChanged)Parts).CollectionChanged += OnPartsChanged;
             InitializeComponent();
             DataContext = this;
         }

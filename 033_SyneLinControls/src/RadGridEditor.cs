@@ -13,7 +13,7 @@ namespace SyneLin.Controls
 {
 	public class RadGridEditor : RadGridViewWithContextMenu
 	{
-		private readonly List<(int index, GridViewColumn col)> excludedColumns = new List<(int index, GridViewColumn col)>();
+		private readonly List<(int index, Telerik.Windows.Controls.GridViewColumn col)> excludedColumns = new List<(int index, Telerik.Windows.Controls.GridViewColumn col)>();
 
 		public RadGridEditor()
 		{
@@ -28,7 +28,7 @@ namespace SyneLin.Controls
 		{
 			// Columns come back in ascending index order, so each insert lands at its saved slot
 			// once the earlier ones are restored.
-			foreach ((int index, GridViewColumn col) in excludedColumns)
+			foreach ((int index, Telerik.Windows.Controls.GridViewColumn col) in excludedColumns)
 			{
 				Columns.Insert(index, col);
 			}
@@ -46,7 +46,7 @@ namespace SyneLin.Controls
 			excludedColumns.Clear();
 			for (int i = 0; i < Columns.Count; i++)
 			{
-				GridViewColumn col = Columns[i];
+				Telerik.Windows.Controls.GridViewColumn col = Columns[i];
 				if ((col.DisplayIndex < pasteFromIdx && col.IsVisible) || col.UniqueName == "RowNumberColumn")
 				{
 					// The index into Columns is kept so the Pasted handler can put the column back
@@ -57,7 +57,7 @@ namespace SyneLin.Controls
 
 			// Removal runs after the scan because changing Columns inside the indexed loop would
 			// shift later indices.
-			foreach ((int _, GridViewColumn col) in excludedColumns)
+			foreach ((int _, Telerik.Windows.Controls.GridViewColumn col) in excludedColumns)
 			{
 				Columns.Remove(col);
 			}
@@ -86,7 +86,7 @@ namespace SyneLin.Controls
 
 		public void RefreshColumnsHeader()
 		{
-			foreach (GridViewColumn col in this.Columns)
+			foreach (Telerik.Windows.Controls.GridViewColumn col in this.Columns)
 			{
 				if (col is GridViewConvertDataColumn)
 				{

@@ -1,3 +1,4 @@
+using System.IO;
 using PrideZa.AppAutomation;
 
 namespace PrideZa

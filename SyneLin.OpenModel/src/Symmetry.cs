@@ -9,6 +9,6 @@ namespace SyneLin.OpenModel
 		XYSymmetry,
 		Assymetric,
 		Symmetric,
-		Mirror,
+		Mirror = Symmetric,
 	}
 }

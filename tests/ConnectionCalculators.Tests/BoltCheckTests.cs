@@ -6,13 +6,15 @@ using PrideZa.ConnectionCheck;
 using PrideZa.ConnectionCheckIS.Calculators;
 using SyneLin.Connections.Model;
 
+using Xunit.Abstractions;
+
 namespace ConnectionCheck.Tests;
 
 /// <summary>
 /// Job 2: four M20 bolts join an end plate (20 mm) to a column flange (20 mm), both S355; each bolt
 /// carries the tension and the shear of one shear plane the analysis gives.
 /// </summary>
-public class BoltCheckTests
+public class BoltCheckTests(ITestOutputHelper output)
 {
     private static readonly Steel S355 = new("S355", 355e6, 490e6);
     private static readonly Plate EndPlate = new() { UniqueId = 10, Name = "EP1", Thickness = 0.020, Material = S355 };
@@ -72,6 +74,12 @@ public class BoltCheckTests
         // A grade the EN table 3.4 does not list (12.9) takes alpha_v = 0.5 when the thread is in the shear plane.
         var (data129, loads129) = BoltGroup(BoltAssembly.M20("12.9", 800e6, 640e6), threadInShearPlane: true, (60e3, 30e3));
         var unlisted = (BoltCheckResDataExt)Calculators.EN(Calculators.SettingsEN()).CheckBolts(data129, loads129, null!)[1];
+        foreach (var (id, r) in results.OrderBy(r => r.Key).Select(r => (r.Key, (BoltCheckResDataExt)r.Value)))
+        {
+            output.WriteLine($"EN bolt {id}: Ft,Rd={r.BoltTensionResistance / 1e3:F2} kN, Fv,Rd={r.BoltShearResistance / 1e3:F2} kN, Fb,Rd={r.BoltBearingResistance / 1e3:F1} kN, Bp,Rd={r.BoltPunchingResistance / 1e3:F1} kN, interaction={r.InteractionTensionShear:F4}, Ut={r.MaxUnityCheck:F4}, ok={r.CheckStatus}");
+        }
+
+        output.WriteLine($"EN bolt of grade 12.9 (not in table 3.4): alpha_v={unlisted.BoltShearResistanceParametersEN!.AlphaV}, Fv,Rd={unlisted.BoltShearResistance / 1e3:F2} kN");
         Assert.Equal(78.4e3, unlisted.BoltShearResistance, 0);
     }
 
@@ -87,6 +95,7 @@ public class BoltCheckTests
         calculator.Initialize(bolt, grid.ConnectedParts, new KeyValuePair<int, string>(1, "LC1"), loads.BoltInternalForcesLoadCases[1].BoltsForces[1],
             new Matrix44(), grid, [0.040, 0.040], [0.070, 0.070], data);
         calculator.ExecuteChecks();
+        output.WriteLine($"IS bolt: T_db={result.BoltTensionResistance / 1e3:F2} kN, V_dsb={result.BoltShearResistance / 1e3:F2} kN, V_dpb={result.BoltBearingResistance / 1e3:F1} kN, interaction={result.InteractionTensionShear:F4}, Ut={result.MaxUnityCheck:F4}, ok={result.CheckStatus}");
 
         // By hand (IS 800 10.3.3, 10.3.5): V_nsb = 800 / sqrt 3 * 245 = 113.2 kN, V_dsb = 113.2 / 1.25 = 90.53 kN;
         // T_nb = min(0.9 * 800 * 245, 640 * 314 * 1.25 / 1.1) = 176.4 kN, T_db = 141.12 kN;

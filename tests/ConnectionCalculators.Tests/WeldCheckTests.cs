@@ -4,13 +4,15 @@ using PrideZa.ConnectionBasicTypes;
 using SyneLin.Connections.Data;
 using SyneLin.Connections.Model;
 
+using Xunit.Abstractions;
+
 namespace ConnectionCheck.Tests;
 
 /// <summary>
 /// Job 1: a fillet weld of a beam flange on an end plate under a transverse force, checked by the
 /// per-code calculators on the weld stresses the analysis gives (Pa, one element per 20 mm).
 /// </summary>
-public class WeldCheckTests
+public class WeldCheckTests(ITestOutputHelper output)
 {
     private static readonly Steel S355 = new("S355", 355e6, 490e6);
     private static readonly WeldMetal G46 = new("G 46", 560e6);
@@ -67,6 +69,7 @@ public class WeldCheckTests
         Assert.True(result.CheckStatus);
 
         var small = (WeldCheckResDataExt)check.CheckWelds(new WeldStructData { ConnectionWelds = { [1] = FilletOnEndPlate(0.004) } }, TransverseForce(300e3, 0.004), null!)[1];
+        output.WriteLine($"EN weld a=5 mm: sigma_eq={result.MaxEquivalentStress / 1e6:F1} MPa, resistance={result.EquivalentStressResistance / 1e6:F1} MPa, Ut={result.MaxUnityCheck:F3}, ok={result.CheckStatus}; a=4 mm: Ut={small.MaxUnityCheck:F3}, ok={small.CheckStatus}");
         Assert.Equal(0.974 * 5 / 4, small.MaxUnityCheck, 3);
         Assert.False(small.CheckStatus);
     }
@@ -87,6 +90,7 @@ public class WeldCheckTests
         Assert.True(result.CheckStatus);
 
         var small = (WeldCheckResDataExt)check.CheckWelds(new WeldStructData { ConnectionWelds = { [1] = FilletOnEndPlate(0.003, WeldTypeCode.DoubleFillet) } }, TransverseForce(300e3, 0.003), null!)[1];
+        output.WriteLine($"CSA weld a=5 mm: element force={result.Fn / 1e3:F1} kN, V_r={result.WeldResistance / 1e3:F2} kN, Ut={result.MaxUnityCheck:F3}, ok={result.CheckStatus}; a=3 mm: Ut={small.MaxUnityCheck:F3}, ok={small.CheckStatus}");
         Assert.Equal(30e3 / 37.7085e3 * 5 / 3, small.MaxUnityCheck, 4);
         Assert.False(small.CheckStatus);
     }

@@ -28,6 +28,13 @@ public class ConnectionRoundTripTests
 	{
 		var library = new LibraryDataMock();
 		ConnectionDataContract legacy = ToContract(ToLegacy(library, EndPlateConnection(library)));
+		foreach (BeamData beam in legacy.Beams.Values)
+		{
+			// The member codes as the legacy side reads them: placed inside the connection and
+			// connected at its start.
+			beam.Data.WriteEnum(7, SyneLin.Connections.Data.SegInsertPointType.ConnectedInside);
+			beam.Data.WriteEnum(26, SyneLin.Connections.Data.SegInsertPointType.ConnectedAtStart);
+		}
 
 		Connection model = new ContractToModel(library, library, library, library).CreateConnectionConverter().Convert(legacy);
 		ConnectionDataContract back = ToContract(ToLegacy(library, model));
@@ -67,8 +74,8 @@ public class ConnectionRoundTripTests
 
 	private static Connection EndPlateConnection(LibraryDataMock library)
 	{
-		var column = new Member { Name = "C1", CrossSection = library.GetCrossSection(new CssOpCmdProp { CssId = 1 }), IsBearing = true, ModelType = MemberModelType.GenericMemberOrPolyline, DefinedBy = MemberDefinitionType.Direction, ConnectedBy = ConnectedBy.Line };
-		var beam = new Member { Name = "B1", CrossSection = library.GetCrossSection(new CssOpCmdProp { CssId = 2 }), Direction = Math.PI, ModelType = MemberModelType.GenericMemberOrPolyline, DefinedBy = MemberDefinitionType.Direction, ConnectedBy = ConnectedBy.Line };
+		var column = new Member { Name = "C1", CrossSection = library.GetCrossSection(new CssOpCmdProp { CssId = 1 }), IsBearing = true, ModelType = MemberModelType.GenericMemberOrPolyline, DefinedBy = MemberDefinitionType.Rotation, ConnectedBy = ConnectedBy.Line };
+		var beam = new Member { Name = "B1", CrossSection = library.GetCrossSection(new CssOpCmdProp { CssId = 2 }), Direction = Math.PI, ModelType = MemberModelType.GenericMemberOrPolyline, DefinedBy = MemberDefinitionType.Rotation, ConnectedBy = ConnectedBy.Line };
 		var steel = library.GetSteelMaterial(new MatOpCmdProp { MatId = 3 }, null!);
 		var weldMaterial = library.GetWeldMaterial(new SyneLin.WsLibCssService.MaterialMprlData { Id = 4 });
 		WeldData Weld(double size) => new() { Size = size, Type = WeldType.Fillet, Material = weldMaterial };

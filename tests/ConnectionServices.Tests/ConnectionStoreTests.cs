@@ -22,6 +22,7 @@ public class ConnectionStoreTests : IDisposable
 	{
 		public int Id { get; init; }
 		public string Name { get; init; } = "";
+		public IList<IConnectedMember> ConnectedMembers { get; } = new List<IConnectedMember>();
 	}
 
 	private sealed class Project : IIdeaProject

@@ -18,7 +18,7 @@ namespace SyneLin.Controls.Html
             // The inner control's Close button sets DialogResult on this window, so it needs the
             // reference.
             this.myHtmlViewer.Owner = this;
-            this.Title = Resources.HeaderHTMLViewer;
+            this.Title = Properties.Resources.HeaderHTMLViewer;
             this.Owner = MessageDialog.DefaultOwner as Window;
             Height = 800;
             Width = 700;

@@ -14,10 +14,10 @@ public enum WeldPlacement
     /// A close-leg angle (CLA) stiffener is plivoted and welded by its broad leg to the base plate or the gusset plate and by its edge to the member.
     /// </summary>
     EdgeToEdge = 1,
-    Weld = 2,
-    Rim = 3,
+    Weld = EdgeToSurface,
+    Rim = EdgeToEdge,
     Unknown = 4,
     OutOfPlate = 5,
-    MemberToMember = 6,
-    MemberToPlate = 7,
+    MemberToMember = EdgeToEdge,
+    MemberToPlate = EdgeToSurface,
 }

@@ -162,7 +162,7 @@ namespace PrideZa.DetailTemplates.UI.ViewModels
 
         private async Task SaveAsync()
         {
-            ideaLogger.LogEventInformation(new UserEvents.NavigationClickEvent(nameof(SaveCommand)));
+            ideaLogger.LogEventInformation(new PrideZa.Diagnostics.UserEvents.NavigationClickEvent(nameof(SaveCommand)));
 
             var item = SelectedItem;
             if (item == null)

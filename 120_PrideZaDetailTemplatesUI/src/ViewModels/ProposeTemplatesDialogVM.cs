@@ -136,7 +136,7 @@ namespace PrideZa.DetailTemplates.UI.ViewModels
 
         private async Task ApplyAsync()
         {
-            ideaLogger.LogEventInformation(new UserEvents.NavigationClickEvent(nameof(ApplyCommand), "button", Mode.ToString()));
+            ideaLogger.LogEventInformation(new PrideZa.Diagnostics.UserEvents.NavigationClickEvent(nameof(ApplyCommand), "button", Mode.ToString()));
 
             var item = SelectedItem;
             if (item == null)

@@ -8,7 +8,7 @@ using System.Windows.Data;
 using GALVENO;
 using GALVENO.Common;
 using GALVENO.Common.Models;
-using CI.SceneDrw2D.Scene2D;
+using static CI.SceneDrw2D.Scene2D;
 using SyneLin.Controls.CartesianChart.Model;
 using SyneLin.LibraryDxf;
 
@@ -164,7 +164,7 @@ namespace SyneLin.Controls.CartesianChart.PresentationStrategy
             var setting = model.Style as LineAnnotationSetting;
             var point = ConvertPoint(model.Xvalue, model.Yvalue, chartModel);
 
-            if (setting.Orientation == LineAnnotationSetting.LineType.Horizontal)
+            if (setting.Orientation == LineAnnotationSetting.OrientationEnum.Horizontal)
             {
                 double xMin = ReadMinValue(chartModel);
                 double xMax = ReadMaxValue(chartModel);

@@ -280,8 +280,8 @@ namespace ConModeler.ConnectionPlugIn
         Adjustable = 128,
         PlateWithSide = 256,
         WeldMember = 512,
-        rpPlate = 1024,
-        rpRibPlate = 2048,
-        rpWorkingPlane = 4096,
+        rpPlate = Plate,
+        rpRibPlate = BeamMember,
+        rpWorkingPlane = WorkPlane,
     }
 }

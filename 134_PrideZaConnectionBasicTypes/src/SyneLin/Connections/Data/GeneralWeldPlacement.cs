@@ -9,7 +9,7 @@ namespace SyneLin.Connections.Data
 		OutOfPlate,
 		MemberToMember,
 		MemberToPlate,
-		wpWeld,
-		wpRim,
+		wpWeld = MemberToPlate,
+		wpRim = MemberToMember,
 	}
 }

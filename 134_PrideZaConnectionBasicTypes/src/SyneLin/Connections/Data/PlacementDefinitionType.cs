@@ -5,18 +5,18 @@ namespace SyneLin.Connections.Data
 	/// </summary>
 	public enum PlacementDefinitionType
 	{
-		ByAxis,
-		ByAngles,
-		AbsoluteByDirection,
-		AbsoluteByPitch,
-		Relative,
-		DefinedByJointPositionAndMemberAxis,
-		DefinedByJointPositionAndMemberEccentricity,
-		ByOffset,
-		ByRotation,
-		ByAxes,
-		ByAlphaBeta,
-		partsAreaOrientedRefPoint,
-		partsRelationLocalCoordinates,
+		ByAxis = 0,
+		ByAngles = 1,
+		AbsoluteByDirection = 2,
+		AbsoluteByPitch = 3,
+		Relative = 4,
+		DefinedByJointPositionAndMemberAxis = 5,
+		DefinedByJointPositionAndMemberEccentricity = 6,
+		ByOffset = 7,
+		ByRotation = Relative,
+		ByAxes = 8,
+		ByAlphaBeta = 9,
+		partsAreaOrientedRefPoint = 10,
+		partsRelationLocalCoordinates = 11,
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 
+using PrideZa.PluginSystem.Common;
 using PrideZa.PluginSystem.HostServices;
 using PrideZa.PluginSystem.Services.KeyValueStorage;
 using PrideZa.Store.States;
@@ -9,8 +10,6 @@ using Redux;
 
 namespace PrideZa.CheckbotPlugins.Services.KeyValueStorage
 {
-	using Plugin = PrideZa.PluginSystem.Common.Plugin;
-
 	/// <summary>
 	/// The plug-ins' key-value storage of the project open in the store: the values are kept in
 	/// the project folder, and another open project gets its own storage.

@@ -9,9 +9,6 @@ using System.Linq;
 
 namespace PrideZa.PluginSystem.Services.ApplicationService
 {
-	// The plug-in system's plug-in, not the BIM plug-in contracts' namespace PrideZa.Plugin.
-	using Plugin = PrideZa.PluginSystem.Common.Plugin;
-
     /// <summary>
     /// Answers add-on requests for host settings; every add-on gets the same values.
     /// </summary>

@@ -4,9 +4,6 @@ using MessagePack;
 
 namespace PrideZa.PluginSystem.Services.KeyValueStorage
 {
-	// The plug-in system's plug-in, not the BIM plug-in contracts' namespace PrideZa.Plugin.
-	using Plugin = PrideZa.PluginSystem.Common.Plugin;
-
 	/// <summary>
 	/// The Key numbers fix the stored layout; renumbering them makes existing data files
 	/// unreadable.

@@ -9,9 +9,6 @@ using PrideZa.Diagnostics;
 
 namespace PrideZa.PluginSystem.Services.KeyValueStorage
 {
-	// The plug-in system's plug-in, not the BIM plug-in contracts' namespace PrideZa.Plugin.
-	using Plugin = PrideZa.PluginSystem.Common.Plugin;
-
 	/// <summary>
 	/// In-memory key-value data for all add-ons of one project, written back in full to disk after
 	/// every change.

@@ -1,0 +1,96 @@
+using CI.DataModel;
+using GALVENO.Common.CheckMember;
+using GALVENO.Services.Common;
+using GALVENO.StructModel;
+using GALVENO.StructModel.Libraries.CrossSection;
+using GALVENO.StructModel.Structure;
+using PrideZa;
+using PrideZa.AppAutomation;
+using PrideZa.ConnectionDataStore.Model;
+using PrideZa.Modules;
+using PrideZa.Store.Services;
+using SyneLin;
+
+namespace Store.Tests;
+
+// The host application's objects that the store is handed: the project, its services' input, the
+// structural model's items and the connection control service (which records its calls).
+
+internal sealed class TestProject : IIdeaProject
+{
+    public TestProject(string dir, IStructuralModel model, object connectionDataStore)
+    {
+        ProjectLocation = new ProjectLocationInfo { Root = dir, TempDir = Path.Combine(dir, "temp"), ConnectionsTempDir = Path.Combine(dir, "contemp") };
+        ServiceInput = new TestServiceInput { StructuralModel = model };
+        ConnectionDataStore = connectionDataStore;
+    }
+
+    public ProjectInfo ProjectInfo { get; set; } = new ProjectInfo();
+
+    public ProjectLocationInfo ProjectLocation { get; set; }
+
+    public TestServiceInput ServiceInput { get; }
+
+    public IServiceInputParam ServiceInputParam => ServiceInput;
+
+    public object ConnectionDataStore { get; }
+}
+
+internal sealed class TestServiceInput : IServiceInputParam
+{
+    public string StructModelWorkingDirectory => string.Empty;
+
+    public IStructuralModel StructuralModel { get; set; } = null!;
+
+    public GALVENO.ProjectData.IProjectData ProjectData { get; set; } = new TestProjectData();
+}
+
+internal sealed class TestProjectData : GALVENO.ProjectData.IProjectData
+{
+    public int Id => 1;
+    public string ProjectName { get; set; } = "Hall";
+    public string ProjectNo { get; set; } = "P-7";
+    public string Author { get; set; } = "Tester";
+    public string Description { get; set; } = "A hall";
+}
+
+internal sealed record ConnectionPoint(int Id, string Name, IList<IConnectedMember> ConnectedMembers) : IConnectionPoint;
+
+internal sealed record ConnectedMember(IDesignMember DesignMember) : IConnectedMember;
+
+internal sealed record DesignMember(int Id, IList<IModelItem> Members) : IDesignMember;
+
+internal sealed record Member1D(int Id, IList<IElement1D> Elements1D, ICrossSection CrossSection) : IMember1D;
+
+internal sealed record CrossSection(int Id, string MPRLName) : ICrossSection
+{
+    public CrossSectionCharacteristics CssCharact { get; } = new();
+    public CrossSectionComponents Components { get; } = new();
+    public CrossSectionType CrossSectionType { get; set; }
+    string ICrossSection.MPRLName { get => MPRLName; set { } }
+}
+
+internal sealed record ConDesignGroup(int Id, string Name, IList<IConnectionPoint> Items, IConnectionPoint MasterConnection, bool IsLoadAggregation = false) : IConDesignGroup;
+
+internal sealed class RecordingConnControl : IConnControlService
+{
+    public List<string> Calls { get; } = new();
+
+    public void UpdateConnectionDataStore(IIdeaProject ideaProject, IConnectionPoint connectionPoint) => Calls.Add($"update {connectionPoint.Id}");
+
+    public void DeleteResults(ProjItemConnectionData actualConnState, IIdeaProject ideaProject, IConnectionPoint cp) => Calls.Add($"delete-results {cp.Id}");
+
+    public void EnsureConnDataExtracted(IIdeaProject ideaProject, IConnectionPoint connectionPoint) => Calls.Add($"extract {connectionPoint.Id}");
+
+    public void Invalidate(IIdeaProject ideaProject, IConnectionPoint connectionPoint, InvalidateReason reason, ConnectionRecord connectionRecord = null) => Calls.Add($"invalidate {connectionPoint.Id} {reason}");
+
+    public void Invalidate(IIdeaProject ideaProject, IConnectionPoint connectionPoint, bool isCad = false, ConnectionRecord connectionRecord = null) => Calls.Add($"invalidate {connectionPoint.Id} {isCad}");
+
+    public Task<IEnumerable<IConnectionPoint>> MakeSureConnectionsExistAsync(IIdeaProject ideaProject, IReadOnlyCollection<IConnectionPoint> connectionPoints, PrideZa.Common.Services.Progress.IProgressReporter progress = null)
+        => Task.FromResult<IEnumerable<IConnectionPoint>>(connectionPoints);
+
+    public Task<List<SyneLin.BimToConnections.Service.LoadAggregation.LoadingInGroup>> CreateLoadingInGroupAsync(IIdeaProject project, PrideZa.Store.Model.ContainerStorageImmutable containerStorage, IConDesignGroup conDesignGroup, SyneLin.BimToConnections.Service.LoadAggregation.LoadAggregationLimits limits, GALVENO.ApplicationSettings.LoadExtremes.ILoadExtremesSetings lexSettings)
+        => Task.FromResult(new List<SyneLin.BimToConnections.Service.LoadAggregation.LoadingInGroup>());
+
+    public void StoreConnectionGroupTemplate(IIdeaProject project, PrideZa.Store.States.ConGroupState connectionGroupState, IConnectionPoint cp) => Calls.Add($"template {cp.Id}");
+}
