@@ -6,7 +6,6 @@ using PrideZa.PropertyGrid.Presentation;
 using PrideZa.PropertyGrid.Presentation.Groups;
 using PrideZa.PropertyGrid.Presentation.Properties;
 using PrideZa.PropertyGrid.Toolkit.Mvvm;
-using PrideZa.PropertyGrid.Toolkit.Mvvm.Groups;
 using PrideZa.PropertyGrid.Types;
 using SyneLin.MprlModel.Material;
 using System.Drawing;

@@ -130,6 +130,8 @@ public sealed class ConnectionModuleTests : IDisposable
 		public int Id { get; init; }
 
 		public string Name { get; init; } = string.Empty;
+
+		public IList<IConnectedMember> ConnectedMembers { get; } = new List<IConnectedMember>();
 	}
 
 	private sealed class Project : IIdeaProject

@@ -97,11 +97,15 @@ public class ModuleRulesTests
 		public int Id => 1;
 
 		public string Name => "C1";
+
+		public IList<IConnectedMember> ConnectedMembers { get; } = new List<IConnectedMember>();
 	}
 
 	private sealed class SubStructure : ISubStructure
 	{
 		public int Id => 3;
+
+		public ISubStructureGeometry Geometry => null!;
 	}
 
 	/// <summary>A model item that is no connection or substructure.</summary>

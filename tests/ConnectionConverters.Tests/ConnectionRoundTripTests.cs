@@ -11,6 +11,7 @@ using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Connection.Positioning;
 using PrideZa.DataModel.Connection.Targets;
 using PrideZa.DataModel.Converters.Connection;
+using PrideZa.DataModel.Converters.Connection.DataModel;
 using PrideZa.DataModel.Materials.Welding;
 using ModelToContract = PrideZa.DataModel.Converters.Connection.DataModel.ConnectionConverter;
 using ContractToModel = PrideZa.DataModel.Converters.Connection.DataContract.ConvertersFactory;
@@ -36,8 +37,12 @@ public class ConnectionRoundTripTests
 			beam.Data.WriteEnum(26, SyneLin.Connections.Data.SegInsertPointType.ConnectedAtStart);
 		}
 
-		Connection model = new ContractToModel(library, library, library, library).CreateConnectionConverter().Convert(legacy);
-		ConnectionDataContract back = ToContract(ToLegacy(library, model));
+		Connection model = new ContractToModel(library, library, library, new LibraryDataMock()).CreateConnectionConverter().Convert(legacy);
+		// Back through the converter the program uses for one operation, with the members and
+		// operations under the ids they had in the legacy data.
+		var memberIds = model.Members.Select((m, i) => (m.Id, Id2: legacy.Beams.Keys.ElementAt(i))).ToDictionary(p => p.Id, p => p.Id2);
+		var operationIds = model.Operations.Select((o, i) => (o.Id, Id2: legacy.OpCommands.Keys.ElementAt(i))).ToDictionary(p => p.Id, p => p.Id2);
+		var back = model.Operations.Select(o => new OperationConverter().Convert(o, operationIds[o.Id], memberIds, operationIds, library)).ToList();
 
 		var plate = Assert.IsType<StiffeningPlateOperation>(model.Operations[0]);
 		Assert.Equal(0.02, plate.PlateData.Thickness, 9);
@@ -49,8 +54,8 @@ public class ConnectionRoundTripTests
 		Assert.Same(plate, Assert.IsType<PlateTarget>(weld.MemberOrPlate).Operation);
 		Assert.Equal(2, model.Members.Count);
 
-		Assert.Equal(legacy.OpCommands.Count, back.OpCommands.Count);
-		foreach (var (before, after) in legacy.OpCommands.Values.Zip(back.OpCommands.Values))
+		Assert.Equal(legacy.OpCommands.Count, back.Count);
+		foreach (var (before, after) in legacy.OpCommands.Values.Zip(back))
 		{
 			Assert.Equal(before.CommandId, after.CommandId);
 			Assert.Equal(before.Data.Data.Keys.Order(), after.Data.Data.Keys.Order());
@@ -93,7 +98,7 @@ public class ConnectionRoundTripTests
 			Width2 = 0,
 			Height2 = 0,
 			Radius = 0,
-			PlateType = StiffeningPlateType.Stiffener,
+			PlateType = StiffeningPlateType.Undefined,
 			Positioning = new JointPositioning(),
 			Weld = Weld(0.006),
 		};

@@ -31,7 +31,7 @@ namespace PrideZa.PropertyGrid.Controls.Controls
 				if (_itemColor != value)
 				{
                     SetProperty(ref _itemColor, value);
-                    SetValue(value, suppressChangedEvent: false);
+                    SetValue(value);
                 }
 			}
 		}

@@ -1,5 +1,4 @@
 using CI.Geometry3D;
-using PrideZa.BasicTypes;
 using PrideZa.Common;
 using PrideZa.Diagnostics;
 using PrideZa.Mvvm.Command;
@@ -78,7 +77,7 @@ namespace PrideZa.PropertyGrid.Controls.Controls
             SetValue(new ImageSelectionPropertyValue()
             {
                 ImageBytesBase64 = selectedPictureBytesBase64,
-            }, suppressChangedEvent: false);
+            });
         }
 
         private void OnResetImage()
@@ -90,7 +89,7 @@ namespace PrideZa.PropertyGrid.Controls.Controls
             SetValue(new ImageSelectionPropertyValue()
             {
                 ImageBytesBase64 = defaultLogoBytesBase64,
-            }, suppressChangedEvent: false);
+            });
         }
 
         /// <summary>

@@ -6,7 +6,7 @@ using PrideZa.PropertyGrid.UI;
 using PrideZa.PropertyGrid.UI.Controls;
 using System;
 using SWAutomation = System.Windows.Automation;
-using Extensions = CI.Extension;
+using Extensions = GALVENO.Common.CollectionAndNumberExtensions;
 
 namespace PrideZa.PropertyGrid.Controls.Controls
 {
@@ -29,7 +29,7 @@ namespace PrideZa.PropertyGrid.Controls.Controls
                     return;
                 }
 
-                SetValue(value, suppressChangedEvent: false);
+                SetValue(value);
             }
         }
 

@@ -53,7 +53,7 @@ namespace PrideZa.PropertyGrid.Controls.Controls
                 SetValue(new ReportNotesPropertyValue()
                 {
                     ReportNotes = value
-                }, suppressChangedEvent: false);
+                });
 				NotifyPropertyChanged(nameof(IsReportParagraphEmpty));
             }
 		}

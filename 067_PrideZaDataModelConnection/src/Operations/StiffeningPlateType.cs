@@ -16,6 +16,6 @@ public enum StiffeningPlateType
     Negative = 1,
     Default = 2,
     Flange = 3,
-    Undefined = 4,
+    Undefined = Default,
     Stiffener = 5,
 }

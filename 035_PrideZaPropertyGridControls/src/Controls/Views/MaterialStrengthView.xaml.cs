@@ -3,7 +3,6 @@ using PrideZa.PropertyGrid.UI.Layout;
 using SyneLin.Controls;
 using SyneLin.MprlModel.Material;
 using PrideZa.Translation;
-using PrideZa.PropertyGrid.Helper;
 using System.Windows.Controls;
 
 namespace PrideZa.PropertyGrid.Controls.Controls.Views

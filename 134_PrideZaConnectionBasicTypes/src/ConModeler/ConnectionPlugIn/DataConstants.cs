@@ -5,6 +5,6 @@ namespace ConModeler.ConnectionPlugIn
 	/// </summary>
 	public static class DataConstants
 	{
-		public const int MODELTYPE = 32100;
+		public const int MODELTYPE = 8;
 	}
 }

@@ -5,11 +5,11 @@ namespace SyneLin.Connections.Data
 	/// </summary>
 	public enum GeneralWeldOption
 	{
-		OP_WELD_PLACEMENT = 32300,
-		OP_SELECT_MEMBER = 32301,
-		OP_EDGE_NUMBER = 32302,
-		OP_SELECT_MEMBER_2 = 32303,
-		OP_EDGE_NUMBER_2 = 32304,
-		OP_WELD_OR_CONTACT = 32305,
+		OP_WELD_PLACEMENT = 11,
+		OP_SELECT_MEMBER = 15,
+		OP_EDGE_NUMBER = 5,
+		OP_SELECT_MEMBER_2 = 16,
+		OP_EDGE_NUMBER_2 = 10,
+		OP_WELD_OR_CONTACT = 12,
 	}
 }

@@ -5,10 +5,10 @@ namespace SyneLin.Connections.Data
 	/// </summary>
 	public enum WeldGeneralTabRimOption
 	{
-		WeldGeometryType = 32200,
-		WeldOffset_x = 32201,
-		WeldOffset_y = 32202,
-		WeldOffset_z = 32203,
-		WeldGapDistance = 32204,
+		WeldGeometryType = 106,
+		WeldOffset_x = 107,
+		WeldOffset_y = 108,
+		WeldOffset_z = 109,
+		WeldGapDistance = 110,
 	}
 }

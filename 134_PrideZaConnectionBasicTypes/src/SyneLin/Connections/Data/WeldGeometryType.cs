@@ -8,7 +8,7 @@ namespace SyneLin.Connections.Data
 		IntermittentWelding,
 		IntermittentWeldingContinuousWeldsAtEnds,
 		NormalWelding,
-		None,
-		Intermitted,
+		None = NormalWelding,
+		Intermitted = IntermittentWelding,
 	}
 }

@@ -7,6 +7,6 @@ namespace SyneLin.Connections.Data
 	{
 		Contact,
 		Weld,
-		opContact,
+		opContact = Contact,
 	}
 }
