@@ -10,6 +10,8 @@ using PrideZa.Common.Presentation3D.Interactivity;
 using PrideZa.Common.Presentation3D.ViewModels.Settings;
 using PrideZa.Stability.Presentation3D.ViewModels;
 using PrideZa.Stability.Renderer3D.Interactivity;
+// The one UserInteractionsManager takes; 206 declares the same interface.
+using IEntityDescriptionProvider = PrideZa.Common.EyeshotRenderer.Core.IEntityDescriptionProvider;
 
 namespace PrideZa.Stability.Renderer3D;
 
@@ -52,7 +54,7 @@ public sealed class StabilitySceneController : EyeshotSceneControllerBase<Stabil
 	{
 		// Shadows are switched off and the origin shown by overwriting the settings object passed
 		// in, so the caller's instance changes too.
-		presentationSettings.Rendered.Shadows = ShadowMode.Off;
+		presentationSettings.Rendered.Shadows = ShadowMode.None;
 		presentationSettings.Camera.ShowOrigin = true;
 		this.contextMenuProvider = contextMenuProvider;
 		this.entityDescriptionProvider = entityDescriptionProvider;

@@ -143,7 +143,7 @@ public abstract class EyeshotSceneControllerBase<T> : EyeshotBase<T>
                 PresentationSettings.AntiAliasing);
         }
         _model.ForceHardwareAcceleration = PresentationSettings.HardwareAcceleration;
-        _model.Renderer = PresentationSettings.Renderer;
+        _model.Renderer = (rendererType)PresentationSettings.Renderer;
         // Back faces take the entity colour rather than a separate back-face colour.
         _model.Backface.ColorMethod = backfaceColorMethodType.EntityColor;
 
@@ -158,15 +158,13 @@ public abstract class EyeshotSceneControllerBase<T> : EyeshotBase<T>
         _model.Cursor = _model.CursorTypes[GetCursorType(cursorType)];
     }
 
-    private cursorType GetCursorType(CursorTypes cursorType)
+    private cursorType GetCursorType(CursorTypes cursor)
     {
-        // Pan and zoom map to the custom cursor slots 6 and 5. Every other value falls back to the
-        // default cursor.
-        switch (cursorType)
+        // The zoom cursor (Cross) maps to the custom cursor slot 5. Every other value falls back to
+        // the default cursor.
+        switch (cursor)
         {
-            case CursorTypes.PanCursor:
-                return cursorType.Custom6;
-            case CursorTypes.ZoomCursor:
+            case CursorTypes.Cross:
                 return cursorType.Custom5;
             default:
                 return cursorType.Default;
@@ -194,7 +192,7 @@ public abstract class EyeshotSceneControllerBase<T> : EyeshotBase<T>
 
         var viewport = _model.ActiveViewport;
         // camera settings
-        viewport.Camera.ProjectionMode = PresentationSettings.Camera.ProjectionType;
+        viewport.Camera.ProjectionMode = (projectionType)PresentationSettings.Camera.ProjectionType;
 
         //settings base on features
         OnDebugSettingsChanged();
@@ -244,7 +242,7 @@ public abstract class EyeshotSceneControllerBase<T> : EyeshotBase<T>
 
         // Info about tool bar, legend,...
         viewport.ToolBar.Visible = false;
-        viewport.ToolBar.Position = ToolBar.positionType.TopRight;
+        viewport.ToolBar.Position = devDept.Eyeshot.Control.ToolBar.positionType.TopRight;
         viewport.Grid.Visible = false;
         viewport.CoordinateSystemIcon.Visible = false;
         viewport.CoordinateSystemIcon.ArrowColorX = Color.Red;
@@ -294,12 +292,12 @@ public abstract class EyeshotSceneControllerBase<T> : EyeshotBase<T>
         _logger.PresentationSettingsChanged();
         // The sample count is assigned before the anti-aliasing flags, so the control already has
         // its sample count when anti-aliasing is switched on.
-        _model.AntiAliasingSamples = PresentationSettings.AntiAliasingSamples;
+        _model.AntiAliasingSamples = (antialiasingSamplesNumberType)PresentationSettings.AntiAliasingSamples;
         _model.AskForAntiAliasing = PresentationSettings.AntiAliasing;
         _model.AntiAliasing = PresentationSettings.AntiAliasing;
 
         _model.PickBoxSize = PresentationSettings.PickBoxSize;
-        _model.ActiveViewport.DisplayMode = PresentationSettings.DisplayMode;
+        _model.ActiveViewport.DisplayMode = (displayType)PresentationSettings.DisplayMode;
         ScreenUpdateManager.RequestRender();
     }
 
@@ -378,7 +376,7 @@ public abstract class EyeshotSceneControllerBase<T> : EyeshotBase<T>
         // Any shadow or quality value not listed falls back to none or low.
         _model.Rendered.ShadowMode = PresentationSettings.Rendered.Shadows switch
         {
-            ShadowMode.Faster => shadowType.Faster,
+            ShadowMode.Planar => shadowType.Faster,
             ShadowMode.Realistic => shadowType.Realistic,
             _ => shadowType.None
         };
@@ -407,7 +405,7 @@ public abstract class EyeshotSceneControllerBase<T> : EyeshotBase<T>
         // is stored.
         if (_model.EnableAmbientOcclusion && _model.RenderContext != null)
         {
-            _model.AmbientOcclusion = new AmbientOcclusionSettings(PresentationSettings.Rendered.AmbientOcclusionQuality, _model.RenderContext);
+            _model.AmbientOcclusion = new AmbientOcclusionSettings((ambientOcclusionQualityType)PresentationSettings.Rendered.AmbientOcclusionQuality, _model.RenderContext);
         }
 
         ScreenUpdateManager.RequestRender();
@@ -424,7 +422,7 @@ public abstract class EyeshotSceneControllerBase<T> : EyeshotBase<T>
     protected override void OnBackgroundSettingsChanged()
     {
         _logger.BackgroundSettingsChanged();
-        _model.ActiveViewport.Background.StyleMode = PresentationSettings.Background.BackgroundStyle;
+        _model.ActiveViewport.Background.StyleMode = (backgroundStyleType)PresentationSettings.Background.BackgroundStyle;
         _model.ActiveViewport.Background.TopColor = PresentationSettings.Background.TopColor;
         _model.ActiveViewport.Background.BottomColor = PresentationSettings.Background.BottomColor;
         ScreenUpdateManager.RequestRender();
@@ -436,9 +434,9 @@ public abstract class EyeshotSceneControllerBase<T> : EyeshotBase<T>
         // The zoom is refitted only when the projection itself changes, because switching
         // projection changes how the same distance frames the model. A change to the origin
         // setting alone keeps the current camera.
-        if (propertyName == nameof(CameraSettingsViewModel.ProjectionType))
+        if (propertyName == nameof(CameraSettings.ProjectionType))
         {
-            _model.ActiveViewport.Camera.ProjectionMode = PresentationSettings.Camera.ProjectionType;
+            _model.ActiveViewport.Camera.ProjectionMode = (projectionType)PresentationSettings.Camera.ProjectionType;
             _model.ZoomFit();
         }
 

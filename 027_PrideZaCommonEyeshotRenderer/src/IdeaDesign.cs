@@ -495,13 +495,13 @@ namespace PrideZa.Common.EyeshotRenderer
                 _firstFrameLogged = true;
                 Size viewportPx = this.GetViewPortDimensions();
                 _logger.FirstFrameRendered(
-                    rcAlive: this.RenderContext != null,
-                    isD3D: this.RenderContext?.IsDirect3D == true,
-                    controlWidthDip: this.Width,
-                    controlHeightDip: this.Height,
-                    viewportWidthPx: viewportPx.Width,
-                    viewportHeightPx: viewportPx.Height,
-                    frame3DElapsedMicros: (long)(_frameElapsed.TotalMilliseconds * 1000.0));
+                    hasContext: this.RenderContext != null,
+                    isDirect3D: this.RenderContext?.IsDirect3D == true,
+                    controlWidth: this.Width,
+                    controlHeight: this.Height,
+                    viewportWidth: viewportPx.Width,
+                    viewportHeight: viewportPx.Height,
+                    frame3DMicroseconds: (long)(_frameElapsed.TotalMilliseconds * 1000.0));
             }
         }
 
@@ -623,11 +623,11 @@ namespace PrideZa.Common.EyeshotRenderer
         {
             switch (modifier)
             {
-                case ModifierKey.Ctrl:
+                case ModifierKey.LeftControl:
                     return modifierKeys.Ctrl;
                 case ModifierKey.None:
                     return modifierKeys.None;
-                case ModifierKey.Shift:
+                case ModifierKey.LeftShift:
                     return modifierKeys.Shift;
             }
 

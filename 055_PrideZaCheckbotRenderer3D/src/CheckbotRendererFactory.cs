@@ -5,7 +5,6 @@ using PrideZa.Common.EyeshotRenderer.Core;
 using PrideZa.Common.EyeshotRenderer.Core.Caching;
 using PrideZa.Common.EyeshotRenderer.Core.Updates;
 using PrideZa.Common.Presentation3D.ViewModels;
-using PrideZa.Common.Presentation3D.ViewModels.Items;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 

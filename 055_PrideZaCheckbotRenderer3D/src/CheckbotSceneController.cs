@@ -11,6 +11,8 @@ using PrideZa.Common.Presentation3D.ViewModels;
 using PrideZa.Common.Presentation3D.ViewModels.Settings;
 using PrideZa.Common.EyeshotRenderer.Core.Labels;
 using System.Diagnostics.CodeAnalysis;
+// The one UserInteractionsManager takes; 206 declares the same interface.
+using IEntityDescriptionProvider = PrideZa.Common.EyeshotRenderer.Core.IEntityDescriptionProvider;
 
 namespace PrideZa.Checkbot.Renderer3D;
 

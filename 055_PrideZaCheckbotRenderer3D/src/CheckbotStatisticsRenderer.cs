@@ -2,6 +2,7 @@ using PrideZa.Checkbot.Presentation3D.ViewModels;
 using PrideZa.Common.EyeshotRenderer.Core;
 using PrideZa.Common.EyeshotRenderer.Core.Diagnostics;
 using PrideZa.Common.EyeshotRenderer.Core.Labels;
+using PrideZa.Common.EyeshotRenderer.Core.Updates;
 using PrideZa.Common.Presentation3D.ViewModels.Settings;
 
 namespace PrideZa.Checkbot.Renderer3D;

@@ -22,10 +22,9 @@ public class SectionExpressionEvaluator
         // argument is evaluated first, then turned into an invariant-culture string key.
         expr.EvaluateFunction += (name, args) =>
         {
-            if (string.Equals(name, "GetValue", StringComparison.OrdinalIgnoreCase) && args.Parameters.Length == 1)
+            if (string.Equals(name, "GetValue", StringComparison.OrdinalIgnoreCase) && args.Parameters.Count == 1)
             {
-                object?[] evaluated = args.EvaluateParameters(CancellationToken.None);
-                string key = Convert.ToString(evaluated.Length > 0 ? evaluated[0] : null, CultureInfo.InvariantCulture) ?? string.Empty;
+                string key = Convert.ToString(args.Parameters.Evaluate(0), CultureInfo.InvariantCulture) ?? string.Empty;
                 args.Result = getModelValue(key);
             }
         };

@@ -24,7 +24,7 @@ namespace SyneLin.ConnectionService
         public static void Init(
             string tempDir = null,
             Application app = null,
-            StorageManager.StorageType mprlDbType = StorageManager.StorageType.CS_DATABASE_CSA_JSON,
+            StorageType mprlDbType = StorageType.CS_DATABASE_CSA_JSON,
             bool useRemoteSolver = false,
             bool createDispatcherPool = true)
         {            
@@ -62,7 +62,7 @@ namespace SyneLin.ConnectionService
             }
 #pragma warning disable DE0020 // This call might indirectly use Application.Current which is thread local.            
             SharedAppData.AppProjectTempDir = tempDir;
-            IdeaProject.MainTempDirectory = tempDir;
+            SyneLin.IdeaProject.IdeaProject.MainTempDirectory = tempDir;
             ConnectionService.Service.ConnectionSrvSingleton.AppTempDir = tempDir;
 #pragma warning restore DE0020
 
@@ -90,7 +90,7 @@ namespace SyneLin.ConnectionService
             }
 
 #pragma warning disable DE0020 // This call might indirectly use Application.Current which is thread local.
-            IdeaProject.MainTempDirectory = SharedAppData.AppProjectTempDir;
+            SyneLin.IdeaProject.IdeaProject.MainTempDirectory = SharedAppData.AppProjectTempDir;
 
             SettingsStorage.AppMainDir = SharedAppData.AppProjectTempDir;
             // Without a host application a new one is created; otherwise the given one is wrapped,

@@ -7,12 +7,12 @@ namespace ConModeler.Data
 	/// The data of a connection project: its connections by id and the library items (materials,
 	/// cross-sections, bolt assemblies, pins) they refer to by id.
 	/// </summary>
-	public class ConDataContract
+	public partial class ConDataContract
 	{
 		/// <summary>
 		/// An empty project for the given design code.
 		/// </summary>
-		public static ConDataContract CreateDefault(CodeType codeType) => new ConDataContract { DesignCode = codeType };
+		public static ConDataContract CreateDefault(CodeType codeType) => new ConDataContract { DesignCode = codeType, ProjectData = new ProjectData { CountryCode = codeType } };
 
 		public CodeType DesignCode { get; set; }
 

@@ -6,6 +6,6 @@ namespace GALVENO.Services.Common
 	{
 		GALVENO.StructModel.IStructuralModel StructuralModel { get; }
 
-		GALVENO.ProjectData.IProjectData ProjectData { get; }
+		CI.ProjectData.IProjectData ProjectData { get; }
 	}
 }

@@ -25,17 +25,10 @@ public class ConnectionRoundTripTests
 	/// keeping its plate, bolts and welds.
 	/// </summary>
 	[Fact]
-	public void EndPlateConnection_LegacyToModelAndBack_KeepsPlateBoltsAndWelds()
+	public void Connection_LegacyToModelAndBack_KeepsPlateBoltsAndWelds()
 	{
 		var library = new LibraryDataMock();
-		ConnectionDataContract legacy = ToContract(ToLegacy(library, EndPlateConnection(library)));
-		foreach (BeamData beam in legacy.Beams.Values)
-		{
-			// The member codes as the legacy side reads them: placed inside the connection and
-			// connected at its start.
-			beam.Data.WriteEnum(7, SyneLin.Connections.Data.SegInsertPointType.ConnectedInside);
-			beam.Data.WriteEnum(26, SyneLin.Connections.Data.SegInsertPointType.ConnectedAtStart);
-		}
+		ConnectionDataContract legacy = LegacyConnection(library);
 
 		Connection model = new ContractToModel(library, library, library, new LibraryDataMock()).CreateConnectionConverter().Convert(legacy);
 		// Back through the converter the program uses for one operation, with the members and
@@ -62,8 +55,59 @@ public class ConnectionRoundTripTests
 			Assert.All(before.Data.Data, kv => Assert.Equal(kv.Value.Data, after.Data.Data[kv.Key].Data));
 		}
 	}
+
+	[Fact]
+	public void ToLegacy_OperationsTheUserAdded_AreNotMarkedImported()
+	{
+		var library = new LibraryDataMock();
+		Connection connection = PlateBoltsWeldConnection(library);
+		var userAdded = new HashSet<Guid> { connection.Operations[1].Id };
+
+		ConnData data = new ModelToContract(library, library, library, library).Convert(connection, new IdGenerator(), new Dictionary<Guid, int>(), userAdded);
+
+		Assert.Equal([true, false, true], data.OpCommands.Values.Select(c => c.Imported));
+	}
+
+	[Fact]
+	public void ToLegacy_MemberAlreadyInTheIdMap_Throws()
+	{
+		var library = new LibraryDataMock();
+		Connection connection = PlateBoltsWeldConnection(library);
+		var memberIds = new Dictionary<Guid, int> { [connection.Members[0].Id] = 7 };
+
+		Assert.Throws<ArgumentException>(() => new ModelToContract(library, library, library, library).Convert(connection, new IdGenerator(), memberIds, new HashSet<Guid>()));
+	}
+
+	[Fact]
+	public void ToModel_CommandOfUnknownKind_IsRefusedWithItsName()
+	{
+		var library = new LibraryDataMock();
+		ConnectionDataContract legacy = LegacyConnection(library);
+		legacy.OpCommands.Add(99, new OpCommandData { Id = 99, Name = "Mystery", CommandId = Guid.NewGuid() });
+
+		var error = Assert.Throws<System.Runtime.CompilerServices.SwitchExpressionException>(() => new ContractToModel(library, library, library, new LibraryDataMock()).CreateConnectionConverter().Convert(legacy));
+		Assert.Contains("Mystery", error.ToString());
+	}
+
+	/// <summary>
+	/// A legacy connection with a stiffening plate, a bolt grid through it and a weld of it, made
+	/// by the program's own converter.
+	/// </summary>
+	private static ConnectionDataContract LegacyConnection(LibraryDataMock library)
+	{
+		ConnectionDataContract legacy = ToContract(ToLegacy(library, PlateBoltsWeldConnection(library)));
+		foreach (BeamData beam in legacy.Beams.Values)
+		{
+			// The member codes as the legacy side reads them: placed inside the connection and
+			// connected at its start.
+			beam.Data.WriteEnum(7, SyneLin.Connections.Data.SegInsertPointType.ConnectedInside);
+			beam.Data.WriteEnum(26, SyneLin.Connections.Data.SegInsertPointType.ConnectedAtStart);
+		}
+		return legacy;
+	}
+
 	private static ConnData ToLegacy(LibraryDataMock library, Connection connection)
-		=> new ModelToContract(library, library, library, library).Convert(connection, new PrideZa.DataModel.Converters.Connection.DataModel.IdGenerator(), new Dictionary<Guid, int>(), new HashSet<Guid>());
+		=> new ModelToContract(library, library, library, library).Convert(connection, new IdGenerator(), new Dictionary<Guid, int>(), new HashSet<Guid>());
 
 	/// <summary>
 	/// The connection's data as the check engine takes it.
@@ -77,7 +121,7 @@ public class ConnectionRoundTripTests
 		Forces = data.Forces,
 	};
 
-	private static Connection EndPlateConnection(LibraryDataMock library)
+	private static Connection PlateBoltsWeldConnection(LibraryDataMock library)
 	{
 		var column = new Member { Name = "C1", CrossSection = library.GetCrossSection(new CssOpCmdProp { CssId = 1 }), IsBearing = true, ModelType = MemberModelType.GenericMemberOrPolyline, DefinedBy = MemberDefinitionType.Rotation, ConnectedBy = ConnectedBy.Line };
 		var beam = new Member { Name = "B1", CrossSection = library.GetCrossSection(new CssOpCmdProp { CssId = 2 }), Direction = Math.PI, ModelType = MemberModelType.GenericMemberOrPolyline, DefinedBy = MemberDefinitionType.Rotation, ConnectedBy = ConnectedBy.Line };

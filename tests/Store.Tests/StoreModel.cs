@@ -42,10 +42,10 @@ internal sealed class TestServiceInput : IServiceInputParam
 
     public IStructuralModel StructuralModel { get; set; } = null!;
 
-    public GALVENO.ProjectData.IProjectData ProjectData { get; set; } = new TestProjectData();
+    public CI.ProjectData.IProjectData ProjectData { get; set; } = new TestProjectData();
 }
 
-internal sealed class TestProjectData : GALVENO.ProjectData.IProjectData
+internal sealed class TestProjectData : CI.ProjectData.IProjectData
 {
     public int Id => 1;
     public string ProjectName { get; set; } = "Hall";
@@ -62,12 +62,14 @@ internal sealed record DesignMember(int Id, IList<IModelItem> Members) : IDesign
 
 internal sealed record Member1D(int Id, IList<IElement1D> Elements1D, ICrossSection CrossSection) : IMember1D;
 
-internal sealed record CrossSection(int Id, string MPRLName) : ICrossSection
+internal sealed class CrossSection(int id, string mprlName) : ICrossSection
 {
+    public int Id { get; set; } = id;
+    public string Name => MPRLName;
+    public string MPRLName { get; set; } = mprlName;
     public CrossSectionCharacteristics CssCharact { get; } = new();
     public CrossSectionComponents Components { get; } = new();
     public CrossSectionType CrossSectionType { get; set; }
-    string ICrossSection.MPRLName { get => MPRLName; set { } }
 }
 
 internal sealed record ConDesignGroup(int Id, string Name, IList<IConnectionPoint> Items, IConnectionPoint MasterConnection, bool IsLoadAggregation = false) : IConDesignGroup;

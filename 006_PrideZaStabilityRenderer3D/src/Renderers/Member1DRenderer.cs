@@ -16,7 +16,6 @@ using PrideZa.Common.Presentation3D.ViewModels;
 using PrideZa.Common.Presentation3D.ViewModels.Settings;
 using PrideZa.Geometry;
 using PrideZa.Stability.Presentation3D.ViewModels;
-using PrideZa.Stability.Presentation3D.ViewModels.Settings;
 using Eyeshot = devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 

@@ -3,7 +3,6 @@ using CI.Analysis;
 using CI.BasicTypes.Wrappers;
 using GALVENO.Common;
 using CI.Geometry2D;
-using CI.Math.Random;
 using GALVENO.Results.Checks;
 using CI.Services.Concrete.ServicePoint.Results;
 using CI.Services.NonConformity;

@@ -120,7 +120,7 @@ namespace SyneLin.WsBase
 	}
 
 	/// <summary>The application's state that its plug-ins share.</summary>
-	public static class SharedAppData
+	public static partial class SharedAppData
 	{
 		/// <summary>The sub-application running (null or "base" for the main one).</summary>
 		public static string? SubApp { get; set; }

@@ -19,7 +19,7 @@ namespace PrideZa.Common
 			this.contentFilter = contentFilter;
 		}
 
-		public string WorkingDirectory { get; }
+		public string WorkingDirectory { get; protected set; }
 
 		public bool Exist(string contentId) => File.Exists(GetPath(contentId));
 

@@ -18,7 +18,6 @@ using PrideZa.Common.EyeshotRenderer.Core.Updates;
 using PrideZa.Common.Presentation3D.ViewModels;
 using PrideZa.Geometry;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Labels;
 
 namespace PrideZa.Checkbot.Renderer3D.Renderers
 {

@@ -8,7 +8,7 @@ namespace SyneLin.WsLib
 	/// Writes and reads one data contract object of type T as binary XML, the form in which a
 	/// library item's data keeps its values.
 	/// </summary>
-	public static class DataSerializer<T>
+	internal static class DataSerializer<T>
 	{
 		public static byte[] WriteBIN(T data) => DataSerializer.WriteBIN(data, typeof(T));
 

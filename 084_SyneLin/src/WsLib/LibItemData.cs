@@ -9,7 +9,7 @@ namespace SyneLin.WsLib
 	/// as the default of its type.
 	/// </summary>
 	[DataContract]
-	public class LibItemData
+	public partial class LibItemData
 	{
 		/// <summary>
 		/// Keys of values that several kinds of items share.

@@ -27,6 +27,8 @@ namespace SyneLin.WsLib
         MemberName,
         TXT,
         All,
+        // A value the user inputs (a parameter of a library command).
+        INPUTPARAMETR,
         e_string = 1,
     }
 }

@@ -13,7 +13,7 @@ public sealed class SectionParameterDto
     /// <summary>
     /// Optional stable id of the parameter; may be null.
     /// </summary>
-    public string? Id { get; set; }
+    public int? Id { get; set; }
 
     public string? Description { get; set; }
     public string? Group { get; set; }

@@ -97,6 +97,8 @@ using SyneLin.WsLibCssService.Gcss.Service;
 using SyneLin.WsLibCssService.Mat;
 using Mat = SyneLin.WsLibCssService.Mat;
 using SyneLin.WsLibCssService.MprlSimple;
+using MaterialType = SyneLin.WsLibCssService.MaterialType;
+using Material = SyneLin.OpenModel.Material.Material;
 
 namespace SyneLin.ConnectionService.Service
 {
@@ -3409,7 +3411,7 @@ namespace SyneLin.ConnectionService.Service
 
 			ideaLogger.LogInformation($"ConnectionSrv.SetAndOpenIdeaConProjectFile. Opening ConFile. ProjectId: {projectId}.");
 
-			ideaProject = new IdeaProject(null);
+			ideaProject = new SyneLin.IdeaProject.IdeaProject(null);
 			ideaProject.CreateFromStream((new MemoryStream(ideaConFile)));
 
 			// The project's temp location is its own working directory, which

@@ -159,7 +159,7 @@ namespace SyneLin.ConnectionService.Service
 
         Task<string> GetReportAsync(ReportSettings reportSetting, Guid connectionId);
 
-        ConnectionData GetConnectionModel(Guid connectionId);
+        SyneLin.OpenModel.Connection.ConnectionData GetConnectionModel(Guid connectionId);
 
         ConnectionResultsData CalculateProject(Guid connectionId);
 

@@ -60,6 +60,6 @@ namespace PrideZa.Connections.PresentationLogic.Services
         /// <summary>
         /// Initial result presenter
         /// </summary>
-        void InitializeResultPresenter(AnalysisModel.IAnalysisModel analysisModel, GALVENO.Results.Presenter.IResultsData resultsData);
+        void InitializeResultPresenter(global::AnalysisModel.IAnalysisModel analysisModel, GALVENO.Results.Presenter.IResultsData resultsData);
     }
 }

@@ -4,6 +4,6 @@ namespace SyneLin.OpenModel.Connection;
 /// The results of a connection's calculation, as the check services hand them back (131's hidden
 /// calculation service returns them).
 /// </summary>
-public class ConnectionResultsData
+public partial class ConnectionResultsData
 {
 }

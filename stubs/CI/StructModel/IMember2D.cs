@@ -5,7 +5,7 @@ using CI.Geometry3D;
 
 namespace GALVENO.StructModel.Structure
 {
-    public interface IMember2D
+    public partial interface IMember2D
     {
         int Id { get; }
 

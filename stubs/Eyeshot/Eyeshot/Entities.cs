@@ -12,8 +12,18 @@ namespace devDept.Eyeshot.Entities
 	{
 		public enum natureType { Plain, Smooth, RichPlain, RichSmooth, ColorPlain, ColorSmooth, MulticolorPlain, MulticolorSmooth }
 
+		public enum edgeStyleType { Free, Sharp, NoEdges }
+
 		public Mesh() { }
 		public Mesh(natureType nature) { NatureType = nature; }
+
+		/// <summary>A mesh with room for the given numbers of vertices and triangles.</summary>
+		public Mesh(int vertexCount, int triangleCount, natureType nature)
+		{
+			Vertices = new Point3D[vertexCount];
+			Triangles = new IndexTriangle[triangleCount];
+			NatureType = nature;
+		}
 
 		public Mesh(IEnumerable<Point3D> vertices, IEnumerable<IndexTriangle> triangles)
 		{
@@ -38,6 +48,10 @@ namespace devDept.Eyeshot.Entities
 		public IndexLine[]? Edges { get; set; }
 		public double SmoothingAngle { get; set; }
 		public bool LightWeight { get; set; }
+		public edgeStyleType EdgeStyle { get; set; }
+
+		/// <summary>Normals serve shading; the stand-in shades nothing and keeps none.</summary>
+		public void UpdateNormals() { }
 
 		/// <summary>The edges of the triangles, each once.</summary>
 		public void ComputeEdges()
@@ -72,6 +86,39 @@ namespace devDept.Eyeshot.Entities
 				t.Add(new IndexTriangle(i, j + 4, i + 4));
 			}
 			return new Mesh(v, t);
+		}
+
+		public static Mesh CreateSphere(double radius, int slices, int stacks) => CreateSphere(radius, slices, stacks, natureType.Smooth);
+
+		/// <summary>A sphere about the origin: the poles and stacks - 1 rings of slices points, joined by triangles.</summary>
+		public static Mesh CreateSphere(double radius, int slices, int stacks, natureType nature)
+		{
+			var vertices = new List<Point3D> { new(0, 0, -radius) };
+			for (int k = 1; k < stacks; k++)
+			{
+				double phi = Math.PI * k / stacks - Math.PI / 2;
+				for (int i = 0; i < slices; i++)
+				{
+					double theta = 2 * Math.PI * i / slices;
+					vertices.Add(new Point3D(radius * Math.Cos(phi) * Math.Cos(theta), radius * Math.Cos(phi) * Math.Sin(theta), radius * Math.Sin(phi)));
+				}
+			}
+			vertices.Add(new Point3D(0, 0, radius));
+			int top = vertices.Count - 1, rings = stacks - 1;
+			var triangles = new List<IndexTriangle>();
+			for (int i = 0; i < slices; i++)
+			{
+				int j = (i + 1) % slices;
+				triangles.Add(new IndexTriangle(0, 1 + j, 1 + i));
+				triangles.Add(new IndexTriangle(top, 1 + (rings - 1) * slices + i, 1 + (rings - 1) * slices + j));
+				for (int k = 0; k + 1 < rings; k++)
+				{
+					int a = 1 + k * slices;
+					triangles.Add(new IndexTriangle(a + i, a + j, a + slices + j));
+					triangles.Add(new IndexTriangle(a + i, a + slices + j, a + slices + i));
+				}
+			}
+			return new Mesh(vertices, triangles) { NatureType = nature };
 		}
 
 		/// <summary>A cylinder along Z from the origin: a ring of slices at the bottom and top, sides and caps.</summary>
@@ -136,6 +183,7 @@ namespace devDept.Eyeshot.Entities
 		public override void TransformBy(Transformation transform) => Mesh.TransformBy(transform);
 
 		public Mesh ConvertToMesh() => new Mesh(Mesh);
+		public Mesh ConvertToMesh(double tolerance, double angularTolerance) => ConvertToMesh();
 
 		public override object Clone() => new Solid(this);
 	}
@@ -196,6 +244,16 @@ namespace devDept.Eyeshot.Entities
 	{
 		public Region(params ICurve[] contours) { ContourList = contours.ToList(); }
 		public Region(IEnumerable<ICurve> contours) { ContourList = contours.ToList(); }
+
+		/// <summary>A width by height rectangle on the plane, from its origin or centred on it.</summary>
+		public static Region CreateRectangle(Plane plane, double width, double height, bool centered)
+		{
+			var u = plane.AxisX;
+			var v = plane.AxisY;
+			var start = centered ? plane.Origin - u * (width / 2) - v * (height / 2) : plane.Origin;
+			var corners = new[] { start, start + u * width, start + u * width + v * height, start + v * height };
+			return new Region(new CompositeCurve(Enumerable.Range(0, 4).Select(i => (ICurve)new Line(corners[i], corners[(i + 1) % 4]))));
+		}
 
 		public List<ICurve> ContourList { get; }
 
@@ -264,6 +322,27 @@ namespace devDept.Eyeshot.Entities
 		public override object Clone() => _byCenter ? new Arc(_middle, StartPoint, EndPoint) : new Arc(StartPoint, _middle, EndPoint, false);
 	}
 
+	/// <summary>A circle on a plane, kept as its centre and radius; it starts and ends on the plane's X axis.</summary>
+	public class Circle : Entity, ICurve
+	{
+		public Circle(Plane plane, Point3D center, double radius) { Plane = plane; Center = center; Radius = radius; }
+
+		public Plane Plane { get; private set; }
+		public Point3D Center { get; private set; }
+		public double Radius { get; }
+		public Point3D StartPoint => Center + Plane.AxisX * Radius;
+		public Point3D EndPoint => StartPoint;
+
+		public override void TransformBy(Transformation transform)
+		{
+			var normal = transform * Plane.AxisZ;
+			Center = transform * Center;
+			Plane = new Plane(Center, normal);
+		}
+
+		public override object Clone() => new Circle(Plane, Center.Clone(), Radius);
+	}
+
 	public class CompositeCurve : Entity, ICurve
 	{
 		public CompositeCurve(IEnumerable<ICurve> curves) { CurveList = curves.ToList(); }
@@ -314,6 +393,7 @@ namespace devDept.Eyeshot.Entities
 	public class LinearPath : Entity, ICurve
 	{
 		public LinearPath(Point3D[] vertices) { Vertices = vertices; }
+		public LinearPath(IList<Point3D> vertices) : this(vertices.ToArray()) { }
 
 		public Point3D[] Vertices { get; }
 		public Point3D StartPoint => Vertices[0];
@@ -326,7 +406,7 @@ namespace devDept.Eyeshot.Entities
 
 	public class PointCloud : Entity
 	{
-		public enum drawingStyleType { Points, Squares, Segments }
+		public enum drawingStyleType { Points, Squares, Segments, Plane, Cube, Circles, Cross }
 
 		public override object Clone() => new PointCloud();
 	}

@@ -25,6 +25,25 @@ namespace devDept.Eyeshot
 	public class EntityList : List<Entity>
 	{
 		public void Regen() { foreach (var e in this) e.Regen(0); }
+
+		/// <summary>Adds the entities on the layer, each drawn in the given colour.</summary>
+		public void AddRange(IEnumerable<Entity> entities, string layerName, Color color)
+		{
+			foreach (var entity in entities)
+			{
+				entity.LayerName = layerName;
+				entity.Color = color;
+				entity.ColorMethod = colorMethodType.byEntity;
+				Add(entity);
+			}
+		}
+
+		public void Remove(IEnumerable<Entity> entities)
+		{
+			foreach (var entity in entities.ToList()) Remove(entity);
+		}
+
+		public void ClearSelection() { foreach (var e in this) e.Selected = false; }
 	}
 
 	public class Layer
@@ -110,7 +129,9 @@ namespace devDept.Eyeshot
 	public interface IWorkspace
 	{
 		EntityList Entities { get; }
+		LayerKeyedCollection Layers { get; }
 		actionType ActionMode { get; set; }
+		void AdjustNearAndFarPlanes();
 		void ZoomFit();
 		void Invalidate();
 		void UpdateVisibleSelection();
@@ -145,6 +166,7 @@ namespace devDept.Graphics
 	public abstract class RenderContextBase
 	{
 		public Material CurrentMaterial { get; } = new();
+		public virtual bool IsDirect3D => false;
 		public virtual EntityGraphicsData CreateEntityGraphicsData(object owner) => new();
 		public virtual void Compile(EntityGraphicsData data, Action<RenderContextBase, object> draw) { }
 		public virtual void DrawLines(devDept.Geometry.Point3D[] points) { }
@@ -163,5 +185,13 @@ namespace devDept.Graphics
 
 namespace devDept.Eyeshot.Control
 {
-	public enum MouseButton { Left, Middle, Right, XButton1, XButton2 }
+	public enum mouseButtonsZPR { None, Left, Middle, Right }
+	public enum modifierKeys { None, Ctrl, Shift, Alt }
+
+	/// <summary>The mouse button and modifier that start a zoom, pan or rotate.</summary>
+	public class MouseButton
+	{
+		public mouseButtonsZPR Button { get; set; }
+		public modifierKeys ModifierKey { get; set; }
+	}
 }

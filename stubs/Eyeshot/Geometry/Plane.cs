@@ -1,15 +1,37 @@
 // Stand-in for Eyeshot's devDept.Geometry plane and mirror transformation, computed for real.
+using System;
+
 namespace devDept.Geometry
 {
 	public class Plane
 	{
+		/// <summary>
+		/// A plane through the origin with the given normal; its in-plane AxisY is normal to it and to global X (to
+		/// global Y when the normal lies near X), and AxisX = AxisY x AxisZ.
+		/// </summary>
 		public Plane(Point3D origin, Vector3D normal)
 		{
 			Origin = origin;
 			AxisZ = normal.AsNormalized;
+			AxisY = Vector3D.Cross(AxisZ, Math.Abs(Vector3D.Dot(AxisZ, Vector3D.AxisX)) < 0.9 ? Vector3D.AxisX : Vector3D.AxisY).AsNormalized;
+			AxisX = Vector3D.Cross(AxisY, AxisZ);
 		}
 
+		/// <summary>A plane spanned by the two directions; its normal is xAxis x yAxis.</summary>
+		public Plane(Point3D origin, Vector3D xAxis, Vector3D yAxis)
+		{
+			Origin = origin;
+			AxisX = xAxis.AsNormalized;
+			AxisZ = Vector3D.Cross(xAxis, yAxis).AsNormalized;
+			AxisY = Vector3D.Cross(AxisZ, AxisX);
+		}
+
+		/// <summary>The XY plane through the origin, its normal along Z.</summary>
+		public static Plane XY => new(Point3D.Origin, Vector3D.AxisZ);
+
 		public Point3D Origin { get; }
+		public Vector3D AxisX { get; }
+		public Vector3D AxisY { get; }
 		public Vector3D AxisZ { get; }
 	}
 

@@ -4,12 +4,5 @@ namespace GALVENO.ProjectData
 {
 	public interface IProjectData : CI.DataModel.IModelItem
 	{
-		string ProjectName { get; }
-
-		string ProjectNo { get; }
-
-		string Author { get; }
-
-		string Description { get; }
 	}
 }

@@ -2,7 +2,7 @@
 // state and reducers, which replace the model with the storage an action produced).
 namespace GALVENO.StructModel
 {
-	public interface IStructuralModel
+	public partial interface IStructuralModel
 	{
 		CI.DataModel.IContainerStorage ContainerStorage { get; }
 	}

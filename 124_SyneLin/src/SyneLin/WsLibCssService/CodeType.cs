@@ -66,5 +66,14 @@ namespace SyneLin.WsLibCssService
 		CISC,
 		NBN,
 		Aisc360_10,
+		/// <summary>
+		/// Eurocode 3 as the connection service's older projects name it.
+		/// </summary>
+		EC3,
+		// The short names the connection service uses for the codes above.
+		AISC = American,
+		CAN = Canada,
+		AU = AUS,
+		IND = India,
 	}
 }

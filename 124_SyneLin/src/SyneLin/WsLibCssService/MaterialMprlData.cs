@@ -6,7 +6,7 @@ namespace SyneLin.WsLibCssService
 	/// A material picked from the project's library by its id; -1 for none.
 	/// </summary>
 	[DataContract]
-	public class MaterialMprlData
+	public partial class MaterialMprlData
 	{
 		[DataMember]
 		public int Id { get; set; }

@@ -19,5 +19,12 @@ namespace SyneLin.WsLibCssService
 		Reinforcing,
 		Bolt,
 		Tendon,
+		// The kinds of a material that the connection service adds to a project's library.
+		STEEL,
+		CONCRETE,
+		REINFORCEMENT,
+		PRESTRESS,
+		BOLT_GRADE,
+		TIMBER,
 	}
 }

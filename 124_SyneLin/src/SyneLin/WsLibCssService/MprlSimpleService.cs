@@ -10,6 +10,9 @@ namespace SyneLin.WsLibCssService
 		/// <summary>The storage type set by <see cref="InitializeDataStorage(StorageType)"/>; null before.</summary>
 		public static StorageType? DataStorageType { get; private set; }
 
+		/// <summary>The catalogue the services read, once the application has opened one.</summary>
+		public static SyneLin.MPRL.IMprlManager Instance { get; set; }
+
 		/// <summary>Sets the storage the services' catalogue is read from; it is opened when first used.</summary>
 		public static void InitializeDataStorage(StorageType storageType)
 		{

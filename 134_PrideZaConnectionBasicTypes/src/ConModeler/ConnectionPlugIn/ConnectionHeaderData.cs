@@ -4,7 +4,7 @@ namespace ConModeler.ConnectionPlugIn
 	/// Header of a connection's data contract: the node the connection stands in and the kinds of
 	/// analysis it can be checked by.
 	/// </summary>
-	public class ConnectionHeaderData
+	public partial class ConnectionHeaderData
 	{
 		/// <summary>
 		/// Kind of analysis a connection is checked by.

@@ -3,7 +3,7 @@ namespace ConModeler.ConnectionPlugIn
 	/// <summary>
 	/// The command that adds a member segment to a connection.
 	/// </summary>
-	public class SegmentLibCmd
+	public partial class SegmentLibCmd
 	{
 		public SegmentLibCmd(IConnectionEditorContextProvider contextProvider)
 		{

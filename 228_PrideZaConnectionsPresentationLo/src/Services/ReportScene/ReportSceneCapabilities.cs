@@ -40,7 +40,7 @@ public static class ReportSceneCapabilities
 
         // Every display mode except plain Shaded, including shaded variants, falls back to the
         // legacy scene.
-        if (settings.DisplayTypeMode != GALVENO.GraphicModel.DisplayTypeMode.Shaded)
+        if (settings.DisplayTypeMode != CI.GraphicModel.DisplayTypeMode.Shaded)
         {
             yield return $"display mode {settings.DisplayTypeMode}";
         }

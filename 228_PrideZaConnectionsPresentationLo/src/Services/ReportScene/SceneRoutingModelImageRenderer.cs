@@ -78,7 +78,7 @@ public sealed class SceneRoutingModelImageRenderer : IModelImageRenderer
         CheckSetupData checkSetup,
         ISteelSettingsProvider steelSettingsProvider,
         IConnectionDataRepository connectionDataRepository,
-        AnalysisModel.IAnalysisModel analysisModel,
+        global::AnalysisModel.IAnalysisModel analysisModel,
         IResultsData presentationResults,
         IResultsSettingsGlobal resultsSettingsGlobal,
         CancellationToken cancellationToken)

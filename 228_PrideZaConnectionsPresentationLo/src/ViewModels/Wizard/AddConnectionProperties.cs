@@ -1,6 +1,6 @@
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
 using PrideZa.SharedSettings.Models;
-using MaterialSettings = PrideZa.ConnectionBasicTypes.SharedSettings.Models.MaterialSettings;
+using MaterialSettings = PrideZa.ConnectionBasicTypes.SharedSettings.Models.Materials;
 
 namespace PrideZa.Connections.PresentationLogic.ViewModels.Wizard
 {

@@ -13,7 +13,6 @@ using PrideZa.Diagnostics;
 using PrideZa.NotificationBase.Helpers;
 using PrideZa.NotificationBase.Vm;
 using SyneLin.WsLibCssService;
-using PrideZa.ConnectionBasicTypes.Math;
 
 namespace PrideZa.Connections.PresentationLogic.ViewModels.Wizard;
 

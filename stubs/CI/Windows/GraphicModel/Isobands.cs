@@ -5,7 +5,7 @@ using System.Windows.Media;
 
 namespace CI.GraphicModel.Strategy.RegionStrategy
 {
-    public class Isobands
+    public partial class Isobands
     {
         private double[] limits = Array.Empty<double>();
 

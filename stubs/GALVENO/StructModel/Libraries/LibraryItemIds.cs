@@ -23,6 +23,7 @@ namespace GALVENO.StructModel.Libraries.CrossSection
 {
     public partial interface ICrossSection
     {
-        int Id { get; }
+        // Settable: 221's connection service renumbers a section as it adds it to a project's library.
+        int Id { get; set; }
     }
 }

@@ -15,12 +15,12 @@ namespace GALVENO.Common.UnitConverters
 		public UnitsData UnitsData { get; set; } = new UnitsData();
 	}
 
-	public class UnitsSetting
+	public partial class UnitsSetting
 	{
 		public List<UnitSettingItem> Setting { get; set; } = new List<UnitSettingItem>();
 	}
 
-	public class UnitsData
+	public partial class UnitsData
 	{
 		/// <summary>The data of each unit, at the index of its UnitsEnum value.</summary>
 		public List<IUnitsDataItem> Data { get; set; } = new List<IUnitsDataItem>();

@@ -14,5 +14,9 @@ namespace SyneLin.MprlModel.StorageManager
         MultiStorage = 6, 
         // The catalogue copied to the application's temporary folder (the web services).
         APP_TEMP = 7,
+        // The catalogue read from the CSA JSON database (the connection service's default).
+        CS_DATABASE_CSA_JSON = 8,
+        // The catalogue served over the web.
+        Web = 9,
     }
 }

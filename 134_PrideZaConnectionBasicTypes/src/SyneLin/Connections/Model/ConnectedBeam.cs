@@ -5,7 +5,7 @@ namespace SyneLin.Connections.Model
 	/// <summary>
 	/// A member joined in the connection, as the modeler holds it.
 	/// </summary>
-	public class ConnectedBeam : IConnectedBeam
+	public partial class ConnectedBeam : IConnectedBeam
 	{
 		public int UniqueId { get; set; }
 

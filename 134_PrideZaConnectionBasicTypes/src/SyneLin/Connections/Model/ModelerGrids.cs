@@ -102,7 +102,7 @@ namespace SyneLin.Connections.Model
 	}
 
 	/// <summary>A member joined in the connection.</summary>
-	public interface IConnectedBeam : IWeldable
+	public partial interface IConnectedBeam : IWeldable
 	{
 		string AssemblyName { get; }
 

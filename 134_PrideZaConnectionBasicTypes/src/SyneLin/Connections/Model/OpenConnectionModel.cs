@@ -104,7 +104,7 @@ namespace SyneLin.Connections.Model
 	/// <summary>
 	/// The connection model: plates, welds and connector grids.
 	/// </summary>
-	public interface IConnectionModel
+	public partial interface IConnectionModel
 	{
 		/// <summary>The bolt, anchor and pin grids by id.</summary>
 		IDictionary<int, IFastenerGrid> ConnectorGrids { get; }

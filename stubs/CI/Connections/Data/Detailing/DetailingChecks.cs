@@ -22,14 +22,14 @@ namespace CI.Connections.Data.Detailing
         public bool IsDetailingStatusForReportOK() => Checks.All(c => c.IsWarningOnly);
     }
 
-    public class DetailingChecksAnchor : DetailingChecks
+    public class DetailingChecksAnchor : DetailingChecks, IDetailingChecksAnchor
     {
         public DetailingChecksAnchor(object? anchor = null) : base(anchor)
         {
         }
     }
 
-    public class DetailingChecksBolt : DetailingChecks
+    public class DetailingChecksBolt : DetailingChecks, IDetailingChecksBolt
     {
         public DetailingChecksBolt(object? bolt = null) : base(bolt)
         {
@@ -47,6 +47,9 @@ namespace CI.Connections.Data.Detailing
     {
         /// <summary>True when fillet weld sizes are reported as leg sizes rather than throats.</summary>
         bool UseFilletWeldLegSize { get; }
+
+        /// <summary>True for a partial joint penetration weld.</summary>
+        bool IsPJPWeld { get; }
     }
 
     public class DetailingChecksWeld : DetailingChecks, IDetailingChecksWeld
@@ -64,5 +67,7 @@ namespace CI.Connections.Data.Detailing
         }
 
         public bool UseFilletWeldLegSize { get; }
+
+        public bool IsPJPWeld { get; set; }
     }
 }

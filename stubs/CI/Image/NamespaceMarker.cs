@@ -1,7 +1,7 @@
 // Stand-in for the CI engine: a namespace its callers import but take no type from.
-namespace CI.Extension;
+namespace CI.Image.Renderer;
 
-/// <summary>Holds the namespace, which 131 imports.</summary>
+/// <summary>Holds the namespace, which 020 imports.</summary>
 internal static class NamespaceMarker
 {
 }

@@ -1,0 +1,6 @@
+namespace SyneLin.Common.StbfCrossSection;
+
+/// <summary>Holds the namespace, which 221's connection service imports.</summary>
+internal static class NamespaceMarker
+{
+}

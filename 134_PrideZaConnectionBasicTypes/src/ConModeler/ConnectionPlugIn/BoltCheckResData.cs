@@ -1,0 +1,11 @@
+using PrideZa.ConnectionBasicTypes;
+
+namespace ConModeler.ConnectionPlugIn
+{
+	/// <summary>
+	/// The check results of one bolt or anchor; the anchorage calculations read it as anchor check data.
+	/// </summary>
+	public class BoltCheckResData : AnchorCheckResDataExt
+	{
+	}
+}

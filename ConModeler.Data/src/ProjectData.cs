@@ -1,0 +1,32 @@
+using SyneLin.WsLibCssService;
+
+namespace ConModeler.Data
+{
+	public partial class ConDataContract
+	{
+		/// <summary>The project's data: its name, author and the code its connections are checked by.</summary>
+		public ProjectData ProjectData { get; set; } = new ProjectData();
+	}
+
+	/// <summary>The data of a connection project that its report heads with.</summary>
+	public class ProjectData
+	{
+		public string Name { get; set; }
+
+		public string Description { get; set; }
+
+		public string Author { get; set; }
+
+		/// <summary>The design code of the project's connections.</summary>
+		public CodeType CountryCode { get; set; }
+	}
+}
+
+namespace ConModeler.Data
+{
+	public partial class ConDataContract
+	{
+		/// <summary>The code setup a client set for the project (open model form); null: the code's defaults.</summary>
+		public SyneLin.OpenModel.Connection.ConnectionSetup CodeSetup { get; set; }
+	}
+}

@@ -1,0 +1,16 @@
+// Stand-in for WPF's System.Windows.Vector (WindowsBase) on Linux: a direction in the plane, as 020's
+// crack width and torsion results hold it (the neutral axis direction, a wall cut direction).
+namespace System.Windows;
+
+public struct Vector
+{
+    public Vector(double x, double y)
+    {
+        X = x;
+        Y = y;
+    }
+
+    public double X { get; set; }
+
+    public double Y { get; set; }
+}
