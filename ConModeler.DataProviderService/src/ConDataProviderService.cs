@@ -1,4 +1,5 @@
 using CI.EyeshotAdapter.WebDraw;
+using SceneSetup = SyneLin.OpenModel.Connection.SceneSetup;
 using CI.Services.NonConformity;
 using ConModeler.ConnectionPlugIn;
 using ConModeler.Data;

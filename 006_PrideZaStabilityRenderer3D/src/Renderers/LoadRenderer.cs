@@ -137,7 +137,7 @@ public sealed class LoadRenderer : RendererEyeshotBase<LoadViewModel3D>
 	{
 		foreach (var glyph in ViewModel.Glyphs)
 		{
-			UnitMesh unitMesh = glyph.Type == LoadGlyphType.Rectangular ? rectangularArrow : circularArrow;
+			UnitMesh unitMesh = glyph.Type == LoadGlyphType.ForceArrow ? rectangularArrow : circularArrow;
 			// The arrow meshes are wound for a right-handed frame. A negative triple product means
 			// the glyph axes form a mirrored frame, so V2 and V3 are swapped to keep the faces
 			// pointing outward.
@@ -212,7 +212,7 @@ public sealed class LoadRenderer : RendererEyeshotBase<LoadViewModel3D>
 			// still produced.
 			try
 			{
-				Region region = new(new LinearPath(profile));
+				devDept.Eyeshot.Entities.Region region = new(new LinearPath(profile));
 				region.Regen(DeviationAngleRad);
 				mesh = region.ExtrudeAsMesh(new Vector3D(0, 0, extrusionHeight), MaxTolerance, DeviationAngleRad, Mesh.natureType.Smooth);
 			}

@@ -148,7 +148,7 @@ namespace PrideZa.Stability.Renderer3D.Renderers
 		{
 			foreach (var path in ViewModel.RestraintLines)
 			{
-				foreach (var e in PolyLineToPointCloudFactory.CreateRefLine(ViewModel, IdeaLineType.Dash, path))
+				foreach (var e in PolyLineToPointCloudFactory.CreateRefLine(ViewModel, IdeaLineType.dashed, path))
 				{
 					yield return e;
 				}
@@ -159,7 +159,7 @@ namespace PrideZa.Stability.Renderer3D.Renderers
 		{
 			foreach (var path in ViewModel.RestraintMarks)
 			{
-				foreach (var e in PolyLineToPointCloudFactory.CreateRefLine(ViewModel, IdeaLineType.Solid, path))
+				foreach (var e in PolyLineToPointCloudFactory.CreateRefLine(ViewModel, IdeaLineType.continuous, path))
 				{
 					yield return e;
 				}

@@ -223,7 +223,7 @@ public class Member1DDeformationsRenderer : RendererEyeshotBase<Member1DDeformat
                         num3 = this.AddPoint(num3, point);
                         num3 = this.AddPoint(num3, point2);
                     }
-                    if (base.ViewModel.Scene.InternalForcesLabels == InternalForcesLabels.All)
+                    if (base.ViewModel.Scene.InternalForcesLabels == InternalForcesLabels.Section)
                     {
                         string text = item2.Label ?? "";
                         Point3D position2 = point2;
@@ -235,7 +235,7 @@ public class Member1DDeformationsRenderer : RendererEyeshotBase<Member1DDeformat
                 }
                 // Extreme labels are placed after all samples of an element are seen, one per
                 // element rather than per member.
-                if (base.ViewModel.Scene.InternalForcesLabels != InternalForcesLabels.Extremes)
+                if (base.ViewModel.Scene.InternalForcesLabels != InternalForcesLabels.Extreme)
                 {
                     continue;
                 }

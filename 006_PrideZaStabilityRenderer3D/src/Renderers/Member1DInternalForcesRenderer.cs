@@ -108,7 +108,7 @@ namespace PrideZa.Stability.Renderer3D.Renderers
 					// then still created but holds no points.
 					if (base.ViewModel.Scene.DisplayedInternalForces != DisplayedInternalForces.None && base.ViewModel.Scene.Members1DVisible)
 					{
-						Member1DViewModel3D[] membersForResultDiagrams = base.ViewModel.Scene.GetMembersForResultDiagrams();
+						IEnumerable<Member1DViewModel3D> membersForResultDiagrams = base.ViewModel.Scene.GetMembersForResultDiagrams();
 						foreach (Member1DViewModel3D item in membersForResultDiagrams)
 						{
 							hashSet.Add(item);
@@ -257,13 +257,13 @@ namespace PrideZa.Stability.Renderer3D.Renderers
 							num5 = AddPoint(num5, globalPoint);
 							num5 = AddPoint(num5, point);
 						}
-						if (base.ViewModel.Scene.InternalForcesLabels == InternalForcesLabels.Extremes)
+						if (base.ViewModel.Scene.InternalForcesLabels == InternalForcesLabels.Section)
 						{
 							labels.Add(AddFastLabel(forceElementViewModel5.Label ?? "", point, null, labelBackground));
 						}
 						forceElementViewModel3 = forceElementViewModel4;
 					}
-					if (base.ViewModel.Scene.InternalForcesLabels == InternalForcesLabels.ExtremesMinMax)
+					if (base.ViewModel.Scene.InternalForcesLabels == InternalForcesLabels.Extreme)
 					{
 						if (forceElementViewModel != null)
 						{
@@ -350,12 +350,12 @@ namespace PrideZa.Stability.Renderer3D.Renderers
 			// kinds or a missing result class give null, and the element is skipped.
 			return base.ViewModel.Scene.DisplayedInternalForces switch
 			{
-				DisplayedInternalForces.NormalForce => element[resultClassId]?.N, 
-				DisplayedInternalForces.SheerForceY => element[resultClassId]?.Vy, 
-				DisplayedInternalForces.SheerForceZ => element[resultClassId]?.Vz, 
-				DisplayedInternalForces.MomentX => element[resultClassId]?.Mx, 
-				DisplayedInternalForces.MomentY => element[resultClassId]?.My, 
-				DisplayedInternalForces.MomentZ => element[resultClassId]?.Mz, 
+				DisplayedInternalForces.N => element[resultClassId]?.N, 
+				DisplayedInternalForces.Vy => element[resultClassId]?.Vy, 
+				DisplayedInternalForces.Vz => element[resultClassId]?.Vz, 
+				DisplayedInternalForces.Mx => element[resultClassId]?.Mx, 
+				DisplayedInternalForces.My => element[resultClassId]?.My, 
+				DisplayedInternalForces.Mz => element[resultClassId]?.Mz, 
 				_ => null, 
 			};
 		}

@@ -119,7 +119,7 @@ public class Member1DRenderer : RendererEyeshotBase<Member1DViewModel3D>
 			var position = ViewModel.GetPointOnPolyLine(0.4);
 			if (label == null)
 			{
-				label = AddFastLabel(ViewModel.DesignMember.Name, position, backgroundColor: StabilityLabelStyle.NameLabelBackground, visible: GetLabelVisibility());
+				label = AddFastLabel(ViewModel.DesignMember.Name, position, backgroundFillColor: StabilityLabelStyle.NameLabelBackground, visible: GetLabelVisibility());
 			}
 			else
 			{
@@ -160,7 +160,7 @@ public class Member1DRenderer : RendererEyeshotBase<Member1DViewModel3D>
 		var position = ViewModel.GetPointOnPolyLine(0.4);
 		if (CarriesDesignMemberLabel())
 		{
-			label = AddFastLabel(ViewModel.DesignMember.Name, position, backgroundColor: StabilityLabelStyle.NameLabelBackground, visible: GetLabelVisibility());
+			label = AddFastLabel(ViewModel.DesignMember.Name, position, backgroundFillColor: StabilityLabelStyle.NameLabelBackground, visible: GetLabelVisibility());
 		}
 	}
 
@@ -623,6 +623,6 @@ public class Member1DRenderer : RendererEyeshotBase<Member1DViewModel3D>
 			return IdeaLineType.CloudDash;
 		}
 
-		return IdeaLineType.Continuous;
+		return IdeaLineType.continuous;
 	}
 }

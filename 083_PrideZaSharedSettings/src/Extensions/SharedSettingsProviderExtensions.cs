@@ -7,14 +7,16 @@ namespace PrideZa.SharedSettings.Extensions;
 public static class SharedSettingsProviderExtensions
 {
     /// <summary>
-    /// The accessor of the provider combination from the shared settings provider; where it has none,
-    /// the one of <paramref name="defaults"/> (which must hold it).
+    /// The accessor of the provider combination for a service that keeps its project settings in
+    /// <paramref name="provider"/>: the root's settings come from <paramref name="defaults"/> (the API's
+    /// general settings), which must hold the combination.
     /// </summary>
     public static ISettings<TRoot> GetRequiredSettingsAccessor<TRoot, TProvider1, TProvider2>(this ISharedSettingsProvider provider, IServiceProvider defaults)
         where TRoot : IRoot, new()
         where TProvider1 : class, IReadOnlyProvider
         where TProvider2 : class, IReadOnlyProvider
     {
-        return provider.GetSettingsAccessor<TRoot, TProvider1, TProvider2>() ?? defaults.GetRequiredSettingsAccessor<TRoot, TProvider1, TProvider2>();
+        ArgumentNullException.ThrowIfNull(provider);
+        return defaults.GetRequiredSettingsAccessor<TRoot, TProvider1, TProvider2>();
     }
 }

@@ -99,6 +99,9 @@ using Mat = SyneLin.WsLibCssService.Mat;
 using SyneLin.WsLibCssService.MprlSimple;
 using MaterialType = SyneLin.WsLibCssService.MaterialType;
 using Material = SyneLin.OpenModel.Material.Material;
+using SharedSettingsProvider = PrideZa.SharedSettings.Providers.SharedSettingsProvider;
+using CrossSectionComponent = SyneLin.OpenModel.CrossSection.CrossSectionComponent;
+using BeamData = ConModeler.ConnectionPlugIn.BeamData;
 
 namespace SyneLin.ConnectionService.Service
 {
@@ -500,19 +503,19 @@ namespace SyneLin.ConnectionService.Service
 			switch (countryCode)
 			{
 				case "American":
-					codeCountry = CodeType.AISC;
+					codeCountry = CodeType.American;
 					break;
 				case "Canada":
-					codeCountry = CodeType.CAN;
+					codeCountry = CodeType.Canada;
 					break;
 				case "AUS":
-					codeCountry = CodeType.AU;
+					codeCountry = CodeType.AUS;
 					break;
 				case "RUS":
 					codeCountry = CodeType.RUS;
 					break;
 				case "India":
-					codeCountry = CodeType.IND;
+					codeCountry = CodeType.India;
 					break;
 				case "HKG":
 					codeCountry = CodeType.HKG;
@@ -568,11 +571,11 @@ namespace SyneLin.ConnectionService.Service
 			connectionSetup.SteelSetup = service.Model.Data.ProjectData.CountryCode switch
 			{
 				CodeType.EC3 or CodeType.ECEN => new SteelSetupECEN(),
-				CodeType.AISC => new SteelSetupAISC(),
-				CodeType.CAN => new SteelSetupCISC(),
-				CodeType.AU => new SteelSetupAUS(),  // AUS
+				CodeType.American => new SteelSetupAISC(),
+				CodeType.Canada => new SteelSetupCISC(),
+				CodeType.AUS => new SteelSetupAUS(),  // AUS
 				CodeType.RUS => new SteelSetupRUS(),
-				CodeType.IND => new SteelSetupIND(),
+				CodeType.India => new SteelSetupIND(),
 				CodeType.HKG => new SteelSetupHKG(),
 				CodeType.CHN => new SteelSetupCHN(),  // CHN
 				_ => throw new InvalidOperationException($"Unexpected code type '{service.Model.Data.ProjectData.CountryCode}'")
@@ -1389,12 +1392,12 @@ namespace SyneLin.ConnectionService.Service
 					materialConcretGuid = Mat.MaterialItem_GUID.ConcreteSIA;
 					matFactory = new MaterialFactoryECEN(null, mprlManager);
 					break;
-				case CodeType.AISC:
+				case CodeType.American:
 					materialGuid = Mat.MaterialItem_GUID.SteelASTM;
 					materialConcretGuid = Mat.MaterialItem_GUID.ConcreteACI;
 					matFactory = new MaterialFactoryAmerican(null, mprlManager);
 					break;
-				case CodeType.CAN:
+				case CodeType.Canada:
 					materialGuid = Mat.MaterialItem_GUID.SteelCAN;
 					materialConcretGuid = Mat.MaterialItem_GUID.ConcreteCAN;
 					matFactory = new MaterialFactoryCAN(null, mprlManager);
@@ -1409,7 +1412,7 @@ namespace SyneLin.ConnectionService.Service
                     materialConcretGuid = Mat.MaterialItem_GUID.ConcreteCHN;
                     matFactory = new MaterialFactoryCHN(null, mprlManager);
                     break;
-                case CodeType.IND:
+                case CodeType.India:
 					materialGuid = Mat.MaterialItem_GUID.SteelIND;
 					materialConcretGuid = Mat.MaterialItem_GUID.ConcreteIND;
 					matFactory = new MaterialFactoryIND(null, mprlManager);
@@ -1476,13 +1479,13 @@ namespace SyneLin.ConnectionService.Service
 				case CodeType.EC3:
 					libraryItem = CreateMaterialECEN(wsMaterialType, mprlData);
 					break;
-				case CodeType.AISC:
+				case CodeType.American:
 					libraryItem = CreateMaterialACI(wsMaterialType, mprlData);
 					break;
-				case CodeType.CAN:
+				case CodeType.Canada:
 					libraryItem = CreateMaterialCAN(wsMaterialType, mprlData);
 					break;
-				case CodeType.AU:
+				case CodeType.AUS:
 					libraryItem = CreateMaterialAUS(wsMaterialType, mprlData);
 					break;
 				case CodeType.RUS:
@@ -1494,7 +1497,7 @@ namespace SyneLin.ConnectionService.Service
 				case CodeType.HKG:
 					libraryItem = CreateMaterialHKG(wsMaterialType, mprlData);
 					break;
-				case CodeType.IND:
+				case CodeType.India:
 					libraryItem = CreateMaterialIND(wsMaterialType, mprlData);
 					break;
 			}
@@ -2158,7 +2161,7 @@ namespace SyneLin.ConnectionService.Service
 							new MprlModel.MprlFilter
 							{
 								ContainerType = MprlModel.TableContainerType.Material,
-								MaterialFilter = MprlModel.MaterialType.BOLT_GRADE,
+								MaterialFilter = MprlModel.MaterialType.BoltGrade,
 								CountryCodeFilter = countryCode
 							});
 
@@ -2174,7 +2177,7 @@ namespace SyneLin.ConnectionService.Service
 				{
 					CountryCode = this.codeCountry,
 					Name = $"{boldName} {boldGradeName}",
-					Type = MprlModel.FastenerType.MECHANICAL
+					Type = MprlModel.FastenerType.BoltAssembly
 				};
 
 				var mprlMaterial = mprlMng.GetMprlElement(boldGradeHeader);
@@ -2182,7 +2185,7 @@ namespace SyneLin.ConnectionService.Service
 				IMaterial mat = null;
 				// AISC codes build the bolt material through the American factory. Every other
 				// code goes through the ECEN factory.
-				if (codeCountry == CodeType.AISC)
+				if (codeCountry == CodeType.American)
 				{
 					mat = MprlToolsForMaterial2.CreateAmericanMaterial(mprlMaterial, new MaterialFactoryAmerican(null, mprlMng));
 				}
@@ -2207,7 +2210,7 @@ namespace SyneLin.ConnectionService.Service
 								new MprlModel.MprlFilter()
 								{
 									ContainerType = MprlModel.TableContainerType.Fastener,
-									FastenerTypeFilter = MprlModel.FastenerType.MECHANICAL,
+									FastenerTypeFilter = MprlModel.FastenerType.BoltAssembly,
 									CountryCodeFilter = countryCode
 								});
 
@@ -2292,7 +2295,7 @@ namespace SyneLin.ConnectionService.Service
 			{
 				CountryCode = this.codeCountry,
 				Name = fastener.Name,
-				Type = MprlModel.FastenerType.MECHANICAL
+				Type = MprlModel.FastenerType.BoltAssembly
 			};
 
 			var convTable = new ConversionTableAdapter(connectionDataContract.Material);

@@ -42,11 +42,11 @@ namespace PrideZa.ConnectionChecks.Data.SharedSettingsIom
 
 		internal static SteelSetup SteelSetupFor(SyneLin.WsLibCssService.CodeType code) => code switch
 		{
-			SyneLin.WsLibCssService.CodeType.AISC => new SteelSetupAISC(),
-			SyneLin.WsLibCssService.CodeType.CAN => new SteelSetupCISC(),
-			SyneLin.WsLibCssService.CodeType.AU => new SteelSetupAUS(),
+			SyneLin.WsLibCssService.CodeType.American => new SteelSetupAISC(),
+			SyneLin.WsLibCssService.CodeType.Canada => new SteelSetupCISC(),
+			SyneLin.WsLibCssService.CodeType.AUS => new SteelSetupAUS(),
 			SyneLin.WsLibCssService.CodeType.RUS => new SteelSetupRUS(),
-			SyneLin.WsLibCssService.CodeType.IND => new SteelSetupIND(),
+			SyneLin.WsLibCssService.CodeType.India => new SteelSetupIND(),
 			SyneLin.WsLibCssService.CodeType.HKG => new SteelSetupHKG(),
 			SyneLin.WsLibCssService.CodeType.CHN => new SteelSetupCHN(),
 			_ => new SteelSetupECEN(),

@@ -191,3 +191,20 @@ namespace SyneLin.OpenModel.Result
 		public List<double> Values { get; set; } = new List<double>();
 	}
 }
+
+namespace SyneLin.OpenModel.Connection
+{
+	/// <summary>What a web viewer asks to see of a connection: the view's size and whether results show.</summary>
+	[DataContract]
+	public class SceneSetup
+	{
+		[DataMember]
+		public double Width { get; set; }
+
+		[DataMember]
+		public double Height { get; set; }
+
+		[DataMember]
+		public bool ShowResults { get; set; }
+	}
+}

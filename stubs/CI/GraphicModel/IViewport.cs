@@ -1,11 +1,12 @@
 // Stand-in for the CI engine's 3D viewport (the renderer's control, not in the project): the members
-// 228's viewport strategies set. The renderer is not here, so the viewport keeps what it is given.
+// 228's viewport strategies set. The renderer is not here: the host hands in its viewport.
 using System.Drawing;
 using CI.Geometry3D;
 
 namespace CI.GraphicModel
 {
-	public interface IViewport
+	// Disposable: 221's connection service releases its off-screen viewport.
+	public interface IViewport : IDisposable
 	{
 		/// <summary>The viewport's size in pixels.</summary>
 		Size Size { get; }

@@ -21,8 +21,6 @@ namespace SyneLin.MprlModel
         Timber = 1 << 6, // 7
         HeadedStudGrade = 1 << 7,
         AnchorGrade = 1 << 8,
-        // The name the connection service filters bolt grades by.
-        BOLT_GRADE = BoltGrade,
         /// <summary>
         /// All combines the nine bits, 511; a new type must be added here too or All-filters miss
         /// it.

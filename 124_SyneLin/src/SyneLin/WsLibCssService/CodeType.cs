@@ -70,10 +70,5 @@ namespace SyneLin.WsLibCssService
 		/// Eurocode 3 as the connection service's older projects name it.
 		/// </summary>
 		EC3,
-		// The short names the connection service uses for the codes above.
-		AISC = American,
-		CAN = Canada,
-		AU = AUS,
-		IND = India,
 	}
 }

@@ -4,7 +4,7 @@ namespace ConModeler.ConnectionPlugIn
 	/// One member of a connection: the command that made it and its data (cross-section, position,
 	/// alignment, ...).
 	/// </summary>
-	public class BeamData
+	public partial class BeamData
 	{
 		public int Id { get; set; }
 

@@ -4,7 +4,7 @@ namespace ConModeler.ConnectionPlugIn
 	/// One operation (plate, cut, bolt grid, weld, ...) of a connection, kept by id in the
 	/// connection's data.
 	/// </summary>
-	public class OpCommandData
+	public partial class OpCommandData
 	{
 		public int Id { get; set; }
 

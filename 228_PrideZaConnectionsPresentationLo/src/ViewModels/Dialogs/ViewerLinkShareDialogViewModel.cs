@@ -4,6 +4,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Input;
 using GALVENO.Common.Services;
 using CommunityToolkit.Mvvm.Input;
+using PrideZa.AppErrorHandler;
 using PrideZa.AppErrorHandler.Interfaces;
 using PrideZa.Connections.PresentationLogic.Services;
 using PrideZa.Diagnostics;

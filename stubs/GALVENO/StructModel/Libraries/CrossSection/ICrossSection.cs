@@ -29,7 +29,7 @@ namespace GALVENO.StructModel.Libraries.CrossSection
         public GALVENO.StructModel.Libraries.Material.IMaterial? Material { get; set; }
     }
 
-    public class CrossSectionCharacteristics
+    public partial class CrossSectionCharacteristics
     {
         /// <summary>Angle of the principal axes to the section axes (radians).</summary>
         public double Alpha { get; set; }
