@@ -57,4 +57,4 @@ public enum LoadKind { Line, Point, Surface }
 
 public enum LoadAxis { Y, Z }
 
-public enum SceneLabelKind { Member, Connection, WeldEdge }
+public enum SceneLabelKind { Member, Connection, WeldEdge, PlateSummary }

@@ -255,7 +255,7 @@ namespace PrideZa.ConnectionRestApi.Services.Operations
         {
             // Only a concrete foundation block carries its own concrete grade; an existing block
             // references a block an earlier operation already created.
-            if (block is not null && block.BlockType == ConBlockType.Concrete)
+            if (block is not null && block.BlockType == ConBlockType.New)
             {
                 // The resolved grade overwrites the request value, including an unset 0.
                 block.ConcreteMaterialId = _materialResolver.ResolveConcreteMaterialId(block.ConcreteMaterialId, wsData, projectId);
@@ -275,7 +275,7 @@ namespace PrideZa.ConnectionRestApi.Services.Operations
             {
                 // For this type the HookLength value is compared to the rule as it is, already
                 // expressed as a multiple of the diameter.
-                case ConAnchorType.HeadedAnchorType01:
+                case ConAnchorType.HookedAnchor:
                     if (!AnchorHookLengthRule.IsValid(request.HookLength, codeType))
                     {
                         throw new ArgumentException(
@@ -307,7 +307,7 @@ namespace PrideZa.ConnectionRestApi.Services.Operations
             // A grade of 0 means "not supplied" and is left to the resolver's default during
             // ResolveFoundationBlockMaterials.
             if (block is not null
-                && block.BlockType == ConBlockType.Concrete
+                && block.BlockType == ConBlockType.New
                 && block.ConcreteMaterialId != 0)
             {
                 // The call is made only for the exception it throws on an unknown grade.
@@ -585,7 +585,7 @@ namespace PrideZa.ConnectionRestApi.Services.Operations
                     OperationId = operationId,
                     Description = weldWarning,
                     Details = "weld-dropped-joint-positioning",
-                    Severity = ConNonConformityIssueSeverity.warning
+                    Severity = ConNonConformityIssueSeverity.Warn
                 });
                 // The flag is cleared so that it agrees with the issue just added.
                 result.AddedWithoutIssues = false;
@@ -1327,7 +1327,7 @@ namespace PrideZa.ConnectionRestApi.Services.Operations
         private void ValidateShearLug(
             ConFoundationBlockDto? block, ConnectionDataContract wsData)
         {
-            if (block is null || block.BlockType != ConBlockType.Concrete || block.ShearLug is null)
+            if (block is null || block.BlockType != ConBlockType.New || block.ShearLug is null)
             {
                 return;
             }

@@ -233,7 +233,14 @@ namespace PrideZa.Common.Presentation3D.ViewModels
         BehindPlates,
         Shaded,
         HideAlways,
-        Edit
+        Edit,
+
+        /// <summary>
+        /// View modes of the stability scene that its renderers (006) read: results, member boundaries and load editing.
+        /// </summary>
+        ResultView,
+        MemberBoundary,
+        LoadEditor
     }
 
     /// <summary>

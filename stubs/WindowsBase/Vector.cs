@@ -1,5 +1,6 @@
 // Stand-in for WPF's System.Windows.Vector (WindowsBase) on Linux: a direction in the plane, as 020's
-// crack width and torsion results hold it (the neutral axis direction, a wall cut direction).
+// crack width and torsion results hold it (the neutral axis direction, a wall cut direction); its
+// length, as 221's connection service takes the resultant of two shear forces.
 namespace System.Windows;
 
 public struct Vector
@@ -13,4 +14,6 @@ public struct Vector
     public double X { get; set; }
 
     public double Y { get; set; }
+
+    public double Length => Math.Sqrt((X * X) + (Y * Y));
 }

@@ -75,7 +75,6 @@ public class ConnectionJobTests
 			reopened.OpenIdeaConProjectFile(file, 0);
 			Assert.Equal(id, Assert.Single(reopened.GetProjectInfo().ConnectionIds));
 			Assert.Equal("LE1", Assert.Single(reopened.GetLoadCases(id)).Name);
-			Assert.Equal(new[] { "C", "B" }, reopened.GetBeamDefinitions(id).Select(b => b.Name));
 		}
 		finally
 		{

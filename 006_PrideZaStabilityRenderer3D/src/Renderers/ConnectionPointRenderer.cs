@@ -71,13 +71,14 @@ public sealed class ConnectionPointRenderer : RendererEyeshotBase<ConnectionPoin
 			true,
 			GetFillColor(),
 			updateItem,
+			null,
 			layerName: ViewModel.Layer.Name,
-			visibility: GetVisibility(),
-			colourMix: 0.5f,
-			width: size,
-			height: size,
-			depth: size,
-			referenceFactory: (_, blockName) => new BlockWithEdgeReference(_, ViewModel, blockName));
+			selectable: ViewModel.CanBePicked,
+			visible: GetVisibility(),
+			scaleX: size,
+			scaleY: size,
+			scaleZ: size,
+			blockReferenceFactoryMethod: (_, blockName) => new BlockWithEdgeReference(_, ViewModel, blockName));
 
 		if (boxReference != null)
 		{
@@ -91,12 +92,13 @@ public sealed class ConnectionPointRenderer : RendererEyeshotBase<ConnectionPoin
 			true,
 			SphereColor,
 			updateItem,
+			null,
 			layerName: ViewModel.Layer.Name,
-			visibility: GetSphereVisibility(),
-			colourMix: 0.5f,
-			width: ViewModel.Scene.ConnectionScaleXYZ,
-			height: ViewModel.Scene.ConnectionScaleXYZ,
-			depth: ViewModel.Scene.ConnectionScaleXYZ);
+			selectable: ViewModel.CanBePicked,
+			visible: GetSphereVisibility(),
+			scaleX: ViewModel.Scene.ConnectionScaleXYZ,
+			scaleY: ViewModel.Scene.ConnectionScaleXYZ,
+			scaleZ: ViewModel.Scene.ConnectionScaleXYZ);
 	}
 
 	protected override void Cleanup(SceneUpdateItem updateItem)

@@ -54,9 +54,11 @@ public sealed class LoadRenderer : RendererEyeshotBase<LoadViewModel3D>
 			true,
 			GetColor(),
 			updateItem,
-			layer: ViewModel.Layer.Name,
-			isVisible: GetVisibility(),
-			referenceFactory: (key, name) => new BlockWithEdgeReference(key, ViewModel, name));
+			null,
+			layerName: ViewModel.Layer.Name,
+			selectable: ViewModel.CanBePicked,
+			visible: GetVisibility(),
+			blockReferenceFactoryMethod: (key, name) => new BlockWithEdgeReference(key, ViewModel, name));
 
 		if (loadReference is not null)
 		{
@@ -74,9 +76,11 @@ public sealed class LoadRenderer : RendererEyeshotBase<LoadViewModel3D>
 				true,
 				GetFillColor(),
 				updateItem,
-				layer: ViewModel.Layer.Name,
-				isVisible: GetVisibility(),
-				referenceFactory: (key, name) => new BlockWithEdgeReference(key, ViewModel, name));
+				null,
+				layerName: ViewModel.Layer.Name,
+				selectable: ViewModel.CanBePicked,
+				visible: GetVisibility(),
+				blockReferenceFactoryMethod: (key, name) => new BlockWithEdgeReference(key, ViewModel, name));
 
 			if (fillReference is not null)
 			{

@@ -69,35 +69,38 @@ namespace PrideZa.Stability.Renderer3D.Renderers
 			lineReference = AddReference(
 				$"STABLTR_LINES_{ViewModel.UniqueIdentifier}",
 				CreateLineEntities,
-				isSelectable: true,
+				applyParentColor: true,
 				color: LineColor(),
 				updateItem: updateItem,
+				relativeLcs: null,
 				layerName: ViewModel.Layer.Name,
-				isUpward: true,
+				selectable: ViewModel.CanBePicked,
 				visible: visible,
-				lineWeight: 2f);
+				lineThickness: 2f);
 
 			fillReference = AddReference(
 				$"STABLTR_FILL_{ViewModel.UniqueIdentifier}",
 				CreateFillEntities,
-				isSelectable: true,
+				applyParentColor: true,
 				color: FillColor(),
 				updateItem: updateItem,
+				relativeLcs: null,
 				layerName: ViewModel.Layer.Name,
-				isUpward: true,
+				selectable: ViewModel.CanBePicked,
 				visible: visible,
-				lineWeight: 0.5f);
+				lineThickness: 0.5f);
 
 			markReference = AddReference(
 				$"STABLTR_MARKS_{ViewModel.UniqueIdentifier}",
 				CreateMarkEntities,
-				isSelectable: true,
+				applyParentColor: true,
 				color: MarkColorCurrent(),
 				updateItem: updateItem,
+				relativeLcs: null,
 				layerName: ViewModel.Layer.Name,
-				isUpward: true,
+				selectable: ViewModel.CanBePicked,
 				visible: visible,
-				lineWeight: 2f);
+				lineThickness: 2f);
 		}
 
 		private void UpdateColor()

@@ -180,14 +180,15 @@ public class Member1DRenderer : RendererEyeshotBase<Member1DViewModel3D>
 		var reference = (BlockWithEdgeReference)AddReference(
 			GetMeshCacheKey(ViewModel, levelOfDetail),
 			() => CreateEntities(levelOfDetail),
-			allowTransparency: true,
+			applyParentColor: true,
 			color: GetColor(ViewModel.Scene.ViewType == SceneViewType.ResultView),
 			updateItem: updateItem,
-			coordinateSystem: null,
-			layer: ViewModel.Layer.Name,
+			relativeLcs: null,
+			layerName: ViewModel.Layer.Name,
+			selectable: ViewModel.CanBePicked,
 			visible: !ViewModel.IsHidden && levelOfDetail == ViewModel.LevelOfDetail,
 			lineThickness: 0.5f,
-			blocksResize: (originalKey, blockName) => new BlockWithEdgeReference(originalKey, ViewModel, blockName));
+			blockReferenceFactoryMethod: (originalKey, blockName) => new BlockWithEdgeReference(originalKey, ViewModel, blockName));
 		if (reference != null)
 		{
 			// Edges use the opaque colour while faces may be transparent.
@@ -230,9 +231,9 @@ public class Member1DRenderer : RendererEyeshotBase<Member1DViewModel3D>
 	{
 		return AddReference(GetReferenceLineCacheKey(ViewModel),
 			() => PolyLineToPointCloudFactory.CreateRefLine(ViewModel, GetLineType(), ViewModel.MemberSegments),
-			allowTransparency: true,
+			applyParentColor: true,
 			color: GetReferenceLineColor(), updateItem,
-			coordinateSystem: null, layer: ViewModel.Layer.Name,
+			null, layerName: ViewModel.Layer.Name, selectable: ViewModel.CanBePicked,
 			visible: GetReferenceLineVisibility(),
 			lineThickness: GetLineThickness());
 	}

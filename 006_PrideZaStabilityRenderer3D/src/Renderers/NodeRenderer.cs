@@ -50,8 +50,9 @@ namespace PrideZa.Stability.Renderer3D.Renderers
                 "node_cross", CreateCrossEntity,
                 true, GetColor(),
                 updateItem: updateItem,
-                coordinateSystem: null,
-                layerName: ViewModel.Layer.Name
+                relativeLcs: null,
+                layerName: ViewModel.Layer.Name,
+                selectable: ViewModel.CanBePicked
                 );
 
             // The label sits just above the node origin so it does not cover the cross.

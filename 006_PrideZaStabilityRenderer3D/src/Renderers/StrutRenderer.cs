@@ -54,11 +54,12 @@ namespace PrideZa.Stability.Renderer3D.Renderers
 				true,
 				GetColor(),
 				updateItem,
+				null,
 				layerName: ViewModel.Layer.Name,
-				canBePicked: ViewModel.CanBePicked,
+				selectable: ViewModel.CanBePicked,
 				visible: GetVisibility(),
-				lineWidth: 2f,
-				createBlockReference: (
+				lineThickness: 2f,
+				blockReferenceFactoryMethod: (
 					originalKey,
 					blockName) => new PrideZa.Common.EyeshotRenderer.Core.Entities.BlockWithEdgeReference(originalKey, ViewModel, blockName)
 			);

@@ -70,10 +70,11 @@ namespace PrideZa.Stability.Renderer3D.Renderers
 				true,
 				SupportColor,
 				updateItem,
+				null,
 				layerName: ViewModel.Layer.Name,
-				canBePicked: false,
+				selectable: false,
 				visible: GetVisibility(),
-				lineWidth: 2f
+				lineThickness: 2f
 			);
 		}
 

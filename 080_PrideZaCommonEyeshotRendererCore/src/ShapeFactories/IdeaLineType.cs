@@ -8,4 +8,5 @@ public enum IdeaLineType
     continuous,
     dotDash,
     dashed,
+    CloudDash,
 }

@@ -23,7 +23,7 @@ public sealed class ConAnchorGridOperationValidator : AbstractValidator<ConAncho
         // A reinforcement anchor needs its rebar diameter.
         RuleFor(x => x.AnchorDiameter)
             .GreaterThan(0)
-            .When(x => x.AnchorType == ConAnchorType.ReinforcementAnchors)
+            .When(x => x.AnchorType == ConAnchorType.Reinforcement)
             .WithMessage("A reinforcement anchor requires AnchorDiameter (rebar diameter) greater than zero.");
     }
 }

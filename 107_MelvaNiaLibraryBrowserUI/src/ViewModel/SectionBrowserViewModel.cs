@@ -2,9 +2,9 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using MelvaNia.LibraryBrowserUI.View;
 using MelvaNia.PresentationLogic.Dialogs.SectionLibrary;
-using MelvaNia.PresentationLogic.PropertyGridControllers;
+//using MelvaNia.PresentationLogic.PropertyGridControllers;
 using MelvaNia.PresentationLogic.Utils;
-using MelvaNia.PresentationLogic.ViewModel;
+//using MelvaNia.PresentationLogic.ViewModel;
 using MelvaNia.ParametricModel;
 using PrideZa.Translation;
 using PrideZa.Diagnostics;
@@ -276,12 +276,12 @@ public sealed class SectionBrowserViewModel : SectionLibraryGridViewModelBase<Se
         // List order is built-in first, then cloud Predefined, Company, Private, and finally any
         // other set type. Within a group the browse order is kept.
         allItems.AddRange(this.predefinedItems);
-        allItems.AddRange(cloudItems.Where(i => i.SetType == SectionDesignSetType.Predefined));
-        allItems.AddRange(cloudItems.Where(i => i.SetType == SectionDesignSetType.CompanyLibrary));
-        allItems.AddRange(cloudItems.Where(i => i.SetType == SectionDesignSetType.PrivateLibrary));
-        allItems.AddRange(cloudItems.Where(i => i.SetType != SectionDesignSetType.Predefined
-            && i.SetType != SectionDesignSetType.CompanyLibrary
-            && i.SetType != SectionDesignSetType.PrivateLibrary));
+        allItems.AddRange(cloudItems.Where(i => i.SetType == SectionDesignSetType.Idea));
+        allItems.AddRange(cloudItems.Where(i => i.SetType == SectionDesignSetType.Company));
+        allItems.AddRange(cloudItems.Where(i => i.SetType == SectionDesignSetType.Private));
+        allItems.AddRange(cloudItems.Where(i => i.SetType != SectionDesignSetType.Idea
+            && i.SetType != SectionDesignSetType.Company
+            && i.SetType != SectionDesignSetType.Private));
 
         // Error versus warning depends on whether anything is left to show. For example, 5
         // built-in items plus a failed cloud gives a warning, while 0 items gives an error.
@@ -324,7 +324,7 @@ public sealed class SectionBrowserViewModel : SectionLibraryGridViewModelBase<Se
                     Shape = target is not null && ShapeCompatibility.Matches(target, template.AppliesTo) ? targetShape : template.AppliesTo?.ToString(),
                     AuthorName = "Contoso Structural"
                 },
-                SectionDesignSetType.Predefined,
+                SectionDesignSetType.Idea,
                 template);
             // TryReadBytes is given the logger, so a missing image is expected to leave Picture
             // empty rather than throw.

@@ -61,7 +61,7 @@ namespace MelvaNia.LibraryBrowserUI.ViewModel
 				// Any set type other than Predefined or Company shows the Private label.
 				switch (SetType)
 				{
-					case SectionDesignSetType.Predefined:
+					case SectionDesignSetType.Idea:
 						return Resources.SectionManager_setPredefined_Text;
 					case SectionDesignSetType.Company:
 						return Resources.SectionManager_setCompany_Text;

@@ -171,7 +171,7 @@ namespace MelvaNia.LibraryBrowserUI.ViewModel
 		{
 			return item.SetType switch
 			{
-				SectionDesignSetType.Predefined => PredefinedFilter,
+				SectionDesignSetType.Idea => PredefinedFilter,
 				SectionDesignSetType.Company => CompanyFilter,
 				_ => PrivateFilter,
 			};

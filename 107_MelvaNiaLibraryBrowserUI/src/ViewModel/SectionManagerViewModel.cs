@@ -232,7 +232,7 @@ namespace MelvaNia.LibraryBrowserUI.ViewModel
 				{
 					// Predefined sets are skipped, so the manager lists only Company and Private
 					// items.
-					if (set.Type == SectionDesignSetType.Predefined)
+					if (set.Type == SectionDesignSetType.Idea)
 					{
 						// Predefined sets are never an edit target here.
 						continue;

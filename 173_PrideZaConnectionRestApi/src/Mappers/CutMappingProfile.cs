@@ -14,15 +14,15 @@ namespace PrideZa.ConnectionRestApi.Mappers
     {
         public void RegisterMappings(IdeaMapper mapper)
         {
-			mapper.AddMapping<ConCuttingMethod, CuttingMethod>(src => src);
-			mapper.AddMapping<CuttingMethod, ConCuttingMethod>(src => src);
-			mapper.AddMapping<ConCuttingDirection, CuttingDirection>(src => src);
-			mapper.AddMapping<CuttingDirection, ConCuttingDirection>(src => src);
-			mapper.AddMapping<ConCuttingPlane, CuttingPlane>(src => src);
-			mapper.AddMapping<CuttingPlane, ConCuttingPlane>(src => src);
+			mapper.AddMapping<ConCuttingMethod, CuttingMethod>(src => (CuttingMethod)src);
+			mapper.AddMapping<CuttingMethod, ConCuttingMethod>(src => (ConCuttingMethod)src);
+			mapper.AddMapping<ConCuttingDirection, CuttingDirection>(src => (CuttingDirection)src);
+			mapper.AddMapping<CuttingDirection, ConCuttingDirection>(src => (ConCuttingDirection)src);
+			mapper.AddMapping<ConCuttingPlane, CuttingPlane>(src => (CuttingPlane)src);
+			mapper.AddMapping<CuttingPlane, ConCuttingPlane>(src => (ConCuttingPlane)src);
 			// ConRemainingPart pairs with ConnectedBy even though the names differ.
-			mapper.AddMapping<ConRemainingPart, ConnectedBy>(src => src);
-			mapper.AddMapping<ConnectedBy, ConRemainingPart>(src => src);
+			mapper.AddMapping<ConRemainingPart, ConnectedBy>(src => (ConnectedBy)src);
+			mapper.AddMapping<ConnectedBy, ConRemainingPart>(src => (ConRemainingPart)src);
 		}
 	}
 }

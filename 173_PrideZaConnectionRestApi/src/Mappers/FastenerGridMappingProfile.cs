@@ -17,24 +17,24 @@ public class FastenerGridMappingProfile : IMappingProfile
 {
 	public void RegisterMappings(IdeaMapper mapper)
 	{
-		mapper.AddMapping<ConDefinedBy, DefinedBy>(src => src);
-		mapper.AddMapping<DefinedBy, ConDefinedBy>(src => src);
-		mapper.AddMapping<ConPlateSide, PlateSide>(src => src);
-		mapper.AddMapping<PlateSide, ConPlateSide>(src => src);
-		mapper.AddMapping<ConBoltShearTransfer, BoltShearTransfer>(src => src);
-		mapper.AddMapping<BoltShearTransfer, ConBoltShearTransfer>(src => src);
+		mapper.AddMapping<ConDefinedBy, DefinedBy>(src => (DefinedBy)src);
+		mapper.AddMapping<DefinedBy, ConDefinedBy>(src => (ConDefinedBy)src);
+		mapper.AddMapping<ConPlateSide, PlateSide>(src => (PlateSide)src);
+		mapper.AddMapping<PlateSide, ConPlateSide>(src => (ConPlateSide)src);
+		mapper.AddMapping<ConBoltShearTransfer, BoltShearTransfer>(src => (BoltShearTransfer)src);
+		mapper.AddMapping<BoltShearTransfer, ConBoltShearTransfer>(src => (ConBoltShearTransfer)src);
 		// The alias pins ShearForceTransferMethod to the operations namespace, since another
 		// imported namespace could otherwise make the name ambiguous.
-		mapper.AddMapping<ConShearForceTransferMethod, ShearForceTransferMethod>(src => src);
-		mapper.AddMapping<ShearForceTransferMethod, ConShearForceTransferMethod>(src => src);
-		mapper.AddMapping<ConBasePlateContactType, BasePlateContactType>(src => src);
-		mapper.AddMapping<BasePlateContactType, ConBasePlateContactType>(src => src);
+		mapper.AddMapping<ConShearForceTransferMethod, ShearForceTransferMethod>(src => (ShearForceTransferMethod)src);
+		mapper.AddMapping<ShearForceTransferMethod, ConShearForceTransferMethod>(src => (ConShearForceTransferMethod)src);
+		mapper.AddMapping<ConBasePlateContactType, BasePlateContactType>(src => (BasePlateContactType)src);
+		mapper.AddMapping<BasePlateContactType, ConBasePlateContactType>(src => (ConBasePlateContactType)src);
 		// ConPolarInputType pairs with PolarBoltInputType even though the names differ.
-		mapper.AddMapping<ConPolarInputType, PolarBoltInputType>(src => src);
-		mapper.AddMapping<PolarBoltInputType, ConPolarInputType>(src => src);
-		mapper.AddMapping<ConGridLayout, GridLayout>(src => src);
-		mapper.AddMapping<GridLayout, ConGridLayout>(src => src);
-		mapper.AddMapping<ConReinforcementAnchorShape, ReinforcementAnchorShape>(src => src);
-		mapper.AddMapping<ReinforcementAnchorShape, ConReinforcementAnchorShape>(src => src);
+		mapper.AddMapping<ConPolarInputType, PolarBoltInputType>(src => (PolarBoltInputType)src);
+		mapper.AddMapping<PolarBoltInputType, ConPolarInputType>(src => (ConPolarInputType)src);
+		mapper.AddMapping<ConGridLayout, GridLayout>(src => (GridLayout)src);
+		mapper.AddMapping<GridLayout, ConGridLayout>(src => (ConGridLayout)src);
+		mapper.AddMapping<ConReinforcementAnchorShape, ReinforcementAnchorShape>(src => (ReinforcementAnchorShape)src);
+		mapper.AddMapping<ReinforcementAnchorShape, ConReinforcementAnchorShape>(src => (ConReinforcementAnchorShape)src);
 	}
 }

@@ -1,10 +1,11 @@
 using SyneLin.Connections.Data;
 using PrideZa.ConnectionChecks.Service;
 using PrideZa.Mapper;
-using Api = PrideZa.Api.Connection.Model;
 using Con = ConModeler.ConnectionPlugIn;
 
 namespace PrideZa.ConnectionRestApi.Mappers;
+
+using Api = PrideZa.Api.Connection.Model;
 
 public class LoadEffectMappingProfile : IMappingProfile
 {

@@ -1,10 +1,11 @@
 using PrideZa.ConnectionChecks.Extensions;
 using PrideZa.DataModel.CrossSections;
 using PrideZa.Mapper;
-using Api = PrideZa.Api.Connection.Model;
 using Con = ConModeler.ConnectionPlugIn;
 
 namespace PrideZa.ConnectionRestApi.Mappers;
+
+using Api = PrideZa.Api.Connection.Model;
 
 /// <summary>
 /// Maps internal beams to public members, deriving continuity, mirroring, cross-section and

@@ -13,14 +13,14 @@ public class NegativeOperationMappingProfile : IMappingProfile
 {
 	public void RegisterMappings(IdeaMapper mapper)
 	{
-		mapper.AddMapping<OpData.PlateShape, ApiOp.ConPlateShape>(src => src);
+		mapper.AddMapping<OpData.PlateShape, ApiOp.ConPlateShape>(src => (ApiOp.ConPlateShape)src);
 
-		mapper.AddMapping<OpData.StiffeningPlateType, ApiOp.ConStiffeningPlateType>(src => src);
+		mapper.AddMapping<OpData.StiffeningPlateType, ApiOp.ConStiffeningPlateType>(src => (ApiOp.ConStiffeningPlateType)src);
 
-		mapper.AddMapping<OpData.PlateFunction, ApiOp.ConPlateFunction>(src => src);
+		mapper.AddMapping<OpData.PlateFunction, ApiOp.ConPlateFunction>(src => (ApiOp.ConPlateFunction)src);
 
-		mapper.AddMapping<DataModel.Connection.Geometry.Location, ApiOp.ConLocation>(src => src);
+		mapper.AddMapping<DataModel.Connection.Geometry.Location, ApiOp.ConLocation>(src => (ApiOp.ConLocation)src);
 
-		mapper.AddMapping<OpData.StiffeningMemberPlacement, ApiOp.ConStiffeningMemberPlacement>(src => src);
+		mapper.AddMapping<OpData.StiffeningMemberPlacement, ApiOp.ConStiffeningMemberPlacement>(src => (ApiOp.ConStiffeningMemberPlacement)src);
 	}
 }

@@ -1,9 +1,10 @@
 using SyneLin.OpenModel.Geometry3D;
 using PrideZa.Mapper;
-using Api = PrideZa.Api.Connection.Model;
 using Con = ConModeler.ConnectionPlugIn;
 
 namespace PrideZa.ConnectionRestApi.Mappers;
+
+using Api = PrideZa.Api.Connection.Model;
 
 /// <summary>
 /// Operations carry only their active state, name and imported flag; the 3D point and vector

@@ -1,10 +1,11 @@
 using SyneLin.Common.Parameters;
 using PrideZa.ConnectionChecks.Service;
 using PrideZa.Mapper;
-using Api = PrideZa.Api.Connection.Model;
 using TypeUnit = SyneLin.Common.TypeUnit;
 
 namespace PrideZa.ConnectionRestApi.Mappers;
+
+using Api = PrideZa.Api.Connection.Model;
 
 /// <summary>
 /// Maps stored parameters to the public parameter contract, exposing the raw expression, the

@@ -1,10 +1,11 @@
 using System;
 using System.Collections.Generic;
-using Api = PrideZa.Api.Connection.Model;
 using Con = ConModeler.ConnectionPlugIn;
 using CS = GALVENO.StructModel.CodeEditions;
 
 namespace PrideZa.ConnectionRestApi.Mappers;
+
+using Api = PrideZa.Api.Connection.Model;
 
 /// <summary>
 /// Converts steel code editions between the internal model and the contract, and picks one edition

@@ -1,6 +1,5 @@
 using PrideZa.Api.Connection.Model;
 using PrideZa.Api.Connection.Model.Operations;
-using PrideZa.ConnectionRestApi.Validators;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.Mapper;
 
@@ -12,6 +11,6 @@ public class StiffeningMemberMappingProfile : IMappingProfile
     {
         // Passes the value through unchanged, so the two placement types must stay interchangeable
         // as they stand.
-        mapper.AddMapping<ConStiffeningMemberPlacement, StiffeningMemberPlacement>(s => s);
+        mapper.AddMapping<ConStiffeningMemberPlacement, StiffeningMemberPlacement>(s => (StiffeningMemberPlacement)s);
     }
 }

@@ -3,7 +3,6 @@ using PrideZa.DataModel.Common.Enums;
 using PrideZa.DataModel.Connection.Geometry;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.Mapper;
-using PrideZa.DataModel.Connection.ConnectionState;
 
 namespace PrideZa.ConnectionRestApi.Mappers
 {

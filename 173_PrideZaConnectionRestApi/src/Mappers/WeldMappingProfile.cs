@@ -25,10 +25,10 @@ namespace PrideZa.ConnectionRestApi.Mappers
             // unchanged. The two types are therefore assumed to convert directly into one another,
             // so any change to either type's members or values has to keep them matching.
             mapper.AddMapping<ConWeldPlacement, WeldPlacement>(
-                src => src);
+                src => (WeldPlacement)src);
 
             mapper.AddMapping<WeldPlacement, ConWeldPlacement>(
-                src => src);
+                src => (ConWeldPlacement)src);
         }
     }
 }

@@ -23,19 +23,19 @@ namespace PrideZa.ConnectionRestApi.Mappers
         {
             // WorkPlaneMethod: ConWorkPlaneMethod -> WorkPlaneMethod
             mapper.AddMapping<ConWorkPlaneMethod, WorkPlaneMethod>(
-                src => src);
+                src => (WorkPlaneMethod)src);
 
             // WorkPlaneMethod: WorkPlaneMethod -> ConWorkPlaneMethod
             mapper.AddMapping<WorkPlaneMethod, ConWorkPlaneMethod>(
-                src => src);
+                src => (ConWorkPlaneMethod)src);
 
             // WorkPlaneRelatedTo: ConWorkPlaneRelatedTo -> WorkPlaneRelatedTo
             mapper.AddMapping<ConWorkPlaneRelatedTo, WorkPlaneRelatedTo>(
-                src => src);
+                src => (WorkPlaneRelatedTo)src);
 
             // WorkPlaneRelatedTo: WorkPlaneRelatedTo -> ConWorkPlaneRelatedTo
             mapper.AddMapping<WorkPlaneRelatedTo, ConWorkPlaneRelatedTo>(
-                src => src);
+                src => (ConWorkPlaneRelatedTo)src);
         }
     }
 }

@@ -449,7 +449,7 @@ public partial class DataMappingService : IDataMappingService
                 throw new ArgumentException(
                     field + ": kind " + WireEnum.Name(ConWeldDataKind.Intermittent) +
                     " is available only on a weld operation. This operation stores no stitch length, gap or offsets, so the weld would be checked as continuous along the whole edge. " +
-                    $"Send kind {WireEnum.Name(ConWeldDataKind.Continuous)}, or set type to {WireEnum.Name(ConWeldType.NoWeld)} " +
+                    $"Send kind {WireEnum.Name(ConWeldDataKind.Continuous)}, or set type to {WireEnum.Name(ConWeldType.None)} " +
                     "here and add the stitches as a separate weld operation.");
 
             // BeginOffset, EndOffset, Length and Gap are copied as sent, with no range checks

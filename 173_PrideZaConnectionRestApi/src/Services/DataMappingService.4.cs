@@ -443,7 +443,7 @@ public partial class DataMappingService : IDataMappingService
     {
         var dto = new ConAddedMemberPositioning
         {
-            PositioningType = ConAddedMemberPositioningEnum.Plate,
+            PositioningType = ConAddedMemberPositioningEnum.OnPlate,
             AddedMemberPlateIndex = op.AddedMemberPlateIndex,
             MountType = _mapper.Map<PlateFunction, ConPlateFunction>(op.MountType),
             MountLocation = _mapper.Map<Location, ConLocation>(op.MountLocation),

@@ -190,13 +190,13 @@ public partial class DataMappingService : IDataMappingService
                 dto.SlottedHoles = ToDtoSlottedHoles(tr.SlottedHoles);
                 break;
             case GeneralAnchor ga:
-                dto.AnchorType = ConAnchorType.General;
+                dto.AnchorType = ConAnchorType.GeneralAnchor;
                 dto.EmbedmentDepth = ga.AnchorLength;
                 dto.AnchorAssemblyId = ToDtoAnchorAssemblyId(ga.AnchorAssembly, library);
                 dto.SlottedHoles = ToDtoSlottedHoles(ga.SlottedHoles);
                 break;
             case HookedAnchor ha:
-                dto.AnchorType = ConAnchorType.Hooked;
+                dto.AnchorType = ConAnchorType.HookedAnchor;
                 dto.EmbedmentDepth = ha.AnchorLength;
                 dto.HookLength = ha.HookLength;
                 dto.AnchorAssemblyId = ToDtoAnchorAssemblyId(ha.AnchorAssembly, library);
@@ -336,7 +336,7 @@ public partial class DataMappingService : IDataMappingService
             existingBlockOpIndex = opIdx;
         return new ConFoundationBlockDto
         {
-            BlockType = ConBlockType.ExistingInModel,
+            BlockType = ConBlockType.Existing,
             ExistingBlockOperationId = existingBlockOpIndex
         };
     }

@@ -86,7 +86,7 @@ internal static class IntegratedWeldRules
     {
         // Checked first, so a negative plate is refused even when its positioning would supply a
         // host plate.
-        if (plateType == PrideZa.DataModel.Connection.Operations.StiffeningPlateType.NegativeVolume)
+        if (plateType == PrideZa.DataModel.Connection.Operations.StiffeningPlateType.Negative)
             return false;
 
         // No positioning yields null and so false, matching the request-side rule that a plate at
@@ -166,7 +166,7 @@ internal static class IntegratedWeldRules
         // must send.
         return "Weld: a member positioned at the joint is connected by the joint itself and has no " +
                "weld of its own, so the weld in this request was not applied. Position the member " +
-               $"{WireEnum.Name(ConAddedMemberPositioningEnum.Member)} or " +
+               $"{WireEnum.Name(ConAddedMemberPositioningEnum.OnMember)} or " +
                $"{WireEnum.Name(ConAddedMemberPositioningEnum.OnPlate)} to weld it there, " +
                "or attach it with a separate weld operation.";
     }

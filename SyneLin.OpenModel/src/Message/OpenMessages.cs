@@ -28,4 +28,7 @@ public class ErrorMessage
 	public TypeE Type { get; set; }
 
 	public string? Text { get; set; }
+
+	/// <summary>What the error is about, e.g. the unrecognized cross-section's name.</summary>
+	public string? Description { get; set; }
 }

@@ -82,14 +82,14 @@ namespace GALVENO.StructModel
     }
 
     /// <summary>The analysis models the structural model knows of.</summary>
-    public interface IAnalysisModelManager
+    public partial interface IAnalysisModelManager
     {
         int Count { get; }
 
         void AddDescriptor(IAnalysisModelDescriptor descriptor);
     }
 
-    public class AnalysisModelManager : IAnalysisModelManager
+    public partial class AnalysisModelManager : IAnalysisModelManager
     {
         private readonly List<IAnalysisModelDescriptor> descriptors = new List<IAnalysisModelDescriptor>();
 

@@ -22,7 +22,7 @@ namespace GALVENO.StructModel.Loading
 	{
 	}
 
-	public interface IResultClassProviderDictionary : CI.DataModel.IModelItem
+	public partial interface IResultClassProviderDictionary : CI.DataModel.IModelItem
 	{
 	}
 

@@ -1,0 +1,34 @@
+// Stand-in for the GALVENO engine's loading: the result classes a provider dictionary hands out for
+// each kind of result, and the factory that creates new ones (callers: 152's load wizard pages).
+namespace GALVENO.StructModel.Loading
+{
+	public enum TypeResultsClass
+	{
+		Member,
+		Connection,
+		Support,
+	}
+
+	public partial interface IResultClassProviderDictionary
+	{
+		IDictionary<TypeResultsClass, IResultClass> DictResultClass { get; }
+	}
+
+	public interface ILoadingFactory
+	{
+		IResultClassProviderDictionary CreateResultClassProviderDictionary();
+	}
+
+	/// <summary>Creates the loading items of a model, not yet stored in it.</summary>
+	public class LoadingFactory : ILoadingFactory
+	{
+		public IResultClassProviderDictionary CreateResultClassProviderDictionary() => new ResultClassProviderDictionary();
+
+		sealed class ResultClassProviderDictionary : IResultClassProviderDictionary
+		{
+			public int Id { get; set; }
+
+			public IDictionary<TypeResultsClass, IResultClass> DictResultClass { get; } = new Dictionary<TypeResultsClass, IResultClass>();
+		}
+	}
+}
