@@ -61,7 +61,9 @@ namespace SyneLin.Wizard
 
         BIMWizardVM bimWizardVM;
 
-        GALVENO.DataModel.IContainer<GALVENO.StructModel.Libraries.CrossSection.ICrossSection> cssContainer;
+        // The model's storage hands out its containers as CI.DataModel.IContainer<T>, which the
+        // GALVENO.DataModel container extends; the member only reads the elements.
+        CI.DataModel.IContainer<GALVENO.StructModel.Libraries.CrossSection.ICrossSection> cssContainer;
 
         /// <summary>
         /// A new member starts as Ended with no partner; the cross-section container is fetched

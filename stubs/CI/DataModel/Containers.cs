@@ -80,7 +80,7 @@ namespace CI.DataModel
 
 		IContainerStorageProvider StorageProvider => throw new NotSupportedException("This storage has no storage provider.");
 
-		GALVENO.DataModel.IContainer<T> GetContainer<T>()
+		IContainer<T> GetContainer<T>()
 			where T : class
 			=> throw new NotSupportedException($"This storage holds no typed container of {typeof(T).Name}.");
 
