@@ -90,6 +90,8 @@ namespace SyneLin.Wizard.Controls
 		public MainPage(IWizardController controller)
 		{
 			Controller = controller;
+			// The wizard opens on the first page of its structure type.
+			Loaded += async (sender, e) => await StartAsync();
 		}
 
 		public IWizardController Controller { get; }
