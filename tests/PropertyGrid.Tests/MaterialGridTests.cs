@@ -16,8 +16,7 @@ using Res = PrideZa.SteelCommon.Translations.Materials.Resources;
 namespace PropertyGrid.Tests;
 
 /// <summary>
-/// Job 4 through 122's material resources. Their rows carry units through 074's UnitParameters,
-/// which loads WPF's IValueConverter, so these run on Windows only.
+/// Job 4 through 122's material resources (their rows carry units through 074's UnitParameters).
 /// </summary>
 public class MaterialGridTests
 {
@@ -25,9 +24,6 @@ public class MaterialGridTests
 	{
 		public IEnumerable<T> GetAll<T>() where T : MaterialBase => materials.OfType<T>();
 	}
-
-	private static void SkipOffWindows() =>
-		Skip.IfNot(OperatingSystem.IsWindows(), "074's unit parameters load WPF, which loads only on Windows.");
 
 	private static PropertyGridService Grid(IMaterialCandidateSource? source, object item)
 	{
@@ -47,10 +43,9 @@ public class MaterialGridTests
 		return store;
 	}
 
-	[SkippableFact]
+	[Fact]
 	public void Bolt_grade_is_picked_from_the_material_source()
 	{
-		SkipOffWindows();
 		var g46 = new MaterialBoltGradeEN { Name = "4.6" };
 		var g88 = new MaterialBoltGradeEN { Name = "8.8" };
 		var assembly = new BoltAssembly { Name = "M16" };
@@ -69,10 +64,9 @@ public class MaterialGridTests
 		Assert.NotSame(assembly, edited);
 	}
 
-	[SkippableFact]
+	[Fact]
 	public void Bolt_grade_without_a_source_is_shown_as_text()
 	{
-		SkipOffWindows();
 		var grid = Grid(null, new BoltAssembly { Name = "M16" });
 
 		var name = grid.Find(Res.Materials_Pg_BoltGrade);
@@ -80,10 +74,9 @@ public class MaterialGridTests
 		Assert.True(grid.Store.State.Properties[name].Parameters.Get(PropertyParameter.IsReadOnly, false));
 	}
 
-	[SkippableFact]
+	[Fact]
 	public void Code_values_of_concrete_show_for_custom_materials_only()
 	{
-		SkipOffWindows();
 		var library = Grid(null, new MaterialConcreteEN { Name = "C30/37", IsDefaultMaterial = true, E = 33000, Fck = 30 });
 		Assert.False(Row<double>(library, "en_properties_group", "f_(ck)").State.IsVisible);
 		Assert.True(Row<double>(library, "en_properties_group", "E_(cm)").State.IsVisible);
@@ -100,10 +93,9 @@ public class MaterialGridTests
 		Assert.Equal(30, custom.Fck);
 	}
 
-	[SkippableFact]
+	[Fact]
 	public void Code_value_of_another_code_leaves_the_material_as_it_is()
 	{
-		SkipOffWindows();
 		var usa = new MaterialConcreteUSA { Name = "4000 psi", Fc = 27.6 };
 		var grid = Grid(null, usa);
 		var fck = Row<double>(grid, "en_properties_group", "f_(ck)");

@@ -1,4 +1,3 @@
-using SyneLin.Common.Units;
 using PrideZa.DetailSharedSettings.UI.Codes;
 using PrideZa.DetailSharedSettings.UI.Properties;
 using PrideZa.PropertyGrid.Builder;

@@ -1,7 +1,5 @@
 using System;
-using GALVENO.Common.Core.PropertyGrid;
 using CI.Mathematics;
-using SyneLin.Common.Units;
 using PrideZa.DetailSharedSettings.UI.Codes;
 using PrideZa.DetailSharedSettings.UI.Properties;
 using PrideZa.PropertyGrid.Builder;

@@ -1,6 +1,4 @@
-using CI.CommonUI.BindingValidator;
 using CI.Mathematics;
-using SyneLin.Common.Units;
 using PrideZa.DetailSharedSettings;
 using PrideZa.DetailSharedSettings.UI;
 using PrideZa.DetailSharedSettings.UI.Codes;

@@ -3,8 +3,6 @@ using PrideZa.DetailSharedSettings.UI.Providers;
 using PrideZa.PropertyGrid;
 using PrideZa.SharedSettings;
 using PrideZa.SharedSettings.Attributes;
-using PrideZa.SharedSettings.Models.Attributes;
-using PrideZa.SharedSettings.Models.UI.WpfProperties;
 using PrideZa.SharedSettings.Providers;
 using PrideZa.SharedSettings.UI.Services;
 using PrideZa.SharedSettings.UI.ViewModels;

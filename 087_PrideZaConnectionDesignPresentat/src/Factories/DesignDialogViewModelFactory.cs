@@ -10,7 +10,6 @@ using PrideZa.Models.Connection;
 using PrideZa.SharedSettings.Providers;
 using PrideZa.SharedSettings.Models;
 using PrideZa.SharedSettings;
-using PrideZa.Mvvm.ViewModels;
 using PrideZa.License.Seat;
 
 namespace PrideZa.ConnectionDesign.PresentationLogic.Factories

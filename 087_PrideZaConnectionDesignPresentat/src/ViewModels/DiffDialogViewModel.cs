@@ -81,8 +81,8 @@ namespace PrideZa.ConnectionDesign.PresentationLogic.ViewModels
             var afterEntries = LibItemDataDebugHelper.ToDebugEntries(afterModel.Data, afterModel.CommandId);
 
             // ToDictionary throws if a helper ever returns two entries with the same id.
-            var beforeById = beforeEntries.ToDictionary(e => e.id);
-            var afterById = afterEntries.ToDictionary(e => e.id);
+            var beforeById = beforeEntries.ToDictionary(e => e.Key);
+            var afterById = afterEntries.ToDictionary(e => e.Key);
 
             // The union keeps ids present on only one side, and sorting gives a stable order by
             // id.
@@ -95,8 +95,8 @@ namespace PrideZa.ConnectionDesign.PresentationLogic.ViewModels
                 beforeById.TryGetValue(id, out var beforeEntry);
                 afterById.TryGetValue(id, out var afterEntry);
 
-                string? beforeStr = FormatValue(beforeEntry.value);
-                string? afterStr = FormatValue(afterEntry.value);
+                string? beforeStr = FormatValue(beforeEntry.Value);
+                string? afterStr = FormatValue(afterEntry.Value);
 
                 // Equal text on both sides counts as no change, so an absent field and one whose
                 // value is null or formats to an empty string are not reported.
@@ -108,8 +108,8 @@ namespace PrideZa.ConnectionDesign.PresentationLogic.ViewModels
                 this.Diffs.Add(new DiffDialogEntry
                 {
                     Id = id,
-                    MyIdName = beforeEntry.name ?? afterEntry.name ?? id.ToString(),
-                    Type = beforeEntry.type ?? afterEntry.type ?? "",
+                    MyIdName = beforeEntry.KeyName ?? afterEntry.KeyName ?? id.ToString(),
+                    Type = beforeEntry.DataType ?? afterEntry.DataType ?? "",
                     BeforeConversionValue = beforeStr,
                     AfterConversionValue = afterStr
                 });

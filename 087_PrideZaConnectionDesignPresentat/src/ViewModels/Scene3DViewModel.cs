@@ -4,7 +4,7 @@ namespace PrideZa.ConnectionDesign.PresentationLogic.ViewModels
     using CI.GraphicModel;
     using CI.K2Solver;
     using ConModeler.ConnectionPlugIn;
-    using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+    using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
     using ConModeler.ConnectionPlugIn.Service.CostEstimation.Services;
     using SyneLin.ConnectionCalculator.FireDesign;
     using SyneLin.MPRL;
@@ -69,7 +69,7 @@ namespace PrideZa.ConnectionDesign.PresentationLogic.ViewModels
             using var connectionInProject = CreateConnectionInProject(dataContract);
             IConnectionDataRepository dataRepository = CreateConnectionDataRepository(connectionInProject, this.currentModel.DataContract.HeaderData.AnalysisCheck);
 
-            this.Scene3DRenderer.DrawDesignModel(dataRepository, SceneType.Model, new ConnectionDrawingSetup());
+            this.Scene3DRenderer.DrawDesignModel(dataRepository, SceneType.Simple, new ConnectionDrawingSetup());
         }
     }
 }
