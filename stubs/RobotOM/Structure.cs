@@ -115,18 +115,33 @@ namespace RobotOM
 		public bool IsCalc { get; set; } = true;
 	}
 
+	/// <summary>The elements given; an undivided bar (none given) is one element 1 from its start to its end.</summary>
 	public class RobotBarElementCollection
 	{
+		private readonly RobotBar bar;
+
+		internal RobotBarElementCollection(RobotBar bar)
+		{
+			this.bar = bar;
+		}
+
 		public List<RobotBarElement> Items { get; } = new List<RobotBarElement>();
 
-		public int Count => Items.Count;
+		public int Count => Math.Max(Items.Count, 1);
 
 		/// <summary>1-based.</summary>
-		public IRobotBarElement Get(int index) => Items[index - 1];
+		public IRobotBarElement Get(int index) => Items.Count > 0
+			? Items[index - 1]
+			: index == 1 ? new RobotBarElement { Number = 1, StartNode = bar.StartNode, EndNode = bar.EndNode } : throw new ArgumentOutOfRangeException(nameof(index));
 	}
 
 	public class RobotBar
 	{
+		public RobotBar()
+		{
+			Elements = new RobotBarElementCollection(this);
+		}
+
 		public int Number { get; set; }
 
 		public int StartNode { get; set; }
@@ -141,7 +156,7 @@ namespace RobotOM
 		public Dictionary<IRobotLabelType, string> Labels { get; } = new Dictionary<IRobotLabelType, string>();
 
 		/// <summary>The finite elements along the bar; one from start to end when none are given.</summary>
-		public RobotBarElementCollection Elements { get; } = new RobotBarElementCollection();
+		public RobotBarElementCollection Elements { get; }
 
 		public bool HasLabel(IRobotLabelType type) => Labels.ContainsKey(type);
 

@@ -20,7 +20,6 @@ public class RobotModelCoordinatorTests
     [Fact]
     public async Task Link_RegistersWithTheHub_AnswersAModelRequest_AndEndsWithItsModelCoordinator()
     {
-        using var __d = PrideZa.Diagnostics.IdeaDiagnostics.Init("/tmp/robotdbg/r.log");
         using var hub = Hub.Start();
         var registry = hub.Client();
         var mc = registry.RegisterMc(new RegisterMcReq { Info = new McInfo { Pid = Environment.ProcessId } });

@@ -79,7 +79,7 @@ namespace PrideZa.Connections.Wpf.Services
             CheckSetupData checkSetup,
             ISteelSettingsProvider steelSettingsProvider,
             IConnectionDataRepository connectionDataRepository,
-            AnalysisModel.IAnalysisModel analysisModel, 
+            global::AnalysisModel.IAnalysisModel analysisModel, 
             IResultsData presentationResults,
             IResultsSettingsGlobal resultsSettingsGlobal,
             CancellationToken cancellationToken)
@@ -202,11 +202,11 @@ namespace PrideZa.Connections.Wpf.Services
             };
         }
 
-        private static Controls.Scene3D InitializeScene(GALVENO.Services.Common.Setup.RendererType rendererType)
+        private static Controls.Scene3D InitializeScene(CI.Services.Common.Setup.RendererType rendererType)
         {
             Controls.Scene3D scene = new();
 
-            GALVENO.GraphicModel.IViewport viewport = ViewPortCreator.CreatePlainViewPort();
+            CI.GraphicModel.IViewport viewport = ViewPortCreator.CreatePlainViewPort();
             scene.Viewport = viewport;
             viewport.HideOriginSymbol();
             viewport.ShowViewCubeIcon = false;

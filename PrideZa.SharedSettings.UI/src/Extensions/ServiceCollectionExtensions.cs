@@ -9,6 +9,7 @@ using PrideZa.SharedSettings.Models;
 using PrideZa.SharedSettings.Providers;
 using PrideZa.SharedSettings.UI.Models;
 using PrideZa.SharedSettings.UI.Providers;
+using PrideZa.SharedSettings.UI.Services;
 using PrideZa.SharedSettings.UI.ViewModels;
 
 namespace PrideZa.SharedSettings.UI.Extensions;

@@ -1,4 +1,3 @@
-using Microsoft.Extensions.DependencyInjection;
 using PrideZa.SharedSettings.UI.ViewModels;
 
 namespace PrideZa.SharedSettings.UI.Providers;
@@ -7,10 +6,4 @@ namespace PrideZa.SharedSettings.UI.Providers;
 public interface ISharedSettingsUIProvider
 {
 	TViewModel GetViewModel<TViewModel>() where TViewModel : WindowBaseViewModel;
-}
-
-public class SharedSettingsUIProvider(IServiceProvider serviceProvider) : ISharedSettingsUIProvider
-{
-	public TViewModel GetViewModel<TViewModel>() where TViewModel : WindowBaseViewModel =>
-		serviceProvider.GetRequiredService<TViewModel>();
 }
