@@ -1,3 +1,4 @@
+using static SyneLin.Common.Units;
 using PrideZa.DetailSharedSettings.UI.Codes;
 using PrideZa.DetailSharedSettings.UI.Properties;
 using PrideZa.PropertyGrid.Builder;

@@ -13,6 +13,7 @@ using PrideZa.PropertyGrid.Toolkit.Units;
 using PrideZa.PropertyGrid.Toolkit.Validators;
 using System;
 using PrideZa.PropertyGrid.Types;
+using static SyneLin.Common.Units;
 using PrideZa.Translation;
 using CI.Mathematics;
 

@@ -1,6 +1,7 @@
 using System;
 using CI.Mathematics;
 using PrideZa.DetailSharedSettings.UI.Codes;
+using static SyneLin.Common.Units;
 using PrideZa.DetailSharedSettings.UI.Properties;
 using PrideZa.PropertyGrid.Builder;
 using PrideZa.PropertyGrid.Common;

@@ -11,14 +11,14 @@ namespace PrideZa.Connections.Wpf.Controls
     class CrossSectionGroup : Control
     {
         /// <summary>
-        /// Defaults to H_I until set or bound.
+        /// Defaults to I until set or bound.
         /// </summary>
         public static readonly DependencyProperty SelectedCrossSectionProperty =
             DependencyProperty.Register(
                 "SelectedCrossSection",
                 typeof(FormCodeSimplified),
                 typeof(CrossSectionGroup),
-                new PropertyMetadata(FormCodeSimplified.H_I));
+                new PropertyMetadata(FormCodeSimplified.I));
 
         /// <summary>
         /// No default is registered, so it stays null until set.

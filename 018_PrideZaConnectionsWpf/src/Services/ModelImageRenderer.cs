@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using CI.GraphicModel;
-using SyneLin.OOModel;
 using PrideZa.Connections.Wpf.Controls;
 using System.Threading.Tasks;
 using System.Threading;

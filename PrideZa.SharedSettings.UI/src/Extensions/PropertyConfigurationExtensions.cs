@@ -4,46 +4,39 @@ using PrideZa.PropertyGrid.Toolkit.Validators;
 
 namespace PrideZa.SharedSettings.UI.Extensions;
 
-/// <summary>The range rules of the settings pages, on the toolkit's range validator.</summary>
+/// <summary>The range rules of the settings pages, on the toolkit's range and delegate validators.</summary>
 public static class PropertyConfigurationExtensions
 {
 	private static Func<string, string> DefaultMessage(double min, double max) =>
 		_ => string.Format(CultureInfo.CurrentCulture, "The value must be in range {0} - {1}.", min, max);
 
-	/// <summary>min &lt;= value &lt;= max.</summary>
-	public static PropertyConfiguration<TType, TProperty> ShouldBeInRangeInclusive<TType, TProperty>(this PropertyConfiguration<TType, TProperty> configuration,
-		double min, double max = double.MaxValue, Func<string, string>? message = null)
-	{
+	/// <summary>min &lt;= value &lt;= max (by default: not negative).</summary>
+	public static PropertyConfiguration<TType> ShouldBeInRangeInclusive<TType>(this PropertyConfiguration<TType> configuration,
+		double min = 0, double max = double.MaxValue, Func<string, string>? message = null) =>
 		configuration.ShouldBeInRange(min, max, message ?? DefaultMessage(min, max));
-		return configuration;
-	}
 
 	/// <summary>min &lt; value &lt; max.</summary>
-	public static PropertyConfiguration<TType, TProperty> ShouldBeInRangeExclusive<TType, TProperty>(this PropertyConfiguration<TType, TProperty> configuration,
-		double min, double max = double.MaxValue, Func<string, string>? message = null)
-	{
+	public static PropertyConfiguration<TType> ShouldBeInRangeExclusive<TType>(this PropertyConfiguration<TType> configuration,
+		double min, double max = double.MaxValue, Func<string, string>? message = null) =>
 		configuration.ShouldBeInRange(min, max, message ?? DefaultMessage(min, max), lowerBoundaryIsExclusive: true, upperBoundaryIsExclusive: true);
-		return configuration;
-	}
 
 	/// <summary>min &lt; value &lt;= max.</summary>
-	public static PropertyConfiguration<TType, TProperty> ShouldBeInRangeMinExcludedMaxIncluded<TType, TProperty>(this PropertyConfiguration<TType, TProperty> configuration,
-		double min, double max = double.MaxValue, Func<string, string>? message = null)
-	{
+	public static PropertyConfiguration<TType> ShouldBeInRangeMinExcludedMaxIncluded<TType>(this PropertyConfiguration<TType> configuration,
+		double min, double max = double.MaxValue, Func<string, string>? message = null) =>
 		configuration.ShouldBeInRange(min, max, message ?? DefaultMessage(min, max), lowerBoundaryIsExclusive: true);
-		return configuration;
-	}
+
+	/// <summary>min &lt; value &lt;= max; the message shows the bounds as <paramref name="displayConverter"/> shows the value (e.g. rad as °).</summary>
+	public static PropertyConfiguration<TType> ShouldBeInRangeMinExcludedMaxIncluded<TType>(this PropertyConfiguration<TType> configuration,
+		double min, double max, Func<double, double> displayConverter) =>
+		configuration.ShouldBeInRange(min, max, DefaultMessage(displayConverter(min), displayConverter(max)), lowerBoundaryIsExclusive: true);
 
 	/// <summary>
 	/// A text of numbers (separated by ';', ',' or blanks, e.g. increments "0.2;0.5;1") is valid when
 	/// every number lies in [min, max]. An empty text is refused only when <paramref name="showErrorIfEmpty"/>.
 	/// </summary>
-	public static PropertyConfiguration<TType, TProperty> StringNumbersShouldBeInRange<TType, TProperty>(this PropertyConfiguration<TType, TProperty> configuration,
-		double min, double max, Func<string, string> message, bool isWarningVisible = false, bool showErrorIfEmpty = true)
-	{
+	public static PropertyConfiguration<TType> StringNumbersShouldBeInRange<TType>(this PropertyConfiguration<TType> configuration,
+		double min, double max, Func<string, string> message, bool convertToDoubleIfConvertable = true, bool showErrorIfEmpty = true, bool isWarningVisible = false) =>
 		configuration.WithSimpleValueDelegateValidation(value => AreNumbersInRange(value as string, min, max, showErrorIfEmpty), value => message(value as string ?? string.Empty));
-		return configuration;
-	}
 
 	private static bool AreNumbersInRange(string? text, double min, double max, bool showErrorIfEmpty)
 	{

@@ -17,6 +17,9 @@ namespace CI.EyeshotStarter
 
 		public static IViewport CreateViewPort() => new Viewport();
 
+		/// <summary>A viewport for the report pictures (018's model image renderer).</summary>
+		public static IViewport CreatePlainViewPort() => new Viewport();
+
 		private sealed class Viewport : IViewport
 		{
 			public Size Size { get; } = new Size(800, 600);

@@ -3,7 +3,7 @@ namespace SyneLin.Common;
 /// <summary>
 /// The units the libraries' items are shown in, keyed by the number of their <see cref="TypeUnit"/>.
 /// </summary>
-public static class Units
+public static partial class Units
 {
 	private static IDictionary<int, IUnitData>? libraryI;
 
