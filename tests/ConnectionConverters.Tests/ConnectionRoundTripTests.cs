@@ -69,6 +69,36 @@ public class ConnectionRoundTripTests
 	}
 
 	[Fact]
+	public void ToLegacy_EndPlate_HandsItsOriginOnToBothCopiesOfItsBoltGrid()
+	{
+		var library = new LibraryDataMock();
+		Connection connection = PlateBoltsWeldConnection(library);
+		var bolts = (BoltGridOperation)connection.Operations[1];
+		var weld = ((WeldOperation)connection.Operations[2]).Weld;
+		var endPlate = new EndPlateOperation
+		{
+			Name = "EP1",
+			IsActive = true,
+			Member1 = new MemberTarget { Member = connection.Members[1] },
+			Member2 = new MemberTarget { Member = connection.Members[0] },
+			PlateData = new Plate { Thickness = 0.015, Material = ((StiffeningPlateOperation)connection.Operations[0]).PlateData.Material },
+			ConnectionType = ConnectionType.Shear,
+			OriginDimensions = OriginDimensions.OuterPlateSize,
+			BoltGrid = bolts.BoltGrid!,
+			WebsWeld = weld,
+			FlangesWeld = weld,
+			PlateWeld = weld,
+		};
+
+		ConnData data = new ModelToContract(library, library, library, library).Convert(connection with { Operations = EntityList.CreateRange<Operation>([endPlate]) }, new IdGenerator(), new Dictionary<Guid, int>(), new HashSet<Guid>());
+
+		var libData = data.OpCommands.Values.Single().Data;
+		int relTo = (int)ConnectorsSubLibCmd3.myID.RowsPositionRelTo;
+		Assert.Equal(SyneLin.OpenModel.Parameters.PositionRelatedTo.Top, libData.ReadEnum<SyneLin.OpenModel.Parameters.PositionRelatedTo>(relTo));
+		Assert.Equal(SyneLin.OpenModel.Parameters.PositionRelatedTo.Top, libData.ReadEnum<SyneLin.OpenModel.Parameters.PositionRelatedTo>(relTo + 1000));
+	}
+
+	[Fact]
 	public void ToLegacy_MemberAlreadyInTheIdMap_Throws()
 	{
 		var library = new LibraryDataMock();
@@ -95,15 +125,7 @@ public class ConnectionRoundTripTests
 	/// </summary>
 	private static ConnectionDataContract LegacyConnection(LibraryDataMock library)
 	{
-		ConnectionDataContract legacy = ToContract(ToLegacy(library, PlateBoltsWeldConnection(library)));
-		foreach (BeamData beam in legacy.Beams.Values)
-		{
-			// The member codes as the legacy side reads them: placed inside the connection and
-			// connected at its start.
-			beam.Data.WriteEnum(7, SyneLin.Connections.Data.SegInsertPointType.ConnectedInside);
-			beam.Data.WriteEnum(26, SyneLin.Connections.Data.SegInsertPointType.ConnectedAtStart);
-		}
-		return legacy;
+		return ToContract(ToLegacy(library, PlateBoltsWeldConnection(library)));
 	}
 
 	private static ConnData ToLegacy(LibraryDataMock library, Connection connection)
