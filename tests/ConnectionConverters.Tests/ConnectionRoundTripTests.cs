@@ -72,6 +72,42 @@ public class ConnectionRoundTripTests
 	public void ToLegacy_EndPlate_HandsItsOriginOnToBothCopiesOfItsBoltGrid()
 	{
 		var library = new LibraryDataMock();
+		Connection connection = EndPlateConnection(library);
+
+		ConnData data = ToLegacy(library, connection);
+
+		var libData = data.OpCommands.Values.Single().Data;
+		int relTo = (int)ConnectorsSubLibCmd3.myID.RowsPositionRelTo;
+		Assert.Equal(SyneLin.OpenModel.Parameters.PositionRelatedTo.Top, libData.ReadEnum<SyneLin.OpenModel.Parameters.PositionRelatedTo>(relTo));
+		Assert.Equal(SyneLin.OpenModel.Parameters.PositionRelatedTo.Top, libData.ReadEnum<SyneLin.OpenModel.Parameters.PositionRelatedTo>(relTo + 1000));
+	}
+
+	/// <summary>
+	/// Job: an end plate written by the program converts from the legacy data contract into the
+	/// data model with its sizing mode, plate, bolts and welds.
+	/// </summary>
+	[Fact]
+	public void ToModel_EndPlate_KeepsItsSizingPlateBoltsAndWelds()
+	{
+		var library = new LibraryDataMock();
+		ConnectionDataContract legacy = ToContract(ToLegacy(library, EndPlateConnection(library)));
+
+		Connection model = new ContractToModel(library, library, library, new LibraryDataMock()).CreateConnectionConverter().Convert(legacy);
+
+		var endPlate = Assert.IsType<EndPlateOperation>(model.Operations.Single());
+		Assert.Equal(OriginDimensions.OuterPlateSize, endPlate.OriginDimensions);
+		Assert.Equal(ConnectionType.Shear, endPlate.ConnectionType);
+		Assert.Equal(0.015, endPlate.PlateData.Thickness, 9);
+		var grid = Assert.IsType<OrthogonalGeometry>(endPlate.BoltGrid.Geometry);
+		Assert.Equal([0.05, 0.1], grid.TopLayers.Values.Single().Select(v => v.Value));
+		Assert.Equal(0.008, endPlate.PlateWeld.Size, 9);
+	}
+
+	/// <summary>
+	/// The members of <see cref="PlateBoltsWeldConnection"/> joined by an end plate with its bolt grid and weld.
+	/// </summary>
+	private static Connection EndPlateConnection(LibraryDataMock library)
+	{
 		Connection connection = PlateBoltsWeldConnection(library);
 		var bolts = (BoltGridOperation)connection.Operations[1];
 		var weld = ((WeldOperation)connection.Operations[2]).Weld;
@@ -90,12 +126,46 @@ public class ConnectionRoundTripTests
 			PlateWeld = weld,
 		};
 
-		ConnData data = new ModelToContract(library, library, library, library).Convert(connection with { Operations = EntityList.CreateRange<Operation>([endPlate]) }, new IdGenerator(), new Dictionary<Guid, int>(), new HashSet<Guid>());
+		return connection with { Operations = EntityList.CreateRange<Operation>([endPlate]) };
+	}
+
+	[Fact]
+	public void ToLegacy_BasePlate_HandsItsCornerOriginOnToItsAnchorGrid()
+	{
+		var library = new LibraryDataMock();
+		Connection connection = PlateBoltsWeldConnection(library);
+		var bolts = ((BoltGridOperation)connection.Operations[1]).BoltGrid!;
+		var basePlate = new BasePlateOperation
+		{
+			Name = "BP1",
+			IsActive = true,
+			Member = new MemberTarget { Member = connection.Members[0] },
+			PlateData = new Plate { Thickness = 0.03, Material = ((StiffeningPlateOperation)connection.Operations[0]).PlateData.Material },
+			OriginDimensions = OriginDimensions.TopLeft,
+			ConnectedBy = ConnectedBy.Member1,
+			Orientation = BasePlateOrientation.Top,
+			CoordinateSystem = BasePlateCoordinateSystem.Target,
+			AnchorGrid = new AnchorGrid
+			{
+				Anchor = new PrideZa.DataModel.Connection.Anchors.ThreadedRod { AnchorAssembly = library.GetAnchorAssembly(new BoltAssemblyOpCmdProp { Id = 6 }), AnchorLength = 0.3, UserPositions = [] },
+				Geometry = bolts.Geometry,
+			},
+			WebsWeld = ((WeldOperation)connection.Operations[2]).Weld,
+			FlangesWeld = ((WeldOperation)connection.Operations[2]).Weld,
+			FoundationBlock = new FoundationBlock
+			{
+				ConcreteMaterial = library.GetConcreteMaterial(new MatOpCmdProp { MatId = 7 }),
+				Offset = SideOffsets.Uniform(0.1),
+				Height = 0.5,
+				ShearForceTransfer = ShearForceTransferMethod.None,
+				ContactType = BasePlateContactType.FullContact,
+			},
+		};
+
+		ConnData data = ToLegacy(library, connection with { Operations = EntityList.CreateRange<Operation>([basePlate]) });
 
 		var libData = data.OpCommands.Values.Single().Data;
-		int relTo = (int)ConnectorsSubLibCmd3.myID.RowsPositionRelTo;
-		Assert.Equal(SyneLin.OpenModel.Parameters.PositionRelatedTo.Top, libData.ReadEnum<SyneLin.OpenModel.Parameters.PositionRelatedTo>(relTo));
-		Assert.Equal(SyneLin.OpenModel.Parameters.PositionRelatedTo.Top, libData.ReadEnum<SyneLin.OpenModel.Parameters.PositionRelatedTo>(relTo + 1000));
+		Assert.Equal(SyneLin.OpenModel.Parameters.PositionRelatedTo.BottomRightCorner, libData.ReadEnum<SyneLin.OpenModel.Parameters.PositionRelatedTo>((int)GridPropId.PositionRelatedToHor));
 	}
 
 	[Fact]

@@ -16,8 +16,9 @@ public enum ConnectionType
     Bolted = 1,
     Weld = 2,
     Bolts = 3,
-    Flush = 4,
-    Extended = 5,
+    // The end plate's reader and writer name the same two codes Flush/Extended and Shear/MomentAndNormalForce.
+    Flush = Shear,
+    Extended = MomentAndNormalForce,
     Lapped = 6,
     Undefined = 7,
     FlangesOnly = 8,

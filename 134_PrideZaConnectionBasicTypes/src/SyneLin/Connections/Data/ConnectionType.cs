@@ -41,7 +41,8 @@ namespace SyneLin.Connections.Data
 		Undefined,
 		Weld,
 		Bolts,
-		Extended,
-		Flush,
+		// The end plate's writer and reader name the same two codes Shear/Moment and Extended/Flush.
+		Extended = Shear,
+		Flush = Moment,
 	}
 }
