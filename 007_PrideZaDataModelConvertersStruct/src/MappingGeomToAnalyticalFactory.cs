@@ -20,7 +20,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel;
 
 internal class MappingGeomToAnalyticalFactory
 {
-	internal static (EntitiesMapping geomToAnalytical, PhysicalToAnalytical.EntitiesMapping physicalToAnalytical) Create(GALVENO.StructModel.IStructuralModel structuralModel, SourceModelAnalytical analyticalModel, SourceModelPhysical physicalModel, GeometricToPhysical.EntitiesMapping? geometricToPhysicalMapping, EntitiesMapping geometricToAnalytical)
+	internal static (EntitiesMapping geomToAnalytical, PhysicalToAnalytical.EntitiesMapping physicalToAnalytical) Create(GALVENO.StructModel.IStructuralModel structuralModel, SourceModelAnalytical analyticalModel, SourceModelPhysical physicalModel, GeometricToPhysical.EntitiesMapping? geometricToPhysicalMapping, EntitiesMapping geometricToAnalytical = null)
 	{
 		// Without a geometric-to-physical mapping nothing can be linked, so the given mapping
 		// comes back unchanged with no physical-to-analytical mapping.

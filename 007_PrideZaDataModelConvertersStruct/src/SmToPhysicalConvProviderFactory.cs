@@ -11,6 +11,9 @@ using PrideZa.DataModel.Converters.StructuralModel.Material.Source.Steel;
 using PrideZa.DataModel.Converters.StructuralModel.Physical;
 using PrideZa.DataModel.Converters.StructuralModel.Physical.Fastener;
 using System.Collections.Generic;
+using PrideZa.DataModel.Converters.Geometric.Diagnostics;
+using MemberConverter = PrideZa.DataModel.Converters.StructuralModel.Physical.MemberConverter;
+using MemberSegmentConverter = PrideZa.DataModel.Converters.StructuralModel.Physical.MemberSegmentConverter;
 namespace PrideZa.DataModel.Converters.StructuralModel;
 
 /// <summary>

@@ -1,10 +1,7 @@
-using SyneLin.BaseCore.FrendlyData;
 using SyneLin.Common;
-using SyneLin.Common.PlugIn;
 using SyneLin.Common.UndoRedo;
 using SyneLin.WsBase;
 using SyneLin.WsLib;
-using SyneLin.WsLib.PlugIn;
 using PrideZa.IoC;
 using PrideZa.PropertyGrid.Common;
 using PrideZa.PropertyGrid.Creator;

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Controls;
-using SyneLin.AdIns;
-using SyneLin.BaseCore.FrendlyData;
 using SyneLin.Common;
 using SyneLin.WsLib;
 using PrideZa.IoC;
-using PrideZa.Mvvm.ViewModel;
-using PrideZa.Mvvm.ViewModel.Services;
 using PrideZa.PropertyGrid.Creator;
 using PrideZa.PropertyGrid.Common;
 using PrideZa.Mvvm;

@@ -8,7 +8,7 @@ namespace PrideZa
 	/// entities, its project info, and its working copy in the application's temp folder.
 	/// Callers: 163 (and 141) prepare a project folder with it.
 	/// </summary>
-	public static class ProjectsDirectoryStructureHelper
+	public static partial class ProjectsDirectoryStructureHelper
 	{
 		public const string ConnectionsDirectory = "Connections";
 		public const string LibraryDirectory = "LibEntities";

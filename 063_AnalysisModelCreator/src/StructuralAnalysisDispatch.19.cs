@@ -548,7 +548,7 @@ namespace AnalysisModelCreator
 			IDictionary<ISegment3D, IList<double>> relativePositions = CreateRelPositions(structuralStorage);
 			UpdateRelativePositions(relativePositions);
 			IDictionary<ISegment3D, IList<double>> relPositions = AddInterMediatePoints(elementSize, null, relativePositions);
-			CreatePointsFromRelativePositions(relPositions, lineNodes, initialImperfections, isMember1D: false);
+			CreatePointsFromRelativePositions(relPositions, lineNodes, initialImperfections, mergePoints: false);
 			AddNodesToAnalysisModel(lineNodes, analysisNodes);
 		}
 

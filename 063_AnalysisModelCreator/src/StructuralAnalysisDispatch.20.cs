@@ -28,8 +28,8 @@ namespace AnalysisModelCreator
             IDictionary<ISegment3D, IList<double>> relPositions,
             IDictionary<ISegment3D, IList<double>> sizes,
             IDictionary<ISegment3D, IList<AddPosition>> addPossition,
-            IDictionary<ISegment3D, IMatrix44> nonUniformSegments,
-            IAnalysisModel analysisModel)
+            IDictionary<ISegment3D, IMatrix44> nonUniformSegments = null,
+            IAnalysisModel analysisModel = null)
         {
             var newPos = new Dictionary<ISegment3D, IList<double>>();
             // Element size used for a segment that has no entry in sizes; when a segment does have

@@ -818,7 +818,7 @@ namespace AnalysisModelCreator
         /// True only on the first element of the member, and only when the node is the analysis
         /// node at the element start.
         /// </summary>
-        private bool GetHingeBeg(int femElementNodeId, IElement1D element, IMember1D member, bool translationOnlyIsHinge)
+        private bool GetHingeBeg(int femElementNodeId, IElement1D element, IMember1D member, bool translationOnlyIsHinge = true)
         {
             if (HasFullHinge(member.HingeBegin, translationOnlyIsHinge))
             {
@@ -836,7 +836,7 @@ namespace AnalysisModelCreator
         /// True only on the last element of the member, and only when the node is the analysis node
         /// at the element end.
         /// </summary>
-        private bool GetHingeEnd(int femElementNodeId, IElement1D element, IMember1D member, bool translationOnlyIsHinge)
+        private bool GetHingeEnd(int femElementNodeId, IElement1D element, IMember1D member, bool translationOnlyIsHinge = true)
         {
             if (HasFullHinge(member.HingeEnd, translationOnlyIsHinge))
             {

@@ -355,7 +355,7 @@ namespace AnalysisModelCreator
 			AddRelativePositionsFromNodes(initRelPos, analysisNodes);
 			UpdateRelativePositions(initRelPos, default);
 			var newPos = SetSegmentSizes(initRelPos, segElemSize);
-			IDictionary<ISegment3D, IList<IPoint3D>> mapLines =
+			IDictionary<ISegment3D, IList<double>> mapLines =
 			  AddInterMediatePoints(initRelPos, newPos, addPossition);
 			CreatePointsFromRelativePositions(mapLines, mapLineNodes, null,
 			  addPossition != null ? addPossition.Count > 0 : false);

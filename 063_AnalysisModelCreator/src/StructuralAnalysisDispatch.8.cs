@@ -420,7 +420,7 @@ namespace AnalysisModelCreator
 
                     // The load is dropped when no FEM node of the member coincides with the point
                     // within 0.001.
-                    Node foundedNode = GetAnalysisNode(pointOnPolyline, elemFrame1DList, analysisModel, out _);
+                    Node foundedNode = GetAnalysisNode(pointOnPolyline, elemFrame1DList, analysisModel, out double _);
                     if (foundedNode != null)
                     {
                         // Forces or moments with magnitude below 1e-9 are not added.

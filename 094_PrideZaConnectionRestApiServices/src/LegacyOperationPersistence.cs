@@ -235,7 +235,7 @@ public class LegacyOperationPersistence : IOperationPersistence
                 OperationId = issue.OperationId,
                 Description = issue.Description,
                 Details = issue.Details,
-                Severity = issue.Severity,
+                Severity = (ConNonConformityIssueSeverity)issue.Severity,
             })
             .ToList();
     }

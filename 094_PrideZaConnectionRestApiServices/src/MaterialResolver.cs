@@ -93,12 +93,12 @@ public class MaterialResolver : IMaterialResolver
 
     public int ResolveHeadedStudMaterialId(int? requestedId, ConnectionDataContract wsData, Guid projectId)
         => ResolveMaterialId(requestedId, wsData, projectId,
-            MaterialType.HeadedStud, MprlModel.MaterialType.HeadedStud,
+            MaterialType.HeadedStud, MprlModel.MaterialType.HeadedStudGrade,
             d => d.HeadedStudGrade, "HeadedStudGrade");
 
     public int ResolveReinforcementMaterialId(int? requestedId, ConnectionDataContract wsData, Guid projectId)
         => ResolveMaterialId(requestedId, wsData, projectId,
-            MaterialType.Reinforcing, MprlModel.MaterialType.Reinforcing,
+            MaterialType.Reinforcing, MprlModel.MaterialType.Reinforcement,
             d => d.Reinforcement, "Reinforcement");
 
     public int ResolveConcreteMaterialId(int? requestedId, ConnectionDataContract wsData, Guid projectId)
@@ -112,7 +112,7 @@ public class MaterialResolver : IMaterialResolver
             d => d.SteelGradePlates, "SteelGradePlates");
 
     public void ValidateWeldingMaterialId(int requestedId, ConnectionDataContract wsData)
-        => RequireMaterialOfType(requestedId, wsData, MaterialType.Welding, MprlModel.MaterialType.Welding);
+        => RequireMaterialOfType(requestedId, wsData, MaterialType.Welding, MprlModel.MaterialType.WeldingMaterial);
 
     public void ValidateCrossSectionId(int requestedId, ConnectionDataContract wsData)
         => RequireKnownCatalogId(
@@ -136,7 +136,7 @@ public class MaterialResolver : IMaterialResolver
 
         // The first material of the requested type wins; a KeyValuePair default has a null Value
         // when none matches.
-        var existing = wsData.Materials.FirstOrDefault(kvp => kvp.Value.IdMprl.Type == wsType);
+        var existing = wsData.Materials.FirstOrDefault(kvp => kvp.Value.IdMprl.MaterialType == wsType);
         if (existing.Value != null)
         {
             return existing.Key;
@@ -171,10 +171,10 @@ public class MaterialResolver : IMaterialResolver
 
         // An id that exists but is of another type, such as concrete where steel is asked for, is
         // refused.
-        if (material.IdMprl.Type != wsType)
+        if (material.IdMprl.MaterialType != wsType)
         {
             throw new InvalidDataException(
-                $"Material {requestedId} is a {material.IdMprl.Type} material, not the {wsType} " +
+                $"Material {requestedId} is a {material.IdMprl.MaterialType} material, not the {wsType} " +
                 $"this operation requires. Use GET {MaterialRoutes.ListEndpoint(mprlType)} to list the available materials.");
         }
     }

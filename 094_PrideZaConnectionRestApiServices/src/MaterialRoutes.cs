@@ -27,10 +27,10 @@ public static class MaterialRoutes
     {
         [MaterialType.Steel] = Steel,
         [MaterialType.Concrete] = Concrete,
-        [MaterialType.Bolt] = BoltGrade,
-        [MaterialType.Welding] = Welding,
-        [MaterialType.HeadedStud] = HeadedStudGrade,
-        [MaterialType.Reinforcing] = Reinforcement,
+        [MaterialType.BoltGrade] = BoltGrade,
+        [MaterialType.WeldingMaterial] = Welding,
+        [MaterialType.HeadedStudGrade] = HeadedStudGrade,
+        [MaterialType.Reinforcement] = Reinforcement,
     };
 
     public static string CrossSectionListEndpoint => $"materials/{CrossSections}";

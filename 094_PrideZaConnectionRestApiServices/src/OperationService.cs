@@ -1162,10 +1162,10 @@ namespace PrideZa.ConnectionRestApi.Services.Operations
         private static void RequireHostMemberExists(
             ConPlatePositioning? positioning, ConnectionDataContract wsData)
         {
-            // A null positioning, or a type other than reference or onTopOfMember, has no host
+            // A null positioning, or a type other than Member or MemberLCSPositioning, has no host
             // member to check.
             if (positioning?.ConPlatePositioningType is not
-                (ConPlatePositioningEnum.reference or ConPlatePositioningEnum.onTopOfMember))
+                (ConPlatePositioningEnum.Member or ConPlatePositioningEnum.MemberLCSPositioning))
             {
                 return;
             }
@@ -1201,7 +1201,7 @@ namespace PrideZa.ConnectionRestApi.Services.Operations
         {
             // A null positioning, or any positioning type other than concreteBlock, needs no
             // block.
-            if (positioning?.ConPlatePositioningType is not ConPlatePositioningEnum.concreteBlock)
+            if (positioning?.ConPlatePositioningType is not ConPlatePositioningEnum.ConcreteBlock)
             {
                 return;
             }

@@ -10,5 +10,10 @@ public enum VariableType
 	/// <summary>
 	/// NotSet comes last, so it is not the default value zero; default is Standard.
 	/// </summary>
-	NotSet
+	NotSet,
+	Construction,
+	Live,
+	Snow,
+	Temperature,
+	Wind,
 }

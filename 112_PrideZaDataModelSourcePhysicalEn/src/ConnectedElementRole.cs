@@ -28,6 +28,7 @@ namespace PrideZa.DataModel.Source.Physical.Entities
 		/// <summary>
 		/// Element left out of connection detection.
 		/// </summary>
-		Ignored
+		Ignored,
+		Supported,
 	}
 }

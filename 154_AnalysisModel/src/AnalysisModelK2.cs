@@ -15,7 +15,7 @@ namespace AnalysisModel
     /// Analysis model for the K2 solver, kept in the object storage of its folder: one instance per
     /// folder is open at a time, <see cref="Commit"/> stores it and <see cref="Dispose"/> closes it.
     /// </summary>
-    public class AnalysisModelK2 : IAnalysisModel
+    public partial class AnalysisModelK2 : IAnalysisModel
     {
         private static readonly Dictionary<string, AnalysisModelK2> OpenModels = new Dictionary<string, AnalysisModelK2>(StringComparer.OrdinalIgnoreCase);
 
@@ -180,6 +180,7 @@ namespace AnalysisModel
         /// <summary>Empties the model: every item, map and setting goes back to a new model's state.</summary>
         public void Clear()
         {
+            this.ClearCreatorMaps();
             this.Nodes = new List<IPoint3D>();
             this.MapedNodes = new Dictionary<int, IPoint3D>();
             this.FemElements1D = new List<IFemElement1D>();

@@ -11,7 +11,7 @@ namespace AnalysisModel
     /// The finite-element model handed to the solver: nodes, elements, properties, materials,
     /// constraints and load cases, with the maps from structural items to the FE items made for them.
     /// </summary>
-    public interface IAnalysisModel : IDisposable
+    public partial interface IAnalysisModel : IDisposable
     {
         IList<IPoint3D> Nodes { get; }
 

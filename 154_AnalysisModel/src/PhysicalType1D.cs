@@ -9,7 +9,7 @@ namespace AnalysisModel
     /// three inertia moments within 1e-9.
     /// </summary>
     [Serializable]
-    public class PhysicalType1D : PhysicalType1DGeneral
+    public partial class PhysicalType1D : PhysicalType1DGeneral
     {
         #region Prop
 

@@ -19,6 +19,7 @@ using SyneLin.MPRL;
 using SyneLin.MprlModel.StorageManager;
 using SyneLin.WsLibCssService;
 using SyneLin.WsLibCssService.LibraryEntities;
+using CI.DataModel;
 using IdeaCheckbotProjectConverter.Diagnostics;
 using IdeaCheckbotProjectConverter.Services;
 using PrideZa.Public.Tools;

@@ -127,10 +127,10 @@ public class ConnectionReportService : IConnectionReportService
         CodeType codeType = data.DataContract.HeaderData.DesignCode;
         Guid guid = data.DataContract.HeaderData.ConnectionID;
         GALVENO.StructModel.CodeEditions.CodeEditionData codeEditionData = data.DataContract.HeaderData.CodeEditionData;
-        var explanationResourceFormulaProvider = new ExplanationsResourceProvider(cultureInfo);
-        var connectionChecksResourceProvider = new ConnectionChecksResourceProvider(cultureInfo);
-        var sharedSettingsResourceProvider = new SharedSettingsResourceProvider(cultureInfo);
-        var checkResultDetailsResourceProvider = new CheckResultDetailsResourceProvider(cultureInfo);
+        var explanationResourceFormulaProvider = new PrideZa.Connections.Report.Providers.ExplanationsResourceProvider(cultureInfo);
+        var connectionChecksResourceProvider = new PrideZa.Connections.Report.Providers.ConnectionChecksResourceProvider(cultureInfo);
+        var sharedSettingsResourceProvider = new PrideZa.Connections.Report.Providers.SharedSettingsResourceProvider(cultureInfo);
+        var checkResultDetailsResourceProvider = new PrideZa.Connections.Report.Providers.CheckResultDetailsResourceProvider(cultureInfo);
 
         // The model is taken from a ConnectionInProject that is disposed inside
         // CreateConnectionModel. Everything later reads the returned ConnectionModel, not the

@@ -1,15 +1,16 @@
-using CI.ApplicationSettings;
-using CI.ApplicationSettings.Concrete;
-using CI.ApplicationSettings.Cost;
-using CI.ApplicationSettings.FireDesign;
-using CI.ApplicationSettings.PreDesign;
-using CI.ApplicationSettings.Solver;
-using CI.ProjectData;
+using GALVENO.ApplicationSettings;
+using GALVENO.ApplicationSettings.Concrete;
+using GALVENO.ApplicationSettings.Cost;
+using GALVENO.ApplicationSettings.FireDesign;
+using GALVENO.ApplicationSettings.PreDesign;
+using GALVENO.ApplicationSettings.Solver;
+using GALVENO.ProjectData;
 using PrideZa.Diagnostics;
 using PrideZa.IoC;
 using PrideZa.Mvvm.Command;
 using PrideZa.SettingsStore;
 using PrideZa.SettingsStore.Actions;
+using PrideZa.SettingsStore.BasicTypes;
 using PrideZa.SettingsStore.Services;
 using PrideZa.SettingsStore.States;
 using PrideZa.SettingsUI.Properties;
@@ -27,7 +28,7 @@ using System.Windows;
 using System.Windows.Input;
 using System.Windows.Controls;
 using PrideZa.Mvvm;
-using CI.ApplicationSettings.LoadExtremes;
+using GALVENO.ApplicationSettings.LoadExtremes;
 
 namespace PrideZa.SettingsUI.ViewModels;
 

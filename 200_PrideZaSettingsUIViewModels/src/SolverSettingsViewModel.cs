@@ -1,4 +1,4 @@
-using CI.ApplicationSettings.Solver;
+using GALVENO.ApplicationSettings.Solver;
 using CI.ProjectData;
 using PrideZa.Mvvm.Command;
 using PrideZa.SettingsStore;

@@ -9,7 +9,7 @@ namespace ConModeler.Data
 	}
 
 	/// <summary>The data of a connection project that its report heads with.</summary>
-	public class ProjectData
+	public partial class ProjectData
 	{
 		public string Name { get; set; }
 

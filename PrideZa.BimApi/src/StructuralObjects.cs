@@ -65,7 +65,7 @@ namespace PrideZa.BimApi
 		double RotationRx { get; }
 	}
 
-	public interface IIdeaMember1D : IIdeaObject
+	public interface IIdeaMember1D : IIdeaObjectConnectable
 	{
 		Member1DType Type { get; }
 

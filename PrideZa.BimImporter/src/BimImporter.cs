@@ -38,7 +38,7 @@ namespace PrideZa.BimImporter
 	/// Converts BIM objects into the exchange model: each object once, under the IOM id the project
 	/// keeps for it, with references between the model's elements.
 	/// </summary>
-	public class BimImporter : IBimImporter
+	public partial class BimImporter : IBimImporter
 	{
 		private readonly IProject project;
 		private readonly IBimImportSource source;
@@ -86,7 +86,7 @@ namespace PrideZa.BimImporter
 			};
 		}
 
-		private sealed class Context
+		private sealed partial class Context
 		{
 			private readonly IProject project;
 			private readonly CountryCode countryCode;

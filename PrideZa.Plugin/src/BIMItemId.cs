@@ -46,6 +46,8 @@ namespace PrideZa.Plugin
 		/// <summary>The selected members alone, as one substructure.</summary>
 		Substructure,
 		/// <summary>The selected nodes with the members that meet there.</summary>
-		Connections
+		Connections,
+		/// <summary>Everything the user selects (a CAD link's connections with all their parts).</summary>
+		All
 	}
 }

@@ -3,7 +3,7 @@ namespace PrideZa.ReportTools
 	/// <summary>
 	/// Shared parts of the HTML pages that report tables and formulas are shown in.
 	/// </summary>
-	public static class ProtocolHelpers
+	public static partial class ProtocolHelpers
 	{
 		/// <summary>
 		/// The style block of a report page: landscape pages when printed, and the report's font

@@ -12,5 +12,9 @@ namespace GALVENO.ProjectData
         ISettings GetSettings(SettingsType settingsType);
 
         void SetSettings(ISettings settings);
+
+        bool ConcreteSetup { get; }
+
+        bool FireDesignSetup { get; }
     }
 }

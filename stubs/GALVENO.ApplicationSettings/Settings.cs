@@ -1,6 +1,7 @@
 // Stand-in for the GALVENO engine's application settings: the kinds of settings a project keeps and
 // one plain class per kind (callers: 143's ProjectSharedSettingsFactory and SettingsTemplateInstaller,
-// PrideZa.SettingsStore). The classes keep only what their callers set.
+// PrideZa.SettingsStore; 200 lists them in its settings dialog by display and registration name).
+// The classes keep only what their callers set.
 using CI.ApplicationSettings.PreDesign;
 using GALVENO.StructModel.Structure.FireExposure;
 
@@ -31,6 +32,15 @@ namespace GALVENO.ApplicationSettings.Cost
 {
     public class CostSettings : ISettings
     {
+        /// <summary>
+        /// The name the settings dialog registers this kind's section under (ToString gives it).
+        /// </summary>
+        public const string RegistrationName = "Cost";
+
+        public string DisplayName { get; set; }
+
+        public override string ToString() => RegistrationName;
+
         public SettingsType SettingsType => SettingsType.Cost;
     }
 }
@@ -55,6 +65,15 @@ namespace GALVENO.ApplicationSettings.PreDesign
 
     public class PDSettings : IPDSettings
     {
+        /// <summary>
+        /// The name the settings dialog registers this kind's section under (ToString gives it).
+        /// </summary>
+        public const string RegistrationName = "Pre-design";
+
+        public string DisplayName { get; set; }
+
+        public override string ToString() => RegistrationName;
+
         public SettingsType SettingsType => SettingsType.PreDesign;
 
         public double PrecisionRoundingPlate { get; set; }
@@ -73,6 +92,15 @@ namespace GALVENO.ApplicationSettings.Solver
 {
     public class SolverSettings : ISettings
     {
+        /// <summary>
+        /// The name the settings dialog registers this kind's section under (ToString gives it).
+        /// </summary>
+        public const string RegistrationName = "Solver";
+
+        public string DisplayName { get; set; }
+
+        public override string ToString() => RegistrationName;
+
         public SettingsType SettingsType => SettingsType.Solver;
     }
 }
@@ -81,6 +109,15 @@ namespace GALVENO.ApplicationSettings.Concrete
 {
     public class ConcreteSettings : ISettings
     {
+        /// <summary>
+        /// The name the settings dialog registers this kind's section under (ToString gives it).
+        /// </summary>
+        public const string RegistrationName = "Concrete";
+
+        public string DisplayName { get; set; }
+
+        public override string ToString() => RegistrationName;
+
         public SettingsType SettingsType => SettingsType.Concrete;
     }
 }
@@ -89,6 +126,15 @@ namespace GALVENO.ApplicationSettings.FireDesign
 {
     public class ConcreteFireDesignSettings : ISettings
     {
+        /// <summary>
+        /// The name the settings dialog registers this kind's section under (ToString gives it).
+        /// </summary>
+        public const string RegistrationName = "Concrete fire design";
+
+        public string DisplayName { get; set; }
+
+        public override string ToString() => RegistrationName;
+
         public SettingsType SettingsType => SettingsType.ConcreteFireDesign;
 
         public FireResistanceClassType FireResistanceClass { get; set; }
@@ -96,6 +142,15 @@ namespace GALVENO.ApplicationSettings.FireDesign
 
     public class SteelFireDesignSettings : ISettings
     {
+        /// <summary>
+        /// The name the settings dialog registers this kind's section under (ToString gives it).
+        /// </summary>
+        public const string RegistrationName = "Steel fire design";
+
+        public string DisplayName { get; set; }
+
+        public override string ToString() => RegistrationName;
+
         public SettingsType SettingsType => SettingsType.SteelFireDesign;
 
         public FireResistanceClassType FireResistanceClass { get; set; }
@@ -106,6 +161,15 @@ namespace GALVENO.ApplicationSettings.LoadExtremes
 {
     public class LoadExtremesSettings : ISettings
     {
+        /// <summary>
+        /// The name the settings dialog registers this kind's section under (ToString gives it).
+        /// </summary>
+        public const string RegistrationName = "Load extremes";
+
+        public string DisplayName { get; set; }
+
+        public override string ToString() => RegistrationName;
+
         public SettingsType SettingsType => SettingsType.LoadExtremes;
     }
 }

@@ -38,7 +38,7 @@ namespace GALVENO.Geometry2D
 		IList<ISegment2D> Segments { get; }
 	}
 
-	public class PolyLine2D : IPolyLine2D
+	public partial class PolyLine2D : IPolyLine2D
 	{
 		public PolyLine2D(int capacity)
 		{

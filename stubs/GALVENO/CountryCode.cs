@@ -24,5 +24,19 @@ namespace GALVENO
         COUNTRY_ANY,
         /// <summary>The Eurocode 3 tables the MPRL tools read bolts from.</summary>
         DefaultEC3 = ECEN,
+
+        // Code editions and national annexes (007's material converters tell them apart).
+        USA = 100,
+        US_05 = 101,
+        US_10 = 102,
+        AUSTRALIA = 103,
+        AU_15 = 104,
+        NEW_ZEALAND = 105,
+        CA_10 = 106,
+        CN_10 = 107,
+        HK_10 = 108,
+        IN_10 = 109,
+        RU_18 = 110,
+        SPAIN = 111,
     }
 }

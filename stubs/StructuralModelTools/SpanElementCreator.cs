@@ -44,6 +44,10 @@ public class SpanElementCreator : ISpanElementCreator
 
 		public ICrossSection CrossSectionEnd { get; }
 
+		public EccentricityReference EccentricityReference => element.EccentricityReference;
+
+		public CardinalPoints CardinalPoints => element.CardinalPoints;
+
 		object IElement1D.CrossSectionBegin => CrossSectionBegin;
 
 		object IElement1D.CrossSectionEnd => CrossSectionEnd;

@@ -134,6 +134,18 @@ public class MeshGeometryTests : IDisposable
     {
         public int Id => 7;
 
+        public Element2DType ElementType { get; set; }
+
+        public double Thickness { get; set; }
+
+        public double EccentricityZ { get; set; }
+
+        public CI.DataModel.IModelItem Material { get; set; }
+
+        public IList<IPolyLine3D> InnerLines { get; } = new List<IPolyLine3D>();
+
+        public IList<IPoint3D> InnerPoints { get; } = new List<IPoint3D>();
+
         public IRegion3D GeometricRegion { get; set; } = new Region3D();
     }
 

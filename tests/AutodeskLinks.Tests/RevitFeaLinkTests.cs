@@ -22,6 +22,7 @@ namespace AutodeskLinks.Tests;
 /// The Revit link's analytical half (186) as a session builds it: its readers reach the stand-in
 /// Revit document on Revit's thread, through the link's external-event scheduler.
 /// </summary>
+[Collection(LinkExports.Name)]
 public class RevitFeaLinkTests : IDisposable
 {
     private readonly string _folder = Directory.CreateTempSubdirectory("revit-fea").FullName;

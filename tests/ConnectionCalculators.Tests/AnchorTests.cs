@@ -13,6 +13,8 @@ namespace ConnectionCheck.Tests;
 
 internal sealed class ConcreteEN(double fck) : IMatConcreteECEN
 {
+    public int Id { get; set; }
+    public int OrderInCode { get; set; }
     public string Name => "C25/30";
     public double UnitMass => 2500;
     public double E => 31e9;

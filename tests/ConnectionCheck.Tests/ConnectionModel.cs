@@ -11,6 +11,7 @@ namespace ConnectionCheck.Tests;
 internal sealed class Steel(string name, double yieldStrength, double ultimateStrength) : MaterialBase, IMatSteel
 {
     public object? MaterialStrength { get; set; }
+    public int OrderInCode { get; set; }
     public override MaterialType GetMaterialType() => MaterialType.Steel;
     public string Name => name;
     public double UnitMass => 7850;
@@ -36,6 +37,7 @@ internal sealed class WeldMetal(string name, double ultimateStrength) : Material
 /// <summary>The material data the checks here do not read, kept as set.</summary>
 internal abstract class MaterialBase
 {
+    public int Id { get; set; }
     public double G { get; set; } = 81e9;
     public double Poisson { get; set; } = 0.3;
     public double SpecificHeat { get; set; }

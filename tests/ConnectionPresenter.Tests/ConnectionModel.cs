@@ -38,6 +38,12 @@ internal sealed class Member : IMember1D
 
 	public int Id { get; }
 
+	public bool IsTapered => false;
+
+	public IMemberTapered MemberTapered => null!;
+
+	public SyneLin.OpenModel.Model.Alignment Alignment { get; set; }
+
 	public IList<IElement1D> Elements1D { get; }
 
 	public ICrossSection CrossSection => null!;

@@ -10,10 +10,37 @@ public class LoadCase : ILoadCase
 	public int Id { get; set; }
 
 	public string Name { get; set; }
+
+	string ILoadCase.Description => null;
+
+	LoadCaseSubType ILoadCase.Type => default;
+
+	LoadCaseType ILoadCase.LoadType => default;
+
+	VariableType ILoadCase.Variable => default;
+
+	ILoadGroup ILoadCase.LoadGroup => null;
+
+	IList<ILoadInPoint> ILoadCase.LoadsInPoint => [];
+
+	IList<ILoadOnSurface> ILoadCase.LoadsOnSurface => [];
 }
 
 public class LoadCaseElement : ElementBase, ILoadCase
 {
+	string ILoadCase.Description => null;
+
+	LoadCaseSubType ILoadCase.Type => default;
+
+	LoadCaseType ILoadCase.LoadType => default;
+
+	VariableType ILoadCase.Variable => default;
+
+	ILoadGroup ILoadCase.LoadGroup => null;
+
+	IList<ILoadInPoint> ILoadCase.LoadsInPoint => [];
+
+	IList<ILoadOnSurface> ILoadCase.LoadsOnSurface => [];
 }
 
 public class MemberModelStorageTests

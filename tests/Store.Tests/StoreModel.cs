@@ -60,7 +60,12 @@ internal sealed record ConnectedMember(IDesignMember DesignMember) : IConnectedM
 
 internal sealed record DesignMember(int Id, IList<IModelItem> Members) : IDesignMember;
 
-internal sealed record Member1D(int Id, IList<IElement1D> Elements1D, ICrossSection CrossSection) : IMember1D;
+internal sealed record Member1D(int Id, IList<IElement1D> Elements1D, ICrossSection CrossSection) : IMember1D
+{
+    public bool IsTapered => false;
+    public IMemberTapered MemberTapered => null!;
+    public SyneLin.OpenModel.Model.Alignment Alignment { get; set; }
+}
 
 internal sealed class CrossSection(int id, string mprlName) : ICrossSection
 {
@@ -70,6 +75,8 @@ internal sealed class CrossSection(int id, string mprlName) : ICrossSection
     public CrossSectionCharacteristics CssCharact { get; } = new();
     public CrossSectionComponents Components { get; } = new();
     public CrossSectionType CrossSectionType { get; set; }
+    public IList<CrossSectionFibre> Fibres { get; } = new List<CrossSectionFibre>();
+    public GALVENO.StructModel.Libraries.CrossSection.CssRefData.ICssRefData ParentRef => null!;
 }
 
 internal sealed record ConDesignGroup(int Id, string Name, IList<IConnectionPoint> Items, IConnectionPoint MasterConnection, bool IsLoadAggregation = false) : IConDesignGroup;

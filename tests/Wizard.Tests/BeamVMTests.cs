@@ -106,5 +106,9 @@ public class BeamVMTests
         public CrossSectionComponents Components { get; } = new();
 
         public CrossSectionType CrossSectionType { get; set; }
+
+        public IList<CrossSectionFibre> Fibres { get; } = new List<CrossSectionFibre>();
+
+        public GALVENO.StructModel.Libraries.CrossSection.CssRefData.ICssRefData ParentRef => null!;
     }
 }

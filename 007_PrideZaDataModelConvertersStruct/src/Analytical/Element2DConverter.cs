@@ -11,7 +11,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Analytical
 	/// <summary>
 	/// Converter of <see cref="CI.StructModel.Structure.IElement2D"/>.
 	/// </summary>
-	public class Element2DConverter : ModelItemConverter<GALVENO.StructModel.Structure.IElement2D, GALVENO.DataModel.IModelItem, Element2D, Entity>
+	public class Element2DConverter : ModelItemConverter<GALVENO.StructModel.Structure.IElement2D, CI.DataModel.IModelItem, Element2D, Entity>
 	{
 		/// <summary>
 		/// Geometry converters are injected so that points, lines and regions convert the same way
@@ -40,7 +40,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Analytical
 		/// <summary>
 		/// Logs a start and a success per element; a throw in between leaves only the start entry.
 		/// </summary>
-		protected override Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null)
+		protected override Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, CI.DataModel.IModelItem obj, object additionalData = null)
 		{
 			var sourceElement = (GALVENO.StructModel.Structure.IElement2D)obj;
 			if (sourceElement is null)
@@ -86,7 +86,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Analytical
 		/// A null entry in the list throws instead of being skipped, so the output has exactly as
 		/// many points as the input.
 		/// </summary>
-		private IReadOnlyList<PrideZa.DataModel.Common.Geometry3D.Point3D> ConvertPoints(IList<GALVENO.Geometry3D.IPoint3D> oldPoints)
+		private IReadOnlyList<PrideZa.DataModel.Common.Geometry3D.Point3D> ConvertPoints(IList<CI.Geometry3D.IPoint3D> oldPoints)
 		{
 				var points = new List<PrideZa.DataModel.Common.Geometry3D.Point3D>();
 			foreach (var point in oldPoints)
@@ -109,7 +109,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Analytical
 		/// <summary>
 		/// Same rule as the points: null entries throw, and order and count are kept.
 		/// </summary>
-		private IReadOnlyList<PrideZa.DataModel.Common.Geometry3D.PolyLine3D> ConvertPolyLines(IList<GALVENO.Geometry3D.IPolyLine3D> oldPolyLines)
+		private IReadOnlyList<PrideZa.DataModel.Common.Geometry3D.PolyLine3D> ConvertPolyLines(IList<CI.Geometry3D.IPolyLine3D> oldPolyLines)
 		{
 
 			var polylines = new List<PrideZa.DataModel.Common.Geometry3D.PolyLine3D>();
@@ -130,12 +130,12 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Analytical
 			return polylines;
 		}
 
-		private PrideZa.DataModel.Common.Geometry3D.PolyLine3D ConvertPolyLine(GALVENO.Geometry3D.IPolyLine3D polyLine3D)
+		private PrideZa.DataModel.Common.Geometry3D.PolyLine3D ConvertPolyLine(CI.Geometry3D.IPolyLine3D polyLine3D)
 		{
 			return _polyLine3DConverter.Convert(polyLine3D);
 		}
 
-		private PrideZa.DataModel.Common.Geometry3D.Point3D ConvertPoint(GALVENO.Geometry3D.IPoint3D point3D)
+		private PrideZa.DataModel.Common.Geometry3D.Point3D ConvertPoint(CI.Geometry3D.IPoint3D point3D)
 		{
 			return _point3DConverter.Convert(point3D);
 		}

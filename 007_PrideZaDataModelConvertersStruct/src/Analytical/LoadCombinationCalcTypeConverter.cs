@@ -11,6 +11,6 @@ public class LoadCombinationCalcTypeConverter
 	/// </summary>
 	public LoadCombinationCalcType Convert(TypeLinEnv calcType)
 	{
-		return calcType;
+		return (LoadCombinationCalcType)calcType;
 	}
 }

@@ -10,6 +10,6 @@ public class LoadCombinationTypeConverter
 	/// </summary>
 	public LoadCombinationType Convert(TypeOfCombi_EC typeOfCombi)
 	{
-		return typeOfCombi;
+		return (LoadCombinationType)typeOfCombi;
 	}
 }

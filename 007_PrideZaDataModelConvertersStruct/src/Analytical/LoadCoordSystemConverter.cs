@@ -13,10 +13,10 @@ public class LoadCoordSystemConverter
 		LoadCoordSystem result;
 		switch (source)
 		{
-			case GALVENO.StructModel.Loading.LoadDirection.LocalAxes:
+			case GALVENO.StructModel.Loading.LoadDirection.Local:
 				result = (LoadCoordSystem)0;
 				break;
-			case GALVENO.StructModel.Loading.LoadDirection.GlobalAxes:
+			case GALVENO.StructModel.Loading.LoadDirection.Global:
 				result = (LoadCoordSystem)1;
 				break;
 			default:

@@ -6,6 +6,7 @@ using PrideZa.DataModel.Converters.StructuralModel.Diagnostics.Analytical;
 using PrideZa.DataModel.Converters.StructuralModel.Geometry3D;
 using PrideZa.DataModel.Source.Analytical;
 using PrideZa.DataModel.Source.Analytical.Entities;
+using Element1D = PrideZa.DataModel.Source.Analytical.Entities.Element1D;
 using System;
 using System.Collections.Generic;
 using System.Linq;

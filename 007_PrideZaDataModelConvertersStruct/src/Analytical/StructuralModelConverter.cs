@@ -250,12 +250,12 @@ public class StructuralModelConverter
             foreach (FemElement1dSectionForces section in loadCaseForces.Sections)
             {
                 resultsValues.Add(new InternalForces(
-                    n: section.N,
-                    vy: section.Vy,
-                    vz: section.Vz,
-                    mx: section.Mx,
-                    my: section.My,
-                    mz: section.Mz));
+                    N: section.N,
+                    Vy: section.Vy,
+                    Vz: section.Vz,
+                    Mx: section.Mx,
+                    My: section.My,
+                    Mz: section.Mz));
             }
         }
 

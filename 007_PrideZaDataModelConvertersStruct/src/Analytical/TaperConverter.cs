@@ -1,6 +1,7 @@
 using CI.DataModel;
 using GALVENO.StructModel;
 using GALVENO.StructModel.Structure;
+using PrideZa.DataModel.Collections;
 using PrideZa.DataModel.Converters.StructuralModel.Diagnostics.Analytical;
 
 namespace PrideZa.DataModel.Converters.StructuralModel.Analytical;

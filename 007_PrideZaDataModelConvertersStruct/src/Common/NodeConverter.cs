@@ -12,7 +12,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Common
 	/// <summary>
 	/// Converter of nodes.
 	/// </summary>
-	public class NodeConverter : ModelItemConverter<GALVENO.Geometry3D.Point3D, GALVENO.DataModel.IModelItem, Node, Entity>
+	public class NodeConverter : ModelItemConverter<CI.Geometry3D.Point3D, CI.DataModel.IModelItem, Node, Entity>
 	{
 		/// <summary>
 		/// Converter of the point.
@@ -30,9 +30,9 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Common
 		/// <summary>
 		/// A null source throws; an object of another type fails at the cast before the null check.
 		/// </summary>
-		protected override Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null)
+		protected override Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, CI.DataModel.IModelItem obj, object additionalData = null)
 		{
-			var sourcePoint = (GALVENO.Geometry3D.Point3D)obj;
+			var sourcePoint = (CI.Geometry3D.Point3D)obj;
 			if (sourcePoint is null)
 			{
 				throw new ArgumentNullException("source");

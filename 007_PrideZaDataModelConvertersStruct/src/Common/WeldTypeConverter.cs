@@ -1,4 +1,4 @@
-using SyneLin.Connections.Data;
+using WeldTypeCode = GALVENO.StructModel.Libraries.CrossSection.ComponentWeldType;
 using System;
 using Schema = PrideZa.DataModel.Common;
 

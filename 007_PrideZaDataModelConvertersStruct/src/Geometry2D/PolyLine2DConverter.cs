@@ -19,10 +19,9 @@ public class PolyLine2DConverter
         // end point.
         var result = new PolyLine2D
         {
-            StartPoint = new Common.Geometry2D.Point2D { X = polyline.StartPoint.X, Y = polyline.StartPoint.Y }
+            StartPoint = new PrideZa.DataModel.Common.Geometry2D.Point2D { X = polyline.StartPoint.X, Y = polyline.StartPoint.Y },
+            Segments = new List<Segment2D>(polyline.Segments.Select(_segment2DConverter.Convert))
         };
-
-        result.Segments = new List<Segment2D>(polyline.Segments.Select(_segment2DConverter.Convert));
 
         return result;
     }

@@ -1,7 +1,7 @@
 using PrideZa.DataModel.Common.Geometry2D;
 using System.Collections.Generic;
 using System.Linq;
-using CI.Geometry2D;
+using GALVENO.Geometry2D;
 using PolyLine2D = PrideZa.DataModel.Common.Geometry2D.PolyLine2D;
 using Region2D = PrideZa.DataModel.Common.Geometry2D.Region2D;
 
@@ -20,10 +20,10 @@ public class Region2DConverter
     {
         var result = new Region2D
         {
-            Outline = _polyLine2DConverter.Convert(region.Outline)
+            Outline = _polyLine2DConverter.Convert(region.Outline),
+            // Openings must not be null here, and their order is kept.
+            Openings = new List<PolyLine2D>(region.Openings.Select(_polyLine2DConverter.Convert))
         };
-        // Openings must not be null here, and their order is kept.
-        result.Openings = new List<PolyLine2D>(region.Openings.Select(_polyLine2DConverter.Convert));
         
         return result;
     }

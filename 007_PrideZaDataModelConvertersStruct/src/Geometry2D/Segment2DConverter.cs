@@ -16,11 +16,11 @@ public class Segment2DConverter
         // keep no other geometry here.
         return segment switch
         {
-            GALVENO.Geometry2D.LineSegment2D lineSegment => new Common.Geometry2D.LineSegment2D
+            GALVENO.Geometry2D.LineSegment2D lineSegment => new PrideZa.DataModel.Common.Geometry2D.LineSegment2D
             {
                 EndPoint = new Point2D { X = lineSegment.EndPoint.X, Y = lineSegment.EndPoint.Y }
             },
-            GALVENO.Geometry2D.CircularArcSegment2D arcSegment => new Common.Geometry2D.ArcSegment2D
+            GALVENO.Geometry2D.CircularArcSegment2D arcSegment => new PrideZa.DataModel.Common.Geometry2D.ArcSegment2D
             {
                 EndPoint = new Point2D { X = arcSegment.EndPoint.X, Y = arcSegment.EndPoint.Y }
             },

@@ -8,6 +8,7 @@ using PrideZa.DataModel.Common.Geometry3D;
 using PrideZa.DataModel.Converters;
 using PrideZa.DataModel.Converters.StructuralModel.Diagnostics.Analytical;
 using PrideZa.DataModel.Source.Analytical.Entities;
+using Element1D = PrideZa.DataModel.Source.Analytical.Entities.Element1D;
 
 /// <inheritdoc/>
 public class Element1DConverter : ModelItemConverter<IElement1D, IModelItem, Element1D, Entity>
@@ -43,7 +44,7 @@ public class Element1DConverter : ModelItemConverter<IElement1D, IModelItem, Ele
         // Convert LocalCoordinateSystem
         var localCoordinateSystem = sourceElement.LineSegment.LocalCoordinateSystem switch
         {
-            GALVENO.Geometry3D.CoordSystemByZup zupCoord =>
+            CI.Geometry3D.CoordSystemByZup zupCoord =>
                 _localCoordinateSystemConverter.Convert(zupCoord, sourceElement.LineSegment),
 
             _ =>
@@ -54,20 +55,20 @@ public class Element1DConverter : ModelItemConverter<IElement1D, IModelItem, Ele
         // succeeded log is never written for it.
         Element1D element1d = sourceElement.LineSegment switch
         {
-            GALVENO.Geometry3D.LineSegment3D lineSegment => new LineElement
+            CI.Geometry3D.LineSegment3D lineSegment => new LineElement
             {
                 LocalCoordinateSystem = localCoordinateSystem,
                 Name = sourceElement.Name,
-                StartNode = ctx.Import<Node>((GALVENO.Geometry3D.Point3D)lineSegment.StartPoint, null),
-                EndNode = ctx.Import<Node>((GALVENO.Geometry3D.Point3D)lineSegment.EndPoint, null),
+                StartNode = ctx.Import<Node>((CI.Geometry3D.Point3D)lineSegment.StartPoint, null),
+                EndNode = ctx.Import<Node>((CI.Geometry3D.Point3D)lineSegment.EndPoint, null),
             },
-            GALVENO.Geometry3D.ArcSegment3D arcSegment => new ArcElement
+            CI.Geometry3D.ArcSegment3D arcSegment => new ArcElement
             {
                 LocalCoordinateSystem = localCoordinateSystem,
                 Name = sourceElement.Name,
-                StartNode = ctx.Import<Node>((GALVENO.Geometry3D.Point3D)arcSegment.StartPoint, null),
-                EndNode = ctx.Import<Node>((GALVENO.Geometry3D.Point3D)arcSegment.EndPoint, null),
-                NodeOnArc = ctx.Import<Node>((GALVENO.Geometry3D.Point3D)arcSegment.IntermedPoint, null),
+                StartNode = ctx.Import<Node>((CI.Geometry3D.Point3D)arcSegment.StartPoint, null),
+                EndNode = ctx.Import<Node>((CI.Geometry3D.Point3D)arcSegment.EndPoint, null),
+                NodeOnArc = ctx.Import<Node>((CI.Geometry3D.Point3D)arcSegment.IntermedPoint, null),
             },
             _ => throw new NotImplementedException($"Conversion for segment of type {sourceElement.LineSegment.GetType().Name} is not implemented."),
         };

@@ -20,7 +20,7 @@ public class LocalCoordinateSystemConverter
     /// <summary>
     /// Converts cross-section coordinate system to geometry coordinate system.
     /// </summary>
-    public LocalCoordinateSystem Convert(GALVENO.Geometry3D.ICoordSystem source)
+    public LocalCoordinateSystem Convert(CI.Geometry3D.ICoordSystem source)
     {
         // For relative coordinate system (CoordSystemByVector), we can use the simple conversion
         // For CoordSystemByZup, we need to use the segment-based overload instead
@@ -67,7 +67,7 @@ public class LocalCoordinateSystemConverter
     /// Converts CoordSystemByPoint to geometry coordinate system.
     /// Maps the Plane enum to appropriate axis orientations.
     /// </summary>
-    public LocalCoordinateSystem Convert(GALVENO.Geometry3D.CoordSystemByPoint source)
+    public LocalCoordinateSystem Convert(CI.Geometry3D.CoordSystemByPoint source)
     {
         if (source == null)
         {
@@ -103,7 +103,7 @@ public class LocalCoordinateSystemConverter
     /// </summary>
     /// <param name="source">The cross-section coordinate system (must be CoordSystemByZup).</param>
     /// <param name="segment">The element's geometric segment.</param>
-    public LocalCoordinateSystem Convert(GALVENO.Geometry3D.CoordSystemByZup source, GALVENO.Geometry3D.ISegment3D segment)
+    public LocalCoordinateSystem Convert(CI.Geometry3D.CoordSystemByZup source, CI.Geometry3D.ISegment3D segment)
     {
         if (source == null)
         {

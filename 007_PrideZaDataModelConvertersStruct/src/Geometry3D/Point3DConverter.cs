@@ -4,7 +4,7 @@ using PrideZa.DataModel.Common.Geometry3D;
 
 public class Point3DConverter
 {
-    public Point3D Convert(GALVENO.Geometry3D.IPoint3D point)
+    public Point3D Convert(CI.Geometry3D.IPoint3D point)
     {
         // Coordinates are copied one to one with no unit or axis change.
         return new Point3D(

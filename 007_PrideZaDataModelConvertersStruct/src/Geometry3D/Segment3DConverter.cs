@@ -12,19 +12,19 @@ public class Segment3DConverter
         _pointConverter = pointConverter;
     }
 
-    public Segment3D Convert(GALVENO.Geometry3D.ISegment3D source)
+    public Segment3D Convert(CI.Geometry3D.ISegment3D source)
     {
         // Interface types are matched here, so any implementation of the line or arc interface is
         // accepted; other types throw.
         return source switch
         {
-            GALVENO.Geometry3D.ILineSegment3D lineSegment => Convert(lineSegment),
-            GALVENO.Geometry3D.IArcSegment3D arcSegment => Convert(arcSegment),
+            CI.Geometry3D.ILineSegment3D lineSegment => Convert(lineSegment),
+            CI.Geometry3D.IArcSegment3D arcSegment => Convert(arcSegment),
             _ => throw new NotSupportedException("Unsupported segment type: " + source.GetType().Name),
         };
     }
 
-    public LineSegment3D Convert(GALVENO.Geometry3D.ILineSegment3D source)
+    public LineSegment3D Convert(CI.Geometry3D.ILineSegment3D source)
     {
         return new LineSegment3D
         {
@@ -36,7 +36,7 @@ public class Segment3DConverter
     /// <summary>
     /// The intermediate point is kept so the arc stays uniquely defined by three points.
     /// </summary>
-    public ArcSegment3D Convert(GALVENO.Geometry3D.IArcSegment3D source)
+    public ArcSegment3D Convert(CI.Geometry3D.IArcSegment3D source)
     {
         return new ArcSegment3D
         {

@@ -23,6 +23,8 @@ using PrideZa.DataModel.Source.Materials.Welding;
 using PrideZa.DataModel.Source.Physical;
 using PrideZa.DataModel.Source.Physical.Entities;
 using PrideZa.DataModel.Source.Physical.Entities.Fasteners;
+using BoltAssembly = PrideZa.DataModel.Source.Physical.Entities.Fasteners.BoltAssembly;
+using CrossSection = PrideZa.DataModel.Source.CrossSections.CrossSection;
 
 /// <summary>
 /// Converter for the physical data model.
@@ -208,11 +210,11 @@ public class StructuralModelConverter
                 model.Id,
                 stopwatch.Elapsed,
                 membersCount,
-                loadCasesCount: 0,
-                materialsCount: matCount,
-                crossSectionsCount: crossSections.Count,
-                boltAssembliesCount: boltAssemblies.Count,
-                pinsCount: pins.Count);
+                connectionCount: 0,
+                materialCount: matCount,
+                crossSectionCount: crossSections.Count,
+                boltAssemblyCount: boltAssemblies.Count,
+                pinCount: pins.Count);
 
             return model;
         }

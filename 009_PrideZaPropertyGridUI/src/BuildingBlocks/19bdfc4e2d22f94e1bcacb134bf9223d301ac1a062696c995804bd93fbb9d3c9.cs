@@ -6,7 +6,7 @@ using PrideZa.Translation;
 
 namespace PrideZa.PropertyGrid.UI.BuildingBlocks
 {
-	public class PGButton : Button
+	public partial class PGButton : Button
 	{
 		/// <summary>
 		/// The shared theme dictionary is loaded once and reused by every button.

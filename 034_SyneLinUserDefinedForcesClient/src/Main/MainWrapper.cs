@@ -12,7 +12,7 @@ namespace SyneLin.UserDefinedForces.Client.Main
 	/// type name. Each recorded transaction (<see cref="IWrDataRecorder"/>) is one step of the
 	/// host's undo/redo service.
 	/// </summary>
-	public class MainWrapper : IWrController<UserDefinedForcesData>, IWrDataRecorder, IUrClient
+	public partial class MainWrapper : IWrController<UserDefinedForcesData>, IWrDataRecorder, IUrClient
 	{
 		private readonly IUrService ur;
 		private readonly IdeaContainer context = new IdeaContainer();

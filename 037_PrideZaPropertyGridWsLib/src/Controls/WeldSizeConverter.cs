@@ -1,4 +1,5 @@
 using CI.ApplicationSettings;
+using GALVENO.ApplicationSettings.PreDesign;
 using CI.ApplicationSettings.PreDesign;
 using SyneLin.Connections.Data;
 using System;

@@ -1,9 +1,7 @@
 using CommunityToolkit.Mvvm.Messaging;
 using SyneLin.WsLib;
-using SyneLin.WsLib.Semantics;
 using SyneLin.WsLibCssService;
 using PrideZa.PropertyGrid.Commands;
-using PrideZa.PropertyGrid.Interfaces;
 using PrideZa.PropertyGrid.UI.Controls;
 using PrideZa.Mvvm.Command;
 using System;

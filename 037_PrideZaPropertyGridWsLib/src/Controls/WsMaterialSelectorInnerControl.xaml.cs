@@ -14,9 +14,7 @@ using SyneLin.WsLibCssService;
 using PrideZa.IoC;
 using PrideZa.PropertyGrid.Commands;
 using PrideZa.PropertyGrid.Presentation.Properties;
-using PrideZa.PropertyGrid.Services.Traceability;
 using PrideZa.PropertyGrid.UI.Controls;
-using PrideZa.PropertyGrid.UI.Forms;
 
 namespace PrideZa.PropertyGrid.WsLib.Controls;
 
@@ -39,7 +37,7 @@ public partial class WsMaterialSelector : StandardPGControl<DataRec>, IObserver<
         // The id and type are taken before subscribing, so FillItems and feed messages can match
         // against them.
         _actualMaterialId = dataWrapper.Value.Id;
-        _materialType = dataWrapper.Value.Type;
+        _materialType = dataWrapper.Value.MaterialType;
 
         // This control receives feed messages through OnNext, so list updates from add and edit
         // dialogs reach it.
@@ -52,7 +50,7 @@ public partial class WsMaterialSelector : StandardPGControl<DataRec>, IObserver<
 
         // FillItems runs once the feed has the materials; the empty string is passed as the
         // command's second argument.
-        base.InvokeCommand(LibItemCommands.InitializeMaterialDataFeed, (dataWrapper.Value, string.Empty, FillItems));
+        base.InvokeCommand(LibItemCommands.InitializeMaterialDataFeed, (dataWrapper.Value, string.Empty, (Action<MaterialDataFeedMessage, int>)FillItems));
 	}
 
     /// <inheritdoc/>
@@ -123,11 +121,11 @@ public partial class WsMaterialSelector : StandardPGControl<DataRec>, IObserver<
 	private void AddCommandExecute()
 	{
 		InvokeCommand(LibItemCommands.OpenAddMaterialDialog, (_materialType, $"WsMaterialSelector Add {_defineRec.Id}: {DisplayName}",
-			(int id) =>
+			(Action<int>)((int id) =>
 			{
 				_actualMaterialId = id;
 				Value = GetActualMprlId();
-			}));
+			})));
 	}
 
 	private void EditCommandExecute()

@@ -4,7 +4,6 @@ using SyneLin.WsLib;
 
 using PrideZa.PropertyGrid.Presentation;
 using PrideZa.PropertyGrid.Presentation.Properties;
-using PrideZa.Translation.Services;
 
 namespace PrideZa.PropertyGrid.WsLib.Controls;
 

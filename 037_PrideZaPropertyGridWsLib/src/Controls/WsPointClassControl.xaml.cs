@@ -4,7 +4,6 @@ using SyneLin.WsLib;
 using PrideZa.PropertyGrid.Presentation;
 using PrideZa.PropertyGrid.Presentation.Properties;
 using PrideZa.PropertyGrid.UI.Controls;
-using PrideZa.Translation.Services;
 
 using GALVENO.UI.Common;
 

@@ -14,7 +14,7 @@ namespace SyneLin.WsBase
 		void Initialize();
 	}
 
-	public abstract class DiViewModel<TWr> : BindableBase, IDiViewModel where TWr : class
+	public abstract partial class DiViewModel<TWr> : BindableBase, IDiViewModel where TWr : class
 	{
 		protected DiViewModel(IIdeaContainer container)
 		{

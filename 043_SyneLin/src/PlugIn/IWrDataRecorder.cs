@@ -1,7 +1,7 @@
 namespace SyneLin.Common
 {
 	/// <summary>Records the changes of a plug-in's data wrapper as one undoable transaction.</summary>
-	public interface IWrDataRecorder
+	public partial interface IWrDataRecorder
 	{
 		/// <summary>Starts recording the transaction (e.g. "Task|name").</summary>
 		void Open(string transactionId);

@@ -82,7 +82,7 @@ namespace PrideZa.ConnectionRestApi.Helpers
         /// <inheritdoc/>
         protected override async Task<int> RunItemFromDirAsync(IIdeaProject project, IConnectionPoint connectionPoint, bool useExistingTempData)
         {
-            ideaLogger.LogDebug("Running connection item '{Connection}' from '{Path}'", connectionPoint?.Connection, project?.ProjectLocation?.Root);
+            ideaLogger.LogDebug("Running connection item '{Connection}' from '{Path}'", connectionPoint?.Name, project?.ProjectLocation?.Root);
             // The check application is started with this project and item before the base run,
             // which then works from the folder.
             StartCheckApplication(string.Empty, new ModuleStartParam<IConnectionPoint>() { Project = project, Item = connectionPoint });

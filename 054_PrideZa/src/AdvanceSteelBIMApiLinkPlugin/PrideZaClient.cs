@@ -19,7 +19,6 @@ using System.IO;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Threading;
-using static PrideZa.AdvanceSteelBIMApiLinkPlugin.StartApp;
 
 namespace PrideZa.AdvanceSteelBIMApiLinkPlugin
 {

@@ -10,4 +10,8 @@ public enum Element2DType
     Slab = 1,
 
     Wall = 2,
+
+    Membrane = 3,
+
+    Middle = 4,
 }

@@ -9,5 +9,9 @@ namespace PrideZa.DataModel.Source.Materials.Welding
 		ManualSmallRodDiam = 1,
 		AutomaticAndMachine = 2,
 		Automatic = 3,
+
+		Auto = Automatic,
+		Semiauto = 4,
+		SemiautoMetalCore = 5,
 	}
 }

@@ -14,4 +14,9 @@ public enum Alignment
 	BottomLeft,
 	BottomCenter,
 	BottomRight,
+	Axis,
+	Bottom,
+	Center,
+	Left,
+	Right,
 }

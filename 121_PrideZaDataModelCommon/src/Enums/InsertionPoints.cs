@@ -26,4 +26,10 @@ public enum InsertionPoints
 	MiddleRightMirrorY,
 	BottomCenterMirrorY,
 	SpecifiedPoint,
+	Origin,
+	MiddleCenter,
+	ShearCenter,
+	RectangleCorner,
+	CircleCenter,
+	CircleTangent,
 }

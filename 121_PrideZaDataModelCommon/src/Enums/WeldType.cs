@@ -28,4 +28,11 @@ public enum WeldType
 	PeelOff,
 	Bolted,
 	ArcSpotWeld,
+	FilletBack,
+	FilletFront,
+	FilletFront3,
+	GrooveBevel,
+	GrooveDoubleFJ,
+	GrooveFJ,
+	GrooveSingleL,
 }

@@ -2,7 +2,7 @@ using SyneLin.WsLibCssService;
 
 namespace PrideZa.ConnectionBasicTypes.BasicTypesHelpers;
 
-public class CodeTypeHelper
+public partial class CodeTypeHelper
 {
     /// <summary>
     /// Returns the spacing symbol in square brackets: "[d]" for every code.

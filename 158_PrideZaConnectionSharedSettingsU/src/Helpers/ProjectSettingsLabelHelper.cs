@@ -1,4 +1,3 @@
-using CI.ApplicationSettings.FireDesign;
 using SyneLin.WsLibCssService;
 using PrideZa.ConnectionBasicTypes.BasicTypesHelpers;
 using PrideZa.SteelCommon.Translations.SharedSettings;

@@ -6,7 +6,6 @@ using PrideZa.PropertyGrid.Builder;
 using PrideZa.PropertyGrid.Common;
 using PrideZa.PropertyGrid.Mutators;
 using PrideZa.SharedSettings;
-using PrideZa.SteelCommon.Translations.Settings;
 
 namespace PrideZa.ConnectionSharedSettings.UI.Mutators
 {

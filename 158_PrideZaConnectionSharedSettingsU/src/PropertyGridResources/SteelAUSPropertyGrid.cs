@@ -19,6 +19,7 @@ namespace PrideZa.ConnectionSharedSettings.UI.PropertyGridResources
 
 	using SyneLin.MprlModel;
 	using SyneLin.WsLibCssService;
+	using MaterialType = SyneLin.MprlModel.MaterialType;
 
 	public class SteelAUSPropertyGrid : SteelPropertyGrid<SteelAUS>
 	{

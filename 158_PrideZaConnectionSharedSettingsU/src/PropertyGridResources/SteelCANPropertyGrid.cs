@@ -8,24 +8,12 @@ using PrideZa.ConnectionSharedSettings.UI.Helpers;
 using PrideZa.PropertyGrid;
 using PrideZa.PropertyGrid.Builder;
 using PrideZa.PropertyGrid.Common;
-using PrideZa.PropertyGrid.Core.Implementation;
-using PrideZa.PropertyGrid.Toolkit.Buttons;
-using PrideZa.PropertyGrid.Toolkit.Collections;
 using PrideZa.PropertyGrid.Toolkit.Units;
-using PrideZa.PropertyGrid.Toolkit.Validation;
 using PrideZa.SharedSettings;
-using PrideZa.SharedSettings.UI.Enums;
 using PrideZa.SharedSettings.UI.Extensions;
-using PrideZa.SharedSettings.UI.Factories;
-using PrideZa.SharedSettings.UI.Helpers.Search;
 using PrideZa.SharedSettings.UI.Models;
 using PrideZa.SteelCommon.Translations;
-using PrideZa.SteelCommon.Translations.Cl;
-using PrideZa.SteelCommon.Translations.Oth;
-using PrideZa.SteelCommon.Translations.Services;
 using PrideZa.SteelCommon.Translations.SharedSettings;
-using PrideZa.SteelCommon.Translations.StandardCodeDepend;
-using PrideZa.SteelCommon.Translations.UtbCs;
 using SyneLin.WsLibCssService;
 
 namespace PrideZa.ConnectionSharedSettings.UI.PropertyGridResources
@@ -36,7 +24,7 @@ namespace PrideZa.ConnectionSharedSettings.UI.PropertyGridResources
         {
             // This must be set so that label helpers such as GetDistanceBetweenBoltsSymbol pick
             // the CAN variant.
-            this.codeType = CodeType.CAN;
+            this.codeType = CodeType.Canada;
         }
 
         /// <summary>

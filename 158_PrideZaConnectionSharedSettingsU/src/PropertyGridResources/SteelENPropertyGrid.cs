@@ -30,7 +30,7 @@ public class SteelENPropertyGrid : SteelPropertyGrid<SteelEN>
         this.eltezaCodeListsLoader = eltezaCodeListsLoader;
         // Both constructors set the same code type, which BuildSectionChecks passes on to select
         // the bolt spacing and edge distance symbols.
-        codeType = CodeType.EN_1993_18;
+        codeType = CodeType.ECEN;
     }
 
     /// <summary>
@@ -39,7 +39,7 @@ public class SteelENPropertyGrid : SteelPropertyGrid<SteelEN>
     protected SteelENPropertyGrid(IKeyBuilder keyBuilder)
         : base(keyBuilder)
     {
-        codeType = CodeType.EN_1993_18;
+        codeType = CodeType.ECEN;
     }
 
     protected override void Setup(Builder<SteelEN> builder)

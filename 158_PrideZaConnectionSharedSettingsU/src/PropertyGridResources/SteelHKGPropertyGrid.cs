@@ -19,7 +19,7 @@ namespace PrideZa.ConnectionSharedSettings.UI.PropertyGridResources
         {
             // The code type feeds the bolt-spacing label symbol in BuildSectionChecks, so it must
             // be set before Setup runs.
-            this.codeType = SyneLin.WsLibCssService.CodeType.HK;
+            this.codeType = SyneLin.WsLibCssService.CodeType.HKG;
         }
 
         protected override void Setup(Builder<SteelHKG> builder)

@@ -1,5 +1,4 @@
 using SyneLin.WsLibCssService;
-using PrideZa.CommonUI.Validators;
 using PrideZa.ConnectionBasicTypes.Data;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
 using PrideZa.ConnectionSharedSettings.UI.Helpers;
@@ -7,7 +6,6 @@ using PrideZa.PropertyGrid.Builder;
 using PrideZa.PropertyGrid.Common;
 using PrideZa.PropertyGrid.Toolkit.Units;
 using PrideZa.PropertyGrid.Types;
-using PrideZa.PropertyGrid.UI.Core.Extensions;
 using PrideZa.SharedSettings;
 using PrideZa.SharedSettings.UI;
 using PrideZa.SharedSettings.UI.Extensions;
@@ -142,8 +140,8 @@ public class SteelINDPropertyGrid : SteelPropertyGrid<SteelIND>
 		// The option order here is the order shown in the dropdown.
 		var list = new List<ComboboxPropertyOption<object, string>>
 		{
-			new ComboboxPropertyOption<object, string>(CrtCompCheckIS.S800, "IS 800:2007 – 7.4"),
-			new ComboboxPropertyOption<object, string>(CrtCompCheckIS.S456, "IS 456:2000 – 34.4")
+			new ComboboxPropertyOption<object, string>(CrtCompCheckIS.IS800, "IS 800:2007 – 7.4"),
+			new ComboboxPropertyOption<object, string>(CrtCompCheckIS.IS456, "IS 456:2000 – 34.4")
 		};
 		// Finds the option whose value equals the stored check type and preselects it; if none
 		// matches, Find returns null and no option is preselected.

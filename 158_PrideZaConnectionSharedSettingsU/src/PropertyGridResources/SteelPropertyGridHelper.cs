@@ -3,12 +3,8 @@ using System.Windows;
 using PrideZa.ConnectionBasicTypes.Data;
 using PrideZa.Diagnostics;
 using PrideZa.PropertyGrid;
-using PrideZa.PropertyGrid.Categories;
 using PrideZa.PropertyGrid.Types;
-using PrideZa.PropertyGrid.Types.DataGrid;
-using PrideZa.PropertyGrid.UI.MVVM;
 using PrideZa.SteelCommon.Translations.SharedSettings;
-using Logger = PrideZa.Diagnostics.Logger;
 
 namespace PrideZa.ConnectionSharedSettings.UI.PropertyGridResources;
 

@@ -1,7 +1,6 @@
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings;
 using PrideZa.ConnectionSharedSettings.UI.Helpers;
-using PrideZa.ConnectionSharedSettings.UI.Resources.Lang;
 using PrideZa.PropertyGrid;
 using PrideZa.SharedSettings;
 using PrideZa.SharedSettings.Attributes;

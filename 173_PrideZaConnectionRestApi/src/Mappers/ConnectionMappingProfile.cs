@@ -2,7 +2,7 @@ using System;
 using PrideZa.Api.Connection.Model;
 using PrideZa.Mapper;
 using SyneLin.Connections.Model;
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 using ConAnalysisTypeEnum = PrideZa.Api.Connection.Model.ConAnalysisTypeEnum;
 using ConModeler.ConnectionPlugIn.DataContract.CostEstimationData;
 using ConConnection = PrideZa.Api.Connection.Model.ConConnection;

@@ -5,13 +5,15 @@ using ConModeler.Data;
 using GALVENO.StructModel.CodeEditions;
 using SyneLin.MprlModel;
 using SyneLin.WsLibCssService;
+using PrideZa.ConnectionBasicTypes.BasicTypesHelpers;
 using PrideZa.Mapper;
 using PrideZa.Api.Connection.Model;
-using Api = PrideZa.Api.Connection.Model;
 using CON = ConModeler.ConnectionPlugIn;
 
 namespace PrideZa.ConnectionRestApi.Mappers
 {
+	using Api = PrideZa.Api.Connection.Model;
+
 	public class ProjectMappingProfile : IMappingProfile
 	{
 		public void RegisterMappings(IdeaMapper mapper)
@@ -106,7 +108,7 @@ namespace PrideZa.ConnectionRestApi.Mappers
 
 			// Every other container type is returned as is, relying on a conversion to the
 			// contract type.
-			return source;
+			return (Api.TableContainerType)source;
 		}
 	}
 }

@@ -114,16 +114,15 @@ namespace PrideZa.ConnectionRestApi.Services
                 {
                     MatId = request.MaterialId.GetValueOrDefault(),
                     DefaultValue = StiffeningPlateGradeRules.IsGradeUnset(request.MaterialId),
-                });
+                }, attachedPartGrade: null);
 
+            // Round-trip shape operations from the existing stored operation.
             var plateData = new Plate
             {
                 Thickness = request.Thickness,
                 Material = steelMaterial,
+                ShapeOperations = existingOperation?.PlateData?.ShapeOperations,
             };
-
-            // Round-trip shape operations from the existing stored operation.
-            plateData.ShapeOperations = existingOperation?.PlateData?.ShapeOperations;
 
             var operation = new StiffeningPlateOperation
             {
@@ -138,8 +137,8 @@ namespace PrideZa.ConnectionRestApi.Services
                 Height2 = request.Height2,
                 Radius = request.Radius,
                 PlateType = this._mapper.Map<ConStiffeningPlateType, StiffeningPlateType>(request.PlateType),
-                Positioning = MapPlatePositioning(request.Positioning, memberMap, plateMap, isStiffenerFlavored: true),
-                Weld = MapWeldData(request.Weld, library, "Weld", throwOnFilletThicknessOutOfRange: false),
+                Positioning = MapPlatePositioning(request.Positioning, memberMap, plateMap, enforceFunctionLocation: true),
+                Weld = MapWeldData(request.Weld, library, "Weld", stitchesAllowed: false),
             };
 
             return new StiffeningPlateOperationMapperResult(operation, memberMap, plateMap, library);
@@ -164,7 +163,7 @@ namespace PrideZa.ConnectionRestApi.Services
             library.GetSteelMaterial(new ConModeler.ConnectionPlugIn.MatOpCmdProp
             {
                 MatId = request.MaterialId.GetValueOrDefault(),
-            });
+            }, attachedPartGrade: null);
 
             var operation = new StiffeningMemberOperation
             {
@@ -175,8 +174,8 @@ namespace PrideZa.ConnectionRestApi.Services
                 Length2 = request.Length2,
                 MirrorY = request.MirrorY,
                 MirrorZ = request.MirrorZ,
-                Positioning = MapAddedMemberPositioning(request.Positioning, memberMap, plateMap, isStiffenerFlavored: true),
-                Weld = MapWeldData(request.Weld, library, "Weld", throwOnFilletThicknessOutOfRange: false),
+                Positioning = MapAddedMemberPositioning(request.Positioning, memberMap, plateMap, enforceFunctionLocation: true),
+                Weld = MapWeldData(request.Weld, library, "Weld", stitchesAllowed: false),
             };
 
             var result = new StiffeningMemberOperationMapperResult(operation, memberMap, plateMap, library);
@@ -207,7 +206,7 @@ namespace PrideZa.ConnectionRestApi.Services
                 FirstPlateEdgeIndex = dto.FirstPlateEdgeIndex?.ToList() ?? new List<int>(),
                 SecondPlate = MapSingleConnectedItem(dto.SecondMemberOrPlate, memberMap, plateMap),
                 SecondPlateEdgeIndex = dto.SecondPlateEdgeIndex,
-                Weld = MapWeldData(dto.Weld, library, "Weld", throwOnFilletThicknessOutOfRange: true),
+                Weld = MapWeldData(dto.Weld, library, "Weld", stitchesAllowed: true),
             };
 
             return new WeldOperationMapperResult(operation, memberMap, plateMap, library);
@@ -275,17 +274,16 @@ namespace PrideZa.ConnectionRestApi.Services
                 new ConModeler.ConnectionPlugIn.MatOpCmdProp
                 {
                     MatId = request.MaterialId.GetValueOrDefault(),
-                });
+                }, attachedPartGrade: null);
 
+            // Shape operations survive only through the existing operation, as with stiffening
+            // plates.
             var plateData = new Plate
             {
                 Thickness = request.Thickness,
                 Material = steelMaterial,
+                ShapeOperations = existingOperation?.PlateData?.ShapeOperations,
             };
-
-            // Shape operations survive only through the existing operation, as with stiffening
-            // plates.
-            plateData.ShapeOperations = existingOperation?.PlateData?.ShapeOperations;
 
             var operation = new NegativeVolumePlateOperation
             {
@@ -299,7 +297,7 @@ namespace PrideZa.ConnectionRestApi.Services
                 Width2 = request.Width2,
                 Height2 = request.Height2,
                 Radius = request.Radius,
-                Positioning = MapPlatePositioning(request.Positioning, memberMap, plateMap, isStiffenerFlavored: false),
+                Positioning = MapPlatePositioning(request.Positioning, memberMap, plateMap, enforceFunctionLocation: false),
             };
 
             return new NegativePlateOperationMapperResult(operation, memberMap, plateMap, library);
@@ -331,7 +329,7 @@ namespace PrideZa.ConnectionRestApi.Services
                 Length2 = request.Length2,
                 MirrorY = request.MirrorY,
                 MirrorZ = request.MirrorZ,
-                Positioning = MapAddedMemberPositioning(request.Positioning, memberMap, plateMap, isStiffenerFlavored: false),
+                Positioning = MapAddedMemberPositioning(request.Positioning, memberMap, plateMap, enforceFunctionLocation: false),
             };
 
             return new NegativeMemberOperationMapperResult(operation, memberMap, plateMap, library);
@@ -373,8 +371,8 @@ namespace PrideZa.ConnectionRestApi.Services
                 CuttingPlane = this._mapper.Map<ConCuttingPlane, DataModel.Connection.Operations.CuttingPlane>(dto.CuttingPlane),
                 Direction = this._mapper.Map<ConCuttingDirection, DataModel.Connection.Operations.CuttingDirection>(dto.Direction),
                 Offset = dto.Offset,
-                WebsWeld = MapWeldData(dto.WebsWeld, library, "WebsWeld", throwOnFilletThicknessOutOfRange: false),
-                FlangesWeld = MapWeldData(dto.FlangesWeld, library, "FlangesWeld", throwOnFilletThicknessOutOfRange: false),
+                WebsWeld = MapWeldData(dto.WebsWeld, library, "WebsWeld", stitchesAllowed: false),
+                FlangesWeld = MapWeldData(dto.FlangesWeld, library, "FlangesWeld", stitchesAllowed: false),
             };
 
             return new CutOperationMapperResult(operation, memberMap, plateMap, operationMap, library);
@@ -411,7 +409,7 @@ namespace PrideZa.ConnectionRestApi.Services
                 CuttingMethod = this._mapper.Map<ConCuttingMethod, CuttingMethod>(dto.CuttingMethod),
                 RemainingPart = this._mapper.Map<ConPlateSide, DataModel.Connection.Geometry.PlateSide>(dto.RemainingPart),
                 Offset = dto.Offset,
-                Weld = MapWeldData(dto.Weld, library, "Weld", throwOnFilletThicknessOutOfRange: false),
+                Weld = MapWeldData(dto.Weld, library, "Weld", stitchesAllowed: false),
             };
 
             return new PlateCutOperationMapperResult(operation, memberMap, plateMap, operationMap, library);
@@ -440,7 +438,7 @@ namespace PrideZa.ConnectionRestApi.Services
                     return new StiffeningMemberTarget
                     {
                         Operation = RegisterOperation<StiffeningMemberOperation>(
-                            dto.OperationId, operationIdMap, () => new StiffeningMemberOperation(), "Member.StiffeningMember"),
+                            dto.OperationId, operationIdMap, () => OperationPlaceholder.Create<StiffeningMemberOperation>(), "Member.StiffeningMember"),
                         RemainingPart = this._mapper.Map<ConRemainingPart, GeometryConnectedBy>(dto.RemainingPart.GetValueOrDefault()),
                     };
 
@@ -448,14 +446,14 @@ namespace PrideZa.ConnectionRestApi.Services
                     return new NegativeVolumeMemberTarget
                     {
                         Operation = RegisterOperation<NegativeVolumeMemberOperation>(
-                            dto.OperationId, operationIdMap, () => new NegativeVolumeMemberOperation(), "Member.NegativeVolumeMember"),
+                            dto.OperationId, operationIdMap, () => OperationPlaceholder.Create<NegativeVolumeMemberOperation>(), "Member.NegativeVolumeMember"),
                     };
 
                 case ConCutMemberKind.Stub:
                     return new StubMemberTarget
                     {
                         Operation = RegisterOperation<StubOperation>(
-                            dto.OperationId, operationIdMap, () => new StubOperation(), "Member.StubMember"),
+                            dto.OperationId, operationIdMap, () => OperationPlaceholder.Create<StubOperation>(), "Member.StubMember"),
                     };
 
                 default:

@@ -40,7 +40,7 @@ public partial class DataMappingService : IDataMappingService
                 return new PlateTarget
                 {
                     PlateIndex = RequireField(dto.PlateSubIndex, "CutBy.PlateSubIndex", "CutBy.PlateOfOperation"),
-                    Operation = RegisterOperation(dto.OperationId, operationIdMap, () => new WorkPlaneOperation(), "CutBy.PlateOfOperation")
+                    Operation = RegisterOperation(dto.OperationId, operationIdMap, () => OperationPlaceholder.Create<WorkPlaneOperation>(), "CutBy.PlateOfOperation")
                 };
             case ConCutByKind.MemberPlate:
                 return new MemberPlateTarget
@@ -52,47 +52,47 @@ public partial class DataMappingService : IDataMappingService
                 return new StiffeningMemberTarget
                 {
                     Operation = RegisterOperation(dto.OperationId, operationIdMap,
-                        () => new StiffeningMemberOperation(), "CutBy.StiffeningMember"),
+                        () => OperationPlaceholder.Create<StiffeningMemberOperation>(), "CutBy.StiffeningMember"),
                     RemainingPart = _mapper.Map<ConRemainingPart, ConnectedBy>(dto.RemainingPart.GetValueOrDefault())
                 };
             case ConCutByKind.StiffeningMemberPlate:
                 return new StiffeningMemberPlateTarget
                 {
                     Operation = RegisterOperation(dto.OperationId, operationIdMap,
-                        () => new StiffeningMemberOperation(), "CutBy.StiffeningMemberPlate"),
+                        () => OperationPlaceholder.Create<StiffeningMemberOperation>(), "CutBy.StiffeningMemberPlate"),
                     PlateIndex = RequireField(dto.PlateSubIndex, "CutBy.PlateSubIndex", "CutBy.StiffeningMemberPlate")
                 };
             case ConCutByKind.NegativeVolumeMember:
                 return new NegativeVolumeMemberTarget
                 {
                     Operation = RegisterOperation(dto.OperationId, operationIdMap,
-                        () => new NegativeVolumeMemberOperation(), "CutBy.NegativeVolumeMember")
+                        () => OperationPlaceholder.Create<NegativeVolumeMemberOperation>(), "CutBy.NegativeVolumeMember")
                 };
             case ConCutByKind.NegativeVolumeMemberPlate:
                 return new NegativeVolumeMemberPlateTarget
                 {
                     Operation = RegisterOperation(dto.OperationId, operationIdMap,
-                        () => new NegativeVolumeMemberOperation(), "CutBy.NegativeVolumeMemberPlate"),
+                        () => OperationPlaceholder.Create<NegativeVolumeMemberOperation>(), "CutBy.NegativeVolumeMemberPlate"),
                     PlateIndex = RequireField(dto.PlateSubIndex, "CutBy.PlateSubIndex", "CutBy.NegativeVolumeMemberPlate")
                 };
             case ConCutByKind.StubMember:
                 return new StubMemberTarget
                 {
                     Operation = RegisterOperation(dto.OperationId, operationIdMap,
-                        () => new StubOperation(), "CutBy.StubMember")
+                        () => OperationPlaceholder.Create<StubOperation>(), "CutBy.StubMember")
                 };
             case ConCutByKind.StubMemberPlate:
                 return new StubMemberPlateTarget
                 {
                     Operation = RegisterOperation(dto.OperationId, operationIdMap,
-                        () => new StubOperation(), "CutBy.StubMemberPlate"),
+                        () => OperationPlaceholder.Create<StubOperation>(), "CutBy.StubMemberPlate"),
                     PlateIndex = RequireField(dto.PlateSubIndex, "CutBy.PlateSubIndex", "CutBy.StubMemberPlate")
                 };
             case ConCutByKind.WorkPlane:
                 return new WorkPlaneTarget
                 {
                     Operation = RegisterOperation(dto.OperationId, workPlaneIdMap,
-                        () => new WorkPlaneOperation(), "CutBy.WorkPlane")
+                        () => OperationPlaceholder.Create<WorkPlaneOperation>(), "CutBy.WorkPlane")
                 };
             default:
                 throw new ArgumentOutOfRangeException(nameof(dto.Kind), dto.Kind, "Unsupported ConCutByKind.");
@@ -246,11 +246,7 @@ public partial class DataMappingService : IDataMappingService
                 throw new ArgumentException(
                     "Positioning.OnPlate: set either OnPlateIndex or OnPlateOperationId, not both.");
 
-            var op = new WorkPlaneOperation
-            {
-                Name = string.Empty,
-                IsActive = true,
-            };
+            var op = OperationPlaceholder.Create<WorkPlaneOperation>();
             // The host plate is resolved through this entry, which maps the placeholder Guid to
             // the request's operation id.
             operationIdMap[op.Id] = onPlateOperationId.Value;
@@ -352,7 +348,7 @@ public partial class DataMappingService : IDataMappingService
                     CoordinateSystem = MapApiToDmCoordinateSystem(dto.CoordinateSystem)
                 };
 
-            case ConPlatePositioningEnum.Joint:
+            case ConPlatePositioningEnum.JointCentre:
                 return new JointPositioning
                 {
                     Offset = dto.Offset is null
@@ -363,7 +359,7 @@ public partial class DataMappingService : IDataMappingService
                         : new PrideZa.DataModel.Common.Geometry3D.Point3D(dto.Rotation.X, dto.Rotation.Y, dto.Rotation.Z)
                 };
 
-            case ConPlatePositioningEnum.MemberLcs:
+            case ConPlatePositioningEnum.MemberLCSPositioning:
                 return new MemberLcsPositioning
                 {
                     OnMember = ResolveHostMember(dto.OnMemberId, dto.OnMemberOperationId, memberIdMap, "Positioning.MemberLcs"),
@@ -397,7 +393,7 @@ public partial class DataMappingService : IDataMappingService
                     PlateIndex = dto.PlateIndex,
                     Operation = dto.OperationId is > 0
                         ? RegisterOperation(dto.OperationId, operationIdMap,
-                            () => new WorkPlaneOperation { Name = string.Empty, IsActive = true },
+                            () => OperationPlaceholder.Create<WorkPlaneOperation>(),
                             "Positioning.PlateOnPlate")
                         : null,
                     Function = _mapper.Map<ConPlateFunction, PlateFunction>(dto.Function),
@@ -441,7 +437,7 @@ public partial class DataMappingService : IDataMappingService
         // replay failure, whose output was the same weld both ways. Every host that stores weld
         // length allows stitches, so a false here is now only a host without that plumbing and
         // must say so rather than continue as a continuous weld.
-        if (dto.Kind == ConWeldDataKind.Intermittent && type != PrideZa.DataModel.Common.Enums.WeldType.NoWeld)
+        if (dto.Kind == ConWeldDataKind.Intermittent && type != PrideZa.DataModel.Common.Enums.WeldType.None)
         {
             // If this check were removed, stitch length, gap and offsets would be dropped without
             // notice, and the weld would be treated as continuous.

@@ -389,8 +389,8 @@ public partial class DataMappingService : IDataMappingService
 			PositionX = dto.PositionX,
 			PositionY = dto.PositionY,
 			Rotation = dto.Rotation,
-			FlangesWeld = MapWeldData(dto.FlangesWeld, library, "FoundationBlock.ShearLug.FlangesWeld", fillMissingThickness: false),
-			WebsWeld = MapWeldData(dto.WebsWeld, library, "FoundationBlock.ShearLug.WebsWeld", fillMissingThickness: false)
+			FlangesWeld = MapWeldData(dto.FlangesWeld, library, "FoundationBlock.ShearLug.FlangesWeld", stitchesAllowed: false),
+			WebsWeld = MapWeldData(dto.WebsWeld, library, "FoundationBlock.ShearLug.WebsWeld", stitchesAllowed: false)
 		};
 	}
 
@@ -415,11 +415,7 @@ public partial class DataMappingService : IDataMappingService
 		}
 		// This work plane operation is never added to the model; it only carries a fresh Id that
 		// operationIdMap links to the referenced existing block operation.
-		var placeholder = new DataModel.Connection.Operations.WorkPlaneOperation
-		{
-			Name = string.Empty,
-			IsActive = true,
-		};
+		var placeholder = OperationPlaceholder.Create<DataModel.Connection.Operations.WorkPlaneOperation>();
 		// ExistingBlockOperationId is read with .Value, so an Existing block without that id
 		// throws here. The map records which existing operation the placeholder's Id stands for,
 		// so the placeholder must not be used without this entry.
@@ -442,7 +438,7 @@ public partial class DataMappingService : IDataMappingService
 			var rows = rowsDto.Select(row =>
 				row.Select(rv => new DataModel.Connection.FastenerGeometries.RepeatedValue
 				{
-					Count = rv.Count,
+					RepeatCount = rv.RepeatCount ?? 1,
 					Value = rv.Value
 				}).ToImmutableList())
 				.ToImmutableList();
@@ -454,7 +450,7 @@ public partial class DataMappingService : IDataMappingService
 		}
 		var simpleRows = dto.Values.Select(v => new DataModel.Connection.FastenerGeometries.RepeatedValue
 		{
-			Count = 1,
+			RepeatCount = 1,
 			Value = v
 		}).ToImmutableList();
 		return new DataModel.Connection.FastenerGeometries.GridPositions { Values = [simpleRows] };

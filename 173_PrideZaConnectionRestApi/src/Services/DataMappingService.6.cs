@@ -402,7 +402,7 @@ public partial class DataMappingService : IDataMappingService
             case RadialGeometry rg:
                 return new ConGridGeometry
                 {
-                    Type = ConGridGeometryType.Radial,
+                    Type = ConGridGeometryType.Polar,
                     ShearPlaneInThread = rg.ShearPlaneInThread,
                     PolarInput = _mapper.Map<PolarBoltInputType, ConPolarInputType>(rg.PolarInput),
                     PolarCounts = rg.Counts?.Values?.ToList(),

@@ -82,7 +82,7 @@ namespace PrideZa.ConnectionRestApi.Services
                     // All references in the DTO slot are block-local indices; no identity resolution.
                     return new Api.Operations.ConPlatePositioning
                     {
-                        ConPlatePositioningType = Api.Operations.ConPlatePositioningEnum.ConcreteBlockPositioning,
+                        ConPlatePositioningType = Api.Operations.ConPlatePositioningEnum.ConcreteBlock,
                         ConcreteBlockIndex = cb.ConcreteBlockIndex,
                         ConcreteSurface = cb.ConcreteSurface,
                         PositionX = cb.PositionX,
@@ -93,14 +93,14 @@ namespace PrideZa.ConnectionRestApi.Services
                 case CoordinateSystemPositioning csp:
                     return new Api.Operations.ConPlatePositioning
                     {
-                        ConPlatePositioningType = Api.Operations.ConPlatePositioningEnum.CoordinateSystemPositioning,
+                        ConPlatePositioningType = Api.Operations.ConPlatePositioningEnum.CoordinateSystem,
                         CoordinateSystem = ToDtoCoordinateSystem(csp.CoordinateSystem)
                     };
 
                 case JointPositioning jp:
                     return new Api.Operations.ConPlatePositioning
                     {
-                        ConPlatePositioningType = Api.Operations.ConPlatePositioningEnum.JointPositioning,
+                        ConPlatePositioningType = Api.Operations.ConPlatePositioningEnum.JointCentre,
                         Offset = ToDtoPoint(jp.Offset),
                         Rotation = ToDtoPoint(jp.Rotation)
                     };
@@ -110,7 +110,7 @@ namespace PrideZa.ConnectionRestApi.Services
                     // SplitHostMemberId then writes as a plain member id of 0.
                     return SplitHostMemberId(ResolveMemberIdValue(mlp.OnMember, memberIdMap), new Api.Operations.ConPlatePositioning
                     {
-                        ConPlatePositioningType = Api.Operations.ConPlatePositioningEnum.MemberLcsPositioning,
+                        ConPlatePositioningType = Api.Operations.ConPlatePositioningEnum.MemberLCSPositioning,
                         Offset = ToDtoPoint(mlp.Offset),
                         Rotation = ToDtoPoint(mlp.Rotation),
                         InputMethod = _mapper.Map<WorkPlaneMethod, Api.Operations.ConWorkPlaneMethod>(mlp.InputMethod),
@@ -120,7 +120,7 @@ namespace PrideZa.ConnectionRestApi.Services
                 case MemberPositioning memberPositioning:
                     return SplitHostMemberId(ResolveMemberIdValue(memberPositioning.OnMember, memberIdMap), new Api.Operations.ConPlatePositioning
                     {
-                        ConPlatePositioningType = Api.Operations.ConPlatePositioningEnum.MemberPositioning,
+                        ConPlatePositioningType = Api.Operations.ConPlatePositioningEnum.Member,
                         PlateOnMemberIndex = memberPositioning.PlateOnMemberIndex,
                         Function = _mapper.Map<PlateFunction, Api.Operations.ConPlateFunction>(memberPositioning.Function),
                         Location = _mapper.Map<ConnGeom.Location, Api.Operations.ConLocation>(memberPositioning.Location),
@@ -134,7 +134,7 @@ namespace PrideZa.ConnectionRestApi.Services
                     // null even if the plate references an operation.
                     var popDto = new Api.Operations.ConPlatePositioning
                     {
-                        ConPlatePositioningType = Api.Operations.ConPlatePositioningEnum.PlateOnPlatePositioning,
+                        ConPlatePositioningType = Api.Operations.ConPlatePositioningEnum.PlateOnPlate,
                         PlateIndex = pop.PlateIndex,
                         OperationId = operationIdMap is not null
                             ? ResolveEntityId(pop.Operation?.Id, operationIdMap)

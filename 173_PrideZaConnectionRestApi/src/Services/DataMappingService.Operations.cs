@@ -73,7 +73,7 @@ namespace PrideZa.ConnectionRestApi.Services
                 },
                 Targets.StubMemberTarget stt => new Operations.ConCutMemberTarget
                 {
-                    Kind = Operations.ConCutMemberKind.StubMember,
+                    Kind = Operations.ConCutMemberKind.Stub,
                     OperationId = ResolveEntityId(stt.Operation?.Id, operationIdMap)
                 },
                 null => new Operations.ConCutMemberTarget(),
@@ -108,7 +108,7 @@ namespace PrideZa.ConnectionRestApi.Services
                 },
                 Targets.PlateTarget pt => new Operations.ConCutByTarget
                 {
-                    Kind = Operations.ConCutByKind.PlateSub,
+                    Kind = Operations.ConCutByKind.PlateOfOperation,
                     OperationId = ResolveEntityId(pt.Operation.Id, operationIdMap),
                     PlateSubIndex = pt.PlateIndex
                 },
@@ -382,11 +382,7 @@ namespace PrideZa.ConnectionRestApi.Services
             {
                 // A placeholder work plane operation stands for the referenced operation; the inbound id
                 // is recorded so the outbound mapping round-trips it.
-                var workPlane = new OperationsModel.WorkPlaneOperation
-                {
-                    Name = string.Empty,
-                    IsActive = true
-                };
+                var workPlane = OperationPlaceholder.Create<OperationsModel.WorkPlaneOperation>();
                 // The placeholder's own Id is the key, so the outbound mapping can resolve it back
                 // to the inbound operation id.
                 operationIdMap[workPlane.Id] = item.OperationId.Value;

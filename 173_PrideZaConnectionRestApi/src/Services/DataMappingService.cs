@@ -14,13 +14,7 @@ using PrideZa.DataModel.Connection.Geometry;
 using PrideZa.DataModel.Connection.Operations;
 using PrideZa.DataModel.Connection.Targets;
 using PrideZa.DataModel.Converters.Connection;
-using PrideZa.DataModel.CrossSections.Steel;
 using PrideZa.DataModel.Materials;
-using GridLibrary = PrideZa.DataModel.Library.Connection.GridLibrary;
-using PrideZa.DataModel.Library.Plates;
-using PrideZa.DataModel.Library.Connection;
-using PrideZa.DataModel.Library.Connection.Geometry;
-using PrideZa.DataModel.Library.Connection.Members;
 using PrideZa.Diagnostics;
 using PrideZa.IoC;
 using PrideZa.Mapper;
@@ -348,9 +342,9 @@ namespace PrideZa.ConnectionRestApi.Services
         /// </summary>
         /// <param name="conDesignItems"> design items </param>
         /// <returns> List of ConDesignItems</returns>
-        public List<ConDesignItem> MapConDesignItems(IEnumerable<IConDesignItem> conDesignItems)
+        public List<PrideZa.Api.Connection.Model.ConDesignItem> MapConDesignItems(IEnumerable<IConDesignItem> conDesignItems)
         {
-           return _mapper.MapList<IConDesignItem, ConDesignItem>(conDesignItems);
+           return _mapper.MapList<IConDesignItem, PrideZa.Api.Connection.Model.ConDesignItem>(conDesignItems);
         }
 
         /// <summary>
@@ -358,9 +352,9 @@ namespace PrideZa.ConnectionRestApi.Services
         /// </summary>
         /// <param name="conDesignItem"> IConDesignItem </param>
         /// <returns> design item </returns>
-        public ConDesignItem MapConDesignItem(IConDesignItem conDesignItem)
+        public PrideZa.Api.Connection.Model.ConDesignItem MapConDesignItem(IConDesignItem conDesignItem)
         {
-            return _mapper.Map<IConDesignItem, ConDesignItem>(conDesignItem);
+            return _mapper.Map<IConDesignItem, PrideZa.Api.Connection.Model.ConDesignItem>(conDesignItem);
         }
 
         /// <summary>
@@ -475,11 +469,7 @@ namespace PrideZa.ConnectionRestApi.Services
             {
                 // This operation only carries an Id for the id map. Its name is empty and it is
                 // active, and none of its other fields are read from the request.
-                var source = new WorkPlaneOperation
-                {
-                    Name = string.Empty,
-                    IsActive = true,
-                };
+                var source = OperationPlaceholder.Create<WorkPlaneOperation>();
 
                 operationIdMap[source.Id] = plateOperationId!.Value;
 
@@ -578,7 +568,7 @@ namespace PrideZa.ConnectionRestApi.Services
                 IsActive = dto.Active,
                 ConnectedItems = MapConnectedItems(dto.ConnectedItems, operationIdMap, memberIdMap),
                 BoltGrid = BuildBoltGrid(dto, mock),
-                DefinedBy = _mapper.Map<ConDefinedBy, DefinedBy>(dto.DefinedBy),
+                DefinedBy = _mapper.Map<ConDefinedBy, PrideZa.DataModel.Connection.Operations.DefinedBy>(dto.DefinedBy),
                 CoordinateSystem = MapDefiningCoordinateSystem(dto.DefinedBy, dto.CoordinateSystem)
             };
 
@@ -606,7 +596,7 @@ namespace PrideZa.ConnectionRestApi.Services
                 FoundationBlock = MapFoundationBlock(NewBlockOrNull(dto.FoundationBlock), mock),
                 PlateSide = _mapper.Map<ConPlateSide, PlateSide>(dto.PlateSide.GetValueOrDefault()),
                 ConcreteBlock = MapConcreteBlockTarget(dto.FoundationBlock, memberIdMap),
-                DefinedBy = _mapper.Map<ConDefinedBy, DefinedBy>(dto.DefinedBy),
+                DefinedBy = _mapper.Map<ConDefinedBy, PrideZa.DataModel.Connection.Operations.DefinedBy>(dto.DefinedBy),
                 CoordinateSystem = MapDefiningCoordinateSystem(dto.DefinedBy, dto.CoordinateSystem)
             };
 
@@ -634,7 +624,7 @@ namespace PrideZa.ConnectionRestApi.Services
                 IsActive = dto.Active,
                 ConnectedItems = MapConnectedItems(dto.ConnectedItems, operationIdMap, memberIdMap),
                 PinGrid = BuildPinGrid(dto, mock),
-                DefinedBy = _mapper.Map<ConDefinedBy, DefinedBy>(dto.DefinedBy),
+                DefinedBy = _mapper.Map<ConDefinedBy, PrideZa.DataModel.Connection.Operations.DefinedBy>(dto.DefinedBy),
                 CoordinateSystem = MapDefiningCoordinateSystem(dto.DefinedBy, dto.CoordinateSystem)
             };
 

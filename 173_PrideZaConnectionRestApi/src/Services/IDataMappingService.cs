@@ -74,7 +74,7 @@ namespace PrideZa.ConnectionRestApi.Services
 		/// <summary>
 		/// Maps the cost estimation results into the production cost DTO.
 		/// </summary>
-		ConProductionCost MapConProdcutionCost(CostEstimationData.CostEstimationResults estimationResults);
+		ConProductionCost MapConProdcutionCost(ConModeler.ConnectionPlugIn.DataContract.CostEstimationData.CostEstimationResults estimationResults);
 
 		// Map connection templates - INPUT conversion
 		TemplateConversions MapTemplateConversions(SyneLin.Connections.Template.Conversions.TemplateConversions templateConversions);

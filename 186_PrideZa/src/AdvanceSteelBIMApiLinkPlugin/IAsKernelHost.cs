@@ -2,7 +2,7 @@ using System;
 
 namespace PrideZa.AdvanceSteelBIMApiLinkPlugin
 {
-	internal interface IAsKernelHost
+	public interface IAsKernelHost
 	{
 		/// <summary>
 		/// Interface members are public anyway, so the modifier changes nothing.

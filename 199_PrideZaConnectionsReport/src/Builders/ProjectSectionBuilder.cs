@@ -9,7 +9,7 @@ namespace PrideZa.Connections.Report.Builders
     using System.Threading.Tasks;
 
     using ConModeler.Data;
-    using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+    using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
     using GALVENO.StructModel.CodeEditions;
 
     using SyneLin.Connections.Model;
@@ -50,8 +50,8 @@ namespace PrideZa.Connections.Report.Builders
         {
             // Resource providers are created once per call and shared by all sections, so every
             // section uses the same culture.
-            var connectionChecksResourceProvider = new ConnectionChecksResourceProvider(culture);
-            var sharedSettingsResourceProvider = new SharedSettingsResourceProvider(culture);
+            var connectionChecksResourceProvider = new PrideZa.Connections.Report.Providers.ConnectionChecksResourceProvider(culture);
+            var sharedSettingsResourceProvider = new PrideZa.Connections.Report.Providers.SharedSettingsResourceProvider(culture);
 
             var sectionResults = new List<string>();
 

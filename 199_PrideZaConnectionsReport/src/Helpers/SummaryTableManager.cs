@@ -5,7 +5,6 @@ using SyneLin.Connections.Data;
 using SyneLin.WsLibCssService;
 using PrideZa.Connections.Report.Converters;
 using PrideZa.ReportTools;
-using PrideZa.SteelCommon.Resources;
 using PrideZa.SteelCommon.Translations;
 
 namespace PrideZa.Connections.Report.Helpers;
@@ -37,7 +36,7 @@ internal class SummaryTableRow
     /// </summary>
     public bool? CheckStatus => SummaryCheckResData.IsCheckStatusIrrelevant(summaryRes.CheckContext)
         ? null
-        : (bool?)((BaseCheckResData)summaryRes).CheckStatus;
+        : (bool?)((PrideZa.ConnectionBasicTypes.BaseCheckResDataExt)summaryRes).CheckStatus;
 }
 
 public class WeldCheckResDataAdapter : WeldCheckResData

@@ -1,6 +1,6 @@
 namespace PrideZa.Connections.Report.Providers
 {
-    public class CheckResultDetailsResourceProvider : ResourceProvider, ICheckResultDetailsResourceProvider
+    public class CheckResultDetailsResourceProvider : ResourceProvider, PrideZa.SteelCommon.Translations.Providers.ICheckResultDetailsResourceProvider
     {
         /// <summary>
         /// Reads keys from the CheckResultDetails table in the given culture; missing keys throw.

@@ -4,7 +4,7 @@ using System.Globalization;
 using System.Windows.Data;
 using GALVENO.Common.UnitConverters;
 using GALVENO.UI.Common.Converters;
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 using SyneLin.WsLibCssService;
 using PrideZa.ConnectionBasicTypes.BasicTypesHelpers;
 using PrideZa.ConnectionBasicTypes.Data;

@@ -1,6 +1,6 @@
 namespace PrideZa.Connections.Report.Providers
 {
-    public class ConnectionChecksResourceProvider : ResourceProvider, IConnectionChecksResourceProvider
+    public class ConnectionChecksResourceProvider : ResourceProvider, PrideZa.SteelCommon.Translations.Providers.IConnectionChecksResourceProvider
     {
         /// <summary>
         /// Reads keys from the ConModeler Resources table in the given culture; missing keys throw.

@@ -1,6 +1,6 @@
 namespace PrideZa.Connections.Report.Providers
 {
-    public class ExplanationsResourceProvider : ResourceProvider, IExplanationsResourceProvider
+    public class ExplanationsResourceProvider : ResourceProvider, PrideZa.SteelCommon.Translations.Providers.IExplanationsResourceProvider
     {
         /// <summary>
         /// Reads keys from the shared Explanations table in the given culture; missing keys throw.

@@ -14,6 +14,6 @@ namespace PrideZa.Connections.Report.Providers
         /// <summary>
         /// Results are grouped by integer plate unique ID, and each key may map to several results.
         /// </summary>
-        IImagesForRows GetImages(string headerLabel, IDictionary<int, IEnumerable<BaseCheckResData>> resultsByPlateUniqueID, IConnectionModel connectionModel);
+        IImagesForRows GetImages(string headerLabel, IDictionary<int, IEnumerable<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>> resultsByPlateUniqueID, IConnectionModel connectionModel);
     }
 }

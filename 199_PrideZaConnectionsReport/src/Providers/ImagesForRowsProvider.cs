@@ -30,7 +30,7 @@ internal class ImagesForRowsProvider : IImagesForRowsProvider
     }
 
     /// <inheritdoc />
-    public IImagesForRows GetImages(string headerLabel, IDictionary<int, IEnumerable<BaseCheckResData>> resultsByPlateUniqueID, IConnectionModel connectionModel)
+    public IImagesForRows GetImages(string headerLabel, IDictionary<int, IEnumerable<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>> resultsByPlateUniqueID, IConnectionModel connectionModel)
     {
         var imagesForRows = new ImagesForRows
         {

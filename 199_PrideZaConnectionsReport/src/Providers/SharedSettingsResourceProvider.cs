@@ -1,6 +1,6 @@
 namespace PrideZa.Connections.Report.Providers
 {
-    public class SharedSettingsResourceProvider : ResourceProvider, ISharedSettingsResourceProvider
+    public class SharedSettingsResourceProvider : ResourceProvider, PrideZa.SteelCommon.Translations.Providers.ISharedSettingsResourceProvider
     {
         /// <summary>
         /// Reads keys from the shared SharedSettings table in the given culture; missing keys

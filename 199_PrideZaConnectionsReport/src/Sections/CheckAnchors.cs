@@ -107,7 +107,7 @@ public class CheckAnchors : IReportSection
 		// Design data rows come from the full anchor list, while the main table below uses the
 		// same list regrouped by connector.
 		IList<BoltCheckResData> designDataResults = GetDesignDataResults(list);
-		AddMainTable(stringBuilder, anchors, list.OfType<BaseCheckResData>().ToArray());
+		AddMainTable(stringBuilder, anchors, list.OfType<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>().ToArray());
 		AddDesignDataTable(stringBuilder, designDataResults, anchors);
 		// Explanations read printedTables, so they must follow the main and design data tables or
 		// their symbols would be absent.
@@ -181,15 +181,15 @@ public class CheckAnchors : IReportSection
 		return ChecksHelper.GetDesignDataResults(currentResults);
 	}
 
-	private void AddMainTable(StringBuilder stringBuilder, ReportTableManager reportTableManager, IList<BaseCheckResData> currentResults)
+	private void AddMainTable(StringBuilder stringBuilder, ReportTableManager reportTableManager, IList<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt> currentResults)
 	{
 		string text = GetMainTableHeader();
 		string id = "AnchorsMainTable";
 		stringBuilder.Append(ProtocolHelpers.WriteChapterHeader(3, text, id));
 		// Rows are flattened group by group, so the row order matches the images built from the
 		// same grouping.
-		IDictionary<int, IEnumerable<BaseCheckResData>> groupedConnectorResults = ChecksHelper.GetGroupedConnectorResults(currentResults, connectionModel);
-		SimpleTable simpleTable = new SimpleTable(groupedConnectorResults.Values.SelectMany((IEnumerable<BaseCheckResData> x) => x), reportTableManager.GetMainTableColumnDefinitions())
+		IDictionary<int, IEnumerable<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>> groupedConnectorResults = ChecksHelper.GetGroupedConnectorResults(currentResults, connectionModel);
+		SimpleTable simpleTable = new SimpleTable(groupedConnectorResults.Values.SelectMany((IEnumerable<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt> x) => x), reportTableManager.GetMainTableColumnDefinitions())
 		{
 			// Alternating backgrounds are off, presumably so that shape images spanning a group
 			// are not striped row by row.
@@ -210,7 +210,7 @@ public class CheckAnchors : IReportSection
 		return connectionChecksResourceProvider.GetString("AnchorsCaptionTens");
 	}
 
-	private IImagesForRows GetImagesForRows(IDictionary<int, IEnumerable<BaseCheckResData>> groupedResults)
+	private IImagesForRows GetImagesForRows(IDictionary<int, IEnumerable<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>> groupedResults)
 	{
 		string headerName = connectionChecksResourceProvider.GetString("ShapeCaption");
 		return ChecksHelper.GetImagesForRows(imagesForRowsProvider, groupedResults, connectionModel, headerName);
@@ -294,7 +294,7 @@ public class CheckAnchors : IReportSection
 			return string.Empty;
 		}
 		StringBuilder stringBuilder = new StringBuilder();
-		AddMainTable(stringBuilder, reportTableManager, values.OfType<BaseCheckResData>().ToArray());
+		AddMainTable(stringBuilder, reportTableManager, values.OfType<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>().ToArray());
 		// Unlike the static build, symbols are collected before the explanations are written; both
 		// steps read the same printedTables.
 		symbolExplanationCollector.Add(printedTables);

@@ -152,7 +152,7 @@ public class CheckAnchorsInCompression : IReportSection
 		// Results are grouped by connector so each group can share a shape image; the rows are
 		// flattened in group order, so the row order matches the images built from the same
 		// dictionary.
-		var groupedResults = ChecksHelper.GetGroupedConnectorResults(currentResults.OfType<BaseCheckResData>(), connectionModel);
+		var groupedResults = ChecksHelper.GetGroupedConnectorResults(currentResults.OfType<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>(), connectionModel);
 		var mainTable = new SimpleTable(groupedResults.Values.SelectMany(x => x), reportTableManager.GetMainTableColumnDefinitions())
 		{
 			UseAlternatingRowBackground = false,
@@ -174,7 +174,7 @@ public class CheckAnchorsInCompression : IReportSection
 			: connectionChecksResourceProvider.GetString("AnchorsCaption");
 	}
 
-	private IImagesForRows GetImagesForRows(IDictionary<int, IEnumerable<BaseCheckResData>> groupedResults)
+	private IImagesForRows GetImagesForRows(IDictionary<int, IEnumerable<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>> groupedResults)
 	{
 		var captionString = connectionChecksResourceProvider.GetString("ShapeCaption");
 		// The null-forgiving operator assumes the "ShapeCaption" resource always resolves.

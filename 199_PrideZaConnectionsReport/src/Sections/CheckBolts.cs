@@ -113,7 +113,7 @@ public class CheckBolts : IReportSection
 
         // Tables must be added in this order, because each Add method appends to printedTables,
         // and the separate explanation table and the symbol collector read that list afterwards.
-        AddMainTable(stringBuilder, reportTableManager, [.. currentResults.OfType<BaseCheckResData>()]);
+        AddMainTable(stringBuilder, reportTableManager, [.. currentResults.OfType<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>()]);
         AddDesignDataTable(stringBuilder, designDataResults, reportTableManager);
         AddWarningForBoltsInBending(stringBuilder);
         // Explanations go after the tables and before the formulas, so they describe exactly the
@@ -139,7 +139,7 @@ public class CheckBolts : IReportSection
     private void AddMainTable(
         StringBuilder stringBuilder,
         ReportTableManager reportTableManager,
-        IList<BaseCheckResData> currentResults)
+        IList<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt> currentResults)
     {
         var chapterHeader = _connectionChecksResourceProvider.GetString("Bolts");
         var typeOfChecks = "BoltsMainTable";
@@ -161,7 +161,7 @@ public class CheckBolts : IReportSection
     }
 
     private IImagesForRows GetImagesForRows(
-        IDictionary<int, IEnumerable<BaseCheckResData>> groupedResults)
+        IDictionary<int, IEnumerable<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>> groupedResults)
     {
         var imageCaption = _connectionChecksResourceProvider.GetString("ShapeCaption");
         return ChecksHelper.GetImagesForRows(_imagesForRowsProvider, groupedResults, _connectionModel, imageCaption);
@@ -315,7 +315,7 @@ public class CheckBolts : IReportSection
 
         var stringBuilder = new StringBuilder();
 
-        AddMainTable(stringBuilder, reportTableManager, [.. currentResults.OfType<BaseCheckResData>()]);
+        AddMainTable(stringBuilder, reportTableManager, [.. currentResults.OfType<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>()]);
 
         // In the fatigue path the collector is called before the explanations are written; that
         // order does not matter here because both read the same printedTables list.

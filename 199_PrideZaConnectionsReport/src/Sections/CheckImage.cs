@@ -57,7 +57,7 @@ internal class CheckImage : IReportSection
 			return string.Empty;
 		}
 
-		BaseCheckResData? baseCheckResData = GetBaseCheckResData(checkResultsData);
+		PrideZa.ConnectionBasicTypes.BaseCheckResDataExt? baseCheckResData = GetBaseCheckResData(checkResultsData);
 
 		IViewportSettingsStrategy strategy = viewportSettingsStrategyFactory.Create(viewportSettings);
 
@@ -93,11 +93,11 @@ internal class CheckImage : IReportSection
 	/// Prefers the summary entry with the All context, otherwise the first summary entry, otherwise
 	/// null.
 	/// </summary>
-	public static BaseCheckResData? GetBaseCheckResData(CheckResultsData? checkResults)
+	public static PrideZa.ConnectionBasicTypes.BaseCheckResDataExt? GetBaseCheckResData(CheckResultsData? checkResults)
 	{
 		if (checkResults != null)
 		{
-			BaseCheckResData? summary = checkResults.Summary.Values.FirstOrDefault(x => x.CheckContext == ConModeler.ConnectionPlugIn.SummaryCheckResData.Context.All);
+			PrideZa.ConnectionBasicTypes.BaseCheckResDataExt? summary = checkResults.Summary.Values.FirstOrDefault(x => x.CheckContext == ConModeler.ConnectionPlugIn.SummaryCheckResData.Context.All);
 			if (summary != null)
 			{
 				return summary;

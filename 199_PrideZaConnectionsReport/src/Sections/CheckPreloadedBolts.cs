@@ -102,13 +102,13 @@ namespace PrideZa.Connections.Report.Sections
 
 		private void AddMainTable(StringBuilder stringBuilder, ReportTableManager reportTableManager, IList<BoltCheckResData> currentResults)
 		{
-			string @string = ((IResourceProvider)m_connectionChecksResourceProvider).GetString("PreBolts");
+			string @string = ((PrideZa.SteelCommon.Translations.Providers.IResourceProvider)m_connectionChecksResourceProvider).GetString("PreBolts");
 			string chapterId = "PreloadedBoltsMainTable";
 			stringBuilder.Append(ProtocolHelpers.WriteChapterHeader(3, @string, chapterId));
-			IDictionary<int, IEnumerable<BaseCheckResData>> groupedConnectorResults = ChecksHelper.GetGroupedConnectorResults(currentResults.OfType<BaseCheckResData>(), m_connectionModel);
+			IDictionary<int, IEnumerable<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>> groupedConnectorResults = ChecksHelper.GetGroupedConnectorResults(currentResults.OfType<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>(), m_connectionModel);
 			// Rows are flattened in plate order so that the per-plate images line up with their
 			// row groups; results whose connector belongs to no grid are left out of this table.
-			SimpleTable simpleTable = new SimpleTable(groupedConnectorResults.Values.SelectMany((IEnumerable<BaseCheckResData> x) => x), reportTableManager.GetMainTableColumnDefinitions())
+			SimpleTable simpleTable = new SimpleTable(groupedConnectorResults.Values.SelectMany((IEnumerable<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt> x) => x), reportTableManager.GetMainTableColumnDefinitions())
 			{
 				UseAlternatingRowBackground = false,
 				ImagesForRows = GetImagesForRows(groupedConnectorResults)
@@ -117,9 +117,9 @@ namespace PrideZa.Connections.Report.Sections
 			printedTables.Add(simpleTable);
 		}
 
-		private PrideZa.ReportTools.ReportBuilder.ImagesForRows.IImagesForRows GetImagesForRows(IDictionary<int, IEnumerable<BaseCheckResData>> groupedResults)
+		private PrideZa.ReportTools.ReportBuilder.ImagesForRows.IImagesForRows GetImagesForRows(IDictionary<int, IEnumerable<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>> groupedResults)
 		{
-			string @string = ((IResourceProvider)m_connectionChecksResourceProvider).GetString("ShapeCaption");
+			string @string = ((PrideZa.SteelCommon.Translations.Providers.IResourceProvider)m_connectionChecksResourceProvider).GetString("ShapeCaption");
 			return ChecksHelper.GetImagesForRows(m_imagesForRowsProvider, groupedResults, m_connectionModel, @string);
 		}
 
@@ -135,7 +135,7 @@ namespace PrideZa.Connections.Report.Sections
 			{
 				return;
 			}
-			string @string = ((IResourceProvider)m_connectionChecksResourceProvider).GetString("DesignData");
+			string @string = ((PrideZa.SteelCommon.Translations.Providers.IResourceProvider)m_connectionChecksResourceProvider).GetString("DesignData");
 			string chapterId = "PreloadedBoltsDesignDataTable";
 			stringBuilder.Append(ProtocolHelpers.WriteChapterHeader(4, @string, chapterId));
 			SimpleTable simpleTable = new SimpleTable(designDataResults, reportTableManager.GetDesignDataTableColumnDefinitions(), additionalExplanations)
@@ -148,7 +148,7 @@ namespace PrideZa.Connections.Report.Sections
 
 		private void AddExplanations(StringBuilder stringBuilder)
 		{
-			string @string = ((IResourceProvider)m_connectionChecksResourceProvider).GetString("Explanation");
+			string @string = ((PrideZa.SteelCommon.Translations.Providers.IResourceProvider)m_connectionChecksResourceProvider).GetString("Explanation");
 			string text = "PreloadedBoltsExplanation";
 			stringBuilder.Append(ProtocolHelpers.WriteExplanationTableWithoutTableHeaderAndGrids(printedTables, @string, text, m_cultureInfo));
 		}
@@ -192,7 +192,7 @@ namespace PrideZa.Connections.Report.Sections
 		private void AppendFormulasForResult(StringBuilder stringBuilder, BoltCheckResData result)
 		{
 			// The resource string is expected to hold a {0} placeholder for the result name.
-			string text = string.Format(((IResourceProvider)m_connectionChecksResourceProvider).GetString("DetailResultFor"), result.Name);
+			string text = string.Format(((PrideZa.SteelCommon.Translations.Providers.IResourceProvider)m_connectionChecksResourceProvider).GetString("DetailResultFor"), result.Name);
 			// Every result uses the same chapter id, so repeated formula chapters share it.
 			string chapterId = "PreloadedBoltsFormulas";
 			stringBuilder.Append(ProtocolHelpers.WriteChapterHeader(4, text, chapterId));

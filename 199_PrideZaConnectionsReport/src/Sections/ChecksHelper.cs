@@ -6,7 +6,7 @@ namespace PrideZa.Connections.Report.Sections
 {
 	internal static class ChecksHelper
 	{
-		public static IEnumerable<T> GetExtremeResultAsMaxUnityCheck<T>(IEnumerable<T> results) where T : BaseCheckResData, new()
+		public static IEnumerable<T> GetExtremeResultAsMaxUnityCheck<T>(IEnumerable<T> results) where T : PrideZa.ConnectionBasicTypes.BaseCheckResDataExt, new()
 		{
 			// Orders by CheckStatus ascending first, so the status that sorts lowest wins before
 			// the unity check is looked at; among equals, the highest MaxUnityCheck is taken.
@@ -28,21 +28,21 @@ namespace PrideZa.Connections.Report.Sections
 				select x.First()).ToList();
 		}
 
-		public static PrideZa.ReportTools.ReportBuilder.ImagesForRows.IImagesForRows GetImagesForRows(IImagesForRowsProvider imagesForRowsProvider, IDictionary<int, IEnumerable<BaseCheckResData>> resultsByPlateUniqueID, IConnectionModel connectionModel, string headerLabel)
+		public static PrideZa.ReportTools.ReportBuilder.ImagesForRows.IImagesForRows GetImagesForRows(IImagesForRowsProvider imagesForRowsProvider, IDictionary<int, IEnumerable<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>> resultsByPlateUniqueID, IConnectionModel connectionModel, string headerLabel)
 		{
 			return imagesForRowsProvider.GetImages(headerLabel, resultsByPlateUniqueID, connectionModel);
 		}
 
-		public static IDictionary<int, IEnumerable<BaseCheckResData>> GetGroupedConnectorResults(IEnumerable<BaseCheckResData> results, IConnectionModel connectionModel)
+		public static IDictionary<int, IEnumerable<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>> GetGroupedConnectorResults(IEnumerable<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt> results, IConnectionModel connectionModel)
 		{
-			Dictionary<int, IEnumerable<BaseCheckResData>> dictionary = new Dictionary<int, IEnumerable<BaseCheckResData>>();
+			Dictionary<int, IEnumerable<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>> dictionary = new Dictionary<int, IEnumerable<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>>();
 			// Grids are grouped by the plate of their first connected part, so a grid with no
 			// connected parts throws here.
 			foreach (IGrouping<IPlate, IFastenerGrid> item in connectionModel.ConnectorGrids.Values.GroupBy((IFastenerGrid fastenerGrid) => fastenerGrid.ConnectedParts.First().Plate))
 			{
 				HashSet<int> connectorIDs = item.SelectMany((IFastenerGrid fastenerGrid) => from connector in fastenerGrid.Fasteners
 					select connector.UniqueId).ToHashSet();
-				List<BaseCheckResData> list = results.Where((BaseCheckResData checkResData) => connectorIDs.Contains(checkResData.Id)).ToList();
+				List<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt> list = results.Where((PrideZa.ConnectionBasicTypes.BaseCheckResDataExt checkResData) => connectorIDs.Contains(checkResData.Id)).ToList();
 				// Plates with no matching results get no key, so the image provider only sees
 				// plates that have rows.
 				if (list.Count != 0)

@@ -1,7 +1,7 @@
 using CI.ApplicationSettings.FireDesign;
 using GALVENO.Common.UnitConverters;
 using GALVENO.StructModel.Structure.FireExposure;
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 using PrideZa.Connections.Report.Sections.ConnectionCheckSection.Sections.CheckDetail.Services;
 using PrideZa.Connections.Report.Tools;
 using PrideZa.ConnectionBasicTypes.SharedSettings;

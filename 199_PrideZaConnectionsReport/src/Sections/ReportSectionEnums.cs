@@ -1,4 +1,3 @@
-using PrideZa.PluginLogic;
 
 namespace PrideZa.Connections.Report.Sections;
 /// <summary>

@@ -1,7 +1,4 @@
 using ConModeler.ConnectionPlugIn;
-using PrideZa.BasicTypes.ResourceManager;
-using PrideZa.Connections.PresentationLogic.Services.Checks;
-using PrideZa.Connections.Report.Factories.Checks;
 using PrideZa.Connections.Report.Helpers;
 using System.Collections.Generic;
 

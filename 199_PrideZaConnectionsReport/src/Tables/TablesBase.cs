@@ -1,6 +1,5 @@
 using GALVENO.Common.UnitConverters;
-using GALVENO.UI.Common.Converters;
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 using SyneLin.WsBase.Converters;
 using PrideZa.Connections.Report.Converters;
 using PrideZa.Connections.Report.Helpers;
@@ -74,22 +73,22 @@ namespace PrideZa.Connections.Report.Tables
         /// <summary>
         /// Get if the analysis type is FIR
         /// </summary>
-        protected bool IsAnalysisTypeFIR => goAnalysisType == AnalysisCheckType.FIR;
+        protected bool IsAnalysisTypeFIR => goAnalysisType == AnalysisCheckType.FireResistance;
 
         /// <summary>
         /// Get if the analysis type code check
         /// </summary>
-        protected bool IsAnalysisTypeCD => goAnalysisType == AnalysisCheckType.CD;
+        protected bool IsAnalysisTypeCD => goAnalysisType == AnalysisCheckType.Check;
 
         /// <summary>
         /// Get if the analysis type fatigue
         /// </summary>
-        protected bool IsAnalysisTypeFAT => goAnalysisType == AnalysisCheckType.FAT;
+        protected bool IsAnalysisTypeFAT => goAnalysisType == AnalysisCheckType.Fatigue;
 
         /// <summary>
         /// Get if the analysis type is HT
         /// </summary>
-        protected bool IsAnalysisTypeHT => goAnalysisType == AnalysisCheckType.HT;
+        protected bool IsAnalysisTypeHT => goAnalysisType == AnalysisCheckType.HorizontalTying;
     }
 
 }

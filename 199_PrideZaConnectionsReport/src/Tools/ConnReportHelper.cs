@@ -29,7 +29,7 @@ namespace PrideZa.Connections.Report.Tools
 		/// </summary>
 		/// <param name="str"></param>
 		/// <returns></returns>
-		public static string CapitalizeFirstLetter(string str)
+		public static string CapitalizeFirstLetter(this string str)
 		{
 			if (string.IsNullOrEmpty(str))
 			{

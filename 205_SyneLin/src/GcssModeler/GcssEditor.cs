@@ -413,7 +413,7 @@ namespace SyneLin.GcssModeler
                 var solver = GetSolver();
                 if (solver != null)
                 {
-                    GALVENO.Geometry2D.IRegion2D[] geometry = css.Components.Items.Select(i => i.Geometry).ToArray();
+                    GALVENO.Geometry2D.IRegion2D[] geometry = css.Components.Items.Select(i => (GALVENO.Geometry2D.IRegion2D)i.Geometry).ToArray();
                     double[] meshSize = CssAddData.Select(i => i.MeshSize).ToArray();
                     int elCount = solver.EstimateElementsCount(geometry.ToList(), meshSize.ToList());
 
@@ -589,7 +589,7 @@ namespace SyneLin.GcssModeler
             GALVENO.Services.Common.ICrossSectionSolver solver = GetSolver();
             if (solver != null)
             {
-                GALVENO.Geometry2D.IRegion2D[] geometry = css.Components.Items.Select(i => i.Geometry).ToArray();
+                GALVENO.Geometry2D.IRegion2D[] geometry = css.Components.Items.Select(i => (GALVENO.Geometry2D.IRegion2D)i.Geometry).ToArray();
                 double[] meshSize = CssAddData.Select(i => i.MeshSize).ToArray();
                 // Uses one mesh size per component, taken from the add data in the same order as
                 // the section's components. The third argument is a fixed tolerance of 1e-6.

@@ -8,7 +8,7 @@ using CI.ReinforcedSection.Enums;
 using CI.SceneDrw2D;
 using GALVENO.StructModel.Libraries.CrossSection;
 using GALVENO.StructModel.Libraries.Material;
-using CI.Services.Common;
+using GALVENO.Services.Common;
 using GALVENO.UI.Presentation2D.CrossSection;
 using GALVENO.UI.Presentation2D.Mesh.IsoBand;
 using GALVENO.UI.Presentation2D.Mesh.Misc;
@@ -194,7 +194,7 @@ namespace SyneLin.GcssModeler
 
         internal static void DrawFinalOutline(Scene2D scene, ICrossSection presentedCss, CrossSectionAddData cssAddData, IDictionary<int, CssComponentsTableItem> items, CssComponentsTableItem selectedItem, int? selectedPointId, IDictionary<int, ComponentShift> shiftedComponents, IMesh mesh, GcssDrawingSetup drawingSetup, bool selectable = true)
         {
-            IList<ICssComponent> comps = presentedCss.Components.Items;
+            IList<CrossSectionComponent> comps = presentedCss.Components.Items;
             int count = comps.Count;
             Dictionary<int, Color> colorsMap = new Dictionary<int, Color>(4);
 
@@ -219,7 +219,7 @@ namespace SyneLin.GcssModeler
                 // the shared PenForSelection with -1e-3, so the two views outline the selected
                 // component differently.
                 pn = selected ? new Scene2D.Pen(Colors.Red, 0) : Scene2D.Pen.Default;
-                DrawRegion(scene, comps[i].Geometry, pn, br);
+                DrawRegion(scene, (IRegion2D)comps[i].Geometry, pn, br);
 
                 if (selected && drawingSetup.DrawInsertGrid)
                 {
@@ -261,7 +261,7 @@ namespace SyneLin.GcssModeler
             // -Cgx/-Cgy so the axes are drawn for a section without a centroid shift. The static
             // moments Sx and Sy are saved and put back because the transform would otherwise
             // change them.
-            var chars = css.CssCharact;
+            GALVENO.Geometry2D.ICssCharacteristics chars = css.CssCharact;
             if (!chars.Cgx.IsZero() || !chars.Cgy.IsZero())
             {
                 double sx = chars.Sx, sy = chars.Sy;
@@ -873,7 +873,7 @@ namespace SyneLin.GcssModeler
             scene.AddText(z, DefaultTextSize, topA, 0.0, Scene2D.TextAlign.BOTTOM_CENT);
         }
 
-        public static void DrawExtremeMark(Scene2D scene, IUnitData unit, Point extremePosition, double extremeValue, bool minimum)
+        public static void DrawExtremeMark(Scene2D scene, IUnitData unit, Point extremePosition, double extremeValue, bool minimum = true)
         {
             Color col = System.Windows.Media.Colors.LightPink;
             if (minimum)
@@ -903,7 +903,7 @@ namespace SyneLin.GcssModeler
             // only within one group and not across material interfaces.
             foreach (var item in css.Components.Items.GroupBy(c => c.Material.Name + c.Phase.ToString()))
             {
-                IEnumerable<IRegion2D> regions = item.Select(c => c.Geometry);
+                IEnumerable<IRegion2D> regions = item.Select(c => (IRegion2D)c.Geometry);
                 IList<IAnalysisElemBase> elems = GetElements(results.Mesh, regions);
                 IDictionary<int, ElementValuesBase> values = GetResults(results, regions, rest, 0.0, multiplicator);
 

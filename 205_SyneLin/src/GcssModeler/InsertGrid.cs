@@ -3,7 +3,9 @@ using System.Windows;
 using System.Windows.Media;
 using CI.GiCL2D;
 using CI.SceneDrw2D;
-using CI.SceneDrw2D.Scene2D;
+using static CI.SceneDrw2D.Scene2D;
+using Pen = CI.SceneDrw2D.Scene2D.Pen;
+using FontStyle = CI.SceneDrw2D.Scene2D.FontStyle;
 
 namespace SyneLin.GcssModeler
 {

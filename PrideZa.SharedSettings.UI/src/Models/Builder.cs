@@ -45,21 +45,21 @@ public class SectionBuilder<TRoot>
 	/// <summary>Adds a section holding one group, both titled <paramref name="name"/>.</summary>
 	public SharedSettingsGroup<TRoot> AddSectionWithSingleGroup(string name) => AddSection(name).AddGroup(string.Empty, name);
 
-	public SettingsSection<TRoot> AddSection(string name)
+	public SharedSettingsSection<TRoot> AddSection(string name)
 	{
 		var section = builder.AddGroup($"{Category.GetGroup().Id}/section{sectionCount++}:{name}").WithName(name).WithParent(Category);
-		return new SettingsSection<TRoot>(builder, section);
+		return new SharedSettingsSection<TRoot>(builder, section);
 	}
 }
 
 /// <summary>The groups of one section.</summary>
-public class SettingsSection<TRoot>
+public class SharedSettingsSection<TRoot>
 	where TRoot : IRoot, new()
 {
 	private readonly PGBuilder<TRoot> builder;
 	private int groupCount;
 
-	public SettingsSection(PGBuilder<TRoot> builder, GroupConfiguration section)
+	public SharedSettingsSection(PGBuilder<TRoot> builder, GroupConfiguration section)
 	{
 		this.builder = builder;
 		Section = section;

@@ -30,7 +30,7 @@ public abstract class FormBaseViewModel : WindowBaseViewModel
 /// <see cref="InMemoryProvider"/> and forgets the unsaved changes. The metric and imperial
 /// accessors read the factory defaults of each unit system.
 /// </summary>
-public abstract class FormBaseViewModel<TRoot> : FormBaseViewModel
+public abstract partial class FormBaseViewModel<TRoot> : FormBaseViewModel
 	where TRoot : IRoot, new()
 {
 	private readonly ISettings<TRoot> settings;

@@ -21,4 +21,10 @@ public enum Alignment
 	SW = BottomLeft,
 	W = CenterLeft,
 	NW = TopLeft,
+	Bottom = BottomCenter,
+	Left = CenterLeft,
+	Right = CenterRight,
+
+	/// <summary>On the member's axis (the section's centroid).</summary>
+	Axis = 9,
 }

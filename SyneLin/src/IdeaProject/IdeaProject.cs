@@ -8,7 +8,7 @@ namespace SyneLin.IdeaProject
 	/// An open project of the applications: unpacked into its own folder under
 	/// <see cref="MainTempDirectory"/>, which it removes when disposed.
 	/// </summary>
-	public class IdeaProject : IIdeaProject
+	public partial class IdeaProject : IIdeaProject
 	{
 		/// <summary>The folder under which the projects are unpacked while open.</summary>
 		public static string MainTempDirectory { get; set; }

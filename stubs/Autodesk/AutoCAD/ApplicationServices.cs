@@ -29,7 +29,7 @@ namespace Autodesk.AutoCAD.ApplicationServices.Core
 {
     using Autodesk.AutoCAD.Windows;
 
-    public static class Application
+    public static partial class Application
     {
         private static readonly Dictionary<string, object> Variables = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 

@@ -2,7 +2,7 @@
 // symmetric about its y/z axes (233's characteristics panel then shows the y/z rows, else the u/v rows).
 namespace CI.Geometry2D
 {
-    public static class CharacteristicsHelper
+    public static partial class CharacteristicsHelper
     {
         /// <summary>True when the product of inertia vanishes, so the y/z axes are the principal axes.</summary>
         public static bool IsSymmetric(ICssCharacteristics characteristics)

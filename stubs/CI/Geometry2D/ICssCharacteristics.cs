@@ -2,7 +2,7 @@
 // characteristics panel shows (areas, moments of inertia, section moduli, radii of gyration).
 namespace CI.Geometry2D
 {
-    public interface ICssCharacteristics
+    public partial interface ICssCharacteristics
     {
         double A { get; set; }
         double Alpha { get; set; }

@@ -2,11 +2,11 @@
 // only holds them (callers: 020's crack width, torsion and fire results and its stirrup polygon points).
 namespace CI.Geometry2D
 {
-    public interface IRegion2D
+    public partial interface IRegion2D
     {
     }
 
-    public class Region2D : IRegion2D
+    public partial class Region2D : IRegion2D
     {
     }
 
@@ -14,5 +14,7 @@ namespace CI.Geometry2D
     public enum IntersectionInfo
     {
         IntersectorNearer,
+        Access,
+        Join,
     }
 }

@@ -33,7 +33,7 @@ namespace CI.Geometry3D
     }
 
     /// <summary>A point on a line (e.g. the place of a web opening along a member).</summary>
-    public interface IPointOnLine : IPoint3D
+    public partial interface IPointOnLine : IPoint3D
     {
     }
 }

@@ -6,6 +6,7 @@ namespace CI.Geometry3D
     {
         XY,
         ZX,
+        YZ,
     }
 
     public static partial class GeomOperation

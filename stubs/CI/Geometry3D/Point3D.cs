@@ -3,7 +3,7 @@ using CI.DataModel;
 
 namespace CI.Geometry3D
 {
-    public interface IPoint3D
+    public partial interface IPoint3D
     {
         double X { get; set; }
 
@@ -14,7 +14,7 @@ namespace CI.Geometry3D
 
     /// <summary>A model point: coordinates and the id it has in the model; ordered by id.</summary>
     [Serializable]
-    public class Point3D : IPoint3D, IModelItem, IComparable
+    public partial class Point3D : IPoint3D, IModelItem, IComparable
     {
         public Point3D()
         {

@@ -1,7 +1,7 @@
 // Stand-in for the CI engine's 3D geometry (CI.Geometry3D): line segments, polylines and regions.
 namespace CI.Geometry3D
 {
-    public interface ISegment3D
+    public partial interface ISegment3D
     {
         IPoint3D StartPoint { get; set; }
 
@@ -13,7 +13,7 @@ namespace CI.Geometry3D
     }
 
     [Serializable]
-    public class LineSegment3D : ILineSegment3D
+    public partial class LineSegment3D : ILineSegment3D
     {
         public LineSegment3D()
         {
@@ -58,7 +58,7 @@ namespace CI.Geometry3D
         public ISegment3D this[int index] => this.Segments[index];
     }
 
-    public interface IRegion3D
+    public partial interface IRegion3D
     {
         IPolyLine3D Outline { get; }
 
@@ -66,7 +66,7 @@ namespace CI.Geometry3D
     }
 
     [Serializable]
-    public class Region3D : IRegion3D
+    public partial class Region3D : IRegion3D
     {
         public Region3D()
         {

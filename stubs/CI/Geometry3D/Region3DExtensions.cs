@@ -17,7 +17,7 @@ namespace CI.Geometry3D
     }
 
     [Serializable]
-    public class ArcSegment3D : IArcSegment3D
+    public partial class ArcSegment3D : IArcSegment3D
     {
         public ArcSegment3D()
         {

@@ -12,7 +12,7 @@ namespace GALVENO.StructModel.Structure
         IList<IElement2D> Elements2D { get; }
     }
 
-    public interface IElement2D
+    public partial interface IElement2D
     {
         int Id { get; }
 

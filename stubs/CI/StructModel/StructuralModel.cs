@@ -127,7 +127,7 @@ namespace GALVENO.StructModel.Structure
     }
 
     /// <summary>A 1D element of the structure: its id and its line.</summary>
-    public interface IElement1D
+    public partial interface IElement1D
     {
         int Id { get; }
 
@@ -147,7 +147,7 @@ namespace GALVENO.StructModel.Structure
         IPoint3D EccentricityEnd { get; }
     }
 
-    public class Element1D : IElement1D
+    public partial class Element1D : IElement1D
     {
         public int Id { get; set; }
 

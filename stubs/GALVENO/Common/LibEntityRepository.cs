@@ -12,7 +12,7 @@ namespace CI.DataModel
 		void ExportToFile(string filePath);
 	}
 
-	public interface ILibEntityReposFactory
+	public partial interface ILibEntityReposFactory
 	{
 		ILibEntityRepository GetAttached(string name, IContainerStorage storage, GALVENO.CountryCode countryCode);
 	}

@@ -2,7 +2,7 @@
 // connection application's store (131) keeps in its containers.
 namespace GALVENO.ProjectData
 {
-	public interface IProjectData : CI.DataModel.IModelItem
+	public partial interface IProjectData : CI.DataModel.IModelItem
 	{
 	}
 }

@@ -17,7 +17,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 	/// CrossSectionType. Name, library reference, rotation and material are carried over for every
 	/// supported type.
 	/// </summary>
-	public class CrossSectionConverter : ModelItemConverter<GALVENO.StructModel.Libraries.CrossSection.ICrossSection, GALVENO.DataModel.IModelItem, CrossSection, Entity>
+	public class CrossSectionConverter : ModelItemConverter<GALVENO.StructModel.Libraries.CrossSection.ICrossSection, CI.DataModel.IModelItem, CrossSection, Entity>
 	{
 		private readonly PrideZa.DataModel.Converters.StructuralModel.Common.WeldTypeConverter _weldTypeConverter;
 
@@ -33,7 +33,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 		/// Logs the start, dispatches on the section type, and logs success with the Id of the new
 		/// entity. Any exception thrown during dispatch leaves only the start entry in the log.
 		/// </summary>
-		protected override Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null)
+		protected override Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, CI.DataModel.IModelItem obj, object additionalData = null)
 		{
 			// A source object of another type fails in this cast with InvalidCastException, not in
 			// the null check. A cast of null stays null, so the check below catches only a null
@@ -102,7 +102,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return result;
 		}
 
-		private Entity CreateSteelIw(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelIw(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var smIw = (GALVENO.StructModel.Libraries.CrossSection.CrossSectionWeldedI)smCss;
 
@@ -119,13 +119,13 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 				},
 				Material = ctx.Import<MaterialBase>(smIw.Material),
 			};
-			cp.LibraryReference = GetLibraryReference(smCss);
-			cp.UserName = userName;
-			cp.CrossSectionRotation = smCss.CrossSectionRotation;
+			cp = cp with { LibraryReference = GetLibraryReference(smCss) };
+			cp = cp with { UserName = userName };
+			cp = cp with { CrossSectionRotation = smCss.CrossSectionRotation };
 			return cp;
 		}
 
-		private Entity CreateSteelIwn(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelIwn(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			// Index 0 becomes the top flange weld and index 1 the bottom flange weld, the same as
 			// the symmetric welded I. At least two welds are required here too. The source calls
@@ -146,13 +146,13 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 				},
 				Material = ctx.Import<MaterialBase>(c.Material),
 			};
-			cp.LibraryReference = GetLibraryReference(smCss);
-			cp.UserName = userName;
-			cp.CrossSectionRotation = smCss.CrossSectionRotation;
+			cp = cp with { LibraryReference = GetLibraryReference(smCss) };
+			cp = cp with { UserName = userName };
+			cp = cp with { CrossSectionRotation = smCss.CrossSectionRotation };
 			return cp;
 		}
 
-		private Entity CreateSteelBoxFl(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelBoxFl(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var smBoxFl = (GALVENO.StructModel.Libraries.CrossSection.CrossSectionBoxFl)smCss;
 
@@ -176,13 +176,13 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 				Shape = shape,
 				Material = ctx.Import<MaterialBase>(smBoxFl.Material),
 			};
-			cp.LibraryReference = GetLibraryReference(smCss);
-			cp.UserName = userName;
-			cp.CrossSectionRotation = smCss.CrossSectionRotation;
+			cp = cp with { LibraryReference = GetLibraryReference(smCss) };
+			cp = cp with { UserName = userName };
+			cp = cp with { CrossSectionRotation = smCss.CrossSectionRotation };
 			return cp;
 		}
 
-		private Entity CreateSteelBoxWeb(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelBoxWeb(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var smBoxWeb = (GALVENO.StructModel.Libraries.CrossSection.CrossSectionBoxWeb)smCss;
 
@@ -207,9 +207,9 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 				Shape = shape,
 				Material = ctx.Import<MaterialBase>(smBoxWeb.Material),
 			};
-			cp.LibraryReference = GetLibraryReference(smCss);
-			cp.UserName = userName;
-			cp.CrossSectionRotation = smCss.CrossSectionRotation;
+			cp = cp with { LibraryReference = GetLibraryReference(smCss) };
+			cp = cp with { UserName = userName };
+			cp = cp with { CrossSectionRotation = smCss.CrossSectionRotation };
 			return cp;
 		}
 
@@ -217,7 +217,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 		/// Common tail for shapes built from component geometry. It attaches the shape, the first
 		/// component's material, the library reference, the user name and the rotation.
 		/// </summary>
-		private Entity CreateSingleComponentCrossSection(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName, Shape shape)
+		private Entity CreateSingleComponentCrossSection(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName, Shape shape)
 		{
 			// Only the first component is read, and the material of the whole section is taken
 			// from it. An empty component list makes First() throw InvalidOperationException
@@ -228,13 +228,13 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 				Shape = shape,
 				Material = ctx.Import<MaterialBase>(component.Material),
 			};
-			cp.LibraryReference = GetLibraryReference(smCss);
-			cp.UserName = userName;
-			cp.CrossSectionRotation = smCss.CrossSectionRotation;
+			cp = cp with { LibraryReference = GetLibraryReference(smCss) };
+			cp = cp with { UserName = userName };
+			cp = cp with { CrossSectionRotation = smCss.CrossSectionRotation };
 			return cp;
 		}
 
-		private Entity CreateSteelBoxDelta(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelBoxDelta(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var smBoxDelta = (GALVENO.StructModel.Libraries.CrossSection.CrossSectionBoxDelta)smCss;
 
@@ -266,13 +266,13 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 				Shape = shape,
 				Material = ctx.Import<MaterialBase>(smBoxDelta.Material),
 			};
-			cp.LibraryReference = GetLibraryReference(smCss);
-			cp.UserName = userName;
-			cp.CrossSectionRotation = smCss.CrossSectionRotation;
+			cp = cp with { LibraryReference = GetLibraryReference(smCss) };
+			cp = cp with { UserName = userName };
+			cp = cp with { CrossSectionRotation = smCss.CrossSectionRotation };
 			return cp;
 		}
 
-		private Entity CreateSteelWeldedT(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelWeldedT(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var c = (GALVENO.StructModel.Libraries.CrossSection.CrossSectionWeldedT)smCss;
 
@@ -292,13 +292,13 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 				Shape = shape,
 				Material = ctx.Import<MaterialBase>(c.Material),
 			};
-			cp.LibraryReference = GetLibraryReference(smCss);
-			cp.UserName = userName;
-			cp.CrossSectionRotation = smCss.CrossSectionRotation;
+			cp = cp with { LibraryReference = GetLibraryReference(smCss) };
+			cp = cp with { UserName = userName };
+			cp = cp with { CrossSectionRotation = smCss.CrossSectionRotation };
 			return cp;
 		}
 
-		private Entity CreateSteelBoxTriangle(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelBoxTriangle(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var c = (GALVENO.StructModel.Libraries.CrossSection.CrossSectionBoxTriangle)smCss;
 
@@ -320,13 +320,13 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 				Shape = shape,
 				Material = ctx.Import<MaterialBase>(c.Material),
 			};
-			cp.LibraryReference = GetLibraryReference(smCss);
-			cp.UserName = userName;
-			cp.CrossSectionRotation = smCss.CrossSectionRotation;
+			cp = cp with { LibraryReference = GetLibraryReference(smCss) };
+			cp = cp with { UserName = userName };
+			cp = cp with { CrossSectionRotation = smCss.CrossSectionRotation };
 			return cp;
 		}
 
-		private Entity CreateSteelRolledTICut(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelRolledTICut(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var smTICut = (GALVENO.StructModel.Libraries.CrossSection.CrossSectionTI)smCss;
 			GALVENO.Geometry2D.CssSteelShapeIrec crosssectionGeo = (GALVENO.Geometry2D.CssSteelShapeIrec)smTICut.CrossSection.Components.Items.First().Geometry;
@@ -353,13 +353,13 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 				Shape = shape,
 				Material = ctx.Import<MaterialBase>(smTICut.Material),
 			};
-			cp.LibraryReference = GetLibraryReference(smCss);
-			cp.UserName = userName;
-			cp.CrossSectionRotation = smCss.CrossSectionRotation;
+			cp = cp with { LibraryReference = GetLibraryReference(smCss) };
+			cp = cp with { UserName = userName };
+			cp = cp with { CrossSectionRotation = smCss.CrossSectionRotation };
 			return cp;
 		}
 
-		private Entity CreateSteelComposedBox2I(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelComposedBox2I(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			GALVENO.Geometry2D.CssSteelShapeIrec crosssectionGeo = (GALVENO.Geometry2D.CssSteelShapeIrec)smCss.Components.Items.First().Geometry;
 			SteelRolledI subshape = new SteelRolledI()
@@ -381,7 +381,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, shape);
 		}
 
-		private Entity CreateSteelComposedBox2U(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelComposedBox2U(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.Geometry2D.Shapes.Steel.CssSteelChannel)smCss.Components.Items.First().Geometry;
 			SteelRolledChannel subshape = new SteelRolledChannel()
@@ -404,7 +404,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, shape);
 		}
 
-		private Entity CreateSteelComposedBox2L(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelComposedBox2L(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var shape = new SteelComposedBox2L
 			{
@@ -414,7 +414,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, shape);
 		}
 
-		private Entity CreateSteelComposedBox4L(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelComposedBox4L(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var shape = new SteelComposedBox4L
 			{
@@ -443,7 +443,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			};
 		}
 
-		private Entity CreateSteelRolledDoubleI(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelRolledDoubleI(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			// The component count is checked before the type test. So a pair with the wrong count
 			// reports the count, not the type. Only component 0 supplies geometry and material,
@@ -492,13 +492,13 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 				Material = ctx.Import<MaterialBase>(component.Material),
 			};
 
-			cp.LibraryReference = GetLibraryReference(smCss);
-			cp.UserName = userName;
-			cp.CrossSectionRotation = smCss.CrossSectionRotation;
+			cp = cp with { LibraryReference = GetLibraryReference(smCss) };
+			cp = cp with { UserName = userName };
+			cp = cp with { CrossSectionRotation = smCss.CrossSectionRotation };
 			return cp;
 		}
 
-		private Entity CreateSteelRolledChannel(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelRolledChannel(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.Geometry2D.Shapes.Steel.CssSteelChannel)smCss.Components.Items.First().Geometry;
 			SteelRolledChannel subshape = new SteelRolledChannel()
@@ -516,7 +516,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateSteelRolledAngle(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelRolledAngle(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.Geometry2D.Shapes.Steel.CssSteelAngle)smCss.Components.Items.First().Geometry;
 			SteelRolledAngle subshape = new SteelRolledAngle()
@@ -533,7 +533,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateSteelRolledT(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelRolledT(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.Geometry2D.CssSteelShapeTrec)smCss.Components.Items.First().Geometry;
 			SteelRolledT subshape = new SteelRolledT()
@@ -553,7 +553,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateSteelRolledCHS(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelRolledCHS(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.Geometry2D.Shapes.Steel.CssSteelCircularHollow)smCss.Components.Items.First().Geometry;
 			SteelRolledCircularHollowSection subshape = new SteelRolledCircularHollowSection()
@@ -565,7 +565,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateSteelRolledRHS(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelRolledRHS(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.Geometry2D.Shapes.Steel.CssSteelRectangularHollow)smCss.Components.Items.First().Geometry;
 			SteelRolledRectangularHollowSection subshape = new SteelRolledRectangularHollowSection()
@@ -581,7 +581,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateColdFormedRhs(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateColdFormedRhs(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.Geometry2D.Shapes.Steel.CssSteelRectangularHollow)smCss.Components.Items.First().Geometry;
 			// The cold-formed tube takes only the inner radius. The outer radius and web buckling
@@ -597,7 +597,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateSteelRolledI(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateSteelRolledI(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.Geometry2D.CssSteelShapeIrec)smCss.Components.Items.First().Geometry;
 			SteelRolledI subshape = new SteelRolledI()
@@ -614,7 +614,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateSteelRolledDoubleU(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName, bool openSideInward)
+		private Entity CreateSteelRolledDoubleU(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName, bool openSideInward)
 		{
 			// Same rules as Double I: exactly two components, a PairCrossSection source, and the
 			// geometry and material of component 0 reused for both channels.
@@ -661,13 +661,13 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 				Material = ctx.Import<MaterialBase>(component.Material),
 			};
 
-			cp.LibraryReference = GetLibraryReference(smCss);
-			cp.UserName = userName;
-			cp.CrossSectionRotation = smCss.CrossSectionRotation;
+			cp = cp with { LibraryReference = GetLibraryReference(smCss) };
+			cp = cp with { UserName = userName };
+			cp = cp with { CrossSectionRotation = smCss.CrossSectionRotation };
 			return cp;
 		}
 
-		private Entity CreateSteelRolledDoubleL(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName, bool openSideInward)
+		private Entity CreateSteelRolledDoubleL(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName, bool openSideInward)
 		{
 			// Same rules as Double I: exactly two components, a PairCrossSection source, and
 			// component 0 standing for both angles.
@@ -718,13 +718,13 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 				Material = ctx.Import<MaterialBase>(component.Material),
 			};
 	
-			cp.LibraryReference = GetLibraryReference(smCss);
-			cp.UserName = userName;
-			cp.CrossSectionRotation = smCss.CrossSectionRotation;
+			cp = cp with { LibraryReference = GetLibraryReference(smCss) };
+			cp = cp with { UserName = userName };
+			cp = cp with { CrossSectionRotation = smCss.CrossSectionRotation };
 			return cp;
 		}
 
-		private Entity CreateColdFormedC(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateColdFormedC(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			// Cold-formed shapes read their dimensions from the cross-section object itself, not
 			// from component geometry. Their material still comes from the first component through
@@ -743,7 +743,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateColdFormedCp(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateColdFormedCp(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFCp)smCss;
 			SteelColdFormedCp subshape = new SteelColdFormedCp()
@@ -761,7 +761,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateColdFormedU(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateColdFormedU(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFU)smCss;
 			SteelColdFormedU subshape = new SteelColdFormedU()
@@ -776,7 +776,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateColdFormedZ(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateColdFormedZ(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFZ)smCss;
 			SteelColdFormedZ subshape = new SteelColdFormedZ()
@@ -791,7 +791,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateColdFormedZed(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateColdFormedZed(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFZed)smCss;
 			SteelColdFormedZed subshape = new SteelColdFormedZed()
@@ -807,7 +807,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateColdFormedSigma(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateColdFormedSigma(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFSigma)smCss;
 			SteelColdFormedSigma subshape = new SteelColdFormedSigma()
@@ -826,7 +826,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 		
-		private Entity CreateColdFormedL(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateColdFormedL(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFL)smCss;
 			SteelColdFormedL subshape = new SteelColdFormedL()
@@ -842,7 +842,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateColdFormedLgen(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateColdFormedLgen(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFLgen)smCss;
 			SteelColdFormedLgen subshape = new SteelColdFormedLgen()
@@ -859,7 +859,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateColdFormedRegPolygon(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateColdFormedRegPolygon(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFRegPolygon)smCss;
 			SteelColdFormedRegPolygon subshape = new SteelColdFormedRegPolygon()
@@ -873,7 +873,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateColdFormedOmega(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateColdFormedOmega(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFOmega)smCss;
 			SteelColdFormedOmega subshape = new SteelColdFormedOmega()
@@ -889,7 +889,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateColdFormedDoubleC(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateColdFormedDoubleC(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			// Distance here comes from the cold-formed source itself. A PairCrossSection is not
 			// required, unlike the rolled double profiles.
@@ -907,7 +907,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			return CreateSingleComponentCrossSection(ctx, smCss, userName, subshape);
 		}
 
-		private Entity CreateColdFormedDoubleCp(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
+		private Entity CreateColdFormedDoubleCp(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, string userName)
 		{
 			var crosssectionGeo = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCF2Cpo)smCss;
 			SteelColdFormedDoubleCp subshape = new SteelColdFormedDoubleCp()
@@ -928,7 +928,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 		/// <summary>
 		/// Converts one weld. Material, size and weld type are all taken from the source weld.
 		/// </summary>
-		private WeldData ConvertWeld(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.IComponentWeld smWeld)
+		private WeldData ConvertWeld(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.IComponentWeld smWeld)
 		{
 			return new WeldData()
 			{
@@ -939,7 +939,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Geometric
 			};
 		}
 
-		private WeldData ConvertWeldOrNull(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, IList<GALVENO.StructModel.Libraries.CrossSection.IComponentWeld> welds, int index)
+		private WeldData ConvertWeldOrNull(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, IList<GALVENO.StructModel.Libraries.CrossSection.IComponentWeld> welds, int index)
 		{
 			// A shorter weld list is allowed. Any position at or past its end yields a null weld
 			// rather than failing, so a box with two welds gets only its two top welds and null

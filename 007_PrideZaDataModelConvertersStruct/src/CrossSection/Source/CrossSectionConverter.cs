@@ -24,7 +24,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 	/// CrossSectionConverter.
 	/// </summary>
 	public class CrossSectionConverter
-		: ModelItemConverter<GALVENO.StructModel.Libraries.CrossSection.ICrossSection, GALVENO.DataModel.IModelItem, PrideZa.DataModel.Source.CrossSections.CrossSection, PrideZa.DataModel.Entity>
+		: ModelItemConverter<GALVENO.StructModel.Libraries.CrossSection.ICrossSection, CI.DataModel.IModelItem, PrideZa.DataModel.Source.CrossSections.CrossSection, PrideZa.DataModel.Entity>
 	{
 		private readonly WeldTypeConverter _weldTypeConverter;
 		private readonly PolyLine2DConverter _polyLine2DConverter;
@@ -43,7 +43,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 		/// <param name="obj">The object.</param>
 		/// <param name="additionalData">The additional data.</param>
 		/// <returns>An PrideZa.DataModel.Entity.</returns>
-		protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.DataModel.IModelItem obj, object? additionalData = null)
+		protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, CI.DataModel.IModelItem obj, object? additionalData = null)
 		{
 			var smCss = (GALVENO.StructModel.Libraries.CrossSection.ICrossSection)obj;
 			// The cast runs before the null check, so a non-null object of another type throws
@@ -155,7 +155,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return result;
 		}
 
-		private PrideZa.DataModel.Entity CreateSteelIw(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateSteelIw(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var sect = (GALVENO.StructModel.Libraries.CrossSection.CrossSectionWeldedI)smCss;
 			var css = new SingleMaterialCrossSection
@@ -177,7 +177,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity CreateSteelIwn(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateSteelIwn(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var sect = (CrossSectionWeldedIAsym)smCss;
 			var css = new SingleMaterialCrossSection
@@ -201,7 +201,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity CreateSteelTw(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateSteelTw(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var sect = (GALVENO.StructModel.Libraries.CrossSection.CrossSectionWeldedT)smCss;
 			var css = new SingleMaterialCrossSection
@@ -227,7 +227,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 		/// material is present, it must import as MaterialWelding, or the cast throws
 		/// InvalidCastException.
 		/// </summary>
-		private WeldData ConvertWeld(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.IComponentWeld smWeld)
+		private WeldData ConvertWeld(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.IComponentWeld smWeld)
 		{
 			MaterialWelding? material = null;
 			if(smWeld.Material != null)
@@ -248,7 +248,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 		/// null weld instead of an IndexOutOfRange exception. For example, with two welds, the
 		/// indices 2 and 3 both return null.
 		/// </summary>
-		private WeldData? ConvertWeldOrNull(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, IList<IComponentWeld> welds, int index)
+		private WeldData? ConvertWeldOrNull(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, IList<IComponentWeld> welds, int index)
 		{
 			if (index >= welds.Count)
 			{
@@ -258,7 +258,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return ConvertWeld(ctx, welds[index]); 
 		}
 
-		private PrideZa.DataModel.Entity CreateColdFormedC(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateColdFormedC(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var sect = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFC)smCss;
 			// Cold-formed single shapes take their material from the first component, not from the
@@ -284,7 +284,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity CreateColdFormedCp(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateColdFormedCp(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var sect = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFCp)smCss;
 			var component = smCss.Components.Items.First();
@@ -309,7 +309,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity CreateColdFormedU(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateColdFormedU(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var sect = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFU)smCss;
 			var component = smCss.Components.Items.First();
@@ -331,7 +331,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity CreateColdFormedZ(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateColdFormedZ(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var sect = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFZ)smCss;
 			var component = smCss.Components.Items.First();
@@ -353,7 +353,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity CreateColdFormedZed(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateColdFormedZed(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var sect = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFZed)smCss;
 			var component = smCss.Components.Items.First();
@@ -376,7 +376,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity CreateColdFormedSigma(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateColdFormedSigma(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var sect = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFSigma)smCss;
 			var component = smCss.Components.Items.First();
@@ -402,7 +402,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity CreateColdFormedL(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateColdFormedL(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var sect = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFL)smCss;
 			var component = smCss.Components.Items.First();
@@ -425,7 +425,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity CreateColdFormedLgen(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateColdFormedLgen(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var sect = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFLgen)smCss;
 			var component = smCss.Components.Items.First();
@@ -449,7 +449,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity CreateColdFormedRegPolygon(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateColdFormedRegPolygon(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var sect = (GALVENO.StructModel.Libraries.CrossSection.ThinWall.CrossSectionCFRegPolygon)smCss;
 			var component = smCss.Components.Items.First();
@@ -470,7 +470,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity CreateColdFormedRhs(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateColdFormedRhs(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			// The RHS dimensions come from the component geometry, which must be
 			// CssSteelRectangularHollow or the cast throws. Depth is mapped to Height, and the
@@ -494,7 +494,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return css;
 		}
 
-		private Entity ConvertDoubleComponentCrossSection(GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx)
+		private Entity ConvertDoubleComponentCrossSection(GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, IConverterContext<CI.DataModel.IModelItem, Entity> ctx)
 		{
 			// Check if it is a double cross-section (Valid only for two-component pair type objects)
 			var component1 = smCss.Components.Items[0];
@@ -532,15 +532,15 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			PrideZa.DataModel.CrossSections.Shapes.Shape shape = smCss.CrossSectionType switch
 			{
 				// 7: double-U steel rolled cross-section with facet
-				CrossSectionType.doubleU => ConvertSteelRolledDoubleU(component1.Geometry, distance, false),
+				CrossSectionType.doubleU => ConvertSteelRolledDoubleU((GALVENO.Geometry2D.IRegion2D)component1.Geometry, distance, false),
 				// 8: double-U rev steel rolled cross-section with facet
-				CrossSectionType.doubleU_rev => ConvertSteelRolledDoubleU(component1.Geometry, distance, true),
+				CrossSectionType.doubleU_rev => ConvertSteelRolledDoubleU((GALVENO.Geometry2D.IRegion2D)component1.Geometry, distance, true),
 				// 10: double-L steel rolled cross-section with facet
-				CrossSectionType.doubleL => ConvertSteelRolledDoubleL(component1.Geometry, distance, false),
+				CrossSectionType.doubleL => ConvertSteelRolledDoubleL((GALVENO.Geometry2D.IRegion2D)component1.Geometry, distance, false),
 				// 11: double-L rev steel rolled cross-section with facet
-				CrossSectionType.doubleL_rev => ConvertSteelRolledDoubleL(component1.Geometry, distance, true),
+				CrossSectionType.doubleL_rev => ConvertSteelRolledDoubleL((GALVENO.Geometry2D.IRegion2D)component1.Geometry, distance, true),
 				// 39: double-I steel rolled cross-section with facet
-				CrossSectionType.doubleI => ConvertSteelRolledDoubleI(component1.Geometry, distance),
+				CrossSectionType.doubleI => ConvertSteelRolledDoubleI((GALVENO.Geometry2D.IRegion2D)component1.Geometry, distance),
 				_ => throw new NotImplementedException($"Conversion for double cross-section type {smCss.CrossSectionType} is not implemented.")
 			};
 
@@ -623,7 +623,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			};
 		}
 
-		private PrideZa.DataModel.Entity ConvertBox2I(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity ConvertBox2I(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			// The Box2I, Box2U and Box2L types use only the first component and call the
 			// paired-shape converters with a distance of zero, so the two profiles touch. The 2U
@@ -635,13 +635,13 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 				Name = smCss.Name,
 				OriginalId = smCss.Id,
 				Material = ctx.Import<PrideZa.DataModel.Source.Materials.MaterialBase>(component.Material),
-				Shape = ConvertSteelRolledDoubleI(component.Geometry, 0)
+				Shape = ConvertSteelRolledDoubleI((GALVENO.Geometry2D.IRegion2D)component.Geometry, 0)
 			};
 
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity ConvertBox2U(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity ConvertBox2U(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var component = smCss.Components.Items[0];
 			var css = new SingleMaterialCrossSection
@@ -650,13 +650,13 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 				Name = smCss.Name,
 				OriginalId = smCss.Id,
 				Material = ctx.Import<PrideZa.DataModel.Source.Materials.MaterialBase>(component.Material),
-				Shape = ConvertSteelRolledDoubleU(component.Geometry, 0, true)
+				Shape = ConvertSteelRolledDoubleU((GALVENO.Geometry2D.IRegion2D)component.Geometry, 0, true)
 			};
 
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity ConvertBox2L(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity ConvertBox2L(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var component = smCss.Components.Items[0];
 			var css = new SingleMaterialCrossSection
@@ -665,13 +665,13 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 				Name = smCss.Name,
 				OriginalId = smCss.Id,
 				Material = ctx.Import<PrideZa.DataModel.Source.Materials.MaterialBase>(component.Material),
-				Shape = ConvertSteelRolledDoubleL(component.Geometry, 0, true)
+				Shape = ConvertSteelRolledDoubleL((GALVENO.Geometry2D.IRegion2D)component.Geometry, 0, true)
 			};
 
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity ConvertBox4L(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity ConvertBox4L(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			// A 4L box holds one angle as its subshape; the converter reads no spacing or other
 			// components from the source.
@@ -703,7 +703,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity CreateSteelBoxTriangle(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateSteelBoxTriangle(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var sect = (GALVENO.StructModel.Libraries.CrossSection.CrossSectionBoxTriangle)smCss;
 			var css = new SingleMaterialCrossSection
@@ -729,7 +729,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity CreateSteelBoxFl(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateSteelBoxFl(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var sect = (GALVENO.StructModel.Libraries.CrossSection.CrossSectionBoxFl)smCss;
 			var css = new SingleMaterialCrossSection
@@ -757,7 +757,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity CreateSteelBoxWeb(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateSteelBoxWeb(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var sect = (GALVENO.StructModel.Libraries.CrossSection.CrossSectionBoxWeb)smCss;
 			var css = new SingleMaterialCrossSection
@@ -786,7 +786,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			return css;
 		}
 
-		private PrideZa.DataModel.Entity CreateSteelBoxDelta(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity CreateSteelBoxDelta(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var sect = (GALVENO.StructModel.Libraries.CrossSection.CrossSectionBoxDelta)smCss;
 
@@ -834,7 +834,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 		private SingleMaterialCrossSection CreateSingleMaterialCrossSection(
 			GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss,
 			GALVENO.StructModel.Libraries.CrossSection.ICssComponent component,
-			IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx,
+			IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx,
 			PrideZa.DataModel.CrossSections.Shapes.Shape shape)
 		{
 			var css = new SingleMaterialCrossSection
@@ -847,10 +847,10 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			};
 			return css;
 		}
-		private Entity ConvertSingleComponent(GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx)
+		private Entity ConvertSingleComponent(GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss, IConverterContext<CI.DataModel.IModelItem, Entity> ctx)
 		{
 			var component = smCss.Components.Items.First();
-			var shape = ConvertShape(component.Geometry, component.Material);
+			var shape = ConvertShape((GALVENO.Geometry2D.IRegion2D)component.Geometry, component.Material);
 			return CreateSingleMaterialCrossSection(smCss, component, ctx, shape);
 		}
 
@@ -1125,7 +1125,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.CrossSection.Source
 			};
 		}
 
-		private PrideZa.DataModel.Entity ConvertColdFormedDoubleC(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
+		private PrideZa.DataModel.Entity ConvertColdFormedDoubleC(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.StructModel.Libraries.CrossSection.ICrossSection smCss)
 		{
 			var component1 = smCss.Components.Items[0];
 			var component2 = smCss.Components.Items[1];

@@ -16,9 +16,9 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source
         /// <summary>
         /// Every call builds new converter instances, all sharing the one logger passed in.
         /// </summary>
-        internal static IAbstractConverter<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity>[] Create(IMaterialConverterLogger logger)
+        internal static IAbstractConverter<CI.DataModel.IModelItem, PrideZa.DataModel.Entity>[] Create(IMaterialConverterLogger logger)
         {
-            return new IAbstractConverter<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity>[]
+            return new IAbstractConverter<CI.DataModel.IModelItem, PrideZa.DataModel.Entity>[]
             {
                 new MaterialSteelAUSConverter(
                     new MaterialStrengthConverter(new MaterialStrengthLevelCoverter()),

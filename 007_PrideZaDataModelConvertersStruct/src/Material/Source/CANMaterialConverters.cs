@@ -16,9 +16,9 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source
         /// Each call returns a fresh array, and the steel converter here takes no strength
         /// converter.
         /// </summary>
-        internal static IAbstractConverter<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity>[] Create(IMaterialConverterLogger logger)
+        internal static IAbstractConverter<CI.DataModel.IModelItem, PrideZa.DataModel.Entity>[] Create(IMaterialConverterLogger logger)
         {
-            return new IAbstractConverter<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity>[]
+            return new IAbstractConverter<CI.DataModel.IModelItem, PrideZa.DataModel.Entity>[]
             {
                 new MaterialSteelCANConverter(
                     logger),

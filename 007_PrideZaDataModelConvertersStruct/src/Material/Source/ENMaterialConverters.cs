@@ -19,9 +19,9 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source
         /// <summary>
         /// Every call returns new converter instances, all writing to the one logger passed in.
         /// </summary>
-        internal static IAbstractConverter<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity>[] Create(IMaterialConverterLogger logger)
+        internal static IAbstractConverter<CI.DataModel.IModelItem, PrideZa.DataModel.Entity>[] Create(IMaterialConverterLogger logger)
         {
-            return new IAbstractConverter<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity>[]
+            return new IAbstractConverter<CI.DataModel.IModelItem, PrideZa.DataModel.Entity>[]
             {
                 new MaterialSteelENConverter(
                     new SteelDiagramTypeConverter(),

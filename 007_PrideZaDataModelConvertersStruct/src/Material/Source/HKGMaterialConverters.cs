@@ -17,9 +17,9 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source
         /// <summary>
         /// Each call creates new instances, and only steel gets a strength converter.
         /// </summary>
-        internal static IAbstractConverter<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity>[] Create(IMaterialConverterLogger logger)
+        internal static IAbstractConverter<CI.DataModel.IModelItem, PrideZa.DataModel.Entity>[] Create(IMaterialConverterLogger logger)
         {
-            return new IAbstractConverter<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity>[]
+            return new IAbstractConverter<CI.DataModel.IModelItem, PrideZa.DataModel.Entity>[]
             {
                 new MaterialSteelHKGConverter(
                     new MaterialStrengthConverter(new MaterialStrengthLevelCoverter()),

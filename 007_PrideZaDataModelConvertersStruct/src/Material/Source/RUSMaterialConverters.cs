@@ -14,9 +14,9 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source
         /// <summary>
         /// Each call returns a fresh array, and steel alone takes a strength converter.
         /// </summary>
-        internal static IAbstractConverter<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity>[] Create(IMaterialConverterLogger logger)
+        internal static IAbstractConverter<CI.DataModel.IModelItem, PrideZa.DataModel.Entity>[] Create(IMaterialConverterLogger logger)
         {
-            return new IAbstractConverter<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity>[]
+            return new IAbstractConverter<CI.DataModel.IModelItem, PrideZa.DataModel.Entity>[]
             {
                 new MaterialSteelRUSConverter(
                     new MaterialStrengthConverter(new MaterialStrengthLevelCoverter()),

@@ -9,6 +9,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Physical.Fastener
     using PrideZa.DataModel.Source.Materials.BoltGrade;
     using PrideZa.DataModel.Source.CrossSections.Shapes;
     using PrideZa.DataModel.Source.Physical.Entities.Fasteners;
+    using BoltAssembly = PrideZa.DataModel.Source.Physical.Entities.Fasteners.BoltAssembly;
 
     /// <summary>
     /// Builds a physical bolt assembly by copying the source dimensions and washer flags one to

@@ -11,6 +11,7 @@ using GALVENO.Common.Models;
 using static CI.SceneDrw2D.Scene2D;
 using SyneLin.Controls.CartesianChart.Model;
 using SyneLin.LibraryDxf;
+using TextAlign = SyneLin.LibraryDxf.TextAlign;
 
 namespace SyneLin.Controls.CartesianChart.PresentationStrategy
 {

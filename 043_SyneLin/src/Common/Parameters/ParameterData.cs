@@ -4,7 +4,7 @@ namespace SyneLin.Common.Parameters
 {
 	/// <summary>A parameter of a parametric connection and its new value, as a client sends it.</summary>
 	[DataContract]
-	public class ParameterData
+	public partial class ParameterData
 	{
 		[DataMember]
 		public string Identifier { get; set; }

@@ -1,5 +1,6 @@
 using SyneLin.OpenModel.Geometry3D;
 using MathNet.Spatial.Euclidean;
+using Vector3D = SyneLin.OpenModel.Geometry3D.Vector3D;
 
 namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Utils;
 

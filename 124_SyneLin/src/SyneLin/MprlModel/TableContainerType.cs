@@ -17,6 +17,8 @@ namespace SyneLin.MprlModel
         PlateThickness = 1 << 2,
         SteelStrands = 1 << 3,
         Fastener = 1 << 4,
-        GeneralAnchor = 1 << 5
+        GeneralAnchor = 1 << 5,
+        /// <summary>An older form of the connection table (173 reports it as undefined).</summary>
+        VisSimple = 1 << 6,
     }
 }

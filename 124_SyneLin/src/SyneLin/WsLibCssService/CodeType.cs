@@ -70,5 +70,9 @@ namespace SyneLin.WsLibCssService
 		/// Eurocode 3 as the connection service's older projects name it.
 		/// </summary>
 		EC3,
+		/// <summary>
+		/// EN 1993-1-5 (plated structural elements), the design code of a general cross-section's design data.
+		/// </summary>
+		EN1993_1_5_2005,
 	}
 }

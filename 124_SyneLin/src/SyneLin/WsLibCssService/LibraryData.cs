@@ -87,7 +87,7 @@ namespace SyneLin.WsLibCssService
 
 	/// <summary>Where a fastener comes from: its code, name and kind.</summary>
 	[DataContract]
-	public class FastenerMprlData
+	public partial class FastenerMprlData
 	{
 		[DataMember]
 		public CodeType CountryCode { get; set; }
@@ -101,7 +101,7 @@ namespace SyneLin.WsLibCssService
 
 	/// <summary>A bolt assembly of a project's library.</summary>
 	[DataContract]
-	public class BoltAssemblyData : LibItemData
+	public partial class BoltAssemblyData : LibItemData
 	{
 		[DataMember]
 		public FastenerMprlData MprlId { get; set; }
@@ -114,7 +114,7 @@ namespace SyneLin.WsLibCssService
 	}
 
 	/// <summary>Finds a project library's materials by name, for library items that refer to them by id.</summary>
-	public class ConversionTableAdapter
+	public partial class ConversionTableAdapter
 	{
 		private readonly IDictionary<int, LibItemData> materials;
 

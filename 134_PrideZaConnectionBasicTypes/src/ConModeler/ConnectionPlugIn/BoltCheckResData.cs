@@ -5,7 +5,7 @@ namespace ConModeler.ConnectionPlugIn
 	/// <summary>
 	/// The check results of one bolt or anchor; the anchorage calculations read it as anchor check data.
 	/// </summary>
-	public class BoltCheckResData : AnchorCheckResDataExt
+	public partial class BoltCheckResData : AnchorCheckResDataExt
 	{
 	}
 }

@@ -3,7 +3,7 @@ namespace ConModeler.ConnectionPlugIn
 	/// <summary>
 	/// The check results of a connection as the results table and the report show them.
 	/// </summary>
-	public class CheckResultsData
+	public partial class CheckResultsData
 	{
 	}
 

@@ -4,7 +4,7 @@ namespace ConModeler.ConnectionPlugIn
 	/// The data of one connection as the check engine takes it: its header and its load effects
 	/// by id.
 	/// </summary>
-	public class ConnectionDataContract
+	public partial class ConnectionDataContract
 	{
 		public ConnectionHeaderData HeaderData { get; set; } = new ConnectionHeaderData();
 

@@ -20,6 +20,25 @@ namespace ConModeler.ConnectionPlugIn
 			With_plasticity_taking_into_account_equivalent_forces,
 			With_plasticity_and_geometrical_nonlinearity,
 			Full_nonlinearity_methods,
+			Fatigue,
+			HorizontalTying,
+			// The check kinds the connection REST API maps (173's project and connection profiles).
+			GlobalCapacityOnly,
+			YieldLine,
+			All,
+			GeometryOnly,
+			ResistanceOnly,
+			WeldsOnly,
+			GlobalCapacityWithoutBolts,
+			GlobalCapacityWithYieldLine,
+			CheckByFea,
+			CheckByComponent,
+			CheckByComponentAndDesignStrut,
+			CheckByDesignCoiledSection,
+			CheckByFeaBeamColumn,
+			CheckByFeaShell,
+			Undefined,
+			MeridianReinforcement,
 		}
 
 		public int NodeId { get; set; }

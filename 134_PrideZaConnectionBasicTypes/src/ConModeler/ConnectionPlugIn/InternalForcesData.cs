@@ -3,7 +3,7 @@ namespace ConModeler.ConnectionPlugIn
 	/// <summary>
 	/// Internal forces at the beginning or the end of a member in one load effect.
 	/// </summary>
-	public class InternalForcesData
+	public partial class InternalForcesData
 	{
 		public int Id { get; set; }
 

@@ -10,6 +10,7 @@ using PrideZa.BimApiLink.Identifiers;
 using PrideZa.BimApiLink.Plugin;
 using PrideZa.RevitBIMApiLinkPlugin.Selection;
 using PrideZa.Plugin;
+using SyneLin.OpenModel;
 
 namespace PrideZa.RevitBIMApiLinkPlugin.Cad
 {

@@ -11,4 +11,6 @@ public enum MappingCategory
     Linked = 1,
 
     Review = 3,
+
+    CssMember = 4,
 }

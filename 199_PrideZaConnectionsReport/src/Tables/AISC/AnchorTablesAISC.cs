@@ -1,5 +1,5 @@
 using ConModeler.ConnectionPlugIn;
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 using PrideZa.Connections.PresentationLogic.CheckTables.Helpers;
 using PrideZa.Connections.Report.Helpers;
 using PrideZa.Connections.Report.Tables.Common;

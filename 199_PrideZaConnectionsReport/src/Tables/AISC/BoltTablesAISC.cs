@@ -1,5 +1,5 @@
 using ConModeler.ConnectionPlugIn.CheckPlugInResults;
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 using PrideZa.Connections.Report.Helpers;
 using PrideZa.Connections.Report.Tables.Common;
 using PrideZa.Connections.Report.Tools;

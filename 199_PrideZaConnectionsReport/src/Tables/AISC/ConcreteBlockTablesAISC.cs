@@ -1,6 +1,6 @@
 using ConModeler.ConnectionPlugIn;
 using ConModeler.ConnectionPlugIn.CheckPlugInResults;
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 using PrideZa.Connections.Report.Helpers;
 using PrideZa.Connections.Report.Tools;
 using PrideZa.ReportTools;

@@ -3,7 +3,7 @@ using PrideZa.Connections.Report.Tables.Common;
 using PrideZa.SteelCommon.Translations.Providers;
 using GALVENO.StructModel.CodeEditions;
 using System.Globalization;
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 
 namespace PrideZa.Connections.Report.Tables.AISC
 {

@@ -1,6 +1,6 @@
 namespace PrideZa.Connections.Report.Tables.Common;
 
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 using PrideZa.Connections.Report.Helpers;
 using GALVENO.Common.UnitConverters;
 using PrideZa.SteelCommon.Translations.Providers;

@@ -43,13 +43,13 @@ namespace PrideZa.Connections.Report.Tables.EN
 				RepTabMan.RegCol(new ColNameHead("Loads", connectionChecksResourceProvider), new ColValue("LoadCase", scc));
 				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("F", "t,Ed"), "BoltTensionForce", connectionChecksResourceProvider), new ColValue("BoltTensionForce", fc));
 				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("F", "v,Ed"), "BoltShearForce", connectionChecksResourceProvider), new ColValue("BoltShearForce", fc));
-				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("F", "t,Rd"), "BoltTensionResistance", codeReferenceProvider.GetSteel(ReferenceSteel.Demo), connectionChecksResourceProvider), new ColValue("BoltTensionResistance", fc));
-				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("B", "p,Rd"), "BoltPunchingResistance", codeReferenceProvider.GetSteel(ReferenceSteel.Demo), connectionChecksResourceProvider), new ColValue("BoltPunchingResistance", fc));
-				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("F", "v,Rd"), "BoltShearResistance", codeReferenceProvider.GetSteel(ReferenceSteel.Demo), connectionChecksResourceProvider), new ColValue("BoltShearResistance", fc));
-				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("F", "b,Rd"), "BoltBearingResistance", codeReferenceProvider.GetSteel(ReferenceSteel.Demo), connectionChecksResourceProvider), new ColValue("BoltBearingResistance", fc));
+				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("F", "t,Rd"), "BoltTensionResistance", codeReferenceProvider.GetSteel(ReferenceSteel.BoltTensionResistance), connectionChecksResourceProvider), new ColValue("BoltTensionResistance", fc));
+				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("B", "p,Rd"), "BoltPunchingResistance", codeReferenceProvider.GetSteel(ReferenceSteel.BoltDesignResistances), connectionChecksResourceProvider), new ColValue("BoltPunchingResistance", fc));
+				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("F", "v,Rd"), "BoltShearResistance", codeReferenceProvider.GetSteel(ReferenceSteel.BoltShearResistance), connectionChecksResourceProvider), new ColValue("BoltShearResistance", fc));
+				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("F", "b,Rd"), "BoltBearingResistance", codeReferenceProvider.GetSteel(ReferenceSteel.BoltBearingResistance), connectionChecksResourceProvider), new ColValue("BoltBearingResistance", fc));
 				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("Ut", "t"), "UtilizationTens", connectionChecksResourceProvider), new ColValue("UnityCheckTension", chc));
 				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("Ut", "s"), "UtilizationShear", connectionChecksResourceProvider), new ColValue("UnityCheckShearMax", chc));
-				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("Ut", "ts"), "UtilizationTensShear", codeReferenceProvider.GetSteel(ReferenceSteel.Demo), connectionChecksResourceProvider), new ColValue("InteractionTensionShear", chc));
+				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("Ut", "ts"), "UtilizationTensShear", codeReferenceProvider.GetSteel(ReferenceSteel.BoltInteractionTensionShear), connectionChecksResourceProvider), new ColValue("InteractionTensionShear", chc));
 				// RegBaseCol takes isDetailing, so the detailing column depends on the analysis
 				// setting rather than always being shown.
 				RepTabMan.RegBaseCol(new ColNameHead("Detailing", connectionChecksResourceProvider), new ColValue("IsDetailingStatusForReportOK", bYNc), isDetailing);
@@ -70,18 +70,18 @@ namespace PrideZa.Connections.Report.Tables.EN
 				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("F", "v,Ed"), "BoltShearForce", connectionChecksResourceProvider), new ColValue("BoltShearForce", fc));
 				// In the default layout only bearing resistance stays in the main table; the
 				// tension, punching and shear resistances move to the design data table below.
-				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("F", "b,Rd"), "BoltBearingResistance", codeReferenceProvider.GetSteel(ReferenceSteel.Demo), connectionChecksResourceProvider), new ColValue("BoltBearingResistance", fc));
+				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("F", "b,Rd"), "BoltBearingResistance", codeReferenceProvider.GetSteel(ReferenceSteel.BoltBearingResistance), connectionChecksResourceProvider), new ColValue("BoltBearingResistance", fc));
 				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("Ut", "t"), "UtilizationTens", connectionChecksResourceProvider), new ColValue("UnityCheckTension", chc));
 				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("Ut", "s"), "UtilizationShear", connectionChecksResourceProvider), new ColValue("UnityCheckShearMax", chc));
-				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("Ut", "ts"), "UtilizationTensShear", codeReferenceProvider.GetSteel(ReferenceSteel.Demo), connectionChecksResourceProvider), new ColValue("InteractionTensionShear", chc));
+				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("Ut", "ts"), "UtilizationTensShear", codeReferenceProvider.GetSteel(ReferenceSteel.BoltInteractionTensionShear), connectionChecksResourceProvider), new ColValue("InteractionTensionShear", chc));
 				RepTabMan.RegBaseCol(new ColNameHead("Detailing", connectionChecksResourceProvider), new ColValue("IsDetailingStatusForReportOK", bYNc), isDetailing);
 				RepTabMan.RegCol(new ColNameHead("Status", connectionChecksResourceProvider), new ColValue("CheckStatus", csc));
 				// Columns tagged TableType.DesignData go to a separate design data table, so the
 				// grade is repeated there to identify each row.
 				RepTabMan.RegCol(new ColNameHead("GradeCaption", connectionChecksResourceProvider, TableType.DesignData), new ColValue("BoltAssemblyName", scc));
-				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("F", "t,Rd"), "BoltTensionResistance", codeReferenceProvider.GetSteel(ReferenceSteel.Demo), connectionChecksResourceProvider, TableType.DesignData), new ColValue("BoltTensionResistance", fc));
-				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("B", "p,Rd"), "BoltPunchingResistance", codeReferenceProvider.GetSteel(ReferenceSteel.Demo), connectionChecksResourceProvider, TableType.DesignData), new ColValue("BoltPunchingResistance", fc));
-				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("F", "v,Rd"), "BoltShearResistance", codeReferenceProvider.GetSteel(ReferenceSteel.Demo), connectionChecksResourceProvider, TableType.DesignData), new ColValue("BoltShearResistance", fc));
+				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("F", "t,Rd"), "BoltTensionResistance", codeReferenceProvider.GetSteel(ReferenceSteel.BoltTensionResistance), connectionChecksResourceProvider, TableType.DesignData), new ColValue("BoltTensionResistance", fc));
+				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("B", "p,Rd"), "BoltPunchingResistance", codeReferenceProvider.GetSteel(ReferenceSteel.BoltDesignResistances), connectionChecksResourceProvider, TableType.DesignData), new ColValue("BoltPunchingResistance", fc));
+				RepTabMan.RegCol(new ColValHead(new HeaderSymbol("F", "v,Rd"), "BoltShearResistance", codeReferenceProvider.GetSteel(ReferenceSteel.BoltShearResistance), connectionChecksResourceProvider, TableType.DesignData), new ColValue("BoltShearResistance", fc));
 			}
 			return RepTabMan;
 		}

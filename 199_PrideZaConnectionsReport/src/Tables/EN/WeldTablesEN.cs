@@ -1,4 +1,5 @@
 using CI.ApplicationSettings.PreDesign;
+using GALVENO.ApplicationSettings.PreDesign;
 using ConModeler.ConnectionPlugIn;
 using PrideZa.Connections.Report.Helpers;
 using PrideZa.ConnectionBasicTypes.Check;
@@ -94,11 +95,11 @@ namespace PrideZa.Connections.Report.Tables.EN
                 {
                     // BetaW and BetaWMod are separate columns and both can appear when the rows
                     // mix resistance methods.
-                    RepTabMan.RegCol(new ColValHead(new HeaderSymbol("β", "w"), "BetaW", referenceProvider.GetSteel(ReferenceSteel.Clause76CI), resourceProvider, TableType.MainTable), new ColValue("BetaW", chc));
+                    RepTabMan.RegCol(new ColValHead(new HeaderSymbol("β", "w"), "BetaW", referenceProvider.GetSteel(ReferenceSteel.CorrelationFactorForFilletWelds), resourceProvider, TableType.MainTable), new ColValue("BetaW", chc));
                 }
                 if (needsModifiedCorrelationFactorCol)
                 {
-                    RepTabMan.RegCol(new ColValHead(new HeaderSymbol("β", "w,mod"), "BetaWMod", referenceProvider.GetSteel(ReferenceSteel.Annex_NA_Table_NA_4cNote1), resourceProvider, TableType.MainTable), new ColValue("BetaWMod", chc));
+                    RepTabMan.RegCol(new ColValHead(new HeaderSymbol("β", "w,mod"), "BetaWMod", referenceProvider.GetSteel(ReferenceSteel.ModifiedCorrelationFactorForFilletWelds), resourceProvider, TableType.MainTable), new ColValue("BetaWMod", chc));
                 }
                 RepTabMan.RegCol(new ColValHead(new HeaderSymbol("σ", "w,Rd"), "EquivalentStressResistance", resourceProvider, TableType.MainTable), new ColValue("EquivalentStressResistance", sc));
                 RepTabMan.RegCol(new ColValHead(new HeaderSymbol("0.9 σ"), "SigmaPerpendicularResistance", resourceProvider, TableType.MainTable), new ColValue("SigmaPerpendicularResistance", sc));
@@ -120,17 +121,17 @@ namespace PrideZa.Connections.Report.Tables.EN
                 // uses the filler material's ultimate strength.
                 if (useFillerMetalCol)
                 {
-                    RepTabMan.RegCol(new ColValHead(new HeaderSymbol("f", "u,FM"), "WeldFuFillerMetal", referenceProvider.GetSteel(ReferenceSteel.Annex_NA_Table_NA_4cNote1), resourceProvider, TableType.DesignData), new ColValue("FuFillerMetal", sc));
+                    RepTabMan.RegCol(new ColValHead(new HeaderSymbol("f", "u,FM"), "WeldFuFillerMetal", referenceProvider.GetSteel(ReferenceSteel.ModifiedCorrelationFactorForFilletWelds), resourceProvider, TableType.DesignData), new ColValue("FuFillerMetal", sc));
                 }
 
                 if (needsCorrelationFactorCol)
                 {
                     // Here the factors use the cc converter, while the fire branch uses chc.
-                    RepTabMan.RegCol(new ColValHead(new HeaderSymbol("β", "w"), "BetaW", referenceProvider.GetSteel(ReferenceSteel.Clause76CI), resourceProvider, TableType.DesignData), new ColValue("BetaW", cc));
+                    RepTabMan.RegCol(new ColValHead(new HeaderSymbol("β", "w"), "BetaW", referenceProvider.GetSteel(ReferenceSteel.CorrelationFactorForFilletWelds), resourceProvider, TableType.DesignData), new ColValue("BetaW", cc));
                 }
                 if (needsModifiedCorrelationFactorCol)
                 {
-                    RepTabMan.RegCol(new ColValHead(new HeaderSymbol("β", "w,mod"), "BetaWMod", referenceProvider.GetSteel(ReferenceSteel.Annex_NA_Table_NA_4cNote1), resourceProvider, TableType.DesignData), new ColValue("BetaWMod", cc));
+                    RepTabMan.RegCol(new ColValHead(new HeaderSymbol("β", "w,mod"), "BetaWMod", referenceProvider.GetSteel(ReferenceSteel.ModifiedCorrelationFactorForFilletWelds), resourceProvider, TableType.DesignData), new ColValue("BetaWMod", cc));
                 }
                 RepTabMan.RegCol(new ColValHead(new HeaderSymbol("σ", "w,Rd"), "EquivalentStressResistance", resourceProvider, TableType.DesignData), new ColValue("EquivalentStressResistance", sc));
                 RepTabMan.RegCol(new ColValHead(new HeaderSymbol("0.9 σ"), "SigmaPerpendicularResistance", resourceProvider, TableType.DesignData), new ColValue("SigmaPerpendicularResistance", sc));

@@ -2,7 +2,7 @@ using ConModeler.ConnectionPlugIn;
 using PrideZa.SteelCommon.Translations.Providers;
 using PrideZa.Connections.Report.Converters;
 using PrideZa.Connections.Report.Helpers;
-using Strings = PrideZa.Connections.PresentationLogic.Resources.Strings;
+using Strings = PrideZa.SteelCommon.Translations.ConnectionChecks.Resources;
 using System.Collections.Generic;
 using System.Linq;
 

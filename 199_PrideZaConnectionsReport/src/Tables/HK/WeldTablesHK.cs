@@ -1,6 +1,6 @@
 namespace PrideZa.Connections.Report.Tables.HK;
 
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 using PrideZa.Connections.Report.Converters;
 using PrideZa.Connections.Report.Helpers;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;

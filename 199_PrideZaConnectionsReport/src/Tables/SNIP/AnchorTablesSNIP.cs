@@ -1,7 +1,7 @@
 using GALVENO.Common.UnitConverters;
 using GALVENO.UI.Common.Converters;
 using ConModeler.ConnectionPlugIn;
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 using SyneLin.WsBase.Converters;
 using SyneLin.Connections.Data;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;

@@ -1,7 +1,7 @@
 using GALVENO.Common.UnitConverters;
 using GALVENO.UI.Common.Converters;
 using ConModeler.ConnectionPlugIn;
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 using SyneLin.WsBase.Converters;
 using PrideZa.Connections.Report.Helpers;
 using PrideZa.SteelCommon.Translations.Providers;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using ConModeler.ConnectionPlugIn;
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 using PrideZa.Connections.Report.Helpers;
 using PrideZa.SteelCommon.Translations.Providers;
 using System.Globalization;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using ConModeler.ConnectionPlugIn;
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 using PrideZa.Connections.Report.Converters;
 using PrideZa.Connections.Report.Helpers;
 using PrideZa.SteelCommon.Translations.Providers;

@@ -1,5 +1,5 @@
 using ConModeler.ConnectionPlugIn;
-using ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
 using PrideZa.Connections.Report.Helpers;
 using PrideZa.SteelCommon.Translations.Providers;

@@ -16,7 +16,7 @@ namespace PrideZa.ConnectionChecks.ConnectionPlugIn.Service
 	/// A connection of a project prepared for a check: its data contract with the services the
 	/// check uses.
 	/// </summary>
-	public interface IConnectionInProject : IDisposable
+	public partial interface IConnectionInProject : IDisposable
 	{
 		ConnectionDataContract DataContract { get; }
 
@@ -27,7 +27,7 @@ namespace PrideZa.ConnectionChecks.ConnectionPlugIn.Service
 	/// Holds the connection and the services it is checked with for as long as the check runs;
 	/// the callers dispose it when the check ends.
 	/// </summary>
-	public class ConnectionInProject : IConnectionInProject
+	public partial class ConnectionInProject : IConnectionInProject
 	{
 		public ConnectionInProject(IMprlManager mprlManager, IBlobStorage blobStorage, IConFemSolverService femSolverService,
 			IFireDesignService fireDesignService, ICostEstimationService costEstimationService, ConnectionDataContract dataContract,

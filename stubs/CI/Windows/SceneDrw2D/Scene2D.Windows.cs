@@ -44,7 +44,7 @@ namespace CI.SceneDrw2D
             }
         }
 
-        public class Pen
+        public partial class Pen
         {
             public Pen() : this(Colors.Black, 0) { }
 
@@ -62,7 +62,7 @@ namespace CI.SceneDrw2D
             public double[] Pattern { get; set; }
         }
 
-        public class Brush
+        public partial class Brush
         {
             public Brush(Color color) { Color = color; }
 
@@ -79,7 +79,7 @@ namespace CI.SceneDrw2D
             Bold = 2,
         }
 
-        public class FontPattern
+        public partial class FontPattern
         {
             public static FontPattern Default => new FontPattern();
 
@@ -95,7 +95,7 @@ namespace CI.SceneDrw2D
             right,
         }
 
-        public class DimPattern
+        public partial class DimPattern
         {
             public static DimPattern Default => new DimPattern();
 

@@ -49,23 +49,49 @@ namespace CI.SceneDrw2D
     {
     }
 
-    public enum TextAlign
+    public partial class Scene2D
     {
-        Middle,
-        Left,
-        Right,
-        Upper,
-    }
+        /// <summary>
+        /// Alignment of a text to its position: the first four as 210 writes them; the others as the
+        /// horizontal (1 left, 2 right, neither centred) and vertical (4 top, 8 middle, 16 bottom) flags
+        /// of a scene text, and their combinations.
+        /// </summary>
+        public enum TextAlign
+        {
+            Middle,
+            Left,
+            Right,
+            Upper,
+            Center = 0,
+            Top = 4,
+            Bottom = 16,
+            MID_LEFT = Left | 8,
+            MID_RIGHT = Right | 8,
+            MID_CENT = 8,
+            TOP_LEFT = Top | Left,
+            TOP_CENT = Top,
+            TOP_RIGHT = Top | Right,
+            BOTTOM_CENT = Bottom,
+            BOTTOM_LEFT = Bottom | Left,
+            BOTTOM_RIGHT = Bottom | Right,
+        }
 
-    public enum MarkShape
-    {
-        DoubleThroughLine,
-    }
+        public enum MarkShape
+        {
+            DoubleThroughLine,
+            Plus,
+            Circle,
+            CircleCross,
+            DBL_CIRCLLE_WITH_CROSS,
+        }
 
-    public enum CommonShape
-    {
-        EmptyTriangle,
-        CircleWithThroughLine,
+        public enum CommonShape
+        {
+            EmptyTriangle,
+            CircleWithThroughLine,
+            ARROW,
+            ARROW_OPEN,
+        }
     }
 
     /// <summary>A raster picture placed in a scene.</summary>

@@ -11,7 +11,7 @@ namespace GALVENO.StructModel.Loading
 	}
 
 	/// <summary>A load case or combination whose results are read.</summary>
-	public class CombiDescription
+	public partial class CombiDescription
 	{
 		public int Id { get; set; }
 

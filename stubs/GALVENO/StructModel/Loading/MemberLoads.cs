@@ -2,15 +2,15 @@
 // on a line, kept in a model's storage by id (caller: 160's immutable storage).
 namespace GALVENO.StructModel.Loading
 {
-	public interface ILoadInPoint : CI.DataModel.IModelItem
+	public partial interface ILoadInPoint : CI.DataModel.IModelItem
 	{
 	}
 
-	public interface ILoadOnLine : CI.DataModel.IModelItem
+	public partial interface ILoadOnLine : CI.DataModel.IModelItem
 	{
 	}
 
-	public interface IPointLoadOnLine : CI.DataModel.IModelItem
+	public partial interface IPointLoadOnLine : CI.DataModel.IModelItem
 	{
 	}
 }

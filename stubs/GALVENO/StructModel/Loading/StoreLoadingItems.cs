@@ -2,19 +2,19 @@
 // result classes that the connection application's store (131) keeps in its containers.
 namespace GALVENO.StructModel.Loading
 {
-	public interface ICombiInput : CI.DataModel.IModelItem
+	public partial interface ICombiInput : CI.DataModel.IModelItem
 	{
 	}
 
-	public interface ICombiItem : CI.DataModel.IModelItem
+	public partial interface ICombiItem : CI.DataModel.IModelItem
 	{
 	}
 
-	public interface ILoadCase : CI.DataModel.IModelItem
+	public partial interface ILoadCase : CI.DataModel.IModelItem
 	{
 	}
 
-	public interface ILoadGroup : CI.DataModel.IModelItem
+	public partial interface ILoadGroup : CI.DataModel.IModelItem
 	{
 	}
 

@@ -88,6 +88,9 @@ namespace GALVENO.StructModel.Structure
 	{
 		Rigid,
 		Free,
+
+		/// <summary>The engine's older name of <see cref="Free"/> (the direction released).</summary>
+		Release = Free,
 		Flexible,
 	}
 

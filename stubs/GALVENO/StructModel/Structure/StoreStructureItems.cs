@@ -51,19 +51,19 @@ namespace GALVENO.StructModel.Structure
 		GALVENO.StructModel.Libraries.CrossSection.ICrossSection CrossSection { get; }
 	}
 
-	public interface IMemberTapered : CI.DataModel.IModelItem
+	public partial interface IMemberTapered : CI.DataModel.IModelItem
 	{
 	}
 
-	public interface IPointSupportNode : CI.DataModel.IModelItem
+	public partial interface IPointSupportNode : CI.DataModel.IModelItem
 	{
 	}
 
-	public interface IRigidLink : CI.DataModel.IModelItem
+	public partial interface IRigidLink : CI.DataModel.IModelItem
 	{
 	}
 
-	public interface ISpan : CI.DataModel.IModelItem
+	public partial interface ISpan : CI.DataModel.IModelItem
 	{
 	}
 

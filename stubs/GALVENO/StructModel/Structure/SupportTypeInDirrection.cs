@@ -7,6 +7,9 @@ namespace GALVENO.StructModel.Structure
 		Free,
 		Rigid,
 		Flexible,
+
+		/// <summary>The engine's older name of <see cref="Flexible"/>.</summary>
+		FLEXIBLE = Flexible,
 		Spring,
 	}
 }

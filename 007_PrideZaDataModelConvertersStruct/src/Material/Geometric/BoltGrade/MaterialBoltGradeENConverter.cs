@@ -7,7 +7,7 @@ using PrideZa.DataModel.Materials.BoltGrade;
 /// Converts a bolt grade into a MaterialBoltGradeEN. It copies the common properties plus fyb, fub
 /// and elongation, the same fields as the headed stud converter.
 /// </summary>
-public sealed class MaterialBoltGradeENConverter : ModelItemConverter<GALVENO.StructModel.Libraries.Material.IMatBoltGrade, GALVENO.DataModel.IModelItem, MaterialBoltGradeEN, PrideZa.DataModel.Entity>
+public sealed class MaterialBoltGradeENConverter : ModelItemConverter<GALVENO.StructModel.Libraries.Material.IMatBoltGrade, CI.DataModel.IModelItem, MaterialBoltGradeEN, PrideZa.DataModel.Entity>
 {
     private IMaterialConverterLogger logger;
 
@@ -16,7 +16,7 @@ public sealed class MaterialBoltGradeENConverter : ModelItemConverter<GALVENO.St
         this.logger = logger;
     }
 
-    protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.DataModel.IModelItem obj, object? additionalData = default)
+    protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, CI.DataModel.IModelItem obj, object? additionalData = default)
     {
         // A null obj becomes null here and is rejected below. A wrong type throws
         // InvalidCastException before logging.

@@ -6,6 +6,6 @@ public class AggregateTypeConverter
 {
     public PrideZa.DataModel.Materials.Concrete.AggregateType Convert(GALVENO.StructModel.Libraries.Material.ECEN.ConcAggregateType source)
     {
-        return source;
+        return (PrideZa.DataModel.Materials.Concrete.AggregateType)source;
     }
 }

@@ -7,6 +7,6 @@ public class CementClassConverter
 {
     public PrideZa.DataModel.Materials.Concrete.CementClass Convert(GALVENO.StructModel.Libraries.Material.ECEN.ConcCementClass source)
     {
-        return source;
+        return (PrideZa.DataModel.Materials.Concrete.CementClass)source;
     }
 }

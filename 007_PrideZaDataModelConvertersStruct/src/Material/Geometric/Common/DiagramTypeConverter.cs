@@ -7,6 +7,6 @@ public class DiagramTypeConverter
 {
     public PrideZa.DataModel.Materials.Concrete.DiagramType Convert(GALVENO.StructModel.Libraries.Material.ConcDiagramType source)
     {
-        return source;
+        return (PrideZa.DataModel.Materials.Concrete.DiagramType)source;
     }
 }

@@ -6,6 +6,6 @@ public class FabricationConverter
 {
     public PrideZa.DataModel.Materials.Reinforcement.Fabrication Convert(GALVENO.StructModel.Libraries.Material.ECEN.ReinfFabrication source)
     {
-        return source;
+        return (PrideZa.DataModel.Materials.Reinforcement.Fabrication)source;
     }
 }

@@ -8,6 +8,6 @@ public class PrestressSteelTypeConverter
 {
     public PrideZa.DataModel.Materials.PrestressSteel.PrestressSteelType Convert(GALVENO.StructModel.Libraries.Material.ECEN.PrestressSteelType source)
     {
-        return source;
+        return (PrideZa.DataModel.Materials.PrestressSteel.PrestressSteelType)source;
     }
 }

@@ -7,6 +7,6 @@ public class ProductionTypeConverter
 {
     public PrideZa.DataModel.Materials.PrestressSteel.ProductionType Convert(GALVENO.StructModel.Libraries.Material.ECEN.ProductionType source)
     {
-        return source;
+        return (PrideZa.DataModel.Materials.PrestressSteel.ProductionType)source;
     }
 }

@@ -6,6 +6,6 @@ public class ReinfBarSurfaceConverter
 {
     public PrideZa.DataModel.Materials.Reinforcement.BarSurface Convert(GALVENO.StructModel.Libraries.Material.ReinfBarSurface source)
     {
-        return source;
+        return (PrideZa.DataModel.Materials.Reinforcement.BarSurface)source;
     }
 }

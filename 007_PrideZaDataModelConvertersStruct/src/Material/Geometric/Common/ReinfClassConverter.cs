@@ -6,6 +6,6 @@ public class ReinfClassConverter
 {
     public PrideZa.DataModel.Materials.Reinforcement.Class Convert(GALVENO.StructModel.Libraries.Material.ECEN.ReinfClass source)
     {
-        return source;
+        return (PrideZa.DataModel.Materials.Reinforcement.Class)source;
     }
 }

@@ -8,6 +8,6 @@ public class ReinforcementDiagramTypeConverter
 {
     public PrideZa.DataModel.Materials.Reinforcement.DiagramType Convert(GALVENO.StructModel.Libraries.Material.ReinfDiagramType source)
     {
-        return source;
+        return (PrideZa.DataModel.Materials.Reinforcement.DiagramType)source;
     }
 }

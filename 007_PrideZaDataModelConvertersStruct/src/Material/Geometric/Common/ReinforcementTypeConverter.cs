@@ -6,6 +6,6 @@ public class ReinforcementTypeConverter
 {
     public PrideZa.DataModel.Materials.Reinforcement.ReinforcementType Convert(GALVENO.StructModel.Libraries.Material.ECEN.ReinfType source)
     {
-        return source;
+        return (PrideZa.DataModel.Materials.Reinforcement.ReinforcementType)source;
     }
 }

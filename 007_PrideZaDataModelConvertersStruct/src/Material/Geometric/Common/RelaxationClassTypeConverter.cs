@@ -7,6 +7,6 @@ public class RelaxationClassTypeConverter
 {
     public PrideZa.DataModel.Materials.PrestressSteel.RelaxationClassType Convert(GALVENO.StructModel.Libraries.Material.ECEN.RelaxationClassType source)
     {
-        return source;
+        return (PrideZa.DataModel.Materials.PrestressSteel.RelaxationClassType)source;
     }
 }

@@ -8,6 +8,6 @@ public class RelaxationTableTypeConverter
 {
     public PrideZa.DataModel.Materials.PrestressSteel.RelaxationTableType Convert(GALVENO.StructModel.Libraries.Material.ECEN.RelaxationTableECENType source)
     {
-        return source;
+        return (PrideZa.DataModel.Materials.PrestressSteel.RelaxationTableType)source;
     }
 }

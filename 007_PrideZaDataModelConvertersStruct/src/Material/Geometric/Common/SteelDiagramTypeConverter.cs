@@ -8,6 +8,6 @@ public class SteelDiagramTypeConverter
 {
     public PrideZa.DataModel.Materials.Steel.StressStrainDiagramType Convert(GALVENO.StructModel.Libraries.Material.SteelDiagramType source)
     {
-        return source;
+        return (PrideZa.DataModel.Materials.Steel.StressStrainDiagramType)source;
     }
 }

@@ -8,6 +8,6 @@ public class SurfaceCharacteristicTypeConverter
 {
     public PrideZa.DataModel.Materials.PrestressSteel.SurfaceCharacteristicType Convert(GALVENO.StructModel.Libraries.Material.ECEN.SurfaceCharacteristicType source)
     {
-        return source;
+        return (PrideZa.DataModel.Materials.PrestressSteel.SurfaceCharacteristicType)source;
     }
 }

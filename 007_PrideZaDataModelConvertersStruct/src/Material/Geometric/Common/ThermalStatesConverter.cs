@@ -15,9 +15,9 @@ public class ThermalStatesConverter
         {
             Conductivity = (ThermalConductivityState)material.ThermalConductivity,
             Expansion = (ThermalExpansionState)material.ThermalExpansion,
-            SpecificHeat = material.StateOfThermalSpecificHeat,
-            Strain = material.StateOfThermalStrain,
-            StressStrain = material.StateOfThermalStressStrain
+            SpecificHeat = (PrideZa.DataModel.Materials.ThermalStates.ThermalSpecificHeatState)material.StateOfThermalSpecificHeat,
+            Strain = (PrideZa.DataModel.Materials.ThermalStates.ThermalStrainState)material.StateOfThermalStrain,
+            StressStrain = (PrideZa.DataModel.Materials.ThermalStates.ThermalStressStrainState)material.StateOfThermalStressStrain
         };
     }
 }

@@ -8,7 +8,7 @@ using PrideZa.DataModel.Materials.Concrete;
 /// Converts an EN 2004 concrete into a MaterialConcreteEN. Strain limits and strengths are copied
 /// unchanged, and aggregate type, cement class and diagram type go through their converters.
 /// </summary>
-public sealed class MaterialConcreteENConverter : ModelItemConverter<GALVENO.StructModel.Libraries.Material.ECEN.IMatConcreteEN2004, GALVENO.DataModel.IModelItem, MaterialConcreteEN, PrideZa.DataModel.Entity>
+public sealed class MaterialConcreteENConverter : ModelItemConverter<GALVENO.StructModel.Libraries.Material.ECEN.IMatConcreteEN2004, CI.DataModel.IModelItem, MaterialConcreteEN, PrideZa.DataModel.Entity>
 {
     private CementClassConverter _cementClassConverter;
 
@@ -25,7 +25,7 @@ public sealed class MaterialConcreteENConverter : ModelItemConverter<GALVENO.Str
         this.logger = logger;
     }
 
-    protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.DataModel.IModelItem obj, object? additionalData = default)
+    protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, CI.DataModel.IModelItem obj, object? additionalData = default)
     {
         // A null obj yields null and is rejected below. Any other model item type throws
         // InvalidCastException.

@@ -7,7 +7,7 @@ using PrideZa.DataModel.Materials.HeadedStudGrade;
 /// Converts a headed stud grade into a MaterialHeadedStudGradeEN. It copies the common material
 /// properties plus fyb, fub and elongation, with no enum mapping.
 /// </summary>
-public sealed class MaterialHeadedStudGradeENConverter : ModelItemConverter<GALVENO.StructModel.Libraries.Material.IMatHeadedStudGrade, GALVENO.DataModel.IModelItem, MaterialHeadedStudGradeEN, PrideZa.DataModel.Entity>
+public sealed class MaterialHeadedStudGradeENConverter : ModelItemConverter<GALVENO.StructModel.Libraries.Material.IMatHeadedStudGrade, CI.DataModel.IModelItem, MaterialHeadedStudGradeEN, PrideZa.DataModel.Entity>
 {
     private IMaterialConverterLogger logger;
 
@@ -16,7 +16,7 @@ public sealed class MaterialHeadedStudGradeENConverter : ModelItemConverter<GALV
         this.logger = logger;
     }
 
-    protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.DataModel.IModelItem obj, object? additionalData = default)
+    protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, CI.DataModel.IModelItem obj, object? additionalData = default)
     {
         // A null obj becomes null here and triggers the ArgumentNullException. A wrong type throws
         // InvalidCastException instead.

@@ -8,7 +8,7 @@ using PrideZa.DataModel.Materials.PrestressSteel;
 /// Converts a prestressing steel material from the older library into a MaterialPrestressSteelEN,
 /// mapping each enumerated property through its own converter.
 /// </summary>
-public sealed class MaterialPrestressSteelENConverter : ModelItemConverter<GALVENO.StructModel.Libraries.Material.ECEN.IMatPrestressSteelECEN, GALVENO.DataModel.IModelItem, MaterialPrestressSteelEN, PrideZa.DataModel.Entity>
+public sealed class MaterialPrestressSteelENConverter : ModelItemConverter<GALVENO.StructModel.Libraries.Material.ECEN.IMatPrestressSteelECEN, CI.DataModel.IModelItem, MaterialPrestressSteelEN, PrideZa.DataModel.Entity>
 {
     private ReinforcementDiagramTypeConverter _diagramTypeConverter;
     private PrestressSteelTypeConverter _prestressSteelTypeConverter;
@@ -29,7 +29,7 @@ public sealed class MaterialPrestressSteelENConverter : ModelItemConverter<GALVE
         this.logger = logger;
     }
 
-    protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.DataModel.IModelItem obj, object? additionalData = default)
+    protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, CI.DataModel.IModelItem obj, object? additionalData = default)
     {
         // A null obj passes this cast as null and is caught below. An obj of any other type throws
         // InvalidCastException before anything is logged.

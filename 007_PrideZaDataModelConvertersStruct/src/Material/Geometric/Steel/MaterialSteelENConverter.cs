@@ -66,7 +66,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Geometric.Steel
                 GammaOVfu = steelMat.GammaOVfu,
                 GammaOVfy = steelMat.GammaOVfy,
                 StressStrainDiagramType = steelDiagramTypeConverter.Convert(steelMat.DiagramType),
-                MaterialStrength = materialStrengthConverter.Convert(steelMat.MaterialStrength)
+                MaterialStrength = materialStrengthConverter.Convert((SyneLin.MprlModel.Material.MaterialStrengthProperty)steelMat.MaterialStrength)
             }.WithLog(logger);
         }
     }

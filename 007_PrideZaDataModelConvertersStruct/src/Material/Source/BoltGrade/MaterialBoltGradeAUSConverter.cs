@@ -8,7 +8,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
     /// <summary>
     /// Australian bolt grade converter.
     /// </summary>
-    public sealed class MaterialBoltGradeAUSConverter : ModelItemConverter<IMatBoltGrade, GALVENO.DataModel.IModelItem, MaterialBoltGradeAUS, PrideZa.DataModel.Entity>
+    public sealed class MaterialBoltGradeAUSConverter : ModelItemConverter<IMatBoltGrade, CI.DataModel.IModelItem, MaterialBoltGradeAUS, PrideZa.DataModel.Entity>
     {
         /// <summary>
         /// Shared with the other bolt-grade converters when they are built by
@@ -25,7 +25,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
             this._logger = logger;
         }
 
-        protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null)
+        protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, CI.DataModel.IModelItem obj, object additionalData = null)
         {
             // An item of the wrong type throws InvalidCastException. A null item passes the cast
             // and is caught by the check below.
@@ -40,22 +40,20 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
             // with no matching success entry.
             this._logger.MaterialStarted(source.Id);
 
-            MaterialBoltGradeAUS target = new MaterialBoltGradeAUS();
+            MaterialBoltGradeAUS target = new MaterialBoltGradeAUS() { Name = source.Name, OriginalId = source.Id };
 
-            target.Name = source.Name;
-            target.OriginalId = source.Id;
-            target.E = source.E;
-            target.Poisson = source.Poisson;
-            target.UnitMass = source.UnitMass;
-            target.SpecificHeatCapacity = source.SpecificHeat;
-            target.ThermalExpansion = source.ThermalExpansion;
-            target.ThermalConductivity = source.ThermalConductivity;
-            target.IsDefaultMaterial = source.IsDefaultMaterial;
+            target = target with { E = source.E };
+            target = target with { Poisson = source.Poisson };
+            target = target with { UnitMass = source.UnitMass };
+            target = target with { SpecificHeatCapacity = source.SpecificHeat };
+            target = target with { ThermalExpansion = source.ThermalExpansion };
+            target = target with { ThermalConductivity = source.ThermalConductivity };
+            target = target with { IsDefaultMaterial = source.IsDefaultMaterial };
 
             // Australian grades also carry Elongation, unlike the Chinese converter.
-            target.Fyb = source.fyb;
-            target.Fub = source.fub;
-            target.Elongation = source.Elongation;
+            target = target with { Fyb = source.fyb };
+            target = target with { Fub = source.fub };
+            target = target with { Elongation = source.Elongation };
 
             // Logs the new entity's Id, not the source Id; the source Id is kept only in
             // OriginalId.

@@ -8,7 +8,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
     /// <summary>
     /// Chinese bolt grade converter.
     /// </summary>
-    public sealed class MaterialBoltGradeCHNConverter : ModelItemConverter<IMatBoltGrade, GALVENO.DataModel.IModelItem, MaterialBoltGradeCHN, PrideZa.DataModel.Entity>
+    public sealed class MaterialBoltGradeCHNConverter : ModelItemConverter<IMatBoltGrade, CI.DataModel.IModelItem, MaterialBoltGradeCHN, PrideZa.DataModel.Entity>
     {
         private readonly IMaterialConverterLogger _logger;
 
@@ -21,7 +21,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
             this._logger = logger;
         }
 
-        protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null)
+        protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, CI.DataModel.IModelItem obj, object additionalData = null)
         {
             // An item of the wrong type throws InvalidCastException. A null item passes the cast
             // and is caught by the check below.
@@ -34,21 +34,19 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
 
             this._logger.MaterialStarted(source.Id);
 
-            MaterialBoltGradeCHN target = new MaterialBoltGradeCHN();
+            MaterialBoltGradeCHN target = new MaterialBoltGradeCHN() { Name = source.Name, OriginalId = source.Id };
 
-            target.Name = source.Name;
-            target.OriginalId = source.Id;
-            target.E = source.E;
-            target.Poisson = source.Poisson;
-            target.UnitMass = source.UnitMass;
-            target.SpecificHeatCapacity = source.SpecificHeat;
-            target.ThermalExpansion = source.ThermalExpansion;
-            target.ThermalConductivity = source.ThermalConductivity;
-            target.IsDefaultMaterial = source.IsDefaultMaterial;
+            target = target with { E = source.E };
+            target = target with { Poisson = source.Poisson };
+            target = target with { UnitMass = source.UnitMass };
+            target = target with { SpecificHeatCapacity = source.SpecificHeat };
+            target = target with { ThermalExpansion = source.ThermalExpansion };
+            target = target with { ThermalConductivity = source.ThermalConductivity };
+            target = target with { IsDefaultMaterial = source.IsDefaultMaterial };
 
             // Only Fyb and Fub are copied here; Elongation is not set for Chinese grades.
-            target.Fyb = source.fyb;
-            target.Fub = source.fub;
+            target = target with { Fyb = source.fyb };
+            target = target with { Fub = source.fub };
 
             // Logs the new entity's Id; the source Id is kept in OriginalId.
             this._logger.MaterialSucceeded(target.Id);

@@ -8,7 +8,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
     /// Routes each bolt grade to the converter for its national code. This class does no logging
     /// itself; each per-country converter logs.
     /// </summary>
-    public sealed class MaterialBoltGradeConverter : ModelItemConverter<IMatBoltGrade, GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity, PrideZa.DataModel.Entity>
+    public sealed class MaterialBoltGradeConverter : ModelItemConverter<IMatBoltGrade, CI.DataModel.IModelItem, PrideZa.DataModel.Entity, PrideZa.DataModel.Entity>
     {
         private readonly MaterialBoltGradeENConverter _enConverter;
         private readonly MaterialBoltGradeUSAConverter _usaConverter;
@@ -32,7 +32,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
             _rusConverter = new MaterialBoltGradeRUSConverter(logger);
         }
 
-        protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null)
+        protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, CI.DataModel.IModelItem obj, object additionalData = null)
         {
             IMatBoltGrade source = (IMatBoltGrade)obj;
 

@@ -8,7 +8,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
     /// <summary>
     /// EN bolt grade converter.
     /// </summary>
-    public sealed class MaterialBoltGradeENConverter : ModelItemConverter<IMatBoltGrade, GALVENO.DataModel.IModelItem, MaterialBoltGradeEN, PrideZa.DataModel.Entity>
+    public sealed class MaterialBoltGradeENConverter : ModelItemConverter<IMatBoltGrade, CI.DataModel.IModelItem, MaterialBoltGradeEN, PrideZa.DataModel.Entity>
     {
         private readonly IMaterialConverterLogger _logger;
 
@@ -21,7 +21,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
             this._logger = logger;
         }
 
-        protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null)
+        protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, CI.DataModel.IModelItem obj, object additionalData = null)
         {
             // An item of the wrong type throws InvalidCastException. A null item passes the cast
             // and is caught by the check below.
@@ -34,21 +34,19 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
 
             this._logger.MaterialStarted(source.Id);
 
-            MaterialBoltGradeEN target = new MaterialBoltGradeEN();
+            MaterialBoltGradeEN target = new MaterialBoltGradeEN() { Name = source.Name, OriginalId = source.Id };
 
-            target.Name = source.Name;
-            target.OriginalId = source.Id;
-            target.E = source.E;
-            target.Poisson = source.Poisson;
-            target.UnitMass = source.UnitMass;
-            target.SpecificHeatCapacity = source.SpecificHeat;
-            target.ThermalExpansion = source.ThermalExpansion;
-            target.ThermalConductivity = source.ThermalConductivity;
-            target.IsDefaultMaterial = source.IsDefaultMaterial;
+            target = target with { E = source.E };
+            target = target with { Poisson = source.Poisson };
+            target = target with { UnitMass = source.UnitMass };
+            target = target with { SpecificHeatCapacity = source.SpecificHeat };
+            target = target with { ThermalExpansion = source.ThermalExpansion };
+            target = target with { ThermalConductivity = source.ThermalConductivity };
+            target = target with { IsDefaultMaterial = source.IsDefaultMaterial };
 
-            target.Fyb = source.fyb;
-            target.Fub = source.fub;
-            target.Elongation = source.Elongation;
+            target = target with { Fyb = source.fyb };
+            target = target with { Fub = source.fub };
+            target = target with { Elongation = source.Elongation };
 
             // Logs the new entity's Id; the source Id is kept in OriginalId.
             this._logger.MaterialSucceeded(target.Id);

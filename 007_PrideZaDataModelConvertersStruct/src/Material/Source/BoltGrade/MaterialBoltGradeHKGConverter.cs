@@ -8,7 +8,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
     /// <summary>
     /// Hong Kong bolt grade converter.
     /// </summary>
-    public sealed class MaterialBoltGradeHKGConverter : ModelItemConverter<IMatBoltGradeHKG, GALVENO.DataModel.IModelItem, MaterialBoltGradeHKG, PrideZa.DataModel.Entity>
+    public sealed class MaterialBoltGradeHKGConverter : ModelItemConverter<IMatBoltGradeHKG, CI.DataModel.IModelItem, MaterialBoltGradeHKG, PrideZa.DataModel.Entity>
     {
         private readonly IMaterialConverterLogger _logger;
 
@@ -21,7 +21,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
             this._logger = logger;
         }
 
-        protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null)
+        protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, PrideZa.DataModel.Entity> ctx, CI.DataModel.IModelItem obj, object additionalData = null)
         {
             // Requires the Hong Kong interface, which is narrower than the IMatBoltGrade used by
             // the dispatcher.
@@ -34,23 +34,21 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
 
             this._logger.MaterialStarted(source.Id);
 
-            MaterialBoltGradeHKG target = new MaterialBoltGradeHKG();
+            MaterialBoltGradeHKG target = new MaterialBoltGradeHKG() { Name = source.Name, OriginalId = source.Id };
 
-            target.Name = source.Name;
-            target.OriginalId = source.Id;
-            target.E = source.E;
-            target.Poisson = source.Poisson;
-            target.UnitMass = source.UnitMass;
-            target.SpecificHeatCapacity = source.SpecificHeat;
-            target.ThermalExpansion = source.ThermalExpansion;
-            target.ThermalConductivity = source.ThermalConductivity;
-            target.IsDefaultMaterial = source.IsDefaultMaterial;
-            target.Fyb = source.fyb;
-            target.Fub = source.fub;
+            target = target with { E = source.E };
+            target = target with { Poisson = source.Poisson };
+            target = target with { UnitMass = source.UnitMass };
+            target = target with { SpecificHeatCapacity = source.SpecificHeat };
+            target = target with { ThermalExpansion = source.ThermalExpansion };
+            target = target with { ThermalConductivity = source.ThermalConductivity };
+            target = target with { IsDefaultMaterial = source.IsDefaultMaterial };
+            target = target with { Fyb = source.fyb };
+            target = target with { Fub = source.fub };
             // Ps, Pbb and Pt exist only on the Hong Kong interface. Elongation is not copied.
-            target.Ps = source.Ps;
-            target.Pbb = source.Pbb;
-            target.Pt = source.Pt;
+            target = target with { Ps = source.Ps };
+            target = target with { Pbb = source.Pbb };
+            target = target with { Pt = source.Pt };
             // Logs the new entity's Id; the source Id is kept in OriginalId.
             this._logger.MaterialSucceeded(target.Id);
 

@@ -17,7 +17,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Common
             // The return type differs from the parameter type, so this line compiles only through
             // an implicit conversion between the two. Changing either enum without updating that
             // conversion breaks the mapping.
-            return source;
+            return (PrideZa.DataModel.Source.Materials.PrestressSteel.PrestressSteelType)source;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Common
         {
             // Relies on an implicit conversion from the American library type. The result uses the
             // same data-model type as the European converter.
-            return source;
+            return (PrideZa.DataModel.Source.Materials.PrestressSteel.ProductionType)source;
         }
     }
 }

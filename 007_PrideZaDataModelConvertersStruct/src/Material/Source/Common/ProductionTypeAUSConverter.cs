@@ -15,7 +15,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Common
         public ProductionTypeAUS Convert(GALVENO.StructModel.Libraries.Material.AUS.ProductionTypeAUS source)
         {
             // Relies on an implicit conversion between the two Australian types.
-            return source;
+            return (PrideZa.DataModel.Source.Materials.PrestressSteel.ProductionTypeAUS)source;
         }
     }
 }

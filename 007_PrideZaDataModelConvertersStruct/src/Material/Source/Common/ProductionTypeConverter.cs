@@ -16,7 +16,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Common
         public ProductionType Convert(GALVENO.StructModel.Libraries.Material.ECEN.ProductionType source)
         {
             // Relies on an implicit conversion between the library and data-model types.
-            return source;
+            return (PrideZa.DataModel.Source.Materials.PrestressSteel.ProductionType)source;
         }
     }
 }

@@ -12,7 +12,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Common
         public BarSurface Convert(ReinfBarSurface source)
         {
             // Relies on an implicit conversion from the library type to the data-model type.
-            return source;
+            return (PrideZa.DataModel.Source.Materials.Reinforcement.BarSurface)source;
         }
     }
 }

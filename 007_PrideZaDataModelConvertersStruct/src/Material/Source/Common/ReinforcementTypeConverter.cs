@@ -12,7 +12,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Common
         public ReinforcementType Convert(ReinfType source)
         {
             // Relies on an implicit conversion from the library type to the data-model type.
-            return source;
+            return (PrideZa.DataModel.Source.Materials.Reinforcement.ReinforcementType)source;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Common
         public RelaxationTableType Convert(GALVENO.StructModel.Libraries.Material.ECEN.RelaxationTableECENType source)
         {
             // Relies on an implicit conversion from the library type to the data-model type.
-            return source;
+            return (PrideZa.DataModel.Source.Materials.PrestressSteel.RelaxationTableType)source;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Common
         {
             // Relies on an implicit conversion from the library steel diagram type to the
             // data-model stress-strain diagram type.
-            return source;
+            return (StressStrainDiagramType)source;
         }
     }
 }

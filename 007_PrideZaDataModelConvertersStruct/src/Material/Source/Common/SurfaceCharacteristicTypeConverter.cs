@@ -15,7 +15,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Common
         public SurfaceCharacteristicType Convert(GALVENO.StructModel.Libraries.Material.ECEN.SurfaceCharacteristicType source)
         {
             // Relies on an implicit conversion from the library type to the data-model type.
-            return source;
+            return (PrideZa.DataModel.Source.Materials.PrestressSteel.SurfaceCharacteristicType)source;
         }
     }
 }

@@ -23,9 +23,9 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Common
             {
                 Conductivity = (ThermalConductivityState)(int)material.ThermalConductivity,
                 Expansion = (ThermalExpansionState)(int)material.ThermalExpansion,
-                SpecificHeat = material.StateOfThermalSpecificHeat,
-                Strain = material.StateOfThermalStrain,
-                StressStrain = material.StateOfThermalStressStrain
+                SpecificHeat = (PrideZa.DataModel.Source.Materials.ThermalStates.ThermalSpecificHeatState)material.StateOfThermalSpecificHeat,
+                Strain = (PrideZa.DataModel.Source.Materials.ThermalStates.ThermalStrainState)material.StateOfThermalStrain,
+                StressStrain = (PrideZa.DataModel.Source.Materials.ThermalStates.ThermalStressStrainState)material.StateOfThermalStressStrain
             };
         }
     }

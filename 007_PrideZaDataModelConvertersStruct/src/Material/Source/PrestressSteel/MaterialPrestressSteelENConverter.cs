@@ -9,7 +9,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Prestress
     /// <summary>
     ///    Represents a converter for mapping a source item from the structural model to an entity of type <see cref="MaterialPrestressSteelEN"/>.
     /// </summary> 
-    public sealed class MaterialPrestressSteelENConverter : ModelItemConverter<IMatPrestressSteelECEN, GALVENO.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.PrestressSteel.MaterialPrestressSteelEN, Entity>
+    public sealed class MaterialPrestressSteelENConverter : ModelItemConverter<IMatPrestressSteelECEN, CI.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.PrestressSteel.MaterialPrestressSteelEN, Entity>
     {
         private  ReinforcementDiagramTypeConverter _diagramTypeConverter;
         private PrestressSteelTypeConverter _prestressSteelTypeConverter;
@@ -34,7 +34,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Prestress
         /// The EN prestress converter turns off calculation of dependent values on the record and
         /// takes only the characteristic strengths from the source.
         /// </summary>
-        protected override Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null) 
+        protected override Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, CI.DataModel.IModelItem obj, object additionalData = null) 
         {
             var source = obj as IMatPrestressSteelECEN;
             if (source == null)
@@ -45,43 +45,41 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Prestress
             // Started is logged before any property is read, so a failure in any of the six nested
             // converters leaves a Started entry with no matching Succeeded.
             _logger.MaterialStarted(source.Id);
-            var materialPrestressSteelEN = new PrideZa.DataModel.Source.Materials.PrestressSteel.MaterialPrestressSteelEN();
-            materialPrestressSteelEN.Name = source.Name;
-            materialPrestressSteelEN.OriginalId = source.Id;
-            materialPrestressSteelEN.E = source.E;
-            materialPrestressSteelEN.Poisson = source.Poisson;
-            materialPrestressSteelEN.UnitMass = source.UnitMass;
-            materialPrestressSteelEN.SpecificHeatCapacity = source.SpecificHeat;
-            materialPrestressSteelEN.ThermalExpansion = source.ThermalExpansion;
-            materialPrestressSteelEN.ThermalConductivity = source.ThermalConductivity;
-            materialPrestressSteelEN.IsDefaultMaterial = source.IsDefaultMaterial;
-            materialPrestressSteelEN.Diameter = source.Diameter;
-            materialPrestressSteelEN.Area = source.Area;
-            materialPrestressSteelEN.EquivalentDiameter = source.EquivalentDiameter;
+            var materialPrestressSteelEN = new PrideZa.DataModel.Source.Materials.PrestressSteel.MaterialPrestressSteelEN() { Name = source.Name, OriginalId = source.Id };
+            materialPrestressSteelEN = materialPrestressSteelEN with { E = source.E };
+            materialPrestressSteelEN = materialPrestressSteelEN with { Poisson = source.Poisson };
+            materialPrestressSteelEN = materialPrestressSteelEN with { UnitMass = source.UnitMass };
+            materialPrestressSteelEN = materialPrestressSteelEN with { SpecificHeatCapacity = source.SpecificHeat };
+            materialPrestressSteelEN = materialPrestressSteelEN with { ThermalExpansion = source.ThermalExpansion };
+            materialPrestressSteelEN = materialPrestressSteelEN with { ThermalConductivity = source.ThermalConductivity };
+            materialPrestressSteelEN = materialPrestressSteelEN with { IsDefaultMaterial = source.IsDefaultMaterial };
+            materialPrestressSteelEN = materialPrestressSteelEN with { Diameter = source.Diameter };
+            materialPrestressSteelEN = materialPrestressSteelEN with { Area = source.Area };
+            materialPrestressSteelEN = materialPrestressSteelEN with { EquivalentDiameter = source.EquivalentDiameter };
             // CalculateDependentValues is set to false before Fpk, Fp01k and Epsuk are assigned,
             // and Fm, Fp01, Agt and Fr are zeroed. If this order changes, or the flag is left
             // true, those assignments may trigger the record's own calculation of values that this
             // converter does not control.
-            materialPrestressSteelEN.CalculateDependentValues = false;
+            materialPrestressSteelEN = materialPrestressSteelEN with { CalculateDependentValues = false };
             // These four values are always 0.0 on the converted record, whatever the source holds.
-            materialPrestressSteelEN.Fm = 0.0;
-            materialPrestressSteelEN.Fp01 = 0.0;
-            materialPrestressSteelEN.Agt = 0.0;
-            materialPrestressSteelEN.Fr = 0.0;
+            materialPrestressSteelEN = materialPrestressSteelEN with { Fm = 0.0 };
+            materialPrestressSteelEN = materialPrestressSteelEN with { Fp01 = 0.0 };
+            materialPrestressSteelEN = materialPrestressSteelEN with { Agt = 0.0 };
+            materialPrestressSteelEN = materialPrestressSteelEN with { Fr = 0.0 };
             // Only the characteristic values Fpk, Fp01k and Epsuk come from the source.
-            materialPrestressSteelEN.Fpk = source.Fpk;
-            materialPrestressSteelEN.Fp01k = source.Fp01k;
-            materialPrestressSteelEN.Epsuk = source.Epsuk;
+            materialPrestressSteelEN = materialPrestressSteelEN with { Fpk = source.Fpk };
+            materialPrestressSteelEN = materialPrestressSteelEN with { Fp01k = source.Fp01k };
+            materialPrestressSteelEN = materialPrestressSteelEN with { Epsuk = source.Epsuk };
             // The EN converters for type, production and relaxation are separate from the AUS
             // ones, so a change to one code's mapping does not carry over to the other.
-            materialPrestressSteelEN.Type = _prestressSteelTypeConverter.Convert(source.Type);
-            materialPrestressSteelEN.SurfaceCharacteristic = _surfaceCharacteristicTypeConverter.Convert(source.SurfaceCharacteristic);
-            materialPrestressSteelEN.RelaxationTableType = _relaxationTableTypeConverter.Convert(source.RelaxationTableType);
-            materialPrestressSteelEN.RelaxationClass = _relaxationClassTypeConverter.Convert(source.RelaxationClass);
-            materialPrestressSteelEN.Production = _productionTypeConverter.Convert(source.Production);
-            materialPrestressSteelEN.DiagramType = _diagramTypeConverter.Convert(source.DiagramType);            
+            materialPrestressSteelEN = materialPrestressSteelEN with { Type = _prestressSteelTypeConverter.Convert(source.Type) };
+            materialPrestressSteelEN = materialPrestressSteelEN with { SurfaceCharacteristic = _surfaceCharacteristicTypeConverter.Convert(source.SurfaceCharacteristic) };
+            materialPrestressSteelEN = materialPrestressSteelEN with { RelaxationTableType = _relaxationTableTypeConverter.Convert(source.RelaxationTableType) };
+            materialPrestressSteelEN = materialPrestressSteelEN with { RelaxationClass = _relaxationClassTypeConverter.Convert(source.RelaxationClass) };
+            materialPrestressSteelEN = materialPrestressSteelEN with { Production = _productionTypeConverter.Convert(source.Production) };
+            materialPrestressSteelEN = materialPrestressSteelEN with { DiagramType = _diagramTypeConverter.Convert(source.DiagramType) };
             // NumberOfWires is assigned last, after all the nested conversions have succeeded.
-            materialPrestressSteelEN.NumberOfWires = source.NumberOfWires;
+            materialPrestressSteelEN = materialPrestressSteelEN with { NumberOfWires = source.NumberOfWires };
             // Succeeded is logged with the id of the new record, which is not the source id used
             // for Started.
             _logger.MaterialSucceeded(materialPrestressSteelEN.Id);

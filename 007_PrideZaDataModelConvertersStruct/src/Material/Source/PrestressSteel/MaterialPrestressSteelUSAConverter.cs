@@ -116,6 +116,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Prestress
                 Diameter = mat.Diameter,
                 Area = mat.Area,
                 EquivalentDiameter = mat.EquivalentDiameter,
+                NumberOfWires = mat.NumberOfWires,
 
                 // USA material
                 Fpu = mat.Fpu,

@@ -9,7 +9,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Reinforce
     /// <summary>
     ///    Represents a converter for mapping a source item from the structural model to an entity of type <see cref="MaterialReinforcementAUS"/>.
     /// </summary> 
-    public sealed class MaterialReinforcementAUSConverter : ModelItemConverter<IMatReinforcementAUS, GALVENO.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementAUS, Entity>
+    public sealed class MaterialReinforcementAUSConverter : ModelItemConverter<IMatReinforcementAUS, CI.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementAUS, Entity>
     {
         private  ReinforcementDiagramTypeConverter _diagramTypeConverter;
         private ReinfBarSurfaceConverter _barSurfaceConverter;
@@ -25,7 +25,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Reinforce
         /// The enumerated values bar surface and diagram type go through their own injected
         /// converters, while ductility class and the numeric properties are copied as they are.
         /// </summary>
-        protected override Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null)
+        protected override Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, CI.DataModel.IModelItem obj, object additionalData = null)
         {
             var source = obj as IMatReinforcementAUS;
             if (source == null)
@@ -36,27 +36,25 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Reinforce
             // Started is logged before any property is read, so a failure in either nested
             // converter leaves a Started entry with no matching Succeeded.
             _logger.MaterialStarted(source.Id);
-            var materialReinforcementAUS = new PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementAUS();
-            materialReinforcementAUS.Name = source.Name;
-            materialReinforcementAUS.OriginalId = source.Id;
-            materialReinforcementAUS.E = source.E;
-            materialReinforcementAUS.Poisson = source.Poisson;
-            materialReinforcementAUS.UnitMass = source.UnitMass;
-            materialReinforcementAUS.SpecificHeatCapacity = source.SpecificHeat;
-            materialReinforcementAUS.ThermalExpansion = source.ThermalExpansion;
-            materialReinforcementAUS.ThermalConductivity = source.ThermalConductivity;
-            materialReinforcementAUS.IsDefaultMaterial = source.IsDefaultMaterial;
+            var materialReinforcementAUS = new PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementAUS() { Name = source.Name, OriginalId = source.Id };
+            materialReinforcementAUS = materialReinforcementAUS with { E = source.E };
+            materialReinforcementAUS = materialReinforcementAUS with { Poisson = source.Poisson };
+            materialReinforcementAUS = materialReinforcementAUS with { UnitMass = source.UnitMass };
+            materialReinforcementAUS = materialReinforcementAUS with { SpecificHeatCapacity = source.SpecificHeat };
+            materialReinforcementAUS = materialReinforcementAUS with { ThermalExpansion = source.ThermalExpansion };
+            materialReinforcementAUS = materialReinforcementAUS with { ThermalConductivity = source.ThermalConductivity };
+            materialReinforcementAUS = materialReinforcementAUS with { IsDefaultMaterial = source.IsDefaultMaterial };
             // The bar surface converter is shared with the EN converter, so a change to its
             // mapping affects both codes.
-            materialReinforcementAUS.BarSurface = _barSurfaceConverter.Convert(source.BarSurface);
-            materialReinforcementAUS.Fsy = source.Fsy;
-            materialReinforcementAUS.Fsu = source.Fsu;
-            materialReinforcementAUS.EpsilonSy = source.EpsilonSy;
-            materialReinforcementAUS.EpsilonSu = source.EpsilonSu;
+            materialReinforcementAUS = materialReinforcementAUS with { BarSurface = _barSurfaceConverter.Convert(source.BarSurface) };
+            materialReinforcementAUS = materialReinforcementAUS with { Fsy = source.Fsy };
+            materialReinforcementAUS = materialReinforcementAUS with { Fsu = source.Fsu };
+            materialReinforcementAUS = materialReinforcementAUS with { EpsilonSy = source.EpsilonSy };
+            materialReinforcementAUS = materialReinforcementAUS with { EpsilonSu = source.EpsilonSu };
             // DuctilityClass is assigned directly, with no converter between the source and target
             // types.
-            materialReinforcementAUS.DuctilityClass = source.DuctilityClass;
-            materialReinforcementAUS.DiagramType = _diagramTypeConverter.Convert(source.DiagramType);
+            materialReinforcementAUS = materialReinforcementAUS with { DuctilityClass = (PrideZa.DataModel.Source.Materials.Reinforcement.DuctilityClassTypeAUS)source.DuctilityClass };
+            materialReinforcementAUS = materialReinforcementAUS with { DiagramType = _diagramTypeConverter.Convert(source.DiagramType) };
 
             // Succeeded is logged with the id of the new record, which is not the source id used
             // for Started.

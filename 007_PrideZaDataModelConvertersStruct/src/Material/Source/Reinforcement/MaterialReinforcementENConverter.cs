@@ -9,7 +9,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Reinforce
     /// <summary>
     ///    Represents a converter for mapping a source item from the structural model to an entity of type <see cref="MaterialReinforcementEN"/>.
     /// </summary> 
-    public sealed class MaterialReinforcementENConverter : ModelItemConverter<IMatReinforcementECEN, GALVENO.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementEN, Entity>
+    public sealed class MaterialReinforcementENConverter : ModelItemConverter<IMatReinforcementECEN, CI.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementEN, Entity>
     {
         private  ReinforcementDiagramTypeConverter _diagramTypeConverter;
         private  ReinforcementTypeConverter _reinforcementTypeConverter;
@@ -31,7 +31,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Reinforce
         /// diagram type. Each converter must handle every value the source library can produce, or
         /// this conversion fails partway through.
         /// </summary>
-        protected override Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null)
+        protected override Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, CI.DataModel.IModelItem obj, object additionalData = null)
         {
             var source = obj as IMatReinforcementECEN;
             if (source == null)
@@ -42,29 +42,27 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Reinforce
             // Started is logged before any property is read, so a failure in any nested converter
             // leaves a Started entry with no matching Succeeded.
             _logger.MaterialStarted(source.Id);
-            var materialReinforcementEN = new PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementEN();
-            materialReinforcementEN.Name = source.Name;
-            materialReinforcementEN.OriginalId = source.Id;
-            materialReinforcementEN.E = source.E;
-            materialReinforcementEN.Poisson = source.Poisson;
-            materialReinforcementEN.UnitMass = source.UnitMass;
-            materialReinforcementEN.SpecificHeatCapacity = source.SpecificHeat;
-            materialReinforcementEN.ThermalExpansion = source.ThermalExpansion;
-            materialReinforcementEN.ThermalConductivity = source.ThermalConductivity;
-            materialReinforcementEN.IsDefaultMaterial = source.IsDefaultMaterial;
-            materialReinforcementEN.BarSurface = _barSurfaceConverter.Convert(source.BarSurface);
-            materialReinforcementEN.Fyk = source.Fyk;
-            materialReinforcementEN.Ftk = source.Ftk;
+            var materialReinforcementEN = new PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementEN() { Name = source.Name, OriginalId = source.Id };
+            materialReinforcementEN = materialReinforcementEN with { E = source.E };
+            materialReinforcementEN = materialReinforcementEN with { Poisson = source.Poisson };
+            materialReinforcementEN = materialReinforcementEN with { UnitMass = source.UnitMass };
+            materialReinforcementEN = materialReinforcementEN with { SpecificHeatCapacity = source.SpecificHeat };
+            materialReinforcementEN = materialReinforcementEN with { ThermalExpansion = source.ThermalExpansion };
+            materialReinforcementEN = materialReinforcementEN with { ThermalConductivity = source.ThermalConductivity };
+            materialReinforcementEN = materialReinforcementEN with { IsDefaultMaterial = source.IsDefaultMaterial };
+            materialReinforcementEN = materialReinforcementEN with { BarSurface = _barSurfaceConverter.Convert(source.BarSurface) };
+            materialReinforcementEN = materialReinforcementEN with { Fyk = source.Fyk };
+            materialReinforcementEN = materialReinforcementEN with { Ftk = source.Ftk };
             // CoeffFtkByFyk is copied from the source as it is and is not worked out here from Ftk
             // and Fyk, so the three values only agree if they agree in the source.
-            materialReinforcementEN.CoeffFtkByFyk = source.CoeffFtkByFyk;
-            materialReinforcementEN.Epsuk = source.Epsuk;
+            materialReinforcementEN = materialReinforcementEN with { CoeffFtkByFyk = source.CoeffFtkByFyk };
+            materialReinforcementEN = materialReinforcementEN with { Epsuk = source.Epsuk };
             // The class converter is named ReinfClassConverter and is used only here among these
             // reinforcement converters.
-            materialReinforcementEN.Class = _reinfClassConverter.Convert(source.Class);
-            materialReinforcementEN.Type = _reinforcementTypeConverter.Convert(source.Type);
-            materialReinforcementEN.Fabrication = _fabricationConverter.Convert(source.Fabrication);
-            materialReinforcementEN.DiagramType = _diagramTypeConverter.Convert(source.DiagramType);
+            materialReinforcementEN = materialReinforcementEN with { Class = _reinfClassConverter.Convert(source.Class) };
+            materialReinforcementEN = materialReinforcementEN with { Type = _reinforcementTypeConverter.Convert(source.Type) };
+            materialReinforcementEN = materialReinforcementEN with { Fabrication = _fabricationConverter.Convert(source.Fabrication) };
+            materialReinforcementEN = materialReinforcementEN with { DiagramType = _diagramTypeConverter.Convert(source.DiagramType) };
 
             // Succeeded is logged with the id of the new record, which is not the source id used
             // for Started.

@@ -9,7 +9,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Reinforce
     /// <summary>
     ///    Represents a converter for mapping a source item from the structural model to an entity of type <see cref="MaterialReinforcementUSA"/>.
     /// </summary> 
-    public sealed class MaterialReinforcementUSAConverter : ModelItemConverter<IMatReinforcementACI, GALVENO.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementUSA, Entity>
+    public sealed class MaterialReinforcementUSAConverter : ModelItemConverter<IMatReinforcementACI, CI.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementUSA, Entity>
     {
         private  ReinforcementDiagramTypeConverter _diagramTypeConverter;
         IMaterialConverterLogger _logger;
@@ -25,7 +25,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Reinforce
         /// Unlike the AUS and EN reinforcement converters, this one maps no bar surface; only the
         /// diagram type goes through a converter.
         /// </summary>
-        protected override Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null)
+        protected override Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, CI.DataModel.IModelItem obj, object additionalData = null)
         {
             var source = obj as IMatReinforcementACI;
             if (source == null)
@@ -36,21 +36,19 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Reinforce
             // Started is logged before any property is read, so a failure in the diagram type
             // converter leaves a Started entry with no matching Succeeded.
             _logger.MaterialStarted(source.Id);
-            var materialReinforcementUSA = new PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementUSA();
-            materialReinforcementUSA.Name = source.Name;
-            materialReinforcementUSA.OriginalId = source.Id;
-            materialReinforcementUSA.E = source.E;
-            materialReinforcementUSA.Poisson = source.Poisson;
-            materialReinforcementUSA.UnitMass = source.UnitMass;
-            materialReinforcementUSA.SpecificHeatCapacity = source.SpecificHeat;
-            materialReinforcementUSA.ThermalExpansion = source.ThermalExpansion;
-            materialReinforcementUSA.ThermalConductivity = source.ThermalConductivity;
-            materialReinforcementUSA.IsDefaultMaterial = source.IsDefaultMaterial;
-            materialReinforcementUSA.Fy = source.Fy;
-            materialReinforcementUSA.Fu = source.Fu;
+            var materialReinforcementUSA = new PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementUSA() { Name = source.Name, OriginalId = source.Id };
+            materialReinforcementUSA = materialReinforcementUSA with { E = source.E };
+            materialReinforcementUSA = materialReinforcementUSA with { Poisson = source.Poisson };
+            materialReinforcementUSA = materialReinforcementUSA with { UnitMass = source.UnitMass };
+            materialReinforcementUSA = materialReinforcementUSA with { SpecificHeatCapacity = source.SpecificHeat };
+            materialReinforcementUSA = materialReinforcementUSA with { ThermalExpansion = source.ThermalExpansion };
+            materialReinforcementUSA = materialReinforcementUSA with { ThermalConductivity = source.ThermalConductivity };
+            materialReinforcementUSA = materialReinforcementUSA with { IsDefaultMaterial = source.IsDefaultMaterial };
+            materialReinforcementUSA = materialReinforcementUSA with { Fy = source.Fy };
+            materialReinforcementUSA = materialReinforcementUSA with { Fu = source.Fu };
             // Epssu is copied as it is; no strain value is worked out from Fy, Fu or E.
-            materialReinforcementUSA.Epssu = source.Epssu;
-            materialReinforcementUSA.DiagramType = _diagramTypeConverter.Convert(source.DiagramType);
+            materialReinforcementUSA = materialReinforcementUSA with { Epssu = source.Epssu };
+            materialReinforcementUSA = materialReinforcementUSA with { DiagramType = _diagramTypeConverter.Convert(source.DiagramType) };
 
             // Succeeded is logged with the id of the new record, which is not the source id used
             // for Started.

@@ -8,9 +8,9 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Steel;
 public sealed class MaterialSteelAUSConverter(
     Converters.StructuralModel.Material.Source.Common.MaterialStrengthConverter materialStrengthConverter,
     PrideZa.DataModel.Converters.Geometric.Diagnostics.IMaterialConverterLogger logger)
-    : ModelItemConverter<GALVENO.StructModel.Libraries.Material.AUS.IMatSteelAUS, GALVENO.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelAUS, Entity>()
+    : ModelItemConverter<GALVENO.StructModel.Libraries.Material.AUS.IMatSteelAUS, CI.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelAUS, Entity>()
 {
-    protected override Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.DataModel.IModelItem? obj, object? additionalData = null)
+    protected override Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, CI.DataModel.IModelItem? obj, object? additionalData = null)
     {
         // Any object that is not an IMatSteelAUS, including null, ends in ArgumentNullException. A
         // wrong type is therefore reported the same way as a missing one.
@@ -43,7 +43,7 @@ public sealed class MaterialSteelAUSConverter(
             // IMatSteelAUS specific properties
             PhiOMFy = source.PhiOMFy,
             PhiOMFu = source.PhiOMFu,
-            MaterialStrength = materialStrengthConverter.Convert(source.MaterialStrength)            
+            MaterialStrength = materialStrengthConverter.Convert((SyneLin.MprlModel.Material.MaterialStrengthProperty)source.MaterialStrength)            
         };
 
         // Succeeded is logged with the new entity's Id, not the source Id, so the two log lines of

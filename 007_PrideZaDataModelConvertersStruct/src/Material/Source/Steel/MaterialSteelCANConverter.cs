@@ -4,9 +4,9 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Steel;
 /// Converts a Canadian steel grade. Unlike the other national converters it takes no strength
 /// converter and sets no MaterialStrength; Ry and Rt are its only code-specific values.
 /// </summary>
-public sealed class MaterialSteelCANConverter(PrideZa.DataModel.Converters.Geometric.Diagnostics.IMaterialConverterLogger logger) : ModelItemConverter<GALVENO.StructModel.Libraries.Material.Canadian.IMatSteelCAN, GALVENO.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelCAN, Entity>
+public sealed class MaterialSteelCANConverter(PrideZa.DataModel.Converters.Geometric.Diagnostics.IMaterialConverterLogger logger) : ModelItemConverter<GALVENO.StructModel.Libraries.Material.Canadian.IMatSteelCAN, CI.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelCAN, Entity>
 {
-    protected override Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.DataModel.IModelItem? obj, object? additionalData = null)
+    protected override Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, CI.DataModel.IModelItem? obj, object? additionalData = null)
     {
         // Null or a non-Canadian steel throws ArgumentNullException before anything is logged.
         if (obj is not GALVENO.StructModel.Libraries.Material.Canadian.IMatSteelCAN source)

@@ -4,9 +4,9 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Steel;
 /// Converts a Chinese steel grade. Besides fy and fu it carries a separate value f, kept as its own
 /// property rather than derived from fy.
 /// </summary>
-public sealed class MaterialSteelCHNConverter(Converters.StructuralModel.Material.Source.Common.MaterialStrengthConverter materialStrengthConverter, PrideZa.DataModel.Converters.Geometric.Diagnostics.IMaterialConverterLogger logger) : ModelItemConverter<GALVENO.StructModel.Libraries.Material.CHN.IMatSteelCHN, GALVENO.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelCHN, Entity>
+public sealed class MaterialSteelCHNConverter(Converters.StructuralModel.Material.Source.Common.MaterialStrengthConverter materialStrengthConverter, PrideZa.DataModel.Converters.Geometric.Diagnostics.IMaterialConverterLogger logger) : ModelItemConverter<GALVENO.StructModel.Libraries.Material.CHN.IMatSteelCHN, CI.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelCHN, Entity>
 {
-    protected override Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.DataModel.IModelItem? obj, object? additionalData = null)
+    protected override Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, CI.DataModel.IModelItem? obj, object? additionalData = null)
     {
         // Rejects null and any non-Chinese steel with ArgumentNullException. No log entry is
         // written for a rejected object.
@@ -39,7 +39,7 @@ public sealed class MaterialSteelCHNConverter(Converters.StructuralModel.Materia
             PhiOMFu = source.PhiOMFu,
             PhiOMFy = source.PhiOMFy,
             F = source.f,            
-            MaterialStrength = materialStrengthConverter.Convert(source.MaterialStrength)
+            MaterialStrength = materialStrengthConverter.Convert((SyneLin.MprlModel.Material.MaterialStrengthProperty)source.MaterialStrength)
         };
 
         // The Succeeded entry uses the result's Id, while Started used the source Id.

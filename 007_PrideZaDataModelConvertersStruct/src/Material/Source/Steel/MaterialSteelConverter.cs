@@ -6,9 +6,9 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Steel;
 /// Maps any IMatSteel to a name-only reference holding just Name and OriginalId. No material values
 /// are copied and nothing is logged.
 /// </summary>
-public sealed class MaterialSteelConverter() : ModelItemConverter<GALVENO.StructModel.Libraries.Material.IMatSteel, GALVENO.DataModel.IModelItem, SteelMaterialByName, Entity>
+public sealed class MaterialSteelConverter() : ModelItemConverter<GALVENO.StructModel.Libraries.Material.IMatSteel, CI.DataModel.IModelItem, SteelMaterialByName, Entity>
 {
-    protected override Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.DataModel.IModelItem? obj, object? additionalData = null)
+    protected override Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, CI.DataModel.IModelItem? obj, object? additionalData = null)
     {
         if (obj is not GALVENO.StructModel.Libraries.Material.IMatSteel source)
         {

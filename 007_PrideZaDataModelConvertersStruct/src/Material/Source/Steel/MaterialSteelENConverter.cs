@@ -7,9 +7,9 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Steel;
 public sealed class MaterialSteelENConverter(            
         Converters.StructuralModel.Material.Source.Common.SteelDiagramTypeConverter steelDiagramTypeConverter,
         Converters.StructuralModel.Material.Source.Common.MaterialStrengthConverter materialStrengthConverter,
-        PrideZa.DataModel.Converters.Geometric.Diagnostics.IMaterialConverterLogger logger) : ModelItemConverter<GALVENO.StructModel.Libraries.Material.ECEN.IMatSteelECEN, GALVENO.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelEN, Entity>
+        PrideZa.DataModel.Converters.Geometric.Diagnostics.IMaterialConverterLogger logger) : ModelItemConverter<GALVENO.StructModel.Libraries.Material.ECEN.IMatSteelECEN, CI.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelEN, Entity>
 {
-    protected override Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.DataModel.IModelItem? obj, object? additionalData = null)
+    protected override Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, CI.DataModel.IModelItem? obj, object? additionalData = null)
     {
         // Null or a non-EN steel throws ArgumentNullException before logging starts.
         if (obj is not GALVENO.StructModel.Libraries.Material.ECEN.IMatSteelECEN source)
@@ -45,7 +45,7 @@ public sealed class MaterialSteelENConverter(
             GammaOVfy = source.GammaOVfy,
             
             StressStrainDiagramType = steelDiagramTypeConverter.Convert(source.DiagramType),
-            MaterialStrength = materialStrengthConverter.Convert(source.MaterialStrength)
+            MaterialStrength = materialStrengthConverter.Convert((SyneLin.MprlModel.Material.MaterialStrengthProperty)source.MaterialStrength)
         };
 
 

@@ -4,9 +4,9 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Steel;
 /// Converts a Hong Kong steel grade. It carries only the GammaOV overstrength factors as
 /// code-specific values, plus the converted MaterialStrength.
 /// </summary>
-public sealed class MaterialSteelHKGConverter(Converters.StructuralModel.Material.Source.Common.MaterialStrengthConverter materialStrengthConverter, PrideZa.DataModel.Converters.Geometric.Diagnostics.IMaterialConverterLogger logger) : ModelItemConverter<GALVENO.StructModel.Libraries.Material.HKG.IMatSteelHKG, GALVENO.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelHKG, Entity>
+public sealed class MaterialSteelHKGConverter(Converters.StructuralModel.Material.Source.Common.MaterialStrengthConverter materialStrengthConverter, PrideZa.DataModel.Converters.Geometric.Diagnostics.IMaterialConverterLogger logger) : ModelItemConverter<GALVENO.StructModel.Libraries.Material.HKG.IMatSteelHKG, CI.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelHKG, Entity>
 {
-    protected override Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.DataModel.IModelItem? obj, object? additionalData = null)
+    protected override Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, CI.DataModel.IModelItem? obj, object? additionalData = null)
     {
         // Null or a non-HKG steel throws ArgumentNullException, and no Started entry is written.
         if (obj is not GALVENO.StructModel.Libraries.Material.HKG.IMatSteelHKG source)
@@ -37,7 +37,7 @@ public sealed class MaterialSteelHKGConverter(Converters.StructuralModel.Materia
             // IMatSteelHKG specific properties
             GammaOVfu = source.GammaOVfu,
             GammaOVfy = source.GammaOVfy,
-            MaterialStrength = materialStrengthConverter.Convert(source.MaterialStrength)
+            MaterialStrength = materialStrengthConverter.Convert((SyneLin.MprlModel.Material.MaterialStrengthProperty)source.MaterialStrength)
         };
 
         // Succeeded is written only after the MaterialStrength conversion has completed without

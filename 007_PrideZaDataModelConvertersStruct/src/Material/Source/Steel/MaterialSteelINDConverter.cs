@@ -7,11 +7,11 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Steel;
 public sealed class MaterialSteelINDConverter(
     Converters.StructuralModel.Material.Source.Common.MaterialStrengthConverter materialStrengthConverter,
     PrideZa.DataModel.Converters.Geometric.Diagnostics.IMaterialConverterLogger logger) 
-    : ModelItemConverter<GALVENO.StructModel.Libraries.Material.IND.IMatSteelIND, GALVENO.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelIND, Entity>
+    : ModelItemConverter<GALVENO.StructModel.Libraries.Material.IND.IMatSteelIND, CI.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelIND, Entity>
 {
     protected override Entity ConvertInternal(
-        IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx,
-        GALVENO.DataModel.IModelItem? obj,
+        IConverterContext<CI.DataModel.IModelItem, Entity> ctx,
+        CI.DataModel.IModelItem? obj,
         object? additionalData = null)
     {
         // Any input that is not IMatSteelIND, null included, is rejected with
@@ -44,7 +44,7 @@ public sealed class MaterialSteelINDConverter(
             // IMatSteelIND specific properties
             GammaOVfu = source.GammaOVfu,
             GammaOVfy = source.GammaOVfy,
-            MaterialStrength = materialStrengthConverter.Convert(source.MaterialStrength)
+            MaterialStrength = materialStrengthConverter.Convert((SyneLin.MprlModel.Material.MaterialStrengthProperty)source.MaterialStrength)
         };
 
         // The result's Id, not source.Id, goes into the Succeeded entry, so log correlation must

@@ -7,11 +7,11 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Steel;
 public sealed class MaterialSteelRUSConverter(
     Converters.StructuralModel.Material.Source.Common.MaterialStrengthConverter materialStrengthConverter,            
     PrideZa.DataModel.Converters.Geometric.Diagnostics.IMaterialConverterLogger logger) 
-    : ModelItemConverter<GALVENO.StructModel.Libraries.Material.RUS.IMatSteelRUS, GALVENO.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelRUS, Entity>
+    : ModelItemConverter<GALVENO.StructModel.Libraries.Material.RUS.IMatSteelRUS, CI.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelRUS, Entity>
 {
     protected override Entity ConvertInternal(
-        IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx,
-        GALVENO.DataModel.IModelItem? obj,
+        IConverterContext<CI.DataModel.IModelItem, Entity> ctx,
+        CI.DataModel.IModelItem? obj,
         object? additionalData = null)
     {
         // Null or a non-Russian steel throws ArgumentNullException, and nothing is logged for it.
@@ -44,7 +44,7 @@ public sealed class MaterialSteelRUSConverter(
             GammaM = source.GammaM,
             GammaOVfu = source.GammaOVfu,
             GammaOVfy = source.GammaOVfy,
-            MaterialStrength = materialStrengthConverter.Convert(source.MaterialStrength)
+            MaterialStrength = materialStrengthConverter.Convert((SyneLin.MprlModel.Material.MaterialStrengthProperty)source.MaterialStrength)
         };
 
         // Succeeded is logged only when every property, including the delegated MaterialStrength

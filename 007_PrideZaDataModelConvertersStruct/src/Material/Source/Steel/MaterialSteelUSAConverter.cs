@@ -11,7 +11,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Steel
     ///    The source item must implement the <see cref="IMatSteelASTM"/> interface, which contains the
     ///    properties required to map.
     /// </remarks>
-    public sealed class MaterialSteelUSAConverter : ModelItemConverter<GALVENO.StructModel.Libraries.Material.American.IMatSteelASTM, GALVENO.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelUSA, Entity>
+    public sealed class MaterialSteelUSAConverter : ModelItemConverter<GALVENO.StructModel.Libraries.Material.American.IMatSteelASTM, CI.DataModel.IModelItem, PrideZa.DataModel.Source.Materials.Steel.MaterialSteelUSA, Entity>
     {
         IMaterialConverterLogger _logger;
         public MaterialSteelUSAConverter(IMaterialConverterLogger logger)
@@ -22,7 +22,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Steel
         /// The cast rejects both a null item and an item of another type with the same exception,
         /// so callers cannot tell the two cases apart; nothing is logged in either case.
         /// </summary>
-        protected override  Entity ConvertInternal(IConverterContext<GALVENO.DataModel.IModelItem, Entity> ctx, GALVENO.DataModel.IModelItem obj, object additionalData = null)
+        protected override  Entity ConvertInternal(IConverterContext<CI.DataModel.IModelItem, Entity> ctx, CI.DataModel.IModelItem obj, object additionalData = null)
         {
             var source = obj as GALVENO.StructModel.Libraries.Material.American.IMatSteelASTM;
             if (source == null)
@@ -33,26 +33,24 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Steel
             // Started is logged with the source id, but Succeeded is logged with the id of the new
             // record, so the two log entries need not carry the same id.
             _logger.MaterialStarted(source.Id);
-            var materialSteelUSA = new PrideZa.DataModel.Source.Materials.Steel.MaterialSteelUSA();
-            materialSteelUSA.Name = source.Name;
+            var materialSteelUSA = new PrideZa.DataModel.Source.Materials.Steel.MaterialSteelUSA() { Name = source.Name, OriginalId = source.Id };
             // OriginalId keeps the source id so the created record can be traced back to the item
             // it came from.
-            materialSteelUSA.OriginalId = source.Id;
-            materialSteelUSA.E = source.E;
-            materialSteelUSA.Poisson = source.Poisson;
-            materialSteelUSA.UnitMass = source.UnitMass;
-            materialSteelUSA.SpecificHeatCapacity = source.SpecificHeat;
-            materialSteelUSA.ThermalExpansion = source.ThermalExpansion;
-            materialSteelUSA.ThermalConductivity = source.ThermalConductivity;
-            materialSteelUSA.IsDefaultMaterial = source.IsDefaultMaterial;
+            materialSteelUSA = materialSteelUSA with { E = source.E };
+            materialSteelUSA = materialSteelUSA with { Poisson = source.Poisson };
+            materialSteelUSA = materialSteelUSA with { UnitMass = source.UnitMass };
+            materialSteelUSA = materialSteelUSA with { SpecificHeatCapacity = source.SpecificHeat };
+            materialSteelUSA = materialSteelUSA with { ThermalExpansion = source.ThermalExpansion };
+            materialSteelUSA = materialSteelUSA with { ThermalConductivity = source.ThermalConductivity };
+            materialSteelUSA = materialSteelUSA with { IsDefaultMaterial = source.IsDefaultMaterial };
             // The source uses lower-case fy, fu, fy40 and fu40; these are copied unchanged under
             // their upper-case names.
-            materialSteelUSA.Fy = source.fy;
-            materialSteelUSA.Fu = source.fu;
-            materialSteelUSA.Fy40 = source.fy40;
-            materialSteelUSA.Fu40 = source.fu40;
-            materialSteelUSA.Ry = source.Ry;
-            materialSteelUSA.Rt = source.Rt;
+            materialSteelUSA = materialSteelUSA with { Fy = source.fy };
+            materialSteelUSA = materialSteelUSA with { Fu = source.fu };
+            materialSteelUSA = materialSteelUSA with { Fy40 = source.fy40 };
+            materialSteelUSA = materialSteelUSA with { Fu40 = source.fu40 };
+            materialSteelUSA = materialSteelUSA with { Ry = source.Ry };
+            materialSteelUSA = materialSteelUSA with { Rt = source.Rt };
 
             // Succeeded is logged only when every assignment above has completed; an exception in
             // any of them leaves a Started entry with no matching Succeeded.

@@ -32,7 +32,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Welding
 				ThermalExpansion = source.ThermalExpansion,
 				ThermalConductivity = source.ThermalConductivity,
 				IsDefaultMaterial = source.IsDefaultMaterial,
-				Loading = source.Loading,
+				Loading = (PrideZa.DataModel.Source.Materials.Welding.WeldLoadTypeCHN)source.Loading,
 			};
 			// Logs target.Id; the library Id is kept in OriginalId for tracing back.
 			logger.MaterialSucceeded(target.Id);

@@ -17,6 +17,18 @@ namespace GALVENO.StructModel.CodeEditions
         CSA_S16_14,
         CSA_S16_19,
         None,
+        // EN 1993-1-1 editions and national annexes (173's SteelCodeEditionMapping).
+        E2002,
+        Ec3_1_1_2005_NBN,
+        Ec3_1_1_2004_BG,
+        Ec3_1_1_2004_NA_CZ,
+        Ec3_1_1_2005_EN_GB,
+        Ec3_1_1_2006_NA_DE,
+        Ec3_1_1_EN_1993,
+        Ec3_1_1_2005_NA_PT,
+        Ec3_1_1_2005_NA_CSN_EN,
+        Ec3_1_1_2005_NA_SK,
+        Ec3_1_1_2007_NA_RO,
     }
 
     /// <summary>

@@ -13,5 +13,10 @@ namespace PrideZa.ConnectionBasicTypes.Data
         ManualSmallRodDiam = 0x2,
         AutomaticAndMachine = 0x4,
         Automatic = 0x8,
+
+        /// <summary>The names 007's welding material converter reads.</summary>
+        Auto = Automatic,
+        SemiAuto = 0x10,
+        SemiAutoMetalCore = 0x20,
     }
 }

@@ -18,5 +18,7 @@ namespace SyneLin.MprlModel.StorageManager
         CS_DATABASE_CSA_JSON = 8,
         // The catalogue served over the web.
         Web = 9,
+        // The catalogue served by the JSON hierarchy server (163's project converter).
+        JsonHierarchyServer = 10,
     }
 }

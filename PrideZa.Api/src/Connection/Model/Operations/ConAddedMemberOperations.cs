@@ -3,7 +3,7 @@ using SyneLin.OpenModel.Geometry3D;
 namespace PrideZa.Api.Connection.Model.Operations;
 
 /// <summary>Where an added member (stiffening or negative) is placed.</summary>
-public class ConAddedMemberPositioning
+public partial class ConAddedMemberPositioning
 {
 	/// <summary>Required on the wire; null when the request left it out.</summary>
 	public ConAddedMemberPositioningEnum? PositioningType { get; set; }
@@ -22,13 +22,13 @@ public enum ConAddedMemberPositioningEnum
 }
 
 /// <summary>A member added to the connection as a stiffener.</summary>
-public class ConStiffeningMemberOperation : ConOperation
+public partial class ConStiffeningMemberOperation : ConOperation
 {
 	public ConAddedMemberPositioning Positioning { get; set; }
 }
 
 /// <summary>A member's volume cut out of the connection.</summary>
-public class ConNegativeMemberOperation : ConOperation
+public partial class ConNegativeMemberOperation : ConOperation
 {
 	public ConAddedMemberPositioning Positioning { get; set; }
 }

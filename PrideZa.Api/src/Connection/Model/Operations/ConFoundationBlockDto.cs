@@ -64,7 +64,7 @@ public enum ConBasePlateContactType
 }
 
 /// <summary>A shear lug under the base plate: its cross-section by library id and its placement.</summary>
-public class ConShearLugDto
+public partial class ConShearLugDto
 {
 	public int? CrossSectionId { get; set; }
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace PrideZa.Api.Connection.Model.Operations;
 
 /// <summary>A batch of anchors under one foundation block.</summary>
-public class ConAnchorGridOperation : ConOperation
+public partial class ConAnchorGridOperation : ConOperation
 {
 	public ConAnchorGridOperation()
 	{

@@ -1,7 +1,7 @@
 namespace PrideZa.Api.Connection.Model.Operations;
 
 /// <summary>A weld an operation carries: its type and its welding material by id.</summary>
-public class ConWeldData
+public partial class ConWeldData
 {
 	public ConWeldType Type { get; set; }
 
@@ -10,7 +10,7 @@ public class ConWeldData
 }
 
 /// <summary>Where a stiffening plate is placed.</summary>
-public class ConPlatePositioning
+public partial class ConPlatePositioning
 {
 	/// <summary>Required on the wire; null when the request left it out.</summary>
 	public ConPlatePositioningEnum? ConPlatePositioningType { get; set; }

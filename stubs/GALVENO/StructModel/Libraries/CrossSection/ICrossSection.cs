@@ -21,12 +21,15 @@ namespace GALVENO.StructModel.Libraries.CrossSection
         public IList<CrossSectionComponent> Items { get; } = new List<CrossSectionComponent>();
     }
 
-    public class CrossSectionComponent
+    public partial class CrossSectionComponent
     {
         /// <summary>The component's shape (a CI.Geometry2D shape, e.g. a circular hollow section).</summary>
         public object? Geometry { get; set; }
 
         public GALVENO.StructModel.Libraries.Material.IMaterial? Material { get; set; }
+
+        /// <summary>The construction phase (stage) the component belongs to.</summary>
+        public int Phase { get; set; }
     }
 
     public partial class CrossSectionCharacteristics

@@ -3,7 +3,7 @@
 namespace GALVENO.StructModel.Libraries.CrossSection
 {
     /// <summary>A part of a section and its material.</summary>
-    public interface ICssComponent
+    public partial interface ICssComponent
     {
         GALVENO.StructModel.Libraries.Material.IMaterial Material { get; }
     }

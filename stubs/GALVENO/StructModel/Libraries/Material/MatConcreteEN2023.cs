@@ -2,7 +2,7 @@
 // dependent values from fck (233's concrete panel recalculates them when fck changes).
 namespace GALVENO.StructModel.Libraries.Material.ECEN
 {
-    public class MatConcreteEN2023 : IMatConcreteEN2023
+    public partial class MatConcreteEN2023 : IMatConcreteEN2023
     {
         public string Name { get; set; } = string.Empty;
         public double UnitMass { get; set; }

@@ -6,7 +6,7 @@ namespace GALVENO.StructModel.Libraries.Material
 	{
 	}
 
-	public interface IMatPrestressSteel : CI.DataModel.IModelItem
+	public partial interface IMatPrestressSteel : CI.DataModel.IModelItem
 	{
 	}
 }

@@ -1,0 +1,211 @@
+using PrideZa.BimApi;
+using PrideZa.BimApiLink.BimApi;
+using PrideZa.BimApiLink.Identifiers;
+using SyneLin.OpenModel.Connection;
+using SyneLin.OpenModel.Geometry2D;
+using SyneLin.OpenModel.Geometry3D;
+using SyneLin.OpenModel.Parameters;
+
+namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.BimApi
+{
+	/// <summary>An Advance Steel plate; its grade and origin are read by their ids when asked for.</summary>
+	internal class Plate : IdeaPlate, IASPlate
+	{
+		public Plate(string id) : base(new StringIdentifier<IIdeaPlate>(id))
+		{
+		}
+
+		public string MaterialNo { get; set; }
+
+		public string No => Identifier.GetId().ToString();
+
+		public string OriginNo { get; set; }
+
+		public override IIdeaMaterial Material
+		{
+			get => MaterialNo == null ? base.Material : Get<IIdeaMaterial>(MaterialNo);
+			set => base.Material = value;
+		}
+
+		public override IIdeaNode Origin
+		{
+			get => OriginNo == null ? base.Origin : Get<IIdeaNode>(OriginNo);
+			set => base.Origin = value;
+		}
+	}
+
+	internal class AsFoldedPlate : IdeaObject<IIdeaFoldedPlate>, IIdeaFoldedPlate
+	{
+		public AsFoldedPlate(string id) : base(new StringIdentifier<IIdeaFoldedPlate>(id))
+		{
+		}
+
+		public List<IIdeaPlate> Plates { get; set; } = new List<IIdeaPlate>();
+	}
+
+	/// <summary>A plate that cuts the parts it overlaps.</summary>
+	internal interface INegativePlate : IIdeaObject
+	{
+		IIdeaPlate Plate { get; }
+	}
+
+	internal class NegativePlate : IdeaObject<INegativePlate>, INegativePlate
+	{
+		public NegativePlate(Plate plate) : base(new StringIdentifier<INegativePlate>(plate.No))
+		{
+			Plate = plate;
+			Name = plate.Name;
+		}
+
+		public IIdeaPlate Plate { get; }
+	}
+
+	/// <summary>A plane that cuts: a point of it and its normal.</summary>
+	internal interface IWorkPlane : IIdeaObject
+	{
+		IIdeaNode Origin { get; }
+
+		Vector3D Normal { get; }
+	}
+
+	internal class WorkPlane : IdeaObject<IWorkPlane>, IWorkPlane
+	{
+		public WorkPlane(string id) : base(new StringIdentifier<IWorkPlane>(id))
+		{
+		}
+
+		public IIdeaNode Origin { get; set; }
+
+		public Vector3D Normal { get; set; }
+	}
+
+	internal class Weld : IdeaObject<IIdeaWeld>, IIdeaWeld
+	{
+		public Weld(string id) : base(new StringIdentifier<IIdeaWeld>(id))
+		{
+		}
+
+		public double Thickness { get; set; }
+
+		public WeldType WeldType { get; set; }
+
+		public IIdeaNode Start { get; set; }
+
+		public IIdeaNode End { get; set; }
+
+		public IEnumerable<IIdeaObjectConnectable> ConnectedParts { get; set; } = new List<IIdeaObjectConnectable>();
+	}
+
+	/// <summary>A bolt of a grid: its dimensions [m], standard and grade.</summary>
+	internal class BoltAssemblyByParameters
+	{
+		public BoltAssemblyByParameters(string id)
+		{
+			Id = id;
+		}
+
+		public string Id { get; }
+
+		public double Diameter { get; set; }
+
+		public double HeadDiameter { get; set; }
+
+		public double DiagonalHeadDiameter { get; set; }
+
+		public double HeadHeight { get; set; }
+
+		public double BoreHole { get; set; }
+
+		/// <summary>[m2]</summary>
+		public double TensileStressArea { get; set; }
+
+		public double NutThickness { get; set; }
+
+		public string Standard { get; set; }
+
+		public string BoltGradeNo { get; set; }
+	}
+
+	/// <summary>Bolts (or anchors) of one assembly; the origin is read by its id when asked for.</summary>
+	internal abstract class FastenerGrid<T> : IdeaObject<T> where T : IIdeaObject
+	{
+		protected FastenerGrid(string id) : base(new StringIdentifier<T>(id))
+		{
+		}
+
+		public string OriginNo { get; set; }
+
+		public IIdeaNode Origin => Get<IIdeaNode>(OriginNo);
+
+		public CoordSystem LocalCoordinateSystem { get; set; }
+
+		public List<IIdeaNode> Positions { get; set; } = new List<IIdeaNode>();
+
+		public IEnumerable<IIdeaObjectConnectable> ConnectedParts { get; set; } = new List<IIdeaObjectConnectable>();
+
+		public bool ShearInThread { get; set; }
+
+		public BoltShearType BoltShearType { get; set; }
+
+		public BoltAssemblyByParameters BoltAssembly { get; set; }
+
+		/// <summary>[m]</summary>
+		public double Length { get; set; }
+	}
+
+	internal class BoltGrid : FastenerGrid<IIdeaBoltGrid>, IIdeaBoltGrid
+	{
+		public BoltGrid(string id) : base(id)
+		{
+		}
+	}
+
+	internal class AnchorGrid : FastenerGrid<IIdeaAnchorGrid>, IIdeaAnchorGrid
+	{
+		public AnchorGrid(string id) : base(id)
+		{
+		}
+
+		public AnchorType AnchorType { get; set; }
+
+		public IIdeaConcreteBlock ConcreteBlock { get; set; }
+
+		public double WasherSize { get; set; }
+	}
+
+	/// <summary>A concrete footing: its grade and size [m].</summary>
+	internal class ConcreteBlock : IdeaObject<IIdeaConcreteBlock>, IIdeaConcreteBlock
+	{
+		public ConcreteBlock(string id) : base(new StringIdentifier<IIdeaConcreteBlock>(id))
+		{
+		}
+
+		public string MaterialNo { get; set; }
+
+		public double Height { get; set; }
+
+		public double Lenght { get; set; }
+
+		public double Width { get; set; }
+	}
+
+	/// <summary>A cut of the modified object by the cutting one (handles), with the weld between them.</summary>
+	internal class Cut : IdeaObject<IIdeaCut>, IIdeaCut
+	{
+		public Cut(string id) : base(new StringIdentifier<IIdeaCut>(id))
+		{
+		}
+
+		public string CuttingObjectNo { get; set; }
+
+		public string ModifiedObjectNo { get; set; }
+
+		public CutMethod CutMethod { get; set; }
+
+		public CutOrientation CutOrientation { get; set; }
+
+		public DistanceComparison DistanceComparison { get; set; }
+
+		public string WeldNo { get; set; }
+	}
+}

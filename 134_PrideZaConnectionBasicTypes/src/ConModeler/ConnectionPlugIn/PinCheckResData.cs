@@ -1,0 +1,11 @@
+using PrideZa.ConnectionBasicTypes;
+
+namespace ConModeler.ConnectionPlugIn
+{
+	/// <summary>
+	/// The check results of one pin as the results table and the report show them.
+	/// </summary>
+	public class PinCheckResData : PinCheckResDataExt
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace AnalysisModel.Adapters;
+
+/// <summary>Holds the namespace, which 063's analysis model creator imports.</summary>
+internal static class NamespaceMarker
+{
+}

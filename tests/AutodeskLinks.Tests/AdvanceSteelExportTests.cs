@@ -1,0 +1,103 @@
+using Autodesk.AdvanceSteel.CADAccess;
+using Autodesk.AdvanceSteel.Geometry;
+using DotNetRoots.Environment;
+using FeaLinks.Tests;
+using PrideZa.AdvanceSteel;
+using PrideZa.AdvanceSteelBIMApiLinkPlugin;
+using PrideZa.BimApiLink.Persistence;
+using PrideZa.Plugin;
+using SyneLin.OpenModel;
+using SyneLin.OpenModel.Connection;
+using SyneLin.OpenModel.Geometry3D;
+using SyneLin.OpenModel.Material;
+
+namespace AutodeskLinks.Tests;
+
+/// <summary>The Advance Steel link (054), run as Advance Steel and the checking application run it, on drawings the stand-in holds.</summary>
+[Collection(LinkExports.Name)]
+public class AdvanceSteelExportTests
+{
+    [Fact]
+    public void ConAgataToProject_ExportsThePickedJoint_ItsMembersAndPlate_NextToTheDrawing()
+    {
+        // the checking application ships beside the plug-in
+        File.WriteAllBytes(Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe"), Array.Empty<byte>());
+        var drawing = AdvanceSteelModels.OpenDrawing();
+        var column = AdvanceSteelModels.Member(new Point3d(0, 0, 0), new Point3d(0, 0, 3000));
+        var beam = AdvanceSteelModels.Member(new Point3d(0, 0, 3000), new Point3d(4000, 0, 3000));
+        var joint = AdvanceSteelModels.EndPlateJoint(column, beam, new Point3d(0, 0, 3000));
+        UserInteraction.Picked = new[] { joint.ObjectId };
+        int commandsBefore = CastorCommand.History.Count;
+
+        using (var host = new HostThread())
+        {
+            new IdeaAgataProjectCommand().Create();
+            host.IdleUntil(() => CastorCommand.History.Count >= commandsBefore + 2);
+        }
+
+        OpenModel model = Exports.Read(File.ReadAllText(Path.ChangeExtension(drawing.Name, ".xml"))).Model!;
+        Assert.Equal(new[] { "_QSAVE", "_QUIT" }, CastorCommand.History.Skip(commandsBefore));
+        ConnectionPoint point = Assert.Single(model.ConnectionPoint);
+        Assert.Equal(2, point.ConnectedMembers.Count);
+        Assert.Equal(2, model.Member1D.Count);
+        ConnectionData connection = Assert.Single(model.Connections);
+        Assert.Equal(2, connection.Beams!.Count);
+        PlateData plate = Assert.Single(connection.Plates!);
+        Assert.Equal(0.015, plate.Thickness, 6);
+        Assert.Equal("S355", Assert.IsType<MatSteelEc2>(plate.Material!.Element).Name);
+        Assert.Equal(4, Assert.Single(connection.BoltGrids!).Positions.Count);
+        Assert.Single(connection.Welds!);
+    }
+
+    [Fact]
+    public void WholeModel_TakesEveryJoint_AtTheMembersMeetingPoint_AndAColumnRunningThroughItIsContinuous()
+    {
+        AdvanceSteelModels.OpenDrawing();
+        var column = AdvanceSteelModels.Member(new Point3d(0, 0, 0), new Point3d(0, 0, 6000));
+        var floor = AdvanceSteelModels.Member(new Point3d(0, 0, 3000), new Point3d(4000, 0, 3000));
+        var roof = AdvanceSteelModels.Member(new Point3d(0, 0, 6000), new Point3d(-4000, 0, 6000));
+        AdvanceSteelModels.EndPlateJoint(column, floor, new Point3d(0, 0, 3000));
+        AdvanceSteelModels.EndPlateJoint(column, roof, new Point3d(0, 0, 6000));
+
+        OpenModel model;
+        using (var host = new HostThread())
+        {
+            IApplicationBIM link = new PrideZaClient().GetBimLink(null, new InMemoryProjectStorage(), new TestLogger(), BulkSelectionSource.WholeModel);
+            model = Exports.Read(host.WhileIdle(() => link.GetActiveSelectionModelXML(CountryCode.ECEN, RequestedItemsType.Entire))).Model!;
+        }
+
+        Assert.Equal(new[] { 3.0, 6.0 }, model.ConnectionPoint.Select(p => ((Point3D)p.Node!.Element!).Z).Order());
+        int columnId = model.Member1D.Single(m => m.Name == column.Handle).Id;
+        ConnectionPoint middle = model.ConnectionPoint.Single(p => ((Point3D)p.Node!.Element!).Z == 3.0);
+        ConnectionPoint top = model.ConnectionPoint.Single(p => ((Point3D)p.Node!.Element!).Z == 6.0);
+        Assert.True(middle.ConnectedMembers.Single(m => m.Id == columnId).IsContinuous);
+        Assert.False(middle.ConnectedMembers.Single(m => m.Id != columnId).IsContinuous);
+        Assert.All(top.ConnectedMembers, m => Assert.False(m.IsContinuous));
+        Assert.Equal(2, model.Connections.Count);
+    }
+
+    [Fact]
+    public void SelectedPart_StandsForItsJoint_AndTheReceiversNextRequest_ExportsItAgainUnderItsId()
+    {
+        AdvanceSteelModels.OpenDrawing();
+        var column = AdvanceSteelModels.Member(new Point3d(0, 0, 0), new Point3d(0, 0, 3000));
+        var beam = AdvanceSteelModels.Member(new Point3d(0, 0, 3000), new Point3d(4000, 0, 3000));
+        var joint = AdvanceSteelModels.EndPlateJoint(column, beam, new Point3d(0, 0, 3000));
+        UserInteraction.CurrentSelection = new[] { joint.CreatedObjects[0].ObjectId };
+        var logger = new TestLogger();
+
+        using var host = new HostThread();
+        IApplicationBIM link = new PrideZaClient().GetBimLink(null, new InMemoryProjectStorage(), logger, BulkSelectionSource.CurrentSelection);
+        ModelBIM first = Exports.Read(host.WhileIdle(() => link.GetActiveSelectionModelXML(CountryCode.ECEN, RequestedItemsType.All)));
+        BIMItemId item = Assert.Single(first.Items);
+        var groups = new List<BIMItemsGroup>
+        {
+            new() { Id = 1, Type = RequestedItemsType.Connections, Items = { item, new BIMItemId { Id = 999, Type = BIMItemType.Node } } }
+        };
+        ModelBIM again = Assert.Single(Exports.ReadList(host.WhileIdle(() => link.GetModelForSelectionXMLAsync(CountryCode.ECEN, groups).GetAwaiter().GetResult())));
+
+        Assert.Equal(item.Id, Assert.Single(again.Model!.ConnectionPoint).Id);
+        Assert.Single(Assert.Single(again.Model.Connections).Plates!);
+        Assert.Contains(logger.Warnings, w => w.Contains("999"));
+    }
+}

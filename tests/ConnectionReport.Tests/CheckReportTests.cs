@@ -1,0 +1,233 @@
+using System.Globalization;
+using AnalysisModelCreatorConnection;
+using CI.Analysis;
+using CI.Geometry3D;
+using ConModeler.ConnectionPlugIn;
+using GALVENO.StructModel.CodeEditions;
+using PrideZa.ConnectionBasicTypes;
+using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
+using PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings;
+using PrideZa.ConnectionCheck;
+using PrideZa.ConnectionCheck.CodeSpecificCalculations.EN.BearingGeometryCalculation;
+using PrideZa.ConnectionCheck.Detailing;
+using PrideZa.ConnectionCheckEN;
+using PrideZa.Connections.Report.Builders;
+using PrideZa.Connections.Report.Helpers;
+using PrideZa.Connections.Report.Providers;
+using PrideZa.Connections.Report.Sections;
+using PrideZa.Connections.Report.Tables;
+using PrideZa.Connections.Report.Tables.Common;
+using SyneLin.Connections.Data;
+using SyneLin.Connections.Model;
+using SyneLin.WsLibCssService;
+using Xunit.Abstractions;
+using ConnectionCheck.Tests;
+using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
+
+namespace ConnectionReport.Tests;
+
+/// <summary>
+/// Job 4: the report of an end-plate connection's checks. The EN check engine checks the bolts and
+/// the weld of the end plate (on the analysis results given, as tests/ConnectionCheck.Tests does);
+/// the report's check chapter then lists them in its summary table with their values and statuses.
+/// </summary>
+public class CheckReportTests(ITestOutputHelper output)
+{
+    private static readonly CultureInfo Culture = CultureInfo.InvariantCulture;
+
+    [Fact]
+    public async Task Check_chapter_of_an_end_plate_connection_lists_plates_bolts_and_welds_with_their_values_and_statuses()
+    {
+        var (bolts, welds, grid) = CheckEndPlateConnection();
+
+        // The analysis gives the end plate's plastic strain (the FE solver is not part of the engine).
+        var plates = new Dictionary<int, PlateCheckResData>
+        {
+            [10] = new() { Id = 10, Name = "EP1", LoadCase = "LC1", MaterialName = "S355", Thickness = 0.020, MaxStress = 326e6, MaxStrain = 0.003, CheckStatus = true },
+        };
+
+        var results = new CheckResultsData { CodeType = CodeType.ECEN, Plates = plates };
+        foreach (var (id, weld) in welds)
+        {
+            var reported = new WeldCheckResData();
+            WeldCheckResData.Copy(weld, reported);
+            results.Welds[id] = reported;
+        }
+
+        // One summary row for each kind of check, as the results table shows them: the plates'
+        // strain against the 5 % limit, the bolts' and welds' governing utilization.
+        results.Summary[1] = new SummaryCheckResData
+        {
+            Name = "Plates", CheckContext = SummaryCheckResData.Context.Plates, CheckValue = plates.Values.Max(p => p.MaxStrain) * 100, Limit = 5,
+            CheckStatus = plates.Values.All(p => p.CheckStatus),
+        };
+        results.Summary[2] = new SummaryCheckResData
+        {
+            Name = "Bolts", CheckContext = SummaryCheckResData.Context.Bolts, CheckValue = bolts.Values.Max(b => b.MaxUnityCheck) * 100,
+            CheckStatus = bolts.Values.All(b => b.CheckStatus),
+        };
+        results.Summary[3] = new SummaryCheckResData
+        {
+            Name = "Welds", CheckContext = SummaryCheckResData.Context.Welds, CheckValue = results.Welds.Values.Max(w => w.MaxUnityCheck) * 100,
+            CheckStatus = results.Welds.Values.All(w => w.CheckStatus),
+        };
+
+        var resources = new ConnectionChecksResourceProvider(Culture);
+        var html = await ItemSectionBuilder.Create()
+            .AddSection(new ItemChapterTitle(resources, "CON1"))
+            .AddSection(new Fasteners(Culture, grid.Fasteners, [new ModelerBoltGrid(grid)], resources))
+            .AddSection(new CheckHeader(resources, results))
+            .AddSection(new CheckSummary(Culture, resources, results, new SummaryTablesProvider(AnalysisCheckType.Design, Culture, resources)))
+            .BuildAsync(CancellationToken.None);
+
+        output.WriteLine(html);
+
+        Assert.Contains("<h1 id=\"ProjectItemHeader\">ProjectItem CON1</h1>", html);
+        // The end plate's four bolts, one assembly: M20 8.8 (d = 20 mm, fy = 640 MPa, fu = 800 MPa, A = 314 mm²).
+        Assert.Contains("<h3 id=\"Fasteners\">Bolts</h3>", html);
+        Assert.Contains("<tr><td>M20 8.8</td><td>20</td><td>640.0</td><td>800.0</td><td>314</td></tr>", html);
+        Assert.Contains("<h2 id=\"CheckHeader\">Check</h2>", html);
+        Assert.Contains("<h3 id=\"SummaryMainTable\">Summary</h3>", html);
+        Assert.Contains("<th>Name</th><th>Value</th><th>CheckStatus</th>", html);
+        // The bolts: the top row governs with 62.3 % (EN 1993-1-8 table 3.4); the weld fails at 121.8 %.
+        Assert.Contains("<tr><td>Plates</td><td>0.3 &lt; 5.0%</td><td>OK</td></tr>", html);
+        Assert.Contains("<tr><td>Bolts</td><td>62.3 &lt; 100.0%</td><td>OK</td></tr>", html);
+        Assert.Contains("<tr><td>Welds</td><td>121.8 &gt; 100.0%</td><td>Not OK</td></tr>", html);
+    }
+
+    [Fact]
+    public void EN_weld_table_gives_the_checked_weld_its_throat_stresses_utilization_and_status_and_explains_its_symbols()
+    {
+        var (_, welds, _) = CheckEndPlateConnection();
+        var weld = new WeldCheckResData { DesignedThickness = 0.004 };
+        WeldCheckResData.Copy(welds[1], weld);
+        var row = new WeldCheckResDataAdapter(weld, Culture);
+
+        SteelEN steel = new FactorySettingsSteelEN().Metric;
+        var edition = new CodeEditionData { SteelEdition = SteelCodeEdition.EN_1993_1_8_2005 };
+        var codeReferences = new PrideZa.SteelCommon.PresentationLogic.CodeReferences.Factory.CodeReferenceFactory(
+            new PrideZa.SteelCommon.PresentationLogic.CodeReferences.Loader.CodeReferenceLoader()).GetCodeReferenceProvider(CodeType.ECEN, edition, Culture);
+        var resources = new ConnectionChecksResourceProvider(Culture);
+        var tables = new PrideZa.Connections.Report.Tables.EN.WeldTablesEN(AnalysisCheckType.Design, Culture, steel, resources, codeReferences).GetWelds([row]);
+
+        var mainTable = new PrideZa.ReportTools.SimpleTable(new[] { row }, tables.GetMainTableColumnDefinitions());
+        var designTable = new PrideZa.ReportTools.SimpleTable(new[] { row }, tables.GetDesignDataTableColumnDefinitions());
+        string html = PrideZa.ReportTools.ProtocolHelpers.WriteSimpleTable(mainTable, Culture)
+            + PrideZa.ReportTools.ProtocolHelpers.WriteSimpleTable(designTable, Culture)
+            + PrideZa.ReportTools.ProtocolHelpers.WriteExplanationTableWithoutTableHeaderAndGrids([mainTable, designTable], "Explanation", "WeldsExplanation", Culture);
+        output.WriteLine(html);
+
+        // Main table: the fillet weld's throat (◢ 4 mm) and length, sigma_w,Ed = 2 x 265.2 = 530.3 MPa
+        // over sigma_w,Rd = 435.6 MPa: 121.8 %, not OK.
+        Assert.Contains("<th>T<sub>w</sub> [mm]</th><th>L [mm]</th><th>Loads</th><th>σ<sub>w,Ed</sub> [MPa]</th>", html);
+        Assert.Contains("<tr><td>W1</td><td></td><td>◢ 4</td><td>200</td><td>LC1</td><td>530.3</td>", html);
+        Assert.Contains("<td>121.8</td><td>121.8</td><td>Not OK</td><td>Not OK</td></tr>", html);
+        // Design data: beta_w of S355 (0.90) and the resistance f_u / (beta_w gamma_M2).
+        Assert.Contains("<td>0.90</td><td>435.6</td>", html);
+        // The symbols explained once each, beta_w with its clause of EN 1993-1-8.
+        Assert.Contains("<h4 id=\"WeldsExplanation\">Explanation</h4>", html);
+        Assert.Contains("<tr><td>σ<sub>w,Ed</sub></td><td>MaxEquivalentStress</td></tr>", html);
+        Assert.Contains("<tr><td>β<sub>w</sub></td><td>BetaW - Table 4.1</td></tr>", html);
+    }
+
+    /// <summary>
+    /// The EN check of one end plate (four M20 8.8 bolts, a fillet weld) on the results of one load
+    /// case, as tests/ConnectionCheck.Tests sets it up.
+    /// </summary>
+    private static (IDictionary<int, IBaseCheckResData> Bolts, Dictionary<int, WeldCheckResDataExt> Welds, BoltGrid Grid) CheckEndPlateConnection()
+    {
+        var s355 = new ConnectionCheck.Tests.Steel("S355", 355e6, 490e6);
+        var endPlate = new Plate { UniqueId = 10, Name = "EP1", Thickness = 0.020, Material = s355, Geometry = Plate.Rectangle(0.150, 0.150) };
+        var flange = new Plate { UniqueId = 20, Name = "C1-fl", Thickness = 0.020, Material = s355, Geometry = Plate.Rectangle(0.150, 0.150) };
+        var gridLcs = new Matrix44(new Point3D(0.040, 0.040, 0), new Vector3D(1, 0, 0), new Vector3D(0, 1, 0));
+        var m20 = BoltAssembly.M20("8.8", 800e6, 640e6);
+        var bolts = Enumerable.Range(0, 4).Select(i => (IConnector)new Bolt(i + 1, m20, (i % 2) * 0.070, (i / 2) * 0.070)).ToList();
+        var grid = new BoltGrid { Id = 1, Fasteners = bolts, ConnectedParts = [new GridPart(endPlate), new GridPart(flange)], LCS = gridLcs, ShearPlaneThread = true };
+        var boltLcs = bolts.ToDictionary(b => b.UniqueId, b => (IMatrix44)new Matrix44(
+            gridLcs.TransformToGCS(new Point3D(b.PositionInGrid.X, b.PositionInGrid.Y, 0)), new Vector3D(0, 0, 1), new Vector3D(1, 0, 0)));
+        var connectorData = new ConnectorData { Grids = [grid], BoltsAndPreloadedBoltsGrids = [grid], BoltsLCS = boltLcs };
+
+        var boltForces = new BoltInternalForces();
+        foreach (var bolt in bolts)
+        {
+            var planes = new BoltInternalForcesShearPlanes();
+            planes.Add(new InternalForce(bolt.UniqueId > 2 ? 60e3 : 20e3, 0, -30e3, 0, 0, 0));
+            boltForces.BoltsForces[bolt.UniqueId] = planes;
+        }
+
+        var loads = new ConnectorLoadData
+        {
+            LoadCases = { [1] = "LC1" },
+            BoltInternalForcesLoadCases = { [1] = boltForces },
+            BearingGeometryDataByLoadCaseID = { [1] = CheckBoltHelper.EdgeDistancesInShearDirections([grid], boltForces, boltLcs) },
+            BearingGeometryDataENByLoadCaseID = { [1] = new BearingGeometryCalculatorEN().ExecuteCalculations([grid], boltForces, boltLcs) },
+        };
+
+        var weld = new Weld
+        {
+            UniqueId = 1, Name = "W1", WeldType = WeldTypeCode.Fillet, Size = 0.004, Material = new WeldMetal("G 46", 560e6),
+            ConnectedParts = [endPlate, new Plate { UniqueId = 11, Name = "B1-tfl", Thickness = 0.016, Material = s355 }],
+            Placement = WeldLinePlacemet.PlateToPlateMiddleButtWeld, Geometry = new WeldLine(new Point3D(0, 0, 0), new Point3D(0.200, 0, 0)),
+        };
+        double sigma = 300e3 / (Math.Sqrt(2) * 0.004 * 0.200);
+        var stresses = new WeldStressValuesElements();
+        var criteria = new WeldCriteriaValuesElements();
+        for (int i = 0; i < 10; i++)
+        {
+            stresses[i] = new WeldStressValuesElement { SigmaPerpendicular = sigma, Tauy = sigma, ElementArea = 0.004 * 0.020 };
+            criteria[i] = new WeldCriteriaValuesElement { EquivalentStress = 2 * sigma };
+        }
+
+        var weldLoads = new WeldLoadData
+        {
+            LoadCases = { [1] = "LC1" },
+            WeldResultValuesLoadCases = { [1] = new WeldResultValues { WeldStresses = { [1] = stresses }, WeldCriteria = { [1] = criteria } } },
+        };
+
+        SteelEN steel = new FactorySettingsSteelEN().Metric;
+        var settings = new SteelSettings(steel);
+        var edition = new CodeEditionData { SteelEdition = SteelCodeEdition.EN_1993_1_8_2005 };
+        ICheckCalculator check = new CheckCalculatorEN(
+            CodeBridgeFactory.CreateCodeBridge(CodeType.ECEN, settings, edition, 0), edition, settings, DetailingFactory.CreateConstraints(CodeType.ECEN, settings));
+
+        var boltResults = check.CheckBolts(connectorData, loads, null!);
+        var weldResults = check.CheckWelds(new WeldStructData { ConnectionWelds = { [1] = weld } }, weldLoads, null!);
+        return (boltResults, weldResults.ToDictionary(w => w.Key, w => (WeldCheckResDataExt)w.Value), grid);
+    }
+
+    /// <summary>The end plate's bolt grid as the connection modeler holds it.</summary>
+    private sealed class ModelerBoltGrid(BoltGrid grid) : IBoltGrid
+    {
+        public IOpenConnectorGrid ToSimpleConnectorGrid() => grid;
+        public IMatrix44 LCS => grid.LCS;
+        public IList<IConnectorGridPart> ConnectedParts { get; } = [];
+        public IList<IConnector> Fasteners => grid.Fasteners;
+        public IConnectorProperties FastenerProperties => grid.FastenerProperties;
+        public double InnerLengthOfShank => 0.040;
+    }
+
+    /// <summary>
+    /// The report's table layouts for this test: the summary's columns as the report registers them
+    /// (the report's provider of every code's tables is not built; see 199's project).
+    /// </summary>
+    private sealed class SummaryTablesProvider(AnalysisCheckType analysisType, CultureInfo culture, ConnectionChecksResourceProvider resources) : ITableManagerProvider
+    {
+        public ReportTableManager GetSummary() => new SummaryTables(analysisType, culture, resources).GetSummary();
+
+        public ReportTableManager GetPlates(IList<PlateCheckResData> plateResults, IList<PlateCheckResData> designDataResults) => throw new NotSupportedException();
+        public ReportTableManager GetPlatesLocalDeformation() => throw new NotSupportedException();
+        public ReportTableManager GetTimberBolts() => throw new NotSupportedException();
+        public ReportTableManager GetBolts() => throw new NotSupportedException();
+        public ReportTableManager GetPreloadedBolts() => throw new NotSupportedException();
+        public ReportTableManager GetPins(IList<PinCheckResData> pinResults) => throw new NotSupportedException();
+        public ReportTableManager GetAnchors(IList<BoltCheckResData> anchorResults) => throw new NotSupportedException();
+        public ReportTableManager GetAnchorsInCompression(IList<BoltCheckResData> anchorInCompressionResults) => throw new NotSupportedException();
+        public ReportTableManager GetWelds(IList<WeldCheckResDataAdapter> designDataResults) => throw new NotSupportedException();
+        public ReportTableManager GetConcreteBlocks(IList<ConcreteBlockCheckResData> concreteBlockResults) => throw new NotSupportedException();
+        public ReportTableManager GetBasePlatesShear(IList<BasePlateShearCheckResData> basePlateShearResults) => throw new NotSupportedException();
+        public ReportTableManager GetBuckling() => throw new NotSupportedException();
+        public ReportTableManager GetFatigueSections() => throw new NotSupportedException();
+        public ReportTableManager GetFatigueWelds() => throw new NotSupportedException();
+        public ReportTableManager GetFatigueWeldSections() => throw new NotSupportedException();
+    }
+}
