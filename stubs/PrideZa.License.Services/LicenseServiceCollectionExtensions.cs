@@ -1,11 +1,13 @@
 // Stand-in for the licence and sign-in services that AddLicenseServices registers. No user can
 // sign in here, so the authentication handler sends each request as it is, without a user token:
 // the service decides whether it answers an anonymous request, and the signed-in user's information
-// has every field empty.
+// has every field empty. The seat status is the one the host configured in 023's accessor; a host
+// that configured none is stopped by the accessor's own message when a service needs the seat status.
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection.Extensions;
 using PrideZa.License.Abstractions;
 using PrideZa.License.Auth;
+using PrideZa.License.Seat;
 
 namespace PrideZa.License.Tools;
 
@@ -16,6 +18,7 @@ public static class LicenseServiceCollectionExtensions
         services.TryAddTransient<AuthenticatedHttpRequestsDelegatingHandlerBase, NotSignedInHttpRequestsDelegatingHandler>();
         services.TryAddSingleton<IAuthenticationInformationProvider, NotSignedInAuthenticationInformationProvider>();
         services.TryAddSingleton<ICrossProcessCommunication, InProcessCommunication>();
+        services.TryAddTransient<ISeatStatusProvider>(_ => SeatStatusProviderAccessor.Resolve());
         return services;
     }
 

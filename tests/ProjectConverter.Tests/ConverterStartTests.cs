@@ -5,8 +5,9 @@ namespace ProjectConverter.Tests;
 public class ConverterStartTests
 {
 	/// <summary>
-	/// The converter registers the licence services and nothing else gives it a seat status: started on a
-	/// project folder it stops when it builds the exporter, whose connection checks need the seat status.
+	/// The converter registers the licence services but configures no seat status: started on a project
+	/// folder it stops with the licence library's message when it builds the exporter, whose connection
+	/// checks need the seat status.
 	/// </summary>
 	[Fact]
 	public async Task StartOnProjectFolder_StopsAtTheLicenceSeatStatus()
@@ -16,7 +17,7 @@ public class ConverterStartTests
 		var run = Main(projectDir);
 
 		var refused = await Assert.ThrowsAsync<InvalidOperationException>(() => run);
-		Assert.Contains("PrideZa.License.Seat.ISeatStatusProvider", refused.Message);
+		Assert.Contains("Seat status provider is not configured", refused.Message);
 		Assert.True(Directory.Exists(projectDir));
 	}
 
