@@ -1,5 +1,6 @@
 // Stand-in for the SDS/2 API's DesignData.SDS2.Model: members with their section shape, and the
 // flange cut a connection makes. Only what 025 names.
+using DesignData.SDS2.Database;
 using DesignData.SDS2.Setup;
 
 namespace DesignData.SDS2.Model
@@ -8,6 +9,14 @@ namespace DesignData.SDS2.Model
     public class Member
     {
         public Shape Shape { get; set; }
+
+        public MemberHandle Handle { get; set; }
+
+        /// <summary>The member's piece mark (its name on the drawings).</summary>
+        public string Piecemark { get; set; }
+
+        /// <summary>The bolts of the member's connection material.</summary>
+        public List<Bolt> Bolts { get; set; } = new List<Bolt>();
     }
 
     /// <summary>A cut of a member's flange width at a member end; lengths in inches.</summary>
