@@ -32,4 +32,6 @@ public enum ReferenceCommon
 
     ShearLug,
 
+    LocalBuckleInChordWall,
+
 }

@@ -194,5 +194,39 @@ public enum ReferenceSteel
 
     WeldResistanceForPJPWeld,
 
-    WeldStrength
+    WeldStrength,
+
+    /// <summary>
+    /// The detailing checks' clauses (228's DetailingCodeReference).
+    /// </summary>
+    MetricManualOfSteelConstruction,
+
+    MetricManualOfSteelConstructionBolts,
+
+    TableJ310Eurocode,
+
+    TableJ310EurocodeHolesInTheFlange,
+
+    TableJ313EurocodeBoltedConnectionsBoltsGauge,
+
+    TableJ313EurocodeEdgeDistanceMethod,
+
+    TableJ82Eurocode,
+
+    TableJ83Eurocode,
+
+    TableJ84Eurocode,
+
+    LongitudinalFilletWeldsInterruptedIncreaseTable27OfAsteelDetailerSGuideToThe1993a_annexJ,
+
+    BoltedConnectionsAdequateSpaceForWeld,
+
+    HoleTackingIncreasesCapacityFromTensionRacking,
+
+    /// <summary>
+    /// The weld formulas' clauses of the filler-metal methods (199's WeldFormulasEN).
+    /// </summary>
+    EN1993_1_8_2005_Article_43_8,
+
+    EN1993_1_8_2005_Article_4_2
 }

@@ -64,7 +64,7 @@ namespace SyneLin.BimToConnections.Client
 
 			ResultClassVM = new ResultClassVM(this);
 
-			connectionDescriptors = new DiViewModelList<ConnectionDescriptionDataVM>(Container, Wrapper[TypeIdent.Connections.ToString()], null);
+			connectionDescriptors = new DiViewModelList<ConnectionDescriptionDataVM>(Container, Wrapper[TypeIdent.ConnectionPoints.ToString()], null);
 			connectionDescriptors.OnChangedActualId += connectionDescriptors_OnChangedActualId;
 
 			mySelectManager = container.Resolve<IItemSelectionsManager>();
@@ -165,7 +165,7 @@ namespace SyneLin.BimToConnections.Client
 			// through the save callback reattaches them.
 			DisableObserver();
 
-			Recorder.Open(TaskTable.TransactionID(TaskIdent.ConnectionExport, "NewConnections"));
+			Recorder.Open(TaskTable.TransactionID(TaskIdent.Joints, "NewConnections"));
 
 			List<ModelItemIdentifier> newJoints = new List<ModelItemIdentifier>();
 			foreach (var item in jointsCollectionMessenger.Items)
@@ -220,7 +220,7 @@ namespace SyneLin.BimToConnections.Client
 			// from the data inside an undo transaction.
 			myPluginOwner.RaiseCommandUIAdaper("RemoveJointsFrom3DScene", AdapterUI.ControlType.ViewPort, lst, delegate (object ret)
 			{
-				Recorder.Open(TaskTable.TransactionID(TaskIdent.ConnectionExport, "DeleteConnection"));
+				Recorder.Open(TaskTable.TransactionID(TaskIdent.Joints, "DeleteConnection"));
 
 				(Wrapper as IConnectionExportWrapper).RemoveConnectionPoint(ConnectionDescriptors.ActualId);
 
@@ -255,7 +255,7 @@ namespace SyneLin.BimToConnections.Client
 				{
 					DisableObserver();
 
-					Recorder.Open(TaskTable.TransactionID(TaskIdent.ConnectionExport, "DeleteConnection"));
+					Recorder.Open(TaskTable.TransactionID(TaskIdent.Joints, "DeleteConnection"));
 
 					ConnectionDescriptonDictMessenger r = ret as ConnectionDescriptonDictMessenger;
 					(Wrapper as IConnectionExportWrapper).UpdateConnectionPoint(ConnectionDescriptors.ActualId, r.Items.First().Value);
@@ -336,7 +336,7 @@ namespace SyneLin.BimToConnections.Client
 
 		public override Control GetDataControl()
 		{
-			if (TaskID == TaskIdent.ConnectionExport.ToString())
+			if (TaskID == TaskIdent.Joints.ToString())
 			{
 				if (SharedAppData.SubApp == "base" || SharedAppData.SubApp == null)
 				{
@@ -367,7 +367,7 @@ namespace SyneLin.BimToConnections.Client
 				// are rebuilt from it, in that order, with observers off so the rebuild raises no
 				// selection traffic.
 				Data.Connections = r.Items;
-				IDiWrapperCollection dc = Wrapper[TypeIdent.Connections.ToString()];
+				IDiWrapperCollection dc = Wrapper[TypeIdent.ConnectionPoints.ToString()];
 				(dc as IDiWrapperCollection<ConnectionDescriptionData>).UpdateSource(Data.Connections);
 				ConnectionDescriptors.RewriteSource(dc);
 
@@ -486,7 +486,7 @@ namespace SyneLin.BimToConnections.Client
 			base.CanEnterTask(_oldTask, _newTask, callback);
 		}
 
-        public override string TaskID => TaskIdent.ConnectionExport.ToString();
+        public override string TaskID => TaskIdent.Joints.ToString();
 
         public override Control GetDetailControl()
 		{
@@ -561,7 +561,7 @@ namespace SyneLin.BimToConnections.Client
 
 		internal void EnterPlugin()
 		{
-			if (TaskID == TaskIdent.ConnectionExport.ToString())
+			if (TaskID == TaskIdent.Joints.ToString())
 			{
 				// The 3D adapter is active only for the base sub-application or when none is set,
 				// matching the choice of control in GetDataControl.

@@ -6,7 +6,13 @@ namespace PrideZa.Plugin
 		Node,
 		Loading,
 		/// <summary>An item of no kind the receiver knows.</summary>
-		Unknown
+		Unknown,
+		/// <summary>A physical part (a CAD link's member or plate).</summary>
+		Part,
+		/// <summary>Whatever item the link finds under the id.</summary>
+		Auto,
+		/// <summary>A 1D member of an exported exchange model, by its id there.</summary>
+		IOMember1D
 	}
 
 	/// <summary>
@@ -48,6 +54,16 @@ namespace PrideZa.Plugin
 		/// <summary>The selected nodes with the members that meet there.</summary>
 		Connections,
 		/// <summary>Everything the user selects (a CAD link's connections with all their parts).</summary>
-		All
+		All,
+		/// <summary>The structural (physical) model.</summary>
+		Structural,
+		/// <summary>The analytical model.</summary>
+		Analytical,
+		/// <summary>The CAD model the link exports unattended.</summary>
+		ECAD,
+		/// <summary>The analytical (FEM) model the link exports unattended.</summary>
+		EFEM,
+		/// <summary>A request the link does not know.</summary>
+		Unknown
 	}
 }

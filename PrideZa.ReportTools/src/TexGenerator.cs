@@ -11,5 +11,11 @@ namespace PrideZa.ReportTools
 		{
 			CalcDescription.Add(description);
 		}
+
+		/// <summary>The descriptions one after another, as the report's HTML.</summary>
+		public string GetHtmlContent()
+		{
+			return string.Concat(CalcDescription);
+		}
 	}
 }

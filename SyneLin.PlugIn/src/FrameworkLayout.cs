@@ -4,7 +4,11 @@ namespace SyneLin.PlugIn.Framework
 	public enum TypeRibbon
 	{
 		InMainRibbon,
-		InPlugInRibbon
+		InPlugInRibbon,
+		/// <summary>A standard WPF ribbon.</summary>
+		Standard,
+		/// <summary>A Fluent ribbon.</summary>
+		Fluent
 	}
 
 	/// <summary>The host's layout, which it registers in the plug-ins' container.</summary>

@@ -3,7 +3,7 @@ using SyneLin.Common.PlugIn;
 namespace SyneLin.Common
 {
 	/// <summary>The host's selection of model items, which it hands to its plug-ins.</summary>
-	public interface IItemSelectionsManager
+	public partial interface IItemSelectionsManager
 	{
 		event Action<IPlugIn, ModelItemIdentifier, ModelItemIdentifier> ActualItemChanged;
 

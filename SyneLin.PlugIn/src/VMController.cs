@@ -32,7 +32,7 @@ namespace SyneLin.Common.PlugIn
 	}
 
 	/// <summary>A plug-in's data wrapper: the data it shows, set and cleared as the service opens and closes it.</summary>
-	public interface IWrController<TData>
+	public partial interface IWrController<TData>
 	{
 		void InitializeData(TData data);
 
@@ -44,7 +44,8 @@ namespace SyneLin.Common.PlugIn
 	{
 		public enum ControlType
 		{
-			Control3D
+			Control3D,
+			ViewPort
 		}
 	}
 
@@ -52,7 +53,7 @@ namespace SyneLin.Common.PlugIn
 	/// The view-model controller of a plug-in: its data wrapper and its drawing setup, made with
 	/// the host's undo/redo service (<see cref="IUrService"/>, handed in through the container).
 	/// </summary>
-	public abstract class VMController<TData, TSetup> : BindableBase, IVMController, IDisposable
+	public abstract partial class VMController<TData, TSetup> : BindableBase, IVMController, IDisposable
 	{
 		protected VMController(IIdeaContainer container, IPlugIn owner)
 		{

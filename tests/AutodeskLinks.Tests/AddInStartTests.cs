@@ -9,11 +9,9 @@ namespace AutodeskLinks.Tests;
 /// <summary>The plug-ins as their hosts load them: the Revit add-in (171) and the Advance Steel extension (054).</summary>
 public class AddInStartTests
 {
-    /// <summary>OnStartup gives the button its image with WPF's BitmapImage, which loads only on Windows.</summary>
-    [SkippableFact]
+    [Fact]
     public void RevitStartup_AddsTheCheckbotButton_ThatRunsTheProjectManager()
     {
-        Skip.IfNot(OperatingSystem.IsWindows(), "WPF's PresentationCore loads only on Windows.");
         var application = new UIControlledApplication();
 
         Assert.Equal(Result.Succeeded, new ConnectionAddPanel().OnStartup(application));

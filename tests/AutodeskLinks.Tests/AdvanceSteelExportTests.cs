@@ -1,4 +1,15 @@
+using System.Text;
 using Autodesk.AdvanceSteel.CADAccess;
+using BimLink.Tests;
+using Grpc.Net.Client;
+using DeregisterReq = PrideZa.BimLinkHub.Contracts.DeregisterReq;
+using GetModelReq = PrideZa.BimLinkHub.Contracts.GetModelReq;
+using GetModelResp = PrideZa.BimLinkHub.Contracts.GetModelResp;
+using LinkDataService = PrideZa.BimLinkHub.Contracts.LinkDataService;
+using LinkEntry = PrideZa.BimLinkHub.Contracts.LinkEntry;
+using McInfo = PrideZa.BimLinkHub.Contracts.McInfo;
+using RegisterMcReq = PrideZa.BimLinkHub.Contracts.RegisterMcReq;
+using SubscribeReq = PrideZa.BimLinkHub.Contracts.SubscribeReq;
 using Autodesk.AdvanceSteel.Geometry;
 using DotNetRoots.Environment;
 using FeaLinks.Tests;
@@ -99,5 +110,53 @@ public class AdvanceSteelExportTests
         Assert.Equal(item.Id, Assert.Single(again.Model!.ConnectionPoint).Id);
         Assert.Single(Assert.Single(again.Model.Connections).Plates!);
         Assert.Contains(logger.Warnings, w => w.Contains("999"));
+    }
+
+    [Fact]
+    public void ConUI_ServesTheSelectedJoint_ToTheModelCoordinatorTheLauncherNames()
+    {
+        using var hub = Hub.Start();
+        var registry = hub.Client();
+        var mc = registry.RegisterMc(new RegisterMcReq { Info = new McInfo { Pid = Environment.ProcessId } });
+        using var events = registry.Subscribe(new SubscribeReq { RegistrationId = mc.RegistrationId });
+        // the launcher the command asks: the user sends the drawing to this Model Coordinator
+        string launcherFolder = Directory.CreateTempSubdirectory("as-launcher").FullName;
+        string launcher = Path.Combine(launcherFolder, "IdeaBimLinkWizard.exe");
+        File.WriteAllText(launcher, "#!/bin/sh\nwhile [ \"$1\" != -result ]; do shift; done\n" +
+            $"printf 'destination=ModelCoordinator\\nmcId={mc.RegistrationId}\\n' > \"$2\"\n");
+        File.SetUnixFileMode(launcher, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+        Environment.SetEnvironmentVariable("IDEA_HUB_BIN", launcherFolder);
+        Environment.SetEnvironmentVariable("XDG_DATA_HOME", hub.DataHome);
+        AdvanceSteelModels.OpenDrawing();
+        var column = AdvanceSteelModels.Member(new Point3d(0, 0, 0), new Point3d(0, 0, 3000));
+        var beam = AdvanceSteelModels.Member(new Point3d(0, 0, 3000), new Point3d(4000, 0, 3000));
+        var joint = AdvanceSteelModels.EndPlateJoint(column, beam, new Point3d(0, 0, 3000));
+        UserInteraction.CurrentSelection = new[] { joint.ObjectId };
+        try
+        {
+            using var host = new HostThread();
+            new IdeaConUICommand().Create();
+            (LinkEntry link, OpenModel model) = host.WhileIdle(() =>
+            {
+                LinkEntry entry = Hub.NextAttachRequest(events).GetAwaiter().GetResult();
+                using var channel = GrpcChannel.ForAddress("http://" + entry.Info.DataEndpoint);
+                var data = new LinkDataService.LinkDataServiceClient(channel);
+                var responses = Hub.ReadAll(data.GetModel(new GetModelReq { RequestedItems = PrideZa.BimLinkHub.Contracts.RequestedItemsType.ActiveSelection }).ResponseStream).GetAwaiter().GetResult();
+                byte[] xml = responses.Where(r => r.PayloadCase == GetModelResp.PayloadOneofCase.Packet).SelectMany(r => r.Packet.Data.ToByteArray()).ToArray();
+                return (entry, Exports.Read(Encoding.UTF8.GetString(xml)).Model!);
+            });
+
+            Assert.Equal(("Advance Steel", "tower"), (link.Info.AppName, link.Info.ProjectName));
+            Assert.Equal(2, Assert.Single(model.ConnectionPoint).ConnectedMembers.Count);
+            Assert.Single(Assert.Single(model.Connections).Plates!);
+        }
+        finally
+        {
+            // the Model Coordinator closes, and the link with it
+            registry.Deregister(new DeregisterReq { RegistrationId = mc.RegistrationId });
+            Environment.SetEnvironmentVariable("IDEA_HUB_BIN", null);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
+            Directory.Delete(launcherFolder, true);
+        }
     }
 }

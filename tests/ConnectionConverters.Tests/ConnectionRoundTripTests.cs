@@ -168,6 +168,50 @@ public class ConnectionRoundTripTests
 		Assert.Equal(SyneLin.OpenModel.Parameters.PositionRelatedTo.BottomRightCorner, libData.ReadEnum<SyneLin.OpenModel.Parameters.PositionRelatedTo>((int)GridPropId.PositionRelatedToHor));
 	}
 
+	/// <summary>
+	/// A stub written by the program reads back with the connection type, sizing mode and profile
+	/// type its writer stores, and with its ring of bolts.
+	/// </summary>
+	[Fact]
+	public void ToModel_Stub_KeepsItsConnectionTypeSizingProfileTypeAndBoltRing()
+	{
+		var library = new LibraryDataMock();
+		Connection connection = PlateBoltsWeldConnection(library);
+		var weld = ((WeldOperation)connection.Operations[2]).Weld;
+		GridPositions Values(double value, int count) => new() { Values = [[new RepeatedValue { Value = value, RepeatCount = count }]] };
+		var stub = new StubOperation
+		{
+			Name = "ST1",
+			IsActive = true,
+			Member = new MemberTarget { Member = connection.Members[1] },
+			PlateData = new Plate { Thickness = 0.012, Material = ((StiffeningPlateOperation)connection.Operations[0]).PlateData.Material },
+			ConnectionType = ConnectionType.StubToColumn,
+			OriginDimensions = OriginDimensions.GapsAtMemberEdges,
+			Top = 0.01, Left = 0.02, Bottom = 0.03, Right = 0.04, OuterRadius = 0, InnerRadius = 0, Position = 0.1,
+			// A ring of bolts: an orthogonal grid would take its origin from the stub's sizing mode.
+			BoltGrid = ((BoltGridOperation)connection.Operations[1]).BoltGrid! with
+			{
+				Geometry = new RadialGeometry { PolarInput = PolarBoltInputType.CountAndAngles, Radii = Values(0.08, 1), Angles = Values(0.5, 4) },
+			},
+			WebsWeld = weld,
+			FlangesWeld = weld,
+			ProfileType = StubProfileType.Normal,
+			EccentricityY = 0, EccentricityZ = 0, ExplodeToPlates = false, StubPlateThickness = 0.01,
+			InclinationTop = 0, InclinationBottom = 0, InclinationLeft = 0, InclinationRight = 0,
+		};
+		ConnectionDataContract legacy = ToContract(ToLegacy(library, connection with { Operations = EntityList.CreateRange<Operation>([stub]) }));
+
+		Connection model = new ContractToModel(library, library, library, new LibraryDataMock()).CreateConnectionConverter().Convert(legacy);
+
+		var back = Assert.IsType<StubOperation>(model.Operations.Single());
+		Assert.Equal((ConnectionType.StubToColumn, OriginDimensions.GapsAtMemberEdges, StubProfileType.Normal), (back.ConnectionType, back.OriginDimensions, back.ProfileType));
+		Assert.Equal((0.01, 0.02, 0.03, 0.04), (back.Top, back.Left, back.Bottom, back.Right));
+		var ring = Assert.IsType<RadialGeometry>(back.BoltGrid.Geometry);
+		Assert.Equal(PolarBoltInputType.CountAndAngles, ring.PolarInput);
+		Assert.Equal(Values(0.5, 4).Values.Single(), ring.Angles!.Values.Single());
+		Assert.Equal(0.08, ring.Radii.Values.Single().Single().Value, 9);
+	}
+
 	[Fact]
 	public void ToLegacy_MemberAlreadyInTheIdMap_Throws()
 	{

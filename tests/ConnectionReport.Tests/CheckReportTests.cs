@@ -130,6 +130,90 @@ public class CheckReportTests(ITestOutputHelper output)
         Assert.Contains("<tr><td>β<sub>w</sub></td><td>BetaW - Table 4.1</td></tr>", html);
     }
 
+    [Fact]
+    public async Task Weld_chapter_writes_the_EN_weld_check_formulas_with_the_numbers_of_the_checked_weld()
+    {
+        string html = await BuildWeldChapter(new ReportSetupData { Formulas = ReportSetupData.eFormulas.All, ExplanationTableType = eExplanationType.Seperated });
+
+        // The chapter: the weld's table, its design data, the symbols explained, then its formulas.
+        Assert.Contains("<h3 id=\"WeldsMainTable\">Welds</h3>", html);
+        Assert.Contains("<h4 id=\"WeldsExplanation\">Explanation</h4>", html);
+        Assert.Contains("<h4 id=\"WeldsFormulas\">", html);
+        // EN 1993-1-8 4.5.3.2: sigma_w,Rd = f_u / (beta_w gamma_M2) = 490 / (0.90 x 1.25) = 435.6 MPa < sigma_w,Ed = 530.3 MPa;
+        // sigma_perp,Rd = 0.9 f_u / gamma_M2 = 0.9 x 490 / 1.25 = 352.8 MPa >= |sigma_perp| = 300 kN / (sqrt(2) x 4 mm x 200 mm) = 265.2 MPa.
+        Assert.Contains("\\(\\sigma_{w,Rd} = f_u / (\\beta_w \\gamma_{M2}) = \\) 435.6 MPa &lt; \\(\\sigma_{w,Ed} = [\\sigma_{\\perp}^2 + 3 (\\tau_{\\perp}^2 + \\tau_{\\parallel}^2)]^{0.5} = \\) 530.3 MPa", html);
+        Assert.Contains("\\(\\sigma_{\\perp,Rd} = 0.9\\space f_u\\space /\\space \\gamma_{M2}\\space = \\) 352.8 MPa &ge; \\(|\\sigma_{\\perp}| =\\) 265.2 MPa", html);
+        Assert.Contains("\\(f_u = \\) 490.0 MPa", html);
+        Assert.Contains("\\(\\beta_w = \\) 0.90", html);
+        Assert.Contains("Table 4.1", html);
+        Assert.Contains("\\(\\gamma_{M2} = \\) 1.25", html);
+        // The utilization: 530.3 / 435.6 = 1.22 > 1.0.
+        Assert.Contains("\\frac{|\\sigma_{\\perp}|}{\\sigma_{\\perp,Rd}}) = \\) 1.22 &gt; 1.0", html);
+    }
+
+    [Fact]
+    public async Task Weld_chapter_leaves_out_the_formulas_and_the_symbols_as_the_report_setup_says()
+    {
+        string html = await BuildWeldChapter(new ReportSetupData { Formulas = ReportSetupData.eFormulas.None, ExplanationTableType = eExplanationType.InOneTable });
+
+        Assert.Contains("<h3 id=\"WeldsMainTable\">Welds</h3>", html);
+        Assert.Contains("<h4 id=\"WeldsDesignDataTable\">", html);
+        Assert.DoesNotContain("WeldsExplanation", html);
+        Assert.DoesNotContain("WeldsFormulas", html);
+    }
+
+    /// <summary>The weld chapter of the end plate's checked weld, under the EN code.</summary>
+    private async Task<string> BuildWeldChapter(ReportSetupData setup)
+    {
+        var (_, welds, _) = CheckEndPlateConnection();
+        var results = new CheckResultsData { CodeType = CodeType.ECEN };
+        var reported = new WeldCheckResData { DesignedThickness = 0.004 };
+        WeldCheckResData.Copy(welds[1], reported);
+        results.Welds[1] = reported;
+
+        SteelEN steel = new FactorySettingsSteelEN().Metric;
+        var edition = new CodeEditionData { SteelEdition = SteelCodeEdition.EN_1993_1_8_2005 };
+        var codeReferences = new PrideZa.SteelCommon.PresentationLogic.CodeReferences.Factory.CodeReferenceFactory(
+            new PrideZa.SteelCommon.PresentationLogic.CodeReferences.Loader.CodeReferenceLoader()).GetCodeReferenceProvider(CodeType.ECEN, edition, Culture);
+        var resources = new ConnectionChecksResourceProvider(Culture);
+        var tables = new SummaryTablesProvider(AnalysisCheckType.Design, Culture, resources,
+            new PrideZa.Connections.Report.Tables.EN.WeldTablesEN(AnalysisCheckType.Design, Culture, steel, resources, codeReferences));
+        var formulas = new WeldFormulasOfEN(codeReferences, new ExplanationsResourceProvider(Culture), new CheckResultDetailsResourceProvider(Culture));
+
+        // The formulas write their numbers in the culture of the thread.
+        var previousCulture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = Culture;
+        try
+        {
+            string html = await new CheckWelds(Culture, resources, results, setup, formulas, tables, new SymbolExplanationCollector()).BuildAsync(CancellationToken.None);
+            output.WriteLine(html);
+            return html;
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = previousCulture;
+        }
+    }
+
+    /// <summary>
+    /// The EN code's formulas of the weld check, as the EN formulas factory gives them (the report's
+    /// factories of every code are not built; see 199's project): EN 1993, its clause references.
+    /// </summary>
+    private sealed class WeldFormulasOfEN(PrideZa.SteelCommon.PresentationLogic.CodeReferences.Providers.ICodeReferenceProvider codeReferences,
+        ExplanationsResourceProvider explanations, CheckResultDetailsResourceProvider details) : PrideZa.Connections.Report.Formulas.ICodeObjFactory
+    {
+        public PrideZa.Connections.PresentationLogic.Formulas.FormulasGenerator GetFormulasGenerator(PrideZa.ConnectionBasicTypes.Data.ConnOutputType connType) => connType switch
+        {
+            PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Weld => new PrideZa.Connections.Report.Formulas.EN.WeldFormulasEN(explanations, details)
+            {
+                CodeType = CodeType.ECEN, CodeReferenceManager = GetCodeReferenceManager(), CodeReferenceProvider = codeReferences,
+            },
+            _ => throw new NotSupportedException(),
+        };
+
+        public System.Resources.ResourceManager GetCodeReferenceManager() => null!;
+    }
+
     /// <summary>
     /// The EN check of one end plate (four M20 8.8 bolts, a fillet weld) on the results of one load
     /// case, as tests/ConnectionCheck.Tests sets it up.
@@ -207,10 +291,11 @@ public class CheckReportTests(ITestOutputHelper output)
     }
 
     /// <summary>
-    /// The report's table layouts for this test: the summary's columns as the report registers them
-    /// (the report's provider of every code's tables is not built; see 199's project).
+    /// The report's table layouts for these tests: the summary's columns and the EN weld tables as the
+    /// report registers them (the report's provider of every code's tables is not built; see 199's project).
     /// </summary>
-    private sealed class SummaryTablesProvider(AnalysisCheckType analysisType, CultureInfo culture, ConnectionChecksResourceProvider resources) : ITableManagerProvider
+    private sealed class SummaryTablesProvider(AnalysisCheckType analysisType, CultureInfo culture, ConnectionChecksResourceProvider resources,
+        PrideZa.Connections.Report.Tables.EN.WeldTablesEN? welds = null) : ITableManagerProvider
     {
         public ReportTableManager GetSummary() => new SummaryTables(analysisType, culture, resources).GetSummary();
 
@@ -222,7 +307,7 @@ public class CheckReportTests(ITestOutputHelper output)
         public ReportTableManager GetPins(IList<PinCheckResData> pinResults) => throw new NotSupportedException();
         public ReportTableManager GetAnchors(IList<BoltCheckResData> anchorResults) => throw new NotSupportedException();
         public ReportTableManager GetAnchorsInCompression(IList<BoltCheckResData> anchorInCompressionResults) => throw new NotSupportedException();
-        public ReportTableManager GetWelds(IList<WeldCheckResDataAdapter> designDataResults) => throw new NotSupportedException();
+        public ReportTableManager GetWelds(IList<WeldCheckResDataAdapter> designDataResults) => welds?.GetWelds(designDataResults) ?? throw new NotSupportedException();
         public ReportTableManager GetConcreteBlocks(IList<ConcreteBlockCheckResData> concreteBlockResults) => throw new NotSupportedException();
         public ReportTableManager GetBasePlatesShear(IList<BasePlateShearCheckResData> basePlateShearResults) => throw new NotSupportedException();
         public ReportTableManager GetBuckling() => throw new NotSupportedException();

@@ -25,6 +25,10 @@ namespace SyneLin.Common
 		/// All Action client such as LoadGroup, LoadCase, Stages, ...
 		/// </summary>
 		Action = 0x08,
+		/// <summary>
+		/// Calculation setup client, such as a plug-in's drawing of its results
+		/// </summary>
+		Calculate = 0x10,
 	}
 
 	/// <summary>

@@ -56,10 +56,10 @@ namespace SyneLin.WsBase
 	/// The view models of the records of a wrapper collection (or of the ids given), with the one
 	/// the user works on; records added later join when <see cref="AddingFilter"/> takes them.
 	/// </summary>
-	public class DiViewModelList<TVM> where TVM : class, IDiViewModel
+	public partial class DiViewModelList<TVM> where TVM : class, IDiViewModel
 	{
 		private readonly IIdeaContainer container;
-		private readonly IDiWrapperCollection collection;
+		private IDiWrapperCollection collection;
 		private int actualId;
 
 		public DiViewModelList(IIdeaContainer container, IDiWrapperCollection collection, IEnumerable<int>? ids = null)

@@ -55,7 +55,7 @@ internal class AnchorageSupplementaryReinforementInfo
 	{
 		// NoBreakoutInteraction yields no block at all, so callers get an empty string rather than
 		// a header with an empty body.
-		if (_coneBreakoutCheckType == ConeBreakoutCheckType.NoBreakoutInteraction)
+		if (_coneBreakoutCheckType == ConeBreakoutCheckType.None)
 		{
 			return string.Empty;
 		}
@@ -66,7 +66,7 @@ internal class AnchorageSupplementaryReinforementInfo
 		formulasBlock.NewBlankLine();
 		// The body is inserted as raw HTML, so the force strings and resource texts are not
 		// escaped here.
-		formulasBlock.NewPlainHtml(GetInfoMessageBody(), newLine: false);
+		formulasBlock.NewPlainHtml(GetInfoMessageBody(), addExplanation: false);
 		formulasBlock.GetExplanations();
 		formulasBlock.NewBlankLine();
 		return formulasBlock.GetFormulasBlock();
@@ -82,13 +82,13 @@ internal class AnchorageSupplementaryReinforementInfo
 		StringBuilder stringBuilder = new StringBuilder(_explanationsResourceProvider.GetString("SupReinforcementMsgPart1"));
 		switch (_coneBreakoutCheckType)
 		{
-		case ConeBreakoutCheckType.ShearBreakoutInteraction:
+		case ConeBreakoutCheckType.Shear:
 			stringBuilder.Append($" {_Qstr} {_forceUnitStr} " + _explanationsResourceProvider.GetString("SupReinforcementMsgPart3"));
 			break;
-		case ConeBreakoutCheckType.TensionBreakoutInteraction:
+		case ConeBreakoutCheckType.Tension:
 			stringBuilder.Append($" {_Nstr} {_forceUnitStr} " + _explanationsResourceProvider.GetString("SupReinforcementMsgPart2TensOnly"));
 			break;
-		case ConeBreakoutCheckType.TensionAndShearBreakoutInteraction:
+		case ConeBreakoutCheckType.Both:
 			// The combined case quotes the normal force first, then the shear force, each followed
 			// by the same force unit.
 			stringBuilder.Append($" {_Nstr} {_forceUnitStr} " + _explanationsResourceProvider.GetString("SupReinforcementMsgPart2") + $" {_Qstr} {_forceUnitStr} " + _explanationsResourceProvider.GetString("SupReinforcementMsgPart3"));
@@ -105,9 +105,9 @@ internal class AnchorageSupplementaryReinforementInfo
 		// reference.
 		return _coneBreakoutCheckType switch
 		{
-			ConeBreakoutCheckType.ShearBreakoutInteraction => codeReferenceManager.GetString("AnchorageSupplementReinforcementShear") ?? string.Empty, 
-			ConeBreakoutCheckType.TensionBreakoutInteraction => codeReferenceManager.GetString("AnchorageSupplementReinforcementTension") ?? string.Empty, 
-			ConeBreakoutCheckType.TensionAndShearBreakoutInteraction => codeReferenceManager.GetString("AnchorageSupplementReinforcementTension") + "; " + codeReferenceManager.GetString("AnchorageSupplementReinforcementShear"), 
+			ConeBreakoutCheckType.Shear => codeReferenceManager.GetString("AnchorageSupplementReinforcementShear") ?? string.Empty, 
+			ConeBreakoutCheckType.Tension => codeReferenceManager.GetString("AnchorageSupplementReinforcementTension") ?? string.Empty, 
+			ConeBreakoutCheckType.Both => codeReferenceManager.GetString("AnchorageSupplementReinforcementTension") + "; " + codeReferenceManager.GetString("AnchorageSupplementReinforcementShear"), 
 			_ => string.Empty, 
 		};
 	}
@@ -120,9 +120,9 @@ internal class AnchorageSupplementaryReinforementInfo
 	{
 		return _coneBreakoutCheckType switch
 		{
-			ConeBreakoutCheckType.ShearBreakoutInteraction => codeReferenceProvider.GetConcrete(ReferenceConcrete.ConeBreakoutCheck), 
-			ConeBreakoutCheckType.TensionBreakoutInteraction => codeReferenceProvider.GetConcrete(ReferenceConcrete.ConcreteBreakoutCheckInTension), 
-			ConeBreakoutCheckType.TensionAndShearBreakoutInteraction => codeReferenceProvider.GetConcrete(ReferenceConcrete.ConcreteBreakoutCheckInTension) + "; " + codeReferenceProvider.GetConcrete(ReferenceConcrete.ConeBreakoutCheck), 
+			ConeBreakoutCheckType.Shear => codeReferenceProvider.GetConcrete(ReferenceConcrete.AnchorShearBreakoutResistance), 
+			ConeBreakoutCheckType.Tension => codeReferenceProvider.GetConcrete(ReferenceConcrete.AnchorTensionBreakoutResistance), 
+			ConeBreakoutCheckType.Both => codeReferenceProvider.GetConcrete(ReferenceConcrete.AnchorTensionBreakoutResistance) + "; " + codeReferenceProvider.GetConcrete(ReferenceConcrete.AnchorShearBreakoutResistance), 
 			_ => string.Empty, 
 		};
 	}

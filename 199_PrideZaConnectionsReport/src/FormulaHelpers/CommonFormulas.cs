@@ -54,14 +54,14 @@ internal static class CommonFormulas
 		FormulasBlock formulasBlock = new FormulasBlock();
 		// The reduction factor is formatted as a fraction and the fire temperature uses the
 		// temperature converter. The reduction factor has no unit, hence the empty unit string.
-		formulasBlock.NewSentenceWith2Equations(explanationsResourceProvider.GetString("AllChecksReduced"), "k_{w,\\theta} =", s.ToStr(ctx.kwTheta, ConverterType.Fraction001), string.Empty, explanationsResourceProvider.GetString("DueToIncrTemp"), " \\theta =", s.ToStr(ctx.FireTemperature, ConverterType.Temperature), s.TemperatureUnitStr);
+		formulasBlock.NewSentenceWith2Equations(explanationsResourceProvider.GetString("AllChecksReduced"), "k_{w,\\theta} =", s.ToStr(ctx.kwTheta, ConverterType.CoeffConverter), string.Empty, explanationsResourceProvider.GetString("DueToIncrTemp"), " \\theta =", s.ToStr(ctx.FireTemperature, ConverterType.TemperatureConverter), s.TemperatureUnitStr);
 		return formulasBlock.GetFormulasBlock();
 	}
 
 	internal static string GetFireDesignNoteForBolts(BoltCheckResData ctx, IFormulaStringUtil s, IExplanationsResourceProvider explanationsResourceProvider)
 	{
 		FormulasBlock formulasBlock = new FormulasBlock();
-		formulasBlock.NewSentenceWith2Equations(explanationsResourceProvider.GetString("AllChecksReduced"), "k_{b,\\theta} =", s.ToStr(ctx.kbTheta, ConverterType.Fraction001), string.Empty, explanationsResourceProvider.GetString("DueToIncrTemp"), " \\theta =", s.ToStr(ctx.FireTemperature, ConverterType.Temperature), s.TemperatureUnitStr);
+		formulasBlock.NewSentenceWith2Equations(explanationsResourceProvider.GetString("AllChecksReduced"), "k_{b,\\theta} =", s.ToStr(ctx.kbTheta, ConverterType.CoeffConverter), string.Empty, explanationsResourceProvider.GetString("DueToIncrTemp"), " \\theta =", s.ToStr(ctx.FireTemperature, ConverterType.TemperatureConverter), s.TemperatureUnitStr);
 		return formulasBlock.GetFormulasBlock();
 	}
 
@@ -179,8 +179,8 @@ internal static class CommonFormulas
 	{
 		// Both forces are formatted once with the force converter, so the message uses the same
 		// numbers and unit as the rest of the report.
-		string Nstr = formulaStringUtil.ToStr(ctx.IntegralNormalForce, ConverterType.Force);
-		string Qstr = formulaStringUtil.ToStr(ctx.IntegralShearForce, ConverterType.Force);
+		string Nstr = formulaStringUtil.ToStr(ctx.IntegralNormalForce, ConverterType.ForceConverter);
+		string Qstr = formulaStringUtil.ToStr(ctx.IntegralShearForce, ConverterType.ForceConverter);
 		return new AnchorageSupplementaryReinforementInfo(Nstr, Qstr, formulaStringUtil.ForceUnitStr, ctx.ConeBreakoutCheckType, explanationsResourceProvider);
 	}
 

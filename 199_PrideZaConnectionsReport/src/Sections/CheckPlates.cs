@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using ConModeler.ConnectionPlugIn;
 using ConModeler.ConnectionPlugIn.CheckData;
 using PrideZa.Connections.PresentationLogic.Formulas;
+using PrideZa.Connections.Report.Extensions;
 using PrideZa.Connections.Report.Formulas;
 using PrideZa.Connections.Report.Helpers;
 using PrideZa.Connections.Report.Tables;
@@ -91,7 +92,7 @@ public class CheckPlates : IReportSection
         AddWarningForQuadLinearMaterialDiagram(sb, steelSettingsProvider.Get<Steel>());
         // Explanations must come after the main and design-data tables, because they are built
         // from printedTables as it is filled at this point.
-        if (reportSetupData.ExplanationTableType == ReportSetupData.eExplanationTableType.PRINT_EXPLANATION)
+        if (reportSetupData.IsExplanationTableSeparated())
         {
             AddExplanations(sb);
         }
@@ -128,9 +129,9 @@ public class CheckPlates : IReportSection
         IList<PlateCheckResData> designDataResults,
         ReportTableManager reportTableManager)
     {
-        // For ULS an extra explanation is keyed by "*", and the matching row text comes from the
+        // For the design check an extra explanation is keyed by "*", and the matching row text comes from the
         // "DissItem" resource rather than from the results.
-        if (analysisType == ConnectionHeaderData.AnalysisCheckType.ULS)
+        if (analysisType == ConnectionHeaderData.AnalysisCheckType.Design)
         {
             // radek s DISS polozkou zadel manualne, neinteresuje nas results
             var dissString = connectionChecksResourceProvider.GetString("DissItem");
@@ -188,9 +189,9 @@ public class CheckPlates : IReportSection
         // The switch handles only these three values; any other value throws at run time.
         IEnumerable<PlateCheckResData?> resultsToProcess = reportSetupData.Formulas switch
         {
-            ReportSetupData.eFormulas.NO => [],
-            ReportSetupData.eFormulas.CRITICAL_RESULTS => GetExtremeResultOnly(currentResults),
-            ReportSetupData.eFormulas.ALL => currentResults.Where(x => x is not null),
+            ReportSetupData.eFormulas.None => [],
+            ReportSetupData.eFormulas.ExtremeResultOnly => GetExtremeResultOnly(currentResults),
+            ReportSetupData.eFormulas.All => currentResults.Where(x => x is not null),
         };
         foreach (var result in resultsToProcess)
         {
@@ -218,7 +219,7 @@ public class CheckPlates : IReportSection
 
         // The cast assumes the factory returns a FormulasGenerator for PLATE; any other type
         // throws InvalidCastException.
-        var generator = (FormulasGenerator)codeObjFactory.GetFormulasGenerator(ConnOutputType.PLATE);
+        var generator = (FormulasGenerator)codeObjFactory.GetFormulasGenerator(ConnOutputType.Plate);
         stringBuilder.Append(generator.GetFormulas(result));
     }
 
@@ -230,7 +231,7 @@ public class CheckPlates : IReportSection
             return;
         }
 
-        if (steel.CalculationCommon.Analysis.AnalysisGeneral.AnalysisMaterialModel == AnalysisMaterialModel.QUAD_LINEAR)
+        if (steel.CalculationCommon.Analysis.AnalysisGeneral.AnalysisMaterialModel == AnalysisMaterialModel.QuadLinear)
         {
             sb.Append(ProtocolHelpers.NewLine);
             // The warning text is fixed English and is not taken from the resource provider,

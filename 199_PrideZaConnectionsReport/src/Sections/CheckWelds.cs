@@ -8,6 +8,7 @@ using ConModeler.ConnectionPlugIn;
 using SyneLin.Connections.Data;
 using SyneLin.WsLibCssService;
 using PrideZa.ConnectionBasicTypes.Data;
+using PrideZa.Connections.Report.Extensions;
 using PrideZa.Connections.Report.Formulas;
 using PrideZa.Connections.Report.Helpers;
 using PrideZa.Connections.Report.Tables;
@@ -98,7 +99,7 @@ namespace PrideZa.Connections.Report.Sections
 
 			// The explanation table reads _printedTables, so it must come after the main and
 			// design data tables have been added.
-			if (_reportSetupData.ExplanationTableType == ReportSetupData.eExplanationTableType.SingleFile)
+			if (_reportSetupData.IsExplanationTableSeparated())
 			{
 				this.AddExplanations(stringBuilder);
 			}
@@ -113,8 +114,8 @@ namespace PrideZa.Connections.Report.Sections
 
 		private IList<WeldCheckResDataAdapter> GetDesignDataResults(IList<WeldCheckResDataAdapter> currentResults)
 		{
-			// Only EN1993 groups by the beta_w factors. Other codes group by material name alone.
-			if (_checkResultsData.CodeType != CodeType.EN1993)
+			// Only EN 1993 groups by the beta_w factors. Other codes group by material name alone.
+			if (_checkResultsData.CodeType != CodeType.ECEN)
 			{
 				return GetDesignDataResultsForOtherDesignCodes(currentResults);
 			}
@@ -296,7 +297,7 @@ namespace PrideZa.Connections.Report.Sections
 		private void AddFormulas(StringBuilder stringBuilder,
 			IList<WeldCheckResDataAdapter> currentResults)
 		{
-			if (_reportSetupData.Formulas == ReportSetupData.eFormulas.NoFormulas)
+			if (_reportSetupData.Formulas == ReportSetupData.eFormulas.None)
 			{
 				return;
 			}
@@ -433,7 +434,7 @@ namespace PrideZa.Connections.Report.Sections
 			var headerStyleNameExplicit = "WeldsFormulas";
 			stringBuilder.Append(ReportTools.ProtocolHelpers.WriteChapterHeader(4, headerString, headerStyleNameExplicit));
 
-			var formulasGenerator = _codeObjFactory.GetFormulasGenerator(ConnOutputType.Design);
+			var formulasGenerator = _codeObjFactory.GetFormulasGenerator(ConnOutputType.Weld);
 			stringBuilder.Append(formulasGenerator.GetFormulas(result));
 		}
 

@@ -3,7 +3,7 @@ using SyneLin.Connections.Model;
 namespace AnalysisModelCreatorConnection
 {
 	/// <summary>Look-ups on the connection model that the analysis model builder and the weld helpers share.</summary>
-	public static class AnalysisModelCreatorOperations
+	public static partial class AnalysisModelCreatorOperations
 	{
 		/// <summary>
 		/// The parts of a weld that joins a rod (a member) to a plate: the member and the plate.

@@ -37,14 +37,14 @@ namespace PrideZa.Connections.PresentationLogic.Detailing
         {
             return codetype switch
             {
-                CodeType.AISC360_10 => GetAmerican(detailingChecks, detailingCheck),
-                CodeType.AS4100_98 => GetAustralian(detailingChecks, detailingCheck),
-                CodeType.CSAS16_14 => GetCanadian(detailingChecks, detailingCheck),
-                CodeType.EN1993 => GetEuropean(detailingChecks, detailingCheck),
-                CodeType.HK2006 => GetHongKong(detailingChecks, detailingCheck),
-                CodeType.GB50017_17 => GetChinese(detailingChecks, detailingCheck),
-                CodeType.IS800_07 => GetIndian(detailingChecks, detailingCheck),
-                CodeType.SP16_13330_2017 => GetRussian(detailingChecks, detailingCheck),
+                CodeType.American => GetAmerican(detailingChecks, detailingCheck),
+                CodeType.AUS => GetAustralian(detailingChecks, detailingCheck),
+                CodeType.Canada => GetCanadian(detailingChecks, detailingCheck),
+                CodeType.ECEN => GetEuropean(detailingChecks, detailingCheck),
+                CodeType.HKG => GetHongKong(detailingChecks, detailingCheck),
+                CodeType.CHN => GetChinese(detailingChecks, detailingCheck),
+                CodeType.India => GetIndian(detailingChecks, detailingCheck),
+                CodeType.RUS => GetRussian(detailingChecks, detailingCheck),
                 _ => throw new System.Runtime.CompilerServices.SwitchExpressionException(codetype)
             };
         }
@@ -60,8 +60,8 @@ namespace PrideZa.Connections.PresentationLogic.Detailing
             string ConnectorDistancesCR(IDetailingChecks c) =>
                 c switch
                 {
-                    IDetailingChecksBolt => codeReferenceProvider.GetSteel(ReferenceSteel.SteelJointConstruction),
-                    IDetailingChecksAnchor => codeReferenceProvider.GetConcrete(ReferenceConcrete.AnchorBoltsConcrete),
+                    IDetailingChecksBolt => codeReferenceProvider.GetSteel(ReferenceSteel.BoltDetailing),
+                    IDetailingChecksAnchor => codeReferenceProvider.GetConcrete(ReferenceConcrete.AnchorDetailing),
                     _ => throw new System.Runtime.CompilerServices.SwitchExpressionException(c)
                 };
 
@@ -71,8 +71,8 @@ namespace PrideZa.Connections.PresentationLogic.Detailing
                 e switch
                 {
                     IDetailingChecksWeld weld => weld.IsPJPWeld
-                        ? codeReferenceProvider.GetSteel(ReferenceSteel.IncompletePenetrationWelds)
-                        : codeReferenceProvider.GetSteel(ReferenceSteel.FilletWelds),
+                        ? codeReferenceProvider.GetSteel(ReferenceSteel.WeldDetailingPJP)
+                        : codeReferenceProvider.GetSteel(ReferenceSteel.WeldDetailing),
                     _ => throw new System.Runtime.CompilerServices.SwitchExpressionException(e)
                 };
 
@@ -93,7 +93,7 @@ namespace PrideZa.Connections.PresentationLogic.Detailing
                     codeReferenceProvider.GetSteel(ReferenceSteel.MetricManualOfSteelConstructionBolts),
 
                 DetailingCheckType.AnchorRowsAnchors =>
-                    codeReferenceProvider.GetConcrete(ReferenceConcrete.ACI31818ChaptersThe17MostCommonly),
+                    codeReferenceProvider.GetConcrete(ReferenceConcrete.AnchorDetailing),
 
                 _ => string.Empty
             };
@@ -127,11 +127,11 @@ namespace PrideZa.Connections.PresentationLogic.Detailing
             {
                 DetailingCheckType.BoltPitch or
                 DetailingCheckType.BoltSpacing =>
-                    codeReferenceProvider.GetSteel(ReferenceSteel.CannadianInstituteSteelConstructionSSPC95),
+                    codeReferenceProvider.GetSteel(ReferenceSteel.BoltDetailing),
 
                 DetailingCheckType.WeldThroat or
                 DetailingCheckType.SingleSideWeldLength =>
-                    codeReferenceProvider.GetSteel(ReferenceSteel.FilletWelds),
+                    codeReferenceProvider.GetSteel(ReferenceSteel.WeldDetailing),
                 _ => string.Empty,
             };
         }
@@ -143,7 +143,7 @@ namespace PrideZa.Connections.PresentationLogic.Detailing
             string ConnectorDistancesCR(IDetailingChecks c) =>
                 c switch
                 {
-                    IDetailingChecksBolt => codeReferenceProvider.GetSteel(ReferenceSteel.CannadianInstituteSteelConstructionSSPC95),
+                    IDetailingChecksBolt => codeReferenceProvider.GetSteel(ReferenceSteel.BoltDetailing),
                     IDetailingChecksAnchor => Resources.RelevantEuropeanTechnicalProductSpecification,
                     _ => throw new System.Runtime.CompilerServices.SwitchExpressionException(c)
                 };

@@ -59,9 +59,9 @@ internal static class BoltGridConverter
         PolarInput = ConvertPolarInputType(polarInputType),
         Radii = GridPositionsConverter.ConvertFromNumberGroups(
           libData.ReadObject<NumberGroups>(Id(ConnectorsSubLibCmd3.myID.RBPolar))),
-        Counts = polarInputType ==  PolarInputType.Counts ? ConvertCounts(
+        Counts = polarInputType is PolarInputType.Counts or PolarInputType.CountAndSpacing ? ConvertCounts(
           libData.ReadObject<GALVENO.Common.Integers>(Id(ConnectorsSubLibCmd3.myID.NBPolar))) : null,
-        Angles = polarInputType ==  PolarInputType.Angles ? GridPositionsConverter.ConvertFromNumberGroups(
+        Angles = polarInputType is PolarInputType.Angles or PolarInputType.CountAndAngles ? GridPositionsConverter.ConvertFromNumberGroups(
           libData.ReadObject<NumberGroups>(Id(ConnectorsSubLibCmd3.myID.AlphaBPolar))) : null,
       };
     }
@@ -152,6 +152,8 @@ internal static class BoltGridConverter
     {
       PolarInputType.Angles => PolarBoltInputType.Angles,
       PolarInputType.Counts => PolarBoltInputType.Counts,
+      PolarInputType.CountAndSpacing => PolarBoltInputType.CountAndSpacing,
+      PolarInputType.CountAndAngles => PolarBoltInputType.CountAndAngles,
     };
   }
 

@@ -43,7 +43,7 @@ internal class CutOperationConverter : IOperationConverter
 			_operationMap);
 
 		// Slot 16 holds the part of the reference member that remains after the cut; any value
-		// other than Web or Flanges throws and stops the conversion.
+		// other than Web, Flanges, First or Second throws and stops the conversion.
 		refMember = OperationTargetHelper.ApplyRemainingPart(refMember, ConvertCutPart(data.ReadEnum<SyneLin.Connections.Data.CutPart>(16, SyneLin.WsLib.TypeValue.Enum)));
 
 		// The cutting target is a composite selection at slot 15, so it may resolve to a member, a
@@ -91,6 +91,8 @@ internal class CutOperationConverter : IOperationConverter
 		{
 			SyneLin.Connections.Data.CutPart.Web => global::PrideZa.DataModel.Connection.Geometry.ConnectedBy.Web,
 			SyneLin.Connections.Data.CutPart.Flanges => global::PrideZa.DataModel.Connection.Geometry.ConnectedBy.Flanges,
+			SyneLin.Connections.Data.CutPart.Second => global::PrideZa.DataModel.Connection.Geometry.ConnectedBy.Second,
+			SyneLin.Connections.Data.CutPart.First => global::PrideZa.DataModel.Connection.Geometry.ConnectedBy.First,
 			_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(nameof(cutPart)),
 		};
 	}
@@ -107,6 +109,10 @@ internal class CutOperationConverter : IOperationConverter
 			SyneLin.Connections.Data.CutMethod.BisectingAnglePlane => CuttingMethod.BisectingAngle,
 			SyneLin.Connections.Data.CutMethod.ParallelPlane => CuttingMethod.Angle90MinusFeatureAngle,
 			SyneLin.Connections.Data.CutMethod.ParallelCuttingLine => CuttingMethod.FeatureAngle,
+			SyneLin.Connections.Data.CutMethod.KeepShape => CuttingMethod.KeepShape,
+			SyneLin.Connections.Data.CutMethod.NoPsi => CuttingMethod.NoPsi,
+			SyneLin.Connections.Data.CutMethod.KeepOriginalProfile => CuttingMethod.KeepOriginalProfile,
+			SyneLin.Connections.Data.CutMethod.KeepFarPartProfile => CuttingMethod.KeepFarPartProfile,
 			_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(nameof(cutMethod)),
 		};
 	}
@@ -121,6 +127,8 @@ internal class CutOperationConverter : IOperationConverter
 		{
 			SyneLin.Connections.Data.CutOrientation.Left => CuttingDirection.Left,
 			SyneLin.Connections.Data.CutOrientation.Right => CuttingDirection.Right,
+			SyneLin.Connections.Data.CutOrientation.Match => CuttingDirection.Match,
+			SyneLin.Connections.Data.CutOrientation.Opposite => CuttingDirection.Opposite,
 			_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(nameof(cutOrientation)),
 		};
 	}
@@ -135,6 +143,8 @@ internal class CutOperationConverter : IOperationConverter
 		{
 			SyneLin.Connections.Data.DistanceComparison.Connecting => CuttingPlane.Connecting,
 			SyneLin.Connections.Data.DistanceComparison.Intersecting => CuttingPlane.Intersecting,
+			SyneLin.Connections.Data.DistanceComparison.NotAffectFarEnd => CuttingPlane.NotAffectFarEnd,
+			SyneLin.Connections.Data.DistanceComparison.FarthestFromStartLocalPoint => CuttingPlane.FarthestFromStartLocalPoint,
 			_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(nameof(distanceComparison)),
 		};
 	}

@@ -105,18 +105,21 @@ internal class StubOperationConverter : IOperationConverter
     }
 
     /// <summary>
-    /// Only Flush and Extended are accepted; any other stored code throws rather than falling back
-    /// to a default.
+    /// Only Flush, Extended and the stub codes BeamToColumn and BeamToBeam are accepted; any other
+    /// stored code throws rather than falling back to a default.
     /// </summary>
     private static PrideZa.DataModel.Connection.Operations.ConnectionType ConvertConnectionType(SyneLin.Connections.Data.ConnectionType connectionType) => connectionType switch
     {
         SyneLin.Connections.Data.ConnectionType.Flush => PrideZa.DataModel.Connection.Operations.ConnectionType.Flush,
         SyneLin.Connections.Data.ConnectionType.Extended => PrideZa.DataModel.Connection.Operations.ConnectionType.Extended,
+        SyneLin.Connections.Data.ConnectionType.BeamToColumn => PrideZa.DataModel.Connection.Operations.ConnectionType.StubToColumn,
+        SyneLin.Connections.Data.ConnectionType.BeamToBeam => PrideZa.DataModel.Connection.Operations.ConnectionType.StubToStub,
         _ => throw new SwitchExpressionException(nameof(connectionType))
     };
 
     /// <summary>
-    /// BBoxMember maps to BoundingBox; every other code keeps its name. An unknown code throws.
+    /// BBoxMember maps to BoundingBox, GapsAtColumnFlanges to Anchor and FromConnectedStubs to
+    /// FromRings; every other code keeps its name. An unknown code throws.
     /// </summary>
     private static OriginDimensions ConvertOriginDimensions(SyneLin.Connections.Data.PlateSizeMethodTypes plateSizeMethod) => plateSizeMethod switch
     {
@@ -126,6 +129,12 @@ internal class StubOperationConverter : IOperationConverter
         SyneLin.Connections.Data.PlateSizeMethodTypes.Rectangle => OriginDimensions.Rectangle,
         SyneLin.Connections.Data.PlateSizeMethodTypes.Ring => OriginDimensions.Ring,
         SyneLin.Connections.Data.PlateSizeMethodTypes.BBoxMember => OriginDimensions.BoundingBox,
+        SyneLin.Connections.Data.PlateSizeMethodTypes.GapsAtMemberEdges => OriginDimensions.GapsAtMemberEdges,
+        SyneLin.Connections.Data.PlateSizeMethodTypes.ProfileBoundingBox => OriginDimensions.ProfileBoundingBox,
+        SyneLin.Connections.Data.PlateSizeMethodTypes.GapsAtColumnFlanges => OriginDimensions.Anchor,
+        SyneLin.Connections.Data.PlateSizeMethodTypes.FromConnectedStubs => OriginDimensions.FromRings,
+        SyneLin.Connections.Data.PlateSizeMethodTypes.Dependent => OriginDimensions.Dependent,
+        SyneLin.Connections.Data.PlateSizeMethodTypes.Circular => OriginDimensions.Circular,
         _ => throw new SwitchExpressionException(nameof(plateSizeMethod))
     };
 
@@ -137,6 +146,9 @@ internal class StubOperationConverter : IOperationConverter
         SyneLin.Connections.Data.StubProfileType.Member => StubProfileType.Member,
         SyneLin.Connections.Data.StubProfileType.Profile => StubProfileType.Profile,
         SyneLin.Connections.Data.StubProfileType.Rectangle => StubProfileType.Rectangle,
+        SyneLin.Connections.Data.StubProfileType.Normal => StubProfileType.Normal,
+        SyneLin.Connections.Data.StubProfileType.Ring => StubProfileType.Ring,
+        SyneLin.Connections.Data.StubProfileType.Dependent => StubProfileType.Dependent,
         _ => throw new SwitchExpressionException(nameof(profileType))
     };
 }

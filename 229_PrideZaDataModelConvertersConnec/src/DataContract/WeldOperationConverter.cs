@@ -127,7 +127,9 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
         private static WeldPlacement ConvertPlacement(GeneralWeldPlacement placement) => placement switch
         {
             GeneralWeldPlacement.wpWeld => WeldPlacement.Weld,
-            GeneralWeldPlacement.wpRim => WeldPlacement.Rim
+            GeneralWeldPlacement.wpRim => WeldPlacement.Rim,
+            GeneralWeldPlacement.BetweenPlates => WeldPlacement.Unknown,
+            GeneralWeldPlacement.OutOfPlate => WeldPlacement.OutOfPlate,
         };
     }
 }

@@ -116,14 +116,19 @@ namespace PrideZa.DataModel.Converters.Connection.DataContract
         {
             WorkPlaneInputMethod.wpAddEdit => WorkPlaneMethod.Edit,
             WorkPlaneInputMethod.wpTree    => WorkPlaneMethod.Tree,
-            WorkPlaneInputMethod.wpRelated => WorkPlaneMethod.Related
+            WorkPlaneInputMethod.wpRelated => WorkPlaneMethod.Related,
+            WorkPlaneInputMethod.ParallelToPlane => WorkPlaneMethod.Parallel,
+            WorkPlaneInputMethod.ThreePoints => WorkPlaneMethod.Points,
+            WorkPlaneInputMethod.NormalVector => WorkPlaneMethod.Normal,
         };
 
         private static WorkPlaneRelatedTo ConvertRelatedTo(MemberRelatedTo relatedTo) => relatedTo switch
         {
             MemberRelatedTo.ads_Member       => WorkPlaneRelatedTo.Member,
             MemberRelatedTo.ads_PlateOrWeld  => WorkPlaneRelatedTo.Plate,
-            MemberRelatedTo.ads_Other        => WorkPlaneRelatedTo.Other
+            MemberRelatedTo.ads_Other        => WorkPlaneRelatedTo.Other,
+            MemberRelatedTo.CONNECTION       => WorkPlaneRelatedTo.Connection,
+            MemberRelatedTo.BEAM             => WorkPlaneRelatedTo.Beam,
         };
     }
 }

@@ -33,6 +33,11 @@ namespace Autodesk.Revit.DB
         public Category Category { get; set; }
         public Document Document { get; internal set; }
         public bool IsValidObject => Document is not null;
+
+        /// <summary>The box the element's geometry fills, as the host gives it; null for none.</summary>
+        public BoundingBoxXYZ Extent { get; set; }
+
+        public GeometryElement get_Geometry(Options options) => Extent is null ? null : new GeometryElement(Extent);
     }
 
     public class ElementType : Element { }
@@ -105,6 +110,8 @@ namespace Autodesk.Revit.DB
             return this;
         }
 
+        public int GetElementCount() => _elements.Count();
+
         public IEnumerator<Element> GetEnumerator() => _elements.GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -117,6 +124,8 @@ namespace Autodesk.Revit.DB
         public double X { get; }
         public double Y { get; }
         public double Z { get; }
+
+        public double DistanceTo(XYZ other) => Math.Sqrt((X - other.X) * (X - other.X) + (Y - other.Y) * (Y - other.Y) + (Z - other.Z) * (Z - other.Z));
     }
 
     public abstract class Curve
@@ -160,6 +169,7 @@ namespace Autodesk.Revit.DB
     public static class UnitTypeId
     {
         public static readonly ForgeTypeId Meters = new ForgeTypeId("autodesk.unit.unit:meters");
+        public static readonly ForgeTypeId Millimeters = new ForgeTypeId("autodesk.unit.unit:millimeters");
         public static readonly ForgeTypeId Newtons = new ForgeTypeId("autodesk.unit.unit:newtons");
         public static readonly ForgeTypeId Kilonewtons = new ForgeTypeId("autodesk.unit.unit:kilonewtons");
         public static readonly ForgeTypeId NewtonMeters = new ForgeTypeId("autodesk.unit.unit:newtonMeters");
@@ -174,6 +184,7 @@ namespace Autodesk.Revit.DB
         private static readonly Dictionary<ForgeTypeId, double> InternalPerUnit = new Dictionary<ForgeTypeId, double>
         {
             [UnitTypeId.Meters] = 1 / Foot,
+            [UnitTypeId.Millimeters] = 0.001 / Foot,
             [UnitTypeId.Newtons] = 1 / Foot,
             [UnitTypeId.Kilonewtons] = 1000 / Foot,
             [UnitTypeId.NewtonMeters] = 1 / (Foot * Foot),

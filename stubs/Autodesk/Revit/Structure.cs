@@ -44,7 +44,13 @@ namespace Autodesk.Revit.DB.Structure
             => new HashSet<ElementId>(_associations.TryGetValue(id, out var list) ? list : new List<ElementId>());
     }
 
-    public class StructuralConnectionHandler : Element { }
+    public class StructuralConnectionHandler : Element
+    {
+        /// <summary>The elements the connection joins, as the host gives them.</summary>
+        public List<ElementId> ConnectedElementIds { get; set; } = new List<ElementId>();
+
+        public IList<ElementId> GetConnectedElementIds() => ConnectedElementIds;
+    }
 
     public class LoadNature : Element { }
 
@@ -158,5 +164,22 @@ namespace Autodesk.Revit.DB.Steel
         /// <summary>Marks an element as a steel fabrication part, as Revit does for its steel elements.</summary>
         public static SteelElementProperties AddSteelElementPropertiesToElement(Element element)
             => Properties.GetValue(element, _ => new SteelElementProperties());
+
+        /// <summary>The unique id of the Advance Steel object the element is built from.</summary>
+        public Guid UniqueID { get; set; } = Guid.NewGuid();
+
+        /// <summary>Gives the elements that have none fresh fabrication data (a unique id no object holds yet).</summary>
+        public static void AddFabricationInformationForRevitElements(Document document, IList<ElementId> ids)
+        {
+            foreach (Element element in ids.Select(document.GetElement).Where(e => e is not null))
+                AddSteelElementPropertiesToElement(element);
+        }
+
+        /// <summary>The element of the document whose fabrication data holds the unique id.</summary>
+        public static Reference GetReference(Document document, Guid uniqueId)
+        {
+            Element element = Properties.FirstOrDefault(p => p.Key.Document == document && p.Value.UniqueID == uniqueId).Key;
+            return element is null ? null : new Reference(element.Id);
+        }
     }
 }

@@ -1,7 +1,8 @@
 // Stand-in for Revit's user-interface API (RevitAPIUI.dll, Autodesk.Revit.UI) and the running Revit
-// (Autodesk.Revit.ApplicationServices): the session holding the active document, the ribbon an add-in
-// adds to at start, and the external events that add-ins raise. Revit runs those between its own work;
-// here whoever plays Revit's thread calls Idle().
+// (Autodesk.Revit.ApplicationServices): the session holding the active document and the model files it
+// can open, the ribbon an add-in adds to at start, the commands posted to it, and the idling event and
+// external events that add-ins follow and raise. Revit runs those between its own work; here whoever
+// plays Revit's thread calls Idle().
 namespace Autodesk.Revit.ApplicationServices
 {
     public class Application
@@ -51,8 +52,30 @@ namespace Autodesk.Revit.UI
         public ApplicationServices.Application Application { get; }
         public UIDocument ActiveUIDocument { get; set; }
 
-        /// <summary>Revit between its own work: runs the external events raised since.</summary>
-        public void Idle() => ExternalEvent.RunPending(this);
+        /// <summary>The model files this Revit can open, by path (the host gives them).</summary>
+        public List<Document> Files { get; } = new List<Document>();
+
+        /// <summary>The commands posted, which Revit runs after the current one.</summary>
+        public List<RevitCommandId> PostedCommands { get; } = new List<RevitCommandId>();
+
+        public event EventHandler<Events.IdlingEventArgs> Idling;
+
+        /// <summary>Revit between its own work: tells the idling handlers, then runs the external events raised since.</summary>
+        public void Idle()
+        {
+            Idling?.Invoke(this, new Events.IdlingEventArgs());
+            ExternalEvent.RunPending(this);
+        }
+
+        public UIDocument OpenAndActivateDocument(string fileName)
+        {
+            Document document = Files.FirstOrDefault(d => d.PathName == fileName)
+                ?? throw new Autodesk.Revit.Exceptions.FileNotFoundException($"The file {fileName} does not exist.");
+            ActiveUIDocument = new UIDocument(document);
+            return ActiveUIDocument;
+        }
+
+        public void PostCommand(RevitCommandId commandId) => PostedCommands.Add(commandId);
     }
 
     public class ExternalCommandData
@@ -202,6 +225,18 @@ namespace Autodesk.Revit.UI
     public class UIControlledApplication
     {
         private readonly Dictionary<string, List<RibbonPanel>> _tabs = new Dictionary<string, List<RibbonPanel>>();
+        private readonly UIApplication _session;
+
+        public UIControlledApplication() : this(new UIApplication(new ApplicationServices.Application())) { }
+
+        /// <summary>The add-in loaded into the running session, whose idling it can follow.</summary>
+        public UIControlledApplication(UIApplication session) { _session = session; }
+
+        public event EventHandler<Events.IdlingEventArgs> Idling
+        {
+            add => _session.Idling += value;
+            remove => _session.Idling -= value;
+        }
 
         public void CreateRibbonTab(string tabName)
         {

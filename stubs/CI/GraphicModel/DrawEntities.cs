@@ -7,7 +7,7 @@ namespace CI.GraphicModel
     using CI.GraphicModel.Strategy;
 
     /// <summary>One drawable piece of a draw entity (a mesh, a line, a label).</summary>
-    public interface IEntity
+    public partial interface IEntity
     {
         /// <summary>The group the piece belongs to (the id of the group element), 0 when none.</summary>
         int GroupIndex { get; set; }

@@ -6,7 +6,7 @@ using CI.Geometry3D;
 namespace CI.GraphicModel
 {
 	// Disposable: 221's connection service releases its off-screen viewport.
-	public interface IViewport : IDisposable
+	public partial interface IViewport : IDisposable
 	{
 		/// <summary>The viewport's size in pixels.</summary>
 		Size Size { get; }

@@ -13,7 +13,7 @@ using GALVENO.StructModel.Libraries.CrossSection;
 
 namespace GALVENO.UI.Presentation2D
 {
-	public static class CrossSectionPresenter
+	public static partial class CrossSectionPresenter
 	{
 		/// <param name="pen">Outline pen of the components (null: the scene's default).</param>
 		/// <param name="drawCssLabels">Whether each component is labelled with its number (from 1).</param>

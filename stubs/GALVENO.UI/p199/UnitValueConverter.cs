@@ -1,6 +1,6 @@
 // Stand-in for the GALVENO engine's unit converters (GALVENO.Common.UnitConverters): WPF value
 // converters that write a value stored in SI units in the units of the metric profile, with the
-// unit's sign alone for the parameter "signOnly" (a table header). The user's choice of units
+// unit's sign alone for the parameter "signOnly" (a table header) or "htmlSign" (a formula's unit). The user's choice of units
 // is not kept here: the metric profile's units are always taken.
 using System;
 using System.Globalization;
@@ -23,7 +23,7 @@ namespace GALVENO.Common.UnitConverters
 
 		public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
 		{
-			if (parameter?.ToString() == "signOnly")
+			if (parameter?.ToString() is "signOnly" or "htmlSign")
 			{
 				return unit;
 			}

@@ -32,6 +32,26 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Utils
 				.ToList();
 		}
 
+		/// <summary>The parts a joint made; none for an object that is no joint.</summary>
+		public static IEnumerable<FilerObject> GetCreatedObjects(FilerObject joint)
+		{
+			return (joint as UserAutoConstructionObject)?.CreatedObjects.Where(o => o != null) ?? Enumerable.Empty<FilerObject>();
+		}
+
+		/// <summary>The handles of the selected objects that no joint took, in the selection's order.</summary>
+		public static List<string> GetObjectsNoJointTook(IEnumerable<ObjectId> selected, IEnumerable<ObjectId> used)
+		{
+			var taken = new HashSet<ObjectId>(used);
+			return selected.Where(id => !taken.Contains(id)).Select(id => id.Handle).Distinct().ToList();
+		}
+
+		/// <summary>Says how many selected objects no joint took, by their type, with their handles.</summary>
+		public static string DescribeObjectsNoJointTook(IReadOnlyCollection<string> handles, Func<string, string> typeOf)
+		{
+			IEnumerable<string> byType = handles.GroupBy(typeOf).Select(group => $"{group.Count()} {group.Key}");
+			return $"{handles.Count} selected objects belong to no joint: {string.Join(", ", byType)} ({string.Join(", ", handles)})";
+		}
+
 		/// <summary>The end of a driving member nearest to the other members (the start of a lone member).</summary>
 		private static Point3d JointPoint(UserAutoConstructionObject joint)
 		{

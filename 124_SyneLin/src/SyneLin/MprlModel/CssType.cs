@@ -9,6 +9,14 @@ namespace SyneLin.MprlModel
         /// The comments give positions from 1; the values are powers of two, for example Rod is
         /// 256.
         /// </summary>
+        // The catalogue names of 079's section families, each the same as a shape below. They are
+        // declared first so that a value still prints under the shape's name.
+        EN_I = ISection,
+        EN_SHS = SquareHollow,
+        EN_RHS = RectangularHollow,
+        CIRCLE_TUBE = CircularHollow,
+        EN_L = Angle,
+        EN_UPE = Channel,
         ISection = 1 << 0, //1
         SquareHollow = 1 << 1, //2
         RectangularHollow = 1 << 2, //3

@@ -12,6 +12,8 @@ namespace SyneLin.MprlModel
         /// <summary>
         /// There is no zero member, so an empty value prints as the number 0.
         /// </summary>
+        /// <summary>The tables of the catalogue and the imported ones, of every kind a default filter takes.</summary>
+        CatalogAndImported = CrossSection | Material | PlateThickness | SteelStrands | Fastener | GeneralAnchor,
         CrossSection = 1 << 0,
         Material = 1 << 1,
         PlateThickness = 1 << 2,

@@ -74,5 +74,9 @@ namespace SyneLin.WsLibCssService
 		/// EN 1993-1-5 (plated structural elements), the design code of a general cross-section's design data.
 		/// </summary>
 		EN1993_1_5_2005,
+		/// <summary>
+		/// The AISC code, as the connection's parameter sets name it.
+		/// </summary>
+		Aisc,
 	}
 }

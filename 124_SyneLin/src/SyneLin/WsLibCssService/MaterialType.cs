@@ -26,5 +26,7 @@ namespace SyneLin.WsLibCssService
 		PRESTRESS,
 		BOLT_GRADE,
 		TIMBER,
+		// A timber slot of a section (157's material store).
+		Timber,
 	}
 }

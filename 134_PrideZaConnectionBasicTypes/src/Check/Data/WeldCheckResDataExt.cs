@@ -98,6 +98,10 @@ namespace PrideZa.ConnectionBasicTypes
 		public WeldCriteriaValuesElements WeldCriteria { get; set; }
 		public bool IsHorizontalTying { get; set; }
 		public double GammaMfi { get; set; }
+		/// <summary>Checked in fire: the resistances are the lower of cold and fire (reduced by kwTheta at FireTemperature).</summary>
+		public bool FireDesign { get; set; }
+		public double kwTheta { get; set; }
+		public double FireTemperature { get; set; }
 		/// <summary>Throat area of the elements with criteria values (plastic capacity check).</summary>
 		public double PlasticCapacityArea { get; set; }
 		/// <summary>Sum of element area times equivalent stress over those elements.</summary>

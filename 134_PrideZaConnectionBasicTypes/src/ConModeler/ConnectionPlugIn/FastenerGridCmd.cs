@@ -21,6 +21,9 @@ namespace ConModeler.ConnectionPlugIn
 			define.InitData = new SyneLin.WsLib.LibItemData();
 			// The grid's bolts carry shear unless the user picks tension.
 			define.InitData.WriteEnum((int)ConnectorsSubLibCmd3.myID.TypeBoltShear, SyneLin.OpenModel.Parameters.BoltShearType.Shear);
+			// The plate-side selections (of a plate and of another part) that the converters read and update in place.
+			define.InitData.WriteObject(10005, new PlateWithSideCmdProp());
+			define.InitData.WriteObject(10007, new PlateWithSideCmdProp());
 			return true;
 		}
 	}

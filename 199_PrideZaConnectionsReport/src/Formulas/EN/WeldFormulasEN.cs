@@ -31,12 +31,12 @@ namespace PrideZa.Connections.Report.Formulas.EN
         /// </summary>
         private static string GetEquivalentStressResistanceExpression(WeldCheckResData ctx, string safetyFactorSymbol) => ctx.ResistanceMethodEN switch
         {
-            WeldResistanceMethodEN.FillerMetal =>
+            WeldResistanceMethodEN.Linear =>
                 "\\sigma_{w,Rd} = (0.85 (0.9 f_u) + 0.15 f_{u,FM}) / " + safetyFactorSymbol + " = ",
-            WeldResistanceMethodEN.BetaWModFillerMetal =>
+            WeldResistanceMethodEN.Alternative =>
                 "\\sigma_{w,Rd} = (0.25 f_u + 0.75 f_{u,FM}) / (\\beta_{w,mod} " + safetyFactorSymbol + ") = ",
-            WeldResistanceMethodEN.BetaW or
-            WeldResistanceMethodEN.BetaWConservative =>
+            WeldResistanceMethodEN.Standard or
+            WeldResistanceMethodEN.StandardDisregardingFillerMaterial =>
                 "\\sigma_{w,Rd} = f_u / (\\beta_w " + safetyFactorSymbol + ") = ",
         };
 
@@ -57,11 +57,11 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // The header cites the fire article, the filler-metal article or the general weld
             // article. Fire design takes precedence over the resistance method.
             if (ctx.FireDesign)
-                fb.NewHeader(m_CheckResultDetailsResourceProvider.GetString("WeldCheck"), CodeReferenceProvider.GetSteel(ReferenceSteel.EN1993_1_2_2005_Article_42_11_3));
-            else if (ctx.ResistanceMethodEN == WeldResistanceMethodEN.FillerMetal)
+                fb.NewHeader(m_CheckResultDetailsResourceProvider.GetString("WeldCheck"), CodeReferenceProvider.GetSteel(ReferenceSteel.WeldResistanceForFilletWeldFire));
+            else if (ctx.ResistanceMethodEN == WeldResistanceMethodEN.Linear)
                 fb.NewHeader(m_CheckResultDetailsResourceProvider.GetString("WeldCheck"), CodeReferenceProvider.GetSteel(ReferenceSteel.EN1993_1_8_2005_Article_43_8));
             else
-                fb.NewHeader(m_CheckResultDetailsResourceProvider.GetString("WeldCheck"), CodeReferenceProvider.GetSteel(ReferenceSteel.EN1993_1_8_2005_Article_4_5_3_3));
+                fb.NewHeader(m_CheckResultDetailsResourceProvider.GetString("WeldCheck"), CodeReferenceProvider.GetSteel(ReferenceSteel.WeldResistanceForFilletWeld));
 
             // The relation sign points from resistance to load, so ">=" is shown when the
             // utilisation is at most 1.0. A zero resistance gives an infinite or NaN ratio. An
@@ -76,33 +76,33 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // place of γM2. These branches are exclusive, and fire is tested first.
             if (ctx.FireDesign)
             {
-                fb.NewEquation(@"\mathrm{min \{\sigma_{w,Rd}, \sigma_{t,w,Rd}\}} = ", this.ToStr(ctx.EquivalentStressResistance, ConverterType.Stress), this.StressUnitStr,
+                fb.NewEquation(@"\mathrm{min \{\sigma_{w,Rd}, \sigma_{t,w,Rd}\}} = ", this.ToStr(ctx.EquivalentStressResistance, ConverterType.StressConverter), this.StressUnitStr,
                     rmax2,
-                    @"\sigma_{w,Ed} = [\sigma_{\perp}^2 + 3 (\tau_{\perp}^2 + \tau_{\parallel}^2)]^{0.5} = ", this.ToStr(ctx.MaxEquivalentStress, ConverterType.Stress), this.StressUnitStr
+                    @"\sigma_{w,Ed} = [\sigma_{\perp}^2 + 3 (\tau_{\perp}^2 + \tau_{\parallel}^2)]^{0.5} = ", this.ToStr(ctx.MaxEquivalentStress, ConverterType.StressConverter), this.StressUnitStr
                     );
 
-                fb.NewEquation(@"\mathrm{min \{\sigma_{\perp,Rd}, \sigma_{t,\perp,Rd}\}} = ", this.ToStr(ctx.SigmaPerpendicularResistance, ConverterType.Stress), this.StressUnitStr, rmax3,
-                    "|\\sigma_{\\perp}| =", this.ToStr(Math.Abs(ctx.SigmaPerpendicularMax), ConverterType.Stress), this.StressUnitStr
+                fb.NewEquation(@"\mathrm{min \{\sigma_{\perp,Rd}, \sigma_{t,\perp,Rd}\}} = ", this.ToStr(ctx.SigmaPerpendicularResistance, ConverterType.StressConverter), this.StressUnitStr, rmax3,
+                    "|\\sigma_{\\perp}| =", this.ToStr(Math.Abs(ctx.SigmaPerpendicularMax), ConverterType.StressConverter), this.StressUnitStr
                     );
             }
             else if (ctx.IsHorizontalTying)
             {
-                fb.NewEquation(GetEquivalentStressResistanceExpression(ctx, @"\gamma_{Mu}"), this.ToStr(ctx.EquivalentStressResistance, ConverterType.Stress), this.StressUnitStr,
+                fb.NewEquation(GetEquivalentStressResistanceExpression(ctx, @"\gamma_{Mu}"), this.ToStr(ctx.EquivalentStressResistance, ConverterType.StressConverter), this.StressUnitStr,
                     rmax2,
-                    @"\sigma_{w,Ed} = [\sigma_{\perp}^2 + 3 (\tau_{\perp}^2 + \tau_{\parallel}^2)]^{0.5} = ", this.ToStr(ctx.MaxEquivalentStress, ConverterType.Stress), this.StressUnitStr
+                    @"\sigma_{w,Ed} = [\sigma_{\perp}^2 + 3 (\tau_{\perp}^2 + \tau_{\parallel}^2)]^{0.5} = ", this.ToStr(ctx.MaxEquivalentStress, ConverterType.StressConverter), this.StressUnitStr
                     );
-                fb.NewEquation(@"\sigma_{\perp,Rd} = " + this.ToStr(0.9, true) + @"\space f_u\space /\space \gamma_{Mu}\space = ", this.ToStr(ctx.SigmaPerpendicularResistance, ConverterType.Stress), this.StressUnitStr, rmax3,
-                        "|\\sigma_{\\perp}| =", this.ToStr(Math.Abs(ctx.SigmaPerpendicularMax), ConverterType.Stress), this.StressUnitStr
+                fb.NewEquation(@"\sigma_{\perp,Rd} = " + this.ToStr(0.9, true) + @"\space f_u\space /\space \gamma_{Mu}\space = ", this.ToStr(ctx.SigmaPerpendicularResistance, ConverterType.StressConverter), this.StressUnitStr, rmax3,
+                        "|\\sigma_{\\perp}| =", this.ToStr(Math.Abs(ctx.SigmaPerpendicularMax), ConverterType.StressConverter), this.StressUnitStr
                         );
             }
             else
             {
-                fb.NewEquation(GetEquivalentStressResistanceExpression(ctx, @"\gamma_{M2}"), this.ToStr(ctx.EquivalentStressResistance, ConverterType.Stress), this.StressUnitStr,
+                fb.NewEquation(GetEquivalentStressResistanceExpression(ctx, @"\gamma_{M2}"), this.ToStr(ctx.EquivalentStressResistance, ConverterType.StressConverter), this.StressUnitStr,
                     rmax2,
-                    @"\sigma_{w,Ed} = [\sigma_{\perp}^2 + 3 (\tau_{\perp}^2 + \tau_{\parallel}^2)]^{0.5} = ", this.ToStr(ctx.MaxEquivalentStress, ConverterType.Stress), this.StressUnitStr
+                    @"\sigma_{w,Ed} = [\sigma_{\perp}^2 + 3 (\tau_{\perp}^2 + \tau_{\parallel}^2)]^{0.5} = ", this.ToStr(ctx.MaxEquivalentStress, ConverterType.StressConverter), this.StressUnitStr
                     );
-                fb.NewEquation(@"\sigma_{\perp,Rd} = " + this.ToStr(0.9, true) + @"\space f_u\space /\space \gamma_{M2}\space = ", this.ToStr(ctx.SigmaPerpendicularResistance, ConverterType.Stress), this.StressUnitStr, rmax3,
-                        "|\\sigma_{\\perp}| =", this.ToStr(Math.Abs(ctx.SigmaPerpendicularMax), ConverterType.Stress), this.StressUnitStr
+                fb.NewEquation(@"\sigma_{\perp,Rd} = " + this.ToStr(0.9, true) + @"\space f_u\space /\space \gamma_{M2}\space = ", this.ToStr(ctx.SigmaPerpendicularResistance, ConverterType.StressConverter), this.StressUnitStr, rmax3,
+                        "|\\sigma_{\\perp}| =", this.ToStr(Math.Abs(ctx.SigmaPerpendicularMax), ConverterType.StressConverter), this.StressUnitStr
                         );
             }
 
@@ -118,26 +118,26 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // equations show only the minimum.
             if (ctx.FireDesign)
             {
-                fb.AddNewExplanation(GetEquivalentStressResistanceExpression(ctx, @"\gamma_{M2}"), this.ToStr(resistanceEpsEqvlnt, ConverterType.Stress), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldEquivalentStressResistance"));
-                fb.AddNewExplanation(@"\sigma_{\perp,Rd} = " + this.ToStr(0.9, true) + @"\space f_u\space /\space \gamma_{M2}\space = ", this.ToStr(resistanceEpsPerpen, ConverterType.Stress), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldSigmaPerpendicularResistance"));
+                fb.AddNewExplanation(GetEquivalentStressResistanceExpression(ctx, @"\gamma_{M2}"), this.ToStr(resistanceEpsEqvlnt, ConverterType.StressConverter), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldEquivalentStressResistance"));
+                fb.AddNewExplanation(@"\sigma_{\perp,Rd} = " + this.ToStr(0.9, true) + @"\space f_u\space /\space \gamma_{M2}\space = ", this.ToStr(resistanceEpsPerpen, ConverterType.StressConverter), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldSigmaPerpendicularResistance"));
             }
-            fb.AddNewExplanation(@"f_u = ", this.ToStr(ctx.Fuw, ConverterType.Stress), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("f_u"));
+            fb.AddNewExplanation(@"f_u = ", this.ToStr(ctx.Fuw, ConverterType.StressConverter), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("f_u"));
             // The filler-metal and β_w,mod methods explain f_u,FM, and the latter also explains
             // β_w,mod. Any unlisted method value throws here.
             // GetEquivalentStressResistanceExpression has no default arm, so it would already have
             // thrown SwitchExpressionException earlier.
             switch (ctx.ResistanceMethodEN)
             {
-                case WeldResistanceMethodEN.FillerMetal:
-                    fb.AddNewExplanation(@"f_{u,FM} = ", this.ToStr(ctx.FuFillerMetal, ConverterType.Stress), this.StressUnitStr, GetExplanationSupplementedByCodeReference(m_ExplanationsResourceProvider.GetString("WeldFuFillerMetal_EN"), CodeReferenceProvider.GetSteel(ReferenceSteel.EN1993_1_8_2005_Article_4_2)));
+                case WeldResistanceMethodEN.Linear:
+                    fb.AddNewExplanation(@"f_{u,FM} = ", this.ToStr(ctx.FuFillerMetal, ConverterType.StressConverter), this.StressUnitStr, GetExplanationSupplementedByCodeReference(m_ExplanationsResourceProvider.GetString("WeldFuFillerMetal_EN"), CodeReferenceProvider.GetSteel(ReferenceSteel.EN1993_1_8_2005_Article_4_2)));
                     break;
-                case WeldResistanceMethodEN.BetaWModFillerMetal:
-                    fb.AddNewExplanation(@"f_{u,FM} = ", this.ToStr(ctx.FuFillerMetal, ConverterType.Stress), this.StressUnitStr, GetExplanationSupplementedByCodeReference(m_ExplanationsResourceProvider.GetString("WeldFuFillerMetal_EN"), CodeReferenceProvider.GetSteel(ReferenceSteel.EN1993_1_8_2005_Article_4_2)));
-                    fb.AddNewExplanation(@"\beta_{w,mod} = ", this.ToStr(ctx.BetaWMod, ConverterType.None), null, GetExplanationSupplementedByCodeReference(m_ExplanationsResourceProvider.GetString("BetaWMod_EN"), CodeReferenceProvider.GetSteel(ReferenceSteel.EN1993_1_8_2005_Article_4_2)));
+                case WeldResistanceMethodEN.Alternative:
+                    fb.AddNewExplanation(@"f_{u,FM} = ", this.ToStr(ctx.FuFillerMetal, ConverterType.StressConverter), this.StressUnitStr, GetExplanationSupplementedByCodeReference(m_ExplanationsResourceProvider.GetString("WeldFuFillerMetal_EN"), CodeReferenceProvider.GetSteel(ReferenceSteel.EN1993_1_8_2005_Article_4_2)));
+                    fb.AddNewExplanation(@"\beta_{w,mod} = ", this.ToStr(ctx.BetaWMod, ConverterType.CoeffConverter), null, GetExplanationSupplementedByCodeReference(m_ExplanationsResourceProvider.GetString("BetaWMod_EN"), CodeReferenceProvider.GetSteel(ReferenceSteel.EN1993_1_8_2005_Article_4_2)));
                     break;
-                case WeldResistanceMethodEN.BetaW:
-                case WeldResistanceMethodEN.BetaWConservative:
-                    fb.AddNewExplanation(@"\beta_w = ", this.ToStr(ctx.BetaW, ConverterType.None), null, GetExplanationSupplementedByCodeReference(m_ExplanationsResourceProvider.GetString("BetaW_EN"), CodeReferenceProvider.GetSteel(ReferenceSteel.EN1993_1_8_2005_Table_4_1)));
+                case WeldResistanceMethodEN.Standard:
+                case WeldResistanceMethodEN.StandardDisregardingFillerMaterial:
+                    fb.AddNewExplanation(@"\beta_w = ", this.ToStr(ctx.BetaW, ConverterType.CoeffConverter), null, GetExplanationSupplementedByCodeReference(m_ExplanationsResourceProvider.GetString("BetaW_EN"), CodeReferenceProvider.GetSteel(ReferenceSteel.CorrelationFactorForFilletWelds)));
                     break;
                 default:
                     throw new SwitchExpressionException(ctx.ResistanceMethodEN);
@@ -146,19 +146,19 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // consistent with the equations above.
             if (ctx.IsHorizontalTying)
             {
-                fb.AddNewExplanation(@"\gamma_{Mu} = ", this.ToStr(ctx.GammaM2, ConverterType.None), null, m_CheckResultDetailsResourceProvider.GetString("SafetyFactorHt"));
+                fb.AddNewExplanation(@"\gamma_{Mu} = ", this.ToStr(ctx.GammaM2, ConverterType.CoeffConverter), null, m_CheckResultDetailsResourceProvider.GetString("SafetyFactorHt"));
             }
             else
             {
-                fb.AddNewExplanation(@"\gamma_{M2} = ", this.ToStr(ctx.GammaM2, ConverterType.None), null, m_CheckResultDetailsResourceProvider.GetString("SafetyFactor"));
+                fb.AddNewExplanation(@"\gamma_{M2} = ", this.ToStr(ctx.GammaM2, ConverterType.CoeffConverter), null, m_CheckResultDetailsResourceProvider.GetString("SafetyFactor"));
             }
 
             if (ctx.FireDesign)
             {
-                fb.AddNewExplanation(@"\sigma_{t,w,Rd} = \sigma_{w,Rd} \space k_{w \theta} \frac{ \gamma_{M2}}{ \gamma_{M,fi}} = ", this.ToStr(resistanceFireEqvlnt, ConverterType.Stress), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldEquivalentStressResistanceFire"));
-                fb.AddNewExplanation(@"\sigma_{t,\perp,Rd} = \sigma_{\perp,Rd} \space k_{w \theta} \frac{ \gamma_{M2}}{ \gamma_{M,fi}} = ", this.ToStr(resistanceFirePerpen, ConverterType.Stress), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldSigmaPerpendicularResistanceFire"));
-                fb.AddNewExplanation(@"k_{w \theta} = ", this.ToStr(ctx.kwTheta, ConverterType.None), null, m_CheckResultDetailsResourceProvider.GetString("kwTheta"));
-                fb.AddNewExplanation(@"\gamma_{M,fi} = ", this.ToStr(ctx.GammaMfi, ConverterType.None), null, m_CheckResultDetailsResourceProvider.GetString("SafetyFactorFire"));
+                fb.AddNewExplanation(@"\sigma_{t,w,Rd} = \sigma_{w,Rd} \space k_{w \theta} \frac{ \gamma_{M2}}{ \gamma_{M,fi}} = ", this.ToStr(resistanceFireEqvlnt, ConverterType.StressConverter), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldEquivalentStressResistanceFire"));
+                fb.AddNewExplanation(@"\sigma_{t,\perp,Rd} = \sigma_{\perp,Rd} \space k_{w \theta} \frac{ \gamma_{M2}}{ \gamma_{M,fi}} = ", this.ToStr(resistanceFirePerpen, ConverterType.StressConverter), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldSigmaPerpendicularResistanceFire"));
+                fb.AddNewExplanation(@"k_{w \theta} = ", this.ToStr(ctx.kwTheta, ConverterType.CoeffConverter), null, m_CheckResultDetailsResourceProvider.GetString("kwTheta"));
+                fb.AddNewExplanation(@"\gamma_{M,fi} = ", this.ToStr(ctx.GammaMfi, ConverterType.CoeffConverter), null, m_CheckResultDetailsResourceProvider.GetString("SafetyFactorFire"));
             }
 
             fb.GetExplanations();
@@ -216,27 +216,27 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
                 // UnityCheckStress is shown as stored and is not recomputed from the listed
                 // values.
-                fb.NewEquation(@"U_t = \max (\frac{\sigma_{w,Ed}}{\mathrm{min \{\sigma_{w,Rd}, \sigma_{t,w,Rd}\}}}\space ;\space \frac{|\sigma_{\perp}|}{\mathrm{min \{\sigma_{\perp,Rd}, \sigma_{t,\perp,Rd}\}}}) = ", this.ToStr(ctx.UnityCheckStress, ConverterType.None), null, rmax4, null, this.ToStr(1.0, true));
+                fb.NewEquation(@"U_t = \max (\frac{\sigma_{w,Ed}}{\mathrm{min \{\sigma_{w,Rd}, \sigma_{t,w,Rd}\}}}\space ;\space \frac{|\sigma_{\perp}|}{\mathrm{min \{\sigma_{\perp,Rd}, \sigma_{t,\perp,Rd}\}}}) = ", this.ToStr(ctx.UnityCheckStress, ConverterType.CoeffConverter), null, rmax4, null, this.ToStr(1.0, true));
 
                 fb.NewPlainHtml(m_ExplanationsResourceProvider.GetString("Where"), false, EquationPart.NonMathematical);
 
-                fb.AddNewExplanation(@"\sigma_{w,Ed} =", this.ToStr(ctx.MaxEquivalentStress, ConverterType.Stress), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldEquivalentStress"));
-                fb.AddNewExplanation(@"\sigma_{w,Rd} =", this.ToStr(ResistanceEpsEqvlnt, ConverterType.Stress), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldEquivalentStressResistance"));
-                fb.AddNewExplanation(@"\sigma_{t,w,Rd} =", this.ToStr(ResistanceFireEqvlnt, ConverterType.Stress), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldEquivalentStressResistance"));
-                fb.AddNewExplanation(@"\sigma_{\perp} =", this.ToStr(ctx.SigmaPerpendicularMax, ConverterType.Stress), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldSigmaPerpendicular"));
-                fb.AddNewExplanation(@"\sigma_{\perp,Rd} =", this.ToStr(ResistanceEpsPerpen, ConverterType.Stress), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldSigmaPerpendicularResistance"));
-                fb.AddNewExplanation(@"\sigma_{t,\perp,Rd} =", this.ToStr(ResistanceFirePerpen, ConverterType.Stress), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldSigmaPerpendicularResistance"));
+                fb.AddNewExplanation(@"\sigma_{w,Ed} =", this.ToStr(ctx.MaxEquivalentStress, ConverterType.StressConverter), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldEquivalentStress"));
+                fb.AddNewExplanation(@"\sigma_{w,Rd} =", this.ToStr(ResistanceEpsEqvlnt, ConverterType.StressConverter), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldEquivalentStressResistance"));
+                fb.AddNewExplanation(@"\sigma_{t,w,Rd} =", this.ToStr(ResistanceFireEqvlnt, ConverterType.StressConverter), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldEquivalentStressResistance"));
+                fb.AddNewExplanation(@"\sigma_{\perp} =", this.ToStr(ctx.SigmaPerpendicularMax, ConverterType.StressConverter), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldSigmaPerpendicular"));
+                fb.AddNewExplanation(@"\sigma_{\perp,Rd} =", this.ToStr(ResistanceEpsPerpen, ConverterType.StressConverter), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldSigmaPerpendicularResistance"));
+                fb.AddNewExplanation(@"\sigma_{t,\perp,Rd} =", this.ToStr(ResistanceFirePerpen, ConverterType.StressConverter), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldSigmaPerpendicularResistance"));
             }
             else
             {
-                fb.NewEquation(@"U_t = \max (\frac{\sigma_{w,Ed}}{\sigma_{w,Rd}}\space ;\space \frac{|\sigma_{\perp}|}{\sigma_{\perp,Rd}}) = ", this.ToStr(ctx.UnityCheckStress, ConverterType.None), null, rmax4, null, this.ToStr(1.0, true));
+                fb.NewEquation(@"U_t = \max (\frac{\sigma_{w,Ed}}{\sigma_{w,Rd}}\space ;\space \frac{|\sigma_{\perp}|}{\sigma_{\perp,Rd}}) = ", this.ToStr(ctx.UnityCheckStress, ConverterType.CoeffConverter), null, rmax4, null, this.ToStr(1.0, true));
 
                 fb.NewPlainHtml(m_ExplanationsResourceProvider.GetString("Where"), false, EquationPart.NonMathematical);
 
-                fb.AddNewExplanation(@"\sigma_{w,Ed} =", this.ToStr(ctx.MaxEquivalentStress, ConverterType.Stress), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldEquivalentStress"));
-                fb.AddNewExplanation(@"\sigma_{w,Rd} =", this.ToStr(ctx.EquivalentStressResistance, ConverterType.Stress), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldEquivalentStressResistance"));
-                fb.AddNewExplanation(@"\sigma_{\perp} =", this.ToStr(ctx.SigmaPerpendicularMax, ConverterType.Stress), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldSigmaPerpendicular"));
-                fb.AddNewExplanation(@"\sigma_{\perp,Rd} =", this.ToStr(ctx.SigmaPerpendicularResistance, ConverterType.Stress), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldSigmaPerpendicularResistance"));
+                fb.AddNewExplanation(@"\sigma_{w,Ed} =", this.ToStr(ctx.MaxEquivalentStress, ConverterType.StressConverter), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldEquivalentStress"));
+                fb.AddNewExplanation(@"\sigma_{w,Rd} =", this.ToStr(ctx.EquivalentStressResistance, ConverterType.StressConverter), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldEquivalentStressResistance"));
+                fb.AddNewExplanation(@"\sigma_{\perp} =", this.ToStr(ctx.SigmaPerpendicularMax, ConverterType.StressConverter), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldSigmaPerpendicular"));
+                fb.AddNewExplanation(@"\sigma_{\perp,Rd} =", this.ToStr(ctx.SigmaPerpendicularResistance, ConverterType.StressConverter), this.StressUnitStr, m_CheckResultDetailsResourceProvider.GetString("WeldSigmaPerpendicularResistance"));
             }
 
             fb.GetExplanations();

@@ -44,6 +44,11 @@ namespace Autodesk.AdvanceSteel.CADAccess
     {
         public string Handle { get; internal set; }
 
+        private readonly Guid _uniqueId = Guid.NewGuid();
+
+        /// <summary>The object's unique id, which Revit's fabrication data keeps.</summary>
+        public Guid GetUniqueId() => _uniqueId;
+
         public ObjectId ObjectId => new ObjectId(Handle);
 
         public ObjectId GetObjectId() => ObjectId;
@@ -125,6 +130,12 @@ namespace Autodesk.AdvanceSteel.ConstructionTypes
     {
         public FilerObject DrivingPassiveConstructionObject { get; set; }
         public bool HasDrivingPassiveConstructionObject => DrivingPassiveConstructionObject != null;
+    }
+
+    /// <summary>A feature on a part (a notch), placed by its coordinate system.</summary>
+    public abstract class FeatureObject : ConstructionElement
+    {
+        public Geometry.Matrix3d CS { get; set; }
     }
 
     public class PassiveConstructionObject : ConstructionElement

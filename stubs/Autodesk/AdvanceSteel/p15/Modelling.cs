@@ -59,7 +59,7 @@ namespace Autodesk.AdvanceSteel.Modelling
         public override eObjectType Type() => eObjectType.kUnfoldedStraightBeam;
     }
 
-    public class BeamNotchEx : ConstructionElement
+    public class BeamNotchEx : FeatureObject
     {
         public NotchRecipe Recipe { get; set; } = new NotchRecipe();
         public override eObjectType Type() => eObjectType.kBeamNotchEx;

@@ -7,6 +7,8 @@ namespace GALVENO.StructModel.Loading
 		Member,
 		Connection,
 		Support,
+		// The ultimate limit state check class (188's result-class editing).
+		ULS,
 	}
 
 	public partial interface IResultClassProviderDictionary

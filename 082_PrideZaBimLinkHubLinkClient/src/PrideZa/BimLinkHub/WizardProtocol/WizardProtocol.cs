@@ -165,6 +165,11 @@ namespace PrideZa.BimLinkHub.WizardProtocol
 		ModelCoordinator = ExistingModelCoordinator,
 		LocalFile,
 		// The checking application on the local project file.
-		Checkbot = LocalFile
+		Checkbot = LocalFile,
+		// The launcher's newer names of the same answers.
+		Cancelled = None,
+		ModelCoordinatorNew = NewModelCoordinator,
+		ModelCoordinatorAttach = ExistingModelCoordinator,
+		CheckbotOnly = LocalFile
 	}
 }

@@ -17,11 +17,11 @@ namespace SyneLin.Connections.Data
 		ads_Member = 9,
 		ads_PlateOrWeld = PLATE,
 		ads_Other = 10,
-		ToJoint = 11,
-		ToMember = 12,
-		ToJointPlate = 13,
-		atJoint = 14,
-		atMember = 15,
-		atPlate = 16,
+		ToJoint = Joint,
+		ToMember = Member,
+		ToJointPlate = Plate,
+		atJoint = WorkingPointJoint,
+		atMember = ReferenceMember,
+		atPlate = ReferencePlate,
 	}
 }

@@ -7,8 +7,9 @@ namespace SyneLin.Connections.Data
 	{
 		Static,
 		Bin,
-		nvolMember,
-		nvolPlate,
-		PLATE_NEGATIVE_VOLUME_TYPE,
+		// The names the reader and the REST mapping use for the two kinds the writer stores.
+		nvolMember = Static,
+		nvolPlate = Bin,
+		PLATE_NEGATIVE_VOLUME_TYPE = Bin,
 	}
 }

@@ -23,11 +23,11 @@ namespace SyneLin.Connections.Data
 		ToJointPlate = ParallelPlateOnPlate,
 		ToConcreteBlock = ParallelPlateOnConcreteBlock,
 		ToCoordinateSystem = GlobalCoordinateSystem,
-		atJoint,
-		atMember,
-		atMemberPart,
-		atPlate,
-		atConcreteBlock,
-		atCoordinateSystem,
+		atJoint = JOINT,
+		atMember = PART,
+		atMemberPart = MEMBERLCS,
+		atPlate = PLATE,
+		atConcreteBlock = CONCRETE_BLOCK,
+		atCoordinateSystem = COORD_SYSTEM,
 	}
 }

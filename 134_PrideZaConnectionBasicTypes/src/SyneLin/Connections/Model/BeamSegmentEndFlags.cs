@@ -16,5 +16,7 @@ namespace SyneLin.Connections.Model
         Supported = 8,
         Rod = 16,
         NoBending = 32,
+        /// <summary>The end is supported at the member's alternative end.</summary>
+        AlternativeEnd = 64,
     }
 }

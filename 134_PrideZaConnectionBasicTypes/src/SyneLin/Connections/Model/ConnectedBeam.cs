@@ -33,7 +33,7 @@ namespace SyneLin.Connections.Model
 	/// <summary>
 	/// Names of members and their plates in reports.
 	/// </summary>
-	public static class ConnectedBeamTools
+	public static partial class ConnectedBeamTools
 	{
 		/// <summary>The plate's name prefixed by the name of the member it belongs to ("B1 / P2").</summary>
 		public static string GetAssemblyNameCombinedWithShortPlateNameWithSequenceNumber(IPlate plate)

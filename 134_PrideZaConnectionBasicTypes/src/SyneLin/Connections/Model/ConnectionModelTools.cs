@@ -5,7 +5,7 @@ namespace SyneLin.Connections.Model
 	/// identifier, and takes them apart again: the operation id in the low 20 bits, the item index
 	/// in the 12 bits above it.
 	/// </summary>
-	public static class ConnectionModelTools
+	public static partial class ConnectionModelTools
 	{
 		private const int SubIdShift = 20;
 

@@ -8,5 +8,8 @@ namespace SyneLin.Connections.Model
 		int UniqueId { get; }
 
 		string Name { get; }
+
+		/// <summary>The id of the operation that made the part.</summary>
+		int OperationId { get; }
 	}
 }

@@ -90,9 +90,10 @@ namespace SyneLin.Connections.Model
 		Trapezoidal,
 		Region,
 		Arbitrary,
-		shpPolygon,
-		shpRectangle,
-		shpCircle,
+		// The names the negative volume reader uses for the codes its writer stores.
+		shpPolygon = POLYGON,
+		shpRectangle = RECTANGLE,
+		shpCircle = CIRCLE_PROFILE,
 	}
 
 	/// <summary>Shape of a general plate.</summary>

@@ -9,6 +9,9 @@ namespace CI.Connections.Data.Detailing
 
         IList<DetailingCheck> Checks { get; }
 
+        /// <summary>The failed rules as the report reads them.</summary>
+        IEnumerable<IDetailingCheck> Results { get; }
+
         /// <summary>True when no rule failed.</summary>
         bool AreAllDetailingChecksSatisfying();
 
@@ -17,7 +20,7 @@ namespace CI.Connections.Data.Detailing
     }
 
     /// <summary>A failed detailing rule: its name, the item it concerns (a plate, a connector, a part name) and its limit.</summary>
-    public class DetailingCheck
+    public partial class DetailingCheck : IDetailingCheck
     {
         public DetailingCheck(string name, object? item = null, double limit = double.NaN, bool isWarningOnly = false)
         {

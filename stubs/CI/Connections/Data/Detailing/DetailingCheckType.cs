@@ -1,4 +1,4 @@
-// Stand-in for the CI engine's kinds of detailing rules (callers: 228's detailing code references).
+// Stand-in for the CI engine's kinds of detailing rules (callers: 228's detailing code references, 199's detailing messages).
 namespace CI.Connections.Data.Detailing
 {
     public enum DetailingCheckType
@@ -26,5 +26,35 @@ namespace CI.Connections.Data.Detailing
         WeldMin,
         WeldMinInterruptedLength,
         WeldThroat,
+
+        // The failed rules the report words (199's detailing messages), named after the record that
+        // DetailingCheckHelper creates; Unknown for a record the report has no words for.
+        Bolt2BoltTooSmall,
+        Bolt2EdgeTooSmall,
+        BoltGripLengthTooBig,
+        WeldTooSmall,
+        WeldTooSmallThroatMode,
+        WeldTooBig,
+        WeldIsTooBigForLapJoint,
+        WeldIsTooBigDeepPenetrationNecessary,
+        WeldTooShort,
+        MinimumPlateThicknessForBolts,
+        MaximumPlateThicknessForBoltsConsideringDuctility,
+        WeldTooSmallConsideringDuctility,
+        MinimumPlateThicknessForWelds,
+        WeldMaximumUltimateStrength,
+        FillerMaterialMinimumUltimateStrength,
+        FillerMaterialHasNoCorrelationFactor,
+        PreloadedBoltsAndBearingBoltsUsedTogether,
+        BearingBoltsAndWeldsUsedTogether,
+        SlottedHoleWidthNotNormalRound,
+        RoundHoleTooBig,
+        LongSlottedHoleClearanceTooBig,
+        PinMinimumClearEdgeDistance,
+        PinMinimumClearEndDistance,
+        MinimumLengthToDiameterRatioForHeadedStudAnchor,
+        MaximumDiameterForHeadedStudAnchor,
+        MinimumStraightExtensionLengthForReinforcementAnchor,
+        Unknown,
     }
 }

@@ -15,6 +15,8 @@ namespace CI.Connections.Data.Detailing
 
         public IList<DetailingCheck> Checks { get; } = new List<DetailingCheck>();
 
+        public IEnumerable<IDetailingCheck> Results => Checks;
+
         public void AppendDetailingCheck(DetailingCheck check) => Checks.Add(check);
 
         public bool AreAllDetailingChecksSatisfying() => Checks.Count == 0;
@@ -27,6 +29,8 @@ namespace CI.Connections.Data.Detailing
         public DetailingChecksAnchor(object? anchor = null) : base(anchor)
         {
         }
+
+        public int ConnectorID { get; set; }
     }
 
     public class DetailingChecksBolt : DetailingChecks, IDetailingChecksBolt
@@ -34,6 +38,8 @@ namespace CI.Connections.Data.Detailing
         public DetailingChecksBolt(object? bolt = null) : base(bolt)
         {
         }
+
+        public int ConnectorID { get; set; }
     }
 
     public class DetailingChecksPin : DetailingChecks

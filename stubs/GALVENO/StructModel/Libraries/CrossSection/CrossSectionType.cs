@@ -68,5 +68,6 @@ namespace GALVENO.StructModel.Libraries.CrossSection
         doubleL_rev,
         doubleU,
         doubleU_rev,
+        UPE,
     }
 }

@@ -1,0 +1,6 @@
+namespace PrideZa.Connections.Report.Resources.ResCommon;
+
+/// <summary>Holds the namespace, which the report's formula files import.</summary>
+internal static class NamespaceMarker
+{
+}

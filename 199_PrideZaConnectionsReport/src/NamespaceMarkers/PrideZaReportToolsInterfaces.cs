@@ -1,0 +1,6 @@
+namespace PrideZa.ReportTools.Interfaces;
+
+/// <summary>Holds the namespace, which the report's formula files import.</summary>
+internal static class NamespaceMarker
+{
+}

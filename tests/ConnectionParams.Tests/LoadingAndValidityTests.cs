@@ -1,0 +1,148 @@
+using PrideZa.ConnectionParamSet;
+using SyneLin.Common.Parameters;
+using SyneLin.Connections.Data;
+using SyneLin.Connections.Model;
+using SyneLin.Connections.NonConformity;
+using SyneLin.Connections.Properties;
+
+namespace ConnectionParams.Tests;
+
+public class LoadingComponentsTests
+{
+	[Fact]
+	public void ComponentsAreReadCaseInsensitivelyIntoTheirCanonicalNames()
+	{
+		Assert.Equal(new[] { "Nx", "Vy" }, ParamTools.ParseMLLoadingComponents(" nx , VY ,").OrderBy(c => c));
+		Assert.Null(ParamTools.ParseMLLoadingComponents(",,"));
+		Assert.Null(ParamTools.ParseMLLoadingComponents("  "));
+	}
+
+	[Theory]
+	[InlineData("Nx,Vy,Vz,My,Mz,Nx", "at most 5")]
+	[InlineData("Nx,Mx", "Invalid loading component name 'Mx'")]
+	[InlineData("Nx,nx", "Duplicate loading component 'nx'")]
+	public void TooManyUnknownOrRepeatedComponentsAreRefused(string value, string message)
+	{
+		var ex = Assert.Throws<ArgumentException>(() => ParamTools.ParseMLLoadingComponents(value));
+		Assert.Contains(message, ex.Message);
+	}
+
+	[Fact]
+	public void TheEvaluatedValueWinsAndTheRawValueLosesItsQuotes()
+	{
+		var param = TestData.Param(1, "mlloadingcomponents", ParamValueType.Str, "'Nx,My'");
+		var parameters = new Dictionary<int, ParameterData> { [1] = param };
+
+		param.EvaluatedValue = "Vz";
+		Assert.Equal("Vz", ParamTools.GetMLLoadingComponents(parameters));
+
+		param.EvaluatedValue = null;
+		Assert.Equal("Nx,My", ParamTools.GetMLLoadingComponents(parameters));
+	}
+
+	[Fact]
+	public void WithoutTheParameterTheComponentsComeFromTheLoadedMembersForces()
+	{
+		var model = new TestConnectionModel();
+		model.Add(TestData.Beam(1, bearing: true));
+		model.Add(TestData.Beam(2));
+		var cases = TestData.OneCase(
+			new InternalForceOnSegmentData { BeamSegmentId = 1, N = 5, Qy = 7 },
+			new InternalForceOnSegmentData { BeamSegmentId = 2, Qz = 10, Mx = 1 });
+
+		var active = ParamTools.ResolveMLLoadingComponents(new(), model, cases);
+
+		Assert.Equal(new[] { "Mx", "Vz" }, active.OrderBy(c => c, StringComparer.Ordinal));
+		Assert.Null(ParamTools.DetectNonZeroLoadingComponents(model, TestData.OneCase(new InternalForceOnSegmentData { BeamSegmentId = 2 })));
+	}
+}
+
+public class ProjectValidityTests
+{
+	private static string[] Issues(TestConnectionModel model, Dictionary<int, ConnectionCalcCase> cases, Dictionary<int, ParameterData> parameters = null)
+		=> ParamTools.CheckConnectionProjectValidity(model, cases, parameters).Issues.Cast<GenParamError>().Select(i => i.Description).ToArray();
+
+	private static TestConnectionModel Model()
+	{
+		var model = new TestConnectionModel();
+		model.Add(TestData.Beam(1, bearing: true));
+		model.Add(TestData.Beam(2));
+		return model;
+	}
+
+	[Fact]
+	public void AProjectWithOneCaseAndTwoLoadComponentsPasses()
+	{
+		var cases = TestData.OneCase(new InternalForceOnSegmentData { BeamSegmentId = 2, Qz = 10, My = 3 });
+		Assert.Empty(Issues(Model(), cases));
+	}
+
+	[Fact]
+	public void EachUnfitFeatureIsReported()
+	{
+		var model = Model();
+		model.Welds.Add(1, TestData.Weld(WeldTypeCode.DoubleFillet));
+		model.Welds.Add(2, TestData.Weld(WeldTypeCode.Fillet));
+		var cases = TestData.OneCase(new InternalForceOnSegmentData { BeamSegmentId = 2, N = 1, Qz = 10, My = 3, Mx = 2 });
+		cases.Add(2, new ConnectionCalcCase { Id = 2 });
+
+		Assert.Equal(new[] { Resources.ParamErrOneLC, Resources.ParamErrTwoLoadItem, Resources.ParamErrMx, Resources.ParamErrAllBewel }, Issues(model, cases));
+	}
+
+	[Fact]
+	public void BevelWeldsAndTheBearingMembersLoadsAreNotChecked()
+	{
+		var model = Model();
+		model.Welds.Add(1, TestData.Weld(WeldTypeCode.Bevel));
+		var cases = TestData.OneCase(
+			new InternalForceOnSegmentData { BeamSegmentId = 1, N = 1, Qz = 1, My = 1, Mx = 1 },
+			new InternalForceOnSegmentData { BeamSegmentId = 2, Qz = 10 });
+
+		Assert.Empty(Issues(model, cases));
+	}
+
+	[Fact]
+	public void WithLoadingComponentsSetOnlyTorsionIsChecked()
+	{
+		var parameters = new Dictionary<int, ParameterData> { [1] = TestData.Param(1, "MLLoadingComponents", ParamValueType.Str, "Nx,Vy,Vz") };
+		var cases = TestData.OneCase(new InternalForceOnSegmentData { BeamSegmentId = 2, N = 1, Qy = 2, Qz = 3, Mx = 1 });
+
+		Assert.Equal(new[] { Resources.ParamErrMx }, Issues(Model(), cases, parameters));
+	}
+
+	[Fact]
+	public void AnInvalidLoadingComponentsParameterIsReportedAndTheFullChecksRun()
+	{
+		var parameters = new Dictionary<int, ParameterData> { [1] = TestData.Param(1, "MLLoadingComponents", ParamValueType.Str, "Nx,Foo") };
+		var cases = TestData.OneCase(new InternalForceOnSegmentData { BeamSegmentId = 2, N = 1, Qy = 2, Qz = 3 });
+
+		var issues = Issues(Model(), cases, parameters);
+
+		Assert.Equal(2, issues.Length);
+		Assert.StartsWith("Invalid MLLoadingComponents parameter: Invalid loading component name 'Foo'", issues[0]);
+		Assert.Equal(Resources.ParamErrTwoLoadItem, issues[1]);
+	}
+
+	[Fact]
+	public void ABearingMemberAtMidLengthNeedsBothEndsMarkedAsAlternative()
+	{
+		var model = Model();
+		var bearing = (ConnectedBeam)model.Beams[1];
+		bearing.PositionOnRefLine = 0.5;
+		bearing.SupportedEdges = new List<SupportedEdge>
+		{
+			new() { Position = 0, Flags = BeamSegmentEndFlags.AlternativeEnd },
+			new() { Position = 1, Flags = BeamSegmentEndFlags.Supported },
+		};
+		var cases = TestData.OneCase(new InternalForceOnSegmentData { BeamSegmentId = 2, Qz = 10 });
+
+		Assert.Equal(new[] { Resources.ParamErrLoadEquilibrium }, Issues(model, cases));
+
+		bearing.SupportedEdges[1].Flags |= BeamSegmentEndFlags.AlternativeEnd;
+		Assert.Empty(Issues(model, cases));
+
+		bearing.PositionOnRefLine = 0;
+		bearing.SupportedEdges.Clear();
+		Assert.Empty(Issues(model, cases));
+	}
+}
