@@ -111,11 +111,11 @@ public sealed class CheckbotSceneController : EyeshotSceneControllerBase<Checkbo
             _levelOfDetailManager,
             _logger);
 
-        _fastLabelManager = new Label3DManager(Model, fontManager, _logger, _screenUpdateManager, false);
+        _fastLabelManager = new Label3DManager((IdeaDesign)Model, fontManager, _logger, _screenUpdateManager, false);
         _statisticsRenderer = new CheckbotStatisticsRenderer(Model, _labelFactory, _fastLabelManager, _screenUpdateManager, PresentationSettings, _logger);
         // The factory receives the screen update manager for its block manager, so it must be
         // created after it.
-        _rendererFactory = new CheckbotRendererFactory(this, _logger, _screenUpdateManager, Model);
+        _rendererFactory = new CheckbotRendererFactory(this, _logger, _screenUpdateManager, (IdeaDesign)Model);
         
         // This registration comes after _fastLabelManager is created, because the overlay calls it
         // to reposition fast labels.

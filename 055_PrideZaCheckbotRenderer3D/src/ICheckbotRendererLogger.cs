@@ -9,7 +9,9 @@ namespace PrideZa.Checkbot.Renderer3D;
 /// Combines the base renderer logging contracts with the extrusion failure report for this
 /// renderer.
 /// </summary>
-public interface ICheckbotRendererLogger : IRendererManagerLogger, ILevelOfDetailManagerLogger, ICubeSpaceLogger, ICubeNodeLogger
+public interface ICheckbotRendererLogger : IRendererManagerLogger, ILevelOfDetailManagerLogger, ICubeSpaceLogger, ICubeNodeLogger,
+	IEyeshotSceneControllerLogger, IRendererEyeshotLogger, IBlockManagerLogger, ILayerManagerLogger, IFontManagerLogger,
+	ILabel3DManagerLogger, IScreenUpdateManagerLogger, ISceneUpdateManagerLogger, IStatisticsRendererLogger, IUserInteractionsManagerLogger
 {
 	/// <summary>
 	/// Logged as an error, with the level of detail that was being built when extrusion failed.

@@ -240,7 +240,17 @@ namespace PrideZa.Common.Presentation3D.ViewModels
         /// </summary>
         ResultView,
         MemberBoundary,
-        LoadEditor
+        LoadEditor,
+
+        /// <summary>
+        /// View modes of the Checkbot scene that its renderers (055) read: the XZ plane and panel views (1D members
+        /// drawn see-through; the panel view hides their meshes and dashes their reference lines), and the 3D scheme
+        /// layer and 3D surface views (2D members drawn see-through; the scheme layer flattens them).
+        /// </summary>
+        XZ,
+        Panel,
+        Scheme3DLayer,
+        Surface3D
     }
 
     /// <summary>

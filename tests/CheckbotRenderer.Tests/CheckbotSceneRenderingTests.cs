@@ -1,4 +1,5 @@
 using PrideZa.Checkbot.Presentation3D.ViewModels;
+using PrideZa.Checkbot.Renderer3D;
 using PrideZa.Common.EyeshotRenderer.Core.Entities;
 using PrideZa.Common.Presentation3D.ViewModels;
 using PrideZa.Diagnostics;
@@ -177,5 +178,21 @@ public class CheckbotSceneRenderingTests
 		m.Scene.ViewType = SceneViewType.Solid;
 		await host.SettleAsync();
 		Assert.Single(solids, s => s.Visible);
+	}
+
+	[Fact]
+	public void Isolating_a_member_keeps_its_nodes_and_the_connections_of_its_design_member()
+	{
+		var m = BuildModel();
+		using var isolation = new CheckbotIsolationHandler(RecordingLogger.Create<ICheckbotRendererLogger>());
+		isolation.SetViewModel(m.Scene);
+
+		isolation.Isolate(new ViewModel3DBase[] { m.Beam });
+
+		var shown = m.Scene.Models.Where(x => !x.IsHidden).ToHashSet();
+		Assert.Equal(new HashSet<ViewModel3DBase> { m.Beam, m.Beam.StartNode, m.Beam.EndNode, m.Joint }, shown);
+
+		isolation.Reset();
+		Assert.All(m.Scene.Models, x => Assert.False(x.IsHidden));
 	}
 }

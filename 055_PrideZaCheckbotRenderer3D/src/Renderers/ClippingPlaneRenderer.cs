@@ -10,6 +10,7 @@ using devDept.Geometry;
 using System.Drawing;
 using System.Linq.Expressions;
 using PrideZa.Common.EyeshotRenderer.Core.Extensions;
+using Plane = devDept.Geometry.Plane;
 
 namespace PrideZa.Checkbot.Renderer3D.Renderers;
 /// <summary>
@@ -56,9 +57,9 @@ public class ClippingPlaneRenderer : RendererEyeshotBase<ClippingPlaneViewModel3
             updateItem,
             CoordinateSystem.Default with { Origin = new PrideZa.Geometry.Point3D(0, 0, 0.01) },
             ViewModel.Layer.Name,
-            positionReferenceUpdateNeeded: true,
+            selectable: true,
             visible: ViewModel.Settings.Active,
-            pickingId: 2);
+            lineThickness: 2);
 
         // This sets the plane's position right away instead of waiting for an LCS change to be
         // bound.

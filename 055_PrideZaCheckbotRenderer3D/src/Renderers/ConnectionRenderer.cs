@@ -97,7 +97,7 @@ public class ConnectionRenderer : RendererEyeshotBase<ConnectionViewModel3D>
 
     private IEnumerable<Entity> CreateBoxEntity()
     {
-        var solid = ShapeManager.GetOrAddSolid("solid_cube", ShapeFactories.CubeShapeFactory.CreateCubeSolid);
+        var solid = ShapeManager.GetOrAddSolid("solid_cube", PrideZa.Common.EyeshotRenderer.Core.ShapeFactories.CubeShapeFactory.CreateCubeSolid);
 
         if (solid != null)
         {
@@ -232,15 +232,15 @@ public class ConnectionRenderer : RendererEyeshotBase<ConnectionViewModel3D>
 
     private Color GetMeshColorBasedOnCalcStatus()
     {
-        // Status colours use alpha 130 so the cube stays translucent; None and unknown states pass
+        // Status colours use alpha 130 so the cube stays translucent; NotDesigned and unknown states pass
         // alpha 0 and show no fill.
         return ViewModel.CalculationStatus switch
         {
-            CalculationStatus.None => GetColor(0),
-            CalculationStatus.Queued => Color.FromArgb(130, 121, 153, 193),
-            CalculationStatus.Calculated => Color.FromArgb(130, 100, 148, 90),
-            CalculationStatus.Failed => Color.FromArgb(130, 227, 133, 136),
-            CalculationStatus.Stale => Color.FromArgb(130, 180, 180, 180),
+            CalculationStatus.NotDesigned => GetColor(0),
+            CalculationStatus.Designed => Color.FromArgb(130, 121, 153, 193),
+            CalculationStatus.PassedCalculation => Color.FromArgb(130, 100, 148, 90),
+            CalculationStatus.FailedCalculation => Color.FromArgb(130, 227, 133, 136),
+            CalculationStatus.Skipped => Color.FromArgb(130, 180, 180, 180),
             _ => GetColor(0)
         };
     }

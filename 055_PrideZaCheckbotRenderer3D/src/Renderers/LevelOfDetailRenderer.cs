@@ -49,7 +49,7 @@ public class LevelOfDetailRenderer : RendererEyeshotBase<LevelOfDetailViewModel>
     {
         // The box is added hidden and shown only by OnSelected; its scale is Diameter on every
         // axis.
-        _lodReference = AddReference("lod_box_wireframe", CreateEntities, presentation: true, GetColorBasedOnLod(ViewModel), updateItem, null, ViewModel.Layer.Name, false, false, GetLineThickness(), ViewModel.Diameter, ViewModel.Diameter, ViewModel.Diameter);
+        _lodReference = AddReference("lod_box_wireframe", CreateEntities, applyParentColor: true, GetColorBasedOnLod(ViewModel), updateItem, null, ViewModel.Layer.Name, false, false, GetLineThickness(), ViewModel.Diameter, ViewModel.Diameter, ViewModel.Diameter);
         string labelText = GetLabelText();
 
         Point3D position = new Point3D(0, 0, 0);
@@ -100,9 +100,9 @@ public class LevelOfDetailRenderer : RendererEyeshotBase<LevelOfDetailViewModel>
         {
             return viewModel.NodeLevelOfDetail switch
             {
-                LevelOfDetail.Fine => Color.Blue,
-                LevelOfDetail.Medium => Color.LightBlue,
-                LevelOfDetail.Coarse => Color.LightSkyBlue,
+                LevelOfDetail.Full => Color.Blue,
+                LevelOfDetail.Simplified => Color.LightBlue,
+                LevelOfDetail.InDistance => Color.LightSkyBlue,
                 _ => throw new System.NotSupportedException($"Level of detail {viewModel.NodeLevelOfDetail} is not supported")
             };
         }
@@ -110,9 +110,9 @@ public class LevelOfDetailRenderer : RendererEyeshotBase<LevelOfDetailViewModel>
         {
             return viewModel.NodeLevelOfDetail switch
             {
-                LevelOfDetail.Fine => Color.Black,
-                LevelOfDetail.Medium => Color.DarkGray,
-                LevelOfDetail.Coarse => Color.Gray,
+                LevelOfDetail.Full => Color.Black,
+                LevelOfDetail.Simplified => Color.DarkGray,
+                LevelOfDetail.InDistance => Color.Gray,
                 _ => throw new System.NotSupportedException($"Level of detail {viewModel.NodeLevelOfDetail} is not supported")
             };
         }

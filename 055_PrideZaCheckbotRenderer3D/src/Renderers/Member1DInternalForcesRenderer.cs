@@ -425,10 +425,10 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
                             lastPoint = globalP2;
                             first = true;
 
-                            if (ViewModel.Scene.InternalForcesLabels == InternalForcesLabels.AllLabels)
+                            if (ViewModel.Scene.InternalForcesLabels == InternalForcesLabels.Section)
                             {
                                 var label = AddFastLabel((forceElement.Label ?? ""), globalP2,
-                                    backgroundColor: _labelBackground);
+                                    backgroundFillColor: _labelBackground);
                                 _labels.Add(label);
                             }
                         }
@@ -436,7 +436,7 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
                 }
 
 
-                if (ViewModel.Scene.InternalForcesLabels == InternalForcesLabels.MinMaxLabels)
+                if (ViewModel.Scene.InternalForcesLabels == InternalForcesLabels.Extreme)
                 {
                     if (minimum.Value != null)
                     {
@@ -447,7 +447,7 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
                         position += direction * minimum.Value.Force * forceScaling;
                         var point2 = member.LCS.ToGlobal(position);
 
-                        var label = AddFastLabel((minimum.Value.Label ?? ""), point2, backgroundColor: _labelBackground);
+                        var label = AddFastLabel((minimum.Value.Label ?? ""), point2, backgroundFillColor: _labelBackground);
                         _labels.Add(label);
                     }
 
@@ -457,7 +457,7 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
                         position += direction * max.Value.Force * forceScaling;
                         var point2 = member.LCS.ToGlobal(position);
 
-                        var label = AddFastLabel((max.Value.Label ?? ""), point2, backgroundColor: _labelBackground);
+                        var label = AddFastLabel((max.Value.Label ?? ""), point2, backgroundFillColor: _labelBackground);
                         _labels.Add(label);
                     }
                 }

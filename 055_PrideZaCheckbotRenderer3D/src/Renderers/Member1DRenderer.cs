@@ -98,7 +98,7 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
 			// When they differ, any existing label is removed.
 			if (ViewModel.Name == ViewModel.DesignMember.Name)
 			{
-				Point3D labelPosition = ViewModel.GetPointOnPolyLine();
+				Point3D labelPosition = ViewModel.GetPointOnPolyLine(0.5);
 				if (_label == null)
 				{
 					_label = AddFastLabel(ViewModel.DesignMember.Name, labelPosition, visible: GetLabelVisibility());
@@ -153,7 +153,7 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
 			_lcsYLabel = AddFastLabel("Y", new Point3D(-0.300, 0.144, 0), Color.Green, Color.Empty, visible: GetLCSLabelVisibility(), fontFamily: "Tahoma", fontSize: 8.5);
 			_lcsZLabel = AddFastLabel("Z", new Point3D(-0.300, 0, 0.144), Color.Blue, Color.Empty, visible: GetLCSLabelVisibility(), fontFamily: "Tahoma", fontSize: 8.5);
 			_refLineReference = CreateRefLineEntity(updateItem);
-			var center = ViewModel.GetPointOnPolyLine();
+			var center = ViewModel.GetPointOnPolyLine(0.5);
 			if (ViewModel.Name == ViewModel.DesignMember.Name)
 			{
 				_label = AddFastLabel(ViewModel.DesignMember.Name, center, visible: GetLabelVisibility());
@@ -177,15 +177,15 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
 			var reference = (BlockWithEdgeReference)AddReference(
 				GetMeshCacheKey(ViewModel, levelOfDetail),
 				() => CreateEntities(levelOfDetail),
-				includeSolidColor: true,
-				solidColor: GetColor(ViewModel.Scene.ViewType == SceneViewType.XZ),
+				applyParentColor: true,
+				color: GetColor(ViewModel.Scene.ViewType == SceneViewType.XZ),
 				updateItem: updateItem,
-				coordinateSystem: null,
+				relativeLcs: null,
 				layerName: ViewModel.Layer.Name,
 				selectable: true,
 				visible: !ViewModel.IsHidden && levelOfDetail == ViewModel.LevelOfDetail,
-				lineWidth: .5f,
-				blockReferenceFactory: (originalKey, blockName) =>
+				lineThickness: .5f,
+				blockReferenceFactoryMethod: (originalKey, blockName) =>
 				{
 					return new BlockWithEdgeReference(originalKey, ViewModel, blockName);
 				});
@@ -234,15 +234,15 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
 			// Every member uses one shared "lcs" cache key, since the marker geometry does not
 			// depend on the member.
 			var cacheKey = "lcs";
-			var createEntities = () => LCSMeshFactory.CreateEntities(arrowSize: 0.12, size: 1, lineSegmentsCount: 3);
+			var createEntities = () => LCSMeshFactory.CreateEntities(axisLength: 0.12, lineThickness: 1, slices: 3);
 
 			var lcsReference = AddReference(
 				cacheKey,
 				createEntities,
-				includeSolidColor: false,
-				solidColor: SceneController.PresentationSettings.PaletteSettings.Members,
+				applyParentColor: false,
+				color: SceneController.PresentationSettings.PaletteSettings.Members,
 				updateItem: updateItem,
-				coordinateSystem: CoordinateSystem.Default with { Origin = new Point3D(-.3, 0, 0) },
+				relativeLcs: CoordinateSystem.Default with { Origin = new Point3D(-.3, 0, 0) },
 				layerName: ViewModel.Scene.LcsLayer.Name,
 				selectable: false,
 				visible: ViewModel.Scene.LCSVisible);
@@ -258,10 +258,11 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
 				true,
 				GetReferenceLineColor(),
 				updateItem: updateItem,
+				relativeLcs: null,
 				layerName: ViewModel.Layer.Name,
 				selectable: true,
 				visible: !ViewModel.IsHidden,
-				lineWidth: GetLineThickness());
+				lineThickness: GetLineThickness());
 
 			return reference;
 		}
@@ -380,14 +381,14 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
 					() => Region2DExtrusionFactory.Extrude(
 							mirrorY: ViewModel.MirrorY, 
 							mirrorZ: ViewModel.MirrorZ,
-							rollEccentricityStart: elem.EccentricityBegin,
-							rollEccentricityEnd: elem.EccentricityEnd,
-							rollCrossSectionStart: elem.CrossSectionStart.CrossSectionRotation,
-							rollCrossSectionEnd: elem.CrossSectionEnd.CrossSectionRotation,
-							polygonsStart: elem.CrossSectionStart.Regions,
-							polygonsEnd: elem.CrossSectionEnd.Regions,
-							startPoint: elem.Segment.StartPoint,
-							endPoint: elem.Segment.EndPoint,
+							eccentricityBegin: elem.EccentricityBegin,
+							eccentricityEnd: elem.EccentricityEnd,
+							rotationXStart: elem.CrossSectionStart.CrossSectionRotation,
+							rotationXEnd: elem.CrossSectionEnd.CrossSectionRotation,
+							regionsStart: elem.CrossSectionStart.Regions,
+							regionsEnd: elem.CrossSectionEnd.Regions,
+							segmentStartPoint: elem.Segment.StartPoint,
+							segmentEndPoint: elem.Segment.EndPoint,
 							levelOfDetail
 							));
 
@@ -625,9 +626,9 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
 		private PrideZa.Common.EyeshotRenderer.Core.ShapeFactories.IdeaLineType GetLineType()
 		{
 			if (ViewModel.Scene.ViewType == SceneViewType.Panel)
-				return PrideZa.Common.EyeshotRenderer.Core.ShapeFactories.IdeaLineType.Dashed;
+				return PrideZa.Common.EyeshotRenderer.Core.ShapeFactories.IdeaLineType.dashed;
 			else
-				return PrideZa.Common.EyeshotRenderer.Core.ShapeFactories.IdeaLineType.Continuous;
+				return PrideZa.Common.EyeshotRenderer.Core.ShapeFactories.IdeaLineType.continuous;
 		}
 	}
 }

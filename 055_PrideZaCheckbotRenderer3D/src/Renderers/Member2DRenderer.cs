@@ -144,15 +144,15 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
 			var blockReference = (BlockWithEdgeReference)AddReference(
 				GetCahceKey(element),
 				() => CreateEntity(element),
-				showEdges: true,
+				applyParentColor: true,
 				color: GetColor(true),
-				forceNewRef: updateItem,
-				localCsys: CoordinateSystem.Default with { Origin = GetRelativeLCSOrigin(element) },
+				updateItem: updateItem,
+				relativeLcs: CoordinateSystem.Default with { Origin = GetRelativeLCSOrigin(element) },
 				layerName: ViewModel.Layer.Name,
 				visible: ViewModel.Scene.Members2DVisible,
-				transparency: 0.5f,
-				useSoftEdges: true,
-				referenceCreatorFunc: (originalKey, blockName) => new BlockWithEdgeReference(originalKey, ViewModel, blockName));
+				lineThickness: 0.5f,
+				selectable: true,
+				blockReferenceFactoryMethod: (originalKey, blockName) => new BlockWithEdgeReference(originalKey, ViewModel, blockName));
 
 			if(blockReference != null)
 			{
@@ -168,12 +168,13 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
 			var origin = GetLcsPosition();
 			_lcsReference = AddReference(
 				"lcs",
-				() => LCSMeshFactory.CreateEntities(),
-				showEdges: false,
+				() => LCSMeshFactory.CreateEntities(axisLength: 0.12, lineThickness: 1, slices: 3),
+				applyParentColor: false,
 				color: GetColor(allowTransparency: false),
-				forceNewRef: updateItem,
-				localCsys: CoordinateSystem.Default with { Origin = origin },
+				updateItem: updateItem,
+				relativeLcs: CoordinateSystem.Default with { Origin = origin },
 				layerName: ViewModel.Scene.LcsLayer.Name,
+				selectable: false,
 				visible: ViewModel.Scene.LCSVisible);
 
 			// Each axis letter sits 0.144 from the marker origin along its own axis.
@@ -319,7 +320,7 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
 					// element that is leaving the collection no longer queue work for it. The key
 					// is unique per element so that repeated removals of the same element collapse
 					// into one work item.
-					this.ScheduleRemoval(_elements, element.ElementId, key: $"REMOVE_{element.ElementId}");
+					this.ScheduleRemoval(_elements, element.ElementId, uniqueActionName: $"REMOVE_{element.ElementId}");
 				}
 			}
 
@@ -532,7 +533,7 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
 					case MaterialType.Timber:
 						color = _presentationSettings.PaletteSettings.Timber;
 						break;
-					case MaterialType.Wall:
+					case MaterialType.Concrete:
 						color = _presentationSettings.PaletteSettings.Wall;
 						break;
 				}

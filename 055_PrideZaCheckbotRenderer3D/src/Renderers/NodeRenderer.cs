@@ -53,7 +53,7 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
 
 		protected override void CreateSceneEntities(SceneUpdateItem updateItem)
 		{
-			_crossReference = AddReference("node_cross", CreateCrossEntity, true, GetColor(), updateItem);
+			_crossReference = AddReference("node_cross", CreateCrossEntity, true, GetColor(), updateItem, null, ViewModel.Layer.Name, ViewModel.CanBePicked);
 			// The label sits 0.05 above the node along Z so it does not overlap the cross centre.
 			_label = AddFastLabel(ViewModel.Name, new Point3D(0.0, 0.0, 0.05), null, null, ViewModel.Scene.NodeLabelsVisible);
 		}

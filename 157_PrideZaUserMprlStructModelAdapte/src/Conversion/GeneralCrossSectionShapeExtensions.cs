@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using MaterialType = SyneLin.WsLibCssService.MaterialType;
 using SyneLin.WsLibCssService.DataContract;
 using SyneLin.WsLibCssService;
 using PrideZa.CssData.Shapes;

@@ -10,6 +10,7 @@ using PrideZa.UserMprl.StructModelAdapter.Conversion;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using MaterialType = SyneLin.WsLibCssService.MaterialType;
 
 namespace PrideZa.UserMprl.StructModelAdapter.Materials
 {
@@ -62,7 +63,7 @@ namespace PrideZa.UserMprl.StructModelAdapter.Materials
 
 			// A welding material is added only when the library holds some non-welding material;
 			// an empty or welding-only library gets none.
-			if (_materials.Any(x => x.Value.IdMprl.Type != MaterialType.Welding))
+			if (_materials.Any(x => x.Value.IdMprl.MaterialType != MaterialType.Welding))
 			{
 				if (codeType.UsesAutomaticWeld())
 				{
@@ -70,7 +71,7 @@ namespace PrideZa.UserMprl.StructModelAdapter.Materials
 					{
 						CountryCode = codeType,
 						Name = Resources.EnumValue_Automatic,
-						Type = MaterialType.Welding,
+						MaterialType = MaterialType.Welding,
 						Id = -1,
 					};
 					// The automatic weld takes the fixed id -1; as it is at or below the boundary
@@ -93,7 +94,7 @@ namespace PrideZa.UserMprl.StructModelAdapter.Materials
 			.OfType<MaterialRef>()
 			.ToList();
 
-		public GALVENO.CountryCode CountryCode => CodeTypeHelper.ToCountryCode(_codeType);
+		public GALVENO.CountryCode CountryCode => _codeType.GetCountryCode();
 
 		public bool UsesAutomaticWeld => _codeType.UsesAutomaticWeld();
 
@@ -112,7 +113,7 @@ namespace PrideZa.UserMprl.StructModelAdapter.Materials
 				var mprl = x.IdMprl;
 				return mprl.Name == material.Name
 				    && mprl.CountryCode == material.CountryCode
-				    && mprl.Type == material.Type
+				    && mprl.MaterialType == material.MaterialType
 				    && !mprl.UserEdit;
 			});
 			if (existing != null)
@@ -232,7 +233,7 @@ namespace PrideZa.UserMprl.StructModelAdapter.Materials
 		/// The id↔reference pairs the SM structure carries.
 		/// </summary>
 		public GALVENO.StructModel.Sync.IMaterialContainerConversionTable GetConversionTable()
-			=> new ConversionTableAdapter(_materials);
+			=> new ConversionTableAdapter(_materials.ToDictionary(x => x.Key, x => (SyneLin.WsLib.LibItemData)x.Value));
 
 		/// Resolves a slot type to a material, adding the code's default if it is missing.
 		public MaterialData GetDefaultData(MaterialType materialType)
@@ -247,7 +248,7 @@ namespace PrideZa.UserMprl.StructModelAdapter.Materials
 
 			var first = _materials.Values
 				.OrderBy(x => x.Id)
-				.FirstOrDefault(x => x.IdMprl.Type == materialType);
+				.FirstOrDefault(x => x.IdMprl.MaterialType == materialType);
 			if (first != null)
 			{
 				return first;
@@ -277,7 +278,7 @@ namespace PrideZa.UserMprl.StructModelAdapter.Materials
 				var mprl = x.IdMprl;
 				return mprl.Name == material.Name
 				    && mprl.CountryCode == material.CountryCode
-				    && mprl.Type == material.Type
+				    && mprl.MaterialType == material.MaterialType
 				    && !mprl.UserEdit;
 			});
 			if (existing != null)
@@ -309,11 +310,11 @@ namespace PrideZa.UserMprl.StructModelAdapter.Materials
 
 		private MaterialRef? ToRef(MaterialData material)
 		{
-			var slotType = material.IdMprl.Type switch
+			var slotType = material.IdMprl.MaterialType switch
 			{
 				MaterialType.Steel => MaterialSlotType.Steel,
 				MaterialType.Concrete => MaterialSlotType.Concrete,
-				MaterialType.Welding => MaterialSlotType.Welding,
+				MaterialType.Welding => MaterialSlotType.Weld,
 				MaterialType.Timber => MaterialSlotType.Timber,
 				_ => (MaterialSlotType?)null,
 			};

@@ -12,6 +12,7 @@ using PrideZa.UserMprl.StructModelAdapter.Conversion;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using MaterialType = SyneLin.WsLibCssService.MaterialType;
 
 namespace PrideZa.UserMprl.StructModelAdapter.Serialization
 {
@@ -37,7 +38,7 @@ namespace PrideZa.UserMprl.StructModelAdapter.Serialization
 			_cssData = cssData;
 			// Slots are computed once here, so Create checks its input against the shape as it was
 			// when the assembler was built.
-			MaterialSlotTypes = _cssData.Shape.GetMaterialSlots()
+			MaterialSlotTypes = ShapeId.GetMaterialSlots(_cssData.Shape)
 				.Select(x => x.ToMaterialType())
 				.ToArray();
 

@@ -1,7 +1,7 @@
 namespace GALVENO.Commands.Selection
 {
 	using GALVENO.Common;
-	using CI.DataModel;
+	using GALVENO.DataModel;
 	using CI.EyeshotAdapter;
 	using CI.GraphicModel;
 	using CI.GraphicModel.GraphicEntities;

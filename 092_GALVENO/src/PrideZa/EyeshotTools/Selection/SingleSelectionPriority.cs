@@ -1,5 +1,5 @@
-using GALVENO.GraphicModel;
-using GALVENO.GraphicModel.GraphicEntities;
+using CI.GraphicModel;
+using CI.GraphicModel.GraphicEntities;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -31,7 +31,7 @@ namespace GALVENO.UI.Common.Commands.Selection
         protected override void OnExecute(object parameter)
         {
             // A non-null parameter must be a SelectionMode, or the cast throws.
-            SelectionMode mode = parameter != null ? (SelectionMode)parameter : SelectionMode.AddToExisting;
+            SelectionMode mode = parameter != null ? (SelectionMode)parameter : SelectionMode.Append;
             // Reset so that a second execution of the same instance waits again.
             isClosed = false;
             ISelectionCommandContext selectionContext = Context as ISelectionCommandContext;
@@ -47,13 +47,14 @@ namespace GALVENO.UI.Common.Commands.Selection
 
 			// Subscriptions and StartSelection run on the UI thread, while OnExecute itself blocks
 			// its own thread in the polling loop below.
-			BeginInvokeExceptionHandler.BeginInvokeWithExceptionLogging(Application.Current.Dispatcher, "Selection", () =>
+			_ = BeginInvokeExceptionHandler.InvokeWithExceptionLoggingAsync(Application.Current.Dispatcher, "Selection", () =>
             {
                 // Handlers are added on every execution and never removed, so repeated runs stack
                 // up subscriptions on the controller.
                 selectionContext.Controller.SelectionCompleted += OnSelectionCompleted;
                 selectionContext.Controller.SelectionCancelled += OnSelectionCancelled;
                 selectionContext.Controller.StartSelection(selectionContext.Selector, mode, selectionRule, selectionColor);
+                return Task.CompletedTask;
             }, DispatcherPriority.Normal);
 
             //wait for end of the selection

@@ -27,7 +27,7 @@ namespace GALVENO.UI.Common.Commands.Selection
             // wait, and cancellation does not.
             bool isClosed = false;
             ISelectionCommandContext selectionContext = Context as ISelectionCommandContext;
-            BeginInvokeExceptionHandler.BeginInvokeWithExceptionLogging(Application.Current.Dispatcher, "Selection", () =>
+            _ = BeginInvokeExceptionHandler.InvokeWithExceptionLoggingAsync(Application.Current.Dispatcher, "Selection", () =>
             {
                 toolbar = new SelectionToolbarWindow();
                 // Owner is assigned before the parent null check, so a null parent just leaves the
@@ -60,8 +60,9 @@ namespace GALVENO.UI.Common.Commands.Selection
                 };
                 // No completion rule is passed, so the controller alone decides when this
                 // selection ends.
-                selectionContext.Controller.StartSelection(selectionContext.Selector, SelectionMode.AddToExisting, null);
+                selectionContext.Controller.StartSelection(selectionContext.Selector, SelectionMode.Append, null);
                 toolbar.Show();
+                return Task.CompletedTask;
             }, DispatcherPriority.Normal);
 
             //wait for end of the selection
@@ -73,10 +74,11 @@ namespace GALVENO.UI.Common.Commands.Selection
             while (!isClosed);
             // Clearing DataContext before Close unbinds the Cancel command, so the Closed handler
             // does not cancel the selection that just completed.
-            BeginInvokeExceptionHandler.BeginInvokeWithExceptionLogging(Application.Current.Dispatcher, "Closing of the project", () =>
+            _ = BeginInvokeExceptionHandler.InvokeWithExceptionLoggingAsync(Application.Current.Dispatcher, "Closing of the project", () =>
             {
                 toolbar.DataContext = null;
                 toolbar.Close();
+                return Task.CompletedTask;
             }, DispatcherPriority.Normal);
         }
     }

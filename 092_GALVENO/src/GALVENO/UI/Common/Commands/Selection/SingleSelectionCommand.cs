@@ -13,9 +13,9 @@ namespace GALVENO.UI.Common.Commands.Selection
 		public SingleSelectionCommand(IEventAggregator eventAggregator, ISelectionCommandContext context, Window parent) : base(eventAggregator, context)
 		{
 			this.parent = parent;
-			// The property is set here, but OnExecute always passes SelectionMode.Single
+			// The property is set here, but OnExecute always passes SelectionMode.Exclusive
 			// regardless of it.
-			SelectionMode = SelectionMode.Single;
+			SelectionMode = SelectionMode.Exclusive;
 		}
 
 		public SelectionMode SelectionMode { get; set; }
@@ -28,7 +28,7 @@ namespace GALVENO.UI.Common.Commands.Selection
 		{
 			bool isClosed = false;
 			// The wait ends only when the controller raises SelectionCompleted.
-			BeginInvokeExceptionHandler.BeginInvokeWithExceptionLogging(Application.Current.Dispatcher, "Selection", () =>
+			_ = BeginInvokeExceptionHandler.InvokeWithExceptionLoggingAsync(Application.Current.Dispatcher, "Selection", () =>
 			{
 				ISelectionCommandContext selectionContext = Context as ISelectionCommandContext;
 				selectionContext.Controller.SelectionCompleted += (sender, e) =>
@@ -37,7 +37,8 @@ namespace GALVENO.UI.Common.Commands.Selection
 				};
 				// SingleSelectionRule completes the selection as soon as the selector holds any
 				// item.
-				selectionContext.Controller.StartSelection(selectionContext.Selector, SelectionMode.Single, new SingleSelectionRule());
+				selectionContext.Controller.StartSelection(selectionContext.Selector, SelectionMode.Exclusive, new SingleSelectionRule());
+				return Task.CompletedTask;
 			}, DispatcherPriority.Normal);
 
 			//wait for end of the selection

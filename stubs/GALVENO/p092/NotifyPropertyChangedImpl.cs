@@ -1,0 +1,16 @@
+// Stand-in for the GALVENO engine's base of its view models (GALVENO.Common.NotifyPropertyChangedImpl): property change
+// notification by name (callers: 092's selection controller, 110's view models).
+using System.ComponentModel;
+
+namespace GALVENO.Common
+{
+	public class NotifyPropertyChangedImpl : INotifyPropertyChanged
+	{
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected void RaisePropertyChanged(string propertyName)
+		{
+			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+		}
+	}
+}
