@@ -28,11 +28,12 @@ namespace AutodeskLinks.Tests;
 [Collection(LinkExports.Name)]
 public class AdvanceSteelExportTests
 {
+    // the checking application ships beside the plug-in
+    public AdvanceSteelExportTests() => File.WriteAllBytes(Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe"), Array.Empty<byte>());
+
     [Fact]
     public void ConAgataToProject_ExportsThePickedJoint_ItsMembersAndPlate_NextToTheDrawing()
     {
-        // the checking application ships beside the plug-in
-        File.WriteAllBytes(Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe"), Array.Empty<byte>());
         var drawing = AdvanceSteelModels.OpenDrawing();
         var column = AdvanceSteelModels.Member(new Point3d(0, 0, 0), new Point3d(0, 0, 3000));
         var beam = AdvanceSteelModels.Member(new Point3d(0, 0, 3000), new Point3d(4000, 0, 3000));
