@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 
 using CI.ApplicationSettings.PreDesign;
+using GALVENO.ApplicationSettings.PreDesign;
 using SyneLin.Connections.Data;
 
 namespace PrideZa.LibItemsInProjectEditor

@@ -5,6 +5,7 @@ using System.Runtime.Serialization;
 using System.Threading.Tasks;
 using System.Xml;
 using CI.ApplicationSettings.PreDesign;
+using GALVENO.ApplicationSettings.PreDesign;
 using SyneLin.WsLibCssClient.Mprl;
 using SyneLin.WsLibCssService;
 using SyneLin.WsBase.Properties;

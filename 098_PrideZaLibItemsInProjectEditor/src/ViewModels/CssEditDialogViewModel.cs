@@ -25,6 +25,7 @@ using PrideZa.UserMprl;
 using GALVENO.Common;
 using GALVENO.Common.UnitConverters;
 using CI.ApplicationSettings.PreDesign;
+using GALVENO.ApplicationSettings.PreDesign;
 using CI.SceneDrw2D;
 using SyneLin.Connections.Data;
 using GALVENO.UI.Common.Services;

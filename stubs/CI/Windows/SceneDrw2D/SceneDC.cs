@@ -74,6 +74,9 @@ namespace CI.SceneDrw2D
             BOTTOM_CENT = Bottom,
             BOTTOM_LEFT = Bottom | Left,
             BOTTOM_RIGHT = Bottom | Right,
+            // 098's section preview labels its axes with these two.
+            RightDown = Bottom | Right,
+            UpLeft = Top | Left,
         }
 
         public enum MarkShape
@@ -91,6 +94,8 @@ namespace CI.SceneDrw2D
             CircleWithThroughLine,
             ARROW,
             ARROW_OPEN,
+            // 098's section preview ends its axes with it.
+            ClosedArrow,
         }
     }
 

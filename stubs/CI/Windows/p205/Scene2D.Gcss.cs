@@ -102,6 +102,8 @@ namespace CI.SceneDrw2D
             BOTTOM_RIGHT,
             TOP_LEFT,
             TOP_RIGHT,
+            // 098's thickness dimensions: placed on the inner side of the outline they measure.
+            InwardsOfThePolyline,
         }
 
         public enum DimensionDirection

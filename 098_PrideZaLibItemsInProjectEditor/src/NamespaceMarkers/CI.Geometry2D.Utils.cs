@@ -1,0 +1,7 @@
+namespace CI.Geometry2D.Utils
+{
+	/// <summary>Holds the namespace, which 098's dialog files import; no type of it is used.</summary>
+	internal static class NamespaceMarker
+	{
+	}
+}
