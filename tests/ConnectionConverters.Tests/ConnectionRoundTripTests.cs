@@ -133,6 +133,87 @@ public class ConnectionRoundTripTests
 	public void ToLegacy_BasePlate_HandsItsCornerOriginOnToItsAnchorGrid()
 	{
 		var library = new LibraryDataMock();
+		ConnData data = ToLegacy(library, BasePlateConnection(library));
+
+		var libData = data.OpCommands.Values.Single().Data;
+		Assert.Equal(SyneLin.OpenModel.Parameters.PositionRelatedTo.BottomRightCorner, libData.ReadEnum<SyneLin.OpenModel.Parameters.PositionRelatedTo>((int)GridPropId.PositionRelatedToHor));
+	}
+
+	/// <summary>
+	/// A base plate written by the program reads back with its sizing, orientation, plate,
+	/// foundation block and anchor grid, for anchors of each installation kind and both grid layouts.
+	/// </summary>
+	[Theory]
+	[InlineData("ThreadedRod")]
+	[InlineData("WasherPlateRectangular")]
+	[InlineData("Reinforcement")]
+	public void ToModel_BasePlate_KeepsItsSizingPlateFoundationAndAnchors(string anchorKind)
+	{
+		var library = new LibraryDataMock();
+		Connection connection = BasePlateConnection(library);
+		var written = (BasePlateOperation)connection.Operations.Single();
+		var assembly = written.AnchorGrid.Anchor is PrideZa.DataModel.Connection.Anchors.ThreadedRod rod ? rod.AnchorAssembly : null!;
+		GridPositions Values(double value, int count) => new() { Values = [[new RepeatedValue { Value = value, RepeatCount = count }]] };
+		AnchorGrid anchors = anchorKind switch
+		{
+			"ThreadedRod" => written.AnchorGrid,
+			"WasherPlateRectangular" => new AnchorGrid
+			{
+				Anchor = new PrideZa.DataModel.Connection.Anchors.WasherPlateRectangular { AnchorAssembly = assembly, AnchorLength = 0.4, PlateSize = 0.06 },
+				Geometry = new RadialGeometry { PolarInput = PolarBoltInputType.AnglesCount, Radii = Values(0.15, 1), Counts = new PolarBoltCounts { Values = [6] } },
+			},
+			_ => new AnchorGrid
+			{
+				Anchor = new PrideZa.DataModel.Connection.Anchors.Reinforcement
+				{
+					Diameter = 0.02, Material = library.GetReinforcementMaterial(new MatOpCmdProp { MatId = 8 }), Shape = PrideZa.DataModel.Connection.Anchors.ReinforcementAnchorShape.Hook,
+					EmbedmentDepth = 0.25, HookLength = 0.1, MandrelDiameter = 0.08, HookRotations = [], UserPositions = [],
+				},
+				Geometry = written.AnchorGrid.Geometry,
+			},
+		};
+		written = written with { AnchorGrid = anchors };
+		ConnectionDataContract legacy = ToContract(ToLegacy(library, connection with { Operations = EntityList.CreateRange<Operation>([written]) }));
+
+		Connection model = new ContractToModel(library, library, library, new LibraryDataMock()).CreateConnectionConverter().Convert(legacy);
+
+		var basePlate = Assert.IsType<BasePlateOperation>(model.Operations.Single());
+		Assert.Equal((written.OriginDimensions, written.ConnectedBy, written.Orientation, written.CoordinateSystem), (basePlate.OriginDimensions, basePlate.ConnectedBy, basePlate.Orientation, basePlate.CoordinateSystem));
+		Assert.Equal(0.03, basePlate.PlateData.Thickness, 9);
+		Assert.Equal(0.5, basePlate.FoundationBlock.Height, 9);
+		Assert.Equal(anchors.Anchor.GetType(), basePlate.AnchorGrid.Anchor.GetType());
+		switch (basePlate.AnchorGrid.Anchor)
+		{
+			case PrideZa.DataModel.Connection.Anchors.ThreadedRod threadedRod:
+				Assert.Equal(0.3, threadedRod.AnchorLength, 9);
+				break;
+			case PrideZa.DataModel.Connection.Anchors.WasherPlateRectangular washerPlate:
+				Assert.Equal((0.4, 0.06), (washerPlate.AnchorLength, washerPlate.PlateSize));
+				break;
+			case PrideZa.DataModel.Connection.Anchors.Reinforcement bar:
+				Assert.Equal((0.02, PrideZa.DataModel.Connection.Anchors.ReinforcementAnchorShape.Hook, 0.25, 0.1, 0.08), (bar.Diameter, bar.Shape, bar.EmbedmentDepth, bar.HookLength, bar.MandrelDiameter));
+				break;
+		}
+		if (basePlate.AnchorGrid.Geometry is RadialGeometry ring)
+		{
+			Assert.Equal(PolarBoltInputType.AnglesCount, ring.PolarInput);
+			Assert.Equal([6], ring.Counts!.Values);
+			Assert.Equal(0.15, ring.Radii.Values.Single().Single().Value, 9);
+		}
+		else
+		{
+			var grid = Assert.IsType<OrthogonalGeometry>(basePlate.AnchorGrid.Geometry);
+			Assert.Equal([0.05, 0.1], grid.TopLayers.Values.Single().Select(v => v.Value));
+			Assert.Equal([0.04], grid.RightLayers.Values.Single().Select(v => v.Value));
+		}
+	}
+
+	/// <summary>
+	/// The column of <see cref="PlateBoltsWeldConnection"/> on a base plate with threaded rods in
+	/// the layout of its bolt grid.
+	/// </summary>
+	private static Connection BasePlateConnection(LibraryDataMock library)
+	{
 		Connection connection = PlateBoltsWeldConnection(library);
 		var bolts = ((BoltGridOperation)connection.Operations[1]).BoltGrid!;
 		var basePlate = new BasePlateOperation
@@ -162,10 +243,7 @@ public class ConnectionRoundTripTests
 			},
 		};
 
-		ConnData data = ToLegacy(library, connection with { Operations = EntityList.CreateRange<Operation>([basePlate]) });
-
-		var libData = data.OpCommands.Values.Single().Data;
-		Assert.Equal(SyneLin.OpenModel.Parameters.PositionRelatedTo.BottomRightCorner, libData.ReadEnum<SyneLin.OpenModel.Parameters.PositionRelatedTo>((int)GridPropId.PositionRelatedToHor));
+		return connection with { Operations = EntityList.CreateRange<Operation>([basePlate]) };
 	}
 
 	/// <summary>

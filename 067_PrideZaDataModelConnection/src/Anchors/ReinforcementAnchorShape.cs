@@ -14,8 +14,9 @@ public enum ReinforcementAnchorShape
     /// shape of the member like "U"
     /// </summary>
     UShape = 1,
-    Straight = 2,
-    Hooked = 3,
-    Hook = 4,
-    Loop = 5,
+    // The anchor grid converters' names for the two shapes: a hook is the L, a loop the U.
+    Straight = UShape,
+    Hooked = LShape,
+    Hook = LShape,
+    Loop = UShape,
 }

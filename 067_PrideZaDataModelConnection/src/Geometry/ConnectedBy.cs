@@ -25,8 +25,9 @@ namespace PrideZa.DataModel.Connection.Geometry
 		Base = 9,
 		Facing = 10,
 		Back = 11,
-		Member1 = 12,
-		Member2 = 13,
+		// The base plate writer's names for what its reader gives back as Web and Flange.
+		Member1 = Web,
+		Member2 = Flange,
 		Member = 14,
 		Plate = 15,
 		Second = 16,

@@ -20,8 +20,9 @@ public enum PolarBoltInputType
     Counts = 5,
     EqualAngle = 6,
     CentralAngle = 7,
-    AnglesCount = 8,
-    AnglesValues = 9,
+    // The anchor grid writer's names for what its reader gives back as ByCounts and ByAngles.
+    AnglesCount = ByCounts,
+    AnglesValues = ByAngles,
     CountAndSpacing = 10,
     CountAndAngles = 11,
     CountAngle = 12,

@@ -15,6 +15,7 @@ public enum BasePlateCoordinateSystem
     /// </summary>
     Global = 1,
     Local = 2,
-    Target = 3,
-    Plane = 4,
+    // The base plate writer's names for what its reader gives back as Local and Global.
+    Target = Local,
+    Plane = Global,
 }

@@ -28,8 +28,9 @@ public enum BasePlateOrientation
     Web = 5,
     FlangeTops = 6,
     FlangeBottoms = 7,
-    Top = 8,
-    Right = 9,
-    Bottom = 10,
-    Left = 11,
+    // The base plate writer's names for what its reader gives back as None ... FlangeBottoms.
+    Top = None,
+    Right = Web,
+    Bottom = FlangeTops,
+    Left = FlangeBottoms,
 }

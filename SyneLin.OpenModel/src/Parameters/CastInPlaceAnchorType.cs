@@ -9,8 +9,9 @@ namespace SyneLin.OpenModel.Parameters
 		Bolt,
 		Stud,
 		Reinforcement,
-		BoltedAnchor,
-		HooKedAnchor,
-		HeadedStud,
+		// The anchor grid's reader names the kinds its writer stores under the names above.
+		BoltedAnchor = WasherPlate,
+		HooKedAnchor = Bolt,
+		HeadedStud = Stud,
 	}
 }

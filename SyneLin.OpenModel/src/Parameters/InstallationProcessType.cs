@@ -7,6 +7,7 @@ namespace SyneLin.OpenModel.Parameters
 	{
 		BeforeConcreteCasting,
 		AfterConcreteCasting,
-		PostInstalled,
+		// The anchor grid's reader takes as post-installed what its writer stores as before casting.
+		PostInstalled = BeforeConcreteCasting,
 	}
 }

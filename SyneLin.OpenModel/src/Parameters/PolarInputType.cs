@@ -11,9 +11,10 @@ namespace SyneLin.OpenModel.Parameters
 		AngleCount,
 		CountAndSpacing,
 		CountAndAngles,
-		ByCounts,
-		ByAngles,
-		NUMBERS,
+		// The anchor grid's reader names the two inputs its writer stores as AnglesCount and AnglesValues.
+		ByCounts = AnglesCount,
+		ByAngles = AnglesValues,
+		NUMBERS = 8,
 		CENTRAL_ANGLE,
 		Counts,
 		Angles,

@@ -19,6 +19,9 @@ namespace ConModeler.ConnectionPlugIn
 		public bool CreateMyDefine(SyneLin.WsLib.LibItemDefine define)
 		{
 			define.InitData = new SyneLin.WsLib.LibItemData();
+			// The anchors' mandrel diameter object (ReinforcementPropId.DiameterOfMandrel), which the
+			// converters read and update in place.
+			define.InitData.WriteObject(31205, new DiameterOfMandrelCmdProp());
 			return true;
 		}
 	}

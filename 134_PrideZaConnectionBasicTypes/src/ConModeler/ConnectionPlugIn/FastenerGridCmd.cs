@@ -24,6 +24,10 @@ namespace ConModeler.ConnectionPlugIn
 			// The plate-side selections (of a plate and of another part) that the converters read and update in place.
 			define.InitData.WriteObject(10005, new PlateWithSideCmdProp());
 			define.InitData.WriteObject(10007, new PlateWithSideCmdProp());
+			// An anchor grid's foundation block sides and its anchors' mandrel diameter object
+			// (ReinforcementPropId.DiameterOfMandrel), which the converters also update in place.
+			define.InitData.WriteObject((int)AnchorGridPropId.Sides, new OffsetCmdProp());
+			define.InitData.WriteObject(31205, new DiameterOfMandrelCmdProp());
 			return true;
 		}
 	}

@@ -22,8 +22,9 @@ namespace SyneLin.Connections.Data
 		WasherAtHead = 13,
 		WasherAtBaseplate = 14,
 		RectangularWasherAtBasePlate = 15,
-		Headed = 11,
-		BondedAnchorRod = 12,
+		// The anchor grid's reader reads the washer plate's and the anchor's kind under these names.
+		Headed = Rectangular,
+		BondedAnchorRod = General,
 	}
 
 	/// <summary>

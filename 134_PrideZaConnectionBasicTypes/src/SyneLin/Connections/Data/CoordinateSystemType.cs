@@ -7,7 +7,8 @@ namespace SyneLin.Connections.Data
 	{
 		Member,
 		Plane,
-		Local,
-		Global,
+		// The base plate reader's names for the systems its writer stores as Member and Plane.
+		Local = Member,
+		Global = Plane,
 	}
 }

@@ -9,8 +9,9 @@ namespace SyneLin.Connections.Data
 		CutMaterial,
 		Second,
 		First,
-		Web,
-		Flange,
-		Flanges,
+		// The base plate's reader names the two parts its writer stores as ConnBase and CutMaterial.
+		Web = ConnBase,
+		Flange = CutMaterial,
+		Flanges = 6,
 	}
 }

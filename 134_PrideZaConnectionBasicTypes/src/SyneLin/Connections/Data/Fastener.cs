@@ -9,6 +9,7 @@ namespace SyneLin.Connections.Data
 		Contact,
 		Pin,
 		Bolt,
-		Anchor,
+		// The fastener grid reader's name for the kind the anchor grid's writer stores as AnchorGrid.
+		Anchor = AnchorGrid,
 	}
 }

@@ -9,9 +9,10 @@ namespace SyneLin.Connections.Data
 		Left,
 		Bottom,
 		Right,
-		None,
-		Web,
-		FlangeTops,
-		FlangeBottoms,
+		// The base plate reader's names for the orientations its writer stores, in the writer's order.
+		None = Top,
+		Web = Left,
+		FlangeTops = Bottom,
+		FlangeBottoms = Right,
 	}
 }

@@ -46,12 +46,14 @@ namespace SyneLin.Connections.Data
 		AxisXVlnPzBottomBasedOnMember = 38,
 		AxisXVlnPzSurroundsMember = 39,
 		PzRadius = 40,
-		WidthAndHeight = 41,
+		// The base plate's sizing modes: the reader's names for the writer's (TopLeftRestrRect ...
+		// Round), in the writer's order.
+		WidthAndHeight = TopLeftRestrRect,
 		Radius = Round,
-		RadiusFromEccentricity = 42,
-		IBeamInnerProperties = 43,
-		ITubeInnerProperties = 44,
-		FromCurves = 45,
+		RadiusFromEccentricity = TopRightRestrRect,
+		IBeamInnerProperties = BottomLeftRestrRect,
+		ITubeInnerProperties = BottomRightRestrRect,
+		FromCurves = Shared,
 		// The end plate's sizing modes stand under two names each: the writer's (PlateSize ...) and
 		// the reader's (DefinedByAllBoltPositions ...), in the same order.
 		DefinedByAllBoltPositions = PlateSize,

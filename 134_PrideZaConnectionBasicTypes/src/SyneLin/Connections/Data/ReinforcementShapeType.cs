@@ -7,7 +7,8 @@ namespace SyneLin.Connections.Data
 	{
 		Hook,
 		Loop,
-		Straight,
-		Hooked,
+		// The anchor grid's reader names the two shapes its writer stores as Loop and Hook.
+		Straight = Loop,
+		Hooked = Hook,
 	}
 }

@@ -110,8 +110,8 @@ public enum ConPolarInputType
 	Counts = 5,
 	EqualAngle = 6,
 	CentralAngle = 7,
-	AnglesCount = 8,
-	AnglesValues = 9,
+	AnglesCount = ByCounts,
+	AnglesValues = ByAngles,
 	CountAndSpacing = 10,
 	CountAndAngles = 11,
 	CountAngle = 12,
@@ -141,10 +141,10 @@ public enum ConReinforcementAnchorShape
 {
 	LShape = 0,
 	UShape = 1,
-	Straight = 2,
-	Hooked = 3,
-	Hook = 4,
-	Loop = 5,
+	Straight = UShape,
+	Hooked = LShape,
+	Hook = LShape,
+	Loop = UShape,
 }
 
 /// <summary>The API's form of CuttingMethod (value for value; the mapping profiles cast between the two).</summary>
@@ -209,8 +209,8 @@ public enum ConRemainingPart
 	Base = 9,
 	Facing = 10,
 	Back = 11,
-	Member1 = 12,
-	Member2 = 13,
+	Member1 = Web,
+	Member2 = Flange,
 	Member = 14,
 	Plate = 15,
 	Second = 16,

@@ -1,37 +1,40 @@
+using ConModeler.ConnectionPlugIn;
+
 namespace PrideZa.ConnectionChecks.ConnectionPlugIn.LibCommand.SubItems
 {
 	/// <summary>
-	/// Keys of the anchor grid's values in its command's data.
+	/// Keys of the anchor grid's values in its command's data, under the names its reader uses;
+	/// each is the key the anchor grid's writer stores the same value under.
 	/// </summary>
 	public static class AnchorIds
 	{
-		public const int CssUseThreadPropProp = 31300;
-		public const int CoordinateTypePropProp = 31301;
-		public const int InputTypePropProp = 31302;
-		public const int RadiiPropProp = 31303;
-		public const int CountsPropProp = 31304;
-		public const int AnglesPropProp = 31305;
-		public const int ConnectionTypePropProp = 31306;
-		public const int TopLayersPropProp = 31307;
-		public const int LeftLayersPropProp = 31308;
-		public const int BottomLayersPropProp = 31309;
-		public const int RightLayersPropProp = 31310;
-		public const int CastInTypePropProp = 31311;
-		public const int AnchorLengthPropProp = 31312;
-		public const int TypePropProp = 31313;
-		public const int BAssemblyId = 31314;
-		public const int CastInType = 31315;
-		public const int Type2PropProp = 31316;
-		public const int PlateSidePropProp = 31317;
-		public const int HookLengthPropProp = 31318;
-		public const int HeadDiameter2PropProp = 31319;
-		public const int Diameter2PropProp = 31320;
-		public const int HeadedStudMaterialPropProp = 31321;
-		public const int ReinforcindDiameterPropProp = 31322;
-		public const int ReinforcingMatPropProp = 31323;
-		public const int ReinforcingShapeTypePropProp = 31324;
-		public const int EmbedmentDepthPropProp = 31325;
-		public const int ReinforcingJLengthPropProp = 31326;
-		public const int DiameterOfMandrelPropProp = 31327;
+		public const int CssUseThreadPropProp = (int)AnchorGridPropId.ShearPlaneInThread;
+		public const int CoordinateTypePropProp = (int)GridPropId.CoordinateSystemMethod;
+		public const int InputTypePropProp = (int)GridPropId.InputTypePolar;
+		public const int RadiiPropProp = (int)GridPropId.RadiiPolar;
+		public const int CountsPropProp = (int)GridPropId.CountsPolar;
+		public const int AnglesPropProp = (int)GridPropId.AnglesPolar;
+		public const int ConnectionTypePropProp = (int)GridPropId.GridType;
+		public const int TopLayersPropProp = (int)GridPropId.LayersPosHor;
+		public const int LeftLayersPropProp = (int)GridPropId.LayersPosVer;
+		public const int BottomLayersPropProp = (int)GridPropId.LayersNegHor;
+		public const int RightLayersPropProp = (int)GridPropId.LayersNegVer;
+		public const int CastInTypePropProp = (int)AnchorGridPropId.CastInPlaceInstallationProcessType;
+		public const int AnchorLengthPropProp = (int)CastInPlaceAnchorPropId.AnchorLength;
+		public const int TypePropProp = (int)AnchorGridPropId.AnchorType;
+		public const int BAssemblyId = (int)CastInPlaceAnchorPropId.AnchorAssemblyList;
+		public const int CastInType = (int)PostInstalledAnchorPropId.PostInstalledType;
+		public const int Type2PropProp = (int)WasherPlatePropId.AnchorType;
+		public const int PlateSidePropProp = (int)WasherPlatePropId.PlateSize;
+		public const int HookLengthPropProp = (int)CastInPlaceAnchorPropId.HookLength;
+		public const int HeadDiameter2PropProp = (int)StudPropId.Head;
+		public const int Diameter2PropProp = (int)StudPropId.Diameter;
+		public const int HeadedStudMaterialPropProp = (int)StudPropId.Material;
+		public const int ReinforcindDiameterPropProp = (int)ReinforcementPropId.Diameter;
+		public const int ReinforcingMatPropProp = (int)ReinforcementPropId.Material;
+		public const int ReinforcingShapeTypePropProp = (int)ReinforcementPropId.Shape;
+		public const int EmbedmentDepthPropProp = (int)ReinforcementPropId.EmbedmentDepth;
+		public const int ReinforcingJLengthPropProp = (int)ReinforcementPropId.HookLength;
+		public const int DiameterOfMandrelPropProp = (int)ReinforcementPropId.DiameterOfMandrel;
 	}
 }

@@ -5,6 +5,7 @@ namespace PrideZa.ConnectionChecks.ConnectionPlugIn.LibCommand.SubItems
 	/// </summary>
 	public enum GeneralAnchorPropId
 	{
-		GeneralAnchorAssemblyList = 31700,
+		// The anchor grid's reader reads a general (bonded) anchor's assembly under key 450.
+		GeneralAnchorAssemblyList = 450,
 	}
 }
