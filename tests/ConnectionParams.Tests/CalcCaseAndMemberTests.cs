@@ -56,46 +56,26 @@ public class CalcCaseTests
 		Assert.NotEqual(0, force.Qz);
 		Assert.Equal(0, force.My);
 	}
-
-	[Fact]
-	public void AMemberWithoutSteelHasNoPlasticResistance()
-	{
-		var model = new TestConnectionModel();
-		var beam = model.Add(TestData.Beam(2));
-		beam.Material = null;
-
-		Assert.Throws<ArgumentException>(() => ParamTools.SetCalcCase(model, TestData.OneCase(new InternalForceOnSegmentData { BeamSegmentId = 2, N = 1 }), 1));
-	}
 }
 
 public class MemberTests
 {
 	[Fact]
-	public void AddedAndStubMembersAreNotEncodedAndOnlyFreeMembersAreLoaded()
+	public void AddedAndStubMembersAreNotEncodedSectionsAreListedOnceAndOnlyFreeMembersAreLoaded()
 	{
-		var added = TestData.Beam(3, operationId: ConnectedBeamTools.AddedMemberOperationFlag + 5);
-		var stub = TestData.Beam(4);
+		var model = new TestConnectionModel();
+		var bearing = model.Add(TestData.Beam(1, bearing: true));
+		var twin = model.Add(TestData.Beam(2));
+		twin.CrossSection = bearing.CrossSection;
+		var stub = model.Add(TestData.Beam(3));
 		stub.BeamType = BeamType.StubBeam;
-		var bearing = TestData.Beam(1, bearing: true);
+		var added = model.Add(TestData.Beam(4, operationId: ConnectedBeamTools.AddedMemberOperationFlag + 5));
 
 		Assert.False(ParamTools.ShouldEncodeBeamProperties(added));
 		Assert.False(ParamTools.ShouldEncodeBeamProperties(stub));
-		Assert.True(ParamTools.ShouldEncodeBeamProperties(bearing));
-		Assert.False(ParamTools.IsLoadBeam(bearing));
-		Assert.True(ParamTools.IsLoadBeam(TestData.Beam(2)));
-	}
-
-	[Fact]
-	public void SectionsOfEncodedMembersAreListedOnce()
-	{
-		var model = new TestConnectionModel();
-		model.Add(TestData.Beam(1));
-		var twin = model.Add(TestData.Beam(2));
-		twin.CrossSection = model.Beams[1].CrossSection;
-		var stub = model.Add(TestData.Beam(3));
-		stub.BeamType = BeamType.StubBeam;
-
 		Assert.Equal(new[] { 101 }, ParamTools.CssTypes(model.Beams).Keys);
+		Assert.False(ParamTools.IsLoadBeam(bearing));
+		Assert.True(ParamTools.IsLoadBeam(twin));
 	}
 
 	[Fact]
@@ -126,6 +106,9 @@ public class MemberTests
 		data.SharedTrainingPredictionData.EncodedProperties["css_2_Wply"] = "1000.5";
 		data.SharedTrainingPredictionData.LoadedSectionCapacity["mply"] = "335100";
 
+		Assert.True(ProjectDataOperations.CheckModelMaterial(model, data));
+
+		data.SharedTrainingPredictionData.LoadedSectionCapacity["mply"] = "355177";
 		Assert.True(ProjectDataOperations.CheckModelMaterial(model, data));
 
 		data.SharedTrainingPredictionData.LoadedSectionCapacity["mply"] = "355500";

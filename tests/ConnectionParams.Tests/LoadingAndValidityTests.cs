@@ -10,11 +10,27 @@ namespace ConnectionParams.Tests;
 public class LoadingComponentsTests
 {
 	[Fact]
-	public void ComponentsAreReadCaseInsensitivelyIntoTheirCanonicalNames()
+	public void TheParameterIsReadInCanonicalNamesOrElseTheLoadedMembersForcesGiveTheComponents()
 	{
-		Assert.Equal(new[] { "Nx", "Vy" }, ParamTools.ParseMLLoadingComponents(" nx , VY ,").OrderBy(c => c));
+		var param = TestData.Param(1, "mlloadingcomponents", ParamValueType.Str, "' nx , VY ,'");
+		var parameters = new Dictionary<int, ParameterData> { [1] = param };
+
+		param.EvaluatedValue = "Vz";
+		Assert.Equal("Vz", ParamTools.GetMLLoadingComponents(parameters));
+		param.EvaluatedValue = null;
+		Assert.Equal(new[] { "Nx", "Vy" }, ParamTools.ParseMLLoadingComponents(ParamTools.GetMLLoadingComponents(parameters)).OrderBy(c => c));
 		Assert.Null(ParamTools.ParseMLLoadingComponents(",,"));
 		Assert.Null(ParamTools.ParseMLLoadingComponents("  "));
+
+		var model = new TestConnectionModel();
+		model.Add(TestData.Beam(1, bearing: true));
+		model.Add(TestData.Beam(2));
+		var cases = TestData.OneCase(
+			new InternalForceOnSegmentData { BeamSegmentId = 1, N = 5, Qy = 7 },
+			new InternalForceOnSegmentData { BeamSegmentId = 2, Qz = 10, Mx = 1 });
+
+		Assert.Equal(new[] { "Mx", "Vz" }, ParamTools.ResolveMLLoadingComponents(new(), model, cases).OrderBy(c => c, StringComparer.Ordinal));
+		Assert.Null(ParamTools.DetectNonZeroLoadingComponents(model, TestData.OneCase(new InternalForceOnSegmentData { BeamSegmentId = 2 })));
 	}
 
 	[Theory]
@@ -25,35 +41,6 @@ public class LoadingComponentsTests
 	{
 		var ex = Assert.Throws<ArgumentException>(() => ParamTools.ParseMLLoadingComponents(value));
 		Assert.Contains(message, ex.Message);
-	}
-
-	[Fact]
-	public void TheEvaluatedValueWinsAndTheRawValueLosesItsQuotes()
-	{
-		var param = TestData.Param(1, "mlloadingcomponents", ParamValueType.Str, "'Nx,My'");
-		var parameters = new Dictionary<int, ParameterData> { [1] = param };
-
-		param.EvaluatedValue = "Vz";
-		Assert.Equal("Vz", ParamTools.GetMLLoadingComponents(parameters));
-
-		param.EvaluatedValue = null;
-		Assert.Equal("Nx,My", ParamTools.GetMLLoadingComponents(parameters));
-	}
-
-	[Fact]
-	public void WithoutTheParameterTheComponentsComeFromTheLoadedMembersForces()
-	{
-		var model = new TestConnectionModel();
-		model.Add(TestData.Beam(1, bearing: true));
-		model.Add(TestData.Beam(2));
-		var cases = TestData.OneCase(
-			new InternalForceOnSegmentData { BeamSegmentId = 1, N = 5, Qy = 7 },
-			new InternalForceOnSegmentData { BeamSegmentId = 2, Qz = 10, Mx = 1 });
-
-		var active = ParamTools.ResolveMLLoadingComponents(new(), model, cases);
-
-		Assert.Equal(new[] { "Mx", "Vz" }, active.OrderBy(c => c, StringComparer.Ordinal));
-		Assert.Null(ParamTools.DetectNonZeroLoadingComponents(model, TestData.OneCase(new InternalForceOnSegmentData { BeamSegmentId = 2 })));
 	}
 }
 
@@ -71,10 +58,15 @@ public class ProjectValidityTests
 	}
 
 	[Fact]
-	public void AProjectWithOneCaseAndTwoLoadComponentsPasses()
+	public void AFitProjectPassesWithBevelWeldsAndLoadsOnTheBearingMemberLeftUnchecked()
 	{
-		var cases = TestData.OneCase(new InternalForceOnSegmentData { BeamSegmentId = 2, Qz = 10, My = 3 });
-		Assert.Empty(Issues(Model(), cases));
+		var model = Model();
+		model.Welds.Add(1, TestData.Weld(WeldTypeCode.Bevel));
+		var cases = TestData.OneCase(
+			new InternalForceOnSegmentData { BeamSegmentId = 1, N = 1, Qz = 1, My = 1, Mx = 1 },
+			new InternalForceOnSegmentData { BeamSegmentId = 2, Qz = 10, My = 3 });
+
+		Assert.Empty(Issues(model, cases));
 	}
 
 	[Fact]
@@ -90,33 +82,15 @@ public class ProjectValidityTests
 	}
 
 	[Fact]
-	public void BevelWeldsAndTheBearingMembersLoadsAreNotChecked()
+	public void WithAValidLoadingComponentsParameterOnlyTorsionIsCheckedAndAnInvalidOneIsReportedBeforeTheFullChecks()
 	{
-		var model = Model();
-		model.Welds.Add(1, TestData.Weld(WeldTypeCode.Bevel));
-		var cases = TestData.OneCase(
-			new InternalForceOnSegmentData { BeamSegmentId = 1, N = 1, Qz = 1, My = 1, Mx = 1 },
-			new InternalForceOnSegmentData { BeamSegmentId = 2, Qz = 10 });
+		var param = TestData.Param(1, "MLLoadingComponents", ParamValueType.Str, "Nx,Vy,Vz");
+		var parameters = new Dictionary<int, ParameterData> { [1] = param };
 
-		Assert.Empty(Issues(model, cases));
-	}
+		Assert.Equal(new[] { Resources.ParamErrMx }, Issues(Model(), TestData.OneCase(new InternalForceOnSegmentData { BeamSegmentId = 2, N = 1, Qy = 2, Qz = 3, Mx = 1 }), parameters));
 
-	[Fact]
-	public void WithLoadingComponentsSetOnlyTorsionIsChecked()
-	{
-		var parameters = new Dictionary<int, ParameterData> { [1] = TestData.Param(1, "MLLoadingComponents", ParamValueType.Str, "Nx,Vy,Vz") };
-		var cases = TestData.OneCase(new InternalForceOnSegmentData { BeamSegmentId = 2, N = 1, Qy = 2, Qz = 3, Mx = 1 });
-
-		Assert.Equal(new[] { Resources.ParamErrMx }, Issues(Model(), cases, parameters));
-	}
-
-	[Fact]
-	public void AnInvalidLoadingComponentsParameterIsReportedAndTheFullChecksRun()
-	{
-		var parameters = new Dictionary<int, ParameterData> { [1] = TestData.Param(1, "MLLoadingComponents", ParamValueType.Str, "Nx,Foo") };
-		var cases = TestData.OneCase(new InternalForceOnSegmentData { BeamSegmentId = 2, N = 1, Qy = 2, Qz = 3 });
-
-		var issues = Issues(Model(), cases, parameters);
+		param.EvaluatedValue = "Nx,Foo";
+		var issues = Issues(Model(), TestData.OneCase(new InternalForceOnSegmentData { BeamSegmentId = 2, N = 1, Qy = 2, Qz = 3 }), parameters);
 
 		Assert.Equal(2, issues.Length);
 		Assert.StartsWith("Invalid MLLoadingComponents parameter: Invalid loading component name 'Foo'", issues[0]);

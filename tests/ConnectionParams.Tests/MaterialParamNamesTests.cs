@@ -64,14 +64,9 @@ public class MaterialParamNamesTests
 	}
 
 	[Fact]
-	public void TheCatalogueListsAreReadForEurocodeAndAiscOnly()
+	public void SectionsBoltsAndGradesAreServedForEurocodeAndAiscOnly()
 	{
 		Assert.Throws<NotImplementedException>(() => new MaterialParamNames(CodeType.CHN));
-	}
-
-	[Fact]
-	public void BoltsAndGradesAreListedForEurocodeAndAiscOnly()
-	{
 		Assert.Contains("M20 8.8", new Names(CodeType.Eurocode).BoltAssemblyNames());
 		Assert.Contains("A992", new Names(CodeType.Aisc).SteelMaterialNames());
 		Assert.Throws<NotImplementedException>(() => new Names(CodeType.CHN).SteelMaterialNames());

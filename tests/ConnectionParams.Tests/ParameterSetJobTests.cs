@@ -1,4 +1,5 @@
 using System.Globalization;
+using PrideZa.Api.Connection.Model;
 using PrideZa.ConnectionParamSet;
 using SyneLin.Common.Parameters;
 
@@ -47,20 +48,16 @@ public class ParameterSetJobTests
 	}
 
 	[Fact]
-	public void AVisibleParameterOfATypeThatCannotBeVariedStopsTheSet()
+	public void UpdatesForUnknownKeysAreSkippedAndAVisibleParameterOfATypeThatCannotBeVariedStopsTheSet()
 	{
 		var fillet = TestData.Param(7, "weldSize", ParamValueType.FilletData, "0.005");
-		var updates = new List<PrideZa.Api.Connection.Model.IdeaParameterUpdate> { new() { Key = "weldSize", Expression = "0.006" } };
+		var updates = new List<IdeaParameterUpdate> { new() { Key = "gone", Expression = "1" } };
 
+		Assert.Empty(ParamTools.CreateParameterSets(updates, new() { ["weldSize"] = fillet }));
+
+		updates.Add(new() { Key = "weldSize", Expression = "0.006" });
 		var ex = Assert.Throws<Exception>(() => ParamTools.CreateParameterSets(updates, new() { ["weldSize"] = fillet }));
 		Assert.Equal("Unsupported ValueType 'FilletData' in visible parameter 'weldSize' (Id=7, Description='weldSize')", ex.Message);
-	}
-
-	[Fact]
-	public void UpdatesForUnknownKeysAreSkipped()
-	{
-		var updates = new List<PrideZa.Api.Connection.Model.IdeaParameterUpdate> { new() { Key = "gone", Expression = "1" } };
-		Assert.Empty(ParamTools.CreateParameterSets(updates, new()));
 	}
 
 	[Fact]
@@ -82,51 +79,40 @@ public class ParameterSetJobTests
 	}
 
 	[Fact]
-	public void AnIntegerWithoutUpperBoundIsDrawnUpToTwentyAboveItsLowerBound()
+	public void AnIntegerWithoutUpperBoundIsDrawnUpToTwentyAboveItsLowerBoundAndABooleanAsTrueOrFalse()
 	{
-		var limits = new Dictionary<string, ParameterData> { ["n"] = TestData.Param(1, "n", ParamValueType.Int, "5", "5", null, 5, 0) };
+		var limits = new Dictionary<string, ParameterData>
+		{
+			["n"] = TestData.Param(1, "n", ParamValueType.Int, "5", "5", null, 5, 0),
+			["b"] = TestData.Param(2, "b", ParamValueType.Bool, "True", "0"),
+		};
 
 		for (var i = 0; i < 50; i++)
 		{
-			var update = new PrideZa.Api.Connection.Model.IdeaParameterUpdate { Key = "n" };
-			ParamTools.SetParamToLimits(update, limits);
-			Assert.InRange(int.Parse(update.Expression, CultureInfo.InvariantCulture), 5, 25);
+			var n = new IdeaParameterUpdate { Key = "n" };
+			var b = new IdeaParameterUpdate { Key = "b" };
+			ParamTools.SetParamToLimits(n, limits);
+			ParamTools.SetParamToLimits(b, limits);
+			Assert.InRange(int.Parse(n.Expression, CultureInfo.InvariantCulture), 5, 25);
+			Assert.Contains(b.Expression, new[] { "True", "False" });
 		}
 	}
 
 	[Fact]
-	public void ABooleanIsDrawnAsTrueOrFalse()
+	public void ThicknessesAreOfferedInMillimetreStepsWithinTheBoundsAndSectionNamesAsStringLiterals()
 	{
-		var limits = new Dictionary<string, ParameterData> { ["b"] = TestData.Param(1, "b", ParamValueType.Bool, "True", "0") };
-		var update = new PrideZa.Api.Connection.Model.IdeaParameterUpdate { Key = "b" };
+		var thicknesses = new List<IdeaParameterExtend>();
+		ParamTools.AddThicknesses(TestData.Param(1, "t", ParamValueType.CssThk, "0.005", "0.004", "0.008", 0.004, 0.008), thicknesses);
 
-		ParamTools.SetParamToLimits(update, limits);
+		Assert.All(thicknesses, p => Assert.InRange((double)p.Value, 0.004, 0.008));
+		Assert.Equal(0.004, (double)thicknesses[0].Value, 9);
+		Assert.Equal(0.001, (double)thicknesses[1].Value - (double)thicknesses[0].Value, 9);
 
-		Assert.Contains(update.Expression, new[] { "True", "False" });
-	}
+		var names = new List<IdeaParameterExtend>();
+		ParamTools.AddCssNames(TestData.Param(2, "css", ParamValueType.Str, "'IPE200'"), names, new[] { "IPE200", "HEA200" });
 
-	[Fact]
-	public void ThicknessesAreOfferedInMillimetreStepsWithinTheBounds()
-	{
-		var value = TestData.Param(1, "t", ParamValueType.CssThk, "0.005", "0.004", "0.008", 0.004, 0.008);
-		var updated = new List<IdeaParameterExtend>();
-
-		ParamTools.AddThicknesses(value, updated);
-
-		Assert.All(updated, p => Assert.InRange((double)p.Value, 0.004, 0.008));
-		Assert.Equal(0.004, (double)updated[0].Value, 9);
-		Assert.Equal(0.001, (double)updated[1].Value - (double)updated[0].Value, 9);
-	}
-
-	[Fact]
-	public void CrossSectionNamesAreQuotedAsStringLiterals()
-	{
-		var updated = new List<IdeaParameterExtend>();
-
-		ParamTools.AddCssNames(TestData.Param(1, "css", ParamValueType.Str, "'IPE200'"), updated, new[] { "IPE200", "HEA200" });
-
-		Assert.Equal(new[] { "'IPE200'", "'HEA200'" }, updated.Select(p => p.Expression));
-		Assert.All(updated, p => Assert.Equal("css", p.Key));
+		Assert.Equal(new[] { "'IPE200'", "'HEA200'" }, names.Select(p => p.Expression));
+		Assert.All(names, p => Assert.Equal("css", p.Key));
 	}
 
 	[Fact]
