@@ -40,20 +40,23 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
             // with no matching success entry.
             this._logger.MaterialStarted(source.Id);
 
-            MaterialBoltGradeAUS target = new MaterialBoltGradeAUS() { Name = source.Name, OriginalId = source.Id };
+            MaterialBoltGradeAUS target = new MaterialBoltGradeAUS()
+            {
+                Name = source.Name,
+                OriginalId = source.Id,
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeat,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
 
-            target = target with { E = source.E };
-            target = target with { Poisson = source.Poisson };
-            target = target with { UnitMass = source.UnitMass };
-            target = target with { SpecificHeatCapacity = source.SpecificHeat };
-            target = target with { ThermalExpansion = source.ThermalExpansion };
-            target = target with { ThermalConductivity = source.ThermalConductivity };
-            target = target with { IsDefaultMaterial = source.IsDefaultMaterial };
-
-            // Australian grades also carry Elongation, unlike the Chinese converter.
-            target = target with { Fyb = source.fyb };
-            target = target with { Fub = source.fub };
-            target = target with { Elongation = source.Elongation };
+                // Australian grades also carry Elongation, unlike the Chinese converter.
+                Fyb = source.fyb,
+                Fub = source.fub,
+                Elongation = source.Elongation,
+            };
 
             // Logs the new entity's Id, not the source Id; the source Id is kept only in
             // OriginalId.

@@ -35,19 +35,22 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
             // Logged before copying, so a failure leaves only the start entry.
             this._logger.MaterialStarted(source.Id);
 
-            MaterialBoltGradeCAN target = new MaterialBoltGradeCAN() { Name = source.Name, OriginalId = source.Id };
+            MaterialBoltGradeCAN target = new MaterialBoltGradeCAN()
+            {
+                Name = source.Name,
+                OriginalId = source.Id,
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeat,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
 
-            target = target with { E = source.E };
-            target = target with { Poisson = source.Poisson };
-            target = target with { UnitMass = source.UnitMass };
-            target = target with { SpecificHeatCapacity = source.SpecificHeat };
-            target = target with { ThermalExpansion = source.ThermalExpansion };
-            target = target with { ThermalConductivity = source.ThermalConductivity };
-            target = target with { IsDefaultMaterial = source.IsDefaultMaterial };
-
-            target = target with { Fyb = source.fyb };
-            target = target with { Fub = source.fub };
-            target = target with { Elongation = source.Elongation };
+                Fyb = source.fyb,
+                Fub = source.fub,
+                Elongation = source.Elongation,
+            };
             // Logs the new entity's Id; the source Id is kept in OriginalId.
             this._logger.MaterialSucceeded(target.Id);
 

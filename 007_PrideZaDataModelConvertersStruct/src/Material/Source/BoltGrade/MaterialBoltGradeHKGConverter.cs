@@ -34,21 +34,24 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.BoltGrade
 
             this._logger.MaterialStarted(source.Id);
 
-            MaterialBoltGradeHKG target = new MaterialBoltGradeHKG() { Name = source.Name, OriginalId = source.Id };
-
-            target = target with { E = source.E };
-            target = target with { Poisson = source.Poisson };
-            target = target with { UnitMass = source.UnitMass };
-            target = target with { SpecificHeatCapacity = source.SpecificHeat };
-            target = target with { ThermalExpansion = source.ThermalExpansion };
-            target = target with { ThermalConductivity = source.ThermalConductivity };
-            target = target with { IsDefaultMaterial = source.IsDefaultMaterial };
-            target = target with { Fyb = source.fyb };
-            target = target with { Fub = source.fub };
-            // Ps, Pbb and Pt exist only on the Hong Kong interface. Elongation is not copied.
-            target = target with { Ps = source.Ps };
-            target = target with { Pbb = source.Pbb };
-            target = target with { Pt = source.Pt };
+            MaterialBoltGradeHKG target = new MaterialBoltGradeHKG()
+            {
+                Name = source.Name,
+                OriginalId = source.Id,
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeat,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
+                Fyb = source.fyb,
+                Fub = source.fub,
+                // Ps, Pbb and Pt exist only on the Hong Kong interface. Elongation is not copied.
+                Ps = source.Ps,
+                Pbb = source.Pbb,
+                Pt = source.Pt,
+            };
             // Logs the new entity's Id; the source Id is kept in OriginalId.
             this._logger.MaterialSucceeded(target.Id);
 

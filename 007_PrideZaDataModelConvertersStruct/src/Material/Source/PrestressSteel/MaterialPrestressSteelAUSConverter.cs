@@ -43,33 +43,37 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Prestress
             // Started is logged before any property is read, so a failure in any of the five
             // nested converters leaves a Started entry with no matching Succeeded.
             _logger.MaterialStarted(source.Id);
-            var materialPrestressSteelAUS = new PrideZa.DataModel.Source.Materials.PrestressSteel.MaterialPrestressSteelAUS() { Name = source.Name, OriginalId = source.Id };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { E = source.E };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { Poisson = source.Poisson };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { UnitMass = source.UnitMass };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { SpecificHeatCapacity = source.SpecificHeat };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { ThermalExpansion = source.ThermalExpansion };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { ThermalConductivity = source.ThermalConductivity };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { IsDefaultMaterial = source.IsDefaultMaterial };
-            // Diameter, Area and EquivalentDiameter are each copied separately, with no check here
-            // that they agree with one another.
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { Diameter = source.Diameter };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { Area = source.Area };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { EquivalentDiameter = source.EquivalentDiameter };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { Fpy = source.Fpy };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { Fpb = source.Fpb };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { EpsilonPy = source.EpsilonPy };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { EpsilonPb = source.EpsilonPb };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { Type = _prestressSteelTypeConverter.Convert(source.Type) };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { Production = _productionTypeConverter.Convert(source.Production) };
-            // The relaxation class and the relaxation table type are converted separately, so each
-            // must be valid for the source value on its own.
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { RelaxationClass = _relaxationClassTypeConverter.Convert(source.RelaxationClass) };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { RelaxationTableType = _relaxationTableTypeConverter.Convert(source.RelaxationTableType) };
-            // Rho1000 is copied as a plain number, apart from the relaxation classifications
-            // above.
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { Rho1000 = source.Rho1000 };
-            materialPrestressSteelAUS = materialPrestressSteelAUS with { DiagramType = _diagramTypeConverter.Convert(source.DiagramType) };
+            var materialPrestressSteelAUS = new PrideZa.DataModel.Source.Materials.PrestressSteel.MaterialPrestressSteelAUS()
+            {
+                Name = source.Name,
+                OriginalId = source.Id,
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeat,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
+                // Diameter, Area and EquivalentDiameter are each copied separately, with no check here
+                // that they agree with one another.
+                Diameter = source.Diameter,
+                Area = source.Area,
+                EquivalentDiameter = source.EquivalentDiameter,
+                Fpy = source.Fpy,
+                Fpb = source.Fpb,
+                EpsilonPy = source.EpsilonPy,
+                EpsilonPb = source.EpsilonPb,
+                Type = _prestressSteelTypeConverter.Convert(source.Type),
+                Production = _productionTypeConverter.Convert(source.Production),
+                // The relaxation class and the relaxation table type are converted separately, so each
+                // must be valid for the source value on its own.
+                RelaxationClass = _relaxationClassTypeConverter.Convert(source.RelaxationClass),
+                RelaxationTableType = _relaxationTableTypeConverter.Convert(source.RelaxationTableType),
+                // Rho1000 is copied as a plain number, apart from the relaxation classifications
+                // above.
+                Rho1000 = source.Rho1000,
+                DiagramType = _diagramTypeConverter.Convert(source.DiagramType),
+            };
             // Succeeded is logged with the id of the new record, which is not the source id used
             // for Started.
             _logger.MaterialSucceeded(materialPrestressSteelAUS.Id);

@@ -45,41 +45,45 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Prestress
             // Started is logged before any property is read, so a failure in any of the six nested
             // converters leaves a Started entry with no matching Succeeded.
             _logger.MaterialStarted(source.Id);
-            var materialPrestressSteelEN = new PrideZa.DataModel.Source.Materials.PrestressSteel.MaterialPrestressSteelEN() { Name = source.Name, OriginalId = source.Id };
-            materialPrestressSteelEN = materialPrestressSteelEN with { E = source.E };
-            materialPrestressSteelEN = materialPrestressSteelEN with { Poisson = source.Poisson };
-            materialPrestressSteelEN = materialPrestressSteelEN with { UnitMass = source.UnitMass };
-            materialPrestressSteelEN = materialPrestressSteelEN with { SpecificHeatCapacity = source.SpecificHeat };
-            materialPrestressSteelEN = materialPrestressSteelEN with { ThermalExpansion = source.ThermalExpansion };
-            materialPrestressSteelEN = materialPrestressSteelEN with { ThermalConductivity = source.ThermalConductivity };
-            materialPrestressSteelEN = materialPrestressSteelEN with { IsDefaultMaterial = source.IsDefaultMaterial };
-            materialPrestressSteelEN = materialPrestressSteelEN with { Diameter = source.Diameter };
-            materialPrestressSteelEN = materialPrestressSteelEN with { Area = source.Area };
-            materialPrestressSteelEN = materialPrestressSteelEN with { EquivalentDiameter = source.EquivalentDiameter };
-            // CalculateDependentValues is set to false before Fpk, Fp01k and Epsuk are assigned,
-            // and Fm, Fp01, Agt and Fr are zeroed. If this order changes, or the flag is left
-            // true, those assignments may trigger the record's own calculation of values that this
-            // converter does not control.
-            materialPrestressSteelEN = materialPrestressSteelEN with { CalculateDependentValues = false };
-            // These four values are always 0.0 on the converted record, whatever the source holds.
-            materialPrestressSteelEN = materialPrestressSteelEN with { Fm = 0.0 };
-            materialPrestressSteelEN = materialPrestressSteelEN with { Fp01 = 0.0 };
-            materialPrestressSteelEN = materialPrestressSteelEN with { Agt = 0.0 };
-            materialPrestressSteelEN = materialPrestressSteelEN with { Fr = 0.0 };
-            // Only the characteristic values Fpk, Fp01k and Epsuk come from the source.
-            materialPrestressSteelEN = materialPrestressSteelEN with { Fpk = source.Fpk };
-            materialPrestressSteelEN = materialPrestressSteelEN with { Fp01k = source.Fp01k };
-            materialPrestressSteelEN = materialPrestressSteelEN with { Epsuk = source.Epsuk };
-            // The EN converters for type, production and relaxation are separate from the AUS
-            // ones, so a change to one code's mapping does not carry over to the other.
-            materialPrestressSteelEN = materialPrestressSteelEN with { Type = _prestressSteelTypeConverter.Convert(source.Type) };
-            materialPrestressSteelEN = materialPrestressSteelEN with { SurfaceCharacteristic = _surfaceCharacteristicTypeConverter.Convert(source.SurfaceCharacteristic) };
-            materialPrestressSteelEN = materialPrestressSteelEN with { RelaxationTableType = _relaxationTableTypeConverter.Convert(source.RelaxationTableType) };
-            materialPrestressSteelEN = materialPrestressSteelEN with { RelaxationClass = _relaxationClassTypeConverter.Convert(source.RelaxationClass) };
-            materialPrestressSteelEN = materialPrestressSteelEN with { Production = _productionTypeConverter.Convert(source.Production) };
-            materialPrestressSteelEN = materialPrestressSteelEN with { DiagramType = _diagramTypeConverter.Convert(source.DiagramType) };
-            // NumberOfWires is assigned last, after all the nested conversions have succeeded.
-            materialPrestressSteelEN = materialPrestressSteelEN with { NumberOfWires = source.NumberOfWires };
+            var materialPrestressSteelEN = new PrideZa.DataModel.Source.Materials.PrestressSteel.MaterialPrestressSteelEN()
+            {
+                Name = source.Name,
+                OriginalId = source.Id,
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeat,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
+                Diameter = source.Diameter,
+                Area = source.Area,
+                EquivalentDiameter = source.EquivalentDiameter,
+                // CalculateDependentValues is set to false before Fpk, Fp01k and Epsuk are assigned,
+                // and Fm, Fp01, Agt and Fr are zeroed. If this order changes, or the flag is left
+                // true, those assignments may trigger the record's own calculation of values that this
+                // converter does not control.
+                CalculateDependentValues = false,
+                // These four values are always 0.0 on the converted record, whatever the source holds.
+                Fm = 0.0,
+                Fp01 = 0.0,
+                Agt = 0.0,
+                Fr = 0.0,
+                // Only the characteristic values Fpk, Fp01k and Epsuk come from the source.
+                Fpk = source.Fpk,
+                Fp01k = source.Fp01k,
+                Epsuk = source.Epsuk,
+                // The EN converters for type, production and relaxation are separate from the AUS
+                // ones, so a change to one code's mapping does not carry over to the other.
+                Type = _prestressSteelTypeConverter.Convert(source.Type),
+                SurfaceCharacteristic = _surfaceCharacteristicTypeConverter.Convert(source.SurfaceCharacteristic),
+                RelaxationTableType = _relaxationTableTypeConverter.Convert(source.RelaxationTableType),
+                RelaxationClass = _relaxationClassTypeConverter.Convert(source.RelaxationClass),
+                Production = _productionTypeConverter.Convert(source.Production),
+                DiagramType = _diagramTypeConverter.Convert(source.DiagramType),
+                // NumberOfWires is assigned last, after all the nested conversions have succeeded.
+                NumberOfWires = source.NumberOfWires,
+            };
             // Succeeded is logged with the id of the new record, which is not the source id used
             // for Started.
             _logger.MaterialSucceeded(materialPrestressSteelEN.Id);

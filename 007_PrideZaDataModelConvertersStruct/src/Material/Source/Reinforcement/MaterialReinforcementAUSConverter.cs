@@ -36,25 +36,29 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Reinforce
             // Started is logged before any property is read, so a failure in either nested
             // converter leaves a Started entry with no matching Succeeded.
             _logger.MaterialStarted(source.Id);
-            var materialReinforcementAUS = new PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementAUS() { Name = source.Name, OriginalId = source.Id };
-            materialReinforcementAUS = materialReinforcementAUS with { E = source.E };
-            materialReinforcementAUS = materialReinforcementAUS with { Poisson = source.Poisson };
-            materialReinforcementAUS = materialReinforcementAUS with { UnitMass = source.UnitMass };
-            materialReinforcementAUS = materialReinforcementAUS with { SpecificHeatCapacity = source.SpecificHeat };
-            materialReinforcementAUS = materialReinforcementAUS with { ThermalExpansion = source.ThermalExpansion };
-            materialReinforcementAUS = materialReinforcementAUS with { ThermalConductivity = source.ThermalConductivity };
-            materialReinforcementAUS = materialReinforcementAUS with { IsDefaultMaterial = source.IsDefaultMaterial };
-            // The bar surface converter is shared with the EN converter, so a change to its
-            // mapping affects both codes.
-            materialReinforcementAUS = materialReinforcementAUS with { BarSurface = _barSurfaceConverter.Convert(source.BarSurface) };
-            materialReinforcementAUS = materialReinforcementAUS with { Fsy = source.Fsy };
-            materialReinforcementAUS = materialReinforcementAUS with { Fsu = source.Fsu };
-            materialReinforcementAUS = materialReinforcementAUS with { EpsilonSy = source.EpsilonSy };
-            materialReinforcementAUS = materialReinforcementAUS with { EpsilonSu = source.EpsilonSu };
-            // DuctilityClass is assigned directly, with no converter between the source and target
-            // types.
-            materialReinforcementAUS = materialReinforcementAUS with { DuctilityClass = (PrideZa.DataModel.Source.Materials.Reinforcement.DuctilityClassTypeAUS)source.DuctilityClass };
-            materialReinforcementAUS = materialReinforcementAUS with { DiagramType = _diagramTypeConverter.Convert(source.DiagramType) };
+            var materialReinforcementAUS = new PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementAUS()
+            {
+                Name = source.Name,
+                OriginalId = source.Id,
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeat,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
+                // The bar surface converter is shared with the EN converter, so a change to its
+                // mapping affects both codes.
+                BarSurface = _barSurfaceConverter.Convert(source.BarSurface),
+                Fsy = source.Fsy,
+                Fsu = source.Fsu,
+                EpsilonSy = source.EpsilonSy,
+                EpsilonSu = source.EpsilonSu,
+                // DuctilityClass is assigned directly, with no converter between the source and target
+                // types.
+                DuctilityClass = (PrideZa.DataModel.Source.Materials.Reinforcement.DuctilityClassTypeAUS)source.DuctilityClass,
+                DiagramType = _diagramTypeConverter.Convert(source.DiagramType),
+            };
 
             // Succeeded is logged with the id of the new record, which is not the source id used
             // for Started.

@@ -42,27 +42,31 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Reinforce
             // Started is logged before any property is read, so a failure in any nested converter
             // leaves a Started entry with no matching Succeeded.
             _logger.MaterialStarted(source.Id);
-            var materialReinforcementEN = new PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementEN() { Name = source.Name, OriginalId = source.Id };
-            materialReinforcementEN = materialReinforcementEN with { E = source.E };
-            materialReinforcementEN = materialReinforcementEN with { Poisson = source.Poisson };
-            materialReinforcementEN = materialReinforcementEN with { UnitMass = source.UnitMass };
-            materialReinforcementEN = materialReinforcementEN with { SpecificHeatCapacity = source.SpecificHeat };
-            materialReinforcementEN = materialReinforcementEN with { ThermalExpansion = source.ThermalExpansion };
-            materialReinforcementEN = materialReinforcementEN with { ThermalConductivity = source.ThermalConductivity };
-            materialReinforcementEN = materialReinforcementEN with { IsDefaultMaterial = source.IsDefaultMaterial };
-            materialReinforcementEN = materialReinforcementEN with { BarSurface = _barSurfaceConverter.Convert(source.BarSurface) };
-            materialReinforcementEN = materialReinforcementEN with { Fyk = source.Fyk };
-            materialReinforcementEN = materialReinforcementEN with { Ftk = source.Ftk };
-            // CoeffFtkByFyk is copied from the source as it is and is not worked out here from Ftk
-            // and Fyk, so the three values only agree if they agree in the source.
-            materialReinforcementEN = materialReinforcementEN with { CoeffFtkByFyk = source.CoeffFtkByFyk };
-            materialReinforcementEN = materialReinforcementEN with { Epsuk = source.Epsuk };
-            // The class converter is named ReinfClassConverter and is used only here among these
-            // reinforcement converters.
-            materialReinforcementEN = materialReinforcementEN with { Class = _reinfClassConverter.Convert(source.Class) };
-            materialReinforcementEN = materialReinforcementEN with { Type = _reinforcementTypeConverter.Convert(source.Type) };
-            materialReinforcementEN = materialReinforcementEN with { Fabrication = _fabricationConverter.Convert(source.Fabrication) };
-            materialReinforcementEN = materialReinforcementEN with { DiagramType = _diagramTypeConverter.Convert(source.DiagramType) };
+            var materialReinforcementEN = new PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementEN()
+            {
+                Name = source.Name,
+                OriginalId = source.Id,
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeat,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
+                BarSurface = _barSurfaceConverter.Convert(source.BarSurface),
+                Fyk = source.Fyk,
+                Ftk = source.Ftk,
+                // CoeffFtkByFyk is copied from the source as it is and is not worked out here from Ftk
+                // and Fyk, so the three values only agree if they agree in the source.
+                CoeffFtkByFyk = source.CoeffFtkByFyk,
+                Epsuk = source.Epsuk,
+                // The class converter is named ReinfClassConverter and is used only here among these
+                // reinforcement converters.
+                Class = _reinfClassConverter.Convert(source.Class),
+                Type = _reinforcementTypeConverter.Convert(source.Type),
+                Fabrication = _fabricationConverter.Convert(source.Fabrication),
+                DiagramType = _diagramTypeConverter.Convert(source.DiagramType),
+            };
 
             // Succeeded is logged with the id of the new record, which is not the source id used
             // for Started.

@@ -36,19 +36,23 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Reinforce
             // Started is logged before any property is read, so a failure in the diagram type
             // converter leaves a Started entry with no matching Succeeded.
             _logger.MaterialStarted(source.Id);
-            var materialReinforcementUSA = new PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementUSA() { Name = source.Name, OriginalId = source.Id };
-            materialReinforcementUSA = materialReinforcementUSA with { E = source.E };
-            materialReinforcementUSA = materialReinforcementUSA with { Poisson = source.Poisson };
-            materialReinforcementUSA = materialReinforcementUSA with { UnitMass = source.UnitMass };
-            materialReinforcementUSA = materialReinforcementUSA with { SpecificHeatCapacity = source.SpecificHeat };
-            materialReinforcementUSA = materialReinforcementUSA with { ThermalExpansion = source.ThermalExpansion };
-            materialReinforcementUSA = materialReinforcementUSA with { ThermalConductivity = source.ThermalConductivity };
-            materialReinforcementUSA = materialReinforcementUSA with { IsDefaultMaterial = source.IsDefaultMaterial };
-            materialReinforcementUSA = materialReinforcementUSA with { Fy = source.Fy };
-            materialReinforcementUSA = materialReinforcementUSA with { Fu = source.Fu };
-            // Epssu is copied as it is; no strain value is worked out from Fy, Fu or E.
-            materialReinforcementUSA = materialReinforcementUSA with { Epssu = source.Epssu };
-            materialReinforcementUSA = materialReinforcementUSA with { DiagramType = _diagramTypeConverter.Convert(source.DiagramType) };
+            var materialReinforcementUSA = new PrideZa.DataModel.Source.Materials.Reinforcement.MaterialReinforcementUSA()
+            {
+                Name = source.Name,
+                OriginalId = source.Id,
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeat,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
+                Fy = source.Fy,
+                Fu = source.Fu,
+                // Epssu is copied as it is; no strain value is worked out from Fy, Fu or E.
+                Epssu = source.Epssu,
+                DiagramType = _diagramTypeConverter.Convert(source.DiagramType),
+            };
 
             // Succeeded is logged with the id of the new record, which is not the source id used
             // for Started.

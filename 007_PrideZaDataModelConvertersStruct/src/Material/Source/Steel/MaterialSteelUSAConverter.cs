@@ -33,24 +33,28 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Steel
             // Started is logged with the source id, but Succeeded is logged with the id of the new
             // record, so the two log entries need not carry the same id.
             _logger.MaterialStarted(source.Id);
-            var materialSteelUSA = new PrideZa.DataModel.Source.Materials.Steel.MaterialSteelUSA() { Name = source.Name, OriginalId = source.Id };
-            // OriginalId keeps the source id so the created record can be traced back to the item
-            // it came from.
-            materialSteelUSA = materialSteelUSA with { E = source.E };
-            materialSteelUSA = materialSteelUSA with { Poisson = source.Poisson };
-            materialSteelUSA = materialSteelUSA with { UnitMass = source.UnitMass };
-            materialSteelUSA = materialSteelUSA with { SpecificHeatCapacity = source.SpecificHeat };
-            materialSteelUSA = materialSteelUSA with { ThermalExpansion = source.ThermalExpansion };
-            materialSteelUSA = materialSteelUSA with { ThermalConductivity = source.ThermalConductivity };
-            materialSteelUSA = materialSteelUSA with { IsDefaultMaterial = source.IsDefaultMaterial };
-            // The source uses lower-case fy, fu, fy40 and fu40; these are copied unchanged under
-            // their upper-case names.
-            materialSteelUSA = materialSteelUSA with { Fy = source.fy };
-            materialSteelUSA = materialSteelUSA with { Fu = source.fu };
-            materialSteelUSA = materialSteelUSA with { Fy40 = source.fy40 };
-            materialSteelUSA = materialSteelUSA with { Fu40 = source.fu40 };
-            materialSteelUSA = materialSteelUSA with { Ry = source.Ry };
-            materialSteelUSA = materialSteelUSA with { Rt = source.Rt };
+            var materialSteelUSA = new PrideZa.DataModel.Source.Materials.Steel.MaterialSteelUSA()
+            {
+                Name = source.Name,
+                OriginalId = source.Id,
+                // OriginalId keeps the source id so the created record can be traced back to the item
+                // it came from.
+                E = source.E,
+                Poisson = source.Poisson,
+                UnitMass = source.UnitMass,
+                SpecificHeatCapacity = source.SpecificHeat,
+                ThermalExpansion = source.ThermalExpansion,
+                ThermalConductivity = source.ThermalConductivity,
+                IsDefaultMaterial = source.IsDefaultMaterial,
+                // The source uses lower-case fy, fu, fy40 and fu40; these are copied unchanged under
+                // their upper-case names.
+                Fy = source.fy,
+                Fu = source.fu,
+                Fy40 = source.fy40,
+                Fu40 = source.fu40,
+                Ry = source.Ry,
+                Rt = source.Rt,
+            };
 
             // Succeeded is logged only when every assignment above has completed; an exception in
             // any of them leaves a Started entry with no matching Succeeded.
