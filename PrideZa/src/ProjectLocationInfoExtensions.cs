@@ -15,4 +15,10 @@ public static class ProjectLocationInfoExtensions
 	/// <summary>The repository of the library entities in the project's own folder (163 copies it to the temp folder).</summary>
 	public static string LibEntReposFile(this ProjectLocationInfo location)
 		=> Path.Combine(location.LibraryDir, "LibEntRepos.db");
+
+	extension(ProjectLocationInfo location)
+	{
+		/// <summary>The project's details folder (039 packs each wall detail there).</summary>
+		public string DetailDir => Path.Combine(location.Root, "Details");
+	}
 }
