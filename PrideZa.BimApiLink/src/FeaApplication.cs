@@ -13,60 +13,24 @@ namespace PrideZa.BimApiLink
 	/// The application of an analysis-program link: exports the whole model, the user's selection
 	/// or the items a receiver asks for again, and keeps the ids it gave them in the project.
 	/// </summary>
-	public class FeaApplication : ApplicationBIM, IBimIdMapAccess
+	public class FeaApplication : LinkApplication
 	{
-		private readonly string applicationName;
-		private readonly IPluginLogger logger;
-		private readonly IProject project;
-		private readonly IProjectStorage projectStorage;
-		private readonly IBimImporter bimImporter;
-		private readonly IBimApiImporter bimApiImporter;
-		private readonly IPluginHook pluginHook;
-		private readonly IScopeHook scopeHook;
-		private readonly TaskScheduler taskScheduler;
 		private readonly bool highlightSelection;
 
 		public FeaApplication(string applicationName, IPluginLogger logger, IProject project,
 			IProjectStorage projectStorage, IBimImporter bimImporter, IBimApiImporter bimApiImporter,
 			IPluginHook pluginHook, IScopeHook scopeHook, IBimUserDataSource userDataSource,
 			TaskScheduler taskScheduler, bool highlightSelection)
+			: base(applicationName, logger, project, projectStorage, bimImporter, bimApiImporter, pluginHook, scopeHook, taskScheduler)
 		{
-			this.applicationName = applicationName;
-			this.logger = logger;
-			this.project = project;
-			this.projectStorage = projectStorage;
-			this.bimImporter = bimImporter;
-			this.bimApiImporter = bimApiImporter;
-			this.pluginHook = pluginHook;
-			this.scopeHook = scopeHook;
-			this.taskScheduler = taskScheduler;
 			this.highlightSelection = highlightSelection;
 		}
-
-		protected override string ApplicationName => applicationName;
-
-		protected sealed override ModelBIM ImportActive(CountryCode countryCode, RequestedItemsType requestedType)
-			=> Export(countryCode, () =>
-			{
-				pluginHook.EnterImportSelection(requestedType);
-				try
-				{
-					return ImportSelection(countryCode, requestedType);
-				}
-				finally
-				{
-					pluginHook.ExitImportSelection(requestedType);
-				}
-			});
-
-		protected sealed override List<ModelBIM> ImportSelection(CountryCode countryCode, List<BIMItemsGroup> items)
-			=> Export(countryCode, () => Synchronize(countryCode, items));
 
 		/// <summary>
 		/// The whole model's members for <see cref="RequestedItemsType.Entire"/>, otherwise the
 		/// members the user selected.
 		/// </summary>
-		protected virtual ModelBIM ImportSelection(CountryCode countryCode, RequestedItemsType requestedType)
+		protected override ModelBIM ImportSelection(CountryCode countryCode, RequestedItemsType requestedType)
 		{
 			IReadOnlyList<IIdeaMember1D> members = requestedType == RequestedItemsType.Entire
 				? bimApiImporter.GetAllMembers()
@@ -81,7 +45,7 @@ namespace PrideZa.BimApiLink
 		/// One model per group, of the group's members as exported before; items whose host
 		/// object is not known any more are left out.
 		/// </summary>
-		protected virtual List<ModelBIM> Synchronize(CountryCode countryCode, List<BIMItemsGroup> items)
+		protected override List<ModelBIM> Synchronize(CountryCode countryCode, List<BIMItemsGroup> items)
 		{
 			if (pluginHook is ISynchronizationHook synchronizationHook)
 			{
@@ -140,68 +104,6 @@ namespace PrideZa.BimApiLink
 				.ToList();
 			projectStorage.Save();
 			return selection;
-		}
-
-		public IReadOnlyCollection<(int Id, string SafId)> ExportIdMap()
-			=> project is IBimIdMapAccess access ? access.ExportIdMap() : Array.Empty<(int, string)>();
-
-		public void ImportIdMap(IEnumerable<(int Id, string SafId)> entries)
-		{
-			if (project is IBimIdMapAccess access)
-			{
-				access.ImportIdMap(entries);
-				projectStorage.Save();
-			}
-		}
-
-		/// <summary>
-		/// One export: on the host's scheduler, in the host's scope, reading the host afresh; the
-		/// ids given go to the project's storage.
-		/// </summary>
-		private T Export<T>(CountryCode countryCode, Func<T> import)
-		{
-			T result = Run(() =>
-			{
-				pluginHook.ExportStarting();
-				bimApiImporter.Reset();
-				try
-				{
-					using IDisposable scope = scopeHook.BeginScope();
-					pluginHook.EnterImport(countryCode);
-					try
-					{
-						return import();
-					}
-					finally
-					{
-						pluginHook.ExitImport(countryCode);
-					}
-				}
-				finally
-				{
-					pluginHook.ExportFinished();
-				}
-			});
-			projectStorage.Save();
-			return result;
-		}
-
-		private T Run<T>(Func<T> action)
-			=> Task.Factory.StartNew(action, CancellationToken.None, TaskCreationOptions.None, taskScheduler).GetAwaiter().GetResult();
-
-		private void Run(Action action)
-			=> Task.Factory.StartNew(action, CancellationToken.None, TaskCreationOptions.None, taskScheduler).GetAwaiter().GetResult();
-
-		private IIdeaPersistenceToken? TryGetToken(int iomId)
-		{
-			try
-			{
-				return project.GetPersistenceToken(iomId);
-			}
-			catch (KeyNotFoundException)
-			{
-				return null;
-			}
 		}
 	}
 }

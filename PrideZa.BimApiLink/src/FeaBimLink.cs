@@ -161,25 +161,13 @@ namespace PrideZa.BimApiLink
 			string location = CheckbotLocation ?? throw new InvalidOperationException("The link has no checking application (WithPrideZa).");
 			return Directory.Exists(location) ? Path.Combine(location, CheckbotExe) : location;
 		}
-	}
-
-	/// <summary>The link of an analysis program: its application is a <see cref="FeaApplication"/>.</summary>
-	public class FeaBimLink : BimLink
-	{
-		protected FeaBimLink(string applicationName, string projectPath)
-			: base(applicationName, projectPath)
-		{
-		}
-
-		public static FeaBimLink Create(string applicationName, string projectPath) => new FeaBimLink(applicationName, projectPath);
 
 		/// <summary>
-		/// The link for the model. The project's id map is the importers' container's when it holds
-		/// one (<see cref="IProject"/>, <see cref="IFilePersistence"/>), else the link's own; it is
-		/// read from the project folder (or the storage given, <see cref="BimLink.WithProjectStorage"/>) now and
-		/// written there after each export.
+		/// The link's logger, its importers' container and the project's id map: the container's when it
+		/// holds one (<see cref="IProject"/>, <see cref="IFilePersistence"/>), else the link's own, read
+		/// from the project folder (or the storage given) now.
 		/// </summary>
-		public override IApplicationBimRunnable Create(IFeaModel model)
+		private protected (IPluginLogger Logger, IServiceProvider? Services, IProject Project, IProjectStorage Storage) LoadProject()
 		{
 			IPluginLogger logger = Logger ?? throw new InvalidOperationException("The link has no logger (WithLogger).");
 			IServiceProvider? services = Importers.Services;
@@ -187,19 +175,24 @@ namespace PrideZa.BimApiLink
 			IProject project = services?.GetService(typeof(IProject)) as IProject ?? new Project(persistence);
 			IProjectStorage storage = ProjectStorage ?? new ProjectStorageFactory().CreateStorage(persistence, ProjectPath);
 			storage.Load();
+			return (logger, services, project, storage);
+		}
 
-			var bimApiImporter = new BimApiImporter(model, services, ResultsImporters);
+		/// <summary>The importer of the model's objects into BIM items, configured as given.</summary>
+		private protected IBimImporter CreateBimImporter(IProject project, IBimImportSource bimApiImporter, IPluginLogger logger)
+		{
 			var bimImporter = new PrideZa.BimImporter.BimImporter(project, bimApiImporter, logger);
 			if (BimImporterConfiguration != null)
 			{
 				bimImporter.Configuration = BimImporterConfiguration;
 			}
 
-			var hooks = new NoHooks();
-			bimApiImporter.ImporterHook = ImporterHook;
-			bimApiImporter.UserData = UserDataSource;
-			IApplicationBIM application = CreateAppBim(logger, bimApiImporter, PluginHook ?? hooks, ScopeHook ?? hooks, UserDataSource ?? new ProjectUserData(),
-				Scheduler ?? TaskScheduler.Default, storage, project, bimImporter, model, HighlightSelection);
+			return bimImporter;
+		}
+
+		/// <summary>The application, reporting its progress as given, as the link runs it.</summary>
+		private protected IApplicationBimRunnable CreateRunner(IApplicationBIM application, IProjectStorage storage, IPluginLogger logger)
+		{
 			if (application is ApplicationBIM applicationBim)
 			{
 				applicationBim.Progress = ProgressMessaging;
@@ -208,30 +201,14 @@ namespace PrideZa.BimApiLink
 			return new LinkRunner(this, application, storage, logger);
 		}
 
-		protected virtual IApplicationBIM CreateAppBim(IPluginLogger logger, IBimApiImporter bimApiImporter,
-			IPluginHook pluginHook, IScopeHook scopeHook, IBimUserDataSource userDataSource, TaskScheduler taskScheduler,
-			IProjectStorage projectStorage, IProject projectAdapter, IBimImporter bimImporter, IFeaModel model, bool highlightSelection)
-		{
-			return new FeaApplication(ApplicationName, logger, projectAdapter, projectStorage, bimImporter, bimApiImporter,
-				pluginHook, scopeHook, userDataSource, taskScheduler, highlightSelection);
-		}
+		/// <summary>The checking application's hosting: the one given (<see cref="WithBimHostingFactory"/>).</summary>
+		private protected virtual IBimHostingFactory Hosting
+			=> BimHostingFactory ?? throw new InvalidOperationException("The link has no hosting (WithBimHostingFactory).");
 
 		/// <summary>The application as the link runs it for the checking application.</summary>
-		private sealed class LinkRunner : IApplicationBimRunnable, IBimIdMapAccess, IBIMPluginFactoryWithArguments
+		private protected sealed class LinkRunner(BimLink link, IApplicationBIM application, IProjectStorage storage, IPluginLogger logger)
+			: IApplicationBimRunnable, IBimIdMapAccess, IBIMPluginFactoryWithArguments
 		{
-			private readonly FeaBimLink link;
-			private readonly IApplicationBIM application;
-			private readonly IProjectStorage storage;
-			private readonly IPluginLogger logger;
-
-			public LinkRunner(FeaBimLink link, IApplicationBIM application, IProjectStorage storage, IPluginLogger logger)
-			{
-				this.link = link;
-				this.application = application;
-				this.storage = storage;
-				this.logger = logger;
-			}
-
 			public string FeaAppName => link.ApplicationName;
 
 			public string PrideZaAppPath => link.GetCheckbotExe();
@@ -242,8 +219,7 @@ namespace PrideZa.BimApiLink
 
 			public async Task Run()
 			{
-				IBimHostingFactory factory = link.BimHostingFactory
-					?? throw new InvalidOperationException("The link has no hosting (WithBimHostingFactory).");
+				IBimHostingFactory factory = link.Hosting;
 				Directory.CreateDirectory(link.ProjectPath);
 				logger.LogInformation($"{link.ApplicationName}: project folder '{link.ProjectPath}', checking application '{PrideZaAppPath}'");
 				IBIMPluginHosting hosting = factory.Create(this, logger);
@@ -273,6 +249,46 @@ namespace PrideZa.BimApiLink
 					access.ImportIdMap(entries);
 				}
 			}
+		}
+	}
+
+	/// <summary>The link of an analysis program: its application is a <see cref="FeaApplication"/>.</summary>
+	public class FeaBimLink : BimLink
+	{
+		protected FeaBimLink(string applicationName, string projectPath)
+			: base(applicationName, projectPath)
+		{
+		}
+
+		public static FeaBimLink Create(string applicationName, string projectPath) => new FeaBimLink(applicationName, projectPath);
+
+		/// <summary>
+		/// The link for the model. The project's id map is the importers' container's when it holds
+		/// one (<see cref="IProject"/>, <see cref="IFilePersistence"/>), else the link's own; it is
+		/// read from the project folder (or the storage given, <see cref="BimLink.WithProjectStorage"/>) now and
+		/// written there after each export.
+		/// </summary>
+		public override IApplicationBimRunnable Create(IFeaModel model)
+		{
+			var (logger, services, project, storage) = LoadProject();
+
+			var bimApiImporter = new BimApiImporter(model, services, ResultsImporters);
+			IBimImporter bimImporter = CreateBimImporter(project, bimApiImporter, logger);
+
+			var hooks = new NoHooks();
+			bimApiImporter.ImporterHook = ImporterHook;
+			bimApiImporter.UserData = UserDataSource;
+			IApplicationBIM application = CreateAppBim(logger, bimApiImporter, PluginHook ?? hooks, ScopeHook ?? hooks, UserDataSource ?? new ProjectUserData(),
+				Scheduler ?? TaskScheduler.Default, storage, project, bimImporter, model, HighlightSelection);
+			return CreateRunner(application, storage, logger);
+		}
+
+		protected virtual IApplicationBIM CreateAppBim(IPluginLogger logger, IBimApiImporter bimApiImporter,
+			IPluginHook pluginHook, IScopeHook scopeHook, IBimUserDataSource userDataSource, TaskScheduler taskScheduler,
+			IProjectStorage projectStorage, IProject projectAdapter, IBimImporter bimImporter, IFeaModel model, bool highlightSelection)
+		{
+			return new FeaApplication(ApplicationName, logger, projectAdapter, projectStorage, bimImporter, bimApiImporter,
+				pluginHook, scopeHook, userDataSource, taskScheduler, highlightSelection);
 		}
 	}
 }

@@ -13,54 +13,17 @@ namespace PrideZa.BimApiLink
 	/// The application of a CAD link: exports the connections of the CAD model (those the user
 	/// selects, or all), each with its members and parts, and keeps the ids it gave them in the project.
 	/// </summary>
-	public class CadApplication : ApplicationBIM, IBimIdMapAccess
+	public class CadApplication : LinkApplication
 	{
-		private readonly string applicationName;
-		private readonly IPluginLogger logger;
-		private readonly IProject project;
-		private readonly IProjectStorage projectStorage;
-		private readonly IBimImporter bimImporter;
-		private readonly IBimApiImporter bimApiImporter;
-		private readonly IPluginHook pluginHook;
-		private readonly IScopeHook scopeHook;
-		private readonly TaskScheduler taskScheduler;
-
 		public CadApplication(string applicationName, IPluginLogger logger, IProject project, IProjectStorage projectStorage,
 			IBimImporter bimImporter, IBimApiImporter bimApiImporter, IPluginHook pluginHook, IScopeHook scopeHook,
 			IBimUserDataSource userDataSource, TaskScheduler taskScheduler)
+			: base(applicationName, logger, project, projectStorage, bimImporter, bimApiImporter, pluginHook, scopeHook, taskScheduler)
 		{
-			this.applicationName = applicationName;
-			this.logger = logger;
-			this.project = project;
-			this.projectStorage = projectStorage;
-			this.bimImporter = bimImporter;
-			this.bimApiImporter = bimApiImporter;
-			this.pluginHook = pluginHook;
-			this.scopeHook = scopeHook;
-			this.taskScheduler = taskScheduler;
 		}
 
-		protected override string ApplicationName => applicationName;
-
-		protected sealed override ModelBIM ImportActive(CountryCode countryCode, RequestedItemsType requestedType)
-			=> Export(countryCode, () =>
-			{
-				pluginHook.EnterImportSelection(requestedType);
-				try
-				{
-					return ImportSelection(countryCode, requestedType);
-				}
-				finally
-				{
-					pluginHook.ExitImportSelection(requestedType);
-				}
-			});
-
-		protected sealed override List<ModelBIM> ImportSelection(CountryCode countryCode, List<BIMItemsGroup> items)
-			=> Export(countryCode, () => Synchronize(countryCode, items));
-
 		/// <summary>The connections of the model (<see cref="ICadBimApiImporter.GetConnections"/>) with their members and parts.</summary>
-		protected virtual ModelBIM ImportSelection(CountryCode countryCode, RequestedItemsType requestedType)
+		protected override ModelBIM ImportSelection(CountryCode countryCode, RequestedItemsType requestedType)
 		{
 			IReadOnlyList<IAlnoRixPoint> connections = CadImporter.GetConnections(requestedType);
 			logger.LogInformation($"{applicationName}: exporting {connections.Count} connection(s) ({requestedType})");
@@ -70,7 +33,7 @@ namespace PrideZa.BimApiLink
 		}
 
 		/// <summary>One model per group, of the group's connections as exported before; those the host does not hold any more are left out.</summary>
-		protected virtual List<ModelBIM> Synchronize(CountryCode countryCode, List<BIMItemsGroup> items)
+		protected override List<ModelBIM> Synchronize(CountryCode countryCode, List<BIMItemsGroup> items)
 		{
 			var models = new List<ModelBIM>();
 			foreach (BIMItemsGroup group in items)
@@ -130,18 +93,6 @@ namespace PrideZa.BimApiLink
 			});
 		}
 
-		public IReadOnlyCollection<(int Id, string SafId)> ExportIdMap()
-			=> project is IBimIdMapAccess access ? access.ExportIdMap() : Array.Empty<(int, string)>();
-
-		public void ImportIdMap(IEnumerable<(int Id, string SafId)> entries)
-		{
-			if (project is IBimIdMapAccess access)
-			{
-				access.ImportIdMap(entries);
-				projectStorage.Save();
-			}
-		}
-
 		private ICadBimApiImporter CadImporter => bimApiImporter as ICadBimApiImporter
 			?? throw new InvalidOperationException($"{applicationName}: the importer reads no CAD model.");
 
@@ -149,52 +100,13 @@ namespace PrideZa.BimApiLink
 			?? throw new InvalidOperationException($"{applicationName}: the importer exports no connections.");
 
 		/// <summary>The object an exported item stands for, made again from its host id; null when it is not known.</summary>
-		private IIdeaObject? GetObject(int iomId)
+		private IIdeaObject? GetObject(int iomId) => TryGetToken(iomId) switch
 		{
-			IIdeaPersistenceToken token;
-			try
-			{
-				token = project.GetPersistenceToken(iomId);
-			}
-			catch (KeyNotFoundException)
-			{
-				return null;
-			}
-
-			return token switch
-			{
-				ConnectionIdentifier<IAlnoRixPoint> connection => bimApiImporter.Get(connection),
-				Identifier<IIdeaMember1D> member => bimApiImporter.Get(member),
-				Identifier<IIdeaPlate> plate => bimApiImporter.Get(plate),
-				_ => null
-			};
-		}
-
-		/// <summary>One export: on the host's scheduler, in a scope of reads; the ids given go to the project's storage.</summary>
-		private T Export<T>(CountryCode countryCode, Func<T> import)
-		{
-			T result = Run(() =>
-			{
-				pluginHook.ExportStarting();
-				try
-				{
-					using IDisposable scope = CreateScope(countryCode);
-					return import();
-				}
-				finally
-				{
-					pluginHook.ExportFinished();
-				}
-			});
-			projectStorage.Save();
-			return result;
-		}
-
-		private T Run<T>(Func<T> action)
-			=> Task.Factory.StartNew(action, CancellationToken.None, TaskCreationOptions.None, taskScheduler).GetAwaiter().GetResult();
-
-		private void Run(Action action)
-			=> Task.Factory.StartNew(action, CancellationToken.None, TaskCreationOptions.None, taskScheduler).GetAwaiter().GetResult();
+			ConnectionIdentifier<IAlnoRixPoint> connection => bimApiImporter.Get(connection),
+			Identifier<IIdeaMember1D> member => bimApiImporter.Get(member),
+			Identifier<IIdeaPlate> plate => bimApiImporter.Get(plate),
+			_ => null
+		};
 
 		private sealed class ScopeEnd(Action end) : IDisposable
 		{

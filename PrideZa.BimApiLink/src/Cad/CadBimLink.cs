@@ -30,30 +30,16 @@ namespace PrideZa.BimApiLink
 		/// </summary>
 		public IApplicationBimRunnable Create(ICadModel model)
 		{
-			IPluginLogger logger = Logger ?? throw new InvalidOperationException("The link has no logger (WithLogger).");
-			IServiceProvider? services = Importers.Services;
-			IFilePersistence persistence = services?.GetService(typeof(IFilePersistence)) as IFilePersistence ?? new JsonPersistence();
-			IProject project = services?.GetService(typeof(IProject)) as IProject ?? new Project(persistence);
-			IProjectStorage storage = ProjectStorage ?? new ProjectStorageFactory().CreateStorage(persistence, ProjectPath);
-			storage.Load();
+			var (logger, services, project, storage) = LoadProject();
 
 			var bimApiImporter = new CadBimApiImporter(model, new BimApiImporter(new CadFeaModel(model), services, null) { UserData = UserDataSource });
-			var bimImporter = new PrideZa.BimImporter.BimImporter(project, bimApiImporter, logger);
-			if (BimImporterConfiguration != null)
-			{
-				bimImporter.Configuration = BimImporterConfiguration;
-			}
+			IBimImporter bimImporter = CreateBimImporter(project, bimApiImporter, logger);
 
 			var hooks = new NoHooks();
 			bimApiImporter.Inner.ImporterHook = ImporterHook;
 			IApplicationBIM application = CreateApplicationInstance(logger, bimApiImporter, PluginHook ?? hooks, ScopeHook ?? hooks,
 				UserDataSource ?? new ProjectUserData(), storage, project, bimImporter, Scheduler ?? TaskScheduler.Default);
-			if (application is ApplicationBIM applicationBim)
-			{
-				applicationBim.Progress = ProgressMessaging;
-			}
-
-			return new CadLinkRunner(this, application, storage, logger);
+			return CreateRunner(application, storage, logger);
 		}
 
 		/// <summary>Starts the checking application on the project for the CAD model; ends when it ends.</summary>
@@ -69,7 +55,7 @@ namespace PrideZa.BimApiLink
 		}
 
 		/// <summary>The checking application's hosting: the one given, else the gRPC hosting.</summary>
-		private IBimHostingFactory Hosting => BimHostingFactory ?? new GrpcBimHostingFactory();
+		private protected override IBimHostingFactory Hosting => BimHostingFactory ?? new GrpcBimHostingFactory();
 
 		/// <summary>The CAD model's members, as an analysis model's, for the link's importer.</summary>
 		private sealed class CadFeaModel(ICadModel model) : IFeaModel
@@ -88,51 +74,6 @@ namespace PrideZa.BimApiLink
 
 			public void SelectUserSelection(IEnumerable<Identifier<IIdeaNode>> nodes, IEnumerable<Identifier<IIdeaMember1D>> members)
 			{
-			}
-		}
-
-		/// <summary>The application as the link runs it for the checking application.</summary>
-		private sealed class CadLinkRunner(CadBimLink link, IApplicationBIM application, IProjectStorage storage, IPluginLogger logger)
-			: IApplicationBimRunnable, IBimIdMapAccess, IBIMPluginFactoryWithArguments
-		{
-			public string FeaAppName => link.ApplicationName;
-
-			public string PrideZaAppPath => link.GetCheckbotExe();
-
-			public string? PrideZaAppArguments => link.CheckbotArguments;
-
-			public IApplicationBIM Create() => application;
-
-			public async Task Run()
-			{
-				Directory.CreateDirectory(link.ProjectPath);
-				logger.LogInformation($"{link.ApplicationName}: project folder '{link.ProjectPath}', checking application '{PrideZaAppPath}'");
-				IBIMPluginHosting hosting = link.Hosting.Create(this, logger);
-				await hosting.RunAsync(Environment.ProcessId.ToString(), link.ProjectPath);
-				storage.Save();
-			}
-
-			public string GetApplicationName() => application.GetApplicationName();
-
-			public Task<string> GetActiveSelectionModelXMLAsync(CountryCode countryCode, RequestedItemsType requestedType)
-				=> application.GetActiveSelectionModelXMLAsync(countryCode, requestedType);
-
-			public Task<string> GetModelForSelectionXMLAsync(CountryCode countryCode, List<BIMItemsGroup> items)
-				=> application.GetModelForSelectionXMLAsync(countryCode, items);
-
-			public List<BIMItemId> GetActiveSelection() => application.GetActiveSelection();
-
-			public Task SelectAsync(List<BIMItemId> items) => application.SelectAsync(items);
-
-			public IReadOnlyCollection<(int Id, string SafId)> ExportIdMap()
-				=> application is IBimIdMapAccess access ? access.ExportIdMap() : Array.Empty<(int, string)>();
-
-			public void ImportIdMap(IEnumerable<(int Id, string SafId)> entries)
-			{
-				if (application is IBimIdMapAccess access)
-				{
-					access.ImportIdMap(entries);
-				}
 			}
 		}
 	}
