@@ -4,7 +4,6 @@ using PrideZa.SettingsStore.States;
 using PrideZa.SettingsUI.Properties;
 using PrideZa.SettingsUI.ViewModels.ViewModelBase;
 using PrideZa.SettingsUI.Views.HierarchicalItems;
-using System.Collections.ObjectModel;
 using System.Linq;
 
 namespace PrideZa.SettingsUI.ViewModels;
@@ -30,17 +29,8 @@ public class LEXSettingsViewModel : ReduxSettingsViewModelBase
     public override void RegisterHierarchicalTrees(string templateName = null)
     {
         var settings = (store.GetState() as LoadExtremesSettingsState).LoadExtremesSettings;
-        HierarchicalTrees = new ObservableCollection<object>
-        {
+        ShowHierarchicalTrees(
             new HierarchicalItem(Resources.General, SettingItem.For(settings)),
-            new TemplateSelectorViewModel(Resources.Templates, this, store, templateName),
-        };
-
-        if (SelectedHierarchicalTree is PrideZa.SettingsStore.BasicTypes.IHierarchicalItem selectedItem)
-        {
-            SelectedHierarchicalTree = HierarchicalTrees.FirstOrDefault(t => (t as PrideZa.SettingsStore.BasicTypes.IHierarchicalItem).Title == selectedItem.Title);
-        }
-
-        RaisePropertyChanged(nameof(HierarchicalTrees));
+            new TemplateSelectorViewModel(Resources.Templates, this, store, templateName));
     }
 }

@@ -1,6 +1,7 @@
 using PrideZa.SettingsStore;
 using PrideZa.SettingsStore.States;
 using System.Collections.ObjectModel;
+using System.Linq;
 
 namespace PrideZa.SettingsUI.ViewModels.ViewModelBase;
 
@@ -37,6 +38,21 @@ public abstract class ReduxSettingsViewModelBase : ReduxViewModelBase
     public abstract void RegisterDataProviderService();
 
     public abstract void RegisterHierarchicalTrees(string templateName = null);
+
+    /// <summary>
+    /// Shows the given trees; the tree selected before (by its title) stays selected.
+    /// </summary>
+    protected void ShowHierarchicalTrees(params object[] trees)
+    {
+        HierarchicalTrees = new ObservableCollection<object>(trees);
+
+        if (SelectedHierarchicalTree is PrideZa.SettingsStore.BasicTypes.IHierarchicalItem selectedItem)
+        {
+            SelectedHierarchicalTree = HierarchicalTrees.FirstOrDefault(t => (t as PrideZa.SettingsStore.BasicTypes.IHierarchicalItem).Title == selectedItem.Title);
+        }
+
+        RaisePropertyChanged(nameof(HierarchicalTrees));
+    }
 
     /// <summary>
     /// A new state rebuilds the trees; the template the state was taken from is shown again.

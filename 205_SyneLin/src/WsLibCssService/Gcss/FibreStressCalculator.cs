@@ -64,8 +64,7 @@ namespace SyneLin.WsLibCssService.Gcss
 				{
 					var values = valuesByType[type];
 					var nearest = values.Keys.Where(nodes.ContainsKey)
-						.OrderBy(id => (nodes[id].X - position.X) * (nodes[id].X - position.X) + (nodes[id].Y - position.Y) * (nodes[id].Y - position.Y))
-						.Cast<int?>().FirstOrDefault();
+						.Cast<int?>().MinBy(id => (nodes[id!.Value].X - position.X) * (nodes[id.Value].X - position.X) + (nodes[id.Value].Y - position.Y) * (nodes[id.Value].Y - position.Y));
 					if (nearest.HasValue)
 						set(point, values[nearest.Value]);
 				}
