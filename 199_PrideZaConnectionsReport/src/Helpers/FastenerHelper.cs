@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using GALVENO;
 using PrideZa.ConnectionBasicTypes;
+using PrideZa.Common.Presentation3D.Extensions;
 using ConModeler.ConnectionPlugIn;
 using PrideZa.Connections.Report.DTOs;
 using SyneLin.Connections.Model;
