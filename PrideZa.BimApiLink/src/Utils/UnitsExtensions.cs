@@ -1,11 +1,10 @@
 namespace PrideZa.BimApiLink.Utils
 {
-	/// <summary>
-	/// Unit conversions as the CAD links call them from PrideZa.BimApiLink.Utils; the factors are
-	/// PrideZa.BimApi's.
-	/// </summary>
+	/// <summary>Unit conversions as the CAD links call them from PrideZa.BimApiLink.Utils.</summary>
 	public static class UnitsExtensions
 	{
-		public static double InchesToMeters(this double inches) => PrideZa.BimApi.UnitsExtensions.InchesToMeters(inches);
+		private const double MetersPerInch = 0.0254;
+
+		public static double InchesToMeters(this double inches) => inches * MetersPerInch;
 	}
 }

@@ -9,7 +9,7 @@ using PrideZa.BimApiLink.Identifiers;
 using PrideZa.BimApiLink.Importers;
 using PrideZa.Plugin;
 using PrideZa.SDS2BIMApiLinkPlugin.BimApi;
-// InchesToMeters is PrideZa.BimApi's; PrideZa.BimApiLink.Utils holds the same extension (importing both is ambiguous).
+using PrideZa.BimApiLink.Utils;
 using SyneLin.OpenModel.Geometry3D;
 using SyneLin.OpenModel.Parameters;
 

@@ -36,11 +36,9 @@ public class WsLibEntityRepository : ILibEntityRepository
 /// <summary>Opens the library entity repository of a project (its library folder) for the catalogue it was given.</summary>
 public class WsLibEntityReposFactory : ILibEntityReposFactory
 {
-	private readonly IMprlManager mprlManager;
-
+	/// <param name="mprlManager">The catalogue's manager its callers hold; the repository reads its own file.</param>
 	public WsLibEntityReposFactory(IMprlManager mprlManager)
 	{
-		this.mprlManager = mprlManager;
 	}
 
 	public ILibEntityRepository Get(string libraryDirectory, GALVENO.CountryCode countryCode)

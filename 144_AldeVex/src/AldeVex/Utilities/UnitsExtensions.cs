@@ -1,6 +1,6 @@
-namespace PrideZa.BimApi
+namespace AldeVex.Utilities
 {
-	public static class UnitsExtensions
+	internal static class UnitsExtensions
 	{
 		private const double MetersPerInch = 0.0254;
 
