@@ -48,7 +48,7 @@ namespace PrideZa.LibItemsInProjectEditor
             _source.Changed -= OnSourceChanged;
         }
 
-        public void RegisterToPropertyGrid(IPropertyGridConfigurate pg)
+        public void RegisterToPropertyGrid(IPropertyGrid pg)
         {
             pg.DelegateCommandHandler.Register<MaterialSlotType, Action<int>>(MaterialHandlerHelpers.AddMaterialCommand, ShowAddMaterialDialog);
             pg.DelegateCommandHandler.Register<MaterialSlotType, int, Action<int>>(MaterialHandlerHelpers.EditMaterialCommand, ShowEditMaterialDialog);

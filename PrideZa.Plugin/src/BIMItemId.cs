@@ -64,6 +64,8 @@ namespace PrideZa.Plugin
 		/// <summary>The analytical (FEM) model the link exports unattended.</summary>
 		EFEM,
 		/// <summary>A request the link does not know.</summary>
-		Unknown
+		Unknown,
+		/// <summary>The one item (a joint) the user picks.</summary>
+		SingleItem
 	}
 }

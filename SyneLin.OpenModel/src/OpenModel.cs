@@ -14,7 +14,7 @@ namespace SyneLin.OpenModel;
 /// <see cref="ReferenceElement"/>s; a model file keeps the type name and id of each reference,
 /// and loading a file resolves them against the lists (<see cref="ReferenceElementsReconstruction"/>).
 /// </summary>
-public class OpenModel
+public partial class OpenModel
 {
 	public OriginSettings? OriginSettings { get; set; }
 

@@ -2,7 +2,7 @@
 // cross-section's bounds (221's connection service takes the section moduli from them).
 namespace System.Windows;
 
-public struct Rect
+public partial struct Rect
 {
     public Rect(double x, double y, double width, double height)
     {

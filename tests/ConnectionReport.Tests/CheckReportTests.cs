@@ -178,7 +178,7 @@ public class CheckReportTests(ITestOutputHelper output)
         var resources = new ConnectionChecksResourceProvider(Culture);
         var tables = new SummaryTablesProvider(AnalysisCheckType.Design, Culture, resources,
             new PrideZa.Connections.Report.Tables.EN.WeldTablesEN(AnalysisCheckType.Design, Culture, steel, resources, codeReferences));
-        var formulas = new WeldFormulasOfEN(codeReferences, new ExplanationsResourceProvider(Culture), new CheckResultDetailsResourceProvider(Culture));
+        var formulas = new FormulasOfEN(codeReferences, new ExplanationsResourceProvider(Culture), new CheckResultDetailsResourceProvider(Culture));
 
         // The formulas write their numbers in the culture of the thread.
         var previousCulture = CultureInfo.CurrentCulture;
@@ -195,21 +195,167 @@ public class CheckReportTests(ITestOutputHelper output)
         }
     }
 
-    /// <summary>
-    /// The EN code's formulas of the weld check, as the EN formulas factory gives them (the report's
-    /// factories of every code are not built; see 199's project): EN 1993, its clause references.
-    /// </summary>
-    private sealed class WeldFormulasOfEN(PrideZa.SteelCommon.PresentationLogic.CodeReferences.Providers.ICodeReferenceProvider codeReferences,
-        ExplanationsResourceProvider explanations, CheckResultDetailsResourceProvider details) : PrideZa.Connections.Report.Formulas.ICodeObjFactory
+    [Fact]
+    public async Task Bolt_chapter_lists_the_checked_bolts_with_their_forces_resistances_and_utilizations_and_warns_of_bolts_in_bending()
     {
-        public PrideZa.Connections.PresentationLogic.Formulas.FormulasGenerator GetFormulasGenerator(PrideZa.ConnectionBasicTypes.Data.ConnOutputType connType) => connType switch
+        // Bolt 4 bears on plates with a gap between them: the check flags it as in bending.
+        var (bolts, _, grid) = CheckEndPlateConnection(4);
+        var results = new CheckResultsData { CodeType = CodeType.ECEN };
+        foreach (var (id, bolt) in bolts)
         {
-            PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Weld => new PrideZa.Connections.Report.Formulas.EN.WeldFormulasEN(explanations, details)
-            {
-                CodeType = CodeType.ECEN, CodeReferenceManager = GetCodeReferenceManager(), CodeReferenceProvider = codeReferences,
-            },
-            _ => throw new NotSupportedException(),
+            results.Bolts[id] = ToReported((BoltCheckResDataExt)bolt);
+        }
+
+        string html = await BuildBoltChapter(results, AnalysisCheckType.Design, grid);
+
+        // EN 1993-1-8 table 3.4, M20 8.8 (A_s = 245 mm²): F_t,Rd = 0.9 x 800 x 245 / 1.25 = 141.1 kN,
+        // F_v,Rd = 0.6 x 800 x 245 / 1.25 = 94.1 kN; bolt 3: 60 / 141.1 = 42.5 %, 30 / 94.1 = 31.9 %,
+        // 31.9 + 42.5 / 1.4 = 62.3 %.
+        Assert.Contains("<h3 id=\"BoltsMainTable\">Bolts</h3>", html);
+        Assert.Contains("<tr><td>B1</td><td>M20 8.8</td><td>LC1</td><td>20.0</td><td>30.0</td><td>237.6</td><td>14.2</td><td>31.9</td><td>42.0</td>", html);
+        Assert.Contains("<tr><td>B3</td><td>M20 8.8</td><td>LC1</td><td>60.0</td><td>30.0</td><td>237.6</td><td>42.5</td><td>31.9</td><td>62.3</td>", html);
+        // The design data: one row for the bolts' one assembly.
+        Assert.Contains("<h4 id=\"BoltsDesignDataTable\">DesignData</h4>", html);
+        Assert.Single(System.Text.RegularExpressions.Regex.Matches(html, "<tr><td>M20 8.8</td><td>141.1</td><td>477.3</td><td>94.1</td></tr>"));
+        Assert.Contains("<tr><td>F<sub>b,Rd</sub></td><td>BoltBearingResistance - Table 3.4</td></tr>", html);
+        Assert.Contains("<h4 id=\"BoltsExplanation\">Explanation</h4>", html);
+        Assert.Contains("<p class=\"warning\">Bolts: B4 ThereIsGapBetweenConnectedPlates BendingInBoltsIsNotConsideredInNumericalModelAndPlatesAreNotClamped ProvidedResistancesOfBoltsInShearAndPlatesInBearingMayBeIncorrect</p>", html);
+        Assert.DoesNotContain("BoltsFormulas", html);
+    }
+
+    [Fact]
+    public async Task Bolt_chapter_of_a_fatigue_analysis_lists_the_stress_ranges_without_design_data_or_warnings()
+    {
+        var (_, _, grid) = CheckEndPlateConnection();
+        var results = new CheckResultsData { CodeType = CodeType.ECEN };
+        results.FatigueBoltChecks[1] = new FatigueBoltCheckResData { Id = 1, Name = "B1", BoltAssemblyName = "M20 8.8", LoadCase = "LC1", NormalStress = 48.5e6, ShearStress = 21.2e6, LimitCheckStatus = true };
+        // A bolt result of the design check stays out of the fatigue chapter.
+        results.Bolts[2] = new BoltCheckResData { Id = 2, Name = "B2", IsBoltInBending = true };
+
+        string html = await BuildBoltChapter(results, AnalysisCheckType.Fatigue, grid);
+
+        Assert.Contains("<h3 id=\"BoltsMainTable\">Bolts</h3>", html);
+        Assert.Contains("<tr><td>B1</td><td>M20 8.8</td><td>LC1</td><td>48.5</td><td>21.2</td>", html);
+        Assert.DoesNotContain("B2", html);
+        Assert.DoesNotContain("BoltsDesignDataTable", html);
+        Assert.DoesNotContain("warning", html);
+    }
+
+    [Fact]
+    public async Task Fatigue_weld_chapter_lists_the_welds_stress_ranges_in_a_fatigue_analysis_only()
+    {
+        var results = new CheckResultsData { CodeType = CodeType.ECEN };
+        results.FatigueWelds[1] = new FatigueWeldCheckResData
+        {
+            Id = 1, Name = "W1", JoinedItemName = "B1-tfl", DesignedThickness = 0.004, Length = 0.200, LoadCase = "LC1",
+            MaxEquivalentStress = 82.0e6, Taux = 31.5e6, Tauxwf = 40.2e6, Sigmawf = 60.1e6, LimitCheckStatus = true,
         };
+        var resources = new ConnectionChecksResourceProvider(Culture);
+        var setup = new ReportSetupData { ExplanationTableType = eExplanationType.Seperated };
+        CheckFatigueWelds Chapter(AnalysisCheckType analysisType) => new(Culture, resources, results, analysisType, setup, new SymbolExplanationCollector(),
+            new SummaryTablesProvider(analysisType, Culture, resources, fatigue: new FatigueTables(analysisType, Culture, resources)));
+
+        string html = await Chapter(AnalysisCheckType.Fatigue).BuildAsync(CancellationToken.None);
+        output.WriteLine(html);
+
+        Assert.Contains("<h3 id=\"CheckFatigueWelds\">Welds</h3>", html);
+        Assert.Contains("<tr><td>W1</td><td>B1-tfl</td><td>4</td><td>200</td><td>LC1</td><td>82.0</td><td>31.5</td><td>40.2</td><td>60.1</td><td>OK</td></tr>", html);
+        Assert.Equal(string.Empty, await Chapter(AnalysisCheckType.Design).BuildAsync(CancellationToken.None));
+    }
+
+    [Fact]
+    public async Task Bolt_chapter_writes_the_EN_formulas_of_the_governing_bolt_with_its_numbers()
+    {
+        var (bolts, _, grid) = CheckEndPlateConnection();
+        var results = new CheckResultsData { CodeType = CodeType.ECEN };
+        foreach (var (id, bolt) in bolts)
+        {
+            results.Bolts[id] = ToReported((BoltCheckResDataExt)bolt);
+        }
+
+        string html = await BuildBoltChapter(results, AnalysisCheckType.Design, grid, ReportSetupData.eFormulas.ExtremeResultOnly);
+
+        // Only the governing bolt (62.3 %) gets its formulas.
+        Assert.Single(System.Text.RegularExpressions.Regex.Matches(html, "<h4 id=\"BoltsFormulas\">"));
+        // EN 1993-1-8 table 3.4 with the bolt's numbers: F_t,Rd = k_2 f_ub A_s / gamma_M2 = 0.9 x 800 x 245 / 1.25.
+        Assert.Contains("\\(F_{t,Rd} = \\frac{ k_2 \\space f_{ub} \\space A_s}{ \\gamma_{M2}} = \\) 141.1 kN &ge; \\(F_{t,Ed} = \\) 60.0 kN", html);
+        Assert.Contains("<li>\\(k_2 = \\) 0.90 – Factor</li>", html);
+        Assert.Contains("94.1 kN &ge; \\(F_{v,Ed} = \\) 30.0 kN", html);
+        // Bearing: alpha_b = e_1 / (3 d_0) = 40 / 66 = 0.61, F_b,Rd = 2.5 x 0.61 x 490 x 20 x 20 / 1.25 = 237.6 kN; lengths in mm.
+        Assert.Contains("= \\) 0.61 – bearingFactorAlphaB</li>", html);
+        Assert.Contains("<li>\\(d_0 = \\) 22 mm – d0</li>", html);
+        Assert.Contains("\\(F_{b,Rd} = \\frac{ k_1 \\space \\alpha_b \\space f_u \\space d \\space t}{ \\gamma_{M2}} = \\) 237.6 kN", html);
+        // The interaction 30 / 94.1 + 60 / (1.4 x 141.1) = 0.62.
+        Assert.Contains("\\frac{F_{t,Ed}}{1.4 \\space F_{t,Rd}} = \\) 0.62 &le; 1.0", html);
+    }
+
+    /// <summary>The bolt chapter of the end plate under the EN code, its symbols explained apart, without formulas.</summary>
+    private async Task<string> BuildBoltChapter(CheckResultsData results, AnalysisCheckType analysisType, BoltGrid grid,
+        ReportSetupData.eFormulas formulas = ReportSetupData.eFormulas.None)
+    {
+        SteelEN steel = new FactorySettingsSteelEN().Metric;
+        var edition = new CodeEditionData { SteelEdition = SteelCodeEdition.EN_1993_1_8_2005 };
+        var codeReferences = new PrideZa.SteelCommon.PresentationLogic.CodeReferences.Factory.CodeReferenceFactory(
+            new PrideZa.SteelCommon.PresentationLogic.CodeReferences.Loader.CodeReferenceLoader()).GetCodeReferenceProvider(CodeType.ECEN, edition, Culture);
+        var resources = new ConnectionChecksResourceProvider(Culture);
+        var tables = new SummaryTablesProvider(analysisType, Culture, resources,
+            bolts: new PrideZa.Connections.Report.Tables.EN.BoltTablesEN(analysisType, Culture, steel, resources, codeReferences));
+        var setup = new ReportSetupData { Formulas = formulas, ExplanationTableType = eExplanationType.Seperated };
+        var codeFormulas = new FormulasOfEN(codeReferences, new ExplanationsResourceProvider(Culture), new CheckResultDetailsResourceProvider(Culture), resources, edition);
+
+        // The formulas write their numbers in the culture of the thread.
+        var previousCulture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = Culture;
+        try
+        {
+            string html = await new CheckBolts(Culture, resources, results, analysisType, setup, codeFormulas, new ModelerConnection(grid), new NoImagesForRows(), tables, new SymbolExplanationCollector())
+                .BuildAsync(CancellationToken.None);
+            output.WriteLine(html);
+            return html;
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = previousCulture;
+        }
+    }
+
+    /// <summary>The engine's result of a bolt as the report's results hold it (same-named values).</summary>
+    private static BoltCheckResData ToReported(BoltCheckResDataExt checkedBolt)
+    {
+        var reported = new BoltCheckResData();
+        var sources = typeof(BoltCheckResDataExt).GetProperties().GroupBy(p => p.Name).ToDictionary(g => g.Key, g => g.First());
+        foreach (var target in typeof(BoltCheckResData).GetProperties().Where(p => p.CanWrite))
+        {
+            if (sources.TryGetValue(target.Name, out var source) && source.CanRead && target.PropertyType.IsAssignableFrom(source.PropertyType))
+            {
+                target.SetValue(reported, source.GetValue(checkedBolt));
+            }
+        }
+
+        return reported;
+    }
+
+    /// <summary>
+    /// The EN code's formulas of the weld and bolt checks, as the EN formulas factory gives them (the
+    /// report's factories of every code are not built; see 199's project): EN 1993, its clause references.
+    /// </summary>
+    private sealed class FormulasOfEN(PrideZa.SteelCommon.PresentationLogic.CodeReferences.Providers.ICodeReferenceProvider codeReferences,
+        ExplanationsResourceProvider explanations, CheckResultDetailsResourceProvider details,
+        ConnectionChecksResourceProvider? checks = null, CodeEditionData? edition = null) : PrideZa.Connections.Report.Formulas.ICodeObjFactory
+    {
+        public PrideZa.Connections.PresentationLogic.Formulas.FormulasGenerator GetFormulasGenerator(PrideZa.ConnectionBasicTypes.Data.ConnOutputType connType)
+        {
+            PrideZa.Connections.PresentationLogic.Formulas.FormulasGenerator generator = connType switch
+            {
+                PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Weld => new PrideZa.Connections.Report.Formulas.EN.WeldFormulasEN(explanations, details),
+                PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Bolt => new PrideZa.Connections.Report.Formulas.EN.BoltFormulasEN(explanations, details, checks!, edition!),
+                _ => throw new NotSupportedException(),
+            };
+            generator.CodeType = CodeType.ECEN;
+            generator.CodeReferenceManager = GetCodeReferenceManager();
+            generator.CodeReferenceProvider = codeReferences;
+            return generator;
+        }
 
         public System.Resources.ResourceManager GetCodeReferenceManager() => null!;
     }
@@ -218,7 +364,7 @@ public class CheckReportTests(ITestOutputHelper output)
     /// The EN check of one end plate (four M20 8.8 bolts, a fillet weld) on the results of one load
     /// case, as tests/ConnectionCheck.Tests sets it up.
     /// </summary>
-    private static (IDictionary<int, IBaseCheckResData> Bolts, Dictionary<int, WeldCheckResDataExt> Welds, BoltGrid Grid) CheckEndPlateConnection()
+    private static (IDictionary<int, IBaseCheckResData> Bolts, Dictionary<int, WeldCheckResDataExt> Welds, BoltGrid Grid) CheckEndPlateConnection(params int[] boltsInBending)
     {
         var s355 = new ConnectionCheck.Tests.Steel("S355", 355e6, 490e6);
         var endPlate = new Plate { UniqueId = 10, Name = "EP1", Thickness = 0.020, Material = s355, Geometry = Plate.Rectangle(0.150, 0.150) };
@@ -229,7 +375,10 @@ public class CheckReportTests(ITestOutputHelper output)
         var grid = new BoltGrid { Id = 1, Fasteners = bolts, ConnectedParts = [new GridPart(endPlate), new GridPart(flange)], LCS = gridLcs, ShearPlaneThread = true };
         var boltLcs = bolts.ToDictionary(b => b.UniqueId, b => (IMatrix44)new Matrix44(
             gridLcs.TransformToGCS(new Point3D(b.PositionInGrid.X, b.PositionInGrid.Y, 0)), new Vector3D(0, 0, 1), new Vector3D(1, 0, 0)));
-        var connectorData = new ConnectorData { Grids = [grid], BoltsAndPreloadedBoltsGrids = [grid], BoltsLCS = boltLcs };
+        var connectorData = new ConnectorData
+        {
+            Grids = [grid], BoltsAndPreloadedBoltsGrids = [grid], BoltsLCS = boltLcs, ConnectorsInBending = bolts.Where(b => boltsInBending.Contains(b.UniqueId)).ToList(),
+        };
 
         var boltForces = new BoltInternalForces();
         foreach (var bolt in bolts)
@@ -284,10 +433,30 @@ public class CheckReportTests(ITestOutputHelper output)
     {
         public IOpenConnectorGrid ToSimpleConnectorGrid() => grid;
         public IMatrix44 LCS => grid.LCS;
-        public IList<IConnectorGridPart> ConnectedParts { get; } = [];
+        public IList<IConnectorGridPart> ConnectedParts { get; } = grid.ConnectedParts.Select(p => (IConnectorGridPart)new ModelerGridPart((IPlate)p.Plate)).ToList();
         public IList<IConnector> Fasteners => grid.Fasteners;
         public IConnectorProperties FastenerProperties => grid.FastenerProperties;
         public double InnerLengthOfShank => 0.040;
+    }
+
+    private sealed class ModelerGridPart(IPlate plate) : IConnectorGridPart
+    {
+        public IPlate Plate => plate;
+    }
+
+    /// <summary>The end plate's connection as the modeler holds it: its one bolt grid.</summary>
+    private sealed class ModelerConnection(BoltGrid grid) : IConnectionModel
+    {
+        public IDictionary<int, IFastenerGrid> ConnectorGrids { get; } = new Dictionary<int, IFastenerGrid> { [grid.Id] = new ModelerBoltGrid(grid) };
+        public IDictionary<int, IConnectedBeam> Beams { get; } = new Dictionary<int, IConnectedBeam>();
+        public IConnectedBeam BeamByOperationId(int operationId) => throw new KeyNotFoundException();
+    }
+
+    /// <summary>The report draws no images here: the bolt rows get no shape column.</summary>
+    private sealed class NoImagesForRows : IImagesForRowsProvider
+    {
+        public PrideZa.ReportTools.ReportBuilder.ImagesForRows.IImagesForRows GetImages(string headerLabel,
+            IDictionary<int, IEnumerable<BaseCheckResDataExt>> resultsByPlateUniqueID, IConnectionModel connectionModel) => null!;
     }
 
     /// <summary>
@@ -295,14 +464,15 @@ public class CheckReportTests(ITestOutputHelper output)
     /// report registers them (the report's provider of every code's tables is not built; see 199's project).
     /// </summary>
     private sealed class SummaryTablesProvider(AnalysisCheckType analysisType, CultureInfo culture, ConnectionChecksResourceProvider resources,
-        PrideZa.Connections.Report.Tables.EN.WeldTablesEN? welds = null) : ITableManagerProvider
+        PrideZa.Connections.Report.Tables.EN.WeldTablesEN? welds = null, PrideZa.Connections.Report.Tables.EN.BoltTablesEN? bolts = null,
+        FatigueTables? fatigue = null) : ITableManagerProvider
     {
         public ReportTableManager GetSummary() => new SummaryTables(analysisType, culture, resources).GetSummary();
 
         public ReportTableManager GetPlates(IList<PlateCheckResData> plateResults, IList<PlateCheckResData> designDataResults) => throw new NotSupportedException();
         public ReportTableManager GetPlatesLocalDeformation() => throw new NotSupportedException();
         public ReportTableManager GetTimberBolts() => throw new NotSupportedException();
-        public ReportTableManager GetBolts() => throw new NotSupportedException();
+        public ReportTableManager GetBolts() => bolts?.GetBolts() ?? throw new NotSupportedException();
         public ReportTableManager GetPreloadedBolts() => throw new NotSupportedException();
         public ReportTableManager GetPins(IList<PinCheckResData> pinResults) => throw new NotSupportedException();
         public ReportTableManager GetAnchors(IList<BoltCheckResData> anchorResults) => throw new NotSupportedException();
@@ -311,8 +481,8 @@ public class CheckReportTests(ITestOutputHelper output)
         public ReportTableManager GetConcreteBlocks(IList<ConcreteBlockCheckResData> concreteBlockResults) => throw new NotSupportedException();
         public ReportTableManager GetBasePlatesShear(IList<BasePlateShearCheckResData> basePlateShearResults) => throw new NotSupportedException();
         public ReportTableManager GetBuckling() => throw new NotSupportedException();
-        public ReportTableManager GetFatigueSections() => throw new NotSupportedException();
-        public ReportTableManager GetFatigueWelds() => throw new NotSupportedException();
-        public ReportTableManager GetFatigueWeldSections() => throw new NotSupportedException();
+        public ReportTableManager GetFatigueSections() => fatigue?.GetFatigueSections() ?? throw new NotSupportedException();
+        public ReportTableManager GetFatigueWelds() => fatigue?.GetFatigueWelds() ?? throw new NotSupportedException();
+        public ReportTableManager GetFatigueWeldSections() => fatigue?.GetFatigueWeldSections() ?? throw new NotSupportedException();
     }
 }

@@ -8,7 +8,7 @@ namespace SyneLin.Common
 	/// Writes and reads one data contract object of type T: as XML (the project files) or as binary
 	/// XML (the data handed to a Ws service).
 	/// </summary>
-	public static class DataSerializer<T>
+	public static partial class DataSerializer<T>
 	{
 		public static void WriteXML(Stream stream, T data) => DataSerializer.WriteXML(stream, data, typeof(T));
 

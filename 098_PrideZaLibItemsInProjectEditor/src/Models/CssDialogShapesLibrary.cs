@@ -106,11 +106,11 @@ public class CssDialogShapesLibrary
 		WeldSizeType weldSizeType;
 		switch (codeType)
 		{
-		case CodeType.EC:
+		case CodeType.Eurocode:
 		case CodeType.ECEN:
 			weldSizeType = projectSettingsProvider.GetSettingsAccessor<SteelEN, InMemoryProvider, WindowsUserProvider, SteelENFactoryProvider>().Fetch<WeldSizeType>((SteelEN root) => root.Design.General.General.WeldSizeIndicationMethod);
 			break;
-		case CodeType.US:
+		case CodeType.American:
 			weldSizeType = projectSettingsProvider.GetSettingsAccessor<SteelUS, InMemoryProvider, WindowsUserProvider, SteelUSFactoryProvider>().Fetch<WeldSizeType>((SteelUS root) => root.Design.General.General.WeldSizeIndicationMethod);
 			break;
 		case CodeType.AUS:
@@ -119,13 +119,13 @@ public class CssDialogShapesLibrary
 		case CodeType.CHN:
 			weldSizeType = projectSettingsProvider.GetSettingsAccessor<SteelCHN, InMemoryProvider, WindowsUserProvider, SteelCHNFactoryProvider>().Fetch<WeldSizeType>((SteelCHN root) => root.Design.General.General.WeldSizeIndicationMethod);
 			break;
-		case CodeType.CAN:
+		case CodeType.Canada:
 			weldSizeType = projectSettingsProvider.GetSettingsAccessor<SteelCAN, InMemoryProvider, WindowsUserProvider, SteelCANFactoryProvider>().Fetch<WeldSizeType>((SteelCAN root) => root.Design.General.General.WeldSizeIndicationMethod);
 			break;
 		case CodeType.HKG:
 			weldSizeType = projectSettingsProvider.GetSettingsAccessor<SteelHKG, InMemoryProvider, WindowsUserProvider, SteelHKGFactoryProvider>().Fetch<WeldSizeType>((SteelHKG root) => root.Design.General.General.WeldSizeIndicationMethod);
 			break;
-		case CodeType.IND:
+		case CodeType.India:
 			weldSizeType = projectSettingsProvider.GetSettingsAccessor<SteelIND, InMemoryProvider, WindowsUserProvider, SteelINDFactoryProvider>().Fetch<WeldSizeType>((SteelIND root) => root.Design.General.General.WeldSizeIndicationMethod);
 			break;
 		case CodeType.RUS:

@@ -50,12 +50,13 @@ using Autodesk.Revit.UI;
 using PrideZa.Diagnostics;
 using Polyline2d = CI.Geometry2D.Polyline2d;
 using Side = SyneLin.OpenModel.Connection.Side;
+using CoordSystemByVector = SyneLin.OpenModel.Geometry3D.CoordSystemByVector;
 using Vector2d = Autodesk.AdvanceSteel.Geometry.Vector2d;
 using SyneLin.GeometricItems;
 
 namespace PrideZa.RevitPlugin
 {
-	public class RevitToIOM
+	public partial class RevitToIOM
 	{
 		internal const Autodesk.AdvanceSteel.Profiles.ProfileType.eCommonData kHeight = Autodesk.AdvanceSteel.Profiles.ProfileType.eCommonData.kHeight;
 		/// <summary>

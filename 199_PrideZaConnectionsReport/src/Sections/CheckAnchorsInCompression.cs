@@ -93,7 +93,7 @@ public class CheckAnchorsInCompression : IReportSection
 		// empty string lets the report leave this section out entirely.
 		if (currentResults is null ||
 			currentResults.Count == 0 ||
-			analysisType == ConnectionHeaderData.AnalysisCheckType.NoAnalysis)
+			analysisType == ConnectionHeaderData.AnalysisCheckType.GeometryOnly)
 		{
 			return Task.FromResult(string.Empty);
 		}
@@ -118,7 +118,7 @@ public class CheckAnchorsInCompression : IReportSection
 		AddMainTable(stringBuilder, anchorsInComreportTableManager, currentResults);
 		AddDesignDataTable(stringBuilder, designDataResults, anchorsInComreportTableManager);
 
-		if (reportSetupData.ExplanationTableType == ReportSetupData.ETableType.TableBelow)
+		if (reportSetupData.ExplanationTableType == eExplanationType.Seperated)
 		{
 			AddExplanations(stringBuilder);
 		}
@@ -235,7 +235,7 @@ public class CheckAnchorsInCompression : IReportSection
 		// are written.
 		IEnumerable<BoltCheckResData> results = reportSetupData.Formulas switch
 		{
-			ReportSetupData.eFormulas.No => [],
+			ReportSetupData.eFormulas.None => [],
 			ReportSetupData.eFormulas.ExtremeResultOnly => GetExtremeResultOnly(currentResults),
 			ReportSetupData.eFormulas.All => currentResults.Where(x => x is not null),
 		};
@@ -265,7 +265,7 @@ public class CheckAnchorsInCompression : IReportSection
 
 		// The generator is looked up again for every result; its output for one result is appended
 		// directly after that result's header.
-		var formulasGenerator = codeObjFactory.GetFormulasGenerator(ConnOutputType.AnchorInCompression);
+		var formulasGenerator = codeObjFactory.GetFormulasGenerator(ConnOutputType.BoltAPre);
 		stringBuilder.Append(formulasGenerator.GetFormulas(result));
 	}
 }

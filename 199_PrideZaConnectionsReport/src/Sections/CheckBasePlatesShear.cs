@@ -72,11 +72,11 @@ public class CheckBasePlatesShear : IReportSection
 		// empty list.
 		List<BasePlateShearCheckResData>? currentResults = results?.BasePlateShear?.Values.ToList();
 
-		// No output is produced without results or when the analysis type is NoAnalysis, so the
+		// No output is produced without results or when the analysis type is GeometryOnly, so the
 		// report can leave this section out.
 		if (currentResults is null ||
 			currentResults.Count == 0 ||
-			analysisType == ConnectionHeaderData.AnalysisCheckType.NoAnalysis)
+			analysisType == ConnectionHeaderData.AnalysisCheckType.GeometryOnly)
 		{
 			return Task.FromResult(string.Empty);
 		}
@@ -94,7 +94,7 @@ public class CheckBasePlatesShear : IReportSection
 		// lists symbols only from printedTables. This section has no design data table.
 		AddMainTable(stringBuilder, basePlateShearReportTableManager, currentResults);
 
-		if (reportSetupData.ExplanationTableType == ReportSetupData.ETableType.TableBelow)
+		if (reportSetupData.ExplanationTableType == eExplanationType.Seperated)
 		{
 			AddExplanations(stringBuilder);
 		}
@@ -145,7 +145,7 @@ public class CheckBasePlatesShear : IReportSection
 		// skips null entries, and "No" writes no formula chapters.
 		IEnumerable<BasePlateShearCheckResData> results = reportSetupData.Formulas switch
 		{
-			ReportSetupData.eFormulas.No => [],
+			ReportSetupData.eFormulas.None => [],
 			ReportSetupData.eFormulas.ExtremeResultOnly => GetExtremeResultOnly(currentResults),
 			ReportSetupData.eFormulas.All => currentResults.Where(x => x is not null),
 		};
@@ -172,7 +172,7 @@ public class CheckBasePlatesShear : IReportSection
 
 		// The generator is chosen by output type, so the formulas match the base plate shear
 		// check.
-		var formulasGenerator = codeObjFactory.GetFormulasGenerator(ConnOutputType.BasePlateShear);
+		var formulasGenerator = codeObjFactory.GetFormulasGenerator(ConnOutputType.Shear);
 		stringBuilder.Append(formulasGenerator.GetFormulas(result));
 	}
 }

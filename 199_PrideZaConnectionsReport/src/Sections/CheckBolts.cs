@@ -79,7 +79,7 @@ public class CheckBolts : IReportSection
     {
         // Fatigue analysis takes a separate path that prints only the main table and explanations,
         // with no design data, bending warning or formulas.
-        if (_analysisType == ConnectionHeaderData.AnalysisCheckType.FatigueAnalysis)
+        if (_analysisType == ConnectionHeaderData.AnalysisCheckType.Fatigue)
         {
             return Task.FromResult(BuildFatigueTable());
         }
@@ -221,7 +221,7 @@ public class CheckBolts : IReportSection
 
             // The non-null assertion holds here because BuildTable only reaches this point when
             // _results.Bolts is non-empty.
-            string warningMessage = _results!.CodeType == CodeType.AISC
+            string warningMessage = _results!.CodeType == CodeType.American
                 ? CommonFormulas.GetWarningForBoltsInBendingAISC(_connectionChecksResourceProvider)
                 : CommonFormulas.GetWarningForBoltsInBending(_connectionChecksResourceProvider);
 
@@ -260,13 +260,13 @@ public class CheckBolts : IReportSection
 
     private void AddFormulas(StringBuilder stringBuilder, IList<BoltCheckResData> currentResults)
     {
-        // None prints no formulas, ExtremeOnly prints only the result with the highest unity
-        // check, and Everything prints every non-null result; an unknown enum value throws.
+        // None prints no formulas, ExtremeResultOnly prints only the result with the highest unity
+        // check, and All prints every non-null result; an unknown enum value throws.
         IEnumerable<BoltCheckResData?> currentResultsToAppend = _reportSetupData.Formulas switch
         {
             ReportSetupData.eFormulas.None => [],
-            ReportSetupData.eFormulas.ExtremeOnly => GetExtremeResultOnly(currentResults),
-            ReportSetupData.eFormulas.Everything => currentResults.Where(x => x != null),
+            ReportSetupData.eFormulas.ExtremeResultOnly => GetExtremeResultOnly(currentResults),
+            ReportSetupData.eFormulas.All => currentResults.Where(x => x != null),
             _ => throw new System.Runtime.CompilerServices.SwitchExpressionException(_reportSetupData.Formulas)
         };
 
@@ -292,7 +292,7 @@ public class CheckBolts : IReportSection
         stringBuilder.Append(ProtocolHelpers.WriteChapterHeader(headerLevel: 4, chapterHeader, typeOfChecks));
 
         // Formulas are generated as plain text and appended straight into the HTML section.
-        FormulasGenerator? formulasGenerator = _codeObjFactory.GetFormulasGenerator(ConnOutputType.PlainText);
+        FormulasGenerator? formulasGenerator = _codeObjFactory.GetFormulasGenerator(ConnOutputType.Bolt);
 
         stringBuilder.Append(formulasGenerator.GetFormulas(result));
     }

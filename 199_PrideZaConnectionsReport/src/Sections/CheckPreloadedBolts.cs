@@ -67,7 +67,7 @@ namespace PrideZa.Connections.Report.Sections
 			List<BoltCheckResData>? list = m_results?.PreBolts?.Values.ToList();
 			// Detail-creation runs produce no check results worth reporting, so the section is
 			// skipped entirely.
-			if (list == null || list.Count == 0 || m_analysisType == ConnectionHeaderData.AnalysisCheckType.CreateDetails)
+			if (list == null || list.Count == 0 || m_analysisType == ConnectionHeaderData.AnalysisCheckType.GeometryOnly)
 			{
 				return Task.FromResult(string.Empty);
 			}
@@ -85,7 +85,7 @@ namespace PrideZa.Connections.Report.Sections
 			AddDesignDataTable(stringBuilder, designDataResults, preloadedBolts);
 			// The explanation table is built from printedTables, so it must come after both tables
 			// are added.
-			if (m_reportSetupData.ExplanationTableType == ReportSetupData.eExplanationTableTypes.SeparateTables)
+			if (m_reportSetupData.ExplanationTableType == eExplanationType.Seperated)
 			{
 				AddExplanations(stringBuilder);
 			}
@@ -161,11 +161,11 @@ namespace PrideZa.Connections.Report.Sections
 			case ReportSetupData.eFormulas.None:
 				enumerable = Array.Empty<BoltCheckResData>();
 				break;
-			case ReportSetupData.eFormulas.ExtremesOnly:
+			case ReportSetupData.eFormulas.ExtremeResultOnly:
 				enumerable = GetExtremeResultOnly(currentResults);
 				break;
-			case ReportSetupData.eFormulas.Detailed:
-				// Null entries are dropped here only; the None and ExtremesOnly branches handle
+			case ReportSetupData.eFormulas.All:
+				// Null entries are dropped here only; the None and ExtremeResultOnly branches handle
 				// their own selection.
 				enumerable = currentResults.Where(delegate (BoltCheckResData x)
 				{
@@ -196,7 +196,7 @@ namespace PrideZa.Connections.Report.Sections
 			// Every result uses the same chapter id, so repeated formula chapters share it.
 			string chapterId = "PreloadedBoltsFormulas";
 			stringBuilder.Append(ProtocolHelpers.WriteChapterHeader(4, text, chapterId));
-			PrideZa.Connections.PresentationLogic.Formulas.FormulasGenerator formulasGenerator = m_codeObjFactory.GetFormulasGenerator(ConnOutputType.Html);
+			PrideZa.Connections.PresentationLogic.Formulas.FormulasGenerator formulasGenerator = m_codeObjFactory.GetFormulasGenerator(ConnOutputType.PreBolt);
 			stringBuilder.Append(formulasGenerator.GetFormulas(result));
 		}
 	}

@@ -5,7 +5,7 @@ namespace DRDModeler.Data
 	/// (written by <see cref="DataProviderService.DrdProjectTools"/>).
 	/// </summary>
 	[Serializable]
-	public class MainDataContract
+	public partial class MainDataContract
 	{
 	}
 }

@@ -7,8 +7,7 @@ using PrideZa.Public;
 using PrideZa.SharedSettings;
 using PrideZa.SharedSettings.Models;
 using PrideZa.SharedSettings.Providers;
-using System.Runtime.Serialization;
-using System.Xml;
+using SyneLin.Common;
 using SyneLin.MPRL;
 
 namespace PrideZa.ConnectionChecks.Service
@@ -41,8 +40,7 @@ namespace PrideZa.ConnectionChecks.Service
 		public void OpenFromBlobStorage(IBlobStorage blobStorage)
 		{
 			using var stream = blobStorage.Read(Path.Combine(DefaultFileNames.ModelerDataDirectory, DefaultFileNames.ConnectionWsData));
-			using var reader = XmlReader.Create(stream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null });
-			project = (ConDataContract)new DataContractSerializer(typeof(ConDataContract)).ReadObject(reader)!;
+			project = DataSerializer<ConDataContract>.ReadXML(stream);
 			this.blobStorage = blobStorage;
 		}
 

@@ -1,7 +1,7 @@
 namespace SyneLin.OpenModel.Connection;
 
 /// <summary>The manufacturing data (beams, plates, welds, fasteners, cuts) of one connection point.</summary>
-public class ConnectionData
+public partial class ConnectionData
 {
 	public ConnectionData()
 	{

@@ -56,7 +56,7 @@ public class PlateData : OpenElementId
 }
 
 /// <summary>A weld between connected parts (references to BeamData or PlateData), from Start to End.</summary>
-public class WeldData : OpenElementId
+public partial class WeldData : OpenElementId
 {
 	public string? Name { get; set; }
 

@@ -30,7 +30,6 @@ public enum LoadCaseSubType
 	OtherDynamicLoad = OtherDisturbing,
 	OtherThermal = TemperatureLoad,
 	OtherSeismic = SeismicLoad,
-	PredominantSeismic = SeismicLoad,
 	Quake = SeismicLoad,
 	GammaG = 13,
 	QpA,
@@ -51,4 +50,6 @@ public enum LoadCaseSubType
 	HorizEarthPassive,
 	/// <summary>Generalized static seismic loading (its own kind: a stability group, where other seismic loads are actions).</summary>
 	SeismicGen,
+	/// <summary>The seismic load that predominates (a kind of its own beside the other seismic loads).</summary>
+	PredominantSeismic,
 }

@@ -1,7 +1,7 @@
 namespace SyneLin.OpenModel.Loading;
 
 /// <summary>A group of load cases with its partial factors.</summary>
-public class LoadGroup : OpenElementId
+public partial class LoadGroup : OpenElementId
 {
 	public string? Name { get; set; }
 

@@ -386,7 +386,7 @@ public class MatPrestressSteelEc2 : MatPrestressSteel
 }
 
 /// <summary>Bolt grade.</summary>
-public abstract class MaterialBoltGrade : Material
+public class MaterialBoltGrade : Material
 {
 	public double fyb { get; set; }
 

@@ -3,7 +3,7 @@ namespace SyneLin.OpenModel.Result;
 /// <summary>
 /// The loading (load case or combination, by its id in the model) a set of results is for.
 /// </summary>
-public class Loading
+public partial class Loading
 {
 	public Loading()
 	{

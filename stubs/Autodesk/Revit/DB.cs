@@ -2,7 +2,7 @@
 // it is given, looked up by id, unique id and class, with the unit conversions the links call.
 namespace Autodesk.Revit.DB
 {
-    public class ElementId : IEquatable<ElementId>
+    public partial class ElementId : IEquatable<ElementId>
     {
         public static readonly ElementId InvalidElementId = new ElementId(-1L);
 
@@ -20,12 +20,12 @@ namespace Autodesk.Revit.DB
         public override string ToString() => Value.ToString();
     }
 
-    public class Category
+    public partial class Category
     {
         public string Name { get; set; }
     }
 
-    public class Element
+    public partial class Element
     {
         public ElementId Id { get; internal set; } = ElementId.InvalidElementId;
         public string UniqueId { get; set; } = Guid.NewGuid().ToString();
@@ -40,26 +40,26 @@ namespace Autodesk.Revit.DB
         public GeometryElement get_Geometry(Options options) => Extent is null ? null : new GeometryElement(Extent);
     }
 
-    public class ElementType : Element { }
+    public partial class ElementType : Element { }
 
-    public class FamilySymbol : ElementType
+    public partial class FamilySymbol : ElementType
     {
         public Structure.StructuralSections.StructuralSection StructuralSection { get; set; }
         public bool CanHaveStructuralSection() => StructuralSection is not null;
         public Structure.StructuralSections.StructuralSection GetStructuralSection() => StructuralSection;
     }
 
-    public class FamilyInstance : Element
+    public partial class FamilyInstance : Element
     {
         public Structure.StructuralType StructuralType { get; set; }
     }
 
-    public class Material : Element
+    public partial class Material : Element
     {
         public ElementId StructuralAssetId { get; set; } = ElementId.InvalidElementId;
     }
 
-    public class PropertySetElement : Element
+    public partial class PropertySetElement : Element
     {
         public StructuralAsset StructuralAsset { get; set; }
         public StructuralAsset GetStructuralAsset() => StructuralAsset;
@@ -67,13 +67,13 @@ namespace Autodesk.Revit.DB
 
     public enum StructuralAssetClass { Undefined, Basic, Generic, Metal, Concrete, Wood, Liquid, Gas, Plastic }
 
-    public class StructuralAsset
+    public partial class StructuralAsset
     {
         public StructuralAssetClass StructuralAssetClass { get; set; }
     }
 
     /// <summary>The open model: the stand-in keeps the elements it is given and numbers them.</summary>
-    public class Document
+    public partial class Document
     {
         private readonly List<Element> _elements = new List<Element>();
         private long _nextId = 1000;
@@ -98,7 +98,7 @@ namespace Autodesk.Revit.DB
         public Element GetElement(ElementId id) => id is null ? null : _elements.FirstOrDefault(e => e.Id == id);
     }
 
-    public class FilteredElementCollector : IEnumerable<Element>
+    public partial class FilteredElementCollector : IEnumerable<Element>
     {
         private IEnumerable<Element> _elements;
 
@@ -116,9 +116,9 @@ namespace Autodesk.Revit.DB
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public class ElementSet { }
+    public partial class ElementSet { }
 
-    public class XYZ
+    public partial class XYZ
     {
         public XYZ(double x, double y, double z) { X = x; Y = y; Z = z; }
         public double X { get; }
@@ -128,12 +128,12 @@ namespace Autodesk.Revit.DB
         public double DistanceTo(XYZ other) => Math.Sqrt((X - other.X) * (X - other.X) + (Y - other.Y) * (Y - other.Y) + (Z - other.Z) * (Z - other.Z));
     }
 
-    public abstract class Curve
+    public abstract partial class Curve
     {
         public abstract XYZ GetEndPoint(int index);
     }
 
-    public class Line : Curve
+    public partial class Line : Curve
     {
         private readonly XYZ _start, _end;
         private Line(XYZ start, XYZ end) { _start = start; _end = end; }
@@ -152,11 +152,12 @@ namespace Autodesk.Revit.DB
         OST_LoadCasesWind = -2000982,
         OST_LoadCasesLive = -2000981,
         OST_LoadCasesDead = -2000980,
+        OST_LoadCases = -2000979,
     }
 
-    public enum UnitsSystem { Metric, UsSystem }
+    public enum UnitsSystem { Metric, UsSystem, US }
 
-    public class ForgeTypeId : IEquatable<ForgeTypeId>
+    public partial class ForgeTypeId : IEquatable<ForgeTypeId>
     {
         public ForgeTypeId(string typeId) { TypeId = typeId; }
         public string TypeId { get; }
@@ -166,7 +167,7 @@ namespace Autodesk.Revit.DB
     }
 
     /// <summary>The units the links convert between; Revit keeps lengths in feet and forces in kg ft/s².</summary>
-    public static class UnitTypeId
+    public static partial class UnitTypeId
     {
         public static readonly ForgeTypeId Meters = new ForgeTypeId("autodesk.unit.unit:meters");
         public static readonly ForgeTypeId Millimeters = new ForgeTypeId("autodesk.unit.unit:millimeters");
@@ -176,7 +177,7 @@ namespace Autodesk.Revit.DB
         public static readonly ForgeTypeId KilonewtonMeters = new ForgeTypeId("autodesk.unit.unit:kilonewtonMeters");
     }
 
-    public static class UnitUtils
+    public static partial class UnitUtils
     {
         private const double Foot = 0.3048;
 
@@ -203,7 +204,7 @@ namespace Autodesk.Revit.DB
 namespace Autodesk.Revit.Attributes
 {
     [AttributeUsage(AttributeTargets.Class)]
-    public class TransactionAttribute : Attribute
+    public partial class TransactionAttribute : Attribute
     {
         public TransactionAttribute(TransactionMode mode) { Mode = mode; }
         public TransactionMode Mode { get; }
@@ -212,7 +213,7 @@ namespace Autodesk.Revit.Attributes
     public enum RegenerationOption { Manual }
 
     [AttributeUsage(AttributeTargets.Class)]
-    public class RegenerationAttribute : Attribute
+    public partial class RegenerationAttribute : Attribute
     {
         public RegenerationAttribute(RegenerationOption option) { Option = option; }
         public RegenerationOption Option { get; }

@@ -2,18 +2,23 @@
 // results the stand-in document is given, read back as line graphs at the positions asked for.
 namespace Autodesk.Revit.DB.ResultsBuilder
 {
-    public enum ResultsStatus { UpToDate, OutOfDateAgainstModel, Invalid }
+    public enum ResultsStatus { UpToDate, OutOfDateAgainstModel, Invalid, Success, PartialSuccess }
 
-    public enum LinearResultType { AxialForceX, ShearForceY, ShearForceZ, BendingMomentX, BendingMomentY, BendingMomentZ }
+    public enum LinearResultType
+    {
+        AxialForceX, ShearForceY, ShearForceZ, BendingMomentX, BendingMomentY, BendingMomentZ,
+        // The names the older API gives the same results (read as those above).
+        MemberForceAxial, MemberForceShear0, MemberForceShear1, MemberMomentTorque, MemberMomentBending0, MemberMomentBending1
+    }
 
-    public class LineGraphPoint
+    public partial class LineGraphPoint
     {
         public LineGraphPoint(double u, double v) { U = u; V = v; }
         public double U { get; }
         public double V { get; }
     }
 
-    public class LineGraph
+    public partial class LineGraph
     {
         public ElementId ElementId { get; set; }
         public ElementId LoadId { get; set; }
@@ -22,7 +27,7 @@ namespace Autodesk.Revit.DB.ResultsBuilder
         public IList<LineGraphPoint> Points { get; set; } = new List<LineGraphPoint>();
     }
 
-    public class LineGraphByCoordinatesParameters
+    public partial class LineGraphByCoordinatesParameters
     {
         public LineGraphByCoordinatesParameters(IList<double> coordinates, UnitsSystem unitsSystem)
         {
@@ -35,7 +40,7 @@ namespace Autodesk.Revit.DB.ResultsBuilder
     }
 
     /// <summary>One result package: per member, load and component, values along the member (relative position, value).</summary>
-    public class ResultsPackage
+    public partial class ResultsPackage
     {
         private readonly List<(ElementId Element, ElementId Load, LinearResultType Type, ForgeTypeId Unit, SortedList<double, double> Values)> _results = new();
 
@@ -76,7 +81,7 @@ namespace Autodesk.Revit.DB.ResultsBuilder
         }
     }
 
-    public class ResultsAccess
+    public partial class ResultsAccess
     {
         private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Document, ResultsAccess> Accesses = new();
 

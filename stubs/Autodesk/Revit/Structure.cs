@@ -6,10 +6,8 @@ namespace Autodesk.Revit.DB.Structure
 
     public enum AnalyticalStructuralRole { StructuralRoleUnset, StructuralRoleBeam, StructuralRoleColumn, StructuralRoleMember }
 
-    public class AnalyticalMember : Element
+    public partial class AnalyticalMember : AnalyticalElement
     {
-        public Curve Curve { get; set; }
-        public Curve GetCurve() => Curve;
         public ElementId SectionTypeId { get; set; } = ElementId.InvalidElementId;
         public ElementId MaterialId { get; set; } = ElementId.InvalidElementId;
         public double CrossSectionRotation { get; set; }
@@ -17,7 +15,7 @@ namespace Autodesk.Revit.DB.Structure
     }
 
     /// <summary>Which analytical elements stand for which physical ones, as the stand-in is told.</summary>
-    public class AnalyticalToPhysicalAssociationManager
+    public partial class AnalyticalToPhysicalAssociationManager
     {
         private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Document, AnalyticalToPhysicalAssociationManager> Managers = new();
         private readonly Dictionary<ElementId, List<ElementId>> _associations = new Dictionary<ElementId, List<ElementId>>();
@@ -44,7 +42,7 @@ namespace Autodesk.Revit.DB.Structure
             => new HashSet<ElementId>(_associations.TryGetValue(id, out var list) ? list : new List<ElementId>());
     }
 
-    public class StructuralConnectionHandler : Element
+    public partial class StructuralConnectionHandler : Element
     {
         /// <summary>The elements the connection joins, as the host gives them.</summary>
         public List<ElementId> ConnectedElementIds { get; set; } = new List<ElementId>();
@@ -52,9 +50,9 @@ namespace Autodesk.Revit.DB.Structure
         public IList<ElementId> GetConnectedElementIds() => ConnectedElementIds;
     }
 
-    public class LoadNature : Element { }
+    public partial class LoadNature : Element { }
 
-    public class LoadCase : Element
+    public partial class LoadCase : Element
     {
         public ElementId NatureId { get; set; } = ElementId.InvalidElementId;
         public ElementId SubcategoryId { get; set; } = ElementId.InvalidElementId;
@@ -64,7 +62,7 @@ namespace Autodesk.Revit.DB.Structure
 
     public enum LoadCombinationState { Ultimate, Serviceability }
 
-    public class LoadComponent
+    public partial class LoadComponent
     {
         public LoadComponent(ElementId loadCaseOrCombinationId, double factor)
         {
@@ -76,7 +74,7 @@ namespace Autodesk.Revit.DB.Structure
         public double Factor { get; set; }
     }
 
-    public class LoadCombination : Element
+    public partial class LoadCombination : Element
     {
         private IList<LoadComponent> _components = new List<LoadComponent>();
         public LoadCombinationType Type { get; set; }
@@ -94,54 +92,54 @@ namespace Autodesk.Revit.DB.Structure.StructuralSections
         RectangularBar, RectangleParameterized, RoundBar, ConcreteRectangle, ConcreteRound, StructuralTees, ColdFormed
     }
 
-    public abstract class StructuralSection
+    public abstract partial class StructuralSection
     {
         public StructuralSectionShape StructuralSectionShape { get; set; }
     }
 
-    public class StructuralSectionRectangular : StructuralSection
+    public partial class StructuralSectionRectangular : StructuralSection
     {
         public double Height { get; set; }
         public double Width { get; set; }
     }
 
-    public class StructuralSectionHotRolled : StructuralSectionRectangular
+    public partial class StructuralSectionHotRolled : StructuralSectionRectangular
     {
         public double WebThickness { get; set; }
         public double FlangeThickness { get; set; }
         public double WebFillet { get; set; }
     }
 
-    public class StructuralSectionGeneralI : StructuralSectionHotRolled { public double FlangeFillet { get; set; } }
-    public class StructuralSectionGeneralU : StructuralSectionHotRolled { public double FlangeFillet { get; set; } }
-    public class StructuralSectionGeneralT : StructuralSectionHotRolled { public double FlangeFillet { get; set; } }
-    public class StructuralSectionGeneralW : StructuralSectionHotRolled { public double FlangeFillet { get; set; } }
+    public partial class StructuralSectionGeneralI : StructuralSectionHotRolled { public double FlangeFillet { get; set; } }
+    public partial class StructuralSectionGeneralU : StructuralSectionHotRolled { public double FlangeFillet { get; set; } }
+    public partial class StructuralSectionGeneralT : StructuralSectionHotRolled { public double FlangeFillet { get; set; } }
+    public partial class StructuralSectionGeneralW : StructuralSectionHotRolled { public double FlangeFillet { get; set; } }
 
-    public class StructuralSectionGeneralH : StructuralSectionRectangular
+    public partial class StructuralSectionGeneralH : StructuralSectionRectangular
     {
         public double WallNominalThickness { get; set; }
         public double InnerFillet { get; set; }
         public double OuterFillet { get; set; }
     }
 
-    public class StructuralSectionGeneralR : StructuralSection
+    public partial class StructuralSectionGeneralR : StructuralSection
     {
         public double Diameter { get; set; }
         public double WallNominalThickness { get; set; }
     }
 
-    public class StructuralSectionRound : StructuralSection
+    public partial class StructuralSectionRound : StructuralSection
     {
         public double Diameter { get; set; }
     }
 
-    public class StructuralSectionColdFormed : StructuralSectionRectangular
+    public partial class StructuralSectionColdFormed : StructuralSectionRectangular
     {
         public double WallNominalThickness { get; set; }
         public double InnerFillet { get; set; }
     }
 
-    public class StructuralSectionIWelded : StructuralSection
+    public partial class StructuralSectionIWelded : StructuralSection
     {
         public double WebThickness { get; set; }
         public double WebHeight { get; set; }
@@ -154,7 +152,7 @@ namespace Autodesk.Revit.DB.Structure.StructuralSections
 
 namespace Autodesk.Revit.DB.Steel
 {
-    public class SteelElementProperties
+    public partial class SteelElementProperties
     {
         private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Element, SteelElementProperties> Properties = new();
 

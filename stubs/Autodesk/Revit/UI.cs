@@ -5,7 +5,7 @@
 // plays Revit's thread calls Idle().
 namespace Autodesk.Revit.ApplicationServices
 {
-    public class Application
+    public partial class Application
     {
         public string VersionNumber { get; set; } = "2025";
     }
@@ -13,7 +13,7 @@ namespace Autodesk.Revit.ApplicationServices
 
 namespace Autodesk.Revit.UI.Selection
 {
-    public class Selection
+    public partial class Selection
     {
         private ICollection<DB.ElementId> _ids = new List<DB.ElementId>();
         public ICollection<DB.ElementId> GetElementIds() => _ids;
@@ -24,7 +24,7 @@ namespace Autodesk.Revit.UI.Selection
 
 namespace Autodesk.Revit.DB
 {
-    public class Reference
+    public partial class Reference
     {
         public Reference(ElementId elementId) { ElementId = elementId; }
         public ElementId ElementId { get; }
@@ -37,7 +37,7 @@ namespace Autodesk.Revit.UI
 
     public enum Result { Failed = -1, Succeeded = 0, Cancelled = 1 }
 
-    public class UIDocument
+    public partial class UIDocument
     {
         public UIDocument(Document document) { Document = document; }
         public Document Document { get; }
@@ -45,7 +45,7 @@ namespace Autodesk.Revit.UI
     }
 
     /// <summary>The running Revit session.</summary>
-    public class UIApplication
+    public partial class UIApplication
     {
         public UIApplication(ApplicationServices.Application application) { Application = application; }
 
@@ -78,7 +78,7 @@ namespace Autodesk.Revit.UI
         public void PostCommand(RevitCommandId commandId) => PostedCommands.Add(commandId);
     }
 
-    public class ExternalCommandData
+    public partial class ExternalCommandData
     {
         public ExternalCommandData(UIApplication application) { Application = application; }
         public UIApplication Application { get; }
@@ -103,7 +103,7 @@ namespace Autodesk.Revit.UI
 
     public enum ExternalEventRequest { Accepted, Pending, Denied, TimedOut }
 
-    public sealed class ExternalEvent : IDisposable
+    public sealed partial class ExternalEvent : IDisposable
     {
         private static readonly object Lock = new object();
         private static readonly List<ExternalEvent> Raised = new List<ExternalEvent>();
@@ -149,7 +149,7 @@ namespace Autodesk.Revit.UI
 
     public enum ContextualHelpType { None, ContextId, Url, ChmFile }
 
-    public class ContextualHelp
+    public partial class ContextualHelp
     {
         public ContextualHelp(ContextualHelpType helpType, string helpPath)
         {
@@ -161,7 +161,7 @@ namespace Autodesk.Revit.UI
         public string HelpPath { get; }
     }
 
-    public abstract class RibbonItemData
+    public abstract partial class RibbonItemData
     {
         protected RibbonItemData(string name, string text) { Name = name; Text = text; }
         public string Name { get; }
@@ -170,7 +170,7 @@ namespace Autodesk.Revit.UI
         public void SetContextualHelp(ContextualHelp help) => ContextualHelp = help;
     }
 
-    public class PushButtonData : RibbonItemData
+    public partial class PushButtonData : RibbonItemData
     {
         public PushButtonData(string name, string text, string assemblyName, string className) : base(name, text)
         {
@@ -182,7 +182,7 @@ namespace Autodesk.Revit.UI
         public string ClassName { get; }
     }
 
-    public class RibbonItem
+    public partial class RibbonItem
     {
         public string Name { get; internal set; }
         public string ItemText { get; set; }
@@ -192,14 +192,14 @@ namespace Autodesk.Revit.UI
         public object LargeImage { get; set; }
     }
 
-    public class PushButton : RibbonItem
+    public partial class PushButton : RibbonItem
     {
         public string AssemblyName { get; internal set; }
         public string ClassName { get; internal set; }
         public ContextualHelp ContextualHelp { get; internal set; }
     }
 
-    public class RibbonPanel
+    public partial class RibbonPanel
     {
         private readonly List<RibbonItem> _items = new List<RibbonItem>();
 
@@ -222,7 +222,7 @@ namespace Autodesk.Revit.UI
     }
 
     /// <summary>The Revit an add-in is loaded into at start: its ribbon tabs and panels.</summary>
-    public class UIControlledApplication
+    public partial class UIControlledApplication
     {
         private readonly Dictionary<string, List<RibbonPanel>> _tabs = new Dictionary<string, List<RibbonPanel>>();
         private readonly UIApplication _session;

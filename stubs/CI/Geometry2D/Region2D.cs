@@ -16,5 +16,7 @@ namespace CI.Geometry2D
         IntersectorNearer,
         Access,
         Join,
+        // The lines cross (063's diagram intersections).
+        Intersect,
     }
 }

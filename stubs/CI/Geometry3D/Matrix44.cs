@@ -11,7 +11,7 @@ namespace CI.Geometry3D
 
         Vector3D AxisZ { get; }
 
-        IPoint3D Origin { get; }
+        IPoint3D Origin { get; set; }
 
         IPoint3D TransformToLCS(IPoint3D point);
 
@@ -22,7 +22,7 @@ namespace CI.Geometry3D
     /// Rows 0..2 hold the unit axes X, Y, Z of the system, column 3 its origin; the identity is the global system.
     /// </summary>
     [Serializable]
-    public class Matrix44 : IMatrix44
+    public partial class Matrix44 : IMatrix44
     {
         public Matrix44()
         {
@@ -52,11 +52,11 @@ namespace CI.Geometry3D
 
         public double[,] MatrixElements { get; }
 
-        public Vector3D AxisX => this.Row(0);
+        public Vector3D AxisX { get => this.Row(0); set => this.SetRow(0, value); }
 
-        public Vector3D AxisY => this.Row(1);
+        public Vector3D AxisY { get => this.Row(1); set => this.SetRow(1, value); }
 
-        public Vector3D AxisZ => this.Row(2);
+        public Vector3D AxisZ { get => this.Row(2); set => this.SetRow(2, value); }
 
         /// <summary>The origin; setting its coordinates moves the system.</summary>
         public IPoint3D Origin

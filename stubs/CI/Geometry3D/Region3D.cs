@@ -60,7 +60,7 @@ namespace CI.Geometry3D
 
     public partial interface IRegion3D
     {
-        IPolyLine3D Outline { get; }
+        IPolyLine3D Outline { get; set; }
 
         IList<IPolyLine3D> Openings { get; }
     }
@@ -105,5 +105,9 @@ namespace CI.Geometry3D
         Inside,
         OnLine,
         OnPoint,
+        // Named by 063's region tests.
+        PointOnRegionEdge,
+        Border,
+        Corner,
     }
 }

@@ -14,5 +14,8 @@ namespace CI.Services.Setup
 		UnitedKingdom,
 		Singapore,
 		Poland,
+		// The annex of the EN calculators where none is chosen, and no annex at all (063's creep calculators).
+		NA,
+		Undefined,
 	}
 }

@@ -35,7 +35,7 @@ namespace CI.Geometry3D
 		Vector3D VecZ { get; set; }
 	}
 
-	public class CoordSystemByVector : ICoordSystemByVector
+	public partial class CoordSystemByVector : ICoordSystemByVector
 	{
 		public int Id { get; set; }
 

@@ -27,6 +27,16 @@ namespace GALVENO.StructModel.Loading
 		PermanentPrestressPretensioned = 15,
 		PermanentPrestressPrimary = 16,
 		PermanentSelfweightLocal = 17,
+		// The kinds 063's analysis model creator reads (its engine's names), beside those above.
+		Permanent = 100,
+		Variable = 101,
+		QQ = 102,
+		STATIC_LOAD_G = 103,
+		STATIC_LOAD_Q = 104,
+		NONLIN = 105,
+		DESIGN_SERVICE = 106,
+		MassSelfWeight = 107,
+		MassElement1D = 108,
 	}
 
 	public enum VariableType
@@ -76,6 +86,14 @@ namespace GALVENO.StructModel.Loading
 		SLS_Freq,
 		SLS_Quasi,
 		Fatigue,
+		StabilityLimitStateA,
+		StabilityLimitStateB,
+		FatigueVerification,
+		SimpleSpecialCombination,
+		OtherSpecialCombination,
+		ExceptionalCombinationSit1,
+		ExceptionalCombinationSit2,
+		SpecialCombinationExtreme,
 	}
 
 	public partial interface ILoadGroup
@@ -162,7 +180,7 @@ namespace GALVENO.StructModel.Loading
 	}
 
 	/// <summary>A combination by the Eurocode.</summary>
-	public class CombiInputEC : CombiInput
+	public class CombiInputEC : CombiInput, ICombiInputEC
 	{
 		public TypeOfCombi_EC TypeCombiEC { get; set; }
 	}

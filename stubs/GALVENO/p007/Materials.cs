@@ -11,6 +11,9 @@ namespace GALVENO.StructModel.Libraries.Material
 	public enum SteelDiagramType
 	{
 		Bilinear,
+		// Named by 063's NLA material diagrams.
+		UserDiagram,
+		UserDefinedDiag,
 	}
 
 	/// <summary>What every prestressing steel holds, whatever its code.</summary>

@@ -3,7 +3,7 @@
 // The engine packs with 7-Zip as its switches ("-t7z") ask; the password and progress are not used here.
 namespace GALVENO.ArchiveTools
 {
-	public class ProjectCompressor
+	public partial class ProjectCompressor
 	{
 		public Task CompressAsync(string sourceDirectory, string projectFile, string switches, bool usePassword, string? password, IProgress<int>? progress)
 			=> Task.Run(() =>

@@ -15,7 +15,7 @@ namespace SyneLin.DRDWizard.Services
         /// <param name="tempFileName">Name of the temporary file to extract</param>
         /// <param name="projTempDir">Directory to extract project to</param>
         /// <returns>Tuple of MainDataContract and SynchronizationDataContract</returns>
-        Task<(MainDataContract, SynchronizationDataContract)>
+        Task<(MainDataContract mainDataContract, SynchronizationDataContract synchronizationDataContract)>
             ExtractAndLoadDrdProjectAsync(string tempFileName, string projTempDir);
 
         Task SaveDrdProjectWithMainDataOnlyAsync(MainDataContract drdModelerData, string tempFileName,

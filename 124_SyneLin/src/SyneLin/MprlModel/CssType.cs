@@ -17,6 +17,8 @@ namespace SyneLin.MprlModel
         CIRCLE_TUBE = CircularHollow,
         EN_L = Angle,
         EN_UPE = Channel,
+        /// <summary>The T section under the name 225's catalogue conversion (MprlConvert2) reads.</summary>
+        TSection = T,
         ISection = 1 << 0, //1
         SquareHollow = 1 << 1, //2
         RectangularHollow = 1 << 2, //3

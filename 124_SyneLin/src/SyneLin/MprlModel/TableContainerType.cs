@@ -14,6 +14,9 @@ namespace SyneLin.MprlModel
         /// </summary>
         /// <summary>The tables of the catalogue and the imported ones, of every kind a default filter takes.</summary>
         CatalogAndImported = CrossSection | Material | PlateThickness | SteelStrands | Fastener | GeneralAnchor,
+        /// <summary>The steel cross-section tables, under the name 225's section resolver (CssRefResolver) reads; declared
+        /// before it so that the value still prints as CrossSection.</summary>
+        Steel = CrossSection,
         CrossSection = 1 << 0,
         Material = 1 << 1,
         PlateThickness = 1 << 2,

@@ -88,7 +88,7 @@ public partial class BoldAssemblyVM : BindableBase
         var list =  _storage.GetTable(tableID);
         if (list == null)
         {
-            list = StorageManager.Instance.GetStorageByType(StorageType.Cloud).GetTable(tableID);
+            list = StorageManager.Instance.GetStorageByType(StorageType.Web).GetTable(tableID);
         }
 
         // First throws when no element in the table has a matching elemID.
@@ -100,12 +100,12 @@ public partial class BoldAssemblyVM : BindableBase
     {
          // A separate cloud picker, which the filter limits to bolt steel tables for this
          // assembly's country code.
-         MprlClient mprlClient = new MprlClient(StorageType.Cloud, null, StorageType.Cloud, null);
+         MprlClient mprlClient = new MprlClient(StorageType.Web, null, StorageType.Web, null);
         var filter = new MprlFilter()
         {
-            ContainerType = TableContainerType.Table,
-            MaterialFilter = MaterialType.BoltSteel,
-            CountryCodeFilter = this.Element.CountryCode
+            ContainerType = TableContainerType.Material,
+            MaterialFilter = MaterialType.BoltGrade,
+            CountryCodeFilter = ((IMprlFastener)this.Element).CountryCode
         };
         mprlClient.ShowDialog(filter, Application.Current.MainWindow);
         // SelectedItem is null when the dialog closes without a choice, and then the grade stays

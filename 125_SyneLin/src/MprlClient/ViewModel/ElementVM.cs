@@ -21,7 +21,11 @@ using SyneLin.MprlModel.Material.ECEN;
 using SyneLin.MprlModel.PlateThickness;
 using SyneLin.MprlModel.SteelStrands;
 using PrideZa.MprlModelManufacturers;
-using CountryCode = CI.CountryCode;
+using CountryCode = GALVENO.CountryCode;
+using MaterialType = SyneLin.MprlModel.MaterialType;
+using IBoltAssembly = SyneLin.MprlModel.Fasteners.IBoltAssembly;
+using MprlAnchor = GALVENO.MPRL.MprlModel_v2.Fastener.BoltAssemblyMprlSimple;
+using MprlAnchorGrade = GALVENO.MPRL.MprlModel_v2.Material.Other.MaterialBoltGradeSimple;
 
 namespace SyneLin.MprlClient.ViewModel
 {
@@ -62,15 +66,15 @@ namespace SyneLin.MprlClient.ViewModel
 				object result = null;
 				// Reinforcing and prestressing materials are shown as the raw entry, ahead of any
 				// country check, so no factory runs for them.
-				if (material.MaterialType == MaterialType.Reinforcing || material.MaterialType == MaterialType.Prestressing)
+				if (material.MaterialType == MaterialType.Reinforcement || material.MaterialType == MaterialType.Prestress)
 				{
 					result = element;
 				}
-				else if (material.CountryCode == CountryCode.EN)
+				else if (material.CountryCode == CountryCode.ECEN)
 				{
 					// Only an IMprlMatConcreteEN2023 entry yields this edition; every other EN
 					// material falls to the ECEN factory.
-					if (codeEditionData.ConcreteEdition == ConcreteCodeEdition.EN_2023_CSA_ACI)
+					if (codeEditionData.ConcreteEdition == ConcreteCodeEdition.EN_1992_1_1_2023)
 					{
 						MaterialFactoryEN2023 materialFactoryEN = new(null, null);
 						result = MprlToolsForMaterial2.CreateMaterialECEN(element, materialFactoryEN);
@@ -86,12 +90,12 @@ namespace SyneLin.MprlClient.ViewModel
 					MaterialFactorySIA materialFactory = new(null, null);
 					result = MprlToolsForMaterial2.CreateMaterialSIA(element, materialFactory);
 				}
-				else if (material.CountryCode == CountryCode.AMERICA)
+				else if (material.CountryCode == CountryCode.American)
 				{
 					MaterialFactoryAmerican materialFactoryAmerican = new(null, null);
 					result = MprlToolsForMaterial2.CreateAmericanMaterial(element, materialFactoryAmerican);
 				}
-				else if (material.CountryCode == CountryCode.CAN)
+				else if (material.CountryCode == CountryCode.Canada)
 				{
 					MaterialFactoryCAN materialFactoryCan = new(null, null);
 					result = MprlToolsForMaterial2.CreateCanadianMaterial(element, materialFactoryCan);
@@ -101,17 +105,17 @@ namespace SyneLin.MprlClient.ViewModel
 					MaterialFactoryGFRP materialFactory = new(null, null);
 					result = MprlToolsForMaterial2.CreateMaterialGFRP(element, materialFactory);
 				}
-				else if (material.CountryCode == CountryCode.RU)
+				else if (material.CountryCode == CountryCode.RUS)
 				{
 					MaterialFactoryRUS materialFactory = new(null, null);
 					result = MprlToolsForMaterial2.CreateMaterialRUS(element, materialFactory);
 				}
-				else if (material.CountryCode == CountryCode.CH)
+				else if (material.CountryCode == CountryCode.CHN)
 				{
 					MaterialFactoryCHN materialFactoryCin = new(null, null);
 					result = MprlToolsForMaterial2.CreateMaterialCHN(element, materialFactoryCin);
 				}
-				else if (material.CountryCode == CountryCode.IN)
+				else if (material.CountryCode == CountryCode.India)
 				{
 					MaterialFactoryIND materialFactory = new(null, null);
 					result = MprlToolsForMaterial2.CreateMaterialIND(element, materialFactory);
@@ -175,14 +179,14 @@ namespace SyneLin.MprlClient.ViewModel
 			{
 				return new CodeEditionData()
 				{
-					ConcreteEdition = ConcreteCodeEdition.EN_2023_CSA_ACI,
+					ConcreteEdition = ConcreteCodeEdition.EN_1992_1_1_2023,
 				};
 			}
 			else if (material is IMprlMatConcreteEN2004)
 			{
 				return new CodeEditionData()
 				{
-					ConcreteEdition = ConcreteCodeEdition.EN_2004_MC2010,
+					ConcreteEdition = ConcreteCodeEdition.EN_1992_1_1_2004,
 				};
 			}
 

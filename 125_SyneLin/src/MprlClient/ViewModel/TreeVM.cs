@@ -238,7 +238,7 @@ public partial class TreeVM : ObservableObject
 		if (tt == null)
 		{
 			TreeItemVM treeItemVM = new TreeItemVM();
-			if (table.ContainerType == TableContainerType.Section)
+			if (table.ContainerType == TableContainerType.CrossSection)
 			{
 				treeItemVM.Name = Properties.Resources.CrossSection;
 			}
@@ -246,11 +246,11 @@ public partial class TreeVM : ObservableObject
 			{
 				treeItemVM.Name = Properties.Resources.Material;
 			}
-			else if (table.ContainerType == TableContainerType.SheetThickness)
+			else if (table.ContainerType == TableContainerType.PlateThickness)
 			{
 				treeItemVM.Name = Properties.Resources.SheetThickness;
 			}
-			else if (table.ContainerType == TableContainerType.SteelStrand)
+			else if (table.ContainerType == TableContainerType.SteelStrands)
 			{
 				treeItemVM.Name = Properties.Resources.SteelStrands;
 			}

@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
+using MprlAnchor = GALVENO.MPRL.MprlModel_v2.Fastener.BoltAssemblyMprlSimple;
 
 namespace SyneLin.MprlEditor.Commands
 {
@@ -117,14 +118,14 @@ namespace SyneLin.MprlEditor.Commands
 
 				// In an aggregate storage the element is removed from the first file-based storage
 				// that contains its table.
-				if (IsAnyStorageTypeInMultiStorage([StorageType.XamlServicesStorage, StorageType.FolderStorage]))
+				if (IsAnyStorageTypeInMultiStorage([StorageType.Xaml, StorageType.XamlUserTables]))
 				{
 					List<XamlStorage> xamlStorages = [.. (storage as MprlStorageAggregate).Storages.OfType<XamlStorage>()];
 					RemoveElementFromXaml(xamlStorages, itemAsElement);
 					return;
 				}
 
-				if (storage.StorageType == StorageType.XamlServicesStorage || storage.StorageType == StorageType.FolderStorage)
+				if (storage.StorageType == StorageType.Xaml || storage.StorageType == StorageType.XamlUserTables)
 				{
 					XamlStorage xamlStorage = storage as XamlStorage;
 					RemoveElementFromXaml(xamlStorage, itemAsElement);
@@ -174,7 +175,7 @@ namespace SyneLin.MprlEditor.Commands
 			return vm != null
 				&& vm.Tag != null
 				&& vm.Level == MprlClient.ViewModel.Level.Group
-				&& vm.Tag.ContainerType.Equals(TableContainerType.GeneralFasteners);
+				&& vm.Tag.ContainerType.Equals(TableContainerType.GeneralAnchor);
 		}
 		private bool IsAnyStorageTypeInMultiStorage(StorageType[] searchedStorageTypes)
 		{

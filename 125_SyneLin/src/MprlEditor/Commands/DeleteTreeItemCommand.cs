@@ -99,19 +99,19 @@ namespace SyneLin.MprlEditor.Commands
             }
 
             // Anchor catalogue groups bypass the Xaml removal and report their own success.
-            if (item.Level == Level.Group && item.Tag?.ContainerType == TableContainerType.AnchorCatalog)
+            if (item.Level == Level.Group && item.Tag?.ContainerType == TableContainerType.GeneralAnchor)
             {
                 return GeneralAnchorCatalogDeletion.Delete(storage, item.Tag);
             }
 
             // An aggregate storage may hold several Xaml storages; the delete goes to whichever
             // one holds the item's table.
-            if (IsAnyStorageTypeInMultiStorage(new StorageManager.StorageType[] { StorageManager.StorageType.XamlSystem, StorageManager.StorageType.XamlUser }))
+            if (IsAnyStorageTypeInMultiStorage(new SyneLin.MprlModel.StorageManager.StorageType[] { SyneLin.MprlModel.StorageManager.StorageType.Xaml, SyneLin.MprlModel.StorageManager.StorageType.XamlUserTables }))
             {
                 var xamlStorages = ((storage as GALVENO.MPRL.MprlModel_v2.Storage.MprlStorageAggregate)!.Storages.OfType<XamlStorage>()).ToList();
                 RemoveGroupOrTableFromXaml(xamlStorages, item);
             }
-            else if (storage.StorageType == StorageManager.StorageType.XamlSystem || storage.StorageType == StorageManager.StorageType.XamlUser)
+            else if (storage.StorageType == SyneLin.MprlModel.StorageManager.StorageType.Xaml || storage.StorageType == SyneLin.MprlModel.StorageManager.StorageType.XamlUserTables)
             {
                 if (item.Tag == null)
                 {
@@ -150,11 +150,11 @@ namespace SyneLin.MprlEditor.Commands
             }
         }
 
-        private bool IsAnyStorageTypeInMultiStorage(StorageManager.StorageType[] searchedStorageTypes)
+        private bool IsAnyStorageTypeInMultiStorage(SyneLin.MprlModel.StorageManager.StorageType[] searchedStorageTypes)
         {
             // True only for an MprlSys aggregate that contains at least one storage of a requested
             // type.
-            return storage.StorageType == StorageManager.StorageType.MprlSys && storage is GALVENO.MPRL.MprlModel_v2.Storage.MprlStorageAggregate mprlStorageAggregate
+            return storage.StorageType == SyneLin.MprlModel.StorageManager.StorageType.MultiStorage && storage is GALVENO.MPRL.MprlModel_v2.Storage.MprlStorageAggregate mprlStorageAggregate
                 && mprlStorageAggregate.Storages.Any(x => searchedStorageTypes.Contains(x.StorageType));
         }
 

@@ -80,8 +80,8 @@ namespace SyneLin.MprlEditor.Commands
             // A direct Xaml storage counts as the owner only when its storage type is XamlSystem
             // or XamlUser.
             if (storage is XamlStorage xamlStorage &&
-                (storage.StorageType == StorageManager.StorageType.XamlSystem ||
-                 storage.StorageType == StorageManager.StorageType.XamlUser))
+                (storage.StorageType == SyneLin.MprlModel.StorageManager.StorageType.Xaml ||
+                 storage.StorageType == SyneLin.MprlModel.StorageManager.StorageType.XamlUserTables))
             {
                 return xamlStorage;
             }

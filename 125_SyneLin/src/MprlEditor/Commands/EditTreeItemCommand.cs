@@ -29,8 +29,8 @@ namespace SyneLin.MprlEditor.Commands
                 // Storage types other than XamlSystem and XamlUser make this command do nothing.
                 switch (storage.StorageType)
                 {
-                    case StorageManager.StorageType.XamlSystem:
-                    case StorageManager.StorageType.XamlUser:
+                    case SyneLin.MprlModel.StorageManager.StorageType.Xaml:
+                    case SyneLin.MprlModel.StorageManager.StorageType.XamlUserTables:
                         {
                             XamlStorage xStorage = storage as XamlStorage;
                             var d = xStorage.StorageData;

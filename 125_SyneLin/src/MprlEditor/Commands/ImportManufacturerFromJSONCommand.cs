@@ -87,14 +87,14 @@ namespace SyneLin.MprlEditor.Commands
 
         private IStorage GetJsonStorage()
         {
-            if (storage.StorageType == StorageType.Manufacturer)
+            if (storage.StorageType == StorageType.Manufacturers)
             {
                 return storage;
             }
 
             if (storage is GALVENO.MPRL.MprlModel_v2.Storage.MprlStorageAggregate aggregate)
             {
-                return aggregate.Storages.FirstOrDefault(x => x.StorageType == StorageType.Manufacturer);
+                return aggregate.Storages.FirstOrDefault(x => x.StorageType == StorageType.Manufacturers);
             }
 
             return null;

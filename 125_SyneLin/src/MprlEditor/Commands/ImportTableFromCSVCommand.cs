@@ -25,9 +25,9 @@ namespace SyneLin.MprlEditor.Commands
             IStorage importableStorage = storage;
             // An MprlSys aggregate imports into its first XamlUser storage; any other storage type
             // imports into itself.
-            if (storage.StorageType == StorageManager.StorageType.MprlSys)
+            if (storage.StorageType == SyneLin.MprlModel.StorageManager.StorageType.MultiStorage)
             {
-                importableStorage = (storage as GALVENO.MPRL.MprlModel_v2.Storage.MprlStorageAggregate)?.Storages.FirstOrDefault(storage => storage.StorageType == StorageManager.StorageType.XamlUser);
+                importableStorage = (storage as GALVENO.MPRL.MprlModel_v2.Storage.MprlStorageAggregate)?.Storages.FirstOrDefault(storage => storage.StorageType == SyneLin.MprlModel.StorageManager.StorageType.XamlUserTables);
             }
 
             // Null here means an MprlSys storage that is not an aggregate or has no XamlUser

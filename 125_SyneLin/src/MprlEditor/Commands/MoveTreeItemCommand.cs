@@ -29,7 +29,7 @@ namespace SyneLin.MprlEditor.Commands
             {
                 // Moves are applied only to XamlSystem and XamlUser storages; for any other
                 // storage type the tree is left unchanged.
-                if (storage.StorageType == StorageManager.StorageType.XamlSystem || storage.StorageType == StorageManager.StorageType.XamlUser)
+                if (storage.StorageType == SyneLin.MprlModel.StorageManager.StorageType.Xaml || storage.StorageType == SyneLin.MprlModel.StorageManager.StorageType.XamlUserTables)
                 {
                     XamlStorage xStorage = storage as XamlStorage;
                     var db = xStorage.StorageData;

@@ -24,7 +24,7 @@ namespace SyneLin.MprlEditor.Commands
 
             // Xaml storages get an XML filter; the dialog shows no filter for any other storage
             // type.
-            if (storage.StorageType == StorageManager.StorageType.XamlSystem || storage.StorageType == StorageManager.StorageType.XamlUser)
+            if (storage.StorageType == SyneLin.MprlModel.StorageManager.StorageType.Xaml || storage.StorageType == SyneLin.MprlModel.StorageManager.StorageType.XamlUserTables)
                 dlg.Filter = "XML file (*.xml)|*.xml";
 
             bool? ok = dlg.ShowDialog();

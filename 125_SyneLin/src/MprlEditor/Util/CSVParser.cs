@@ -27,6 +27,8 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection.Metadata;
 using System.Runtime.Intrinsics.X86;
+using MaterialType = SyneLin.MprlModel.MaterialType;
+using BoltAssembly = SyneLin.MprlModel.Fasteners.BoltAssembly;
 
 namespace SyneLin.MprlEditor.Util;
 
@@ -410,17 +412,17 @@ public static class CSVParser
 	{
 		Guid uniqueId = ((record[1] == string.Empty) ? Guid.NewGuid() : Guid.Parse(ExtractStringValue(record[1])));
 		string name = ExtractStringValue(record[0]);
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.ECEN_EU)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.ECEN)
 		{
-			// CONCRETE_DEFAULT is treated as the 2004 edition.
-			if (codeEdition == ConcreteCodeEdition.CONCRETE_EN_2004 || codeEdition == ConcreteCodeEdition.CONCRETE_DEFAULT)
+			// An edition not named in the table file leaves the default, the 2004 edition.
+			if (codeEdition == ConcreteCodeEdition.EN_1992_1_1_2004)
 			{
 				MprlMaterialConcrete mprlMaterial = CSVParserForConcreteEN2004.Parse(record, unitCoeff, tblHeader);
 				mprlMaterial.Name = name;
 				mprlMaterial.UniqueElementId = uniqueId;
 				return mprlMaterial;
 			}
-			if (codeEdition == ConcreteCodeEdition.CONCRETE_EN_2023)
+			if (codeEdition == ConcreteCodeEdition.EN_1992_1_1_2023)
 			{
 				MprlMaterialConcrete mprlMaterial2 = CSVParserForConcreteEN2023.Parse(record, unitCoeff, tblHeader);
 				mprlMaterial2.Name = name;
@@ -431,7 +433,7 @@ public static class CSVParser
 			// the row was rejected.
 			throw new NotSupportedException("CSVParser: Concrete code edition not supported for concrete material parsing.");
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.SIA_CH)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.SIA)
 		{
 			MprlMaterialConcreteSIA mprlMaterialConcreteSIA = new MprlMaterialConcreteSIA();
 			// One buffer is reused for every field. That is safe only because TryParseNumber
@@ -510,7 +512,7 @@ public static class CSVParser
 			mprlMaterialConcreteSIA.UniqueElementId = uniqueId;
 			return mprlMaterialConcreteSIA;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.ACI_US)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.American)
 		{
 			MprlMaterialConcreteACI mprlMaterialConcreteACI = new MprlMaterialConcreteACI();
 			double value2 = 0.0;
@@ -565,7 +567,7 @@ public static class CSVParser
 			mprlMaterialConcreteACI.UniqueElementId = uniqueId;
 			return mprlMaterialConcreteACI;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AASHTO_US)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AASHTO)
 		{
 			MprlMaterialConcreteAASHTO mprlMaterialConcreteAASHTO = new MprlMaterialConcreteAASHTO();
 			double value3 = 0.0;
@@ -614,7 +616,7 @@ public static class CSVParser
 			mprlMaterialConcreteAASHTO.UniqueElementId = uniqueId;
 			return mprlMaterialConcreteAASHTO;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.CAN_CA)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.Canada)
 		{
 			MprlMaterialConcreteCAN mprlMaterialConcreteCAN = new MprlMaterialConcreteCAN();
 			double value4 = 0.0;
@@ -670,7 +672,7 @@ public static class CSVParser
 			mprlMaterialConcreteCAN.UniqueElementId = uniqueId;
 			return mprlMaterialConcreteCAN;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AUS_AU)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AUS)
 		{
 			MprlMaterialConcreteAUS mprlMaterialConcreteAUS = new MprlMaterialConcreteAUS();
 			double value5 = 0.0;
@@ -710,7 +712,7 @@ public static class CSVParser
 			mprlMaterialConcreteAUS.UniqueElementId = uniqueId;
 			return mprlMaterialConcreteAUS;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.RUS_RU)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.RUS)
 		{
 			MprlMaterialConcreteRUS mprlMaterialConcreteRUS = new MprlMaterialConcreteRUS();
 			double value6 = 0.0;
@@ -750,7 +752,7 @@ public static class CSVParser
 			mprlMaterialConcreteRUS.UniqueElementId = uniqueId;
 			return mprlMaterialConcreteRUS;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.GFRP_EN)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.GFRP)
 		{
 			MprlMaterialConcreteGFRP mprlMaterialConcreteGFRP = new MprlMaterialConcreteGFRP();
 			double value7 = 0.0;
@@ -838,7 +840,7 @@ public static class CSVParser
 			mprlMaterialConcreteGFRP.UniqueElementId = uniqueId;
 			return mprlMaterialConcreteGFRP;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.CHN_CN)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.CHN)
 		{
 			MprlMaterialConcreteCHN mprlMaterialConcreteCHN = new MprlMaterialConcreteCHN();
 			double value8 = 0.0;
@@ -882,7 +884,7 @@ public static class CSVParser
 			mprlMaterialConcreteCHN.UniqueElementId = uniqueId;
 			return mprlMaterialConcreteCHN;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.IND_IN)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.India)
 		{
 			MprlMaterialConcreteIND mprlMaterialConcreteIND = new MprlMaterialConcreteIND();
 			double value9 = 0.0;
@@ -934,7 +936,7 @@ public static class CSVParser
 			mprlMaterialConcreteIND.UniqueElementId = uniqueId;
 			return mprlMaterialConcreteIND;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.HKG_HK)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.HKG)
 		{
 			MprlMaterialConcreteHKG mprlMaterialConcreteHKG = new MprlMaterialConcreteHKG();
 			double value10 = 0.0;
@@ -986,7 +988,7 @@ public static class CSVParser
 	{
 		Guid uniqueId = ((record[1] == string.Empty) ? Guid.NewGuid() : Guid.Parse(ExtractStringValue(record[1])));
 		string name = ExtractStringValue(record[0]);
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.ECEN_EU)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.ECEN)
 		{
 			MprlMaterialSteelECEN mprlMaterialSteelECEN = new MprlMaterialSteelECEN();
 			double value = 0.0;
@@ -1049,7 +1051,7 @@ public static class CSVParser
 			mprlMaterialSteelECEN.UniqueElementId = uniqueId;
 			return mprlMaterialSteelECEN;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.SIA_CH)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.SIA)
 		{
 			MprlMaterialSteelSIA mprlMaterialSteelSIA = new MprlMaterialSteelSIA();
 			double value2 = 0.0;
@@ -1101,7 +1103,7 @@ public static class CSVParser
 			mprlMaterialSteelSIA.UniqueElementId = uniqueId;
 			return mprlMaterialSteelSIA;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.ACI_US)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.American)
 		{
 			MprlMaterialSteelASTM mprlMaterialSteelASTM = new MprlMaterialSteelASTM();
 			double value3 = 0.0;
@@ -1153,7 +1155,7 @@ public static class CSVParser
 			mprlMaterialSteelASTM.UniqueElementId = uniqueId;
 			return mprlMaterialSteelASTM;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AASHTO_US)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AASHTO)
 		{
 			MprlMaterialSteelAASHTO mprlMaterialSteelAASHTO = new MprlMaterialSteelAASHTO();
 			double value4 = 0.0;
@@ -1205,7 +1207,7 @@ public static class CSVParser
 			mprlMaterialSteelAASHTO.UniqueElementId = uniqueId;
 			return mprlMaterialSteelAASHTO;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.CAN_CA)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.Canada)
 		{
 			MprlMaterialSteelCAN mprlMaterialSteelCAN = new MprlMaterialSteelCAN();
 			double value5 = 0.0;
@@ -1261,7 +1263,7 @@ public static class CSVParser
 			mprlMaterialSteelCAN.UniqueElementId = uniqueId;
 			return mprlMaterialSteelCAN;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AUS_AU)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AUS)
 		{
 			MprlMaterialSteelAUS mprlMaterialSteelAUS = new MprlMaterialSteelAUS();
 			double value6 = 0.0;
@@ -1314,7 +1316,7 @@ public static class CSVParser
 			mprlMaterialSteelAUS.UniqueElementId = uniqueId;
 			return mprlMaterialSteelAUS;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.RUS_RU)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.RUS)
 		{
 			MprlMaterialSteelRUS mprlMaterialSteelRUS = new MprlMaterialSteelRUS();
 			double value7 = 0.0;
@@ -1373,7 +1375,7 @@ public static class CSVParser
 			mprlMaterialSteelRUS.UniqueElementId = uniqueId;
 			return mprlMaterialSteelRUS;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.CHN_CN)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.CHN)
 		{
 			MprlMaterialSteelCHN mprlMaterialSteelCHN = new MprlMaterialSteelCHN();
 			double value8 = 0.0;
@@ -1430,7 +1432,7 @@ public static class CSVParser
 			mprlMaterialSteelCHN.UniqueElementId = uniqueId;
 			return mprlMaterialSteelCHN;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.IND_IN)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.India)
 		{
 			MprlMaterialSteelIND mprlMaterialSteelIND = new MprlMaterialSteelIND();
 			double value9 = 0.0;
@@ -1483,7 +1485,7 @@ public static class CSVParser
 			mprlMaterialSteelIND.UniqueElementId = uniqueId;
 			return mprlMaterialSteelIND;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.HKG_HK)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.HKG)
 		{
 			MprlMaterialSteelHKG mprlMaterialSteelHKG = new MprlMaterialSteelHKG();
 			double value10 = 0.0;
@@ -1547,9 +1549,9 @@ public static class CSVParser
 	{
 		Guid uniqueId = ((record[1] == string.Empty) ? Guid.NewGuid() : Guid.Parse(ExtractStringValue(record[1])));
 		string name = ExtractStringValue(record[0]);
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.ECEN_EU)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.ECEN)
 		{
-			ConcreteCodeEdition result = ConcreteCodeEdition.CONCRETE_DEFAULT;
+			ConcreteCodeEdition result = ConcreteCodeEdition.EN_1992_1_1_2004;
 			// The parse result is not checked, and the resulting value is stored on the material
 			// as its code edition.
 			Enum.TryParse<ConcreteCodeEdition>(tableParam3, out result);
@@ -1631,7 +1633,7 @@ public static class CSVParser
 			mprlMaterialReinforcementECEN.UniqueElementId = uniqueId;
 			return mprlMaterialReinforcementECEN;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.SIA_CH)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.SIA)
 		{
 			MprlMaterialReinforcementSIA mprlMaterialReinforcementSIA = new MprlMaterialReinforcementSIA();
 			double value2 = 0.0;
@@ -1712,7 +1714,7 @@ public static class CSVParser
 			mprlMaterialReinforcementSIA.UniqueElementId = uniqueId;
 			return mprlMaterialReinforcementSIA;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.GFRP_EN)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.GFRP)
 		{
 			MprlMaterialReinforcementGFRP mprlMaterialReinforcementGFRP = new MprlMaterialReinforcementGFRP();
 			double value3 = 0.0;
@@ -1761,7 +1763,7 @@ public static class CSVParser
 			mprlMaterialReinforcementGFRP.UniqueElementId = uniqueId;
 			return mprlMaterialReinforcementGFRP;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.ACI_US)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.American)
 		{
 			MprlMaterialReinforcementACI mprlMaterialReinforcementACI = new MprlMaterialReinforcementACI();
 			double value4 = 0.0;
@@ -1809,7 +1811,7 @@ public static class CSVParser
 			mprlMaterialReinforcementACI.UniqueElementId = uniqueId;
 			return mprlMaterialReinforcementACI;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AASHTO_US)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AASHTO)
 		{
 			MprlMaterialReinforcementAASHTO mprlMaterialReinforcementAASHTO = new MprlMaterialReinforcementAASHTO();
 			double value5 = 0.0;
@@ -1857,7 +1859,7 @@ public static class CSVParser
 			mprlMaterialReinforcementAASHTO.UniqueElementId = uniqueId;
 			return mprlMaterialReinforcementAASHTO;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.CAN_CA)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.Canada)
 		{
 			MprlMaterialReinforcementCAN mprlMaterialReinforcementCAN = new MprlMaterialReinforcementCAN();
 			double value6 = 0.0;
@@ -2124,7 +2126,7 @@ public static class CSVParser
 	{
 		Guid uniqueId = ((record[1] == string.Empty) ? Guid.NewGuid() : Guid.Parse(ExtractStringValue(record[1])));
 		string name = ExtractStringValue(record[0]);
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.ECEN_EU)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.ECEN)
 		{
 			MprlSteelStrandsECEN mprlSteelStrandsECEN = new MprlSteelStrandsECEN();
 			double value = 0.0;
@@ -2202,7 +2204,7 @@ public static class CSVParser
 			{
 				mprlSteelStrandsECEN.Fr = value;
 			}
-			mprlSteelStrandsECEN.MaterialType = MaterialType.psteel;
+			mprlSteelStrandsECEN.MaterialType = MaterialType.Prestress;
 			if (TryParseNumber("Type", record, unitCoeff, tblHeader, ref value))
 			{
 				// Casting through int truncates any fraction. For example, 1.9 becomes 1.
@@ -2217,10 +2219,8 @@ public static class CSVParser
 			{
 				mprlSteelStrandsECEN.Production = (ProductionType)(int)value;
 			}
-			if (TryParseNumber("RelaxationClass", record, unitCoeff, tblHeader, ref value))
-			{
-				mprlSteelStrandsECEN.RelaxationClass = (RelaxationClassType)(int)value;
-			}
+			// The relaxation class follows from Production (EN 1992-1-1 3.3.2), so a RelaxationClass
+			// column is not read.
 			if (TryParseNumber("RelaxationTableType", record, unitCoeff, tblHeader, ref value))
 			{
 				mprlSteelStrandsECEN.RelaxationTableType = (RelaxationTableECENType)(int)value;
@@ -2232,7 +2232,7 @@ public static class CSVParser
 			mprlSteelStrandsECEN.UniqueElementId = uniqueId;
 			return mprlSteelStrandsECEN;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.SIA_CH)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.SIA)
 		{
 			MprlSteelStrandsSIA mprlSteelStrandsSIA = new MprlSteelStrandsSIA();
 			double value2 = 0.0;
@@ -2289,7 +2289,7 @@ public static class CSVParser
 			{
 				mprlSteelStrandsSIA.Fpk = value2;
 			}
-			mprlSteelStrandsSIA.MaterialType = MaterialType.psteel;
+			mprlSteelStrandsSIA.MaterialType = MaterialType.Prestress;
 			if (TryParseNumber("Type", record, unitCoeff, tblHeader, ref value2))
 			{
 				mprlSteelStrandsSIA.Type = (GALVENO.StructModel.Libraries.Material.SIA.PrestressSteelTypeSIA)(int)value2;
@@ -2309,7 +2309,7 @@ public static class CSVParser
 			mprlSteelStrandsSIA.UniqueElementId = uniqueId;
 			return mprlSteelStrandsSIA;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.ACI_US)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.American)
 		{
 			MprlSteelStrandsACI mprlSteelStrandsACI = new MprlSteelStrandsACI();
 			double value3 = 0.0;
@@ -2366,7 +2366,7 @@ public static class CSVParser
 			{
 				mprlSteelStrandsACI.Fpu = value3;
 			}
-			mprlSteelStrandsACI.MaterialType = MaterialType.psteel;
+			mprlSteelStrandsACI.MaterialType = MaterialType.Prestress;
 			if (TryParseNumber("Type", record, unitCoeff, tblHeader, ref value3))
 			{
 				mprlSteelStrandsACI.Type = (GALVENO.StructModel.Libraries.Material.American.PrestressSteelTypeACI)(int)value3;
@@ -2390,7 +2390,7 @@ public static class CSVParser
 			mprlSteelStrandsACI.UniqueElementId = uniqueId;
 			return mprlSteelStrandsACI;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AASHTO_US)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AASHTO)
 		{
 			MprlSteelStrandsAASHTO mprlSteelStrandsAASHTO = new MprlSteelStrandsAASHTO();
 			double value4 = 0.0;
@@ -2447,7 +2447,7 @@ public static class CSVParser
 			{
 				mprlSteelStrandsAASHTO.Fpu = value4;
 			}
-			mprlSteelStrandsAASHTO.MaterialType = MaterialType.psteel;
+			mprlSteelStrandsAASHTO.MaterialType = MaterialType.Prestress;
 			if (TryParseNumber("Type", record, unitCoeff, tblHeader, ref value4))
 			{
 				mprlSteelStrandsAASHTO.Type = (GALVENO.StructModel.Libraries.Material.AASHTO.PrestressSteelTypeAASHTO)(int)value4;
@@ -2471,7 +2471,7 @@ public static class CSVParser
 			mprlSteelStrandsAASHTO.UniqueElementId = uniqueId;
 			return mprlSteelStrandsAASHTO;
 		}
-		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.CAN_CA)
+		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.Canada)
 		{
 			MprlSteelStrandsCAN mprlSteelStrandsCAN = new MprlSteelStrandsCAN();
 			double value5 = 0.0;
@@ -2528,7 +2528,7 @@ public static class CSVParser
 			{
 				mprlSteelStrandsCAN.Fpu = value5;
 			}
-			mprlSteelStrandsCAN.MaterialType = MaterialType.psteel;
+			mprlSteelStrandsCAN.MaterialType = MaterialType.Prestress;
 			if (TryParseNumber("Type", record, unitCoeff, tblHeader, ref value5))
 			{
 				mprlSteelStrandsCAN.Type = (GALVENO.StructModel.Libraries.Material.Canadian.PrestressSteelTypeCAN)(int)value5;

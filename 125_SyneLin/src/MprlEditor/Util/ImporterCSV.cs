@@ -91,7 +91,7 @@ namespace SyneLin.MprlEditor.Util
         /// An empty file name opens a dialog instead. A cancelled dialog or a missing file returns
         /// false.
         /// </summary>
-        public static bool ImportTableGroupFromFile(IStorage storage, string fileName)
+        public static bool ImportTableGroupFromFile(IStorage storage, string fileName = null)
         {
             string rootFolder;
             string csvDelimiter = ";";
@@ -150,7 +150,7 @@ namespace SyneLin.MprlEditor.Util
         /// Returns null on a cancelled dialog, a bad record or any exception. Records imported
         /// before the failure are kept.
         /// </summary>
-        public static DatabaseTableDescription ImportTableFromFile(IStorage storage, string tableDataFileName, string tableGroupName)
+        public static DatabaseTableDescription ImportTableFromFile(IStorage storage, string tableDataFileName = null, string tableGroupName = null)
         {
             DatabaseTableDescription importedTableDescription = new DatabaseTableDescription();
 
@@ -200,7 +200,7 @@ namespace SyneLin.MprlEditor.Util
                     }
 
                     // prepare mprl element data (insert missing values)
-                    if (tableDescriptor.ContainerType == TableContainerType.Materials)
+                    if (tableDescriptor.ContainerType == TableContainerType.Material)
                     {
                         // Material elements are replaced by a data-contract version with missing
                         // values filled in, before any header is built.
@@ -212,7 +212,7 @@ namespace SyneLin.MprlEditor.Util
                     // reused for the rest.
                     if (string.IsNullOrEmpty(tableGroupName))
                     {
-                        tableGroupName = tableDescriptor.ContainerType == TableContainerType.CrossSections ?
+                        tableGroupName = tableDescriptor.ContainerType == TableContainerType.CrossSection ?
                                                 tableDescriptor.Group :
                                                 tableDescriptor.TableParam1;
                     }
@@ -297,11 +297,11 @@ namespace SyneLin.MprlEditor.Util
         {
             switch (table.ContainerType)
             {
-                case TableContainerType.CrossSections:
+                case TableContainerType.CrossSection:
                     CssType cssType = (CssType)Enum.Parse(typeof(CssType), table.TableParam1);
                     return CreateMprlCrossSection(record, table.Header, table.UnitCoeff, storage, cssType);
 
-                case TableContainerType.Materials:
+                case TableContainerType.Material:
                     MaterialType materialType = (MaterialType)Enum.Parse(typeof(MaterialType), table.TableParam1);
                     CountryCode countryCode = (CountryCode)Enum.Parse(typeof(CountryCode), table.TableParam2);
 
@@ -317,16 +317,16 @@ namespace SyneLin.MprlEditor.Util
                         return CreateMprlMaterial(record, table.Header, table.UnitCoeff, storage, materialType, countryCode, table.TableParam3);
                     }
 
-                case TableContainerType.SteelStrand:
+                case TableContainerType.SteelStrands:
                     return CreateMprlSteelStrand(record, table.Header, table.UnitCoeff, storage, (CountryCode)Enum.Parse(typeof(CountryCode), table.TableParam2));
 
-                case TableContainerType.Fasteners:
+                case TableContainerType.Fastener:
                     // For fasteners, TableParam2 holds the fastener type and TableParam3 holds the
                     // country. Materials use a different order: TableParam2 for the country and
                     // TableParam3 for the edition.
                     return CreateMprlFastener(record, table.Header, table.UnitCoeff, storage, (FastenerType)Enum.Parse(typeof(FastenerType), table.TableParam2), (CountryCode)Enum.Parse(typeof(CountryCode), table.TableParam3));
 
-                case TableContainerType.Plate:
+                case TableContainerType.PlateThickness:
                     return CreateMprlPlateThickness(record, table.Header, table.UnitCoeff, storage, (GALVENO.Units.EUnitSystem)Enum.Parse(typeof(GALVENO.Units.EUnitSystem), table.TableParam1));
 
                 default:
@@ -375,7 +375,7 @@ namespace SyneLin.MprlEditor.Util
             {
                 switch (materialType)
                 {
-                    case MaterialType.Structural:
+                    case MaterialType.Steel:
                         el = CSVParser.ParseSteel(storage, record, unitCoeff, tblHeader, countryCode);
                         break;
 
@@ -383,11 +383,11 @@ namespace SyneLin.MprlEditor.Util
                         el = CSVParser.ParseReinforcement(storage, record, unitCoeff, tblHeader, countryCode, tableParam3);
                         break;
 
-                    case MaterialType.Bolt:
+                    case MaterialType.BoltGrade:
                         el = CSVParser.ParseBoltGrade(storage, record, unitCoeff, tblHeader, countryCode);
                         break;
 
-                    case MaterialType.Weld:
+                    case MaterialType.WeldingMaterial:
                         // The factory can return null for a country it does not support, and el
                         // then stays null.
                         var importer = SyneLin.MprlClient.Editor.DataManagers.MprlWeldingMaterialCsvDataManagerFactory.CreateObj(storage, countryCode);
@@ -398,7 +398,7 @@ namespace SyneLin.MprlEditor.Util
                         el = CSVParser.ParseTimber(storage, record, unitCoeff, tblHeader, countryCode);
                         break;
 
-                    case MaterialType.HeadedStud:
+                    case MaterialType.HeadedStudGrade:
                         el = CSVParser.ParseHeadedStudGrade(storage, record, unitCoeff, tblHeader, countryCode);
                         break;
 
@@ -470,25 +470,25 @@ namespace SyneLin.MprlEditor.Util
                     case CssType.Angle: 
                         el = CSVParser.ParseCssAngle (storage, record, unitCoeff, tblHeader);
                         break;
-                    case CssType.CHS:
+                    case CssType.CircularHollow:
                         el = CSVParser.ParseCssCHS(storage, record, unitCoeff, tblHeader);
                         break;
                     case CssType.Channel:
                         el = CSVParser.ParseCssChannel(storage, record, unitCoeff, tblHeader);
                         break;
-                    case CssType.I:
+                    case CssType.ISection:
                         el = CSVParser.ParseCssI(storage, record, unitCoeff, tblHeader);
                         break;
-                    case CssType.RHS:
+                    case CssType.RectangularHollow:
                         el = CSVParser.ParseCssRHS(storage, record, unitCoeff, tblHeader);
                         break;
-                    case CssType.CircularBar:
+                    case CssType.Rod:
                         el = CSVParser.ParseCssCircularBar(storage, record, unitCoeff, tblHeader);
                         break;
-                    case CssType.SHS:
+                    case CssType.SquareHollow:
                         el = CSVParser.ParseCssSHS(storage, record, unitCoeff, tblHeader);
                         break;
-                    case CssType.FlatPlate:
+                    case CssType.WideFlatPlate:
                         // FlatPlate goes to the wide flat plate parser.
                         el = CSVParser.ParseWideFlatPlate(storage, record, unitCoeff, tblHeader);
                         break;

@@ -170,13 +170,13 @@ namespace SyneLin.MprlEditor.Util
 				case TableContainerType.Material:
 					return root.MaterialIndex;
 
-				case TableContainerType.Fasteners:
+				case TableContainerType.Fastener:
 					return root.FastenersIndex;
 
 				case TableContainerType.PlateThickness:
 					return root.PlateThicknessIndex;
 
-				case TableContainerType.SteelStrand:
+				case TableContainerType.SteelStrands:
 					return root.SteelStrandsIndex;
 
 				default:

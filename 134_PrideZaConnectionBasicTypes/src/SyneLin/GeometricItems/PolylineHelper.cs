@@ -8,7 +8,7 @@ namespace SyneLin.GeometricItems
 	/// The text form of an outline: its points as "x y" pairs separated by ';', numbers in the
 	/// invariant culture.
 	/// </summary>
-	public static class PolylineHelper
+	public static partial class PolylineHelper
 	{
 		public static PolyRegion RegionFromString(string text)
 		{

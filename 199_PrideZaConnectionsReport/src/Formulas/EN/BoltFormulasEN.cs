@@ -5,6 +5,8 @@ using GALVENO.StructModel.CodeEditions;
 using ConModeler.ConnectionPlugIn;
 using SyneLin.Connections.Data;
 using PrideZa.ConnectionBasicTypes;
+using PrideZa.ConnectionBasicTypes.Check.DTO;
+using PrideZa.Common.Presentation3D.Extensions;
 using PrideZa.Connections.PresentationLogic.Formulas;
 using PrideZa.Connections.Report.FormulaHelpers;
 using PrideZa.ReportTools;
@@ -56,7 +58,7 @@ namespace PrideZa.Connections.Report.Formulas.EN
             var relation = ctx.BoltTensionResistance >= ctx.BoltTensionForce ? FormulasBlock.GetHTMLRel(">=") : FormulasBlock.GetHTMLRel("<");
             FormulasBlock fb = new FormulasBlock();
 
-            fb.NewHeader(checkResultDetailsResourceProvider.GetString("TensionCheck"), f.CodeReferenceProvider.GetSteel(ReferenceSteel.Report_EN_1993_1_8_2024));
+            fb.NewHeader(checkResultDetailsResourceProvider.GetString("TensionCheck"), f.CodeReferenceProvider.GetSteel(ReferenceSteel.BoltDesignResistances));
 
             // Horizontal tying swaps γM2 for γMu in both the symbol and its description. The
             // numeric value still comes from Gamma_M2_EN.
@@ -65,22 +67,22 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // The decision about k_2 is made once here and again when choosing the explanations.
             // Both calls must agree, or the equation and the "where" list will disagree on whether
             // k_2 is a symbol.
-            string coefficientK2 = UseSymbolForCoefficientK2(codeEditionData) ? "k_2" : f.ToStr(ctx.K2_EN, coeff: true);
+            string coefficientK2 = UseSymbolForCoefficientK2(codeEditionData) ? "k_2" : f.ToStr(ctx.K2_EN, rounding: true);
             fb.NewEquation(@"F_{t,Rd} = \frac{ " + coefficientK2 + @" \space f_{ub} \space A_s}{ " + safetyFactor + @"} = ",
-                f.ToStr(ctx.BoltTensionResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), f.ForceUnitStr,
-                relation, @"F_{t,Ed} = ", f.ToStr(ctx.BoltTensionForce, ConverterType.Force_fromKiloNewtonsOrSimilar), f.ForceUnitStr);
+                f.ToStr(ctx.BoltTensionResistance, ConverterType.ForceConverter), f.ForceUnitStr,
+                relation, @"F_{t,Ed} = ", f.ToStr(ctx.BoltTensionForce, ConverterType.ForceConverter), f.ForceUnitStr);
 
-            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), verticalSpace: false, elementTag: "span");
+            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), addExplanation: false, tag: "span");
             fb.NewBlankLine();
             // The k_2 explanation appears only when the symbol itself is in the equation, because
             // under 2024 the number is already inline.
             if (UseSymbolForCoefficientK2(codeEditionData))
             {
-                fb.AddNewExplanation(@"k_2 = ", f.ToStr(ctx.K2_EN, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("Factor"));
+                fb.AddNewExplanation(@"k_2 = ", f.ToStr(ctx.K2_EN, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("Factor"));
             }
-            fb.AddNewExplanation(@"f_{ub} = ", f.ToStr(ctx.ConnectorFu, ConverterType.Stress_fromNewtonsOrSimilar), f.StressUnitStr, checkResultDetailsResourceProvider.GetString("f_ub"));
-            fb.AddNewExplanation(@"A_s = ", f.ToStr(ctx.ConnectorTensileArea, ConverterType.Area_fromMillimetersPow2OrSimilar), f.AreaUnitStr, checkResultDetailsResourceProvider.GetString("A"));
-            fb.AddNewExplanation(safetyFactor + @" = ", f.ToStr(ctx.Gamma_M2_EN, ConverterType.DesiredRproperty), null, safetyFactorExplanation);
+            fb.AddNewExplanation(@"f_{ub} = ", f.ToStr(ctx.ConnectorFu, ConverterType.StressConverter), f.StressUnitStr, checkResultDetailsResourceProvider.GetString("f_ub"));
+            fb.AddNewExplanation(@"A_s = ", f.ToStr(ctx.ConnectorTensileArea, ConverterType.AreaConverter), f.AreaUnitStr, checkResultDetailsResourceProvider.GetString("A"));
+            fb.AddNewExplanation(safetyFactor + @" = ", f.ToStr(ctx.Gamma_M2_EN, ConverterType.CoeffConverter), null, safetyFactorExplanation);
 
             fb.GetExplanations();
             fb.NewBlankLine();
@@ -95,8 +97,8 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // Under 2024 its numeric value is written straight into the fraction.
             return codeEditionData.SteelEdition switch
             {
-                GALVENO.StructModel.CodeEditions.SteelCodeEdition.Eurocode_2005 => true,
-                GALVENO.StructModel.CodeEditions.SteelCodeEdition.Eurocode_2024 => false,
+                GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN_1993_1_8_2005 => true,
+                GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN_1993_1_8_2024 => false,
             };
         }
 
@@ -105,11 +107,11 @@ namespace PrideZa.Connections.Report.Formulas.EN
             var relation = ctx.BoltTensionResistance >= ctx.BoltTensionForce ? FormulasBlock.GetHTMLRel(">=") : FormulasBlock.GetHTMLRel("<");
             FormulasBlock fb = new FormulasBlock();
 
-            fb.NewHeader(checkResultDetailsResourceProvider.GetString("TensionCheck"), CodeReferenceProvider.GetSteel(ReferenceSteel.Report_EN_1993_1_8_2024_Fire));
+            fb.NewHeader(checkResultDetailsResourceProvider.GetString("TensionCheck"), CodeReferenceProvider.GetSteel(ReferenceSteel.BoltDesignResistancesFire));
 
             fb.NewEquation(@"\mathrm{min \{F_{t,Rd}, F_{t,t,Rd}\}} = ",
-                ToStr(ctx.BoltTensionResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr,
-                relation, @"F_{t,Ed} = ", ToStr(ctx.BoltTensionForce, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr);
+                ToStr(ctx.BoltTensionResistance, ConverterType.ForceConverter), ForceUnitStr,
+                relation, @"F_{t,Ed} = ", ToStr(ctx.BoltTensionForce, ConverterType.ForceConverter), ForceUnitStr);
 
             // Fire design
             var af = GetAdaptingFactorForFire(ctx.kbTheta, ctx.Gamma_M2_EN, ctx.GammaMfi);
@@ -122,18 +124,18 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // stored minimum. Either way, the smaller of bt and bm equals BoltTensionResistance.
             var bm = af <= 1.0 ? ctx.BoltTensionResistance : ctx.BoltTensionResistance * af;
 
-            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), verticalSpace: false, elementTag: "span");
+            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), addExplanation: false, tag: "span");
             fb.NewBlankLine();
-            fb.AddNewExplanation(@"F_{t,Rd} = \frac{ k_2 \space f_{ub} \space A_s}{ \gamma_{M2}} = ", ToStr(bt, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("TensionResistance"));
-            fb.AddNewExplanation(@"k_2 = ", ToStr(ctx.K2_EN, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("Factor"));
-            fb.AddNewExplanation(@"f_{ub} = ", ToStr(ctx.ConnectorFu, ConverterType.Stress_fromNewtonsOrSimilar), StressUnitStr, checkResultDetailsResourceProvider.GetString("f_ub"));
-            fb.AddNewExplanation(@"A_s = ", ToStr(ctx.ConnectorTensileArea, ConverterType.Area_fromMillimetersPow2OrSimilar), AreaUnitStr, checkResultDetailsResourceProvider.GetString("A"));
-            fb.AddNewExplanation(@"\gamma_{M2} = ", ToStr(ctx.Gamma_M2_EN, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("SafetyFactor"));
+            fb.AddNewExplanation(@"F_{t,Rd} = \frac{ k_2 \space f_{ub} \space A_s}{ \gamma_{M2}} = ", ToStr(bt, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("TensionResistance"));
+            fb.AddNewExplanation(@"k_2 = ", ToStr(ctx.K2_EN, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("Factor"));
+            fb.AddNewExplanation(@"f_{ub} = ", ToStr(ctx.ConnectorFu, ConverterType.StressConverter), StressUnitStr, checkResultDetailsResourceProvider.GetString("f_ub"));
+            fb.AddNewExplanation(@"A_s = ", ToStr(ctx.ConnectorTensileArea, ConverterType.AreaConverter), AreaUnitStr, checkResultDetailsResourceProvider.GetString("A"));
+            fb.AddNewExplanation(@"\gamma_{M2} = ", ToStr(ctx.Gamma_M2_EN, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("SafetyFactor"));
 
             fb.AddNewExplanation(@"F_{t,t,Rd} = F_{t,Rd} \space k_{b \theta} \frac{ \gamma_{M2}}{ \gamma_{M,fi}} = ",
-                ToStr(bm, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("TensionResistanceFire"));
-            fb.AddNewExplanation(@"k_{b \theta} = ", ToStr(ctx.kbTheta, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("kbTheta"));
-            fb.AddNewExplanation(@"\gamma_{M,fi} = ", ToStr(ctx.GammaMfi, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("SafetyFactorFire"));
+                ToStr(bm, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("TensionResistanceFire"));
+            fb.AddNewExplanation(@"k_{b \theta} = ", ToStr(ctx.kbTheta, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("kbTheta"));
+            fb.AddNewExplanation(@"\gamma_{M,fi} = ", ToStr(ctx.GammaMfi, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("SafetyFactorFire"));
 
             fb.GetExplanations();
             fb.NewBlankLine();
@@ -148,20 +150,20 @@ namespace PrideZa.Connections.Report.Formulas.EN
             var relation = ctx.BoltPunchingResistance >= ctx.BoltTensionForce ? FormulasBlock.GetHTMLRel(">=") : FormulasBlock.GetHTMLRel("<");
             FormulasBlock fb = new FormulasBlock();
 
-            fb.NewHeader(checkResultDetailsResourceProvider.GetString("PunchCheck"), f.CodeReferenceProvider.GetSteel(ReferenceSteel.Report_EN_1993_1_8_2024));
+            fb.NewHeader(checkResultDetailsResourceProvider.GetString("PunchCheck"), f.CodeReferenceProvider.GetSteel(ReferenceSteel.BoltDesignResistances));
             string safetyFactor= GetSafetyFactorString(ctx.IsHorizontalTying);
             string safetyFactorExplanation = GetSafetyFactorExplanationString(ctx.IsHorizontalTying, checkResultDetailsResourceProvider);
 
-            fb.NewEquation(@"B_{p,Rd} = \frac{" + f.ToStr(0.6, coeff: true) + @"\space \pi \space d_m \space t_p \space f_u}{ "+ safetyFactor +"} = ",
-                f.ToStr(ctx.BoltPunchingResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), f.ForceUnitStr, relation, @"F_{t,Ed} = ",
-                f.ToStr(ctx.BoltTensionForce, ConverterType.Force_fromKiloNewtonsOrSimilar), f.ForceUnitStr);
+            fb.NewEquation(@"B_{p,Rd} = \frac{" + f.ToStr(0.6, rounding: true) + @"\space \pi \space d_m \space t_p \space f_u}{ "+ safetyFactor +"} = ",
+                f.ToStr(ctx.BoltPunchingResistance, ConverterType.ForceConverter), f.ForceUnitStr, relation, @"F_{t,Ed} = ",
+                f.ToStr(ctx.BoltTensionForce, ConverterType.ForceConverter), f.ForceUnitStr);
 
-            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), verticalSpace: false, elementTag: "span");
+            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), addExplanation: false, tag: "span");
             fb.NewBlankLine();
-            fb.AddNewExplanation(@"d_m = ", f.ToStr(ctx.BoltHeadOrNutDimension), f.ThicknessUnitStr, checkResultDetailsResourceProvider.GetString("d_m"));
-            fb.AddNewExplanation(@"t_p = ", f.ToStr(ctx.PlateThicknessForPunching), f.ThicknessUnitStr, explanationsResourceProvider.GetString("PlateThicknessForPunching"));
-            fb.AddNewExplanation(@"f_u = ", f.ToStr(ctx.PlateFuForPunching, ConverterType.Stress_fromNewtonsOrSimilar), f.StressUnitStr, checkResultDetailsResourceProvider.GetString("f_u"));
-            fb.AddNewExplanation(safetyFactor+ @" = ", f.ToStr(ctx.Gamma_M2_EN, ConverterType.DesiredRproperty), null, safetyFactorExplanation);
+            fb.AddNewExplanation(@"d_m = ", f.ToStr(ctx.BoltHeadOrNutDimension, ConverterType.ThicknessConverter), f.ThicknessUnitStr, checkResultDetailsResourceProvider.GetString("d_m"));
+            fb.AddNewExplanation(@"t_p = ", f.ToStr(ctx.PlateThicknessForPunching, ConverterType.ThicknessConverter), f.ThicknessUnitStr, explanationsResourceProvider.GetString("PlateThicknessForPunching"));
+            fb.AddNewExplanation(@"f_u = ", f.ToStr(ctx.PlateFuForPunching, ConverterType.StressConverter), f.StressUnitStr, checkResultDetailsResourceProvider.GetString("f_u"));
+            fb.AddNewExplanation(safetyFactor+ @" = ", f.ToStr(ctx.Gamma_M2_EN, ConverterType.CoeffConverter), null, safetyFactorExplanation);
             fb.GetExplanations();
 
             fb.NewBlankLine();
@@ -178,11 +180,11 @@ namespace PrideZa.Connections.Report.Formulas.EN
             var relation = ctx.BoltPunchingResistance >= ctx.BoltTensionForce ? FormulasBlock.GetHTMLRel(">=") : FormulasBlock.GetHTMLRel("<");
             FormulasBlock fb = new FormulasBlock();
 
-            fb.NewHeader(checkResultDetailsResourceProvider.GetString("PunchCheck"), CodeReferenceProvider.GetSteel(ReferenceSteel.Report_EN_1993_1_8_2024_Fire));
+            fb.NewHeader(checkResultDetailsResourceProvider.GetString("PunchCheck"), CodeReferenceProvider.GetSteel(ReferenceSteel.BoltDesignResistancesFire));
 
             fb.NewEquation(@"\mathrm{min \{B_{p,Rd}, B_{t,p,Rd}\}} = ",
-                ToStr(ctx.BoltPunchingResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr,
-                relation, @"F_{t,Ed} = ", ToStr(ctx.BoltTensionForce, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr);
+                ToStr(ctx.BoltPunchingResistance, ConverterType.ForceConverter), ForceUnitStr,
+                relation, @"F_{t,Ed} = ", ToStr(ctx.BoltTensionForce, ConverterType.ForceConverter), ForceUnitStr);
 
             // Fire design
             var af = GetAdaptingFactorForFire(ctx.kbTheta, ctx.Gamma_M2_EN, ctx.GammaMfi);
@@ -191,19 +193,19 @@ namespace PrideZa.Connections.Report.Formulas.EN
             var bp = af <= 1.0 ? ctx.BoltPunchingResistance / af : ctx.BoltPunchingResistance;
             var bm = af <= 1.0 ? ctx.BoltPunchingResistance : ctx.BoltPunchingResistance * af;
 
-            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), verticalSpace: false, elementTag: "span");
+            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), addExplanation: false, tag: "span");
             fb.NewBlankLine();
-            fb.AddNewExplanation(@"B_{p,Rd} = \frac{" + ToStr(0.6, coeff: true) + @"\space \pi \space d_m \space t_p \space f_u}{ \gamma_{M2}} = ",
-                ToStr(bp, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("PunchResistance"));
-            fb.AddNewExplanation(@"d_m = ", ToStr(ctx.BoltHeadOrNutDimension), ThicknessUnitStr, checkResultDetailsResourceProvider.GetString("d_m"));
-            fb.AddNewExplanation(@"t_p = ", ToStr(ctx.PlateThicknessForPunching), ThicknessUnitStr, explanationsResourceProvider.GetString("PlateThicknessForPunching"));
-            fb.AddNewExplanation(@"f_u = ", ToStr(ctx.PlateFuForPunching, ConverterType.Stress_fromNewtonsOrSimilar), StressUnitStr, checkResultDetailsResourceProvider.GetString("f_u"));
-            fb.AddNewExplanation(@"\gamma_{M2} = ", ToStr(ctx.Gamma_M2_EN, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("SafetyFactor"));
+            fb.AddNewExplanation(@"B_{p,Rd} = \frac{" + ToStr(0.6, rounding: true) + @"\space \pi \space d_m \space t_p \space f_u}{ \gamma_{M2}} = ",
+                ToStr(bp, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("PunchResistance"));
+            fb.AddNewExplanation(@"d_m = ", ToStr(ctx.BoltHeadOrNutDimension, ConverterType.ThicknessConverter), ThicknessUnitStr, checkResultDetailsResourceProvider.GetString("d_m"));
+            fb.AddNewExplanation(@"t_p = ", ToStr(ctx.PlateThicknessForPunching, ConverterType.ThicknessConverter), ThicknessUnitStr, explanationsResourceProvider.GetString("PlateThicknessForPunching"));
+            fb.AddNewExplanation(@"f_u = ", ToStr(ctx.PlateFuForPunching, ConverterType.StressConverter), StressUnitStr, checkResultDetailsResourceProvider.GetString("f_u"));
+            fb.AddNewExplanation(@"\gamma_{M2} = ", ToStr(ctx.Gamma_M2_EN, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("SafetyFactor"));
 
             fb.AddNewExplanation(@"B_{t,p,Rd} = B_{p,Rd} \space k_{b \theta} \frac{ \gamma_{M2}}{ \gamma_{M,fi}} = ",
-                ToStr(bm, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("PunchResistanceFire"));
-            fb.AddNewExplanation(@"k_{b \theta} = ", ToStr(ctx.kbTheta, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("kbTheta"));
-            fb.AddNewExplanation(@"\gamma_{M,fi} = ", ToStr(ctx.GammaMfi, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("SafetyFactorFire"));
+                ToStr(bm, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("PunchResistanceFire"));
+            fb.AddNewExplanation(@"k_{b \theta} = ", ToStr(ctx.kbTheta, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("kbTheta"));
+            fb.AddNewExplanation(@"\gamma_{M,fi} = ", ToStr(ctx.GammaMfi, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("SafetyFactorFire"));
 
             fb.GetExplanations();
             fb.NewBlankLine();
@@ -216,20 +218,20 @@ namespace PrideZa.Connections.Report.Formulas.EN
             var relation = ctx.BoltShearResistance >= ctx.BoltShearForce ? FormulasBlock.GetHTMLRel(">=") : FormulasBlock.GetHTMLRel("<");
             FormulasBlock fb = new FormulasBlock();
 
-            fb.NewHeader(checkResultDetailsResourceProvider.GetString("ShearCheck"), CodeReferenceProvider.GetSteel(ReferenceSteel.Report_EN_1993_1_8_2024));
+            fb.NewHeader(checkResultDetailsResourceProvider.GetString("ShearCheck"), CodeReferenceProvider.GetSteel(ReferenceSteel.BoltDesignResistances));
 
             string safetyFactor = GetSafetyFactorString(ctx.IsHorizontalTying);
             string safetyFactorExplanation = GetSafetyFactorExplanationString(ctx.IsHorizontalTying, checkResultDetailsResourceProvider);
 
             fb.NewEquation(@"F_{v,Rd} = \frac{ " + GetShearResistanceNumerator(ctx) + @"}{ " + safetyFactor + @"} =",
-                ToStr(ctx.BoltShearResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, relation,
-                @"F_{v,Ed} = ", ToStr(ctx.BoltShearForce, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr);
+                ToStr(ctx.BoltShearResistance, ConverterType.ForceConverter), ForceUnitStr, relation,
+                @"F_{v,Ed} = ", ToStr(ctx.BoltShearForce, ConverterType.ForceConverter), ForceUnitStr);
 
-            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), verticalSpace: false, elementTag: "span");
+            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), addExplanation: false, tag: "span");
             fb.NewBlankLine();
 
             AppendShearFactorExplanations(fb, ctx, explanationsResourceProvider);
-            fb.AddNewExplanation(safetyFactor + @" = ", ToStr(ctx.Gamma_M2_EN, ConverterType.DesiredRproperty), null, safetyFactorExplanation);
+            fb.AddNewExplanation(safetyFactor + @" = ", ToStr(ctx.Gamma_M2_EN, ConverterType.CoeffConverter), null, safetyFactorExplanation);
 
             fb.GetExplanations();
             fb.NewBlankLine();
@@ -242,7 +244,7 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // The clearance-hole factor is prefixed as a number only when the calculator reports
             // it as applied. Otherwise the numerator starts at β_p. AppendShearFactorExplanations
             // uses the same test, so the equation and the explanations stay consistent.
-            return $"{(IsClearanceHoleReductionApplied(ctx) ? ToStr(ctx.BoltShearResistanceParametersEN.ReductionFactorClearanceHole, ConverterType.DesiredRproperty) + " \\space " : string.Empty)}" +
+            return $"{(IsClearanceHoleReductionApplied(ctx) ? ToStr(ctx.BoltShearResistanceParametersEN.ReductionFactorClearanceHole, ConverterType.CoeffConverter) + " \\space " : string.Empty)}" +
                    @"\beta_p \space \alpha_v \space f_{ub} \space A";
         }
 
@@ -257,16 +259,16 @@ namespace PrideZa.Connections.Report.Formulas.EN
             {
                 // The label is left empty because the factor appears in the equation as a bare
                 // number with no symbol to define.
-                formulasBlock.AddNewExplanation(string.Empty, ToStr(ctx.BoltShearResistanceParametersEN.ReductionFactorClearanceHole, ConverterType.DesiredRproperty), null, explanationsResourceProvider.GetString("ReductionFactorForClearanceHole"));
+                formulasBlock.AddNewExplanation(string.Empty, ToStr(ctx.BoltShearResistanceParametersEN.ReductionFactorClearanceHole, ConverterType.CoeffConverter), null, explanationsResourceProvider.GetString("ReductionFactorForClearanceHole"));
             }
 
-            formulasBlock.AddNewExplanation(@"\beta_p = ", ToStr(ctx.BoltShearResistanceParametersEN.BetaP, ConverterType.DesiredRproperty), null, explanationsResourceProvider.GetString("Beta_p_EN"));
-            formulasBlock.AddNewExplanation(@"\alpha_v = ", ToStr(ctx.BoltShearResistanceParametersEN.AlphaV, ConverterType.DesiredRproperty), null, explanationsResourceProvider.GetString("Alpha_v_EN"));
-            formulasBlock.AddNewExplanation(@"f_{ub} = ", ToStr(ctx.ConnectorFu, ConverterType.Stress_fromNewtonsOrSimilar), StressUnitStr, checkResultDetailsResourceProvider.GetString("f_ub"));
+            formulasBlock.AddNewExplanation(@"\beta_p = ", ToStr(ctx.BoltShearResistanceParametersEN.BetaP, ConverterType.CoeffConverter), null, explanationsResourceProvider.GetString("Beta_p_EN"));
+            formulasBlock.AddNewExplanation(@"\alpha_v = ", ToStr(ctx.BoltShearResistanceParametersEN.AlphaV, ConverterType.CoeffConverter), null, explanationsResourceProvider.GetString("Alpha_v_EN"));
+            formulasBlock.AddNewExplanation(@"f_{ub} = ", ToStr(ctx.ConnectorFu, ConverterType.StressConverter), StressUnitStr, checkResultDetailsResourceProvider.GetString("f_ub"));
 
             // For threads in shear plane is resistance calculated for A (area at threads)
             // For threads outside shear plane is resistance calculated for Ag (gross area)
-            formulasBlock.AddNewExplanation(@"A = ", ToStr(ctx.ConnectorShearArea, ConverterType.Area_fromMillimetersPow2OrSimilar), AreaUnitStr, ctx.ShearPlaneThread ? checkResultDetailsResourceProvider.GetString("A") : checkResultDetailsResourceProvider.GetString("Ag"));
+            formulasBlock.AddNewExplanation(@"A = ", ToStr(ctx.ConnectorShearArea, ConverterType.AreaConverter), AreaUnitStr, ctx.ShearPlaneThread ? checkResultDetailsResourceProvider.GetString("A") : checkResultDetailsResourceProvider.GetString("Ag"));
         }
 
 
@@ -276,11 +278,11 @@ namespace PrideZa.Connections.Report.Formulas.EN
             var relation = ctx.BoltShearResistance >= ctx.BoltShearForce ? FormulasBlock.GetHTMLRel(">=") : FormulasBlock.GetHTMLRel("<");
             FormulasBlock fb = new FormulasBlock();
 
-            fb.NewHeader(checkResultDetailsResourceProvider.GetString("ShearCheck"), CodeReferenceProvider.GetSteel(ReferenceSteel.Report_EN_1993_1_8_2024_Fire));
+            fb.NewHeader(checkResultDetailsResourceProvider.GetString("ShearCheck"), CodeReferenceProvider.GetSteel(ReferenceSteel.BoltDesignResistancesFire));
 
             fb.NewEquation(@"\mathrm{min \{F_{v,Rd}, F_{t,v,Rd}\}} = ",
-                ToStr(ctx.BoltShearResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr,
-                relation, @"F_{v,Ed} = ", ToStr(ctx.BoltShearForce, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr);
+                ToStr(ctx.BoltShearResistance, ConverterType.ForceConverter), ForceUnitStr,
+                relation, @"F_{v,Ed} = ", ToStr(ctx.BoltShearForce, ConverterType.ForceConverter), ForceUnitStr);
 
             // Fire design
             var af = GetAdaptingFactorForFire(ctx.kbTheta, ctx.Gamma_M2_EN, ctx.GammaMfi);
@@ -289,16 +291,16 @@ namespace PrideZa.Connections.Report.Formulas.EN
             var bs = af <= 1.0 ? ctx.BoltShearResistance / af : ctx.BoltShearResistance;
             var bm = af <= 1.0 ? ctx.BoltShearResistance : ctx.BoltShearResistance * af;
 
-            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), verticalSpace: false, elementTag: "span");
+            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), addExplanation: false, tag: "span");
             fb.NewBlankLine();
             fb.AddNewExplanation(@"F_{v,Rd} = \frac{ " + GetShearResistanceNumerator(ctx) + @"}{ \gamma_{M2}} = ",
-                ToStr(bs, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("ShearResistance"));
+                ToStr(bs, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("ShearResistance"));
             AppendShearFactorExplanations(fb, ctx, explanationsResourceProvider);
-            fb.AddNewExplanation(@"\gamma_{M2} = ", ToStr(ctx.Gamma_M2_EN, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("SafetyFactor"));
+            fb.AddNewExplanation(@"\gamma_{M2} = ", ToStr(ctx.Gamma_M2_EN, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("SafetyFactor"));
             fb.AddNewExplanation(@"F_{t,v,Rd} = F_{v,Rd} \space k_{b \theta} \frac{ \gamma_{M2}}{ \gamma_{M,fi}} = ",
-                ToStr(bm, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("ShearResistanceFire"));
-            fb.AddNewExplanation(@"k_{b \theta} = ", ToStr(ctx.kbTheta, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("kbTheta"));
-            fb.AddNewExplanation(@"\gamma_{M,fi} = ", ToStr(ctx.GammaMfi, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("SafetyFactorFire"));
+                ToStr(bm, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("ShearResistanceFire"));
+            fb.AddNewExplanation(@"k_{b \theta} = ", ToStr(ctx.kbTheta, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("kbTheta"));
+            fb.AddNewExplanation(@"\gamma_{M,fi} = ", ToStr(ctx.GammaMfi, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("SafetyFactorFire"));
 
             fb.GetExplanations();
             fb.NewBlankLine();
@@ -312,8 +314,8 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // Each edition prints a different bearing formula and a different definition of α_b.
             return codeEditionData.SteelEdition switch
             {
-                GALVENO.StructModel.CodeEditions.SteelCodeEdition.Eurocode_2005 => GetBoltBearingResistanceFormula2005(ctx, explanationsResourceProvider),
-                GALVENO.StructModel.CodeEditions.SteelCodeEdition.Eurocode_2024 => GetBoltBearingResistanceFormula2024(ctx, explanationsResourceProvider),
+                GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN_1993_1_8_2005 => GetBoltBearingResistanceFormula2005(ctx, explanationsResourceProvider),
+                GALVENO.StructModel.CodeEditions.SteelCodeEdition.EN_1993_1_8_2024 => GetBoltBearingResistanceFormula2024(ctx, explanationsResourceProvider),
             };
         }
 
@@ -349,19 +351,19 @@ namespace PrideZa.Connections.Report.Formulas.EN
             else if (isThinPlate)
             {
                 fb.NewEquation($@"{bearingResistanceSymbol} = \frac{{ {k_b}k_m \space {alphaSymbol} \space k_t \space f_u \space d \space t}}{{ "+ safetyFactor + @"}} = ",
-                ToStr(ctx.BoltBearingResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, relation,
-                @"F_{b,Ed} = ", ToStr(ctx.BoltBearingForce, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr);
+                ToStr(ctx.BoltBearingResistance, ConverterType.ForceConverter), ForceUnitStr, relation,
+                @"F_{b,Ed} = ", ToStr(ctx.BoltBearingForce, ConverterType.ForceConverter), ForceUnitStr);
             }
             else
             {
                 fb.NewEquation($@"{bearingResistanceSymbol} = \frac{{ {k_b}k_m \space {alphaSymbol} \space f_u \space d \space t}}{{ " + safetyFactor + @"}} = ",
-                ToStr(ctx.BoltBearingResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, relation,
-                @"F_{b,Ed} = ", ToStr(ctx.BoltBearingForce, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr);
+                ToStr(ctx.BoltBearingResistance, ConverterType.ForceConverter), ForceUnitStr, relation,
+                @"F_{b,Ed} = ", ToStr(ctx.BoltBearingForce, ConverterType.ForceConverter), ForceUnitStr);
             }
 
             var (bt, bm) = GetBearingFireResistances(ctx);
 
-            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), verticalSpace: false, elementTag: "span");
+            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), addExplanation: false, tag: "span");
             fb.NewBlankLine();
 
             // k_t is explained only for thin plates, matching its presence in the formula. k_m is
@@ -371,7 +373,7 @@ namespace PrideZa.Connections.Report.Formulas.EN
                 if (isFire)
                 {
                     fb.AddNewExplanation($@"{bearingResistanceSymbol} = \frac{{ {k_b}k_m \space {alphaSymbol} \space k_t \space f_u \space d \space t}}{{ \gamma_{{M2}}}} = ",
-                    ToStr(bt, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BearResistance"));
+                    ToStr(bt, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BearResistance"));
                 }
 
                 AppendKmExplanation(fb, ctx);
@@ -382,7 +384,7 @@ namespace PrideZa.Connections.Report.Formulas.EN
                 if (isFire)
                 {
                     fb.AddNewExplanation($@"{bearingResistanceSymbol} = \frac{{ {k_b}k_m \space {alphaSymbol} \space f_u \space d \space t}}{{ \gamma_{{M2}}}} = ",
-                    ToStr(bt, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BearResistance"));
+                    ToStr(bt, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BearResistance"));
                 }
 
                 AppendKmExplanation(fb, ctx);
@@ -391,7 +393,7 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // This is the 2024 definition of α_b, with the bound of 3 and no 1/3 divisor. The
             // value itself comes from the computed AlphaB, not from this text.
             fb.AddNewExplanation(@"\alpha_b = \text{min}(\dfrac{e_1}{d_0}, \dfrac{p_1}{d_0} - \dfrac{1}{2}, 3 \dfrac{f_{ub}}{f_u}, 3) = ",
-                ToStr(ctx.BoltBearingResistanceParametersEN.AlphaB, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("bearingFactorAlphaB"));
+                ToStr(ctx.BoltBearingResistanceParametersEN.AlphaB, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("bearingFactorAlphaB"));
 
             if (useLimitedDeformationsDueToBearing)
             {
@@ -400,22 +402,22 @@ namespace PrideZa.Connections.Report.Formulas.EN
                 // the text is built here, since the value comes from AlphaBRed.
                 string limitationFactorForSteelS460AndHigher = AnalysisModelCreatorConnection.GenericCalculators.GenericCalculatorEN.IsSteelGradeS460OrHigher(ctx.BearingPlateFy) ? string.Empty : "0.8 \\space ";
                 fb.AddNewExplanation($@"{alphaSymbol} = \text{{min}}({limitationFactorForSteelS460AndHigher}\alpha_b, 2) = ",
-                    ToStr(ctx.BoltBearingResistanceParametersEN.AlphaBRed, ConverterType.DesiredRproperty), null, explanationsResourceProvider.GetString("ReductionFactorForLimitedDeformation"));
+                    ToStr(ctx.BoltBearingResistanceParametersEN.AlphaBRed, ConverterType.CoeffConverter), null, explanationsResourceProvider.GetString("ReductionFactorForLimitedDeformation"));
             }
 
             if (ctx.IsHoleInDecisivePlateSlotted)
             {
                 // Only long slotted holes get the closed-form k_b. For other slotted holes just
                 // the numeric k_b is shown. For example, α_b = 1.6 gives min(0.75, 0.9) = 0.75.
-                if (ctx.BoltBearingResistanceParametersEN.HoleType == ConnectionBasicTypes.Data.BoltHoleType.Long_Slotted)
+                if (ctx.BoltBearingResistanceParametersEN.HoleType == ConnectionBasicTypes.Data.BoltHoleType.LongSlotted)
                 {
                     fb.AddNewExplanation(@"k_b = \text{min}(0.375 \space \alpha_b + 0.15, 0.9) = ",
-                    ToStr(ctx.BoltBearingResistanceParametersEN.Kb, ConverterType.DesiredRproperty), null, explanationsResourceProvider.GetString("ReductionFactorForSlottedHoles"));
+                    ToStr(ctx.BoltBearingResistanceParametersEN.Kb, ConverterType.CoeffConverter), null, explanationsResourceProvider.GetString("ReductionFactorForSlottedHoles"));
                 }
                 else
                 {
                     fb.AddNewExplanation(@"k_b = ",
-                    ToStr(ctx.BoltBearingResistanceParametersEN.Kb, ConverterType.DesiredRproperty), null, explanationsResourceProvider.GetString("ReductionFactorForSlottedHoles"));
+                    ToStr(ctx.BoltBearingResistanceParametersEN.Kb, ConverterType.CoeffConverter), null, explanationsResourceProvider.GetString("ReductionFactorForSlottedHoles"));
                 }
             }
 
@@ -447,8 +449,8 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // Two forms of the inlined 2005 k_b exist. The normal formula separates it with a
             // space, while the thin-plate one uses a cdot because the numeric k_1 follows directly
             // and two numbers would otherwise run together.
-            string k_b = ctx.IsHoleInDecisivePlateSlotted ? ToStr(ctx.BoltBearingResistanceParametersEN.Kb, coeff: true) + "\\space " : string.Empty;
-            string k_b2 = ctx.IsHoleInDecisivePlateSlotted ? ToStr(ctx.BoltBearingResistanceParametersEN.Kb, coeff: true) + "\\cdot " : string.Empty;
+            string k_b = ctx.IsHoleInDecisivePlateSlotted ? ToStr(ctx.BoltBearingResistanceParametersEN.Kb, rounding: true) + "\\space " : string.Empty;
+            string k_b2 = ctx.IsHoleInDecisivePlateSlotted ? ToStr(ctx.BoltBearingResistanceParametersEN.Kb, rounding: true) + "\\cdot " : string.Empty;
 
             if (isFire)
             {
@@ -458,28 +460,28 @@ namespace PrideZa.Connections.Report.Formulas.EN
             {
                 // In the thin-plate 2005 branch, k_1 is inlined as a number rather than a symbol.
                 // For this reason no k_1 definition line is added for thin plates below.
-                fb.NewEquation(@"F_{b,Rd} = \frac{ " + k_b2 + ToStr(ctx.BoltBearingResistanceParametersEN.K1, coeff: true) + @"\space \alpha_b \space k_t \space f_u \space d \space t}{ "+ safetyFactor +@"} = ",
-            ToStr(ctx.BoltBearingResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, relation,
-            @"F_{b,Ed} = ", ToStr(ctx.BoltBearingForce, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr);
+                fb.NewEquation(@"F_{b,Rd} = \frac{ " + k_b2 + ToStr(ctx.BoltBearingResistanceParametersEN.K1, rounding: true) + @"\space \alpha_b \space k_t \space f_u \space d \space t}{ "+ safetyFactor +@"} = ",
+            ToStr(ctx.BoltBearingResistance, ConverterType.ForceConverter), ForceUnitStr, relation,
+            @"F_{b,Ed} = ", ToStr(ctx.BoltBearingForce, ConverterType.ForceConverter), ForceUnitStr);
             }
             else
             {
                 fb.NewEquation(@"F_{b,Rd} = \frac{ " + k_b + @"k_1 \space \alpha_b \space f_u \space d \space t}{ "+ safetyFactor+ @"} = ",
-                ToStr(ctx.BoltBearingResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, relation,
-                @"F_{b,Ed} = ", ToStr(ctx.BoltBearingForce, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr);
+                ToStr(ctx.BoltBearingResistance, ConverterType.ForceConverter), ForceUnitStr, relation,
+                @"F_{b,Ed} = ", ToStr(ctx.BoltBearingForce, ConverterType.ForceConverter), ForceUnitStr);
             }
 
             var (bt, bm) = GetBearingFireResistances(ctx);
 
-            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), verticalSpace: false, elementTag: "span");
+            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), addExplanation: false, tag: "span");
             fb.NewBlankLine();
 
             if (isThinPlate)
             {
                 if (isFire)
                 {
-                    fb.AddNewExplanation(@"F_{b,Rd} = \frac{ " + k_b2 + ToStr(ctx.BoltBearingResistanceParametersEN.K1, coeff: true) + @"\space \alpha_b \space k_t \space f_u \space d \space t}{ \gamma_{M2}} = ",
-                        ToStr(bt, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BearResistance"));
+                    fb.AddNewExplanation(@"F_{b,Rd} = \frac{ " + k_b2 + ToStr(ctx.BoltBearingResistanceParametersEN.K1, rounding: true) + @"\space \alpha_b \space k_t \space f_u \space d \space t}{ \gamma_{M2}} = ",
+                        ToStr(bt, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BearResistance"));
                 }
 
                 AppendBearingKtExplanation(fb, ctx);
@@ -489,22 +491,22 @@ namespace PrideZa.Connections.Report.Formulas.EN
                 if (isFire)
                 {
                     fb.AddNewExplanation(@"F_{b,Rd} = \frac{ " + k_b + @"k_1 \space \alpha_b \space f_u \space d \space t}{ \gamma_{M2}} = ",
-                        ToStr(bt, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BearResistance"));
+                        ToStr(bt, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BearResistance"));
                 }
 
                 // The k_1 definition and e_2 and p_2 belong to the 2005 formula only. In this
                 // edition, e_2 and p_2 are printed even for thin plates, where k_1 is not defined.
                 fb.AddNewExplanation(@"k_1 = \text{min}(2.8 \dfrac{e_2}{d_0} - 1.7, 1.4 \dfrac{p_2}{d_0} - 1.7, 2.5) =",
-                ToStr(ctx.BoltBearingResistanceParametersEN.K1, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("k_1"));
+                ToStr(ctx.BoltBearingResistanceParametersEN.K1, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("k_1"));
             }
 
             // This is the 2005 definition of α_b, bounded by 1 and with the divisors 3d_0. It
             // differs from the 2024 text printed above.
             fb.AddNewExplanation(@"\alpha_b = \text{min}(\dfrac{e_1}{3 d_0}, \dfrac{p_1}{3 d_0} - \dfrac{1}{4}, \dfrac{f_{ub}}{f_u}, 1) = ",
-                ToStr(ctx.BoltBearingResistanceParametersEN.AlphaB, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("bearingFactorAlphaB"));
+                ToStr(ctx.BoltBearingResistanceParametersEN.AlphaB, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("bearingFactorAlphaB"));
 
-            fb.AddNewExplanation($"e_2 = ", ToStr(ctx.BoltBearingResistanceParametersEN.DistanceE2, ConverterType.Distance_fromMillimeters), LengthUnitStr, checkResultDetailsResourceProvider.GetString("e2bearingEN"));
-            fb.AddNewExplanation($"p_2 = ", ToStr(ctx.BoltBearingResistanceParametersEN.SpacingP2, ConverterType.Distance_fromMillimeters), LengthUnitStr, checkResultDetailsResourceProvider.GetString("p2bearingEN"));
+            fb.AddNewExplanation($"e_2 = ", ToStr(ctx.BoltBearingResistanceParametersEN.DistanceE2, ConverterType.LengthConverter), LengthUnitStr, checkResultDetailsResourceProvider.GetString("e2bearingEN"));
+            fb.AddNewExplanation($"p_2 = ", ToStr(ctx.BoltBearingResistanceParametersEN.SpacingP2, ConverterType.LengthConverter), LengthUnitStr, checkResultDetailsResourceProvider.GetString("p2bearingEN"));
             AppendBearingGeometryAndMaterialExplanations(fb, ctx, explanationsResourceProvider, safetyFactor, safetyFactorExplanation);
 
             if (isFire)
@@ -539,10 +541,10 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // plate therefore cites the fire clause, even though the printed formula still
             // contains k_t.
             ReferenceSteel codeReference = fireDesign
-                ? ReferenceSteel.Report_EN_1993_1_8_2024_Fire
+                ? ReferenceSteel.BoltDesignResistancesFire
                 : isThinPlate
-                    ? ReferenceSteel.Report_EN_1993_1_8_2005_Sl33AcceptedPracticeThinPlates
-                    : ReferenceSteel.Report_EN_1993_1_8_2024;
+                    ? ReferenceSteel.BoltDesignResistancesThinPlates
+                    : ReferenceSteel.BoltDesignResistances;
 
             string header = checkResultDetailsResourceProvider.GetString("BearCheck");
             formulasBlock.NewHeader(header, CodeReferenceProvider.GetSteel(codeReference));
@@ -555,8 +557,8 @@ namespace PrideZa.Connections.Report.Formulas.EN
         private void AppendBearingFireMinEquation(FormulasBlock formulasBlock, BoltCheckResData ctx, string relation, string resistanceSymbol)
         {
             formulasBlock.NewEquation($@"\mathrm{{min \{{{resistanceSymbol}, F_{{t,b,Rd}}\}}}} = ",
-                ToStr(ctx.BoltBearingResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr,
-                relation, @"F_{b,Ed} = ", ToStr(ctx.BoltBearingForce, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr);
+                ToStr(ctx.BoltBearingResistance, ConverterType.ForceConverter), ForceUnitStr,
+                relation, @"F_{b,Ed} = ", ToStr(ctx.BoltBearingForce, ConverterType.ForceConverter), ForceUnitStr);
         }
 
         /// <summary>
@@ -580,20 +582,20 @@ namespace PrideZa.Connections.Report.Formulas.EN
         private void AppendBearingFireRecoveryExplanation(FormulasBlock formulasBlock, BoltCheckResData ctx, double resistanceFire, string resistanceSymbol)
         {
             formulasBlock.AddNewExplanation($@"F_{{t,b,Rd}} = {resistanceSymbol} \space k_{{b \theta}} \frac{{ \gamma_{{M2}}}}{{ \gamma_{{M,fi}}}} = ",
-                ToStr(resistanceFire, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BearResistanceFire"));
-            formulasBlock.AddNewExplanation(@"k_{b \theta} = ", ToStr(ctx.kbTheta, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("kbTheta"));
-            formulasBlock.AddNewExplanation(@"\gamma_{M,fi} = ", ToStr(ctx.GammaMfi, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("SafetyFactorFire"));
+                ToStr(resistanceFire, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BearResistanceFire"));
+            formulasBlock.AddNewExplanation(@"k_{b \theta} = ", ToStr(ctx.kbTheta, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("kbTheta"));
+            formulasBlock.AddNewExplanation(@"\gamma_{M,fi} = ", ToStr(ctx.GammaMfi, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("SafetyFactorFire"));
         }
 
         private void AppendBearingKtExplanation(FormulasBlock formulasBlock, BoltCheckResData ctx)
         {
             formulasBlock.AddNewExplanation(@"k_t = \text{min}( \frac{0.8 t + 1.5}{2.5}, 1.0) =",
-                ToStr(ctx.BoltBearingResistanceParametersEN.Kt, ConverterType.DesiredRproperty), null, checkResultDetailsResourceProvider.GetString("k_t"));
+                ToStr(ctx.BoltBearingResistanceParametersEN.Kt, ConverterType.CoeffConverter), null, checkResultDetailsResourceProvider.GetString("k_t"));
         }
 
         private void AppendKmExplanation(FormulasBlock formulasBlock, BoltCheckResData ctx)
         {
-            formulasBlock.AddNewExplanation(@"k_m = ", ToStr(ctx.BoltBearingResistanceParametersEN.Km, ConverterType.DesiredRproperty), null, explanationsResourceProvider.GetString("MaterialReductionFactor"));
+            formulasBlock.AddNewExplanation(@"k_m = ", ToStr(ctx.BoltBearingResistanceParametersEN.Km, ConverterType.CoeffConverter), null, explanationsResourceProvider.GetString("MaterialReductionFactor"));
         }
 
         /// <summary>
@@ -602,14 +604,14 @@ namespace PrideZa.Connections.Report.Formulas.EN
         /// </summary>
         private void AppendBearingGeometryAndMaterialExplanations(FormulasBlock formulasBlock, BoltCheckResData ctx, IExplanationsResourceProvider explanationsResourceProvider, string gamma, string gammaExplanation)
         {
-            formulasBlock.AddNewExplanation(@"d_0 = ", ToStr(ctx.BoreHoleDiameter), ThicknessUnitStr, checkResultDetailsResourceProvider.GetString("d0"));
-            formulasBlock.AddNewExplanation($"e_1 = ", ToStr(ctx.BoltBearingResistanceParametersEN.DistanceE1, ConverterType.Distance_fromMillimeters), LengthUnitStr, checkResultDetailsResourceProvider.GetString("e1bearingEN"));
-            formulasBlock.AddNewExplanation($"p_1 = ", ToStr(ctx.BoltBearingResistanceParametersEN.SpacingP1, ConverterType.Distance_fromMillimeters), LengthUnitStr, checkResultDetailsResourceProvider.GetString("p1bearingEN"));
-            formulasBlock.AddNewExplanation(@"f_{ub} = ", ToStr(ctx.ConnectorFu, ConverterType.Stress_fromNewtonsOrSimilar), StressUnitStr, checkResultDetailsResourceProvider.GetString("f_ub"));
-            formulasBlock.AddNewExplanation(@"f_u = ", ToStr(ctx.BearingPlateFu, ConverterType.Stress_fromNewtonsOrSimilar), StressUnitStr, explanationsResourceProvider.GetString("BearingPlateFu"));
-            formulasBlock.AddNewExplanation(@"d = ", ToStr(ctx.ConnectorDiameter), ThicknessUnitStr, checkResultDetailsResourceProvider.GetString("bolt_diam"));
-            formulasBlock.AddNewExplanation(@"t = ", ToStr(ctx.BearingPlateThickness), ThicknessUnitStr, checkResultDetailsResourceProvider.GetString("PlateTh"));
-            formulasBlock.AddNewExplanation(gamma + @" = ", ToStr(ctx.Gamma_M2_EN, ConverterType.DesiredRproperty), null, gammaExplanation);
+            formulasBlock.AddNewExplanation(@"d_0 = ", ToStr(ctx.BoreHoleDiameter, ConverterType.ThicknessConverter), ThicknessUnitStr, checkResultDetailsResourceProvider.GetString("d0"));
+            formulasBlock.AddNewExplanation($"e_1 = ", ToStr(ctx.BoltBearingResistanceParametersEN.DistanceE1, ConverterType.LengthConverter), LengthUnitStr, checkResultDetailsResourceProvider.GetString("e1bearingEN"));
+            formulasBlock.AddNewExplanation($"p_1 = ", ToStr(ctx.BoltBearingResistanceParametersEN.SpacingP1, ConverterType.LengthConverter), LengthUnitStr, checkResultDetailsResourceProvider.GetString("p1bearingEN"));
+            formulasBlock.AddNewExplanation(@"f_{ub} = ", ToStr(ctx.ConnectorFu, ConverterType.StressConverter), StressUnitStr, checkResultDetailsResourceProvider.GetString("f_ub"));
+            formulasBlock.AddNewExplanation(@"f_u = ", ToStr(ctx.BearingPlateFu, ConverterType.StressConverter), StressUnitStr, explanationsResourceProvider.GetString("BearingPlateFu"));
+            formulasBlock.AddNewExplanation(@"d = ", ToStr(ctx.ConnectorDiameter, ConverterType.ThicknessConverter), ThicknessUnitStr, checkResultDetailsResourceProvider.GetString("bolt_diam"));
+            formulasBlock.AddNewExplanation(@"t = ", ToStr(ctx.BearingPlateThickness, ConverterType.ThicknessConverter), ThicknessUnitStr, checkResultDetailsResourceProvider.GetString("PlateTh"));
+            formulasBlock.AddNewExplanation(gamma + @" = ", ToStr(ctx.Gamma_M2_EN, ConverterType.CoeffConverter), null, gammaExplanation);
         }
 
         private string GetThinPlatesRangeOfValidityWarnings(BoltCheckResData ctx, IExplanationsResourceProvider explanationsResourceProvider)
@@ -628,12 +630,12 @@ namespace PrideZa.Connections.Report.Formulas.EN
             if (thinPlatesExtendedInformation.Count > 0)
             {
                 string paragraphText = string.Format(explanationsResourceProvider.GetString("EcenBearingDistancesInfo"),
-                    CodeReferenceProvider.GetSteel(ReferenceSteel.Report_EN_1993_1_8_2005_Sl33AcceptedPracticeThinPlates));
-                fb.NewPlainHtml(paragraphText, false, elementTag: "span");
+                    CodeReferenceProvider.GetSteel(ReferenceSteel.BoltDesignResistancesThinPlates));
+                fb.NewPlainHtml(paragraphText, false, tag: "span");
                 foreach (string text in thinPlatesExtendedInformation)
                 {
                     string liWrap = FormulasBlock.LiWrapper(text);
-                    fb.NewPlainHtml(liWrap, false, elementTag: "ul");
+                    fb.NewPlainHtml(liWrap, false, tag: "ul");
                 }
                 fb.NewBlankLine();
             }
@@ -652,13 +654,13 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             if (ctx.FireDesign)
             {
-                fb.NewEquation(@"\frac{F_{t,Ed}}{\min(F_{t,Rd};\space F_{t,t,Rd};\space B_{p,Rd};\space B_{t,p,Rd})} = ", f.ToStr(ctx.UnityCheckTension, ConverterType.DesiredRproperty), null,
-                    relation, null, f.ToStr(1.0, coeff: true), null);
+                fb.NewEquation(@"\frac{F_{t,Ed}}{\min(F_{t,Rd};\space F_{t,t,Rd};\space B_{p,Rd};\space B_{t,p,Rd})} = ", f.ToStr(ctx.UnityCheckTension, ConverterType.CoeffConverter), null,
+                    relation, null, f.ToStr(1.0, rounding: true), null);
             }
             else
             {
-                fb.NewEquation(@"\frac{F_{t,Ed}}{\min(F_{t,Rd};\space B_{p,Rd})} = ", f.ToStr(ctx.UnityCheckTension, ConverterType.DesiredRproperty), null,
-                    relation, null, f.ToStr(1.0, coeff: true), null);
+                fb.NewEquation(@"\frac{F_{t,Ed}}{\min(F_{t,Rd};\space B_{p,Rd})} = ", f.ToStr(ctx.UnityCheckTension, ConverterType.CoeffConverter), null,
+                    relation, null, f.ToStr(1.0, rounding: true), null);
             }
 
             // Fire design only attributes.
@@ -671,27 +673,27 @@ namespace PrideZa.Connections.Report.Formulas.EN
             var pr = af <= 1.0 ? ctx.BoltPunchingResistance / af : ctx.BoltPunchingResistance;
             var ptr = af <= 1.0 ? ctx.BoltPunchingResistance : ctx.BoltPunchingResistance * af;
 
-            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), verticalSpace: false, elementTag: "span");
+            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), addExplanation: false, tag: "span");
             fb.NewBlankLine();
             fb.AddNewExplanation(@"F_{t,Ed} =",
-                f.ToStr(ctx.BoltTensionForce, ConverterType.Force_fromKiloNewtonsOrSimilar), f.ForceUnitStr, checkResultDetailsResourceProvider.GetString("BoltTensionForce"));
+                f.ToStr(ctx.BoltTensionForce, ConverterType.ForceConverter), f.ForceUnitStr, checkResultDetailsResourceProvider.GetString("BoltTensionForce"));
             if (ctx.FireDesign)
             {
                 fb.AddNewExplanation(@"F_{t,Rd} =",
-                    f.ToStr(tr, ConverterType.Force_fromKiloNewtonsOrSimilar), f.ForceUnitStr, checkResultDetailsResourceProvider.GetString("TensionResistance"));
+                    f.ToStr(tr, ConverterType.ForceConverter), f.ForceUnitStr, checkResultDetailsResourceProvider.GetString("TensionResistance"));
                 fb.AddNewExplanation(@"F_{t,t,Rd} =",
-                    f.ToStr(ttr, ConverterType.Force_fromKiloNewtonsOrSimilar), f.ForceUnitStr, checkResultDetailsResourceProvider.GetString("TensionResistanceFire"));
+                    f.ToStr(ttr, ConverterType.ForceConverter), f.ForceUnitStr, checkResultDetailsResourceProvider.GetString("TensionResistanceFire"));
                 fb.AddNewExplanation(@"B_{p,Rd} =",
-                    f.ToStr(pr, ConverterType.Force_fromKiloNewtonsOrSimilar), f.ForceUnitStr, checkResultDetailsResourceProvider.GetString("PunchResistance"));
+                    f.ToStr(pr, ConverterType.ForceConverter), f.ForceUnitStr, checkResultDetailsResourceProvider.GetString("PunchResistance"));
                 fb.AddNewExplanation(@"B_{t,p,Rd} =",
-                    f.ToStr(ptr, ConverterType.Force_fromKiloNewtonsOrSimilar), f.ForceUnitStr, checkResultDetailsResourceProvider.GetString("PunchResistanceFire"));
+                    f.ToStr(ptr, ConverterType.ForceConverter), f.ForceUnitStr, checkResultDetailsResourceProvider.GetString("PunchResistanceFire"));
             }
             else
             {
                 fb.AddNewExplanation(@"F_{t,Rd} =",
-                    f.ToStr(ctx.BoltTensionResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), f.ForceUnitStr, checkResultDetailsResourceProvider.GetString("TensionResistance"));
+                    f.ToStr(ctx.BoltTensionResistance, ConverterType.ForceConverter), f.ForceUnitStr, checkResultDetailsResourceProvider.GetString("TensionResistance"));
                 fb.AddNewExplanation(@"B_{p,Rd} =",
-                    f.ToStr(ctx.BoltPunchingResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), f.ForceUnitStr, checkResultDetailsResourceProvider.GetString("PunchResistance"));
+                    f.ToStr(ctx.BoltPunchingResistance, ConverterType.ForceConverter), f.ForceUnitStr, checkResultDetailsResourceProvider.GetString("PunchResistance"));
             }
             fb.GetExplanations();
             fb.NewBlankLine();
@@ -712,13 +714,13 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             if (ctx.FireDesign)
             {
-                fb.NewEquation(@"\max( \frac{F_{v,Ed}}{\min( F_{v,Rd};F_{t,v,Rd} )} ; \frac{F_{b,Ed}}{\min( F_{b,Rd};F_{t,b,Rd} )} ) = ", ToStr(ctx.UnityCheckShearMax, ConverterType.DesiredRproperty), null,
-                    relation, null, ToStr(1.0, coeff: true), null);
+                fb.NewEquation(@"\max( \frac{F_{v,Ed}}{\min( F_{v,Rd};F_{t,v,Rd} )} ; \frac{F_{b,Ed}}{\min( F_{b,Rd};F_{t,b,Rd} )} ) = ", ToStr(ctx.UnityCheckShearMax, ConverterType.CoeffConverter), null,
+                    relation, null, ToStr(1.0, rounding: true), null);
             }
             else
             {
-                fb.NewEquation(@"\max( \frac{F_{v,Ed}}{F_{v,Rd}} ; \frac{F_{b,Ed}}{F_{b,Rd}} ) = ", ToStr(ctx.UnityCheckShearMax, ConverterType.DesiredRproperty), null,
-                    relation, null, ToStr(1.0, coeff: true), null);
+                fb.NewEquation(@"\max( \frac{F_{v,Ed}}{F_{v,Rd}} ; \frac{F_{b,Ed}}{F_{b,Rd}} ) = ", ToStr(ctx.UnityCheckShearMax, ConverterType.CoeffConverter), null,
+                    relation, null, ToStr(1.0, rounding: true), null);
             }
 
             // Fire design only attributes.
@@ -730,28 +732,28 @@ namespace PrideZa.Connections.Report.Formulas.EN
             var rb = af <= 1.0 ? ctx.BoltBearingResistance / af : ctx.BoltBearingResistance;
             var tb = af <= 1.0 ? ctx.BoltBearingResistance : ctx.BoltBearingResistance * af;
 
-            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), verticalSpace: false, elementTag: "span");
+            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), addExplanation: false, tag: "span");
             fb.NewBlankLine();
-            fb.AddNewExplanation(@"F_{v,Ed} =", ToStr(ctx.BoltShearForce, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BoltShearForce"));
+            fb.AddNewExplanation(@"F_{v,Ed} =", ToStr(ctx.BoltShearForce, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BoltShearForce"));
             if (ctx.FireDesign)
             {
-                fb.AddNewExplanation(@"F_{v,Rd} =", ToStr(rs, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("ShearResistance"));
-                fb.AddNewExplanation(@"F_{t,v,Rd} =", ToStr(ts, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("ShearResistanceFire"));
+                fb.AddNewExplanation(@"F_{v,Rd} =", ToStr(rs, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("ShearResistance"));
+                fb.AddNewExplanation(@"F_{t,v,Rd} =", ToStr(ts, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("ShearResistanceFire"));
             }
             else
             {
-                fb.AddNewExplanation(@"F_{v,Rd} =", ToStr(ctx.BoltShearResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("ShearResistance"));
+                fb.AddNewExplanation(@"F_{v,Rd} =", ToStr(ctx.BoltShearResistance, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("ShearResistance"));
             }
-            fb.AddNewExplanation(@"F_{b,Ed} =", ToStr(ctx.BoltBearingForce, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BoltBearingForce"));
+            fb.AddNewExplanation(@"F_{b,Ed} =", ToStr(ctx.BoltBearingForce, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BoltBearingForce"));
 
             if (ctx.FireDesign)
             {
-                fb.AddNewExplanation(@"F_{b,Rd} =", ToStr(rb, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BearResistance"));
-                fb.AddNewExplanation(@"F_{t,b,Rd} =", ToStr(tb, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BearResistanceFire"));
+                fb.AddNewExplanation(@"F_{b,Rd} =", ToStr(rb, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BearResistance"));
+                fb.AddNewExplanation(@"F_{t,b,Rd} =", ToStr(tb, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BearResistanceFire"));
             }
             else
             {
-                fb.AddNewExplanation(@"F_{b,Rd} =", ToStr(ctx.BoltBearingResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BearResistance"));
+                fb.AddNewExplanation(@"F_{b,Rd} =", ToStr(ctx.BoltBearingResistance, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BearResistance"));
             }
             fb.GetExplanations();
             fb.NewBlankLine();
@@ -764,19 +766,19 @@ namespace PrideZa.Connections.Report.Formulas.EN
             var relation = ctx.InteractionTensionShear <= 1.0 ? FormulasBlock.GetHTMLRel(@"<=") : FormulasBlock.GetHTMLRel(">");
             FormulasBlock fb = new FormulasBlock();
 
-            fb.NewHeader(checkResultDetailsResourceProvider.GetString("UtilTensionShear"), CodeReferenceProvider.GetSteel(ReferenceSteel.Report_EN_1993_1_8_2024));
+            fb.NewHeader(checkResultDetailsResourceProvider.GetString("UtilTensionShear"), CodeReferenceProvider.GetSteel(ReferenceSteel.BoltDesignResistances));
 
             if (ctx.FireDesign)
             {
                 // The tension term carries the 1.4 divisor of the interaction rule. It is written
                 // with the default double-to-string conversion, not ToStr.
-                fb.NewEquation(@"\frac{F_{v,Ed}} {\mathrm{min \{F_{v,Rd}, F_{t,v,Rd}\}}} + \frac{F_{t,Ed}}{" + 1.4.ToString() + @" \space {\mathrm{min \{F_{t,Rd}, F_{t,t,Rd}\}}}} = ", ToStr(ctx.InteractionTensionShear, ConverterType.DesiredRproperty), null,
-                    relation, null, ToStr(1.00, coeff: true), null);
+                fb.NewEquation(@"\frac{F_{v,Ed}} {\mathrm{min \{F_{v,Rd}, F_{t,v,Rd}\}}} + \frac{F_{t,Ed}}{" + 1.4.ToString() + @" \space {\mathrm{min \{F_{t,Rd}, F_{t,t,Rd}\}}}} = ", ToStr(ctx.InteractionTensionShear, ConverterType.CoeffConverter), null,
+                    relation, null, ToStr(1.00, rounding: true), null);
             }
             else
             {
-                fb.NewEquation(@"\frac{F_{v,Ed}}{F_{v,Rd}} + \frac{F_{t,Ed}}{" + 1.4.ToString() + @" \space F_{t,Rd}} = ", ToStr(ctx.InteractionTensionShear, ConverterType.DesiredRproperty), null,
-                    relation, null, ToStr(1.00, coeff: true), null);
+                fb.NewEquation(@"\frac{F_{v,Ed}}{F_{v,Rd}} + \frac{F_{t,Ed}}{" + 1.4.ToString() + @" \space F_{t,Rd}} = ", ToStr(ctx.InteractionTensionShear, ConverterType.CoeffConverter), null,
+                    relation, null, ToStr(1.00, rounding: true), null);
             }
 
             // Fire design only attributes.
@@ -788,27 +790,27 @@ namespace PrideZa.Connections.Report.Formulas.EN
             var rt = af <= 1.0 ? ctx.BoltTensionResistance / af : ctx.BoltTensionResistance;
             var tt = af <= 1.0 ? ctx.BoltTensionResistance : ctx.BoltTensionResistance * af;
 
-            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), verticalSpace: false, elementTag: "span");
+            fb.NewPlainHtml(explanationsResourceProvider.GetString("Where"), addExplanation: false, tag: "span");
             fb.NewBlankLine();
-            fb.AddNewExplanation(@"F_{v,Ed} =", ToStr(ctx.BoltShearForce, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BoltShearForce"));
+            fb.AddNewExplanation(@"F_{v,Ed} =", ToStr(ctx.BoltShearForce, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BoltShearForce"));
             if (ctx.FireDesign)
             {
-                fb.AddNewExplanation(@"F_{v,Rd} =", ToStr(rs, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("ShearResistance"));
-                fb.AddNewExplanation(@"F_{t,v,Rd} =", ToStr(ts, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("ShearResistanceFire"));
+                fb.AddNewExplanation(@"F_{v,Rd} =", ToStr(rs, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("ShearResistance"));
+                fb.AddNewExplanation(@"F_{t,v,Rd} =", ToStr(ts, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("ShearResistanceFire"));
             }
             else
             {
-                fb.AddNewExplanation(@"F_{v,Rd} =", ToStr(ctx.BoltShearResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("ShearResistance"));
+                fb.AddNewExplanation(@"F_{v,Rd} =", ToStr(ctx.BoltShearResistance, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("ShearResistance"));
             }
-            fb.AddNewExplanation(@"F_{t,Ed} =", ToStr(ctx.BoltTensionForce, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BoltTensionForce"));
+            fb.AddNewExplanation(@"F_{t,Ed} =", ToStr(ctx.BoltTensionForce, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("BoltTensionForce"));
             if (ctx.FireDesign)
             {
-                fb.AddNewExplanation(@"F_{t,Rd} =", ToStr(rt, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("TensionResistance"));
-                fb.AddNewExplanation(@"F_{t,t,Rd} =", ToStr(tt, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("TensionResistanceFire"));
+                fb.AddNewExplanation(@"F_{t,Rd} =", ToStr(rt, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("TensionResistance"));
+                fb.AddNewExplanation(@"F_{t,t,Rd} =", ToStr(tt, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("TensionResistanceFire"));
             }
             else
             {
-                fb.AddNewExplanation(@"F_{t,Rd} =", ToStr(ctx.BoltTensionResistance, ConverterType.Force_fromKiloNewtonsOrSimilar), ForceUnitStr, checkResultDetailsResourceProvider.GetString("TensionResistance"));
+                fb.AddNewExplanation(@"F_{t,Rd} =", ToStr(ctx.BoltTensionResistance, ConverterType.ForceConverter), ForceUnitStr, checkResultDetailsResourceProvider.GetString("TensionResistance"));
             }
             fb.GetExplanations();
             fb.NewBlankLine();
@@ -910,22 +912,22 @@ namespace PrideZa.Connections.Report.Formulas.EN
             {
                 if (!thinPlateValidity.AreAllCriteriaValid())
                 {
-                    foreach (ThinPlateValidityCriterion valdidityCriterion in thinPlateValidity.ValidityCriteria)
+                    foreach (ThinPlateValidityCriterion valdidityCriterion in thinPlateValidity.Criteria)
                     {
                         if (valdidityCriterion is ThinPlateValidityDistance validityDistance && !validityDistance.IsValid)
                         {
                             thinPlatesExtendedInformationList.Add(
-                                $"{thinPlateValidity.RelatedPlateName + " : "} {explanationsResourceProvider.GetString("TheDimension")?.ToLower()} {FormulasBlock.KaTeX(validityDistance.ValueName + "=", "")} {ToStr(validityDistance.Value, ConverterType.Distance_fromMillimeters)} {LengthUnitStr} {explanationsResourceProvider.GetString("NotGreaterOrEqualTo")} {FormulasBlock.KaTeX(validityDistance.LimitName + "=", "")} {ToStr(validityDistance.Limit, ConverterType.Distance_fromMillimeters)} {LengthUnitStr}");
+                                $"{thinPlateValidity.PlateName + " : "} {explanationsResourceProvider.GetString("TheDimension")?.ToLower()} {FormulasBlock.KaTeX(validityDistance.Name + "=", "")} {ToStr(validityDistance.Value, ConverterType.LengthConverter)} {LengthUnitStr} {explanationsResourceProvider.GetString("NotGreaterOrEqualTo")} {FormulasBlock.KaTeX(validityDistance.LimitFormula + "=", "")} {ToStr(validityDistance.Limit, ConverterType.LengthConverter)} {LengthUnitStr}");
                         }
                         else if (valdidityCriterion is ThinPlateValidityThickness validityThickness && !validityThickness.IsValid)
                         {
                             thinPlatesExtendedInformationList.Add(
-                                $"{thinPlateValidity.RelatedPlateName + " : "} {explanationsResourceProvider.GetString("PlateTh")} {FormulasBlock.KaTeX(validityThickness.ValueName + "=", "")} {ToStr(validityThickness.Value)} {ThicknessUnitStr} {explanationsResourceProvider.GetString("NotGreaterOrEqualTo")} {ToStr(validityThickness.Limit)} {ThicknessUnitStr}");
+                                $"{thinPlateValidity.PlateName + " : "} {explanationsResourceProvider.GetString("PlateTh")} {FormulasBlock.KaTeX(validityThickness.Name + "=", "")} {ToStr(validityThickness.Value, ConverterType.ThicknessConverter)} {ThicknessUnitStr} {explanationsResourceProvider.GetString("NotGreaterOrEqualTo")} {ToStr(validityThickness.Limit, ConverterType.ThicknessConverter)} {ThicknessUnitStr}");
                         }
                         else if (valdidityCriterion is ThinPlateValidityStrength validityStrength && !validityStrength.IsValid)
                         {
                             thinPlatesExtendedInformationList.Add(
-                                $"{thinPlateValidity.RelatedPlateName + " : "} {explanationsResourceProvider.GetString("BearingPlateFu")?.ToLower()} {FormulasBlock.KaTeX(validityStrength.ValueName + "=", "")} {ToStr(validityStrength.Value, ConverterType.Stress_fromNewtonsOrSimilar)} {StressUnitStr} {explanationsResourceProvider.GetString("NotLesserOrEqualTo")} {ToStr(validityStrength.Limit, ConverterType.Stress_fromNewtonsOrSimilar)} {StressUnitStr}");
+                                $"{thinPlateValidity.PlateName + " : "} {explanationsResourceProvider.GetString("BearingPlateFu")?.ToLower()} {FormulasBlock.KaTeX(validityStrength.Name + "=", "")} {ToStr(validityStrength.Value, ConverterType.StressConverter)} {StressUnitStr} {explanationsResourceProvider.GetString("NotLesserOrEqualTo")} {ToStr(validityStrength.Limit, ConverterType.StressConverter)} {StressUnitStr}");
                         }
                     }
                 }
@@ -937,13 +939,13 @@ namespace PrideZa.Connections.Report.Formulas.EN
             if (!ctx.ConnectorDiameter.IsGreaterOrEqual(EurocodeBoltMinDiameter, 1e-10))
             {
                 thinPlatesExtendedInformationList.Add(
-                    $"{explanationsResourceProvider.GetString("NomDiamBolt")} {FormulasBlock.KaTeX("d =", "")} {ToStr(ctx.ConnectorDiameter)} {ThicknessUnitStr} {explanationsResourceProvider.GetString("NotGreaterOrEqualTo")} {ToStr(EurocodeBoltMinDiameter)} {ThicknessUnitStr}");
+                    $"{explanationsResourceProvider.GetString("NomDiamBolt")} {FormulasBlock.KaTeX("d =", "")} {ToStr(ctx.ConnectorDiameter, ConverterType.ThicknessConverter)} {ThicknessUnitStr} {explanationsResourceProvider.GetString("NotGreaterOrEqualTo")} {ToStr(EurocodeBoltMinDiameter, ConverterType.ThicknessConverter)} {ThicknessUnitStr}");
             }
 
             if (!ctx.ConnectorFu.IsLesserOrEqual(EurocodeBoltMaxTensileStrength, 1e-10))
             {
                 thinPlatesExtendedInformationList.Add(
-                    $"{explanationsResourceProvider.GetString("UltTensStrengthBolt")} {FormulasBlock.KaTeX("f_{ub} =", "")} {ToStr(ctx.ConnectorFu, ConverterType.Stress_fromNewtonsOrSimilar)} {StressUnitStr} {explanationsResourceProvider.GetString("NotLesserOrEqualTo")} {ToStr(EurocodeBoltMaxTensileStrength, ConverterType.Stress_fromNewtonsOrSimilar)} {StressUnitStr}");
+                    $"{explanationsResourceProvider.GetString("UltTensStrengthBolt")} {FormulasBlock.KaTeX("f_{ub} =", "")} {ToStr(ctx.ConnectorFu, ConverterType.StressConverter)} {StressUnitStr} {explanationsResourceProvider.GetString("NotLesserOrEqualTo")} {ToStr(EurocodeBoltMaxTensileStrength, ConverterType.StressConverter)} {StressUnitStr}");
             }
 
             return thinPlatesExtendedInformationList;

@@ -6,7 +6,7 @@ using PrideZa.ReportTools;
 using PrideZa.SteelCommon.PresentationLogic.CodeReferences;
 using PrideZa.SteelCommon.Translations.Providers;
 using System;
-using static SyneLin.Connections.Data.ConverterType;
+using static PrideZa.ConnectionBasicTypes.ConverterType;
 
 namespace PrideZa.Connections.Report.Formulas.EN
 {

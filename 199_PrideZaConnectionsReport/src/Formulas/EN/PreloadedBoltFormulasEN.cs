@@ -37,7 +37,7 @@ namespace PrideZa.Connections.Report.Formulas.EN
             string relation = ctx.BoltShearResistance >= ctx.BoltShearForce ? FormulasBlock.GetHTMLRel(">=") : FormulasBlock.GetHTMLRel("<");
 
             var block = new FormulasBlock(true);
-            block.NewHeader(this.checkResultDetailsResourceProvider.GetString("SlipCheck"), this.CodeReferenceProvider.GetSteel(PrideZa.SteelCommon.PresentationLogic.CodeReferences.ReferenceSteel.Fs_Rd_detailing_slip_at_ULS));
+            block.NewHeader(this.checkResultDetailsResourceProvider.GetString("SlipCheck"), this.CodeReferenceProvider.GetSteel(PrideZa.SteelCommon.PresentationLogic.CodeReferences.ReferenceSteel.BoltSlipResistance));
 
             // Tension below 0.0001 in base force units is treated as none. In that case the
             // shorter formula is shown, and the F_t,Ed explanation is left out below so the symbol
@@ -45,31 +45,31 @@ namespace PrideZa.Connections.Report.Formulas.EN
             bool tensionIsZero = ctx.BoltTensionForce < 0.0001;
             if (tensionIsZero)
             {
-                block.NewEquation("F_{s,Rd} = \\frac{k_s \\space n \\space \\mu}{ \\gamma_{M3}} F_{p,C} = ", ToStr(ctx.BoltShearResistance, ConverterType.Force), ForceUnitStr, relation, "F_{v,Ed} = ", ToStr(ctx.BoltShearForce, ConverterType.Force), ForceUnitStr);
+                block.NewEquation("F_{s,Rd} = \\frac{k_s \\space n \\space \\mu}{ \\gamma_{M3}} F_{p,C} = ", ToStr(ctx.BoltShearResistance, ConverterType.ForceConverter), ForceUnitStr, relation, "F_{v,Ed} = ", ToStr(ctx.BoltShearForce, ConverterType.ForceConverter), ForceUnitStr);
             }
             else
             {
                 // The 0.8 factor is only printed here. F_s,Rd itself comes precomputed from the
                 // results.
-                block.NewEquation("F_{s,Rd} = \\frac{k_s \\space n \\space \\mu (F_{p,C} - " + ToStr(0.8, true) + " F_{t,ED})}{ \\gamma_{M3}} = ", ToStr(ctx.BoltShearResistance, ConverterType.Force), ForceUnitStr, relation, "F_{v,Ed} = ", ToStr(ctx.BoltShearForce, ConverterType.Force), ForceUnitStr);
+                block.NewEquation("F_{s,Rd} = \\frac{k_s \\space n \\space \\mu (F_{p,C} - " + ToStr(0.8, true) + " F_{t,ED})}{ \\gamma_{M3}} = ", ToStr(ctx.BoltShearResistance, ConverterType.ForceConverter), ForceUnitStr, relation, "F_{v,Ed} = ", ToStr(ctx.BoltShearForce, ConverterType.ForceConverter), ForceUnitStr);
             }
 
             block.NewPlainHtml(this.explanationsResourceProvider.GetString("Where"), false, EquationPart.Bottom, "span");
             block.NewBlankLine();
 
-            block.AddNewExplanation("k_s = ", ToStr(ctx.Ks_EN, ConverterType.Factor), null, this.checkResultDetailsResourceProvider.GetString("k_s"));
+            block.AddNewExplanation("k_s = ", ToStr(ctx.Ks_EN, ConverterType.CoeffConverter), null, this.checkResultDetailsResourceProvider.GetString("k_s"));
             // The friction surface count is an integer, so it is printed directly with an empty
             // unit string rather than through a converter.
             block.AddNewExplanation("n = ", ctx.NumberOfFrictionSurfaces.ToString(), string.Empty, this.explanationsResourceProvider.GetString("NumberOfFrictionSurfaces"));
-            block.AddNewExplanation("\\mu = ", ToStr(ctx.SlipResistanceCoeff, ConverterType.Factor), null, this.explanationsResourceProvider.GetString("SlipResistanceCoeff"));
-            block.AddNewExplanation("F_{p,C} = ", ToStr(ctx.BoltPreloadingForce, ConverterType.Force), ForceUnitStr, this.checkResultDetailsResourceProvider.GetString("PreloadForce"));
+            block.AddNewExplanation("\\mu = ", ToStr(ctx.SlipResistanceCoeff, ConverterType.CoeffConverter), null, this.explanationsResourceProvider.GetString("SlipResistanceCoeff"));
+            block.AddNewExplanation("F_{p,C} = ", ToStr(ctx.BoltPreloadingForce, ConverterType.ForceConverter), ForceUnitStr, this.checkResultDetailsResourceProvider.GetString("PreloadForce"));
 
             if (!tensionIsZero)
             {
-                block.AddNewExplanation("F_{t,Ed} = ", ToStr(ctx.BoltTensionForce, ConverterType.Force), ForceUnitStr, this.checkResultDetailsResourceProvider.GetString("BoltTensionForce"));
+                block.AddNewExplanation("F_{t,Ed} = ", ToStr(ctx.BoltTensionForce, ConverterType.ForceConverter), ForceUnitStr, this.checkResultDetailsResourceProvider.GetString("BoltTensionForce"));
             }
 
-            block.AddNewExplanation("\\gamma_{M3} = ", ToStr(ctx.Gamma_M3_EN, ConverterType.Factor), null, this.checkResultDetailsResourceProvider.GetString("SafetyFactor"));
+            block.AddNewExplanation("\\gamma_{M3} = ", ToStr(ctx.Gamma_M3_EN, ConverterType.CoeffConverter), null, this.checkResultDetailsResourceProvider.GetString("SafetyFactor"));
 
             block.GetExplanations();
             block.NewBlankLine();
@@ -85,13 +85,13 @@ namespace PrideZa.Connections.Report.Formulas.EN
             var block = new FormulasBlock(true);
 
             block.NewHeader(this.checkResultDetailsResourceProvider.GetString("UtilShear"));
-            block.NewEquation("\\frac{F_{v,Ed}}{F_{s,Rd}} = ", ToStr(ctx.UnityCheckShear, ConverterType.Factor), null, relation, null, ToStr(1.0, true));
+            block.NewEquation("\\frac{F_{v,Ed}}{F_{s,Rd}} = ", ToStr(ctx.UnityCheckShear, ConverterType.CoeffConverter), null, relation, null, ToStr(1.0, true));
 
             block.NewPlainHtml(this.explanationsResourceProvider.GetString("Where"), false, EquationPart.Bottom, "span");
             block.NewBlankLine();
 
-            block.AddNewExplanation("F_{v,Ed} =", ToStr(ctx.BoltShearForce, ConverterType.Force), ForceUnitStr, this.checkResultDetailsResourceProvider.GetString("BoltShearForce"));
-            block.AddNewExplanation("F_{s,Rd} =", ToStr(ctx.BoltShearResistance, ConverterType.Force), ForceUnitStr, this.checkResultDetailsResourceProvider.GetString("SlipResistance"));
+            block.AddNewExplanation("F_{v,Ed} =", ToStr(ctx.BoltShearForce, ConverterType.ForceConverter), ForceUnitStr, this.checkResultDetailsResourceProvider.GetString("BoltShearForce"));
+            block.AddNewExplanation("F_{s,Rd} =", ToStr(ctx.BoltShearResistance, ConverterType.ForceConverter), ForceUnitStr, this.checkResultDetailsResourceProvider.GetString("SlipResistance"));
 
             block.GetExplanations();
             block.NewBlankLine();

@@ -7,7 +7,7 @@ using Autodesk.AdvanceSteel.Geometry;
 namespace Autodesk.AdvanceSteel.CADLink.Database
 {
     /// <summary>An object's id in the drawing; equal for the same handle.</summary>
-    public sealed class ObjectId : IEquatable<ObjectId>
+    public sealed partial class ObjectId : IEquatable<ObjectId>
     {
         public ObjectId(string handle) { Handle = handle; }
         public string Handle { get; }
@@ -17,7 +17,7 @@ namespace Autodesk.AdvanceSteel.CADLink.Database
     }
 
     /// <summary>An object that stands in the drawing.</summary>
-    public abstract class DocObject : CADAccess.FilerObject
+    public abstract partial class DocObject : CADAccess.FilerObject
     {
     }
 }
@@ -25,7 +25,7 @@ namespace Autodesk.AdvanceSteel.CADLink.Database
 namespace Autodesk.AdvanceSteel.CADAccess
 {
     /// <summary>The kinds of the drawing's objects (read by some callers under this name, by others under FilerObject).</summary>
-    public abstract class TalvoNor
+    public abstract partial class TalvoNor
     {
         public enum eObjectType
         {
@@ -36,11 +36,13 @@ namespace Autodesk.AdvanceSteel.CADAccess
             kScrewBolt, kScrewAnchor, kHalfTimberBolt, kNutBolt, kShearPin, kShearStud, kFoundationBoltSquar, kFoundationBoltRect,
             kUserAutoConstructionObject, kPassiveConstructionObject, kUserDefinedConstructionElement, kUserDefinedConnectionInstance,
             kBeamNotchEx, kBeamMultiContourNotch, kBeamShortening, kPlateCurveNotch,
-            kFootingIsolated
+            kFootingIsolated,
+            kFinitRectScrewBoltPattern, kInfinitRectScrewBoltPattern, kInfinitMidScrewBoltPattern, kCircleScrewBoltPattern,
+            kScrewBoltPatternInfDistLayout, kAnchorPattern, kWeldPoint, kBeamProfileNotch, kCompoundStraightBeam, kScrewBoltPattern
         }
     }
 
-    public abstract class FilerObject : TalvoNor
+    public abstract partial class FilerObject : TalvoNor
     {
         public string Handle { get; internal set; }
 
@@ -66,16 +68,17 @@ namespace Autodesk.AdvanceSteel.CADAccess
     }
 
     /// <summary>The open drawing's objects.</summary>
-    public static class DatabaseManager
+    public static partial class DatabaseManager
     {
         private static readonly List<FilerObject> Objects = new List<FilerObject>();
         private static int _next = 0x100;
 
-        /// <summary>Puts an object in the drawing and gives it its handle.</summary>
+        /// <summary>Puts an object in the drawing and gives it its handle and its number (ASId).</summary>
         public static T Add<T>(T filerObject) where T : FilerObject
         {
             lock (Objects)
             {
+                filerObject.ASId = _next;
                 filerObject.Handle = (_next++).ToString("X");
                 Objects.Add(filerObject);
             }
@@ -102,7 +105,7 @@ namespace Autodesk.AdvanceSteel.CADAccess
     }
 
     /// <summary>What the user picks when asked, and what is selected in the drawing.</summary>
-    public static class UserInteraction
+    public static partial class UserInteraction
     {
         /// <summary>The objects the user picks next.</summary>
         public static ObjectId[] Picked { get; set; } = Array.Empty<ObjectId>();
@@ -126,32 +129,32 @@ namespace Autodesk.AdvanceSteel.ConstructionTypes
     using Autodesk.AdvanceSteel.CADAccess;
 
     /// <summary>A part of the model; it may be made and driven by a construction object.</summary>
-    public abstract class ConstructionElement : DocObject
+    public abstract partial class ConstructionElement : DocObject
     {
         public FilerObject DrivingPassiveConstructionObject { get; set; }
         public bool HasDrivingPassiveConstructionObject => DrivingPassiveConstructionObject != null;
     }
 
     /// <summary>A feature on a part (a notch), placed by its coordinate system.</summary>
-    public abstract class FeatureObject : ConstructionElement
+    public abstract partial class FeatureObject : ConstructionElement
     {
         public Geometry.Matrix3d CS { get; set; }
     }
 
-    public class PassiveConstructionObject : ConstructionElement
+    public partial class PassiveConstructionObject : ConstructionElement
     {
         public override eObjectType Type() => eObjectType.kPassiveConstructionObject;
     }
 
     /// <summary>A joint: the members that drive it and the parts it made.</summary>
-    public class UserAutoConstructionObject : DocObject
+    public partial class UserAutoConstructionObject : DocObject
     {
         public ObjectId[] Drivers { get; set; } = Array.Empty<ObjectId>();
         public FilerObject[] CreatedObjects { get; set; } = Array.Empty<FilerObject>();
         public override eObjectType Type() => eObjectType.kUserAutoConstructionObject;
     }
 
-    public class UserDefinedConnectionInstance : DocObject
+    public partial class UserDefinedConnectionInstance : DocObject
     {
         public ObjectId[] Drivens { get; set; } = Array.Empty<ObjectId>();
         public override eObjectType Type() => eObjectType.kUserDefinedConnectionInstance;

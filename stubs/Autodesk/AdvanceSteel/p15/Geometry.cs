@@ -2,7 +2,7 @@
 // systems, polylines and extents of the model, in millimetres, with the few computations the link reads.
 namespace Autodesk.AdvanceSteel.Geometry
 {
-    public class Point3d
+    public partial class Point3d
     {
         public Point3d() { }
         public Point3d(double x, double y, double z) { this.x = x; this.y = y; this.z = z; }
@@ -15,7 +15,7 @@ namespace Autodesk.AdvanceSteel.Geometry
         public override string ToString() => $"({x}, {y}, {z})";
     }
 
-    public class Vector3d
+    public partial class Vector3d
     {
         public Vector3d() { }
         public Vector3d(double x, double y, double z) { this.x = x; this.y = y; this.z = z; }
@@ -29,7 +29,7 @@ namespace Autodesk.AdvanceSteel.Geometry
     }
 
     /// <summary>A coordinate system: its origin and axes.</summary>
-    public class Matrix3d
+    public partial class Matrix3d
     {
         private readonly Point3d _origin;
         private readonly Vector3d _x, _y, _z;
@@ -49,7 +49,7 @@ namespace Autodesk.AdvanceSteel.Geometry
     }
 
     /// <summary>A vertex's segment: straight, or an arc of the radius, bulging to the left of the chord.</summary>
-    public class VertexInfo
+    public partial class VertexInfo
     {
         public double Radius { get; set; }
 
@@ -64,14 +64,14 @@ namespace Autodesk.AdvanceSteel.Geometry
         }
     }
 
-    public class Polyline3d
+    public partial class Polyline3d
     {
         public Point3d[] Vertices { get; set; } = Array.Empty<Point3d>();
         public VertexInfo[] VertexInformation { get; set; } = Array.Empty<VertexInfo>();
     }
 
     /// <summary>An axis-aligned box.</summary>
-    public class Extents
+    public partial class Extents
     {
         public Extents(Point3d min, Point3d max) { MinPoint = min; MaxPoint = max; }
         public Point3d MinPoint { get; }

@@ -10,16 +10,17 @@ namespace Autodesk.AdvanceSteel.Modelling
     public enum eRecipeType
     {
         kCustCoord,
-        kByMember
+        kByMember,
+        kGroup
     }
 
-    public class NotchRecipe
+    public partial class NotchRecipe
     {
         public eRecipeType Type { get; set; }
         public object[] Profiles { get; set; } = Array.Empty<object>();
     }
 
-    public abstract class Beam : ConstructionElement
+    public abstract partial class Beam : ConstructionElement
     {
         public enum eEnd
         {
@@ -45,13 +46,13 @@ namespace Autodesk.AdvanceSteel.Modelling
         public ObjectId[] GetFeatures(bool all) => Features;
     }
 
-    public class StraightBeam : Beam
+    public partial class StraightBeam : Beam
     {
         public override eObjectType Type() => eObjectType.kStraightBeam;
     }
 
     /// <summary>A cold-formed beam: its wall thickness and the centre line of its section.</summary>
-    public class UnfoldedStraightBeam : Beam
+    public partial class UnfoldedStraightBeam : Beam
     {
         public double Thickness { get; set; }
         public Polyline3d CrossSection { get; set; } = new Polyline3d();
@@ -59,13 +60,13 @@ namespace Autodesk.AdvanceSteel.Modelling
         public override eObjectType Type() => eObjectType.kUnfoldedStraightBeam;
     }
 
-    public class BeamNotchEx : FeatureObject
+    public partial class BeamNotchEx : FeatureObject
     {
         public NotchRecipe Recipe { get; set; } = new NotchRecipe();
         public override eObjectType Type() => eObjectType.kBeamNotchEx;
     }
 
-    public class BeamMultiContourNotch : BeamNotchEx
+    public partial class BeamMultiContourNotch : BeamNotchEx
     {
         public Point3d[] Polygon { get; set; } = Array.Empty<Point3d>();
         public Vector3d Normal { get; set; }
@@ -73,14 +74,14 @@ namespace Autodesk.AdvanceSteel.Modelling
         public override eObjectType Type() => eObjectType.kBeamMultiContourNotch;
     }
 
-    public class BeamShortening : ConstructionElement
+    public partial class BeamShortening : ConstructionElement
     {
         public Beam.eEnd End { get; set; }
         public override eObjectType Type() => eObjectType.kBeamShortening;
     }
 
     /// <summary>A plate: its contour in the plane (x, y) of its system, and its thickness.</summary>
-    public class Plate : ConstructionElement
+    public partial class Plate : ConstructionElement
     {
         public Matrix3d CS { get; set; }
         public double Thickness { get; set; }
@@ -94,20 +95,20 @@ namespace Autodesk.AdvanceSteel.Modelling
     }
 
     /// <summary>A plate bent along lines: its flat faces.</summary>
-    public class FoldedPlate : ConstructionElement
+    public partial class FoldedPlate : ConstructionElement
     {
         public Plate[] Faces { get; set; } = Array.Empty<Plate>();
         public override eObjectType Type() => eObjectType.kFoldedPlate;
     }
 
     /// <summary>What joins parts: the parts it joins.</summary>
-    public abstract class Connector : ConstructionElement
+    public abstract partial class Connector : ActiveConstructionElement
     {
         public ObjectId[] ConnectedObjects { get; set; } = Array.Empty<ObjectId>();
     }
 
     /// <summary>A fillet weld along a line.</summary>
-    public class WeldLine : Connector
+    public partial class WeldLine : Connector
     {
         public Point3d Start { get; set; }
         public Point3d End { get; set; }
@@ -116,9 +117,8 @@ namespace Autodesk.AdvanceSteel.Modelling
     }
 
     /// <summary>Bolts of one kind on the points given, in the pattern's system.</summary>
-    public class ScrewBoltPattern : Connector
+    public partial class ScrewBoltPattern : Connector
     {
-        public Matrix3d CS { get; set; }
         public Point3d[] Midpoints { get; set; } = Array.Empty<Point3d>();
         public double ScrewDiameter { get; set; }
         public double BoltHeadDiameter { get; set; }
@@ -129,18 +129,18 @@ namespace Autodesk.AdvanceSteel.Modelling
         public string Standard { get; set; }
         public string Material { get; set; }
         public double ScrewLength { get; set; }
+        public double MaxTopDiameter { get; set; }
         public void GetMidpoints(out Point3d[] points) => points = Midpoints;
         public override eObjectType Type() => eObjectType.kScrewBolt;
     }
 
-    public class AnchorPattern : ScrewBoltPattern
+    public partial class AnchorPattern : ScrewBoltPattern
     {
-        public double MaxTopDiameter { get; set; }
         public Extents GeomExtents { get; set; }
         public override eObjectType Type() => eObjectType.kFoundationBoltRect;
     }
 
-    public class FootingIsolated : ConstructionElement
+    public partial class FootingIsolated : ConstructionElement
     {
         public string Material { get; set; }
         public double Thickness { get; set; }

@@ -4,7 +4,7 @@ using Autodesk.AdvanceSteel.Geometry;
 
 namespace Autodesk.AdvanceSteel.Profiles
 {
-    public class ProfileType
+    public partial class ProfileType
     {
         public enum eCommonData
         {
@@ -17,7 +17,9 @@ namespace Autodesk.AdvanceSteel.Profiles
             kToeRadius,
             kFlangeSlope,
             kDiameter,
-            kLipLength
+            kLipLength,
+            kNone,
+            kCommon
         }
 
         public string InternalName { get; set; }
@@ -42,7 +44,7 @@ namespace Autodesk.AdvanceSteel.Profiles
     }
 
     /// <summary>The drawing's profiles.</summary>
-    public static class ProfilesManager
+    public static partial class ProfilesManager
     {
         private static readonly Dictionary<string, ProfileType> Profiles = new Dictionary<string, ProfileType>();
 

@@ -5,7 +5,7 @@ namespace Autodesk.SteelConnectionsDB
     using Autodesk.Revit.DB;
 
     /// <summary>A transaction on the document's fabrication data: committed or, when disposed first, rolled back.</summary>
-    public sealed class FabricationTransaction : IDisposable
+    public sealed partial class FabricationTransaction : IDisposable
     {
         public FabricationTransaction(Document document, bool deliverPartsToDetaillingStudio, string transactionName)
         {

@@ -107,7 +107,7 @@ namespace SyneLin.MPRL
     /// Creates the engine's materials and bolt assemblies from catalogue items. The engine's material
     /// library is not here: the calls refuse.
     /// </summary>
-    public static class MprlToolsForMaterial2
+    public static partial class MprlToolsForMaterial2
     {
         public static IMaterial CreateMaterialECEN(IMprlElement element, IMaterialFactory factory) => throw NotHere(element);
 

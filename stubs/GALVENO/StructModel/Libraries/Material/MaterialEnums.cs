@@ -10,6 +10,10 @@ namespace GALVENO.StructModel.Libraries.Material
         Polyfunctional,
         Linear,
         DefinedByUser,
+        // Named by 063's NLA material diagrams.
+        Parabola,
+        ParabolaLinear,
+        UserDiagram,
     }
 
     public enum ReinfDiagramType
@@ -30,6 +34,14 @@ namespace GALVENO.StructModel.Libraries.Material
         SeriesCentral,
         SeriesReduced,
         User,
+        // Named by 063's NLA material diagrams.
+        Bilinear,
+        BiLinear,
+        Trilinear,
+        Simple_HY,
+        Custom,
+        UserDiagram,
+        UserDefinedDiag,
     }
 
     public enum ReinfBarSurface

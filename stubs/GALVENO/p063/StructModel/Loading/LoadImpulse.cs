@@ -2,7 +2,7 @@
 // direction), kept as fields since callers fill them by reference (caller: 063).
 namespace GALVENO.StructModel.Loading
 {
-	public class LoadImpulse
+	public partial class LoadImpulse
 	{
 		public double X;
 		public double Y;

@@ -1,0 +1,72 @@
+using SyneLin.MprlModel;
+using SyneLin.WsLibCssService;
+
+namespace SyneLin.WsLibCssClient.Mprl
+{
+	/// <summary>
+	/// Reads the cross-section tables of the catalogue and the names in them; each answer goes to
+	/// the callback.
+	/// </summary>
+	public interface IDalMprl : IDisposable
+	{
+		/// <summary>
+		/// The catalogue tables of the cross-section kinds named in <paramref name="cssTypes"/>
+		/// ("|" before each kind, e.g. "|ISection|Channel"); null when no catalogue is open.
+		/// </summary>
+		void GetCssTables(string cssTypes, Action<List<MprlTableInfo>?> onTables);
+
+		/// <summary>The name and id of each element of the table.</summary>
+		void GetElements2(Guid tableId, Action<List<(string, Guid)>> onElements);
+	}
+
+	/// <summary>
+	/// The catalogue's data access over the catalogue storage the host opened (<see cref="Catalogue"/>).
+	/// </summary>
+	public sealed class DalMprl : IDalMprl
+	{
+		/// <summary>The catalogue the host opened; while none is set, no table is listed.</summary>
+		public static IStorage? Catalogue { get; set; }
+
+		private readonly IStorage? _catalogue;
+
+		public DalMprl()
+			: this(Catalogue)
+		{
+		}
+
+		public DalMprl(IStorage? catalogue)
+		{
+			_catalogue = catalogue;
+		}
+
+		public void GetCssTables(string cssTypes, Action<List<MprlTableInfo>?> onTables)
+		{
+			if (_catalogue is null)
+			{
+				onTables(null);
+				return;
+			}
+
+			CssType kinds = 0;
+			foreach (string name in cssTypes.Split('|', StringSplitOptions.RemoveEmptyEntries))
+			{
+				kinds |= Enum.Parse<CssType>(name.Trim());
+			}
+
+			var filter = new MprlFilter { ContainerType = TableContainerType.CrossSection, CrossSectionTypeFilter = kinds };
+			onTables(_catalogue.GetDatabaseTree(filter)
+				.Select(t => new MprlTableInfo { Id = t.TableUniqueID, Name = t.TableName })
+				.ToList());
+		}
+
+		public void GetElements2(Guid tableId, Action<List<(string, Guid)>> onElements)
+		{
+			var headers = _catalogue?.GetTable(tableId) ?? [];
+			onElements(headers.Select(h => (h.Name, h.UniqueElementId)).ToList());
+		}
+
+		public void Dispose()
+		{
+		}
+	}
+}

@@ -1,0 +1,136 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using DRDModeler.DRDPlugIn;
+using SyneLin.WsLibCssService;
+
+namespace DRDModeler.Data
+{
+	/// <summary>
+	/// What a detail project holds, as the detail wizard (042) fills, merges and saves it: its details
+	/// (<see cref="Items"/>, keyed by detail id), the project's libraries (materials, detail materials,
+	/// cross-sections, member data), the project data and settings, and the stamp that
+	/// <see cref="Tools.ISTools"/> writes. The wizard saves it with the data contract serializer; the
+	/// dictionaries stay out of <see cref="DataProviderService.DrdProjectTools"/>' XML.
+	/// </summary>
+	[DataContract]
+	public partial class MainDataContract
+	{
+		[DataMember, XmlIgnore]
+		public Dictionary<int, MainData> Items { get; set; } = new();
+
+		[DataMember, XmlIgnore]
+		public Dictionary<int, MaterialData> Material { get; set; } = new();
+
+		[DataMember, XmlIgnore]
+		public Dictionary<int, DRDMaterialData> DRDMaterialData { get; set; } = new();
+
+		[DataMember, XmlIgnore]
+		public Dictionary<int, CrossSectionData> CrossSection { get; set; } = new();
+
+		[DataMember, XmlIgnore]
+		public Dictionary<int, MemberDataData> MemberData { get; set; } = new();
+
+		/// <summary>The detail's project settings (a dictionary of setting keys to values).</summary>
+		[XmlIgnore]
+		public object? ProjectSettings { get; set; }
+
+		/// <summary>The project settings as they are saved.</summary>
+		[DataMember]
+		public string? ProjectSettingsSerialization { get; set; }
+
+		[DataMember]
+		public ProjectData ProjectData { get; set; } = new();
+
+		[DataMember]
+		public bool IsStudent { get; set; }
+
+		[DataMember]
+		public string? Token { get; set; }
+
+		[DataMember]
+		public string? SecurityString { get; set; }
+	}
+
+	/// <summary>One detail of the project: its geometry operations, fasteners, loads and reinforcements, each keyed by id.</summary>
+	[DataContract]
+	public class MainData
+	{
+		[DataMember]
+		public int Id { get; set; }
+
+		[DataMember]
+		public MainDataHeader Header { get; set; } = new();
+
+		[DataMember]
+		public int MemberDataId { get; set; }
+
+		[DataMember]
+		public Dictionary<int, GeomData> Geometry { get; set; } = new();
+
+		[DataMember]
+		public Dictionary<int, PlateFastenerData> PlateFasteners { get; set; } = new();
+
+		[DataMember]
+		public Dictionary<int, CalcCaseData> Loads { get; set; } = new();
+
+		[DataMember]
+		public Dictionary<int, LoadImpulseData> LoadImpulses { get; set; } = new();
+
+		[DataMember]
+		public Dictionary<int, ReinforData> Reinforcements { get; set; } = new();
+
+		/// <summary>A new, empty detail.</summary>
+		public static MainData Default => new MainData();
+	}
+
+	/// <summary>The name a detail is shown under.</summary>
+	[DataContract]
+	public class MainDataHeader
+	{
+		[DataMember]
+		public string? Name { get; set; }
+	}
+
+	/// <summary>The project's title data.</summary>
+	[DataContract]
+	public class ProjectData
+	{
+		[DataMember]
+		public string? Name { get; set; }
+
+		[DataMember]
+		public string? Number { get; set; }
+
+		[DataMember]
+		public string? Author { get; set; }
+
+		[DataMember]
+		public string? Description { get; set; }
+
+		/// <summary>Copies <paramref name="from"/>'s values into <paramref name="to"/>; a null source copies nothing.</summary>
+		public static void Copy(ProjectData? from, ProjectData to)
+		{
+			if (from is null)
+				return;
+
+			to.Name = from.Name;
+			to.Number = from.Number;
+			to.Author = from.Author;
+			to.Description = from.Description;
+		}
+	}
+
+	/// <summary>A material of the detail design, made from the project's materials listed in <see cref="MaterialId"/>.</summary>
+	[DataContract]
+	public class DRDMaterialData
+	{
+		[DataMember]
+		public int Id { get; set; }
+
+		[DataMember]
+		public string? Name { get; set; }
+
+		[DataMember]
+		public List<int>? MaterialId { get; set; }
+	}
+}

@@ -1,0 +1,112 @@
+using SyneLin.MprlEditor.Commands;
+using SyneLin.MprlEditor.Util;
+using SyneLin.MprlModel;
+using SyneLin.MprlModel.Material;
+using SyneLin.MprlModel.StorageManager;
+
+namespace MprlEditor.Tests
+{
+	/// <summary>
+	/// The catalogue editor's job: a table of steel grades is imported from a table file into a
+	/// user catalogue (MprlTableCsvImporter), saved with the editor's Save command and read back.
+	/// </summary>
+	public class CsvTableImportJobTests : IDisposable
+	{
+		private readonly string dir = Path.Combine(Path.GetTempPath(), "MprlEditorTests-" + Guid.NewGuid().ToString("N"));
+
+		public CsvTableImportJobTests() => Directory.CreateDirectory(dir);
+
+		public void Dispose() => Directory.Delete(dir, true);
+
+		private string CatalogueFile => Path.Combine(dir, "UserMprl.xml");
+
+		/// <summary>A table file: the 13-line description block, then one row a grade (stresses in MPa).</summary>
+		private string TableFile(string version, Guid tableId, params string[] rows)
+		{
+			string path = Path.Combine(dir, Guid.NewGuid().ToString("N") + ".csv");
+			var lines = new List<string>
+			{
+				"\"" + version + "\"",
+				"\"TableName\";;\"My steels\"",
+				"\"TableId\";" + (tableId == Guid.Empty ? "" : "\"" + tableId + "\""),
+				"\"ContainerType\";\"Material\"",
+				"\"Group\";\"Steel\"",
+				"\"TableParam1\";\"Steel\"",
+				"\"TableParam2\";\"ECEN\"",
+				"\"TableParam3\";",
+				"",
+				"\"Header\";\"ElementID\";\"E\";\"fy\";\"fu\"",
+				"\"Unit\";;\"MPa\";\"MPa\";\"MPa\"",
+				"\"UnitCoeff\";;1000000;1000000;1000000",
+				"\"Data\"",
+			};
+			lines.AddRange(rows);
+			File.WriteAllLines(path, lines);
+			return path;
+		}
+
+		private XamlStorage OpenCatalogue()
+		{
+			var storage = new XamlStorage(StorageType.XamlUserTables) { Path = CatalogueFile };
+			Assert.True(storage.Load(true));
+			return storage;
+		}
+
+		[Fact]
+		public void Imported_steel_table_is_saved_and_reads_back()
+		{
+			var storage = OpenCatalogue();
+			var result = MprlTableCsvImporter.Import(storage, TableFile("MPRL table v3.0", Guid.Empty, "\"S235\";;210000;235;360", "\"S355\";;210000;355;490"));
+			new SaveCommand(storage).Execute(null);
+
+			Assert.True(result.TableCreated);
+			Assert.True(result.GroupCreated);
+			Assert.Equal(2, result.Added);
+
+			var reopened = OpenCatalogue();
+			var table = Assert.Single(reopened.GetDatabaseTree(new MprlFilter()));
+			Assert.Equal("My steels", table.TableName);
+			Assert.Equal("Steel", table.GroupName);
+			var headers = reopened.GetTable(table.TableUniqueID);
+			Assert.Equal(new[] { "S235", "S355" }, headers.Select(h => h.Name));
+			var s355 = Assert.IsAssignableFrom<IMprlMaterialSteelECEN>(reopened.GetElement(headers[1]));
+			// The table's unit coefficient turns MPa into Pa.
+			Assert.Equal(355e6, s355.fy, 3);
+			Assert.Equal(210e9, ((IMprlMaterial)s355).E, 3);
+		}
+
+		[Fact]
+		public void Reimport_with_replace_swaps_the_rows_of_the_same_table()
+		{
+			var storage = OpenCatalogue();
+			var first = MprlTableCsvImporter.Import(storage, TableFile("MPRL table v3.0", Guid.Empty, "\"S235\";;210000;235;360", "\"S355\";;210000;355;490"));
+			string again = TableFile("MPRL table v3.0", first.TableId, "\"S460\";;210000;460;540");
+
+			var second = MprlTableCsvImporter.Import(storage, again, replace: true);
+
+			Assert.False(second.TableCreated);
+			Assert.Equal(2, second.Replaced);
+			Assert.Equal(1, second.Added);
+			Assert.Equal(new[] { "S460" }, storage.GetTable(first.TableId).Select(h => h.Name));
+		}
+
+		[Fact]
+		public void A_row_whose_name_the_table_holds_is_skipped()
+		{
+			var storage = OpenCatalogue();
+			var result = MprlTableCsvImporter.Import(storage, TableFile("MPRL table v3.0", Guid.Empty, "\"S235\";;210000;235;360", "\"S235\";;200000;240;360"));
+
+			Assert.Equal(1, result.Added);
+			Assert.Equal(new[] { "S235" }, result.Skipped);
+		}
+
+		[Fact]
+		public void A_file_of_the_old_table_format_is_refused()
+		{
+			var storage = OpenCatalogue();
+			var ex = Assert.Throws<FormatException>(() => MprlTableCsvImporter.Import(storage, TableFile("MPRL table v2.0", Guid.Empty, "\"S235\";;210000;235;360")));
+			Assert.Contains("Old mprl table file format", ex.Message);
+			Assert.Empty(storage.GetDatabaseTree(new MprlFilter()));
+		}
+	}
+}
