@@ -8,6 +8,9 @@ namespace DRDWizard.Tests;
 /// <summary>A new import of the model into an existing detail project keeps what was added in the detail.</summary>
 public class DRDataUpdaterTests
 {
+	private static readonly Guid MemberCommand = Guid.NewGuid();
+	private static readonly Guid OpeningCommand = Guid.NewGuid();
+
 	private static MainData Detail(int id)
 	{
 		var detail = MainData.Default;
@@ -22,14 +25,14 @@ public class DRDataUpdaterTests
 		// impulse 9 (in the imported case 1 too), and a reinforcement.
 		var imported = new MainDataContract();
 		var importedDetail = Detail(57);
-		importedDetail.Geometry[1] = new GeomData { Id = 1, CommandId = DRDesignCmdTypes.CreateMember1DCommandGuid };
+		importedDetail.Geometry[1] = new GeomData { Id = 1, CommandId = MemberCommand };
 		importedDetail.Loads[1] = new CalcCaseData { Id = 1 };
 		imported.Items[57] = importedDetail;
 
 		var old = new MainDataContract();
 		var oldDetail = Detail(57);
-		oldDetail.Geometry[1] = new GeomData { Id = 1, Name = "old member", CommandId = DRDesignCmdTypes.CreateMember1DCommandGuid };
-		oldDetail.Geometry[5] = new GeomData { Id = 5, Name = "user opening", CommandId = DRDesignCmdTypes.CreateOpeningCommandGuid };
+		oldDetail.Geometry[1] = new GeomData { Id = 1, Name = "old member", CommandId = MemberCommand };
+		oldDetail.Geometry[5] = new GeomData { Id = 5, Name = "user opening", CommandId = OpeningCommand };
 		oldDetail.Loads[1] = new CalcCaseData { Id = 1, LoadImpulses = { 9 } };
 		oldDetail.Loads[7] = new CalcCaseData { Id = 7 };
 		oldDetail.LoadImpulses[9] = new LoadImpulseData { Id = 9 };

@@ -6,6 +6,8 @@ namespace DRDWizard.Tests;
 
 public class ProjectFileServiceTests
 {
+	private static readonly Guid MemberCommand = Guid.NewGuid();
+
 	[Fact]
 	public async Task SavedProjectLoadsBackWithItsDetailsAndSyncData()
 	{
@@ -21,7 +23,7 @@ public class ProjectFileServiceTests
 			var detail = MainData.Default;
 			detail.Id = 57;
 			detail.Header.Name = "Detail57";
-			detail.Geometry.Add(1, new GeomData { Id = 1, CommandId = SyneLin.DRDesign.DRDesignCmdTypes.CreateMember1DCommandGuid });
+			detail.Geometry.Add(1, new GeomData { Id = 1, CommandId = MemberCommand });
 			data.Items.Add(detail.Id, detail);
 			var sync = new SynchronizationDataContract();
 			sync.SynchronizationMainDataList.Add(57, new SynchronizationMainData { DetailId = 57, OpenModelIds = { 2 }, GeometryIds = { [10] = 1 } });
@@ -30,7 +32,7 @@ public class ProjectFileServiceTests
 			var (loaded, loadedSync) = await service.ExtractAndLoadDrdProjectAsync(projectFile, loadDir);
 
 			Assert.Equal("Detail57", loaded.Items[57].Header.Name);
-			Assert.Equal(SyneLin.DRDesign.DRDesignCmdTypes.CreateMember1DCommandGuid, loaded.Items[57].Geometry[1].CommandId);
+			Assert.Equal(MemberCommand, loaded.Items[57].Geometry[1].CommandId);
 			Assert.Equal([2], loadedSync.SynchronizationMainDataList[57].OpenModelIds);
 			Assert.Equal(1, loadedSync.SynchronizationMainDataList[57].GeometryIds[10]);
 			// The save stamps the data it writes.
