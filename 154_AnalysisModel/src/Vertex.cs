@@ -127,7 +127,11 @@ namespace AnalysisModel
     {
         cssComponent = 0,
         reinforcementBar = 1,
-        nodeComponent = 2
+        nodeComponent = 2,
+        None,
+        Standard1D,
+        Standard2D,
+        CkRebarNla,
     }
 
     /// <summary>
@@ -137,6 +141,9 @@ namespace AnalysisModel
     {
         Standard = 0,
         WithShearAndTorsion = 1,
+        Steel,
+        Beton,
+        Torsion,
     }
 
     [Flags]
@@ -144,6 +151,8 @@ namespace AnalysisModel
     {
         None = 0b_0000,
         Shear = 0b_0001,
-        Torsion = 0b_0010
+        Torsion = 0b_0010,
+        Axial = 0b_0100,
+        GkInteraction = 0b_1000,
     }
 }

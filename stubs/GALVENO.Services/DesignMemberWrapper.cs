@@ -6,7 +6,7 @@ using GALVENO.StructModel.Structure;
 
 namespace GALVENO.Services.Common
 {
-	public class DesignMemberWrapper
+	public partial class DesignMemberWrapper
 	{
 		private readonly IDesignMember designMember;
 

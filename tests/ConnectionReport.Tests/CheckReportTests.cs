@@ -103,10 +103,7 @@ public class CheckReportTests(ITestOutputHelper output)
         WeldCheckResData.Copy(welds[1], weld);
         var row = new WeldCheckResDataAdapter(weld, Culture);
 
-        SteelEN steel = new FactorySettingsSteelEN().Metric;
-        var edition = new CodeEditionData { SteelEdition = SteelCodeEdition.EN_1993_1_8_2005 };
-        var codeReferences = new PrideZa.SteelCommon.PresentationLogic.CodeReferences.Factory.CodeReferenceFactory(
-            new PrideZa.SteelCommon.PresentationLogic.CodeReferences.Loader.CodeReferenceLoader()).GetCodeReferenceProvider(CodeType.ECEN, edition, Culture);
+        var (steel, _, codeReferences) = CodeEN();
         var resources = new ConnectionChecksResourceProvider(Culture);
         var tables = new PrideZa.Connections.Report.Tables.EN.WeldTablesEN(AnalysisCheckType.Design, Culture, steel, resources, codeReferences).GetWelds([row]);
 
@@ -171,21 +168,34 @@ public class CheckReportTests(ITestOutputHelper output)
         WeldCheckResData.Copy(welds[1], reported);
         results.Welds[1] = reported;
 
-        SteelEN steel = new FactorySettingsSteelEN().Metric;
-        var edition = new CodeEditionData { SteelEdition = SteelCodeEdition.EN_1993_1_8_2005 };
-        var codeReferences = new PrideZa.SteelCommon.PresentationLogic.CodeReferences.Factory.CodeReferenceFactory(
-            new PrideZa.SteelCommon.PresentationLogic.CodeReferences.Loader.CodeReferenceLoader()).GetCodeReferenceProvider(CodeType.ECEN, edition, Culture);
+        var (steel, _, codeReferences) = CodeEN();
         var resources = new ConnectionChecksResourceProvider(Culture);
         var tables = new SummaryTablesProvider(AnalysisCheckType.Design, Culture, resources,
             new PrideZa.Connections.Report.Tables.EN.WeldTablesEN(AnalysisCheckType.Design, Culture, steel, resources, codeReferences));
         var formulas = new FormulasOfEN(codeReferences, new ExplanationsResourceProvider(Culture), new CheckResultDetailsResourceProvider(Culture));
 
-        // The formulas write their numbers in the culture of the thread.
+        return await BuildInCulture(() => new CheckWelds(Culture, resources, results, setup, formulas, tables, new SymbolExplanationCollector()));
+    }
+
+    /// <summary>
+    /// The EN code as these tests check by it: the factory's metric steel settings, EN 1993-1-8:2005 and
+    /// its clause references.
+    /// </summary>
+    private static (SteelEN Steel, CodeEditionData Edition, PrideZa.SteelCommon.PresentationLogic.CodeReferences.Providers.ICodeReferenceProvider CodeReferences) CodeEN()
+    {
+        var edition = new CodeEditionData { SteelEdition = SteelCodeEdition.EN_1993_1_8_2005 };
+        return (new FactorySettingsSteelEN().Metric, edition, new PrideZa.SteelCommon.PresentationLogic.CodeReferences.Factory.CodeReferenceFactory(
+            new PrideZa.SteelCommon.PresentationLogic.CodeReferences.Loader.CodeReferenceLoader()).GetCodeReferenceProvider(CodeType.ECEN, edition, Culture));
+    }
+
+    /// <summary>Builds a chapter in the report's culture: the formulas write their numbers in the culture of the thread.</summary>
+    private async Task<string> BuildInCulture(Func<IReportSection> chapter)
+    {
         var previousCulture = CultureInfo.CurrentCulture;
         CultureInfo.CurrentCulture = Culture;
         try
         {
-            string html = await new CheckWelds(Culture, resources, results, setup, formulas, tables, new SymbolExplanationCollector()).BuildAsync(CancellationToken.None);
+            string html = await chapter().BuildAsync(CancellationToken.None);
             output.WriteLine(html);
             return html;
         }
@@ -289,34 +299,18 @@ public class CheckReportTests(ITestOutputHelper output)
         Assert.Contains("\\frac{F_{t,Ed}}{1.4 \\space F_{t,Rd}} = \\) 0.62 &le; 1.0", html);
     }
 
-    /// <summary>The bolt chapter of the end plate under the EN code, its symbols explained apart, without formulas.</summary>
+    /// <summary>The bolt chapter of the end plate under the EN code, its symbols explained apart, with the formulas asked for (none by default).</summary>
     private async Task<string> BuildBoltChapter(CheckResultsData results, AnalysisCheckType analysisType, BoltGrid grid,
         ReportSetupData.eFormulas formulas = ReportSetupData.eFormulas.None)
     {
-        SteelEN steel = new FactorySettingsSteelEN().Metric;
-        var edition = new CodeEditionData { SteelEdition = SteelCodeEdition.EN_1993_1_8_2005 };
-        var codeReferences = new PrideZa.SteelCommon.PresentationLogic.CodeReferences.Factory.CodeReferenceFactory(
-            new PrideZa.SteelCommon.PresentationLogic.CodeReferences.Loader.CodeReferenceLoader()).GetCodeReferenceProvider(CodeType.ECEN, edition, Culture);
+        var (steel, edition, codeReferences) = CodeEN();
         var resources = new ConnectionChecksResourceProvider(Culture);
         var tables = new SummaryTablesProvider(analysisType, Culture, resources,
             bolts: new PrideZa.Connections.Report.Tables.EN.BoltTablesEN(analysisType, Culture, steel, resources, codeReferences));
         var setup = new ReportSetupData { Formulas = formulas, ExplanationTableType = eExplanationType.Seperated };
         var codeFormulas = new FormulasOfEN(codeReferences, new ExplanationsResourceProvider(Culture), new CheckResultDetailsResourceProvider(Culture), resources, edition);
 
-        // The formulas write their numbers in the culture of the thread.
-        var previousCulture = CultureInfo.CurrentCulture;
-        CultureInfo.CurrentCulture = Culture;
-        try
-        {
-            string html = await new CheckBolts(Culture, resources, results, analysisType, setup, codeFormulas, new ModelerConnection(grid), new NoImagesForRows(), tables, new SymbolExplanationCollector())
-                .BuildAsync(CancellationToken.None);
-            output.WriteLine(html);
-            return html;
-        }
-        finally
-        {
-            CultureInfo.CurrentCulture = previousCulture;
-        }
+        return await BuildInCulture(() => new CheckBolts(Culture, resources, results, analysisType, setup, codeFormulas, new ModelerConnection(grid), new NoImagesForRows(), tables, new SymbolExplanationCollector()));
     }
 
     /// <summary>The engine's result of a bolt as the report's results hold it (same-named values).</summary>

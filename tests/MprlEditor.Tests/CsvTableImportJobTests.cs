@@ -10,21 +10,11 @@ namespace MprlEditor.Tests
 	/// The catalogue editor's job: a table of steel grades is imported from a table file into a
 	/// user catalogue (MprlTableCsvImporter), saved with the editor's Save command and read back.
 	/// </summary>
-	public class CsvTableImportJobTests : IDisposable
+	public class CsvTableImportJobTests : CatalogueTestBase
 	{
-		private readonly string dir = Path.Combine(Path.GetTempPath(), "MprlEditorTests-" + Guid.NewGuid().ToString("N"));
-
-		public CsvTableImportJobTests() => Directory.CreateDirectory(dir);
-
-		public void Dispose() => Directory.Delete(dir, true);
-
-		private string CatalogueFile => Path.Combine(dir, "UserMprl.xml");
-
 		/// <summary>A table file: the 13-line description block, then one row a grade (stresses in MPa).</summary>
 		private string TableFile(string version, Guid tableId, params string[] rows)
-		{
-			string path = Path.Combine(dir, Guid.NewGuid().ToString("N") + ".csv");
-			var lines = new List<string>
+			=> WriteTableFile(new[]
 			{
 				"\"" + version + "\"",
 				"\"TableName\";;\"My steels\"",
@@ -39,18 +29,7 @@ namespace MprlEditor.Tests
 				"\"Unit\";;\"MPa\";\"MPa\";\"MPa\"",
 				"\"UnitCoeff\";;1000000;1000000;1000000",
 				"\"Data\"",
-			};
-			lines.AddRange(rows);
-			File.WriteAllLines(path, lines);
-			return path;
-		}
-
-		private XamlStorage OpenCatalogue()
-		{
-			var storage = new XamlStorage(StorageType.XamlUserTables) { Path = CatalogueFile };
-			Assert.True(storage.Load(true));
-			return storage;
-		}
+			}, rows);
 
 		[Fact]
 		public void Imported_steel_table_is_saved_and_reads_back()
@@ -107,6 +86,33 @@ namespace MprlEditor.Tests
 			var ex = Assert.Throws<FormatException>(() => MprlTableCsvImporter.Import(storage, TableFile("MPRL table v2.0", Guid.Empty, "\"S235\";;210000;235;360")));
 			Assert.Contains("Old mprl table file format", ex.Message);
 			Assert.Empty(storage.GetDatabaseTree(new MprlFilter()));
+		}
+	}
+
+	/// <summary>
+	/// A temporary folder for a test's user catalogue file and the table files it imports.
+	/// </summary>
+	public abstract class CatalogueTestBase : IDisposable
+	{
+		private readonly string dir = Path.Combine(Path.GetTempPath(), "MprlEditorTests-" + Guid.NewGuid().ToString("N"));
+
+		protected CatalogueTestBase() => Directory.CreateDirectory(dir);
+
+		public void Dispose() => Directory.Delete(dir, true);
+
+		protected XamlStorage OpenCatalogue()
+		{
+			var storage = new XamlStorage(StorageType.XamlUserTables) { Path = Path.Combine(dir, "UserMprl.xml") };
+			Assert.True(storage.Load(true));
+			return storage;
+		}
+
+		/// <summary>Writes a table file of the description block and the rows under it.</summary>
+		protected string WriteTableFile(IEnumerable<string> description, string[] rows)
+		{
+			string path = Path.Combine(dir, Guid.NewGuid().ToString("N") + ".csv");
+			File.WriteAllLines(path, description.Concat(rows));
+			return path;
 		}
 	}
 }

@@ -3,7 +3,6 @@ using SyneLin.MprlEditor.Commands;
 using SyneLin.MprlEditor.Util;
 using SyneLin.MprlEditor.ViewModel;
 using SyneLin.MprlModel;
-using SyneLin.MprlModel.StorageManager;
 
 namespace MprlEditor.Tests
 {
@@ -11,20 +10,10 @@ namespace MprlEditor.Tests
 	/// The editor's view model and commands over a user catalogue of plate thicknesses: the tree
 	/// it shows, a table moved to another group by drag and drop, and the catalogue saved.
 	/// </summary>
-	public class EditorCommandTests : IDisposable
+	public class EditorCommandTests : CatalogueTestBase
 	{
-		private readonly string dir = Path.Combine(Path.GetTempPath(), "MprlEditorTests-" + Guid.NewGuid().ToString("N"));
-
-		public EditorCommandTests() => Directory.CreateDirectory(dir);
-
-		public void Dispose() => Directory.Delete(dir, true);
-
-		private string CatalogueFile => Path.Combine(dir, "UserMprl.xml");
-
 		private string PlateTable(string tableName, string group, params string[] rows)
-		{
-			string path = Path.Combine(dir, Guid.NewGuid().ToString("N") + ".csv");
-			var lines = new List<string>
+			=> WriteTableFile(new[]
 			{
 				"\"MPRL table v3.0\"",
 				"\"TableName\";;\"" + tableName + "\"",
@@ -39,18 +28,7 @@ namespace MprlEditor.Tests
 				"\"Unit\";;\"mm\"",
 				"\"UnitCoeff\";;0.001",
 				"\"Data\"",
-			};
-			lines.AddRange(rows);
-			File.WriteAllLines(path, lines);
-			return path;
-		}
-
-		private XamlStorage OpenCatalogue()
-		{
-			var storage = new XamlStorage(StorageType.XamlUserTables) { Path = CatalogueFile };
-			Assert.True(storage.Load(true));
-			return storage;
-		}
+			}, rows);
 
 		private static IEnumerable<TreeItemVM> Nodes(IEnumerable<TreeItemVM> nodes)
 			=> nodes.SelectMany(n => new[] { n }.Concat(Nodes(n.Children)));

@@ -6,7 +6,7 @@ namespace PrideZa.UserMprl.StructModelAdapter.Conversion;
 /// <summary>
 /// Converts the structural model's geometry into cross-section shape data.
 /// </summary>
-public static class SMToShapeConverter
+public static partial class SMToShapeConverter
 {
 	/// <summary>
 	/// The first item gives the start point (the origin when it is no start point); each later line

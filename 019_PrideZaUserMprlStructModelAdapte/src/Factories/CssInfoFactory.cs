@@ -6,7 +6,7 @@ using CrossSectionBox4L = GALVENO.StructModel.Libraries.CrossSection.CrossSectio
 using CrossSectionTI = GALVENO.StructModel.Libraries.CrossSection.CrossSectionTI;
 using CssRefData = GALVENO.StructModel.Libraries.CrossSection.CssRefData;
 using ICrossSection = GALVENO.StructModel.Libraries.CrossSection.ICrossSection;
-using ICssRefData = GALVENO.StructModel.Libraries.CrossSection.ICssRefData;
+using ICssRefData = GALVENO.StructModel.Libraries.CrossSection.CssRefData.ICssRefData;
 using PairCrossSection = GALVENO.StructModel.Libraries.CrossSection.PairCrossSection;
 using PrideZa.UserMprl.StructModelAdapter.Conversion;
 using PrideZa.CssData.Conversion;
@@ -154,7 +154,7 @@ public class CssInfoFactory
         {
             throw new NotImplementedException();
         }
-        var mprlElem = _getMprlElement.GetMprlElement(tableName, Guid.Empty, new MprlFilter{ContainerType = TableContainerType.ExactNameCssSubtype, CrossSectionTypeFilter = mprlCssType.Value });
+        var mprlElem = _getMprlElement.GetMprlElement(tableName, Guid.Empty, new MprlFilter{ContainerType = TableContainerType.CrossSection, CrossSectionTypeFilter = mprlCssType.Value });
         if (mprlElem == null)
         {
             return null;

@@ -6,6 +6,7 @@ using SyneLin.MprlModel;
 using SyneLin.WsLibCssService;
 using PrideZa.CssShapes.Models;
 using PrideZa.LibItemsInProjectEditor;
+using MaterialType = GALVENO.StructModel.Libraries.Material.MaterialType;
 
 
 namespace PrideZa.CssDialogService

@@ -5,6 +5,7 @@ using CI.DataModel;
 using SyneLin.WsLibCssService;
 using PrideZa.CssData.Materials;
 using PrideZa.CssData.Shapes;
+using MaterialType = SyneLin.WsLibCssService.MaterialType;
 
 namespace PrideZa.CssDialogService
 {
@@ -18,14 +19,14 @@ namespace PrideZa.CssDialogService
 		{
 			switch (type)
 			{
-				case MaterialType.MT_STEEL:
-					return MaterialSlotType.CssSteel;
-				case MaterialType.MT_CONCRETE:
-					return MaterialSlotType.CssConcrete;
-				case MaterialType.MT_CONNECTION:
-					return MaterialSlotType.CssConnection;
-				case MaterialType.MT_REBAR:
-					return MaterialSlotType.CssRebar;
+				case MaterialType.Steel:
+					return MaterialSlotType.Steel;
+				case MaterialType.Concrete:
+					return MaterialSlotType.Concrete;
+				case MaterialType.Welding:
+					return MaterialSlotType.Weld;
+				case MaterialType.Reinforcement:
+					return MaterialSlotType.Reinforcing;
 				default:
 					return null;
 			}
@@ -33,7 +34,7 @@ namespace PrideZa.CssDialogService
 
 		public static MaterialRef? TryToMaterialRef(this MaterialData material)
 		{
-			MaterialSlotType? type = material.IdMprl.Type.TryToMaterialSlotType();
+			MaterialSlotType? type = material.IdMprl.MaterialType.TryToMaterialSlotType();
 			if (type == null)
 				return null;
 			// The material id is passed twice, in the first and fourth positions, so both carry

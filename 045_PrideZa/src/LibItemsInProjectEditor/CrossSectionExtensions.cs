@@ -6,6 +6,7 @@ using PrideZa.CssData.Shapes;
 using PrideZa.UserMprl.StructModelAdapter.Conversion;
 using GALVENO.StructModel.Libraries.CrossSection;
 using System.Linq;
+using MaterialType = GALVENO.StructModel.Libraries.Material.MaterialType;
 
 namespace PrideZa.LibItemsInProjectEditor
 {
@@ -25,13 +26,13 @@ namespace PrideZa.LibItemsInProjectEditor
                 return false;
             }
 
-            if (css.Components.Items.Any((ICssComponent e) => e.Material.GetMaterialType() == MaterialType.MT_CONCRETE)) {
+            if (css.Components.Items.Any((ICssComponent e) => e.Material.GetMaterialType() == MaterialType.Concrete)) {
                 return false;
             }
 
             // The section is converted to a shape only to read its id; the material list from the
             // conversion is discarded.
-            if (ShapeId.GetSubShapeId(ShapeId.GetType(ShapeId.GetId(SMToShapeConverter.Convert(css, out List<(IMaterial, MaterialType)> _)))) is Guid) {
+            if (ShapeId.GetSubShapeId(ShapeId.GetType(ShapeId.GetId(SMToShapeConverter.Convert(css, out List<(IMaterial, SyneLin.WsLibCssService.MaterialType)> _)))) is Guid) {
                 return false;
             }
             return true;

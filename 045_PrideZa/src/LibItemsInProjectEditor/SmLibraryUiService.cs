@@ -31,6 +31,7 @@ using PrideZa.UserMprl.StructModelAdapter.Services;
 using PrideZa.CssShapes.Models;
 using SyneLin.MprlManager;
 using SyneLin.WsBasicTypes;
+using MaterialType = GALVENO.StructModel.Libraries.Material.MaterialType;
 
 namespace PrideZa.LibItemsInProjectEditor
 {
@@ -96,7 +97,7 @@ namespace PrideZa.LibItemsInProjectEditor
 
         }
 
-        public ( ICrossSection Cs, List<IMaterial> Materials)? ShowCrossSectionAddDialog(
+        public (ICrossSection, List<IMaterial>)? ShowCrossSectionAddDialog(
             IMaterials materials, MaterialType materialType,
             bool materialsVisible = true,
             CssSelectorDialogFilter? cssSelectorDialogFilter = null, 
@@ -126,7 +127,7 @@ namespace PrideZa.LibItemsInProjectEditor
             return null;
         }
 
-        public ( ICrossSection Cs, List<IMaterial> Materials)? ShowCrossSectionEditDialog(IMaterials materials, ICrossSection css)
+        public (ICrossSection, List<IMaterial>)? ShowCrossSectionEditDialog(IMaterials materials, ICrossSection css)
         {
             var (store, picker, edit) = CreateMaterials(materials);
 
@@ -199,7 +200,7 @@ namespace PrideZa.LibItemsInProjectEditor
             }
 
             // The default section geometry depends on the country derived from the code type.
-            CssInfo crossSectionData = _cssInfoFactory2.CreateDefault(shapeId, materialsWithCode.CodeType.ToCountryCode());
+            CssInfo crossSectionData = _cssInfoFactory2.CreateDefault(shapeId, materialsWithCode.CodeType.GetCountryCode());
             ICssModel ret = _cssModelFactory.Create(crossSectionData, (MaterialSlotType st) => store.GetDefault(st).Id);
             // Set after the model is built, so it overrides whatever the factory chose.
             ret.MaterialsVisible = materialsVisible;
@@ -243,15 +244,15 @@ namespace PrideZa.LibItemsInProjectEditor
         {   
             // A combined steel and connection flag is checked first; concrete and steel must match
             // exactly, so any other combination throws.
-            if (materialType.HasFlag(MaterialType.MT_STEEL) && materialType.HasFlag(MaterialType.MT_CONNECTION))
+            if (materialType.HasFlag(MaterialType.Steel) && materialType.HasFlag(MaterialType.Welding))
             {
                 return CssSelectorDialogFilter.ConnectionSteel;
             }
-            else if (materialType == MaterialType.MT_CONCRETE)
+            else if (materialType == MaterialType.Concrete)
             {
                 return CssSelectorDialogFilter.Concrete;
             }
-            else if (materialType == MaterialType.MT_STEEL)
+            else if (materialType == MaterialType.Steel)
             {
                 return CssSelectorDialogFilter.Steel;
             }

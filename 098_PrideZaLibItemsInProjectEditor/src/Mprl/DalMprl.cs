@@ -27,21 +27,9 @@ namespace SyneLin.WsLibCssClient.Mprl
 		/// <summary>The catalogue the host opened; while none is set, no table is listed.</summary>
 		public static IStorage? Catalogue { get; set; }
 
-		private readonly IStorage? _catalogue;
-
-		public DalMprl()
-			: this(Catalogue)
-		{
-		}
-
-		public DalMprl(IStorage? catalogue)
-		{
-			_catalogue = catalogue;
-		}
-
 		public void GetCssTables(string cssTypes, Action<List<MprlTableInfo>?> onTables)
 		{
-			if (_catalogue is null)
+			if (Catalogue is null)
 			{
 				onTables(null);
 				return;
@@ -54,14 +42,14 @@ namespace SyneLin.WsLibCssClient.Mprl
 			}
 
 			var filter = new MprlFilter { ContainerType = TableContainerType.CrossSection, CrossSectionTypeFilter = kinds };
-			onTables(_catalogue.GetDatabaseTree(filter)
+			onTables(Catalogue.GetDatabaseTree(filter)
 				.Select(t => new MprlTableInfo { Id = t.TableUniqueID, Name = t.TableName })
 				.ToList());
 		}
 
 		public void GetElements2(Guid tableId, Action<List<(string, Guid)>> onElements)
 		{
-			var headers = _catalogue?.GetTable(tableId) ?? [];
+			var headers = Catalogue?.GetTable(tableId) ?? [];
 			onElements(headers.Select(h => (h.Name, h.UniqueElementId)).ToList());
 		}
 

@@ -4,7 +4,6 @@ using SyneLin.GeometricItems;
 using SyneLin.OpenModel;
 using SyneLin.OpenModel.Connection;
 using SyneLin.OpenModel.CrossSection;
-using SyneLin.OpenModel.Geometry2D;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,13 +25,7 @@ namespace PrideZa.RevitPlugin
 			plate.CS.GetCoordSystem(out Point3d origin, out Vector3d axisX, out Vector3d axisY, out Vector3d axisZ);
 			double shift = (plate.TopIsZPositive ? 1 : -1) * (plate.Portioning - 0.5) * plate.Thickness;
 			Point3d centre = origin + axisZ.Normalize() * shift;
-			Point3d[] outline = plate.GetOuterContour(plate.CS).Vertices;
-
-			var polyline = new PolyLine2D { StartPoint = new Point2D(outline[0].x * limits, outline[0].y * limits) };
-			foreach (Point3d vertex in outline.Skip(1).Append(outline[0]))
-			{
-				polyline.Segments.Add(new LineSegment2D { EndPoint = new Point2D(vertex.x * limits, vertex.y * limits) });
-			}
+			var outline = new PolyRegion { Outline = plate.GetOuterContour(plate.CS).Vertices.Select(v => new PointClass(v.x * limits, v.y * limits)).ToList() };
 
 			var plateData = new PlateData
 			{
@@ -45,7 +38,7 @@ namespace PrideZa.RevitPlugin
 				AxisX = ToUnit(axisX),
 				AxisY = ToUnit(axisY),
 				AxisZ = ToUnit(axisZ),
-				Geometry = new Region2D { Outline = polyline }
+				Geometry = PolylineHelper.RegionToRegion2DIOM(outline)
 			};
 
 			if (isAdded)

@@ -6,6 +6,7 @@ using SyneLin.Connections.Model;
 using SyneLin.WsLibCssService;
 using PrideZa.BasicTypes;
 using PrideZa.Connections.PresentationLogic.Formulas;
+using PrideZa.Connections.Report.Extensions;
 using PrideZa.Connections.Report.Formulas;
 using PrideZa.Connections.Report.Helpers;
 using PrideZa.Connections.Report.Providers;
@@ -118,7 +119,7 @@ public class CheckAnchorsInCompression : IReportSection
 		AddMainTable(stringBuilder, anchorsInComreportTableManager, currentResults);
 		AddDesignDataTable(stringBuilder, designDataResults, anchorsInComreportTableManager);
 
-		if (reportSetupData.ExplanationTableType == eExplanationType.Seperated)
+		if (reportSetupData.IsExplanationTableSeparated())
 		{
 			AddExplanations(stringBuilder);
 		}

@@ -4,6 +4,7 @@ using System.Text;
 using ConModeler.ConnectionPlugIn;
 using PrideZa.BasicTypes;
 using PrideZa.Connections.PresentationLogic.Formulas;
+using PrideZa.Connections.Report.Extensions;
 using PrideZa.Connections.Report.Formulas;
 using PrideZa.Connections.Report.Helpers;
 using PrideZa.Connections.Report.Tables;
@@ -94,7 +95,7 @@ public class CheckBasePlatesShear : IReportSection
 		// lists symbols only from printedTables. This section has no design data table.
 		AddMainTable(stringBuilder, basePlateShearReportTableManager, currentResults);
 
-		if (reportSetupData.ExplanationTableType == eExplanationType.Seperated)
+		if (reportSetupData.IsExplanationTableSeparated())
 		{
 			AddExplanations(stringBuilder);
 		}

@@ -1,6 +1,7 @@
 using ConModeler.ConnectionPlugIn;
 using SyneLin.Connections.Model;
 using PrideZa.ConnectionBasicTypes.Data;
+using PrideZa.Connections.Report.Extensions;
 using PrideZa.Connections.Report.Formulas;
 using PrideZa.Connections.Report.Helpers;
 using PrideZa.Connections.Report.Providers;
@@ -85,7 +86,7 @@ namespace PrideZa.Connections.Report.Sections
 			AddDesignDataTable(stringBuilder, designDataResults, preloadedBolts);
 			// The explanation table is built from printedTables, so it must come after both tables
 			// are added.
-			if (m_reportSetupData.ExplanationTableType == eExplanationType.Seperated)
+			if (m_reportSetupData.IsExplanationTableSeparated())
 			{
 				AddExplanations(stringBuilder);
 			}

@@ -11,7 +11,7 @@ namespace DRDModeler.Tools
 	/// </summary>
 	public static class ISTools
 	{
-		/// <param name="actualVersion">Version of the project, if 0 it is taken from the data</param>
+		/// <param name="actualVersion">Version of the project that goes into the stamp</param>
 		public static void UpdateISInfo(MainDataContract data, int actualVersion = 0)
 		{
 			data.Token = Convert.ToHexString(RandomNumberGenerator.GetBytes(100));

@@ -2,7 +2,7 @@
 // it is given, looked up by id, unique id and class, with the unit conversions the links call.
 namespace Autodesk.Revit.DB
 {
-    public partial class ElementId : IEquatable<ElementId>
+    public class ElementId : IEquatable<ElementId>
     {
         public static readonly ElementId InvalidElementId = new ElementId(-1L);
 
@@ -25,7 +25,7 @@ namespace Autodesk.Revit.DB
         public string Name { get; set; }
     }
 
-    public partial class Element
+    public class Element
     {
         public ElementId Id { get; internal set; } = ElementId.InvalidElementId;
         public string UniqueId { get; set; } = Guid.NewGuid().ToString();
@@ -40,9 +40,9 @@ namespace Autodesk.Revit.DB
         public GeometryElement get_Geometry(Options options) => Extent is null ? null : new GeometryElement(Extent);
     }
 
-    public partial class ElementType : Element { }
+    public class ElementType : Element { }
 
-    public partial class FamilySymbol : ElementType
+    public class FamilySymbol : ElementType
     {
         public Structure.StructuralSections.StructuralSection StructuralSection { get; set; }
         public bool CanHaveStructuralSection() => StructuralSection is not null;
@@ -59,7 +59,7 @@ namespace Autodesk.Revit.DB
         public ElementId StructuralAssetId { get; set; } = ElementId.InvalidElementId;
     }
 
-    public partial class PropertySetElement : Element
+    public class PropertySetElement : Element
     {
         public StructuralAsset StructuralAsset { get; set; }
         public StructuralAsset GetStructuralAsset() => StructuralAsset;
@@ -67,7 +67,7 @@ namespace Autodesk.Revit.DB
 
     public enum StructuralAssetClass { Undefined, Basic, Generic, Metal, Concrete, Wood, Liquid, Gas, Plastic }
 
-    public partial class StructuralAsset
+    public class StructuralAsset
     {
         public StructuralAssetClass StructuralAssetClass { get; set; }
     }
@@ -116,9 +116,9 @@ namespace Autodesk.Revit.DB
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public partial class ElementSet { }
+    public class ElementSet { }
 
-    public partial class XYZ
+    public class XYZ
     {
         public XYZ(double x, double y, double z) { X = x; Y = y; Z = z; }
         public double X { get; }
@@ -128,7 +128,7 @@ namespace Autodesk.Revit.DB
         public double DistanceTo(XYZ other) => Math.Sqrt((X - other.X) * (X - other.X) + (Y - other.Y) * (Y - other.Y) + (Z - other.Z) * (Z - other.Z));
     }
 
-    public abstract partial class Curve
+    public abstract class Curve
     {
         public abstract XYZ GetEndPoint(int index);
     }
@@ -157,7 +157,7 @@ namespace Autodesk.Revit.DB
 
     public enum UnitsSystem { Metric, UsSystem, US }
 
-    public partial class ForgeTypeId : IEquatable<ForgeTypeId>
+    public class ForgeTypeId : IEquatable<ForgeTypeId>
     {
         public ForgeTypeId(string typeId) { TypeId = typeId; }
         public string TypeId { get; }
@@ -167,7 +167,7 @@ namespace Autodesk.Revit.DB
     }
 
     /// <summary>The units the links convert between; Revit keeps lengths in feet and forces in kg ft/s².</summary>
-    public static partial class UnitTypeId
+    public static class UnitTypeId
     {
         public static readonly ForgeTypeId Meters = new ForgeTypeId("autodesk.unit.unit:meters");
         public static readonly ForgeTypeId Millimeters = new ForgeTypeId("autodesk.unit.unit:millimeters");
@@ -177,7 +177,7 @@ namespace Autodesk.Revit.DB
         public static readonly ForgeTypeId KilonewtonMeters = new ForgeTypeId("autodesk.unit.unit:kilonewtonMeters");
     }
 
-    public static partial class UnitUtils
+    public static class UnitUtils
     {
         private const double Foot = 0.3048;
 
@@ -204,7 +204,7 @@ namespace Autodesk.Revit.DB
 namespace Autodesk.Revit.Attributes
 {
     [AttributeUsage(AttributeTargets.Class)]
-    public partial class TransactionAttribute : Attribute
+    public class TransactionAttribute : Attribute
     {
         public TransactionAttribute(TransactionMode mode) { Mode = mode; }
         public TransactionMode Mode { get; }
@@ -213,7 +213,7 @@ namespace Autodesk.Revit.Attributes
     public enum RegenerationOption { Manual }
 
     [AttributeUsage(AttributeTargets.Class)]
-    public partial class RegenerationAttribute : Attribute
+    public class RegenerationAttribute : Attribute
     {
         public RegenerationAttribute(RegenerationOption option) { Option = option; }
         public RegenerationOption Option { get; }

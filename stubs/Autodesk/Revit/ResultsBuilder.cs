@@ -11,14 +11,14 @@ namespace Autodesk.Revit.DB.ResultsBuilder
         MemberForceAxial, MemberForceShear0, MemberForceShear1, MemberMomentTorque, MemberMomentBending0, MemberMomentBending1
     }
 
-    public partial class LineGraphPoint
+    public class LineGraphPoint
     {
         public LineGraphPoint(double u, double v) { U = u; V = v; }
         public double U { get; }
         public double V { get; }
     }
 
-    public partial class LineGraph
+    public class LineGraph
     {
         public ElementId ElementId { get; set; }
         public ElementId LoadId { get; set; }
@@ -27,7 +27,7 @@ namespace Autodesk.Revit.DB.ResultsBuilder
         public IList<LineGraphPoint> Points { get; set; } = new List<LineGraphPoint>();
     }
 
-    public partial class LineGraphByCoordinatesParameters
+    public class LineGraphByCoordinatesParameters
     {
         public LineGraphByCoordinatesParameters(IList<double> coordinates, UnitsSystem unitsSystem)
         {
@@ -81,7 +81,7 @@ namespace Autodesk.Revit.DB.ResultsBuilder
         }
     }
 
-    public partial class ResultsAccess
+    public class ResultsAccess
     {
         private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Document, ResultsAccess> Accesses = new();
 

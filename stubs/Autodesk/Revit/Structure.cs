@@ -50,9 +50,9 @@ namespace Autodesk.Revit.DB.Structure
         public IList<ElementId> GetConnectedElementIds() => ConnectedElementIds;
     }
 
-    public partial class LoadNature : Element { }
+    public class LoadNature : Element { }
 
-    public partial class LoadCase : Element
+    public class LoadCase : Element
     {
         public ElementId NatureId { get; set; } = ElementId.InvalidElementId;
         public ElementId SubcategoryId { get; set; } = ElementId.InvalidElementId;
@@ -62,7 +62,7 @@ namespace Autodesk.Revit.DB.Structure
 
     public enum LoadCombinationState { Ultimate, Serviceability }
 
-    public partial class LoadComponent
+    public class LoadComponent
     {
         public LoadComponent(ElementId loadCaseOrCombinationId, double factor)
         {
@@ -74,7 +74,7 @@ namespace Autodesk.Revit.DB.Structure
         public double Factor { get; set; }
     }
 
-    public partial class LoadCombination : Element
+    public class LoadCombination : Element
     {
         private IList<LoadComponent> _components = new List<LoadComponent>();
         public LoadCombinationType Type { get; set; }
@@ -92,54 +92,54 @@ namespace Autodesk.Revit.DB.Structure.StructuralSections
         RectangularBar, RectangleParameterized, RoundBar, ConcreteRectangle, ConcreteRound, StructuralTees, ColdFormed
     }
 
-    public abstract partial class StructuralSection
+    public abstract class StructuralSection
     {
         public StructuralSectionShape StructuralSectionShape { get; set; }
     }
 
-    public partial class StructuralSectionRectangular : StructuralSection
+    public class StructuralSectionRectangular : StructuralSection
     {
         public double Height { get; set; }
         public double Width { get; set; }
     }
 
-    public partial class StructuralSectionHotRolled : StructuralSectionRectangular
+    public class StructuralSectionHotRolled : StructuralSectionRectangular
     {
         public double WebThickness { get; set; }
         public double FlangeThickness { get; set; }
         public double WebFillet { get; set; }
     }
 
-    public partial class StructuralSectionGeneralI : StructuralSectionHotRolled { public double FlangeFillet { get; set; } }
-    public partial class StructuralSectionGeneralU : StructuralSectionHotRolled { public double FlangeFillet { get; set; } }
-    public partial class StructuralSectionGeneralT : StructuralSectionHotRolled { public double FlangeFillet { get; set; } }
-    public partial class StructuralSectionGeneralW : StructuralSectionHotRolled { public double FlangeFillet { get; set; } }
+    public class StructuralSectionGeneralI : StructuralSectionHotRolled { public double FlangeFillet { get; set; } }
+    public class StructuralSectionGeneralU : StructuralSectionHotRolled { public double FlangeFillet { get; set; } }
+    public class StructuralSectionGeneralT : StructuralSectionHotRolled { public double FlangeFillet { get; set; } }
+    public class StructuralSectionGeneralW : StructuralSectionHotRolled { public double FlangeFillet { get; set; } }
 
-    public partial class StructuralSectionGeneralH : StructuralSectionRectangular
+    public class StructuralSectionGeneralH : StructuralSectionRectangular
     {
         public double WallNominalThickness { get; set; }
         public double InnerFillet { get; set; }
         public double OuterFillet { get; set; }
     }
 
-    public partial class StructuralSectionGeneralR : StructuralSection
+    public class StructuralSectionGeneralR : StructuralSection
     {
         public double Diameter { get; set; }
         public double WallNominalThickness { get; set; }
     }
 
-    public partial class StructuralSectionRound : StructuralSection
+    public class StructuralSectionRound : StructuralSection
     {
         public double Diameter { get; set; }
     }
 
-    public partial class StructuralSectionColdFormed : StructuralSectionRectangular
+    public class StructuralSectionColdFormed : StructuralSectionRectangular
     {
         public double WallNominalThickness { get; set; }
         public double InnerFillet { get; set; }
     }
 
-    public partial class StructuralSectionIWelded : StructuralSection
+    public class StructuralSectionIWelded : StructuralSection
     {
         public double WebThickness { get; set; }
         public double WebHeight { get; set; }

@@ -24,7 +24,7 @@ namespace Autodesk.Revit.UI.Selection
 
 namespace Autodesk.Revit.DB
 {
-    public partial class Reference
+    public class Reference
     {
         public Reference(ElementId elementId) { ElementId = elementId; }
         public ElementId ElementId { get; }
@@ -45,7 +45,7 @@ namespace Autodesk.Revit.UI
     }
 
     /// <summary>The running Revit session.</summary>
-    public partial class UIApplication
+    public class UIApplication
     {
         public UIApplication(ApplicationServices.Application application) { Application = application; }
 
@@ -78,7 +78,7 @@ namespace Autodesk.Revit.UI
         public void PostCommand(RevitCommandId commandId) => PostedCommands.Add(commandId);
     }
 
-    public partial class ExternalCommandData
+    public class ExternalCommandData
     {
         public ExternalCommandData(UIApplication application) { Application = application; }
         public UIApplication Application { get; }
@@ -103,7 +103,7 @@ namespace Autodesk.Revit.UI
 
     public enum ExternalEventRequest { Accepted, Pending, Denied, TimedOut }
 
-    public sealed partial class ExternalEvent : IDisposable
+    public sealed class ExternalEvent : IDisposable
     {
         private static readonly object Lock = new object();
         private static readonly List<ExternalEvent> Raised = new List<ExternalEvent>();
@@ -149,7 +149,7 @@ namespace Autodesk.Revit.UI
 
     public enum ContextualHelpType { None, ContextId, Url, ChmFile }
 
-    public partial class ContextualHelp
+    public class ContextualHelp
     {
         public ContextualHelp(ContextualHelpType helpType, string helpPath)
         {
@@ -161,7 +161,7 @@ namespace Autodesk.Revit.UI
         public string HelpPath { get; }
     }
 
-    public abstract partial class RibbonItemData
+    public abstract class RibbonItemData
     {
         protected RibbonItemData(string name, string text) { Name = name; Text = text; }
         public string Name { get; }
@@ -170,7 +170,7 @@ namespace Autodesk.Revit.UI
         public void SetContextualHelp(ContextualHelp help) => ContextualHelp = help;
     }
 
-    public partial class PushButtonData : RibbonItemData
+    public class PushButtonData : RibbonItemData
     {
         public PushButtonData(string name, string text, string assemblyName, string className) : base(name, text)
         {
@@ -182,7 +182,7 @@ namespace Autodesk.Revit.UI
         public string ClassName { get; }
     }
 
-    public partial class RibbonItem
+    public class RibbonItem
     {
         public string Name { get; internal set; }
         public string ItemText { get; set; }
@@ -192,14 +192,14 @@ namespace Autodesk.Revit.UI
         public object LargeImage { get; set; }
     }
 
-    public partial class PushButton : RibbonItem
+    public class PushButton : RibbonItem
     {
         public string AssemblyName { get; internal set; }
         public string ClassName { get; internal set; }
         public ContextualHelp ContextualHelp { get; internal set; }
     }
 
-    public partial class RibbonPanel
+    public class RibbonPanel
     {
         private readonly List<RibbonItem> _items = new List<RibbonItem>();
 
@@ -222,7 +222,7 @@ namespace Autodesk.Revit.UI
     }
 
     /// <summary>The Revit an add-in is loaded into at start: its ribbon tabs and panels.</summary>
-    public partial class UIControlledApplication
+    public class UIControlledApplication
     {
         private readonly Dictionary<string, List<RibbonPanel>> _tabs = new Dictionary<string, List<RibbonPanel>>();
         private readonly UIApplication _session;

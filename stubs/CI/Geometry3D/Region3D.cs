@@ -40,7 +40,7 @@ namespace CI.Geometry3D
     }
 
     [Serializable]
-    public class PolyLine3D : IPolyLine3D
+    public partial class PolyLine3D : IPolyLine3D
     {
         public PolyLine3D()
         {

@@ -78,6 +78,9 @@ namespace GALVENO.StructModel.Libraries.Material
 			public IPolygon2D GetThermalSpecificHeatCurvature(double moisture) => Curve(t => ConcreteSpecificHeat(t, moisture));
 
 			public IPolygon2D GetThermalStrainCurvature() => Curve(ConcreteStrain);
+
+			/// <summary>The thermal expansion (strain) against temperature: the thermal strain curve.</summary>
+			public IPolygon2D GetThermalExpansionCurvature() => Curve(ConcreteStrain);
 		}
 
 		extension(IMatReinforcement material)
@@ -87,6 +90,9 @@ namespace GALVENO.StructModel.Libraries.Material
 			public IPolygon2D GetThermalSpecificHeatCurvature() => Curve(SteelSpecificHeat);
 
 			public IPolygon2D GetThermalStrainCurvature() => Curve(SteelStrain);
+
+			/// <summary>The thermal expansion (strain) against temperature: the thermal strain curve.</summary>
+			public IPolygon2D GetThermalExpansionCurvature() => Curve(SteelStrain);
 		}
 
 		extension(IMatSteel material)
@@ -96,6 +102,9 @@ namespace GALVENO.StructModel.Libraries.Material
 			public IPolygon2D GetThermalSpecificHeatCurvature() => Curve(SteelSpecificHeat);
 
 			public IPolygon2D GetThermalStrainCurvature() => Curve(SteelStrain);
+
+			/// <summary>The thermal expansion (strain) against temperature: the thermal strain curve.</summary>
+			public IPolygon2D GetThermalExpansionCurvature() => Curve(SteelStrain);
 		}
 	}
 }

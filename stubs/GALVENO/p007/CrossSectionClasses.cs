@@ -216,7 +216,7 @@ namespace GALVENO.StructModel.Libraries.CrossSection
 		public IList<IComponentWeld> Welds { get; set; } = new List<IComponentWeld>();
 	}
 
-	public class PairCrossSection : CrossSection
+	public partial class PairCrossSection : CrossSection
 	{
 		public double DistaceBetweenProfiles { get; set; }
 	}

@@ -12,7 +12,7 @@ namespace PrideZa.LibItemsInProjectEditor.Conversion
   /// </summary>
   public static class CenterlinePolylineConverter
   {
-    public static CssData.Shapes.Polyline ToCssPolyline(SyneLin.GeometricItems.Polyline polyline)
+    public static CssData.Shapes.Polyline ToCssPolyline(this SyneLin.GeometricItems.Polyline polyline)
     {
       if (!polyline.Segments.Any())
       {
@@ -61,7 +61,7 @@ namespace PrideZa.LibItemsInProjectEditor.Conversion
       return new CssData.Shapes.Polyline(startPoint, segments);
     }
 
-    public static SyneLin.GeometricItems.Polyline ToGeometricItems(CssData.Shapes.Polyline polyline)
+    public static SyneLin.GeometricItems.Polyline ToGeometricItems(this CssData.Shapes.Polyline polyline)
     {
       // An empty polyline returns an empty result with no start point segment, so a start point on
       // its own is not preserved.

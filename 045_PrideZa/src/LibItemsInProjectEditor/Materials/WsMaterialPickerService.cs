@@ -4,6 +4,7 @@ using SyneLin.MprlModel;
 using SyneLin.WsLibCssClient;
 using SyneLin.WsLibCssService;
 using PrideZa.CssData.Materials;
+using PrideZa.CssDialogService;
 using PrideZa.CssData.Shapes;
 using PrideZa.UserMprl.StructModelAdapter.Conversion;
 using PrideZa.UserMprl.StructModelAdapter.Materials;

@@ -12,6 +12,7 @@ using GALVENO.StructModel.Libraries.Material;
 using GALVENO.StructModel.Sync;
 using PrideZa.CssData.Data;
 using PrideZa.LibItemsInProjectEditor.Services;
+using MaterialType = SyneLin.WsLibCssService.MaterialType;
 
 namespace PrideZa.LibItemsInProjectEditor.Services
 {
@@ -31,7 +32,7 @@ namespace PrideZa.LibItemsInProjectEditor.Services
       _gcssDialogService = new GcssDialogService(store);
     }
 
-    public int DefaultSteelMaterialId => _store.GetDefaultData(MaterialType.STEEL).Id;
+    public int DefaultSteelMaterialId => _store.GetDefaultData(MaterialType.Steel).Id;
 
     /// <summary>
     /// Returns null when the dialog is cancelled; otherwise a new value built from the dialog

@@ -78,5 +78,7 @@ namespace SyneLin.WsLibCssService
 		/// The AISC code, as the connection's parameter sets name it.
 		/// </summary>
 		Aisc,
+		ultimateLimitState,
+		EC2,
 	}
 }

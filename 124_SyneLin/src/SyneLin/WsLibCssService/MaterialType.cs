@@ -28,5 +28,8 @@ namespace SyneLin.WsLibCssService
 		TIMBER,
 		// A timber slot of a section (157's material store).
 		Timber,
+		Unknown,
+		Wood,
+		Weld,
 	}
 }

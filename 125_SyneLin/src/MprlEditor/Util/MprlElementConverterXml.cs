@@ -43,18 +43,10 @@ namespace SyneLin.MprlEditor.Util
 		}
 
 		public static IMprlElement ConvertCssChannel(string name, Guid id, double[] settings, double[] values)
-		{
-			var css = Create<CssChannel>(name, id, settings);
-			SetISection((CssISectionDimension)css.Dimension, values);
-			return css;
-		}
+			=> SetISection(Create<CssChannel>(name, id, settings), values);
 
 		public static IMprlElement ConvertCssI(string name, Guid id, double[] settings, double[] values)
-		{
-			var css = Create<CssIProfile>(name, id, settings);
-			SetISection((CssISectionDimension)css.Dimension, values);
-			return css;
-		}
+			=> SetISection(Create<CssIProfile>(name, id, settings), values);
 
 		public static IMprlElement ConvertCssRHS(string name, Guid id, double[] settings, double[] values)
 			=> SetHollow(Create<CssRectangularHollow>(name, id, settings), values);
@@ -63,11 +55,7 @@ namespace SyneLin.MprlEditor.Util
 			=> SetHollow(Create<CssSquareHollow>(name, id, settings), values);
 
 		public static IMprlElement ConvertCssT(string name, Guid id, double[] settings, double[] values)
-		{
-			var css = Create<CssTSection>(name, id, settings);
-			SetISection((CssISectionDimension)css.Dimension, values);
-			return css;
-		}
+			=> SetISection(Create<CssTSection>(name, id, settings), values);
 
 		public static IMprlElement ConvertWideFlatPlate(string name, Guid id, double[] settings, double[] values)
 		{
@@ -79,8 +67,9 @@ namespace SyneLin.MprlEditor.Util
 		}
 
 		/// <summary>D, B, tf, tw, rw, rf, taperF in slots 0 to 6.</summary>
-		private static void SetISection(CssISectionDimension dim, double[] values)
+		private static IMprlElement SetISection(MprlCrossSection css, double[] values)
 		{
+			var dim = (CssISectionDimension)css.Dimension;
 			dim.D = values[0];
 			dim.B = values[1];
 			dim.tf = values[2];
@@ -88,6 +77,7 @@ namespace SyneLin.MprlEditor.Util
 			dim.rw = values[4];
 			dim.r1 = values[5];
 			dim.tapperF = values[6];
+			return css;
 		}
 
 		/// <summary>D, B, t, outer radius r1 and fabrication in slots 0 to 4; the inner radius is r1 - t.</summary>

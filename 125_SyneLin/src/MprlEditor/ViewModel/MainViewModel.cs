@@ -66,7 +66,7 @@ namespace SyneLin.MprlEditor.ViewModel
 			set
 			{
 				selectedElementHeader = value;
-				LoadSelectedElement();
+				RefreshSelectedElement();
 				RaisePropertyChanged(nameof(SelectedElementHeader));
 			}
 		}
@@ -85,7 +85,7 @@ namespace SyneLin.MprlEditor.ViewModel
 
 			if (selectItem is DatabaseTableDescription table)
 			{
-				var node = FindTableNode(TreeViewModel.TreeRoot, table.TableUniqueID);
+				var node = FindTable(TreeViewModel.TreeRoot, x => x.Tag?.TableUniqueID == table.TableUniqueID);
 				if (node != null)
 				{
 					node.IsSelected = true;
@@ -97,14 +97,8 @@ namespace SyneLin.MprlEditor.ViewModel
 			SelectFirst();
 		}
 
-		/// <summary>Reads the chosen row's element again from the storage.</summary>
+		/// <summary>Reads the chosen row's element (again) from the storage.</summary>
 		public void RefreshSelectedElement()
-		{
-			LoadSelectedElement();
-			RaisePropertyChanged(nameof(SelectedElement));
-		}
-
-		private void LoadSelectedElement()
 		{
 			SelectedElement = selectedElementHeader is IMprlElementHeader header
 				? new ElementVM(storage.GetElement(header), storage)
@@ -114,7 +108,7 @@ namespace SyneLin.MprlEditor.ViewModel
 
 		private void SelectFirst()
 		{
-			var node = TreeViewModel.TreeRoot.Select(x => FindFirstTable(x)).FirstOrDefault(x => x != null);
+			var node = FindTable(TreeViewModel.TreeRoot, x => true);
 			if (node != null)
 			{
 				node.IsSelected = true;
@@ -123,22 +117,15 @@ namespace SyneLin.MprlEditor.ViewModel
 			SelectedTableHeader = node;
 		}
 
-		private static TreeItemVM FindFirstTable(TreeItemVM node)
-		{
-			if (node.Level == Level.Table)
-				return node;
-
-			return node.Children.Select(FindFirstTable).FirstOrDefault(x => x != null);
-		}
-
-		private static TreeItemVM FindTableNode(IEnumerable<TreeItemVM> nodes, System.Guid tableId)
+		/// <summary>The first table node, depth first, that the condition takes.</summary>
+		private static TreeItemVM FindTable(IEnumerable<TreeItemVM> nodes, System.Func<TreeItemVM, bool> match)
 		{
 			foreach (var node in nodes)
 			{
-				if (node.Level == Level.Table && node.Tag?.TableUniqueID == tableId)
+				if (node.Level == Level.Table && match(node))
 					return node;
 
-				var found = FindTableNode(node.Children, tableId);
+				var found = FindTable(node.Children, match);
 				if (found != null)
 					return found;
 			}

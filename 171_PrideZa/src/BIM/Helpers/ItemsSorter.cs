@@ -21,10 +21,10 @@ namespace PrideZa.BIM.Helpers
 			foreach (Member member in data.Members ?? Enumerable.Empty<Member>())
 			{
 				double size = Math.Max(member.CrossSectionBounds.Width, member.CrossSectionBounds.Height);
+				double reach = size * Math.Max(settings.EnlargeNodeY, settings.EnlargeNodeZ) / 2 + settings.LengthTolerance;
 				foreach (IPoint3D end in new[] { member.Begin, member.End })
 				{
-					double reach = size * Math.Max(settings.EnlargeNodeY, settings.EnlargeNodeZ) / 2 + settings.LengthTolerance;
-					Node node = nodes.FirstOrDefault(n => Distance(n.Location, end) <= Math.Max(reach, n.Reach));
+					Node node = nodes.FirstOrDefault(n => GeomOperation.Distance(n.Location, end) <= Math.Max(reach, n.Reach));
 					if (node == null)
 					{
 						nodes.Add(node = new Node(end, reach));
@@ -66,19 +66,14 @@ namespace PrideZa.BIM.Helpers
 
 		private static Node Nearest(List<Node> nodes, IPoint3D point)
 		{
-			return point == null ? null : nodes.Where(n => Distance(n.Location, point) <= n.Reach)
-				.OrderBy(n => Distance(n.Location, point)).FirstOrDefault();
+			return point == null ? null : nodes.Where(n => GeomOperation.Distance(n.Location, point) <= n.Reach)
+				.OrderBy(n => GeomOperation.Distance(n.Location, point)).FirstOrDefault();
 		}
 
 		private static IPoint3D Centre(IEnumerable<IPoint3D> points)
 		{
 			List<IPoint3D> list = points.ToList();
 			return list.Count == 0 ? null : new Point3D(list.Average(p => p.X), list.Average(p => p.Y), list.Average(p => p.Z));
-		}
-
-		private static double Distance(IPoint3D a, IPoint3D b)
-		{
-			return Math.Sqrt((a.X - b.X) * (a.X - b.X) + (a.Y - b.Y) * (a.Y - b.Y) + (a.Z - b.Z) * (a.Z - b.Z));
 		}
 
 		private sealed class Node

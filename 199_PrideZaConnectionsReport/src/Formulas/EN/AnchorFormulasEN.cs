@@ -1255,9 +1255,6 @@ public class AnchorFormulasEN : AnchorageFormulasGenerator
         return fb.GetFormulasBlock();
     }
 
-	/// <summary>The EN anchorage formulas write no general note ahead of them.</summary>
-	public override string GetCalculationInfo() => string.Empty;
-
 	/// <summary>
 	/// Entry point for the whole anchor report. Only BoltCheckResData is accepted, because every
 	/// formula method reads anchor-specific fields from it.

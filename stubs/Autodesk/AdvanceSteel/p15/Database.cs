@@ -7,7 +7,7 @@ using Autodesk.AdvanceSteel.Geometry;
 namespace Autodesk.AdvanceSteel.CADLink.Database
 {
     /// <summary>An object's id in the drawing; equal for the same handle.</summary>
-    public sealed partial class ObjectId : IEquatable<ObjectId>
+    public sealed class ObjectId : IEquatable<ObjectId>
     {
         public ObjectId(string handle) { Handle = handle; }
         public string Handle { get; }
@@ -17,7 +17,7 @@ namespace Autodesk.AdvanceSteel.CADLink.Database
     }
 
     /// <summary>An object that stands in the drawing.</summary>
-    public abstract partial class DocObject : CADAccess.FilerObject
+    public abstract class DocObject : CADAccess.FilerObject
     {
     }
 }
@@ -25,7 +25,7 @@ namespace Autodesk.AdvanceSteel.CADLink.Database
 namespace Autodesk.AdvanceSteel.CADAccess
 {
     /// <summary>The kinds of the drawing's objects (read by some callers under this name, by others under FilerObject).</summary>
-    public abstract partial class TalvoNor
+    public abstract class TalvoNor
     {
         public enum eObjectType
         {
@@ -68,7 +68,7 @@ namespace Autodesk.AdvanceSteel.CADAccess
     }
 
     /// <summary>The open drawing's objects.</summary>
-    public static partial class DatabaseManager
+    public static class DatabaseManager
     {
         private static readonly List<FilerObject> Objects = new List<FilerObject>();
         private static int _next = 0x100;
@@ -105,7 +105,7 @@ namespace Autodesk.AdvanceSteel.CADAccess
     }
 
     /// <summary>What the user picks when asked, and what is selected in the drawing.</summary>
-    public static partial class UserInteraction
+    public static class UserInteraction
     {
         /// <summary>The objects the user picks next.</summary>
         public static ObjectId[] Picked { get; set; } = Array.Empty<ObjectId>();
@@ -129,32 +129,32 @@ namespace Autodesk.AdvanceSteel.ConstructionTypes
     using Autodesk.AdvanceSteel.CADAccess;
 
     /// <summary>A part of the model; it may be made and driven by a construction object.</summary>
-    public abstract partial class ConstructionElement : DocObject
+    public abstract class ConstructionElement : DocObject
     {
         public FilerObject DrivingPassiveConstructionObject { get; set; }
         public bool HasDrivingPassiveConstructionObject => DrivingPassiveConstructionObject != null;
     }
 
     /// <summary>A feature on a part (a notch), placed by its coordinate system.</summary>
-    public abstract partial class FeatureObject : ConstructionElement
+    public abstract class FeatureObject : ConstructionElement
     {
         public Geometry.Matrix3d CS { get; set; }
     }
 
-    public partial class PassiveConstructionObject : ConstructionElement
+    public class PassiveConstructionObject : ConstructionElement
     {
         public override eObjectType Type() => eObjectType.kPassiveConstructionObject;
     }
 
     /// <summary>A joint: the members that drive it and the parts it made.</summary>
-    public partial class UserAutoConstructionObject : DocObject
+    public class UserAutoConstructionObject : DocObject
     {
         public ObjectId[] Drivers { get; set; } = Array.Empty<ObjectId>();
         public FilerObject[] CreatedObjects { get; set; } = Array.Empty<FilerObject>();
         public override eObjectType Type() => eObjectType.kUserAutoConstructionObject;
     }
 
-    public partial class UserDefinedConnectionInstance : DocObject
+    public class UserDefinedConnectionInstance : DocObject
     {
         public ObjectId[] Drivens { get; set; } = Array.Empty<ObjectId>();
         public override eObjectType Type() => eObjectType.kUserDefinedConnectionInstance;

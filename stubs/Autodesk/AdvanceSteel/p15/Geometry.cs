@@ -29,7 +29,7 @@ namespace Autodesk.AdvanceSteel.Geometry
     }
 
     /// <summary>A coordinate system: its origin and axes.</summary>
-    public partial class Matrix3d
+    public class Matrix3d
     {
         private readonly Point3d _origin;
         private readonly Vector3d _x, _y, _z;

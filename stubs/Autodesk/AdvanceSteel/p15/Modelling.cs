@@ -14,7 +14,7 @@ namespace Autodesk.AdvanceSteel.Modelling
         kGroup
     }
 
-    public partial class NotchRecipe
+    public class NotchRecipe
     {
         public eRecipeType Type { get; set; }
         public object[] Profiles { get; set; } = Array.Empty<object>();
@@ -46,13 +46,13 @@ namespace Autodesk.AdvanceSteel.Modelling
         public ObjectId[] GetFeatures(bool all) => Features;
     }
 
-    public partial class StraightBeam : Beam
+    public class StraightBeam : Beam
     {
         public override eObjectType Type() => eObjectType.kStraightBeam;
     }
 
     /// <summary>A cold-formed beam: its wall thickness and the centre line of its section.</summary>
-    public partial class UnfoldedStraightBeam : Beam
+    public class UnfoldedStraightBeam : Beam
     {
         public double Thickness { get; set; }
         public Polyline3d CrossSection { get; set; } = new Polyline3d();
@@ -60,7 +60,7 @@ namespace Autodesk.AdvanceSteel.Modelling
         public override eObjectType Type() => eObjectType.kUnfoldedStraightBeam;
     }
 
-    public partial class BeamNotchEx : FeatureObject
+    public class BeamNotchEx : FeatureObject
     {
         public NotchRecipe Recipe { get; set; } = new NotchRecipe();
         public override eObjectType Type() => eObjectType.kBeamNotchEx;
@@ -108,7 +108,7 @@ namespace Autodesk.AdvanceSteel.Modelling
     }
 
     /// <summary>A fillet weld along a line.</summary>
-    public partial class WeldLine : Connector
+    public class WeldLine : Connector
     {
         public Point3d Start { get; set; }
         public Point3d End { get; set; }
@@ -117,7 +117,7 @@ namespace Autodesk.AdvanceSteel.Modelling
     }
 
     /// <summary>Bolts of one kind on the points given, in the pattern's system.</summary>
-    public partial class ScrewBoltPattern : Connector
+    public class ScrewBoltPattern : Connector
     {
         public Point3d[] Midpoints { get; set; } = Array.Empty<Point3d>();
         public double ScrewDiameter { get; set; }
@@ -134,13 +134,13 @@ namespace Autodesk.AdvanceSteel.Modelling
         public override eObjectType Type() => eObjectType.kScrewBolt;
     }
 
-    public partial class AnchorPattern : ScrewBoltPattern
+    public class AnchorPattern : ScrewBoltPattern
     {
         public Extents GeomExtents { get; set; }
         public override eObjectType Type() => eObjectType.kFoundationBoltRect;
     }
 
-    public partial class FootingIsolated : ConstructionElement
+    public class FootingIsolated : ConstructionElement
     {
         public string Material { get; set; }
         public double Thickness { get; set; }

@@ -2,11 +2,8 @@
 // the GALVENO name of the conversions (caller: 063's thermal NLA bounds); it is the CI conversion.
 namespace GALVENO.Mathematics
 {
-	public static class ConversionsTemperature
+	public static partial class Conversions
 	{
-		extension(Conversions)
-		{
-			public static double CentigradeToSystem(double centigrade) => CI.Mathematics.Conversions.CentigradeToSystem(centigrade);
-		}
+		public static double CentigradeToSystem(double centigrade) => CI.Mathematics.Conversions.CentigradeToSystem(centigrade);
 	}
 }

@@ -10,16 +10,10 @@ namespace CI.Geometry3D
         extension(IMatrix44 matrix)
         {
             public MediaPoint3D TransformToLCS(MediaPoint3D point)
-            {
-                IPoint3D local = matrix.TransformToLCS(new Point3D(point.X, point.Y, point.Z));
-                return new MediaPoint3D(local.X, local.Y, local.Z);
-            }
+                => GeomOperation.ToMediaPoint(matrix.TransformToLCS(GeomOperation.ToIndoPoint3D(point)));
 
             public MediaPoint3D TransformToGCS(MediaPoint3D point)
-            {
-                IPoint3D global = matrix.TransformToGCS(new Point3D(point.X, point.Y, point.Z));
-                return new MediaPoint3D(global.X, global.Y, global.Z);
-            }
+                => GeomOperation.ToMediaPoint(matrix.TransformToGCS(GeomOperation.ToIndoPoint3D(point)));
         }
 
         extension(GeomOperation)

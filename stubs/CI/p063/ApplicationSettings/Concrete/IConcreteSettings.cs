@@ -5,29 +5,29 @@ namespace CI.ApplicationSettings.Concrete
 	public interface IConcreteSettings
 	{
 		/// <summary>Coefficient of long-term effects on the compressive strength.</summary>
-		double AlphaCc { get; }
+		double AlphaCc { get; set; }
 
 		/// <summary>Coefficient of long-term effects on the tensile strength.</summary>
-		double AlphaCt { get; }
+		double AlphaCt { get; set; }
 
-		double GammaCPersistentTransient { get; }
+		double GammaCPersistentTransient { get; set; }
 
-		double GammaCAccidental { get; }
+		double GammaCAccidental { get; set; }
 
-		double GammaSPersistentTransient { get; }
+		double GammaSPersistentTransient { get; set; }
 
-		double GammaSAccidental { get; }
+		double GammaSAccidental { get; set; }
 
 		/// <summary>Partial factor of prestressing steel, persistent and transient situations.</summary>
-		double GammaSPPersistentTransient { get; }
+		double GammaSPPersistentTransient { get; set; }
 
-		double K1 { get; }
+		double K1 { get; set; }
 
-		double K2 { get; }
+		double K2 { get; set; }
 
-		double K3 { get; }
+		double K3 { get; set; }
 
 		/// <summary>Angle of the compression struts.</summary>
-		double StrutAngle { get; }
+		double StrutAngle { get; set; }
 	}
 }

@@ -14,6 +14,7 @@ namespace GALVENO.StructModel.Libraries.Material
         Parabola,
         ParabolaLinear,
         UserDiagram,
+        UserDefinedDiag,
     }
 
     public enum ReinfDiagramType

@@ -13,29 +13,19 @@ public class CSVDataPropertyDescription
 	public CSVDataPropertyDescription(string name, CSVDataPropertyType type, string unit)
 	{
 		Name = name;
-		Type = type;
-		Unit = string.IsNullOrEmpty(unit) ? UnitOf(type) : unit;
-		UnitCoef = type switch
+		(string typeUnit, UnitCoef) = type switch
 		{
-			CSVDataPropertyType.Stress => 1E+06.ToString(CultureInfo.InvariantCulture),
-			CSVDataPropertyType.UnitMass or CSVDataPropertyType.Number => "1",
-			_ => string.Empty,
+			CSVDataPropertyType.Stress => ("\"MPa\"", 1E+06.ToString(CultureInfo.InvariantCulture)),
+			CSVDataPropertyType.UnitMass => ("\"kg/m3\"", "1"),
+			CSVDataPropertyType.Number => ("\"-\"", "1"),
+			_ => (string.Empty, string.Empty),
 		};
+		Unit = string.IsNullOrEmpty(unit) ? typeUnit : unit;
 	}
 
 	public string Name { get; }
 
-	public CSVDataPropertyType Type { get; }
-
 	public string Unit { get; }
 
 	public string UnitCoef { get; }
-
-	private static string UnitOf(CSVDataPropertyType type) => type switch
-	{
-		CSVDataPropertyType.Stress => "\"MPa\"",
-		CSVDataPropertyType.UnitMass => "\"kg/m3\"",
-		CSVDataPropertyType.Number => "\"-\"",
-		_ => string.Empty,
-	};
 }
