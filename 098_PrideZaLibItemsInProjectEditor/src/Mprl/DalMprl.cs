@@ -1,4 +1,5 @@
 using SyneLin.MprlModel;
+using SyneLin.MprlModel.StorageManager;
 using SyneLin.WsLibCssService;
 
 namespace SyneLin.WsLibCssClient.Mprl
@@ -20,12 +21,11 @@ namespace SyneLin.WsLibCssClient.Mprl
 	}
 
 	/// <summary>
-	/// The catalogue's data access over the catalogue storage the host opened (<see cref="Catalogue"/>).
+	/// The catalogue's data access over the catalogue storage the program opened (097's storage manager).
 	/// </summary>
 	public sealed class DalMprl : IDalMprl
 	{
-		/// <summary>The catalogue the host opened; while none is set, no table is listed.</summary>
-		public static IStorage? Catalogue { get; set; }
+		private static IStorage? Catalogue => StorageManager.Instance.GetStorage();
 
 		public void GetCssTables(string cssTypes, Action<List<MprlTableInfo>?> onTables)
 		{

@@ -67,7 +67,7 @@ namespace PrideZa.Revit
 			foreach (SelectionDescriptorRevit selection in selections)
 			{
 				container = Export(countryCode, selection, container);
-				int jointId = container.OpenModel.Connections.Count;
+				int jointId = container.OpenModel.ConnectionPoint[container.OpenModel.ConnectionPoint.Count - 1].Id;
 				selection.Id = jointId;
 				exportedJoints[jointId] = RunOnRevit(getSerializableSelectionEvent, selection);
 				items.Add(new BIMItemId { Id = jointId, Type = BIMItemType.Node });
