@@ -345,7 +345,7 @@ namespace AnalysisModelCreator
 
             AnalysisModelCreator.StructuralAnalysisDispatch.CalcGlobalEccentricity(lcs, newAnalysisElem1, beginPoint, endPoint);
 
-            AnalysisModelOperation.SetPrincipleDirrection(newAnalysisElem1, lcs, elementStruct.CrossSectionBegin, analysisModel.PrincipleAxisActive);
+            AnalysisModelOperation.SetPrincipleDirrection(newAnalysisElem1, lcs, (GALVENO.StructModel.Libraries.CrossSection.ICrossSection)elementStruct.CrossSectionBegin, analysisModel.PrincipleAxisActive);
 
             newAnalysisElem1.Length = GeomOperation.Distance(beginPoint, endPoint);
 
@@ -376,7 +376,7 @@ namespace AnalysisModelCreator
             var lcs2 = LcsFemElementNoEcc(elementStruct, beginPoint1, endPoint2);
             AnalysisModelCreator.StructuralAnalysisDispatch.CalcGlobalEccentricity(lcs2, newAnalysisElem2, beginPoint1, endPoint2);
 
-            AnalysisModelOperation.SetPrincipleDirrection(newAnalysisElem2, lcs2, elementStruct.CrossSectionBegin, analysisModel.PrincipleAxisActive);
+            AnalysisModelOperation.SetPrincipleDirrection(newAnalysisElem2, lcs2, (GALVENO.StructModel.Libraries.CrossSection.ICrossSection)elementStruct.CrossSectionBegin, analysisModel.PrincipleAxisActive);
             newAnalysisElem2.Length = GeomOperation.Distance(beginPoint1, endPoint2);
 
             // Both parts are added to the model, but the original element is not removed here; the
@@ -624,7 +624,7 @@ namespace AnalysisModelCreator
             if (geompLine == null)
                 return null;
 
-            int idEnburdedElem = geompLine?.Id ?? 0;
+            int idEnburdedElem = (geompLine as IModelItem)?.Id ?? 0;
 
             foreach (IMember1D member in members1D)
             {
@@ -632,7 +632,7 @@ namespace AnalysisModelCreator
                 // comparing the first points by reference.
                 if (idEnburdedElem != 0)
                 {
-                    IModelItem referencedGeometry = member.Geometry;
+                    IModelItem referencedGeometry = member.Geometry as IModelItem;
                     if (referencedGeometry != null && referencedGeometry.Id == idEnburdedElem)
                     {
                         return member;

@@ -1,7 +1,6 @@
 using AnalysisModel;
 using AnalysisModelCreator.Ltb;
 using GALVENO;
-using GALVENO.Common;
 using GALVENO.Common.CheckMember;
 using GALVENO.Common.Reflection;
 using GALVENO.Common.Tools;

@@ -13,10 +13,10 @@ using GALVENO.StructModel.Prestress;
 using GALVENO.StructModel.Structure;
 using CI.StructModelExtensions;
 using CrossSection.PersistentObjects;
-using Point = CI.Geometry3D.IPoint3D;
 
 namespace AnalysisModelCreator
 {
+    using Point = CI.Geometry3D.IPoint3D;
     using CI.BasicTypes;
     using System;
     using System.Collections.Concurrent;
@@ -60,11 +60,11 @@ namespace AnalysisModelCreator
                 {
                     if (!pw.IsZero())
                     {
-                        // The weight map is computed once with factor 1.0 and scaled by pw here,
+                        // The weight map is computed once for phase 1 and scaled by pw here,
                         // so Item1 and Item2 are the mass shares from the element ending and the
                         // element beginning at this node. 9.81 converts mass to weight and the
                         // minus sign makes gravity act along negative global Z.
-                        var weights = CalculateAxisPointWeight(members, mapAxisPoint, mapNodes, 1.0);
+                        var weights = CalculateAxisPointWeight(members, mapAxisPoint, mapNodes, 1);
 
                         foreach (var w in weights)
                         {

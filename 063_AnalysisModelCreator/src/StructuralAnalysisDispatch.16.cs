@@ -60,15 +60,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using ConcreteResources = CI.Services.ConcreteResources;
-using ConfinementType = GALVENO.StructModel.Libraries.CrossSection.ConfinementType;
-using Material = AnalysisModel.Material;
-using MemberId = (GALVENO.DataModel.IMemberAttributes CheckMember, GALVENO.DataModel.IMemberAttributes DesignMember);
-using NLAData = CI.Services.Common.NLAData;
-using PointLoad = GALVENO.StructModel.Loading.Cases.PointLoad;
-using Quad = CI.Geometry3D.Quad;
-using Rectangle = CI.Geometry2D.Rectangle;
-using Triangle = CI.Geometry3D.Triangle;
 
 namespace AnalysisModelCreator
 {
@@ -162,7 +153,7 @@ namespace AnalysisModelCreator
                                                       System.Reflection.BindingFlags.NonPublic |
                                                       System.Reflection.BindingFlags.Static |
                                                       System.Reflection.BindingFlags.FlattenHierarchy)
-                    .Invoke(null, new object[] { default(EC2CodeType), GALVENO.Services.Setup.NationalAnnexCode.Undefined })
+                    .Invoke(null, new object[] { default(EC2CodeType), CI.Services.Setup.NationalAnnexCode.Undefined })
                 as ICreepAndShrinkageCoeffCalculator;
             #endregion Shrinkage helper init
 
@@ -197,7 +188,7 @@ namespace AnalysisModelCreator
                 element.DirectionZ = lcs.AxisY.DirectionZ;
 
                 // Adjust direction so that principal bending axes J and K follow Y/Z.
-                AnalysisModelOperation.SetPrincipleDirrection(element, lcs, crossSection, forceUpdate: true);
+                AnalysisModelOperation.SetPrincipleDirrection(element, lcs, crossSection, setPrinciple: true);
 
                 // eccentricities
                 var beginEcc = lcs.TransformToGCS(pos1.RightEcc + pos1.RightEccAdv);
@@ -270,9 +261,9 @@ namespace AnalysisModelCreator
 
                     }
                     physicalType = FillPhysicalType1DComp1(analysisModel, css, phase,
-                        pos1.ElementRight.CrossSectionBegin, structuralModel.AnalysisModelSetupData.SetupNLA,
-                        nlaMaterialRegistry, settings, codeType, true, settings.StrutAngle, localEccentricity, null,
-                        true, ref MapTensionStiffeningCssIdInputParametrContainers, calculateCompression: false,
+                        (ICrossSection)pos1.ElementRight.CrossSectionBegin, structuralModel.AnalysisModelSetupData.SetupNLA,
+                        nlaMaterialRegistry, (GALVENO.ApplicationSettings.Concrete.IConcreteSettings)settings, codeType, true, settings.StrutAngle, localEccentricity, null,
+                        true, ref MapTensionStiffeningCssIdInputParametrContainers, false,
                         shrinkageData, preTendonPoints, ltbData.TorsionalStiffness, out bool hasNlaProps);
                     mapNlaPhysicalType.Add(key, physicalType);
                 }

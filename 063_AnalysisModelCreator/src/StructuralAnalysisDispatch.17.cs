@@ -1,5 +1,7 @@
 #nullable disable
 using System.Linq;
+using CI.Geometry3D;
+using GALVENO.StructModel.Loading;
 
 namespace AnalysisModelCreator
 {

@@ -403,7 +403,7 @@ namespace AnalysisModelCreator
                             // set ref with TS
                             if (calculateWithTensionStiffening)
                             {
-                                AddMaterialIsoPostFromMapMatAM(analysisModel, materials, useTensionStiffening: false);
+                                AddMaterialIsoPostFromMapMatAM(analysisModel, materials, false);
 
                                 // add to creep parameters
                                 AddMaterialsDiagramCreepPostProcessing(analysisModel, setupNLA, materials, matId, steelType, creepBeta,

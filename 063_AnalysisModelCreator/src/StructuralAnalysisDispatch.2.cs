@@ -32,7 +32,7 @@ namespace AnalysisModelCreator
             foreach (var item in member1Ds)
             {
                 // tapered elements need a finer mesh
-                for (int i = 0; i < item.Elements1D.Length; i++)
+                for (int i = 0; i < item.Elements1D.Count; i++)
                 {
                     var element1D = item.Elements1D[i];
                     if (element1D is ITaperedElement)
@@ -417,7 +417,7 @@ namespace AnalysisModelCreator
                             if (node != null)
                             {
                                 int id = ((Point3D)(support.GeoPoint as IPoint3D)).Id;
-                                pointConstr.IdNode = ((ElementBase)node).Id;
+                                pointConstr.IdNode = node.Id;
                                 if (!analysisModel.MapPointOnLine.ContainsKey(id))
                                 {
                                     analysisModel.MapPointOnLine.Add(id, node);
@@ -451,7 +451,7 @@ namespace AnalysisModelCreator
                             // has no local system.
                             if (mapSupportCoord != null)
                             {
-                                mapSupportCoord.Add(((IModelItem)support).Id, new Tuple<int, int>(((ElementBase)node).Id, (coord != null ? coord.ID : -1)));
+                                mapSupportCoord.Add(((IModelItem)support).Id, new Tuple<int, int>(node.Id, (coord != null ? coord.ID : -1)));
                             }                                                           
                         }
                         
@@ -545,7 +545,7 @@ namespace AnalysisModelCreator
                 // would be 3.
                 double mm = 1.0 / (1 - p) - 1;
 
-                ICrossSection cs = lstElem[0].CrossSectionBegin;
+                ICrossSection cs = (ICrossSection)lstElem[0].CrossSectionBegin;
                 IMaterial mat = cs.Components.Items[0].Material;                
                 double L = GeomOperation.GetLength(lstElem[0].LineSegment);
                 // 3EI/L^3 is the tip stiffness of a cantilever of length L. For E = 2.1e11, Iy =
@@ -582,7 +582,7 @@ namespace AnalysisModelCreator
                         {
                             analysisModel.MapPointOnLine.Add(id, node);
                         }
-                        nodeId = ((ElementBase)node).Id;
+                        nodeId = node.Id;
                     }
                 }
                 

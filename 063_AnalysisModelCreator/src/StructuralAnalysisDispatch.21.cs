@@ -323,7 +323,7 @@ namespace AnalysisModelCreator
 				System.Reflection.Assembly calculationsEc2 = GALVENO.Common.Reflection.ReflectionTools.LoadAssemblyByFileName("CI.ConcCalculationsEc2");
 				var type = calculationsEc2.GetType("CI.Services.Concrete.ServicePoint.Calculations.Ec2.CreepAndShrinkageCoeffCalculatorEc2");
 				var method = type.GetMethod("GetCalculatorObject", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.FlattenHierarchy);
-				var calculator = method.Invoke(null, new object[] { GALVENO.Services.Setup.Concrete.Ec2.EC2CodeType.EN1992_1_1_2002, GALVENO.Services.Setup.NationalAnnexCode.NA }) as GALVENO.Services.Concrete.ServicePoint.Calculations.ICreepAndShrinkageCoeffCalculator;
+				var calculator = method.Invoke(null, new object[] { CI.Services.Setup.Concrete.Ec2.EC2CodeType.EN1992_1_1_2002, CI.Services.Setup.NationalAnnexCode.NA }) as CI.Services.Concrete.ServicePoint.Calculations.ICreepAndShrinkageCoeffCalculator;
 				Region2DCharacteristics characterCalculator = new Region2DCharacteristics();
 			
 				foreach (ICrossSection crossSection in crossSections)
@@ -366,7 +366,7 @@ namespace AnalysisModelCreator
 				}
 				foreach (IMatReinforcement rft in reinforcement)
 				{
-					materials.AddReinforcementMaterial(rft, 0, 0);
+					materials.AddReinforcementMaterial((IMaterial)rft, 0, 0);
 				}
 			}
 			else
@@ -393,7 +393,7 @@ namespace AnalysisModelCreator
 				}
 				foreach (IMatReinforcement rft in reinforcement)
 				{
-					materials.AddReinforcementMaterial(rft, 0, 0);
+					materials.AddReinforcementMaterial((IMaterial)rft, 0, 0);
 				}
 			}
 		}

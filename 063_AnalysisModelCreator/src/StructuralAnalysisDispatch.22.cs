@@ -18,7 +18,6 @@ using CI.Material.General;
 using GALVENO.Results;
 using CI.Services.Common;
 using CI.ServicesCommon;
-using NlCaseType = CI.ProjectData.NlCaseType;
 using CI.Geometry3D;
 using CI.Geometry2D;
 using GALVENO.StructModel.CheckMember;
@@ -113,7 +112,7 @@ namespace AnalysisModelCreator
 						var elCssParts = new List<ElementPart>();
 						materials.ElementThermalMap.Add(el, elCssParts);
 
-						materials.CrossSectionCreepMatMap.TryGetValue(el.CrossSectionBegin, out var elComponents);
+						materials.CrossSectionCreepMatMap.TryGetValue((GALVENO.StructModel.Libraries.CrossSection.ICrossSection)el.CrossSectionBegin, out var elComponents);
 
 						remainingEl.Add(el);
 
@@ -128,9 +127,9 @@ namespace AnalysisModelCreator
 
 							var materialThermalMap = new Dictionary<AnalysisModelCreator.Nla.Materials.IMaterialMap, ThermalMaterial>();
 
-							for (var cmpInx = 0; cmpInx < el.CrossSectionBegin.Components.Items.Count; cmpInx++)
+							for (var cmpInx = 0; cmpInx < ((GALVENO.StructModel.Libraries.CrossSection.ICrossSection)el.CrossSectionBegin).Components.Items.Count; cmpInx++)
 							{
-								var cssComp = el.CrossSectionBegin.Components.Items[cmpInx];
+								var cssComp = ((GALVENO.StructModel.Libraries.CrossSection.ICrossSection)el.CrossSectionBegin).Components.Items[cmpInx];
 
 								// This assumes every cross-section component index has an entry in
 								// CrossSectionCreepMatMap for the element's begin section.
@@ -204,7 +203,7 @@ namespace AnalysisModelCreator
 
 							// The thermal cross-section is always built from the begin section,
 							// tapered or not.
-							var thermalCss = new ThermalCss(el.CrossSectionBegin, materialThermalMap);
+							var thermalCss = new ThermalCss((GALVENO.StructModel.Libraries.CrossSection.ICrossSection)el.CrossSectionBegin, materialThermalMap);
 
 							var elPart = new ElementPart(el, thEl.CrossSectionTemperature, thEl.Begin, thEl.End, thermalCss);
 							elCssParts.Add(elPart);
@@ -225,9 +224,9 @@ namespace AnalysisModelCreator
 								var refTemp = GALVENO.Mathematics.Conversions.CentigradeToSystem(20);
 
 								var materialThermalMap = new Dictionary<AnalysisModelCreator.Nla.Materials.IMaterialMap, ThermalMaterial>();
-								for (var cmpInx = 0; cmpInx < el.CrossSectionBegin.Components.Items.Count; cmpInx++)
+								for (var cmpInx = 0; cmpInx < ((GALVENO.StructModel.Libraries.CrossSection.ICrossSection)el.CrossSectionBegin).Components.Items.Count; cmpInx++)
 								{
-									var cssComp = el.CrossSectionBegin.Components.Items[cmpInx];
+									var cssComp = ((GALVENO.StructModel.Libraries.CrossSection.ICrossSection)el.CrossSectionBegin).Components.Items[cmpInx];
 
 									var cmp = elComponents.FirstOrDefault(it => it.ComponentIndex == cmpInx);
 									materials.MaterialThermalMap.TryGetValue(cmp.Material, out var thermalMaterials);
@@ -250,7 +249,7 @@ namespace AnalysisModelCreator
 									materialThermalMap[cmp.Material] = thMaterial;
 								}
 
-								var refThermalCss = new ThermalCss(el.CrossSectionBegin, materialThermalMap);
+								var refThermalCss = new ThermalCss((GALVENO.StructModel.Libraries.CrossSection.ICrossSection)el.CrossSectionBegin, materialThermalMap);
 
 								var elPart = new ElementPart(el, null, pos, thPart.Begin, refThermalCss);
 								elCssParts.Add(elPart);

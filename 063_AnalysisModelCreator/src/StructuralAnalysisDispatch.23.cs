@@ -102,7 +102,7 @@ namespace AnalysisModelCreator
 						if (hingeBeg)
 						{
 							IList<IPoint3D> beginNodes = new List<IPoint3D>();
-							AddNodeGenerated(new Point3D(startNode), analysisModel.Nodes, beginNodes);
+							AddNodeGenerated(new Point3D(startNode), analysisModel.Nodes, beginNodes, initialImperfections);
 							Node beginNode = beginNodes[0] as Node;
 							femElement1D.IdBeginNode = beginNode.Id;
 							AddHinge1D((startNode as IModelItem).Id, femElement1D.IdBeginNode, member1D.HingeBegin, analysisModel);
@@ -110,7 +110,7 @@ namespace AnalysisModelCreator
 						if (hingeEnd)
 						{
 							IList<IPoint3D> endNodes = new List<IPoint3D>();
-							AddNodeGenerated(new Point3D(endNode), analysisModel.Nodes, endNodes);
+							AddNodeGenerated(new Point3D(endNode), analysisModel.Nodes, endNodes, initialImperfections);
 							Node endHingeNode = endNodes[0] as Node;
 							femElement1D.IdEndNode = endHingeNode.Id;
 							AddHinge1D((endNode as IModelItem).Id, femElement1D.IdEndNode, member1D.HingeEnd, analysisModel);
@@ -128,7 +128,7 @@ namespace AnalysisModelCreator
 						}
 						object reinforcedSection = GetReinforcedSection(structuralModel, element, relCenter, member1D, designGroup, designMemberCheckMemberMapper);
 						ICrossSection crossSection = null;
-						PhysicalType1DGeneral physicalType = FillPhysicalType1DComp(analysisModel, reinforcedSection, crossSection, structuralModel.AnalysisModelSetupData.SetupNLA, mapPhysicalTypes, materials, thermalElementpart, includeShearAndTorsion, strutAngle, appSettings: appSettings, withoutDescendingBranch: withoutDescendingBranch, mapTensionStiffeningParameter: ref mapTensionStiffeningParameter, calculateWithTensionStiffening: calculateWithTensionStiffening);
+						PhysicalType1DGeneral physicalType = FillPhysicalType1DComp(analysisModel, reinforcedSection, crossSection, structuralModel.AnalysisModelSetupData.SetupNLA, mapPhysicalTypes, materials, thermalElementpart, includeShearAndTorsion, strutAngle, mapLongReinfSection: null, appSettings: appSettings, withoutDescendingBranch: withoutDescendingBranch, mapTensionStiffeningParameter: ref mapTensionStiffeningParameter, calculateWithTensionStiffening: calculateWithTensionStiffening);
 						femElement1D.IdPhysicalType1D = physicalType.ID;
 						CalcInterpolatedLocalEccentricity(startParameter, endParameter, element, femElement1D);
 						IMatrix44 lcs = null;
@@ -175,7 +175,7 @@ namespace AnalysisModelCreator
 						femElement1D.DirectionX = lcs.AxisY.DirectionX;
 						femElement1D.DirectionY = lcs.AxisY.DirectionY;
 						femElement1D.DirectionZ = lcs.AxisY.DirectionZ;
-						AnalysisModelOperation.SetPrincipleDirrection(femElement1D, lcs, element.CrossSectionBegin, analysisModel.PrincipleAxisActive);
+						AnalysisModelOperation.SetPrincipleDirrection(femElement1D, lcs, (ICrossSection)element.CrossSectionBegin, analysisModel.PrincipleAxisActive);
 						femElement1D.ID = lastElemen1DId;
 						analysisModel.FemElements1D.Add(femElement1D);
 						// Length is measured between the original nodes, not the hinge nodes,
@@ -245,7 +245,7 @@ namespace AnalysisModelCreator
 					// 0.5*4 m + 6 m = 8 m.
 					ReinfSetionBox reinfSectionBox = GetReinforcedSection(reinfSections, relCenter * segmentLength + posFromStart, dmLength);
 					object section = structElem.CrossSectionBegin;
-					ICrossSection crossSection = structElem.CrossSectionBegin;
+					ICrossSection crossSection = (ICrossSection)structElem.CrossSectionBegin;
 					if (reinfSectionBox != null)
 					{
 						section = reinfSectionBox.ReinforcedSection;
@@ -301,7 +301,7 @@ namespace AnalysisModelCreator
 				femElement1D.DirectionX = lcs.AxisY.DirectionX;
 				femElement1D.DirectionY = lcs.AxisY.DirectionY;
 				femElement1D.DirectionZ = lcs.AxisY.DirectionZ;
-				AnalysisModelOperation.SetPrincipleDirrection(femElement1D, lcs, structElem.CrossSectionBegin, analysisModel.PrincipleAxisActive);
+				AnalysisModelOperation.SetPrincipleDirrection(femElement1D, lcs, (ICrossSection)structElem.CrossSectionBegin, analysisModel.PrincipleAxisActive);
 				femElement1D.ID = lastElemen1DId;
 				analysisModel.FemElements1D.Add(femElement1D);
 				femElement1D.Length = GeomOperation.Distance(startNode, endNode);
@@ -444,8 +444,8 @@ namespace AnalysisModelCreator
 						IElement1D beginElement1D = zoneWrapper.GetBeginElement1D(ref parameter, ref lengthInLeading);
 						double endParameter = 0.0;
 						IElement1D endElement1D = zoneWrapper.GetEndElement1D(ref parameter, ref endParameter);
-						ICrossSection beginCss = beginElement1D.CrossSectionBegin;
-						ICrossSection endCss = endElement1D.CrossSectionEnd;
+						ICrossSection beginCss = (ICrossSection)beginElement1D.CrossSectionBegin;
+						ICrossSection endCss = (ICrossSection)endElement1D.CrossSectionEnd;
 						// Different end sections mean a tapered reinforcement, which is sampled
 						// along the element.
 						if (beginCss != endCss)

@@ -15,6 +15,7 @@ using CI.ServiceTypes.Concrete;
 using CI.Services.Concrete.ReinforcedSection;
 using GALVENO.StructModel;
 using GALVENO.StructModel.Libraries.CrossSection;
+using GALVENO.StructModel.Libraries.Material;
 using AnalysisModelCreator.Nla.Staging;
 using CI.Geometry2D;
 using CI.ProjectData;
@@ -444,7 +445,7 @@ namespace AnalysisModelCreator
                             // Runs once per bar. Post-processing materials and diagrams must exist
                             // before the bar component refers to idBarMat.
                             AddMaterialIsoPostFromMapMatAM(analysisModel, materials, false);
-                            var settingContainer = appSettings?.GetSettings(SettingsType.Concrete);
+                            var settingContainer = appSettings?.GetSettings(GALVENO.ApplicationSettings.SettingsType.Concrete);
                             var concreteSettings = settingContainer as GALVENO.ApplicationSettings.Concrete.IConcreteSettings;
                             SyneLin.WsLibCssService.CodeType design = SyneLin.WsLibCssService.CodeType.EC2; //if appSettings are null, this setting will be used
                             if (appSettings != null)

@@ -5,6 +5,7 @@ using AnalysisModelCreator.Nla.Materials;
 using CI.ApplicationSettings.Concrete;
 using CI.DataModel;
 using CI.Geometry2D;
+using CI.Services.Concrete.ReinforcedSection;
 using CI.ServiceTypes;
 using GALVENO.StructModel;
 using GALVENO.StructModel.CrossSections;
@@ -24,7 +25,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Windows;
-using Section = StreamSection.Section;
 using CI.ProjectData;
 
 #endregion
@@ -48,8 +48,8 @@ namespace AnalysisModelCreator
       {
         foreach (var elem1d in mem1d.Elements1D)
         {
-          csss.Add(elem1d.CrossSectionBegin);
-          csss.Add(elem1d.CrossSectionEnd);
+          csss.Add((GALVENO.StructModel.Libraries.CrossSection.ICrossSection)elem1d.CrossSectionBegin);
+          csss.Add((GALVENO.StructModel.Libraries.CrossSection.ICrossSection)elem1d.CrossSectionEnd);
         }
       }
 
@@ -296,7 +296,7 @@ namespace AnalysisModelCreator
     /// Builds the concrete design diagram. Compression is negative. Two zero-stress points beyond
     /// the ultimate strain drop the stress to zero after crushing, and tension carries no stress.
     /// </summary>
-    private void FillDiagramPointsCrtEc(IMatConcreteEN2004 matCrt, IPolygon2D points, IConcreteSettings concreteSettings, double age, double fck = double.NaN, double e = double.NaN)
+    private static void FillDiagramPointsCrtEc(IMatConcreteEN2004 matCrt, IPolygon2D points, IConcreteSettings concreteSettings, double age, double fck = double.NaN, double e = double.NaN)
     {
       // Strength resolution order: an explicit fck overrides the age-dependent value. With
       // settings present, the design value alpha*fck/gamma is used, e.g. 1.0 * 30 / 1.5 = 20.
@@ -372,7 +372,7 @@ namespace AnalysisModelCreator
     /// Same diagram, but with no drop to zero. Past the ultimate strain a small residual stiffness
     /// ec*1e-5 keeps the curve non-decreasing, and tension gets a tiny positive branch.
     /// </summary>
-    private void FillDiagramPointsCrtEcWithoutDescendingBranch(IMatConcreteEN2004 matCrt, IPolygon2D points, IConcreteSettings concreteSettings, double age, double fck = double.NaN, double e = double.NaN)
+    private static void FillDiagramPointsCrtEcWithoutDescendingBranch(IMatConcreteEN2004 matCrt, IPolygon2D points, IConcreteSettings concreteSettings, double age, double fck = double.NaN, double e = double.NaN)
     {
       var fcd = matCrt.Fck;
       if (!double.IsNaN(age))
@@ -557,7 +557,7 @@ namespace AnalysisModelCreator
     /// For example, fy40 = 235 and E = 210000 give eps0 = 0.00112, e2 = 210 and fs = 235 +
     /// 0.02388*210 ≈ 240.
     /// </summary>
-    private void FillDiagramPointsStEc(IMatSteelECEN matSt, IPolygon2D points)
+    private static void FillDiagramPointsStEc(IMatSteelECEN matSt, IPolygon2D points)
     {
       var e2 = matSt.E * 0.001;
       var epsuk = 0.025;
@@ -577,7 +577,7 @@ namespace AnalysisModelCreator
     /// <summary>
     /// Same steel diagram without the zero-stress points beyond the ultimate strain.
     /// </summary>
-    private void FillDiagramPointsStEcWithoutDescendingBranch(IMatSteelECEN matSt, IPolygon2D points)
+    private static void FillDiagramPointsStEcWithoutDescendingBranch(IMatSteelECEN matSt, IPolygon2D points)
     {
       var e2 = matSt.E * 0.001;
       var epsuk = 0.025;

@@ -131,7 +131,7 @@ public partial class StructuralAnalysisDispatch
     /// Patch the concrete diagram - zero in the beginning and end
     /// </summary>
     /// <param name="diag">The diag.</param>
-    private void PatchDiagramZero(IPolygon2D diag)
+    private static void PatchDiagramZero(IPolygon2D diag)
     {
         // Gives a user diagram zero-stress points at both ends so the stress falls to zero just
         // beyond the last strain; the points are spaced 1e-5 apart in strain.

@@ -92,11 +92,11 @@ namespace AnalysisModelCreator
                                 }
                                 else if (withoutDescendingBranch)
                                 {
-                                    StructuralAnalysisDispatch.FillDiagramPointsCrtEcWithoutDescendingBranch(concrete, diagram as Polygon2D, concreteSettings, epux: double.NaN, epuxk: double.NaN, deltaEp: double.NaN);
+                                    StructuralAnalysisDispatch.FillDiagramPointsCrtEcWithoutDescendingBranch(concrete, diagram as Polygon2D, concreteSettings, age: double.NaN, fck: double.NaN, e: double.NaN);
                                 }
                                 else
                                 {
-                                    StructuralAnalysisDispatch.FillDiagramPointsCrtEc(concrete, diagram as Polygon2D, concreteSettings, epux: double.NaN, epuxk: double.NaN, deltaEp: double.NaN);
+                                    StructuralAnalysisDispatch.FillDiagramPointsCrtEc(concrete, diagram as Polygon2D, concreteSettings, age: double.NaN, fck: double.NaN, e: double.NaN);
                                 }
                             }
 

@@ -514,7 +514,7 @@ namespace AnalysisModelCreator
 
                                         // Use the actual created node for all operations
                                         Node createdNode01 = grids01[0] as Node;
-                                        femElem.IdBeginNode = ((ElementBase)createdNode01).Id;
+                                        femElem.IdBeginNode = createdNode01.Id;
                                         // The mapped node cache is cleared after every duplicate
                                         // node so a later lookup cannot merge the new node back
                                         // into the original one at the same position.
@@ -529,9 +529,9 @@ namespace AnalysisModelCreator
                                         else if (hingeOnspg01 != null && hingeOnspg01.InitialStiffnessRY > StiffnessConstraintFactor)
                                         {
                                             // create springs
-                                            AddSpring(analysisModel, ((IModelItem)endPoint).Id, ((ElementBase)createdNode01).Id, hingeOnspg01.InitialStiffnessRY, 5);
+                                            AddSpring(analysisModel, ((IModelItem)endPoint).Id, createdNode01.Id, hingeOnspg01.InitialStiffnessRY, 5);
 
-                                            AddRbe2(analysisModel, ((IModelItem)endPoint).Id, ((ElementBase)createdNode01).Id, "12346");
+                                            AddRbe2(analysisModel, ((IModelItem)endPoint).Id, createdNode01.Id, "12346");
                                         }
                                     }
 
@@ -544,7 +544,7 @@ namespace AnalysisModelCreator
 
                                         // Use the actual created node for all operations
                                         Node createdNode02 = grids02[0] as Node;
-                                        femElem.IdEndNode = ((ElementBase)createdNode02).Id;
+                                        femElem.IdEndNode = createdNode02.Id;
                                         analysisModel.MapedNodes.Clear();
                                         // hinge at the end
                                         if (hingeOnNode02)
@@ -558,9 +558,9 @@ namespace AnalysisModelCreator
                                         else if (hingeOnspg02 != null && hingeOnspg02.InitialStiffnessRY > StiffnessConstraintFactor)
                                         {
                                             // create springs
-                                            AddSpring(analysisModel, ((IModelItem)nextPoint).Id, ((ElementBase)createdNode02).Id, hingeOnspg02.InitialStiffnessRY, 5);
+                                            AddSpring(analysisModel, ((IModelItem)nextPoint).Id, createdNode02.Id, hingeOnspg02.InitialStiffnessRY, 5);
 
-                                            AddRbe2(analysisModel, ((IModelItem)nextPoint).Id, ((ElementBase)createdNode02).Id, "12346");
+                                            AddRbe2(analysisModel, ((IModelItem)nextPoint).Id, createdNode02.Id, "12346");
                                         }
                                     }
 
@@ -586,7 +586,7 @@ namespace AnalysisModelCreator
                                     }
                                     else
                                     {
-                                        PhysicalType1DGeneral physicalType1DGeneral = FillPhysicalType1D(element.CrossSectionBegin, analysisModel.MapMaterials, analysisModel, true);
+                                        PhysicalType1DGeneral physicalType1DGeneral = FillPhysicalType1D((ICrossSection)element.CrossSectionBegin, analysisModel.MapMaterials, analysisModel, true);
 
                                         ApplyStiffnessConstraints(physicalType1DGeneral, member);
                                         femElem.IdPhysicalType1D = AddPhysicalTypes1D(physicalType1DGeneral, analysisModel);
@@ -603,7 +603,7 @@ namespace AnalysisModelCreator
                                     femElem.DirectionZ = coordSystem.AxisY.DirectionZ;
 
                                     // Set direction of principal axis 
-                                    AnalysisModelOperation.SetPrincipleDirrection(femElem, coordSystem, element.CrossSectionBegin, analysisModel.PrincipleAxisActive);
+                                    AnalysisModelOperation.SetPrincipleDirrection(femElem, coordSystem, (ICrossSection)element.CrossSectionBegin, analysisModel.PrincipleAxisActive);
 
                                     ((IAnalysisElemBase)femElem).ID = lastElemen1DId;
                                     analysisModel.FemElements1D.Add(femElem);
@@ -695,7 +695,7 @@ namespace AnalysisModelCreator
                     Node node = this.GetAnalysisNode(grid, analysisModel);
                     if (node != null)
                     {
-                        rbe2.GridNodes.Add(((ElementBase)node).Id);
+                        rbe2.GridNodes.Add(node.Id);
 
                         int id = ((IModelItem)grid).Id;
                         if (!analysisModel.MapPointOnLine.ContainsKey(id))

@@ -467,7 +467,7 @@ namespace AnalysisModelCreator {
                 // Every temperature load gets its own node at the same place, carrying its own
                 // temperature.
                 Node n = new Node(1.1 * cssLength, 0, 0);
-                (n as IModelItem).Id = ++nodeId;
+                n.Id = ++nodeId;
                 analysisModel.Nodes.Add(n);
                 int idPhysType = AddPConb1Element(model, nodeId, a.Item2, ref pShellID);
                 double val1, val2;

@@ -235,7 +235,7 @@ namespace AnalysisModelCreator
             // first part, with the segments of the others appended in order.
             if (tendonGeom.FinalGeometry.Count != 1)
             {
-              plineTendon = new PolyLine3D(tendonGeom.FinalGeometry[0]);
+              plineTendon = new PolyLine3D(tendonGeom.FinalGeometry[0].Segments);
               for (int i = 1; i < tendonGeom.FinalGeometry.Count; i++)
               {
                 foreach (ISegment3D segment in tendonGeom.FinalGeometry[i].Segments)

@@ -67,7 +67,7 @@ namespace AnalysisModelCreator
         /// <returns>The result.</returns>
         public IMatrix44 LcsFemElementNoEcc(IElement1D structElem, IPoint3D begPoint, IPoint3D endPoint)
         {
-            IMatrix44 elemLcs = (structElem.LineSegment as Segment3D).LocalCoordinateSystem.GetCoordinateSystemMatrix(begPoint, endPoint);
+            IMatrix44 elemLcs = structElem.LineSegment.LocalCoordinateSystem.GetCoordinateSystemMatrix(begPoint, endPoint);
             // Applies the member's own rotation about its axis after the segment LCS is built, so
             // the cross-section's orientation is included.
             elemLcs.Rotate(structElem.RotationRx, elemLcs.AxisX);
@@ -192,7 +192,7 @@ namespace AnalysisModelCreator
                 maxId++;
             }
 
-            ((IModelItem)interPoint).Id = maxId;
+            ((Point3D)interPoint).Id = maxId;
             Node newNode = CreateAnalysisNode(interPoint, initialImperfections);
             analysisNodes.Add(newNode);
             genNodes.Add(newNode);
@@ -213,7 +213,7 @@ namespace AnalysisModelCreator
                 maxId++;
             }
 
-            ((IModelItem)interPoint).Id = maxId;
+            ((Point3D)interPoint).Id = maxId;
             Node newNode = CreateAnalysisNode(interPoint, initialImperfections);
             analysisNodes.Add(newNode);
 
@@ -374,7 +374,7 @@ namespace AnalysisModelCreator
             // materials split by thickness. If neither map holds the material, the result is null.
             int matId;
 
-            if (analysisModel.MapMaterials.TryGetValue(elem2D.Material, out matId))
+            if (analysisModel.MapMaterials.TryGetValue((IMaterial)elem2D.Material, out matId))
             {
                 Pshell pshell = new Pshell();
                 pshell.ID = ((IModelItem)elem2D).Id;
@@ -387,7 +387,7 @@ namespace AnalysisModelCreator
                     if (elem2D.Material is IMatSteel && elem2D.Thickness > 0.04)
                     {
                         int matId2 = 0;
-                        if (analysisModel.MapMaterials40.TryGetValue(elem2D.Material, out matId2))
+                        if (analysisModel.MapMaterials40.TryGetValue((IMaterial)elem2D.Material, out matId2))
                         {
                             pshell.IdMaterialBending = matId2;
                             pshell.IdMaterialMembrane = matId2;
@@ -403,7 +403,7 @@ namespace AnalysisModelCreator
             }
 
             IDictionary<double, MaterialIso> mapThickness;
-            if (mapMaterialsThickness != null && mapMaterialsThickness.TryGetValue(elem2D.Material, out mapThickness))
+            if (mapMaterialsThickness != null && mapMaterialsThickness.TryGetValue((IMaterial)elem2D.Material, out mapThickness))
             {
                 double thickness = elem2D.Thickness;
                 double thicknessBeam;

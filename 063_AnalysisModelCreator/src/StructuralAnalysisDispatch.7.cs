@@ -179,7 +179,7 @@ public partial class StructuralAnalysisDispatch
             stiffnesses,
         IEnumerable<StructModel.Loading.ILoadCase> loadCases, IEnumerable<StructModel.Structure.IPointSupportNode> supports)
     {
-        ideaLogger.LogDebug("Generating analysis model (Deflections).", null);
+        ideaLogger.LogDebug("Generating analysis model (Deflections).");
         // Use counter of IDs
         InitializeIds();
 
@@ -220,7 +220,7 @@ public partial class StructuralAnalysisDispatch
 
         // Only node IDs that exist at this point are captured. These are member end nodes, taken
         // before any mesh points are added.
-        var nodes = analysisModel.Nodes.Select(x => x.ID).ToArray();
+        var nodes = analysisModel.Nodes.Select(x => ((CI.DataModel.IModelItem)x).Id).ToArray();
         AddRigidLinks(analysisModel, ds.GetContainer<StructModel.Structure.IRigidLink>(), nodes);
 
         AddMaterialsDeflections(analysisModel, ds);
@@ -258,7 +258,7 @@ public partial class StructuralAnalysisDispatch
     private void RemoveUncorrectRbe(AnalysisModel.AnalysisModelK2 analysisModel)
     {
         // Removal is done in a second pass, so Rbes is not changed while it is enumerated.
-        var flag = new List<AnalysisModel.Rbe2>();
+        var flag = new List<AnalysisModel.IRbe2>();
         foreach (var rbe in analysisModel.Rbes)
         {
             var ideMaster = rbe.GridNode;

@@ -76,7 +76,7 @@ namespace AnalysisModelCreator
                     // elements.
                     for (int i = 0; i < generatedNodes.Count - 1; i++)
                     {
-                        IFemElement1D femElem = new FemElement1D();
+                        IFemElement1D femElem = new FemElement1D(FemElement1DType.Beam);
 
                         IPoint3D beginPoint = generatedNodes[i];
                         IPoint3D endPoint = generatedNodes[i + 1];
@@ -172,7 +172,7 @@ namespace AnalysisModelCreator
                         if (zone != null)
                         {
                             GetPrincipalStiffnesses(zone.Stiffnesses, out var ea, out var ei, out var ey, analysisModel.PrincipleAxisActive);
-                            PhysicalType1D prp1D =
+                            PhysicalType1D prp1D = (PhysicalType1D)
                                 FillPhysicalType1D(zone.Stiffnesses.EAx, zone.Stiffnesses.GIx, ea, ei, (int)StandardConstants.IU);
                             prp1D.QuickAreaTension = double.NaN; // it did not work, because it was set already in other zone along the member
                             prp1D.QuickAreaCompression = double.NaN;

@@ -1,6 +1,5 @@
 using AnalysisModel;
 using GALVENO;
-using GALVENO.Common;
 using CI.DataModel;
 using CI.Geometry2D;
 using CI.Geometry2D.Characteristics;
@@ -55,7 +54,7 @@ namespace AnalysisModelCreator
                 // Each load node is placed at 110 % of the mesh's largest X, off the section. The
                 // same spot is reused for every load.
                 Node node = new Node(x * 1.1, 0, 0);
-                (node as IModelItem).Id = ++nextNodeId;
+                node.Id = ++nextNodeId;
                 am.Nodes.Add(node);
                 int pconb1Id = AddPConb1Element(am, nextNodeId, tload.Item2, ref nextPShellId);
                 double maxCore, maxSurface;
@@ -113,13 +112,13 @@ namespace AnalysisModelCreator
             analysisModelFrom.MaterialsHeatTransferIsotropic.ForEach(x => analysisModelTo.MaterialsHeatTransferIsotropic.Add((x as ICloneable).Clone() as IMaterialHeatTransferIsotropic));
             analysisModelFrom.MaterialsThermalTemperatureDependence.ForEach(x => analysisModelTo.MaterialsThermalTemperatureDependence.Add((x as ICloneable).Clone() as IMaterialThermalTemperatureDependence));
             analysisModelFrom.MaterialsDiagram.ForEach(x => analysisModelTo.MaterialsDiagram.Add((x as ICloneable).Clone() as IMaterialDiagram));
-            // The nodes are cloned through Perst's Persistent.Clone. Load cases are rebuilt by
+            // The nodes are cloned by their CreateClone. Load cases are rebuilt by
             // hand, keeping their ID, case type and temperature loads.
-            analysisModelFrom.Nodes.ForEach(x => analysisModelTo.Nodes.Add(((Persistent)(x as Node)).Clone() as IPoint3D));
+            analysisModelFrom.Nodes.ForEach(x => analysisModelTo.Nodes.Add((x as Node).CreateClone() as IPoint3D));
             analysisModelFrom.Pshells.ForEach(x => analysisModelTo.Pshells.Add((x as Persistent).Clone() as Pshell));
             analysisModelFrom.FemElements2D.ForEach(x => analysisModelTo.FemElements2D.Add((x as ICloneable).Clone() as IFemElement2D));
             analysisModelFrom.FemElements1D.ForEach(x => analysisModelTo.FemElements1D.Add((x as ICloneable).Clone() as IFemElement1D));
-            analysisModelFrom.PhysicalTypes1D.ForEach(x => analysisModelTo.PhysicalTypes1D.Add((x as Persistent).Clone() as PhysicalType1DGeneral));
+            analysisModelFrom.PhysicalTypes1D.ForEach(x => analysisModelTo.PhysicalTypes1D.Add((x as ICloneable).Clone() as PhysicalType1DGeneral));
             analysisModelFrom.LoadCases.ForEach(x => analysisModelTo.LoadCases.Add(CloneSolverCase(x)));
             analysisModelTo.TempD = (analysisModelFrom.TempD as ICloneable).Clone() as ITempD;
             analysisModelTo.TsTepn5 = (analysisModelFrom.TsTepn5 as ICloneable).Clone() as ITsTepn5;

@@ -12,7 +12,7 @@ namespace GALVENO.Geometry2D
 		double ArcDiscrAngle { get; set; }
 	}
 
-	public class Region2D : IRegion2D
+	public partial class Region2D : IRegion2D
 	{
 		public Region2D(IPolyLine2D outline, IEnumerable<IPolyLine2D> openings)
 		{

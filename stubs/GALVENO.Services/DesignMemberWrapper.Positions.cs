@@ -7,7 +7,8 @@ namespace GALVENO.Services.Common
 {
 	public partial class DesignMemberWrapper
 	{
-		private IList<IMember1D> Members1D => this.designMember.Members.OfType<IMember1D>().ToList();
+		/// <summary>The 1D members of the design member, in its order.</summary>
+		public IList<IMember1D> Members1D => this.designMember.Members.OfType<IMember1D>().ToList();
 
 		private static double MemberLength(IMember1D member) => member.Elements1D.Sum(e => GeomOperation.GetLength(e.LineSegment));
 

@@ -2,7 +2,7 @@
 // section a reinforcement zone of 042's detail wizard is given; nothing of it is read there.
 namespace GALVENO.Services.Concrete.ReinforcedSection
 {
-	public interface IReinforcedSection : CI.DataModel.IModelItem
+	public partial interface IReinforcedSection : CI.DataModel.IModelItem
 	{
 	}
 }

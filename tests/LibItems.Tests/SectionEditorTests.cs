@@ -3,6 +3,7 @@ using GALVENO;
 using PrideZa.CssData.Shapes;
 using PrideZa.CssDialogService;
 using PrideZa.CssShapes.Models;
+using PrideZa.CssShapes.Services;
 using PrideZa.DataModel.CrossSections;
 using PrideZa.DataModel.CrossSections.Shapes.SteelRolled;
 using PrideZa.DataModel.Materials.Steel;
@@ -10,6 +11,7 @@ using PrideZa.LibItemsInProjectEditor.DataModelAdapter;
 using PrideZa.LibItemsInProjectEditor;
 using PrideZa.LibItemsInProjectEditor.DataModelAdapter.Conversion;
 using PrideZa.LibItemsInProjectEditor.Models;
+using PrideZa.LibItemsInProjectEditor.Resources;
 using PrideZa.LibItemsInProjectEditor.Services;
 using PrideZa.LibItemsInProjectEditor.ViewModels;
 using PrideZa.PropertyGrid;
@@ -19,6 +21,7 @@ using PrideZa.PropertyGrid.Creator;
 using PrideZa.PropertyGrid.Presentation;
 using PrideZa.PropertyGrid.Presentation.Layout;
 using PrideZa.PropertyGrid.Presentation.Properties;
+using PrideZa.PropertyGrid.Toolkit.Units;
 using PrideZa.UserMprl;
 using PrideZa.UserMprl.StructModelAdapter.Services;
 
@@ -37,21 +40,12 @@ public class SectionEditorTests
 		public override void Post(SendOrPostCallback d, object? state) => d(state);
 	}
 
-	/// <summary>
-	/// The grid description of a rolled plate's width (the shapes' own descriptions, 098's
-	/// Resources, are not built).
-	/// </summary>
-	private sealed class PlateWidth : IPropertyGridResource<CssModel<ShapeSteelRectangle>>
-	{
-		public void Setup(PGBuilder<CssModel<ShapeSteelRectangle>> builder, IPropertyGridRepository repository) =>
-			builder.AddProperty(x => x.Shape.Width, "").WithName("b")
-				.WithSetter((m, v) => m.Shape = m.Shape with { Width = (double)v });
-	}
-
-	/// <summary>The view's row editor: it keeps the store the grid joins it to.</summary>
+	/// <summary>The view's row editor: it keeps the store the grid joins it to and what each row is described as.</summary>
 	private sealed class RowEditor : IPropertyPresenter, IPresenterBuilder
 	{
 		public object? Store { get; private set; }
+
+		public Dictionary<Property, PropertyDescriptor> Descriptors { get; } = [];
 
 		public dynamic Control => this;
 
@@ -63,7 +57,11 @@ public class SectionEditorTests
 
 		public void Destroy() { }
 
-		public IPropertyPresenter Create(Property property, PropertyDescriptor descriptor) => this;
+		public IPropertyPresenter Create(Property property, PropertyDescriptor descriptor)
+		{
+			Descriptors[property] = descriptor;
+			return this;
+		}
 
 		public IGroupPresenter Create(Group group, GroupDescriptor descriptor) => null!;
 	}
@@ -98,7 +96,10 @@ public class SectionEditorTests
 	{
 		var editor = new RowEditor();
 		var creator = new PropertyGridCreator { SynchronizationContext = new InlineContext() };
-		creator.Add(new PlateWidth());
+		// The plate's own grid description, registered as RegisterUserMprl registers it.
+		creator.Add(new SharedCssModelResource());
+		creator.Add(new CssModelResource<ShapeSteelRectangle>(new ShapeSteelRectangleResource(), new CssRefResolver(null!, new NullUserMprlDatabaseService())));
+		creator.Add(new CssDimensionsValidator(), int.MinValue);
 		creator.Add(editor);
 		var service = new CssEditorService(creator, new NoSteps(), new NullUserMprlDatabaseService(), null!, null!);
 		var context = new CssEditorContext(materials, materials, new NoPicker(), null!, new GeometryCssPresentationService(), null!, null!);
@@ -123,9 +124,22 @@ public class SectionEditorTests
 		var before = step.Picture;
 		Assert.NotNull(before);
 
-		var row = Assert.Single(Rows(step.Controller.CurrentLayout!));
-		step.Controller.PresenterFactory.Create(row.Property);
-		((IPropertyPresenterStore<double>)editor.Store!).Dispatch(new PropertyValueChangedAction<double>(0.25));
+		// The plate's description gives its geometry rows, height and width, in lengths.
+		var rows = Rows(step.Controller.CurrentLayout!).ToList();
+		var stores = rows.ToDictionary(r => r.Property, r =>
+		{
+			step.Controller.PresenterFactory.Create(r.Property);
+			return editor.Store;
+		});
+		var geometry = rows.Where(r => SharedCssModelResource.GeometryGroup.Equals(editor.Descriptors[r.Property].Group))
+			.Select(r => stores[r.Property]).OfType<IPropertyPresenterStore<double>>().ToList();
+		Assert.Equal(["Height", "Width"], geometry.Select(x => x.State.DisplayName));
+		Assert.All(geometry, x => Assert.Equal(PGUnitType.Length, x.State.Parameters.Get(UnitParameters.PGUnit, PGUnitType.None)));
+		var width = geometry[1];
+		Assert.Equal(0.2, width.State.PropertyValue.SingleValue);
+
+		width.Dispatch(new PropertyValueChangedAction<double>(0.25));
+		Assert.Equal(0.25, width.State.PropertyValue.SingleValue);
 
 		Assert.NotSame(before, step.Picture);
 		flow.OkCommand.Execute(null);

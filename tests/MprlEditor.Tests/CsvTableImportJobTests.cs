@@ -107,6 +107,17 @@ namespace MprlEditor.Tests
 			return storage;
 		}
 
+		/// <summary>A copy of the catalogue shipped beside the program (097's MprlData.xml), opened.</summary>
+		protected XamlStorage OpenShippedCatalogue(bool copy = true)
+		{
+			string path = Path.Combine(dir, "MprlData.xml");
+			if (copy)
+				File.Copy(Path.Combine(AppContext.BaseDirectory, "MprlData.xml"), path, true);
+			var storage = new XamlStorage(StorageType.Xaml) { Path = path };
+			Assert.True(storage.Load(false));
+			return storage;
+		}
+
 		/// <summary>Writes a table file of the description block and the rows under it.</summary>
 		protected string WriteTableFile(IEnumerable<string> description, string[] rows)
 		{

@@ -7,8 +7,8 @@ namespace AnalysisModelCreator.Ltb
     {
         public GALVENO.StructModel.BindedPointPosition TenPoint { get; set; }
 
-        /// <summary>Length from the tendon start.</summary>
-        public double Position { get; set; }
+        /// <summary>The point's place (the key of its analysis node).</summary>
+        public IPoint3D Position { get; set; }
 
         public Vector3D Ecc { get; set; }
     }

@@ -21,17 +21,17 @@ public partial class ShapeControl : PGContainerItem
 /// </summary>
 public class ShapeControlValue
 {
-	public required ShapeDialogInputs DialogInputs { get; init; }
+	public ShapeDialogInputs DialogInputs { get; set; } = null!;
 
-	public CssShapes.Models.CssRefNamed? Value { get; init; }
+	public CssShapes.Models.CssRefNamed? Value { get; set; }
 
 	public class ShapeDialogInputs
 	{
-		public required CssShapeSource Source { get; init; }
+		public CssShapeSource Source { get; set; }
 
-		public string? FormCode { get; init; }
+		public string? FormCode { get; set; }
 
-		public Guid CustomShapeGuid { get; init; }
+		public Guid CustomShapeGuid { get; set; }
 	}
 }
 
@@ -41,7 +41,7 @@ public class ShapeControlValue
 /// </summary>
 public class GcssShapeControlValue : ShapeControlValue
 {
-	public required GeneralCrossSectionShapeData ShapeData { get; init; }
+	public GeneralCrossSectionShapeData ShapeData { get; set; } = null!;
 
-	public required int DefaultMaterialId { get; init; }
+	public int DefaultMaterialId { get; set; }
 }

@@ -23,6 +23,8 @@ using PrideZa.PropertyGrid.Toolkit.Validators;
 
 namespace PrideZa.LibItemsInProjectEditor.Resources
 {
+	using Resources = PrideZa.LibItemsInProjectEditor.Properties.Resources;
+
 	/// <summary>
 	/// Property grid setup for a library cross-section whose shape type is fixed by T; the shape
 	/// editor itself comes from the injected shape resource.

@@ -12,6 +12,8 @@ using PrideZa.PropertyGrid.DataAccess;
 
 namespace PrideZa.LibItemsInProjectEditor.Resources
 {
+	using Resources = PrideZa.LibItemsInProjectEditor.Properties.Resources;
+
 	internal class GeneralCrossSectionResource : AbstractCssModelResource<GeneralCrossSectionModel>,
 		IPropertyGridResource<GeneralCrossSectionModel>
 	{

@@ -2,6 +2,7 @@ using PrideZa.CssData.Shapes;
 using PrideZa.LibItemsInProjectEditor.Properties;
 using PrideZa.PropertyGrid.Builder;
 using PrideZa.PropertyGrid.Common;
+using PrideZa.PropertyGrid.Toolkit.Units;
 #nullable disable
 
 

@@ -6,6 +6,8 @@ using PrideZa.PropertyGrid.Toolkit.Units;
 
 namespace PrideZa.LibItemsInProjectEditor.Resources;
 
+using Resources = PrideZa.LibItemsInProjectEditor.Properties.Resources;
+
 /// <summary>
 /// Registers the property-grid fields for an S-shaped concrete section with separate top and bottom
 /// flanges; all six are lengths with the dimension check.

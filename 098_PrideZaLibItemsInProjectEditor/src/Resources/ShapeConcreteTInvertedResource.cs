@@ -6,6 +6,8 @@ using PrideZa.PropertyGrid.Toolkit.Units;
 
 namespace PrideZa.LibItemsInProjectEditor.Resources;
 
+using Resources = PrideZa.LibItemsInProjectEditor.Properties.Resources;
+
 /// <summary>
 /// Registers the property-grid fields for an inverted T concrete section, where the flange lies at
 /// the bottom.

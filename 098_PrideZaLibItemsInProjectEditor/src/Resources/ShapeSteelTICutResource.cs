@@ -6,6 +6,8 @@ using PrideZa.PropertyGrid.Toolkit.Validators;
 
 namespace PrideZa.LibItemsInProjectEditor.Resources
 {
+	using Common = PrideZa.PropertyGrid.Common;
+
 	internal class ShapeSteelTICutResource : ICssShapeResource<ShapeSteelTICut>
 	{
 		public void Setup(PGBuilder<ShapeSteelTICut> builder)

@@ -5,6 +5,8 @@ using PrideZa.PropertyGrid.Toolkit.Validators;
 
 namespace PrideZa.LibItemsInProjectEditor.Resources
 {
+    using Common = PrideZa.PropertyGrid.Common;
+
 	internal class ShapeSteelTResource : ICssShapeResource<ShapeSteelT>
 	{
 		/// <summary>

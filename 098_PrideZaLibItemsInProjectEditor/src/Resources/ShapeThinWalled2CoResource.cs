@@ -7,6 +7,8 @@ using PrideZa.PropertyGrid.Toolkit.Validators;
 
 namespace PrideZa.LibItemsInProjectEditor.Resources
 {
+	using Resources = PrideZa.LibItemsInProjectEditor.Properties.Resources;
+
 	/// <summary>
 	/// Property grid setup for the lipped channel; every field sits in the shared geometry group.
 	/// </summary>

@@ -7,6 +7,8 @@ using PrideZa.PropertyGrid.Toolkit.Validators;
 
 namespace PrideZa.LibItemsInProjectEditor.Resources
 {
+	using Resources = PrideZa.LibItemsInProjectEditor.Properties.Resources;
+
 	/// <summary>
 	/// Double-lipped channel setup; it extends the single-lip layout with a second lip and its
 	/// angle.

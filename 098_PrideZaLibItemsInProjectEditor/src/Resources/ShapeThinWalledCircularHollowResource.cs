@@ -6,6 +6,8 @@ using PrideZa.PropertyGrid.Toolkit.Units;
 
 namespace PrideZa.LibItemsInProjectEditor.Resources
 {
+	using Resources = PrideZa.LibItemsInProjectEditor.Properties.Resources;
+
 	/// <summary>
 	/// Circular hollow section needs only diameter and wall thickness.
 	/// </summary>

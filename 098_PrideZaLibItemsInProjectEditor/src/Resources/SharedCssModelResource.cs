@@ -11,10 +11,10 @@ namespace PrideZa.LibItemsInProjectEditor.Resources
 		/// These groups are static so every shape resource can refer to the same instances when it
 		/// places properties.
 		/// </summary>
-		public static Group GeneralGroup { get; } = new Group("cssmodel_general", null, null);
-		public static Group GeometryGroup { get; } = new Group("cssmodel_geometry", null, null);
-		public static Group MaterialGroup { get; } = new Group("cssmodel_material", null, null);
-		public static Group WeldsGroup { get; } = new Group("cssmodel_welds", null, null);
+		public static Group GeneralGroup { get; } = new Group("cssmodel_general");
+		public static Group GeometryGroup { get; } = new Group("cssmodel_geometry");
+		public static Group MaterialGroup { get; } = new Group("cssmodel_material");
+		public static Group WeldsGroup { get; } = new Group("cssmodel_welds");
 
 		public void Setup(PGBuilder builder, IPropertyGridRepository repository)
 		{

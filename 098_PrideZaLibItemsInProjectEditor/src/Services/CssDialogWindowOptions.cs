@@ -3,6 +3,8 @@ using PrideZa.Translation;
 
 namespace PrideZa.LibItemsInProjectEditor.Services;
 
+using Resources = PrideZa.Translation.Resources;
+
 /// <summary>
 /// Shared window size settings for cross-section dialogs. Keeping a single source
 /// guarantees the navigator and the parameter dialog open with the same dimensions.

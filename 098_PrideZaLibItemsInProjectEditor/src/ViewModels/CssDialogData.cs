@@ -5,6 +5,8 @@ using PrideZa.Translation;
 
 namespace PrideZa.LibItemsInProjectEditor.ViewModels
 {
+    using Resources = PrideZa.Translation.Resources;
+
     /// <summary>
     /// Static catalogue of the tabs and buttons in the cross-section type dialog. Both lists are
     /// built once, when the type is first used. The arrays are readonly fields, but their elements

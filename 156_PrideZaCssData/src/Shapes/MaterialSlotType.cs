@@ -13,4 +13,5 @@ public enum MaterialSlotType
     Timber,
     Reinforcing,
     Tendon,
+    StrongAxis,
 }

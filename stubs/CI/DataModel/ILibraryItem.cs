@@ -7,6 +7,8 @@ namespace CI.DataModel
     {
         None = 0,
         OutOfBSD = 1,
+        /// <summary>The item is the library's own (045's material list keeps such materials read-only).</summary>
+        IsLibrary = 2,
     }
 
     public interface ILibraryItem

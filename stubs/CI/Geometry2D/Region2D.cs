@@ -18,5 +18,7 @@ namespace CI.Geometry2D
         Join,
         // The lines cross (063's diagram intersections).
         Intersect,
+        // The crossing lies within the first line's span (063's yield point on a diagram).
+        Found = Access,
     }
 }

@@ -49,7 +49,7 @@ namespace GALVENO.Services.Common
 	}
 
 	/// <summary>The finite-element mesh of a section: its nodes and the 2D elements of each region.</summary>
-	public interface IMesh
+	public partial interface IMesh
 	{
 		IList<CI.Geometry3D.IPoint3D> Nodes { get; }
 

@@ -67,7 +67,7 @@ namespace SyneLin.WsLibCssService
 
 	/// <summary>A cross-section of a project's library.</summary>
 	[DataContract]
-	public class CrossSectionData : LibItemData
+	public partial class CrossSectionData : LibItemData
 	{
 		[DataMember]
 		public Guid LibraryId { get; set; }
@@ -128,7 +128,7 @@ namespace SyneLin.WsLibCssService
 			=> materials.FirstOrDefault(m => m.Value is MaterialData data && (data.IdMprl?.UserName ?? data.IdMprl?.Name) == name) is { Value: not null } found ? found.Key : -1;
 	}
 
-	public static class CodeTypeCountry
+	public static partial class CodeTypeCountry
 	{
 		/// <summary>The catalogue's country of a design code (both enums list the codes in one order); other codes: ECEN.</summary>
 		public static GALVENO.CountryCode GetCountryCode(this CodeType codeType)

@@ -10,6 +10,11 @@ namespace SyneLin.GeometricItems
 		StartPoint,
 		LineSegment,
 		ArcSegment,
+		/// <summary>The second form of each item, with the same numbers (045's centerline converter reads
+		/// them as the first; an ArcSegment_2 is the concave arc).</summary>
+		StartPoint_2,
+		LineSegment_2,
+		ArcSegment_2,
 	}
 
 	/// <summary>

@@ -19,7 +19,7 @@ namespace CI.Geometry2D
     }
 
     /// <summary>A point as the cut takes it.</summary>
-    public struct IdaComPoint2D
+    public partial struct IdaComPoint2D
     {
         public IdaComPoint2D(double x, double y)
         {
@@ -89,7 +89,7 @@ namespace CI.Geometry2D
         }
     }
 
-    public static class Region2DCharacteristics
+    public partial class Region2DCharacteristics
     {
         /// <summary>
         /// The spans (entry and exit point) where the line of the cut runs inside the regions,

@@ -1,6 +1,7 @@
 // Stand-in for the GALVENO engine's material factories of the remaining codes and the catalogue-to-
 // engine conversions the catalogue editor (125's ElementVM) calls. As in MaterialFactories.cs, the
-// engine's material and section libraries are not here: the conversions refuse.
+// engine's material library is not here for these codes: the conversions refuse. A catalogue section
+// of the shapes CssFactoryShapes builds becomes the engine's section; other shapes refuse.
 using System;
 using SyneLin.MPRL;
 using GALVENO.StructModel.Libraries.Material;
@@ -70,12 +71,33 @@ namespace SyneLin.MPRL
     }
 
     /// <summary>
-    /// Creates the engine's cross-section from a catalogue item. The engine's section library is not
-    /// here: the call refuses.
+    /// Creates the engine's cross-section from a catalogue item: an I, a rectangular or square
+    /// hollow section or a wide flat plate is built by the section factory from the item's
+    /// dimensions, under the item's name and table. The engine's section library is not here for
+    /// the other shapes: the call refuses.
     /// </summary>
     public static class MprlToolsForCrossSection2
     {
         public static object CreateCrossSection(IMprlElement element, IMaterial material, GALVENO.StructModel.Libraries.CrossSection.ICssFactory cssFactory, bool isWeb, bool isLeg)
-            => throw new NotSupportedException($"The engine's section library is not here to create '{element?.GetType().Name}'.");
+        {
+            var factory = (GALVENO.StructModel.Libraries.CrossSection.CssFactory)cssFactory;
+            var entry = element as SyneLin.MprlModel.CrossSections.IMprlCrossSection;
+            GALVENO.StructModel.Libraries.CrossSection.ICrossSection css = entry?.Dimension switch
+            {
+                SyneLin.MprlModel.CrossSections.ICssDimensionISection i when i is not SyneLin.MprlModel.CrossSections.ICssDimensionChannel
+                    => GALVENO.StructModel.Libraries.CrossSection.CssFactoryShapes.CreateCssIarc(factory, i.B, i.D, i.tw, i.tf, i.rw, i.r1, i.tapperF, material, 0),
+                SyneLin.MprlModel.CrossSections.ICssDimensionRectangularHollow h
+                    => GALVENO.StructModel.Libraries.CrossSection.CssFactoryShapes.CreateCssSteelRectangularHollow(factory, h.D, h.B, h.t, h.r2, h.r1, 0.0, material, 0),
+                SyneLin.MprlModel.CrossSections.ICssDimensionWideFlatPlate p
+                    => GALVENO.StructModel.Libraries.CrossSection.CssFactoryShapes.CreateRectangle(factory, p.B, p.D, material, 0),
+                _ => throw new NotSupportedException($"The engine's section library is not here to create '{element?.GetType().Name}'."),
+            };
+            var section = (GALVENO.StructModel.Libraries.CrossSection.CrossSection)css;
+            section.Name = element.Name;
+            section.MPRLName = element.Name;
+            section.MprlTableID = element.DatabaseTableUniqueId;
+            section.Fabrication = entry.Fabrication;
+            return section;
+        }
     }
 }

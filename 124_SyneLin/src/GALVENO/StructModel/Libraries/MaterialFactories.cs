@@ -1,7 +1,8 @@
 // Stand-in for the GALVENO engine's material and cross-section factories (the structural model's
 // libraries filled from the MPRL catalogue), as the connection service (221) creates them per code.
-// They keep the catalogue they read from; creating engine materials from it is the engine's work
-// and is not rebuilt (see MprlToolsForMaterial2).
+// They keep the catalogue they read from. MprlToolsForMaterial2 turns a catalogue steel, concrete or
+// bolt grade of the EN code into the engine stand-in's material, with the catalogue entry's values;
+// the other kinds and codes are the engine's work and are not rebuilt.
 using SyneLin.MPRL;
 
 namespace GALVENO.StructModel.Libraries.Material
@@ -102,18 +103,94 @@ namespace SyneLin.MPRL
 {
     using GALVENO.StructModel.Libraries.Material;
     using SyneLin.MprlModel;
+    using SyneLin.MprlModel.Material;
 
     /// <summary>
-    /// Creates the engine's materials and bolt assemblies from catalogue items. The engine's material
-    /// library is not here: the calls refuse.
+    /// Creates the engine's materials and bolt assemblies from catalogue items. EN steels, concretes
+    /// (both editions) and bolt grades are made from the entry's own values; the engine's material
+    /// library is not here for the other kinds: those calls refuse.
     /// </summary>
     public static partial class MprlToolsForMaterial2
     {
-        public static IMaterial CreateMaterialECEN(IMprlElement element, IMaterialFactory factory) => throw NotHere(element);
+        public static IMaterial CreateMaterialECEN(IMprlElement element, IMaterialFactory factory)
+        {
+            var entry = element as IMprlMaterial;
+            switch (element)
+            {
+                case IMprlMaterialSteelECEN steel:
+                    return Fill(new GALVENO.StructModel.Libraries.Material.ECEN.MatSteelECEN
+                    {
+                        Name = element.Name,
+                        E = entry.E,
+                        UnitMass = entry.UnitMass,
+                        fy = steel.fy,
+                        fu = steel.fu,
+                        fy40 = steel.fy40,
+                        fu40 = steel.fu40,
+                        GammaOVfy = steel.GammaOVfy,
+                        GammaOVfu = steel.GammaOVfu,
+                    }, entry);
+                case SyneLin.MprlModel.Material.ECEN.IMprlMatConcreteEN2023 concrete:
+                    return Fill(new GALVENO.StructModel.Libraries.Material.ECEN.MatConcreteEN2023
+                    {
+                        Name = element.Name,
+                        E = entry.E,
+                        UnitMass = entry.UnitMass,
+                        Fck = concrete.Fck,
+                        Fck_cube = concrete.Fck_cube,
+                        Ecm = concrete.Ecm,
+                        Fcm = concrete.Fcm,
+                        Fctm = concrete.Fctm,
+                        Fctk_0_05 = concrete.Fctk_0_05,
+                        Fctk_0_95 = concrete.Fctk_0_95,
+                        Epsc2 = concrete.Epsc2,
+                        Epscu2 = concrete.Epscu2,
+                        StoneDiameter = concrete.StoneDiameter,
+                        CalculateDependentValues = concrete.CalculateDependentValues,
+                        AggregateType = concrete.AggregateType,
+                        StrengthDevelopmentClass = concrete.StrengthDevelopmentClass,
+                    }, entry);
+                case IMprlMatConcreteECEN concrete:
+                    return Fill(new GALVENO.StructModel.Libraries.Material.ECEN.MatConcreteECEN
+                    {
+                        Name = element.Name,
+                        E = entry.E,
+                        UnitMass = entry.UnitMass,
+                        Fck = concrete.Fck,
+                        Ecm = concrete.Ecm,
+                        Fctk_0_05 = concrete.Fctk_0_05,
+                        OrderInCode = (concrete as SyneLin.MprlModel.Material.ECEN.IMprlMatConcreteEN2004)?.OrderInCode ?? 0,
+                    }, entry);
+                case IMprlMaterialBoltGrade grade:
+                    return Fill(new MatBoltGrade
+                    {
+                        Name = element.Name,
+                        E = entry.E,
+                        UnitMass = entry.UnitMass,
+                        fub = grade.Fub,
+                        fyb = grade.Fyb,
+                        Elongation = grade.Elongation,
+                        Code = entry.CountryCode,
+                    }, entry);
+                default:
+                    throw NotHere(element);
+            }
+        }
 
         public static IMaterial CreateAmericanMaterial(IMprlElement element, IMaterialFactory factory) => throw NotHere(element);
 
         public static BoltAssembly CreateBoltAssembly(IMprlElement element, IMaterial boltGrade) => throw NotHere(element);
+
+        /// <summary>The values every catalogue material holds besides its name, modulus and density.</summary>
+        private static IMaterial Fill(IMaterial material, IMprlMaterial entry)
+        {
+            material.G = entry.G;
+            material.Poisson = entry.Poisson;
+            material.SpecificHeat = entry.SpecificHeat;
+            material.ThermalConductivity = entry.ThermalConductivity;
+            material.ThermalExpansion = entry.ThermalExpansion;
+            return material;
+        }
 
         private static NotSupportedException NotHere(IMprlElement element)
             => new NotSupportedException($"The engine's material library is not here to create '{element?.GetType().Name}'.");

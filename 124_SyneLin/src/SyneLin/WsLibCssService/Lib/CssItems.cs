@@ -19,7 +19,7 @@ namespace SyneLin.WsLibCssService
 	using SyneLin.WsLib;
 
 	/// <summary>A cross-section library item: its definition, the conversion from the structural model and its check.</summary>
-	public interface ICssItem
+	public partial interface ICssItem
 	{
 		Guid LibraryId { get; }
 
@@ -27,25 +27,29 @@ namespace SyneLin.WsLibCssService
 
 		void UpdateCrossSection(LibItemData data, ICrossSection css, int materialId);
 
-		CssValidationResult Validate(LibItemData data);
+		ValidateResult Validate(LibItemData data);
 	}
 
-	/// <summary>The checked library data of a cross-section.</summary>
-	public class CssValidationResult
+	/// <summary>The check of a library item's data: whether it passed, why not, and the checked data.</summary>
+	public class ValidateResult
 	{
+		public bool Result { get; set; }
+
+		public string Message { get; set; }
+
 		public CssLibItemData ResData { get; set; }
 	}
 
 	/// <summary>Creates a cross-section library item of a library type.</summary>
-	public static class CssItemFactory
+	public static partial class CssItemFactory
 	{
 		// Slots of a cross-section's library data.
-		private const int NameSlot = 1;
+		internal const int NameSlot = 1;
 		private const int MaterialSlot = 2;
 
 		public static ICssItem Create(Guid libraryId) => new CssItem(libraryId);
 
-		private sealed class CssItem : ICssItem
+		private sealed partial class CssItem : ICssItem
 		{
 			public CssItem(Guid libraryId)
 			{
@@ -62,7 +66,7 @@ namespace SyneLin.WsLibCssService
 				data.WriteInt(MaterialSlot, materialId);
 			}
 
-			public CssValidationResult Validate(LibItemData data)
+			public ValidateResult Validate(LibItemData data)
 			{
 				var result = new CssLibItemData();
 				foreach (var item in data.Data)
@@ -70,7 +74,7 @@ namespace SyneLin.WsLibCssService
 					result.Data[item.Key] = item.Value;
 				}
 
-				return new CssValidationResult { ResData = result };
+				return new ValidateResult { Result = true, ResData = result };
 			}
 		}
 	}

@@ -6,7 +6,7 @@ using GALVENO.StructModel.Libraries.Material;
 
 namespace SyneLin.WsLibCssService.Service
 {
-	public static class WsSMMaterialConverter
+	public static partial class WsSMMaterialConverter
 	{
 		public static IMaterial CreateSMFromWS(MaterialData material)
 		{

@@ -4,5 +4,9 @@ namespace CI.ServiceTypes.Concrete
 {
 	public interface IReinforcementDiagram
 	{
+#if WINDOWS
+		/// <summary>The stress-strain points (x strain, y stress).</summary>
+		CI.Geometry2D.IPolygon2D Diagram { get; }
+#endif
 	}
 }

@@ -33,6 +33,9 @@ namespace GALVENO.StructModel.Libraries.Material.ECEN
 
 		public double Fctk_0_05 { get; set; }
 
+		/// <summary>Secant modulus of elasticity (Pa).</summary>
+		public double Ecm { get; set; }
+
 		public MaterialType GetMaterialType() => MaterialType.Concrete;
 	}
 

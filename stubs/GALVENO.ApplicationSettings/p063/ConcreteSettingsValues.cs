@@ -1,8 +1,9 @@
 // Stand-in for the CI engine's concrete settings (CI.ApplicationSettings.Concrete): the settings object 063
-// fills from the code setup's national annex values for an LTB model; data only, kept as set.
+// fills from the code setup's national annex values for an LTB model; data only, kept as set. It is the
+// engine's settings under both names (GALVENO.ApplicationSettings.Concrete.IConcreteSettings), so it sits here.
 namespace CI.ApplicationSettings.Concrete
 {
-	public class ConcreteSettings : IConcreteSettings
+	public class ConcreteSettings : GALVENO.ApplicationSettings.Concrete.IConcreteSettings
 	{
 		public double AlphaCc { get; set; }
 
