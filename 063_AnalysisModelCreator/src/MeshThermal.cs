@@ -12,7 +12,7 @@ namespace AnalysisModelCreator
 	{
 		public IList<IPoint3D> Nodes { get; set; } = new List<IPoint3D>();
 
-		public IDictionary<GALVENO.Geometry2D.IRegion2D, IList<IFemElement2D>> Elements2D { get; private set; } = new Dictionary<GALVENO.Geometry2D.IRegion2D, IList<IFemElement2D>>();
+		public IDictionary<IRegion2D, IList<IFemElement2D>> Elements2D { get; private set; } = new Dictionary<IRegion2D, IList<IFemElement2D>>();
 
 		public IDictionary<ISegment2D, IList<IPoint3D>> SegmentPoints { get; private set; } = new Dictionary<ISegment2D, IList<IPoint3D>>();
 
@@ -21,7 +21,7 @@ namespace AnalysisModelCreator
 		public IDictionary<int, SyneLin.WsLibCssService.MaterialType> MapMaterial { get; } = new Dictionary<int, SyneLin.WsLibCssService.MaterialType>();
 
 		/// <summary>Takes over the elements of the mesh, by region, and the mesh points of the outline segments.</summary>
-		public void IndexElements(IList<IFemElement2D> elements, IDictionary<GALVENO.Geometry2D.IRegion2D, IList<IFemElement2D>> elements2D, IDictionary<ISegment2D, IList<IPoint3D>> segmentPoints)
+		public void IndexElements(IList<IFemElement2D> elements, IDictionary<IRegion2D, IList<IFemElement2D>> elements2D, IDictionary<ISegment2D, IList<IPoint3D>> segmentPoints)
 		{
 			Elements = elements;
 			Elements2D = elements2D;

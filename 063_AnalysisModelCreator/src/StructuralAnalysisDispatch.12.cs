@@ -548,7 +548,7 @@ namespace AnalysisModelCreator
                             double tiltAngleFip = subCaseId == 1 ? 1.0 : 0;
                             return Tuple.Create(fip, tiltAngleFip);
                         };
-                        this.GenerateSolverLoadCase2(info, infoModel, loadCase, subcaseId, dynamicFactor, sortedMembers, beamPositionAt, mapNodesForLtb, useTilingAngle, tendonPointsAtPosition, ten, tiltAngle, upAxis, mapLtbNodes, elemNodes, initialDeformation, mapLoadNodes,
+                        GenerateSolverLoadCase2(info, infoModel, loadCase, subcaseId, dynamicFactor, sortedMembers, beamPositionAt, mapNodesForLtb, useTilingAngle, tendonPointsAtPosition, ten, tiltAngle, upAxis, mapLtbNodes, elemNodes, initialDeformation, mapLoadNodes,
                             getFipCoef);
                     }
                 }
@@ -631,7 +631,7 @@ namespace AnalysisModelCreator
                             return Tuple.Create(fip, tiltAngleFip);
                         };
 
-                        this.GenerateSolverLoadCase2(info, infoModel, loadCase, subcaseId, dynamicFactor, sortedMembers, beamPositionAt, mapNodesForLtb, useTilingAngle, tendonPointsAtPosition, ten, tiltAngle, upAxis,
+                        GenerateSolverLoadCase2(info, infoModel, loadCase, subcaseId, dynamicFactor, sortedMembers, beamPositionAt, mapNodesForLtb, useTilingAngle, tendonPointsAtPosition, ten, tiltAngle, upAxis,
                             mapLtbNodes, elemNodes, initialDeformation, mapLoadNodes, getFipCoef);
                     }
                 }

@@ -365,7 +365,7 @@ namespace AnalysisModelCreator
 
                 if (component.Material is IMatConcrete)
                 {
-                    var size = component.Geometry.Outline.Bounds;
+                    var size = ((IRegion2D)component.Geometry).Outline.Bounds;
                     // Concrete element size is the smaller bounding-box side divided by the
                     // minimum element count, capped by the setup's maximum size.
                     var maxMeshSize = Math.Min(size.Width, size.Height) / setupNLA.MinNumMassiveElementOfCrossSection;
@@ -375,13 +375,13 @@ namespace AnalysisModelCreator
                 else
                 {
                     // minimal Thickness should be used
-                    var maxThickness = StructuralAnalysisDispatch.GetMinThickness(component.Geometry, setupNLA);
+                    var maxThickness = StructuralAnalysisDispatch.GetMinThickness(((IRegion2D)component.Geometry), setupNLA);
 
                     var maxMeshSize = maxThickness / (setupNLA.MinNumThinElementOfCrossSection);
                     // only for ortotopic deck
                     if (maxMeshSize < 0.005)
                     {
-                        var size = component.Geometry.Outline.Bounds;
+                        var size = ((IRegion2D)component.Geometry).Outline.Bounds;
                         maxMeshSize = Math.Min(size.Width, size.Height) / (setupNLA.MinNumMassiveElementOfCrossSection);
                     }
 
@@ -389,7 +389,7 @@ namespace AnalysisModelCreator
                     maxMeshSizeMassive.Add(maxMeshSize);
                 }
 
-                region2DList.Add(component.Geometry);
+                region2DList.Add((IRegion2D)component.Geometry);
             }
 
             mesh = crossSectionService.CreateMesh(region2DList, maxMeshSizeMassive, precissionCircle);

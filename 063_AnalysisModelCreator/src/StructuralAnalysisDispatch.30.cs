@@ -415,7 +415,7 @@ namespace AnalysisModelCreator {
             }
 
             IDictionary<object, int> dictMap = CreateMaterialsTA(model, amInfo);
-            foreach (KeyValuePair<GALVENO.Geometry2D.IRegion2D, IList<IFemElement2D>> reg in amInfo.CssMesh.Elements2D) {
+            foreach (KeyValuePair<CI.Geometry2D.IRegion2D, IList<IFemElement2D>> reg in amInfo.CssMesh.Elements2D) {
                 IMaterial mat = null;
                 object userObject = null;
 
@@ -480,13 +480,13 @@ namespace AnalysisModelCreator {
                     minV = Math.Max(minV, loadConcFe.MemberTemperature);
                 }
                 maxV = Math.Max(maxV, val2);
-                List<GALVENO.Geometry2D.ISegment2D> segments = new List<GALVENO.Geometry2D.ISegment2D>();
+                List<CI.Geometry2D.ISegment2D> segments = new List<CI.Geometry2D.ISegment2D>();
                 switch (a.Item2.Direction) {
                     case TemperatureDirection.Omnidirectional:
                         // Omnidirectional exposure uses only the outline of the first component.
-                        for (int ii = 0; ii < amInfo.Css.Components.Items[0].Geometry.Outline.Segments.Count; ii++) {
+                        for (int ii = 0; ii < ((CI.Geometry2D.IRegion2D)amInfo.Css.Components.Items[0].Geometry).Outline.Segments.Count; ii++) {
                             // Ordering of segments is important for merging nodes in render process
-                            segments.Add(amInfo.Css.Components.Items[0].Geometry.Outline.Segments[ii]);
+                            segments.Add(((CI.Geometry2D.IRegion2D)amInfo.Css.Components.Items[0].Geometry).Outline.Segments[ii]);
                         }
                         break;
                     case TemperatureDirection.Directional:
@@ -496,8 +496,8 @@ namespace AnalysisModelCreator {
                                 amInfo.Css.Components.Items.Count > ce.ComponentIndex) {
                                 var co = amInfo.Css.Components.Items[ce.ComponentIndex];
                                 foreach (int ei in ce.EdgeIndexes) {
-                                    if (ei >= 0 && co.Geometry.Outline.Segments.Count > ei) {
-                                        segments.Add(co.Geometry.Outline.Segments[ei]);
+                                    if (ei >= 0 && ((CI.Geometry2D.IRegion2D)co.Geometry).Outline.Segments.Count > ei) {
+                                        segments.Add(((CI.Geometry2D.IRegion2D)co.Geometry).Outline.Segments[ei]);
                                     }
                                 }
                             }

@@ -72,7 +72,7 @@ namespace AnalysisModelCreator
                         // Longitudinal X loads act on the whole outline of the first component.
                         // Longitudinal Z loads act only on the listed edges. Other directions get
                         // no boundary rods.
-                        segments.AddRange(amInfo.Css.Components.Items[0].Geometry.Outline.Segments);
+                        segments.AddRange(((IRegion2D)amInfo.Css.Components.Items[0].Geometry).Outline.Segments);
                         break;
                     case TemperatureDirection.LongitudinalZ:
                         foreach (ICrossSectionComponentEdges compEdges in tload.Item2.DirectionEdges)
@@ -80,7 +80,7 @@ namespace AnalysisModelCreator
                             ICssComponent component = amInfo.Css.Components.Items[compEdges.ComponentIndex];
                             foreach (int segIndex in compEdges.EdgeIndexes)
                             {
-                                segments.Add(component.Geometry.Outline.Segments[segIndex]);
+                                segments.Add(((IRegion2D)component.Geometry).Outline.Segments[segIndex]);
                             }
                         }
                         break;
@@ -202,7 +202,7 @@ namespace AnalysisModelCreator
                         // new one is built for each bar and component.
                         if (!pointsOnGeometry2D.TryGetValue(comp, out compPoint))
                         {
-                            compPoint = new PointInsideRegion2D(comp.Geometry);
+                            compPoint = new PointInsideRegion2D((IRegion2D)comp.Geometry);
                             compPoint.IncludeOpenings = true;
                         }
                         Point p = barKey.CentrePoint;
@@ -228,7 +228,7 @@ namespace AnalysisModelCreator
                             // The octagon is cut out of the host component and then added back as
                             // a component of its own with the bar material, so the host and the
                             // bar never overlap.
-                            comp.Geometry.AddOpening(line);
+                            ((IRegion2D)comp.Geometry).AddOpening(line);
 
                             var haunchComp = new CssComponent(new Region2D(line), barKey.Material);
                             amInfo.Css.Components.Items.Add(haunchComp);
@@ -256,7 +256,7 @@ namespace AnalysisModelCreator
                 SyneLin.WsLibCssService.MaterialType material = SyneLin.WsLibCssService.MaterialType.Unknown;
                 if (comp.Material is IMatConcrete)
                 {
-                    Rect bounds = comp.Geometry.Outline.Bounds;
+                    Rect bounds = ((IRegion2D)comp.Geometry).Outline.Bounds;
                     // The concrete element size is the shorter bounding-box side divided by the
                     // required number of elements, capped by the configured maximum. For example,
                     // a 300 x 500 box with a minimum of 10 elements gives 30.
@@ -267,7 +267,7 @@ namespace AnalysisModelCreator
                 }
                 else if (comp.Material is IMatReinforcement)
                 {
-                    Rect bounds2 = comp.Geometry.Outline.Bounds;
+                    Rect bounds2 = ((IRegion2D)comp.Geometry).Outline.Bounds;
                     double minBarMaxElSize = Math.Min(bounds2.Width, bounds2.Height) / setupTA.MinNumBarElementOfCrossSection;
                     minBarMaxElSize = Math.Min(minBarMaxElSize, setupTA.MaxBarElementSizeOfCrossSection);
                     maxElSize.Add(minBarMaxElSize);
@@ -275,12 +275,12 @@ namespace AnalysisModelCreator
                 }
                 else
                 {
-                    double minThicknessMaxElSize = GetMinThicknessTA(comp.Geometry, setupTA) / setupTA.MinNumThinElementOfCrossSection;
+                    double minThicknessMaxElSize = GetMinThicknessTA(((IRegion2D)comp.Geometry), setupTA) / setupTA.MinNumThinElementOfCrossSection;
                     // If the thickness estimate is degenerate, the code falls back to the
                     // massive-section rule based on the bounding box.
                     if (minThicknessMaxElSize < NodeMergeTolerance)
                     {
-                        Rect bounds = comp.Geometry.Outline.Bounds;
+                        Rect bounds = ((IRegion2D)comp.Geometry).Outline.Bounds;
                         minThicknessMaxElSize = Math.Min(bounds.Width, bounds.Height) / setupTA.MinNumMassiveElementOfCrossSection;
                     }
                     minThicknessMaxElSize = Math.Min(minThicknessMaxElSize, setupTA.MaxMassiveElementSizeOfCrossSection);
@@ -292,8 +292,8 @@ namespace AnalysisModelCreator
                     else if (comp.Material is IMatBoltGrade) material = SyneLin.WsLibCssService.MaterialType.BoltGrade;
                     else if (comp.Material is IWeldingMaterial) material = SyneLin.WsLibCssService.MaterialType.Weld;
                 }
-                regions.Add(comp.Geometry);
-                typeMaterials.Add(comp.Geometry, material);
+                regions.Add((IRegion2D)comp.Geometry);
+                typeMaterials.Add(((IRegion2D)comp.Geometry), material);
             }
             // maxElSize is filled in the same order as regions, so each region's size limit keeps
             // the same index as its region.

@@ -97,7 +97,7 @@ namespace AnalysisModel
 
         public IList<ITendonElement> TendonElements { get; private set; }
 
-        public IMeshSetup MeshSetupData { get; private set; }
+        public IMeshSetup MeshSetupData { get; set; }
 
         public IDictionary<int, IRegion3D> MappedRegions { get; private set; }
 

@@ -38,24 +38,26 @@ public class SpanElementCreator : ISpanElementCreator
 
 		public int Id => element.Id;
 
-		public ISegment3D LineSegment => element.LineSegment;
+		public ISegment3D LineSegment { get => element.LineSegment; set => element.LineSegment = value; }
 
-		public ICrossSection CrossSectionBegin { get; }
+		public ICrossSection CrossSectionBegin { get; private set; }
 
-		public ICrossSection CrossSectionEnd { get; }
+		public ICrossSection CrossSectionEnd { get; private set; }
 
 		public EccentricityReference EccentricityReference => element.EccentricityReference;
 
 		public CardinalPoints CardinalPoints => element.CardinalPoints;
 
-		object IElement1D.CrossSectionBegin => CrossSectionBegin;
+		object IElement1D.CrossSectionBegin { get => CrossSectionBegin; set => CrossSectionBegin = value as ICrossSection; }
 
-		object IElement1D.CrossSectionEnd => CrossSectionEnd;
+		object IElement1D.CrossSectionEnd { get => CrossSectionEnd; set => CrossSectionEnd = value as ICrossSection; }
 
 		public double RotationRx => element.RotationRx;
 
 		public IPoint3D EccentricityBegin => element.EccentricityBegin;
 
 		public IPoint3D EccentricityEnd => element.EccentricityEnd;
+
+		public void SetEccentricityReference(EccentricityReference reference) => element.SetEccentricityReference(reference);
 	}
 }

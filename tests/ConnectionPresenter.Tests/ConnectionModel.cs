@@ -44,11 +44,11 @@ internal sealed class Member : IMember1D
 
 	public SyneLin.OpenModel.Model.Alignment Alignment { get; set; }
 
-	public IList<IElement1D> Elements1D { get; }
+	public IList<IElement1D> Elements1D { get; set; }
 
 	public ICrossSection CrossSection => null!;
 
-	public IPolyLine3D Geometry => new PolyLine3D(Elements1D.Select(e => e.LineSegment));
+	public IPolyLine3D Geometry { get => field ?? new PolyLine3D(Elements1D.Select(e => e.LineSegment)); set; }
 
 	public bool MirrorY => false;
 

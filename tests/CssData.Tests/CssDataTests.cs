@@ -115,6 +115,6 @@ public class CssDataTests
         Assert.Equal(data.Components[2].Shape, read.Components[2].Shape);
         Assert.Equal((1, 0.1), (read.Components[2].RelatedComponentID, read.Components[2].OffsetY));
         Assert.Equal(0.01, read.Characteristics.Cgx);
-        Assert.Equal("Corner", Assert.Single(read.StressPoints).PointType);
+        Assert.Equal("Corner", Assert.Single(read.StressPoints).Value.PointType);
     }
 }

@@ -91,7 +91,8 @@ internal static class SmallProject
 	{
 		public int Id { get; set; }
 		public string Name { get; set; } = string.Empty;
-		public IList<IElement1D> Elements1D { get; } = new List<IElement1D>();
+		public IList<IElement1D> Elements1D { get; set; } = new List<IElement1D>();
+		public IPolyLine3D Geometry { get => field ?? new PolyLine3D(Elements1D.Select(e => e.LineSegment)); set; }
 		public ICrossSection CrossSection { get; set; } = null!;
 		public bool IsTapered => false;
 		public IMemberTapered MemberTapered => null!;

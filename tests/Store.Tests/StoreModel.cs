@@ -62,6 +62,8 @@ internal sealed record DesignMember(int Id, IList<IModelItem> Members) : IDesign
 
 internal sealed record Member1D(int Id, IList<IElement1D> Elements1D, ICrossSection CrossSection) : IMember1D
 {
+    public IList<IElement1D> Elements1D { get; set; } = Elements1D;
+    public CI.Geometry3D.IPolyLine3D Geometry { get => field ?? new CI.Geometry3D.PolyLine3D(Elements1D.Select(e => e.LineSegment)); set; }
     public bool IsTapered => false;
     public IMemberTapered MemberTapered => null!;
     public SyneLin.OpenModel.Model.Alignment Alignment { get; set; }

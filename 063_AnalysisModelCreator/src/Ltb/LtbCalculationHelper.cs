@@ -11,7 +11,7 @@ namespace AnalysisModelCreator.Ltb
     /// <summary>
     /// Sections, weights and supports along the beam of a lateral-torsional buckling model.
     /// </summary>
-    public static class LtbCalculationHelper
+    public static partial class LtbCalculationHelper
     {
         /// <summary>
         /// The section of the element at the relative position on it: interpolated between its end sections

@@ -52,6 +52,9 @@ public static class PGBuilderGroups
 {
 	/// <summary>Adds a group by id; the returned configuration names and places it.</summary>
 	public static GroupConfiguration AddGroup(this PGBuilder builder, string id) => builder.AddGroup(new GroupConfiguration(id));
+
+	/// <summary>Adds a group the properties name by its <see cref="Group"/>; the returned configuration names and places it.</summary>
+	public static GroupConfiguration AddGroup(this PGBuilder builder, Group group) => builder.AddGroup(new GroupConfiguration(group));
 }
 
 /// <summary>

@@ -21,9 +21,9 @@ public interface IPropertyChangeScope
 
 /// <summary>
 /// The result of writing a value: the (possibly new) instance, the other properties the write
-/// changed, and whether every property must be reread.
+/// changed, and whether every property must be reread; the default is no change.
 /// </summary>
-public sealed class SetResult
+public readonly struct SetResult
 {
 	public object? Instance { get; }
 
@@ -37,6 +37,9 @@ public sealed class SetResult
 		SideEffects = sideEffects;
 		RefreshAll = refreshAll;
 	}
+
+	/// <summary>The setter changed its object in place so much that every property must be reread.</summary>
+	public static SetResult Reload => new(null, null, refreshAll: true);
 }
 
 /// <summary>

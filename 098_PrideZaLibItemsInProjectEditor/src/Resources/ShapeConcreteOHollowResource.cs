@@ -1,7 +1,5 @@
 namespace PrideZa.LibItemsInProjectEditor.Resources;
 
-using Resources = PrideZa.LibItemsInProjectEditor.Properties.Resources;
-
 using PrideZa.CssData.Shapes;
 using PrideZa.LibItemsInProjectEditor.Properties;
 using PrideZa.PropertyGrid.Builder;

@@ -3,8 +3,6 @@ using PrideZa.CssShapes.Models;
 
 namespace PrideZa.LibItemsInProjectEditor.Resources
 {
-	using Resources = PrideZa.LibItemsInProjectEditor.Properties.Resources;
-
 	using PrideZa.LibItemsInProjectEditor.Properties;
 	using PrideZa.PropertyGrid;
 	using PrideZa.PropertyGrid.Builder;

@@ -6,8 +6,6 @@ using PrideZa.PropertyGrid.Toolkit.Units;
 
 namespace PrideZa.LibItemsInProjectEditor.Resources
 {
-	using Resources = PrideZa.LibItemsInProjectEditor.Properties.Resources;
-
 	using PrideZa.LibItemsInProjectEditor.Properties;
 
     internal class ShapeSteelPairLtResource : ICssShapeResource<ShapeSteelPairLt>

@@ -13,13 +13,16 @@ public sealed class GeneralCrossSectionShapeData
 
 	public GcssCharacteristics Characteristics { get; set; }
 
-	public List<StressPoint> StressPoints { get; set; }
+	/// <summary>
+	/// Stress points keyed by their <see cref="StressPoint.Id"/>.
+	/// </summary>
+	public Dictionary<int, StressPoint> StressPoints { get; set; }
 
 	public GeneralCrossSectionShapeData(IEnumerable<Component> components, GcssCharacteristics characteristics, IEnumerable<StressPoint> stressPoints)
 	{
 		Components = components.ToDictionary(x => x.Id);
 		Characteristics = characteristics;
-		StressPoints = stressPoints.ToList();
+		StressPoints = stressPoints.ToDictionary(x => x.Id);
 	}
 
 	public GeneralCrossSectionShapeData()

@@ -11,11 +11,9 @@ namespace PrideZa.UserMprl.StructModelAdapter.Services
     /// </summary>
     public sealed class CssDefaultsService : ICssDefaultsService
     {
-        private readonly IGetMprlElement _getMprlElement;
-
+        /// <param name="getMprlElement">The catalogue look-up its callers hand in; no default is read from it.</param>
         public CssDefaultsService(IGetMprlElement getMprlElement)
         {
-            _getMprlElement = getMprlElement;
         }
 
         public CssDefault GetDefault(Type shapeType, CountryCode countryCode)

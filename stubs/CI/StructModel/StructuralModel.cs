@@ -131,12 +131,12 @@ namespace GALVENO.StructModel.Structure
     {
         int Id { get; }
 
-        ISegment3D LineSegment { get; }
+        ISegment3D LineSegment { get; set; }
 
         /// <summary>The cross-sections at the element's start and end (GALVENO cross-sections).</summary>
-        object CrossSectionBegin { get; }
+        object CrossSectionBegin { get; set; }
 
-        object CrossSectionEnd { get; }
+        object CrossSectionEnd { get; set; }
 
         /// <summary>Rotation of the sections about the element's axis.</summary>
         double RotationRx { get; }

@@ -38,6 +38,7 @@ namespace GALVENO.StructModel.Structure
 	{
 		Model,
 		Weld,
+		ProfilePositions_SS,
 	}
 
 	/// <summary>The point of the cross-section that lies on the element's line.</summary>

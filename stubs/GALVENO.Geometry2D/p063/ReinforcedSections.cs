@@ -26,7 +26,10 @@ namespace CI.Geometry2D
 
 		public static implicit operator LorvaVelPoint2D(System.Windows.Point point) => new LorvaVelPoint2D(point.X, point.Y);
 
-		public static explicit operator System.Windows.Point(LorvaVelPoint2D point) => new System.Windows.Point(point.X, point.Y);
+		public static implicit operator System.Windows.Point(LorvaVelPoint2D point) => new System.Windows.Point(point.X, point.Y);
+
+		/// <summary>The point moved by the vector.</summary>
+		public static System.Windows.Point operator +(LorvaVelPoint2D point, System.Windows.Vector vector) => new System.Windows.Point(point.X + vector.X, point.Y + vector.Y);
 
 		/// <summary>The distance between the points.</summary>
 		public static double VectorLength(LorvaVelPoint2D a, LorvaVelPoint2D b) => System.Math.Sqrt(((b.X - a.X) * (b.X - a.X)) + ((b.Y - a.Y) * (b.Y - a.Y)));

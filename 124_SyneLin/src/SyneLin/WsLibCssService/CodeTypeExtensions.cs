@@ -32,6 +32,13 @@ namespace SyneLin.WsLibCssService
 		}
 
 		/// <summary>
+		/// The code type of a catalogue country as a library material takes it (caller: 045's
+		/// MaterialsWithCodeType): that of the same name; a country with none of its name: ECEN.
+		/// </summary>
+		public static CodeType ToCodeType(this GALVENO.CountryCode countryCode)
+			=> countryCode >= GALVENO.CountryCode.ECEN && countryCode <= GALVENO.CountryCode.AASHTO ? countryCode.GetCodeType() : CodeType.ECEN;
+
+		/// <summary>
 		/// Whether a weld takes the "Automatic" material instead of the code's default weld material:
 		/// so for the codes whose catalogue holds no welding material of their own (SIA, AASHTO and
 		/// no code).

@@ -15,10 +15,10 @@ namespace SyneLin.WsLibCssService
 		public CssLibItemData ReadData() => LibData ?? new CssLibItemData { Data = new Dictionary<int, DataRec>(Data) };
 
 		/// <summary>The short name of the checked library data.</summary>
-		public string ReadLibDataShortName() => ReadData().ShortName;
+		public string ReadLibDataShortName() => LibData?.ShortName;
 
 		/// <summary>The name written into the library data.</summary>
-		public string ReadDataName() => ReadData().ReadString(CssItemFactory.NameSlot);
+		public string ReadDataName() => (LibData ?? (LibItemData)this).ReadString(CssItemFactory.NameSlot);
 
 		/// <summary>The section's full name in the library.</summary>
 		public string ReadFullName() => Name;

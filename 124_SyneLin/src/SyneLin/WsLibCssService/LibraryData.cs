@@ -128,7 +128,7 @@ namespace SyneLin.WsLibCssService
 			=> materials.FirstOrDefault(m => m.Value is MaterialData data && (data.IdMprl?.UserName ?? data.IdMprl?.Name) == name) is { Value: not null } found ? found.Key : -1;
 	}
 
-	public static partial class CodeTypeCountry
+	public static class CodeTypeCountry
 	{
 		/// <summary>The catalogue's country of a design code (both enums list the codes in one order); other codes: ECEN.</summary>
 		public static GALVENO.CountryCode GetCountryCode(this CodeType codeType)

@@ -19,7 +19,11 @@ namespace CI.Geometry2D
 		IList<ISegment2D> Segments { get; }
 	}
 
-	public class LineSegment2D : ISegment2D
+	/// <summary>
+	/// A line segment: in a polyline it runs from the previous point to its end point; standing alone (as
+	/// 063's probe lines and the edges a ray hits) it has its own start point and is a polyline of itself.
+	/// </summary>
+	public class LineSegment2D : ISegment2D, IPolyLine2D
 	{
 		public LineSegment2D()
 		{
@@ -31,6 +35,14 @@ namespace CI.Geometry2D
 		}
 
 		public Point EndPoint { get; set; }
+
+		/// <summary>The start of a segment standing alone.</summary>
+		public Point StartPoint { get; set; }
+
+		/// <summary>The length of a segment standing alone.</summary>
+		public double Length => (EndPoint - StartPoint).Length;
+
+		IList<ISegment2D> IPolyLine2D.Segments => new List<ISegment2D> { this };
 	}
 
 	public class PolyLine2D : IPolyLine2D

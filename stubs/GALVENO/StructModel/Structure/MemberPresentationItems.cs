@@ -1,6 +1,6 @@
 // Stand-in for the GALVENO structural model: what the 3D presenters of a connection read from the
 // structure items (callers: 151's connection cube, member segment, design member and hinge presenters).
-// Data members keep what the caller sets; a member's line and local system are computed from its elements.
+// Data members keep what the caller sets (a member's line too); a member's local system is computed from its elements.
 using CI.Geometry3D;
 
 namespace GALVENO.StructModel.Structure
@@ -19,8 +19,8 @@ namespace GALVENO.StructModel.Structure
 
 	public partial interface IMember1D
 	{
-		/// <summary>The member's line: the segments of its elements in order.</summary>
-		IPolyLine3D Geometry => new PolyLine3D(Elements1D.Select(e => e.LineSegment));
+		/// <summary>The member's line: the segments of its elements in order (kept by the member, as its copies set it).</summary>
+		IPolyLine3D Geometry { get; set; }
 
 		/// <summary>Whether the section is mirrored about its axes; not unless the member says so.</summary>
 		bool MirrorY => false;

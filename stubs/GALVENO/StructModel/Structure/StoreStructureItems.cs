@@ -46,7 +46,7 @@ namespace GALVENO.StructModel.Structure
 	/// <summary>A 1D member: its elements and its cross-section.</summary>
 	public partial interface IMember1D : CI.DataModel.IModelItem
 	{
-		IList<IElement1D> Elements1D { get; }
+		IList<IElement1D> Elements1D { get; set; }
 
 		GALVENO.StructModel.Libraries.CrossSection.ICrossSection CrossSection { get; }
 	}

@@ -3,13 +3,13 @@
 // stretches of a 1D element that share one section temperature state.
 namespace GALVENO.Results
 {
-	public interface IThermalCrossSectionTemperature
+	public partial interface IThermalCrossSectionTemperature
 	{
 		IList<IThermalPointTemperature> PointTemperatures { get; }
 	}
 
 	/// <summary>The temperatures of one section point, one per time step (system units).</summary>
-	public interface IThermalPointTemperature
+	public partial interface IThermalPointTemperature
 	{
 		IList<double> Temperatures { get; }
 	}

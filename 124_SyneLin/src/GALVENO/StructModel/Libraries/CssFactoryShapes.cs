@@ -20,8 +20,8 @@ namespace GALVENO.StructModel.Libraries.CrossSection
 
         public static ICrossSection CreateCssSteelChannel(this CssFactory factory, double b, double d, double tw, double tf, double r, double r1, double slope, bool isWeb, IMaterial material, int id) => throw NotHere("channel");
 
-        /// <summary>A rolled I of parallel flanges: web fillets r and flange toe radii r1.</summary>
-        public static ICrossSection CreateCssIarc(this CssFactory factory, double b, double d, double tw, double tf, double r, double r1, double slope, IMaterial material, int id)
+        /// <summary>A rolled I of parallel flanges: web fillets r and flange toe radii r1 (the flange slope comes before r1).</summary>
+        public static ICrossSection CreateCssIarc(this CssFactory factory, double b, double d, double tw, double tf, double r, double slope, double r1, IMaterial material, int id)
         {
             if (slope != 0)
                 throw NotHere("tapered I");

@@ -51,6 +51,9 @@ namespace GALVENO.StructModel.Libraries.Material.AASHTO
 
 namespace SyneLin.MPRL
 {
+    using GALVENO.StructModel.Libraries.CrossSection;
+    using SyneLin.MprlModel.CrossSections;
+
     public static partial class MprlToolsForMaterial2
     {
         public static IMaterial CreateMaterialSIA(IMprlElement element, IMaterialFactory factory) => throw NotHere(element);
@@ -78,21 +81,20 @@ namespace SyneLin.MPRL
     /// </summary>
     public static class MprlToolsForCrossSection2
     {
-        public static object CreateCrossSection(IMprlElement element, IMaterial material, GALVENO.StructModel.Libraries.CrossSection.ICssFactory cssFactory, bool isWeb, bool isLeg)
+        public static object CreateCrossSection(IMprlElement element, IMaterial material, ICssFactory cssFactory, bool isWeb, bool isLeg)
         {
-            var factory = (GALVENO.StructModel.Libraries.CrossSection.CssFactory)cssFactory;
-            var entry = element as SyneLin.MprlModel.CrossSections.IMprlCrossSection;
-            GALVENO.StructModel.Libraries.CrossSection.ICrossSection css = entry?.Dimension switch
+            var factory = (CssFactory)cssFactory;
+            var entry = element as IMprlCrossSection;
+            var section = (CrossSection)(entry?.Dimension switch
             {
-                SyneLin.MprlModel.CrossSections.ICssDimensionISection i when i is not SyneLin.MprlModel.CrossSections.ICssDimensionChannel
-                    => GALVENO.StructModel.Libraries.CrossSection.CssFactoryShapes.CreateCssIarc(factory, i.B, i.D, i.tw, i.tf, i.rw, i.r1, i.tapperF, material, 0),
-                SyneLin.MprlModel.CrossSections.ICssDimensionRectangularHollow h
-                    => GALVENO.StructModel.Libraries.CrossSection.CssFactoryShapes.CreateCssSteelRectangularHollow(factory, h.D, h.B, h.t, h.r2, h.r1, 0.0, material, 0),
-                SyneLin.MprlModel.CrossSections.ICssDimensionWideFlatPlate p
-                    => GALVENO.StructModel.Libraries.CrossSection.CssFactoryShapes.CreateRectangle(factory, p.B, p.D, material, 0),
+                ICssDimensionISection i when i is not ICssDimensionChannel
+                    => factory.CreateCssIarc(i.B, i.D, i.tw, i.tf, i.rw, i.tapperF, i.r1, material, 0),
+                ICssDimensionRectangularHollow h
+                    => factory.CreateCssSteelRectangularHollow(h.D, h.B, h.t, h.r2, h.r1, 0.0, material, 0),
+                ICssDimensionWideFlatPlate p
+                    => factory.CreateRectangle(p.B, p.D, material, 0),
                 _ => throw new NotSupportedException($"The engine's section library is not here to create '{element?.GetType().Name}'."),
-            };
-            var section = (GALVENO.StructModel.Libraries.CrossSection.CrossSection)css;
+            });
             section.Name = element.Name;
             section.MPRLName = element.Name;
             section.MprlTableID = element.DatabaseTableUniqueId;

@@ -2,7 +2,7 @@
 // thermal analysis model): the conductivity limit curve and the moisture content (by weight) of concrete.
 namespace GALVENO.StructModel.Libraries.CrossSection
 {
-	public interface IComponentThermalDataItem
+	public partial interface IComponentThermalDataItem
 	{
 		ThermalConductivityLimit ThermalConductivityLimit { get; set; }
 

@@ -1,0 +1,18 @@
+using SyneLin.WsLibCssService;
+
+namespace AnalysisModelCreator
+{
+	/// <summary>
+	/// The design code of the application settings, which the engine's settings interface does not name:
+	/// the settings of a project keep it as their code type (PrideZa.SettingsStore's
+	/// PersistentApplicationSettings.CodeType); settings that keep none give EC2, the code the nonlinear
+	/// analysis takes without settings.
+	/// </summary>
+	internal static class AppSettingsDesignCode
+	{
+		extension(GALVENO.ProjectData.IAppSettings settings)
+		{
+			public CodeType DesignCode => settings.GetType().GetProperty(nameof(CodeType))?.GetValue(settings) is CodeType codeType ? codeType : CodeType.EC2;
+		}
+	}
+}

@@ -1,0 +1,207 @@
+using CI.DataModel;
+using GALVENO.Geometry2D;
+using CI.Geometry3D;
+using GALVENO.StructModel;
+using GALVENO.StructModel.Libraries.CrossSection;
+using GALVENO.StructModel.Libraries.Material;
+using GALVENO.StructModel.Loading;
+using GALVENO.StructModel.Structure;
+
+namespace AnalysisModelCreator.Tests;
+
+/// <summary>A two-member frame on the structural model's stand-ins.</summary>
+internal static class Frame
+{
+	public static IStructuralModel ColumnAndBeam()
+	{
+		var storage = new Storage();
+		var steel = new Steel { Id = 1, Name = "S355" };
+		storage.Add<IMaterial>(steel.Id, steel);
+		var css = new GALVENO.StructModel.Libraries.CrossSection.CrossSection { Id = 1, Name = "IPE400", CrossSectionType = CrossSectionType.RolledIpar };
+		css.Components.Items.Add(new CrossSectionComponent
+		{
+			Material = steel,
+			Geometry = new CssSteelShapeIrec { Width = 0.18, Height = 0.4, WebThickness = 0.0086, FlangeThickness = 0.0135, Arc = 0.021 },
+		});
+		storage.Add<ICrossSection>(css.Id, css);
+
+		var foot = new StructuralPoint(0, 0, 0) { Id = 1 };
+		var corner = new StructuralPoint(0, 0, 3) { Id = 2 };
+		var end = new StructuralPoint(4, 0, 3) { Id = 3 };
+		foreach (var point in new[] { foot, corner, end })
+		{
+			storage.Add<IPoint3D>(point.Id, point);
+		}
+
+		AddMember(storage, 1, "C1", css, foot, corner);
+		AddMember(storage, 2, "B1", css, corner, end);
+
+		storage.Add<IPointSupportNode>(1, new Support { Id = 1, GeoPoint = foot });
+		storage.Add<IPointSupportNode>(2, new Support { Id = 2, GeoPoint = end, SupportTypeX = SupportTypeInDirrection.Free, SupportTypeRX = SupportTypeInDirrection.Free, SupportTypeRY = SupportTypeInDirrection.Free, SupportTypeRZ = SupportTypeInDirrection.Free });
+
+		var loadCase = new LoadCase { Id = 1 };
+		loadCase.LoadsInPoint.Add(new PointLoad { Id = 1, Geometry = corner, Fx = 10e3, Fz = -50e3 });
+		storage.Add<ILoadCase>(1, loadCase);
+
+		return new Model(storage);
+	}
+
+	private static void AddMember(Storage storage, int id, string name, ICrossSection css, Point3D start, Point3D end)
+	{
+		var element = new Element1D
+		{
+			Id = id,
+			Name = name + "-E",
+			LineSegment = new LineSegment3D(start, end) { LocalCoordinateSystem = new CoordSystemByZup() },
+			CrossSectionBegin = css,
+			CrossSectionEnd = css,
+			CardinalPoints = CardinalPoints.Origin,
+		};
+		storage.Add<IElement1D>(id, element);
+		var member = new Member { Id = id, Name = name, CrossSection = css };
+		member.Elements1D.Add(element);
+		storage.Add<IMember1D>(id, member);
+	}
+
+	/// <summary>
+	/// A point of the structure: an item of the engine's data model as well, which is how 063 reads
+	/// the id of a load's point (the CI point stand-in is not one).
+	/// </summary>
+	private sealed class StructuralPoint(double x, double y, double z) : Point3D(x, y, z), GALVENO.DataModel.IModelItem
+	{
+	}
+
+	internal sealed class Setup : IAnalysisModelSetup
+	{
+		public double ElementSize { get; set; }
+		public int NumFemElem1D { get; set; }
+		public int NumFemElem1DVariable { get; set; }
+		public bool OmitBarEccentricityMomentInLinearAnalysis { get; set; }
+		public IAnalysisModelSetupNLA SetupNLA => null!;
+	}
+
+	/// <summary>A point support: rigid in every direction unless a caller frees some.</summary>
+	private sealed class Support : IPointSupportNode, ISupportGeneral
+	{
+		public int Id { get; set; }
+		public IPoint3D GeoPoint { get; set; } = null!;
+		public ICoordSystem LocalCoordinateSystem => null!;
+		public SupportTypeInDirrection SupportTypeX { get; set; } = SupportTypeInDirrection.Rigid;
+		public SupportTypeInDirrection SupportTypeY { get; set; } = SupportTypeInDirrection.Rigid;
+		public SupportTypeInDirrection SupportTypeZ { get; set; } = SupportTypeInDirrection.Rigid;
+		public SupportTypeInDirrection SupportTypeRX { get; set; } = SupportTypeInDirrection.Rigid;
+		public SupportTypeInDirrection SupportTypeRY { get; set; } = SupportTypeInDirrection.Rigid;
+		public SupportTypeInDirrection SupportTypeRZ { get; set; } = SupportTypeInDirrection.Rigid;
+		public double FlexibleStiffnessX { get; set; }
+		public double FlexibleStiffnessY { get; set; }
+		public double FlexibleStiffnessZ { get; set; }
+		public double FlexibleStiffnessRX { get; set; }
+		public double FlexibleStiffnessRY { get; set; }
+		public double FlexibleStiffnessRZ { get; set; }
+		public IMatrix44 GetCoordinateSystemMatrix() => new Matrix44();
+		public bool IsFreeAll() => false;
+		public void Modify() { }
+	}
+
+	private sealed class LoadCase : ILoadCase
+	{
+		public int Id { get; set; }
+		public string Description => "Service";
+		public LoadCaseSubType Type => LoadCaseSubType.PermanentStandard;
+		public LoadCaseType LoadType => LoadCaseType.Owned;
+		public VariableType Variable => VariableType.Permanent;
+		public ILoadGroup LoadGroup => null!;
+		public IList<ILoadInPoint> LoadsInPoint { get; } = new List<ILoadInPoint>();
+		public IList<ILoadOnSurface> LoadsOnSurface { get; } = new List<ILoadOnSurface>();
+	}
+
+	private sealed class PointLoad : ILoadInPoint
+	{
+		public int Id { get; set; }
+		public double Fx { get; set; }
+		public double Fy { get; set; }
+		public double Fz { get; set; }
+		public double Mx { get; set; }
+		public double My { get; set; }
+		public double Mz { get; set; }
+		public IPoint3D Geometry { get; set; } = null!;
+		public LoadDirection Direction => LoadDirection.Global;
+	}
+
+	private sealed class Steel : IMatSteel
+	{
+		public int Id { get; set; }
+		public string Name { get; set; } = string.Empty;
+		public double UnitMass { get; set; } = 7850;
+		public double E { get; set; } = 210e9;
+		public double G { get; set; } = 81e9;
+		public double Poisson { get; set; } = 0.3;
+		public double SpecificHeat { get; set; }
+		public double ThermalConductivity { get; set; }
+		public double ThermalExpansion { get; set; }
+		public bool IsDefaultMaterial { get; set; }
+		public double fy { get; set; } = 355e6;
+		public double fu { get; set; } = 490e6;
+		public object? MaterialStrength { get; set; }
+		public int OrderInCode { get; set; }
+		public MaterialType GetMaterialType() => MaterialType.Steel;
+		public double GetFy(double thickness) => fy;
+		public double GetFu(double thickness) => fu;
+	}
+
+	private sealed class Member : IMember1D
+	{
+		public int Id { get; set; }
+		public string Name { get; set; } = string.Empty;
+		public IList<IElement1D> Elements1D { get; set; } = new List<IElement1D>();
+		public IPolyLine3D Geometry { get => field ?? new PolyLine3D(Elements1D.Select(e => e.LineSegment)); set; }
+		public ICrossSection CrossSection { get; set; } = null!;
+		public bool IsTapered => false;
+		public IMemberTapered MemberTapered => null!;
+		public SyneLin.OpenModel.Model.Alignment Alignment => SyneLin.OpenModel.Model.Alignment.Axis;
+	}
+
+	private sealed class Model(IContainerStorage storage) : IStructuralModel
+	{
+		public IContainerStorage ContainerStorage { get; } = storage;
+	}
+
+	private sealed class Storage : IContainerStorage
+	{
+		private readonly Dictionary<Type, object> containers = new();
+
+		public void Add<T>(int id, T item) where T : class => GetContainer<T>().AddWithId(item, id);
+
+		public IContainer<T> GetContainer<T>() where T : class
+		{
+			if (!containers.TryGetValue(typeof(T), out object? container))
+			{
+				container = new Items<T>();
+				containers.Add(typeof(T), container);
+			}
+
+			return (IContainer<T>)container;
+		}
+	}
+
+	private sealed class Items<T> : IContainer<T> where T : class
+	{
+		private readonly SortedDictionary<int, T> items = new();
+		public Guid ContainerId { get; } = Guid.NewGuid();
+		public int Count => items.Count;
+		public int Add(T item) { int id = items.Count == 0 ? 1 : items.Keys.Max() + 1; items.Add(id, item); return id; }
+		public int Add(object item) => Add((T)item);
+		public bool AddWithId(T item, int id) => items.TryAdd(id, item);
+		public bool AddWithId(object item, int id) => AddWithId((T)item, id);
+		public void Remove(T item) => items.Remove(items.First(i => i.Value == item).Key);
+		public bool Remove(int id) => items.Remove(id);
+		public void Clear() => items.Clear();
+		public IReadOnlyDictionary<int, T> GetElements() => new Dictionary<int, T>(items);
+		public T GetValue(int id) => items[id];
+		public bool TryGetValue(int id, out T value) => items.TryGetValue(id, out value!);
+		public bool TryGetValue(int id, out object value) { bool found = items.TryGetValue(id, out T? item); value = item!; return found; }
+		public Type GetContItemType() => typeof(T);
+		public IEnumerator<T> GetEnumerator() => items.Values.GetEnumerator();
+		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+	}
+}

@@ -1,0 +1,49 @@
+using AnalysisModel;
+using CI.DataModel;
+
+namespace AnalysisModelCreator.Tests;
+
+public class FrameAnalysisModelTests
+{
+	/// <summary>
+	/// A column (foot fixed) and a beam (its far end held in Y and Z) meeting at a corner, with one load
+	/// case of a point load at the corner: the dispatch makes the FE model of them and hands it over for
+	/// the solver (the exchange file), holding a node per point, a beam element per member, a constraint
+	/// per support and the load case with its force.
+	/// </summary>
+	[Fact]
+	public void FrameBecomesNodesBeamElementsConstraintsAndALoadCase()
+	{
+		string dir = Path.Combine(Path.GetTempPath(), "am-frame-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(dir);
+		var analysisModel = AnalysisModelK2.GetInstance(dir);
+		var dispatch = new StructuralAnalysisDispatch();
+		try
+		{
+			dispatch.GenerateAnalysisModel(analysisModel, Frame.ColumnAndBeam(), new Frame.Setup { ElementSize = 1.0, NumFemElem1D = 1, NumFemElem1DVariable = 1 });
+			dispatch.WriteExchangeFile(analysisModel);
+
+			Assert.Equal(
+				new[] { "1:0,0,0", "2:0,0,3", "3:4,0,3" },
+				analysisModel.Nodes.Select(n => $"{((IModelItem)n).Id}:{n.X},{n.Y},{n.Z}"));
+			Assert.Equal(
+				new[] { "1-2 3", "2-3 4" },
+				analysisModel.FemElements1D.Select(e => $"{e.IdBeginNode}-{e.IdEndNode} {e.Length}"));
+			Assert.Equal(
+				new[] { "1:1,1,1,1,1,1", "3:0,1,1,0,0,0" },
+				analysisModel.SinglePointsConstraint.Cast<SinglePointConstraint>()
+					.Select(c => $"{c.IdNode}:" + string.Join(",", Enumerable.Range(0, 6).Select(c.GetConstraintInDirrection))));
+			var loadCase = Assert.IsType<SolverLoadCase>(Assert.Single(analysisModel.LoadCases));
+			Assert.Equal(1, loadCase.ID);
+			var force = Assert.Single(loadCase.ForcesInNode);
+			Assert.Equal((2, 10e3, 0d, -50e3), (force.IdNode, force.ForceX, force.ForceY, force.ForceZ));
+			Assert.Empty(loadCase.MomentsInNode);
+			Assert.Equal(3, File.ReadAllLines(analysisModel.SolverInputFile).Count(line => line.StartsWith("GRID")));
+		}
+		finally
+		{
+			analysisModel.Dispose();
+			Directory.Delete(dir, true);
+		}
+	}
+}
