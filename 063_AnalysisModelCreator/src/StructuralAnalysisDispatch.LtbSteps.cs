@@ -87,14 +87,7 @@ namespace AnalysisModelCreator
 				double size = fi0 * Math.Sin(Math.PI * axisPoint.RelPosition);
 				CoordSystemByVector lcs = axisPoint.RightLcs ?? axisPoint.LeftLcs;
 				Vector3D direction = lcs.VecY.Normalize;
-				int id = mapNodes[axisPoint.Position];
-				var ids = new List<int> { id };
-				if (mapDependentNodes.TryGetValue(id, out IList<int> dependent))
-				{
-					ids.AddRange(dependent);
-				}
-
-				foreach (int nodeId in ids.Where(moved.Add))
+				foreach (int nodeId in AxisNodeAndDependents(axisPoint, mapNodes, mapDependentNodes).Where(moved.Add))
 				{
 					IPoint3D node = analysisModel.MapedNodes[nodeId];
 					node.X += direction.DirectionX * size;
@@ -103,6 +96,13 @@ namespace AnalysisModelCreator
 					initialDeformation[nodeId] = Tuple.Create(direction, size);
 				}
 			}
+		}
+
+		/// <summary>The node of the axis position, then the nodes that hang on it.</summary>
+		static IEnumerable<int> AxisNodeAndDependents(AxisPosition axisPoint, IDictionary<IPoint3D, int> mapNodes, IDictionary<int, IList<int>> mapDependentNodes)
+		{
+			int id = mapNodes[axisPoint.Position];
+			return mapDependentNodes.TryGetValue(id, out IList<int> dependent) ? dependent.Prepend(id) : new[] { id };
 		}
 
 		/// <summary>
@@ -128,14 +128,7 @@ namespace AnalysisModelCreator
 			var rotated = new HashSet<int>();
 			foreach (AxisPosition axisPoint in mapAxisPoint.Values)
 			{
-				int id = mapNodes[axisPoint.Position];
-				var ids = new List<int> { id };
-				if (mapDependentNodes.TryGetValue(id, out IList<int> dependent))
-				{
-					ids.AddRange(dependent);
-				}
-
-				foreach (int nodeId in ids.Where(rotated.Add))
+				foreach (int nodeId in AxisNodeAndDependents(axisPoint, mapNodes, mapDependentNodes).Where(rotated.Add))
 				{
 					IPoint3D node = analysisModel.MapedNodes[nodeId];
 					double y = node.Y;
