@@ -124,15 +124,18 @@ namespace CI.Geometry3D
 
         private Vector3D Row(int i) => new Vector3D(this.MatrixElements[i, 0], this.MatrixElements[i, 1], this.MatrixElements[i, 2]);
 
+        private void SetRow(int i, Vector3D axis)
+        {
+            this.MatrixElements[i, 0] = axis.DirectionX;
+            this.MatrixElements[i, 1] = axis.DirectionY;
+            this.MatrixElements[i, 2] = axis.DirectionZ;
+        }
+
         private void SetAxes(Vector3D x, Vector3D y, Vector3D z)
         {
-            Vector3D[] axes = { x, y, z };
-            for (int i = 0; i < 3; i++)
-            {
-                this.MatrixElements[i, 0] = axes[i].DirectionX;
-                this.MatrixElements[i, 1] = axes[i].DirectionY;
-                this.MatrixElements[i, 2] = axes[i].DirectionZ;
-            }
+            this.SetRow(0, x);
+            this.SetRow(1, y);
+            this.SetRow(2, z);
         }
     }
 }

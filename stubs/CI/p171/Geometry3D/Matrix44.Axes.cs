@@ -10,12 +10,5 @@ namespace CI.Geometry3D
             this.SetAxes(axisX.Normalize, axisY.Normalize, axisZ.Normalize);
             this.Origin = origin;
         }
-
-        private void SetRow(int i, Vector3D axis)
-        {
-            this.MatrixElements[i, 0] = axis.DirectionX;
-            this.MatrixElements[i, 1] = axis.DirectionY;
-            this.MatrixElements[i, 2] = axis.DirectionZ;
-        }
     }
 }
