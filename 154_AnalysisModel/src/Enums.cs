@@ -1,13 +1,14 @@
 namespace AnalysisModel
 {
-    /// <summary>Kind of a 1D element; Beam writes a CBAR card, Rod a CROD card.</summary>
+    /// <summary>Kind of a 1D element; Beam writes a CBAR card, Rod a CROD card. BEAM and Line (the
+    /// creator's beam elements) are Beam, CRod is Rod.</summary>
     public enum FemElement1DType
     {
         Beam,
         Rod,
-        BEAM,
-        Line,
-        CRod,
+        BEAM = Beam,
+        Line = Beam,
+        CRod = Rod,
         Compression,
         Truss,
         T1_2pTruss,

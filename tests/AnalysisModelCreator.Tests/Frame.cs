@@ -27,9 +27,9 @@ internal static class Frame
 		});
 		storage.Add<ICrossSection>(css.Id, css);
 
-		var foot = new StructuralPoint(0, 0, 0) { Id = 1 };
-		var corner = new StructuralPoint(0, 0, 3) { Id = 2 };
-		var end = new StructuralPoint(4, 0, 3) { Id = 3 };
+		var foot = new Point3D(0, 0, 0) { Id = 1 };
+		var corner = new Point3D(0, 0, 3) { Id = 2 };
+		var end = new Point3D(4, 0, 3) { Id = 3 };
 		foreach (var point in new[] { foot, corner, end })
 		{
 			storage.Add<IPoint3D>(point.Id, point);
@@ -63,14 +63,6 @@ internal static class Frame
 		var member = new Member { Id = id, Name = name, CrossSection = css };
 		member.Elements1D.Add(element);
 		storage.Add<IMember1D>(id, member);
-	}
-
-	/// <summary>
-	/// A point of the structure: an item of the engine's data model as well, which is how 063 reads
-	/// the id of a load's point (the CI point stand-in is not one).
-	/// </summary>
-	private sealed class StructuralPoint(double x, double y, double z) : Point3D(x, y, z), GALVENO.DataModel.IModelItem
-	{
 	}
 
 	internal sealed class Setup : IAnalysisModelSetup

@@ -38,7 +38,8 @@ public class FrameAnalysisModelTests
 			var force = Assert.Single(loadCase.ForcesInNode);
 			Assert.Equal((2, 10e3, 0d, -50e3), (force.IdNode, force.ForceX, force.ForceY, force.ForceZ));
 			Assert.Empty(loadCase.MomentsInNode);
-			Assert.Equal(3, File.ReadAllLines(analysisModel.SolverInputFile).Count(line => line.StartsWith("GRID")));
+			var cards = File.ReadAllLines(analysisModel.SolverInputFile);
+			Assert.Equal((3, 2), (cards.Count(line => line.StartsWith("GRID")), cards.Count(line => line.StartsWith("CBAR"))));
 		}
 		finally
 		{

@@ -1,3 +1,4 @@
+using PrideZa.SettingsStore.SettingsFactory;
 using SyneLin.WsLibCssService;
 
 namespace AnalysisModelCreator
@@ -5,14 +6,14 @@ namespace AnalysisModelCreator
 	/// <summary>
 	/// The design code of the application settings, which the engine's settings interface does not name:
 	/// the settings of a project keep it as their code type (PrideZa.SettingsStore's
-	/// PersistentApplicationSettings.CodeType); settings that keep none give EC2, the code the nonlinear
-	/// analysis takes without settings.
+	/// PersistentApplicationSettings.CodeType); other settings give EC2, the code the nonlinear analysis
+	/// takes without settings.
 	/// </summary>
 	internal static class AppSettingsDesignCode
 	{
 		extension(GALVENO.ProjectData.IAppSettings settings)
 		{
-			public CodeType DesignCode => settings.GetType().GetProperty(nameof(CodeType))?.GetValue(settings) is CodeType codeType ? codeType : CodeType.EC2;
+			public CodeType DesignCode => settings is PersistentApplicationSettings persistent ? persistent.CodeType : CodeType.EC2;
 		}
 	}
 }

@@ -14,7 +14,7 @@ namespace CI.Geometry3D
 
     /// <summary>A model point: coordinates and the id it has in the model; ordered by id.</summary>
     [Serializable]
-    public partial class Point3D : IPoint3D, IModelItem, IComparable
+    public partial class Point3D : IPoint3D, IModelItem, GALVENO.DataModel.IModelItem, IComparable
     {
         public Point3D()
         {
