@@ -32,8 +32,8 @@ namespace LibItems.Tests;
 /// <summary>
 /// A section of the structural model's library in the section editor (019's section-to-shape info
 /// factory, 225's model factory, 157's material store, 098's dialog flow, 157's section converter):
-/// the chain 045's library UI service joins (CreateModel, the editor's Edit, Convert). 045 itself does
-/// not compile yet (its csproj says why); the flow runs without its window, as in SectionEditorTests.
+/// the chain 045's library UI service joins (CreateModel, the editor's Edit, Convert), without
+/// 045's window; the flow runs as in SectionEditorTests.
 /// </summary>
 public class StructModelLibraryTests
 {

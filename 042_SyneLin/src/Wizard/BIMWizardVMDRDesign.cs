@@ -21,7 +21,7 @@ using GALVENO.UI.Common;
 
 namespace SyneLin.Wizard
 {
-    public class BIMWizardVMDRDesign : BIMWizardVMWsBeam
+    public partial class BIMWizardVMDRDesign : BIMWizardVMWsBeam
     {
         private readonly ISettings<GeneralSettings> generalSettings;
 
