@@ -319,7 +319,7 @@ namespace AnalysisModel
         double Position { get; set; }
     }
 
-    public interface IMeshSetup
+    public partial interface IMeshSetup
     {
         int NumFemElem1D { get; set; }
         double ElementSize { get; set; }

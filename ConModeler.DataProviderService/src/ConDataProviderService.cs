@@ -250,9 +250,10 @@ namespace ConModeler.DataProviderService
 		}
 
 		/// <summary>
-		/// The FE solver's input of the connection: its CBFEM analysis model. The builder of that model
-		/// (202's ConnectionAnalysisDispatch) is out of the build until 063 compiles, and the FE solver
-		/// is an engine that is not here: the hand-over stops here.
+		/// The FE solver's input of the connection: its CBFEM analysis model. The steps of that model's
+		/// builder (202's ConnectionAnalysisDispatch) stand, but not the entry that runs them in order, the
+		/// plate mesher or the bolt elements, and the FE solver is an engine that is not here: the
+		/// hand-over stops here.
 		/// </summary>
 		public Task<IEnumerable<CalculationInput>> CreateNasFilesAsync(Guid connectionId, CancellationToken cancellationToken)
 		{
@@ -263,7 +264,7 @@ namespace ConModeler.DataProviderService
 				throw new InvalidOperationException($"The connection '{connection.Header.Name}' has no active load to calculate.");
 			}
 
-			throw new NotSupportedException($"The CBFEM analysis model of connection '{connection.Header.Name}' is built by 202's ConnectionAnalysisDispatch, which waits for 063; the FE solver it is handed to is not here.");
+			throw new NotSupportedException($"The CBFEM analysis model of connection '{connection.Header.Name}' is built by 202's ConnectionAnalysisDispatch, whose entry running its steps, plate mesher and bolt elements are not here, nor the FE solver it is handed to.");
 		}
 
 		/// <summary>Takes the solver's output of the connection: its check results (one result file of check summaries).</summary>

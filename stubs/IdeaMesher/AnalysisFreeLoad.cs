@@ -9,7 +9,7 @@ using CI.Geometry3D;
 
 namespace IdeaMesher
 {
-	public class AnalysisFreeLoad
+	public partial class AnalysisFreeLoad
 	{
 		/// <summary>The error number when the mesh has no element to take loads.</summary>
 		public const int ErrNoElements = 1;

@@ -47,7 +47,7 @@ public class ConnectionJobTests
 		var force = Assert.Single(load.ForcesOnSegments);
 		Assert.Equal((2, 0, -50e3, 40e3), (force.BeamSegmentId, force.Position, force.Qz, force.My));
 
-		// The check needs the connection's FE analysis: its CBFEM model builder (202) waits for 063,
+		// The check needs the connection's FE analysis: the entry of its CBFEM model builder (202) is not here,
 		// and the FE solver is an engine that is not here.
 		var error = Assert.Throws<AggregateException>(() => srv.Calculation());
 		Assert.Contains("202", Assert.IsType<NotSupportedException>(error.InnerException).Message);

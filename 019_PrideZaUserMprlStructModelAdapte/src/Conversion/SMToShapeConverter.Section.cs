@@ -45,21 +45,12 @@ public static partial class SMToShapeConverter
 		return new ShapeSteelGcss(new GeneralCrossSectionShapeData(components, new GeneralCrossSectionShapeData.GcssCharacteristics(), []));
 	}
 
-	/// <summary>Area centroid of the outline's corners (arcs as their chords).</summary>
+	/// <summary>Area centroid of the outline's corners (arcs as their chords), by CI's polygon sums.</summary>
 	private static (double X, double Y) Centroid(PrideZa.CssData.Shapes.Polyline outline)
 	{
 		var points = new List<Point2D> { outline.StartPoint };
 		points.AddRange(outline.Segments.Select(s => s switch { LineSegment l => l.EndPoint, CircularArcSegment a => a.EndPoint, _ => throw new NotSupportedException() }));
-		double area = 0, cx = 0, cy = 0;
-		for (var i = 0; i < points.Count; i++)
-		{
-			var (a, b) = (points[i], points[(i + 1) % points.Count]);
-			var cross = a.X * b.Y - b.X * a.Y;
-			area += cross;
-			cx += (a.X + b.X) * cross;
-			cy += (a.Y + b.Y) * cross;
-		}
-
-		return Math.Abs(area) < 1e-15 ? (0, 0) : (cx / (3 * area), cy / (3 * area));
+		var (area, sx, sy, _, _, _) = CI.Geometry2D.Region2DCharacteristics.Integrate(points.Select(p => new System.Windows.Point(p.X, p.Y)).ToList());
+		return Math.Abs(area) < 5e-16 ? (0, 0) : (sy / area, sx / area);
 	}
 }

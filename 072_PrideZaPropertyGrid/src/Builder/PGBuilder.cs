@@ -8,7 +8,7 @@ namespace PrideZa.PropertyGrid.Builder;
 /// <summary>
 /// Typed builder that collects property configurations and their data access for one instance type.
 /// </summary>
-public class PGBuilder<TType> : PGBuilder
+public partial class PGBuilder<TType> : PGBuilder
 {
     private readonly List<IPropertyDescriptorConfigurator> _properties = [];
     private readonly List<IPropertyDataAccessConfigurator<TType>> _dataAccesses = [];
@@ -22,6 +22,7 @@ public class PGBuilder<TType> : PGBuilder
     {
         Ensure.NotNull(configuration, nameof(configuration));
         _properties.Add(configuration);
+        PGBuilderChains.Remember(configuration, this);
     }
 
     /// <summary>

@@ -58,16 +58,16 @@ public static class PGRegistrationsHelper
 		Create<ShapeSteelRectangle>(new ShapeSteelRectangleResource());
 		Create<ShapeSteelRound>(new ShapeSteelRoundResource());
 
-		Create<ShapeSteelTICut, ShapeSteelI>(new ShapeSteelTICutResource());
-		Create<ShapeSteelBox2I, ShapeSteelI>(new ShapeSteelBox2IResource());
-		Create<ShapeSteelBox2L, ShapeSteelAngle>(new ShapeSteelBox2LResource());
-		Create<ShapeSteelBox2U, ShapeSteelChannel>(new ShapeSteelBox2UResource());
-		Create<ShapeSteelBox4L, ShapeSteelAngle>(new ShapeSteelBox4LResource());
-		Create<ShapeSteelPairI, ShapeSteelI>(new ShapeSteelPairIResource());
-		Create<ShapeSteelPairLt, ShapeSteelAngle>(new ShapeSteelPairLtResource());
-		Create<ShapeSteelPairLu, ShapeSteelAngle>(new ShapeSteelPairLuResource());
-		Create<ShapeSteelPairUc, ShapeSteelChannel>(new ShapeSteelPairUcResource());
-		Create<ShapeSteelPairUo, ShapeSteelChannel>(new ShapeSteelPairUoResource());
+		CreateComposed<ShapeSteelTICut, ShapeSteelI>(new ShapeSteelTICutResource());
+		CreateComposed<ShapeSteelBox2I, ShapeSteelI>(new ShapeSteelBox2IResource());
+		CreateComposed<ShapeSteelBox2L, ShapeSteelAngle>(new ShapeSteelBox2LResource());
+		CreateComposed<ShapeSteelBox2U, ShapeSteelChannel>(new ShapeSteelBox2UResource());
+		CreateComposed<ShapeSteelBox4L, ShapeSteelAngle>(new ShapeSteelBox4LResource());
+		CreateComposed<ShapeSteelPairI, ShapeSteelI>(new ShapeSteelPairIResource());
+		CreateComposed<ShapeSteelPairLt, ShapeSteelAngle>(new ShapeSteelPairLtResource());
+		CreateComposed<ShapeSteelPairLu, ShapeSteelAngle>(new ShapeSteelPairLuResource());
+		CreateComposed<ShapeSteelPairUc, ShapeSteelChannel>(new ShapeSteelPairUcResource());
+		CreateComposed<ShapeSteelPairUo, ShapeSteelChannel>(new ShapeSteelPairUoResource());
 
 		Create<ShapeSteelWeldedI>(new ShapeSteelWeldedIResource());
 		Create<ShapeSteelWeldedIAsym>(new ShapeSteelWeldedIAsymResource());
@@ -139,7 +139,7 @@ public static class PGRegistrationsHelper
 		}
 
 		// Wraps a resource for a shape built from repeated components of type TComponent.
-		void Create<T, TComponent>(ICssShapeResource<T> resource) where T : ShapeComposed<TComponent> where TComponent : ICssShape
+		void CreateComposed<T, TComponent>(ICssShapeResource<T> resource) where T : ShapeComposed<TComponent> where TComponent : ICssShape
 		{
 			creator.Add(new ComposedCssModelResource<T, TComponent>(resource, cssRefResolver));
 		}

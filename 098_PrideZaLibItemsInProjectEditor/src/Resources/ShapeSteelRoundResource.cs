@@ -19,7 +19,7 @@ namespace PrideZa.LibItemsInProjectEditor.Resources
 				.WithGroup(SharedCssModelResource.GeometryGroup)
 				.WithName(() => Properties.Resources.Diameter)
 				.WithTooltip(() => Properties.Resources.Diameter)
-				.WithUnit(Common.PGUnitType.Tiny)
+				.WithUnit(PropertyGrid.Common.PGUnitType.Tiny)
 				.ShouldBeHigherThan<ShapeSteelRound>(
 					_ => _minDiameter,
 					(e, v, parameters) =>
@@ -43,7 +43,7 @@ namespace PrideZa.LibItemsInProjectEditor.Resources
 				.WithGroup(SharedCssModelResource.GeometryGroup)
 				.WithName(() => Properties.Resources.DiscretisationAngle)
 				.WithTooltip(() => Properties.Resources.DiscretisationAngle)
-				.WithUnit(Common.PGUnitType.Angle);
+				.WithUnit(PropertyGrid.Common.PGUnitType.Angle);
 		}
 	}
 }

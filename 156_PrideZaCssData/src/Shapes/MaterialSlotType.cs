@@ -14,4 +14,6 @@ public enum MaterialSlotType
     Reinforcing,
     Tendon,
     StrongAxis,
+    Material1,
+    Material2,
 }

@@ -129,6 +129,10 @@ public sealed record ShapeSteelBoxDelta(
         /// Right is last with value 2. New members belong after it so existing values stay the
         /// same.
         /// </summary>
-        Right
+        Right,
+        // The alignments the section editor's box-delta description offers.
+        LBO_C,
+        LBO_B,
+        LBO_BB
     }
 }

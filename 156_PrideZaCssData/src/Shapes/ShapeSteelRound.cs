@@ -15,6 +15,10 @@ public sealed record ShapeSteelRound(double Diameter, double Thickness, double A
         : this(0, 0, 0)
     { }
 
+    /// <summary>The arc discretisation angle (Alfa), under the name the section editor's grid reads and writes; stored as Alfa only.</summary>
+    [System.Text.Json.Serialization.JsonIgnore]
+    public double DiscretisationAngle { get => Alfa; init => Alfa = value; }
+
     public string GetDefaultName(CssStringFormatter f)
         => f.Format($"R {UnitsStringFormats.Length(Diameter):F0}");
 }

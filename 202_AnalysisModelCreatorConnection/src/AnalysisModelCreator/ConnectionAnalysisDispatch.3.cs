@@ -189,7 +189,7 @@ public partial class ConnectionAnalysisDispatch : StructuralAnalysisDispatch
 
             for (int i = 0; i < pointsLCS.Count - 1; i++)
             {
-                IFemElement1D elem1D = new FemElement1D();
+                IFemElement1D elem1D = new FemElement1D(FemElement1DType.Rod);
                 elem1D.IdBeginNode = pointsLCS[i].Id;
                 elem1D.IdEndNode = pointsLCS[i + 1].Id;
                 elem1D.Length = GeomOperation.Distance(pointsLCS[i], pointsLCS[i + 1]);
@@ -445,7 +445,7 @@ public partial class ConnectionAnalysisDispatch : StructuralAnalysisDispatch
 
                         var cbcond = new CBcond();
                         cbcond.ID = lastElemen1DId++;
-                        cbcond.UnitLength = Math.Max(beam.Value.CrossSection.Bounds.Width, beam.Value.CrossSection.Bounds.Height);
+                        cbcond.UnitLength = Math.Max(SyneLin.Connections.Model.CrossSectionBounds.get_Bounds(beam.Value.CrossSection).Width, SyneLin.Connections.Model.CrossSectionBounds.get_Bounds(beam.Value.CrossSection).Height);
                         cbcond.Multiply = 1; //always one!
                         cbcond.ND = 10; //CBCond type for plates
                         cbcond.GC = nodeGen.Id;

@@ -2,6 +2,7 @@ using PrideZa.BimApi;
 using PrideZa.BimApiLink.Identifiers;
 using SyneLin.OpenModel.Geometry2D;
 using SyneLin.OpenModel.Geometry3D;
+using SyneLin.OpenModel.Parameters;
 
 namespace PrideZa.BimApiLink.BimApi
 {
@@ -57,5 +58,64 @@ namespace PrideZa.BimApiLink.BimApi
 		public CoordSystem LocalCoordinateSystem { get; set; } = null!;
 
 		public Region2D Geometry { get; set; } = null!;
+	}
+
+	/// <summary>A bolt of a grid: its dimensions [m], standard and grade.</summary>
+	public class BoltAssemblyByParameters
+	{
+		public BoltAssemblyByParameters(string id)
+		{
+			Id = id;
+		}
+
+		public string Id { get; }
+
+		public double Diameter { get; set; }
+
+		public double HeadDiameter { get; set; }
+
+		public double DiagonalHeadDiameter { get; set; }
+
+		public double HeadHeight { get; set; }
+
+		public double BoreHole { get; set; }
+
+		public double HoleDiameter { get; set; }
+
+		/// <summary>[m2]</summary>
+		public double TensileStressArea { get; set; }
+
+		public double NutThickness { get; set; }
+
+		public string Standard { get; set; } = null!;
+
+		public string BoltGradeNo { get; set; } = null!;
+	}
+
+	/// <summary>Bolts (or anchors) of one assembly through the parts they join; the origin is read by its point id when asked for.</summary>
+	public abstract class FastenerGrid<T> : IdeaObject<T> where T : IIdeaObject
+	{
+		protected FastenerGrid(string id) : base(new StringIdentifier<T>(id))
+		{
+		}
+
+		public string OriginNo { get; set; } = null!;
+
+		public IIdeaNode Origin => Get<IIdeaNode>(OriginNo);
+
+		public CoordSystem LocalCoordinateSystem { get; set; } = null!;
+
+		public List<IIdeaNode> Positions { get; set; } = new List<IIdeaNode>();
+
+		public IEnumerable<IIdeaObjectConnectable> ConnectedParts { get; set; } = new List<IIdeaObjectConnectable>();
+
+		public bool ShearInThread { get; set; }
+
+		public BoltShearType BoltShearType { get; set; }
+
+		public BoltAssemblyByParameters BoltAssembly { get; set; } = null!;
+
+		/// <summary>[m]</summary>
+		public double Length { get; set; }
 	}
 }

@@ -1,6 +1,6 @@
 // Stand-in for the GALVENO engine's cross-section characteristics of regions: the area, centroid,
 // moments of inertia (central and principal), radii of gyration, elastic moduli and the painted
-// perimeter, integrated exactly over the polygons (shoelace and Green's-theorem sums), openings
+// perimeter, integrated exactly over the polygons (CI's Region2DCharacteristics.Integrate), openings
 // subtracted (caller: 205's section builder and section solver). Torsion, warping and shear areas
 // need the finite-element solution, which is not rebuilt here; they stay 0.
 using System.Windows;
@@ -23,17 +23,10 @@ namespace GALVENO.Geometry2D
 				{
 					var p = SectionRegion2D.Corners(polyline);
 					corners.AddRange(p);
-					double pa = 0, psx = 0, psy = 0, pixx = 0, piyy = 0, pixy = 0;
+					var (pa, psx, psy, pixx, piyy, pixy) = CI.Geometry2D.Region2DCharacteristics.Integrate(p);
 					for (int i = 0; i < p.Count; i++)
 					{
 						Point p0 = p[i], p1 = p[(i + 1) % p.Count];
-						double cross = p0.X * p1.Y - p1.X * p0.Y;
-						pa += cross / 2;
-						psx += (p0.Y + p1.Y) * cross / 6;
-						psy += (p0.X + p1.X) * cross / 6;
-						pixx += (p0.Y * p0.Y + p0.Y * p1.Y + p1.Y * p1.Y) * cross / 12;
-						piyy += (p0.X * p0.X + p0.X * p1.X + p1.X * p1.X) * cross / 12;
-						pixy += (p0.X * p1.Y + 2 * p0.X * p0.Y + 2 * p1.X * p1.Y + p1.X * p0.Y) * cross / 24;
 						perimeter += Math.Sqrt((p1.X - p0.X) * (p1.X - p0.X) + (p1.Y - p0.Y) * (p1.Y - p0.Y));
 					}
 					// An outline adds and an opening takes away, whichever way round its corners run.

@@ -38,62 +38,11 @@ namespace PrideZa.SDS2BIMApiLinkPlugin.BimApi
 		public IdeaBeamSegmentModelType MemberSegmentType { get; set; }
 	}
 
-	/// <summary>A bolt of a grid: its dimensions [m], standard and grade.</summary>
-	internal class BoltAssemblyByParameters
+	/// <summary>Bolts of one assembly through the parts they join (the link framework's fastener grid).</summary>
+	internal class BoltGrid : FastenerGrid<IIdeaBoltGrid>, IIdeaBoltGrid
 	{
-		public BoltAssemblyByParameters(string id)
-		{
-			Id = id;
-		}
-
-		public string Id { get; }
-
-		public double Diameter { get; set; }
-
-		public double HeadDiameter { get; set; }
-
-		public double DiagonalHeadDiameter { get; set; }
-
-		public double HeadHeight { get; set; }
-
-		public double BoreHole { get; set; }
-
-		public double HoleDiameter { get; set; }
-
-		/// <summary>[m2]</summary>
-		public double TensileStressArea { get; set; }
-
-		public double NutThickness { get; set; }
-
-		public string Standard { get; set; }
-
-		public string BoltGradeNo { get; set; }
-	}
-
-	/// <summary>Bolts of one assembly through the parts they join; the origin is read by its point id when asked for.</summary>
-	internal class BoltGrid : IdeaObject<IIdeaBoltGrid>, IIdeaBoltGrid
-	{
-		public BoltGrid(string id) : base(new StringIdentifier<IIdeaBoltGrid>(id))
+		public BoltGrid(string id) : base(id)
 		{
 		}
-
-		public string OriginNo { get; set; }
-
-		public IIdeaNode Origin => Get<IIdeaNode>(OriginNo);
-
-		public CoordSystem LocalCoordinateSystem { get; set; }
-
-		public List<IIdeaNode> Positions { get; set; } = new List<IIdeaNode>();
-
-		public IEnumerable<IIdeaObjectConnectable> ConnectedParts { get; set; } = new List<IIdeaObjectConnectable>();
-
-		public bool ShearInThread { get; set; }
-
-		public BoltShearType BoltShearType { get; set; }
-
-		public BoltAssemblyByParameters BoltAssembly { get; set; }
-
-		/// <summary>[m]</summary>
-		public double Length { get; set; }
 	}
 }

@@ -96,63 +96,6 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.BimApi
 		public IEnumerable<IIdeaObjectConnectable> ConnectedParts { get; set; } = new List<IIdeaObjectConnectable>();
 	}
 
-	/// <summary>A bolt of a grid: its dimensions [m], standard and grade.</summary>
-	internal class BoltAssemblyByParameters
-	{
-		public BoltAssemblyByParameters(string id)
-		{
-			Id = id;
-		}
-
-		public string Id { get; }
-
-		public double Diameter { get; set; }
-
-		public double HeadDiameter { get; set; }
-
-		public double DiagonalHeadDiameter { get; set; }
-
-		public double HeadHeight { get; set; }
-
-		public double BoreHole { get; set; }
-
-		/// <summary>[m2]</summary>
-		public double TensileStressArea { get; set; }
-
-		public double NutThickness { get; set; }
-
-		public string Standard { get; set; }
-
-		public string BoltGradeNo { get; set; }
-	}
-
-	/// <summary>Bolts (or anchors) of one assembly; the origin is read by its id when asked for.</summary>
-	internal abstract class FastenerGrid<T> : IdeaObject<T> where T : IIdeaObject
-	{
-		protected FastenerGrid(string id) : base(new StringIdentifier<T>(id))
-		{
-		}
-
-		public string OriginNo { get; set; }
-
-		public IIdeaNode Origin => Get<IIdeaNode>(OriginNo);
-
-		public CoordSystem LocalCoordinateSystem { get; set; }
-
-		public List<IIdeaNode> Positions { get; set; } = new List<IIdeaNode>();
-
-		public IEnumerable<IIdeaObjectConnectable> ConnectedParts { get; set; } = new List<IIdeaObjectConnectable>();
-
-		public bool ShearInThread { get; set; }
-
-		public BoltShearType BoltShearType { get; set; }
-
-		public BoltAssemblyByParameters BoltAssembly { get; set; }
-
-		/// <summary>[m]</summary>
-		public double Length { get; set; }
-	}
-
 	internal class BoltGrid : FastenerGrid<IIdeaBoltGrid>, IIdeaBoltGrid
 	{
 		public BoltGrid(string id) : base(id)

@@ -4,8 +4,9 @@ namespace GALVENO.StructModel.Libraries.Material
 {
     public partial interface IMaterial
     {
-        /// <summary>The id in the model's container; a material not kept in a model has none.</summary>
-        int Id => throw new NotSupportedException("The material is not kept in a model.");
+        /// <summary>The id in the model's container; a material not kept in a model has none (202's CBFEM
+        /// builder gives a cloned material its own).</summary>
+        int Id { get => throw new NotSupportedException("The material is not kept in a model."); set => throw new NotSupportedException("The material is not kept in a model."); }
     }
 
     public partial interface IBoltAssembly

@@ -33,5 +33,15 @@ namespace SyneLin.Connections.Data
 		wtWeldTemper = 23,
 		IntermittentWeld = 0x200,
 		wtWeldContinental = 0x400,
+		// The kinds the section editor's weld rows offer (098's WeldBuilder).
+		Triangular = 24,
+		BevelSquare = 25,
+		BevelSingleV = 26,
+		BevelSingleBevel = 27,
+		BevelSingleU = 28,
+		BevelSingleJ = 29,
+		BevelSingleFlare = 30,
+		BevelDoubleFlareBevel = 31,
+		BevelDoubleFlareV = 32,
 	}
 }

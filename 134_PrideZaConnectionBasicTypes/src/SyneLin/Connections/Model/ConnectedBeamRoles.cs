@@ -11,10 +11,14 @@ namespace SyneLin.Connections.Model
 		StubBeam = 1,
 		/// <summary>A cleat made from a member section by an operation.</summary>
 		Cleat = 2,
+		/// <summary>A member that only takes tension (a tie); it is not modelled as a rod.</summary>
+		TENSION = 3,
+		/// <summary>A rigid support member: one quadrangle plate held by a rigid link to its reference node.</summary>
+		RIGID_SUPPORT = 4,
 	}
 
 	/// <summary>A supported edge of a member's end: its position (0 start, 1 end) and how it is supported.</summary>
-	public class SupportedEdge
+	public partial class SupportedEdge
 	{
 		public double Position { get; set; }
 

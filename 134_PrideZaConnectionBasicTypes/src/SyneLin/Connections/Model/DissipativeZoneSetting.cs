@@ -9,5 +9,8 @@ namespace SyneLin.Connections.Model
 		public double ConnectionCoeff { get; set; } = 1.0;
 
 		public double StrainHardeningFactor { get; set; } = 1.0;
+
+		/// <summary>Whether the code's own strain hardening is applied in place of <see cref="StrainHardeningFactor"/>.</summary>
+		public bool ApplyStrainHardening { get; set; }
 	}
 }

@@ -1,7 +1,7 @@
 namespace SyneLin.Connections.Model
 {
 	/// <summary>A weld as the connection modeler holds it; the checks work on its simple form.</summary>
-	public interface IWeld : IOpenWeld
+	public partial interface IWeld : IOpenWeld
 	{
 		/// <summary>Whether the weld joins its parts by a multi-point constraint in the analysis model.</summary>
 		bool UseMPC { get; }

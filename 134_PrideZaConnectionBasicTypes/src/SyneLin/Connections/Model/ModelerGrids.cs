@@ -25,7 +25,7 @@ namespace SyneLin.Connections.Model
 	}
 
 	/// <summary>A plate of the connection modeler, which may belong to a member (its assembly).</summary>
-	public interface IPlate : IOpenPlate
+	public partial interface IPlate : IOpenPlate
 	{
 		PlateType PartType { get; }
 

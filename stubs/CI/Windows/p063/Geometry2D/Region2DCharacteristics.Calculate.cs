@@ -1,6 +1,7 @@
 // Stand-in for the CI engine's 2D characteristics (CI.Geometry2D): the area and centroid of regions by the
 // shoelace formula over their outline corners, openings taken away (callers: 063's component characteristics
-// and thermal mesh sizes). Arc segments count by their chords.
+// and thermal mesh sizes; its polygon sums also serve GALVENO.Geometry2D's section and mesh measures and
+// 019's component centroids). Arc segments count by their chords.
 using System.Windows;
 
 namespace CI.Geometry2D
@@ -38,22 +39,32 @@ namespace CI.Geometry2D
 
 			var corners = new List<Point> { polyline.StartPoint };
 			corners.AddRange(polyline.Segments.Select(s => s.EndPoint));
-			double pa = 0, psx = 0, psy = 0;
-			for (int i = 0; i < corners.Count; i++)
-			{
-				Point p0 = corners[i];
-				Point p1 = corners[(i + 1) % corners.Count];
-				double cross = (p0.X * p1.Y) - (p1.X * p0.Y);
-				pa += cross / 2;
-				psx += (p0.Y + p1.Y) * cross / 6;
-				psy += (p0.X + p1.X) * cross / 6;
-			}
+			var (pa, psx, psy, _, _, _) = Integrate(corners);
 
 			// An outline adds and an opening takes away, whichever way round its corners run.
 			double sign = role * Math.Sign(pa);
 			a += sign * pa;
 			sx += sign * psx;
 			sy += sign * psy;
+		}
+
+		/// <summary>Signed area, first moments (Sx = A yc, Sy = A xc) and second moments about the origin of the polygon through the corners (shoelace sums).</summary>
+		public static (double A, double Sx, double Sy, double Ixx, double Iyy, double Ixy) Integrate(IList<Point> corners)
+		{
+			double a = 0, sx = 0, sy = 0, ixx = 0, iyy = 0, ixy = 0;
+			for (int i = 0; i < corners.Count; i++)
+			{
+				Point p0 = corners[i], p1 = corners[(i + 1) % corners.Count];
+				double cross = (p0.X * p1.Y) - (p1.X * p0.Y);
+				a += cross / 2;
+				sx += (p0.Y + p1.Y) * cross / 6;
+				sy += (p0.X + p1.X) * cross / 6;
+				ixx += (p0.Y * p0.Y + p0.Y * p1.Y + p1.Y * p1.Y) * cross / 12;
+				iyy += (p0.X * p0.X + p0.X * p1.X + p1.X * p1.X) * cross / 12;
+				ixy += (p0.X * p1.Y + 2 * p0.X * p0.Y + 2 * p1.X * p1.Y + p1.X * p0.Y) * cross / 24;
+			}
+
+			return (a, sx, sy, ixx, iyy, ixy);
 		}
 	}
 }
