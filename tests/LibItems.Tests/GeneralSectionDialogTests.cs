@@ -66,6 +66,32 @@ public class GeneralSectionDialogTests
 	}
 
 	[Fact]
+	public void Editing_a_general_shape_opens_on_its_components_and_gives_them_back_with_their_materials()
+	{
+		// Two plates side by side, the first of S 355, the second of S 235.
+		var shape = new GeneralCrossSectionShapeData(
+			[
+				new GeneralCrossSectionShapeData.Component { Id = 1, Shape = new ShapeSteelRectangle(0.2, 0.01) },
+				new GeneralCrossSectionShapeData.Component { Id = 2, Shape = new ShapeSteelRectangle(0.01, 0.3), OffsetY = 0.5 },
+			],
+			new GeneralCrossSectionShapeData.GcssCharacteristics(), []);
+		var support = new GcssSupport(new WsMaterialStore(Materials.Materials, Materials.CodeType), null!);
+
+		EditButtonPropertyValue? edited = support.Edit(new EditButtonPropertyValue { Shape = new ShapeSteelGcss(shape), Materials = [2, 1] });
+
+		Assert.NotNull(edited);
+		Assert.Equal(2, edited.Shape.Data.Components.Count);
+		Assert.Equal([2, 1], edited.Materials);
+		// Each component keeps its region: the second plate is 0.3 m high.
+		var heights = edited.Shape.Data.Components.Values
+			.Select(c => ((ShapeSteelGcss)c.Shape).Data.Components.Values.Single().Shape)
+			.Cast<ShapeGeneralCrossSectionComponent>()
+			.Select(c => c.Region.Outline.Segments.OfType<LineSegment>().Select(s => s.EndPoint.Y).ToList())
+			.Select(ys => Math.Round(ys.Max() - ys.Min(), 9));
+		Assert.Equal([0.01, 0.3], heights);
+	}
+
+	[Fact]
 	public void Editing_an_empty_general_shape_opens_on_empty_tables_and_gives_an_empty_shape_back()
 	{
 		var store = new WsMaterialStore(Materials.Materials, Materials.CodeType);

@@ -18,18 +18,18 @@ namespace LibItems.Tests;
 
 /// <summary>
 /// 098's grid descriptions of a welded and of a composed section, registered as the editor registers
-/// them (the shared groups, the shape's model resource and the dimension validator), build their grids
-/// with the rows, groups and units they declare, and write edits back to the section.
+/// them (PGRegistrationsHelper.RegisterUserMprl), build their grids with the rows, groups and units they
+/// declare, and write edits back to the section.
 /// </summary>
 public class ShapeDescriptionTests
 {
-	private sealed class InlineContext : SynchronizationContext
+	internal sealed class InlineContext : SynchronizationContext
 	{
 		public override void Post(SendOrPostCallback d, object? state) => d(state);
 	}
 
 	/// <summary>The view's row editor: it keeps the store and the description of each row it is asked for.</summary>
-	private sealed class RowEditor : IPropertyPresenter, IPresenterBuilder
+	internal sealed class RowEditor : IPropertyPresenter, IPresenterBuilder
 	{
 		public object? Store { get; private set; }
 
@@ -59,15 +59,17 @@ public class ShapeDescriptionTests
 	private static IEnumerable<LayoutProperty> Rows(LayoutNode node) =>
 		node is LayoutProperty row ? [row] : node.SelectMany(Rows);
 
-	/// <summary>Builds the grid of <paramref name="model"/> and opens an editor on each row, grouped by the row's group.</summary>
-	private static ILookup<Group, object> Open<T>(IPropertyGridResource<T> resource, T model)
+	/// <summary>
+	/// Builds the grid of <paramref name="model"/> from the editor's registrations and opens an editor on
+	/// each row, grouped by the row's group. The row editor is asked before the editor's own presenter
+	/// builder, whose WPF controls do not load here.
+	/// </summary>
+	internal static ILookup<Group, object> Open(object model)
 	{
 		var editor = new RowEditor();
 		var creator = new PropertyGridCreator { SynchronizationContext = new InlineContext() };
-		creator.Add(new SharedCssModelResource());
-		creator.Add(resource);
-		creator.Add(new CssDimensionsValidator(), int.MinValue);
-		creator.Add(editor);
+		creator.RegisterUserMprl(new NullUserMprlDatabaseService(), null!);
+		creator.Add(editor, 3);
 		IPropertyGrid grid = creator.Create();
 		grid.SetObjects(model!);
 		return Rows(grid.Controller.CurrentLayout!).Select(r =>
@@ -86,7 +88,7 @@ public class ShapeDescriptionTests
 			Shape = new ShapeSteelWeldedI(0.2, 0.01, 0.28, 0.008, fillet, fillet),
 			Materials = [1, 2, 2],
 		};
-		var rows = Open(new CssModelResource<ShapeSteelWeldedI>(new ShapeSteelWeldedIResource(), new CssRefResolver(null!, new NullUserMprlDatabaseService())), model);
+		var rows = Open(model);
 
 		var plates = rows[SharedCssModelResource.GeometryGroup].OfType<IPropertyPresenterStore<double>>().ToList();
 		Assert.Equal(["Height", "FlangeThickness", "FlangeWidth", "WebThickness"], plates.Select(x => x.State.DisplayName));
@@ -113,7 +115,7 @@ public class ShapeDescriptionTests
 			Component = null,
 			Materials = [1],
 		};
-		var rows = Open(new ComposedCssModelResource<ShapeSteelPairI, ShapeSteelI>(new ShapeSteelPairIResource(), new CssRefResolver(null!, new NullUserMprlDatabaseService())), model);
+		var rows = Open(model);
 
 		var distance = Assert.Single(rows[SharedCssModelResource.GeometryGroup].OfType<IPropertyPresenterStore<double>>());
 		Assert.Equal(("Distance", 0.05), (distance.State.DisplayName, distance.State.PropertyValue.SingleValue));

@@ -1,4 +1,5 @@
 using CI.ApplicationSettings.PreDesign;
+using GALVENO.ApplicationSettings.PreDesign;
 using GALVENO.UI.Common.Services;
 using SyneLin.Connections.Data;
 using SyneLin.WsLibCssService;
@@ -18,6 +19,7 @@ using PrideZa.PropertyGrid.Presentation.Properties;
 using PrideZa.PropertyGrid.Common;
 using PrideZa.PropertyGrid.UnitTools;
 using PrideZa.PropertyGrid.Types;
+using PrideZa.PropertyGrid.WsLib.Controls;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -83,6 +85,7 @@ namespace PrideZa.LibItemsInProjectEditor.Controls
 
             MaterialViewModel = new ComboboxInnerViewModel<int, string>();
             MaterialViewModel.ValueSet += MaterialViewModel_ValueSet;
+            weldTypeControl.ValueSet += WeldTypeControl_ValueSet;
 
             AddCommand = new DelegateCommand(AddCommandExecute);
             ApplyStepCommand = new DelegateCommand<RoutedEventArgs>(ApplyStep);
@@ -99,6 +102,7 @@ namespace PrideZa.LibItemsInProjectEditor.Controls
             SizeViewModel.ValueSet -= WeldSizeControl_ValueSet;
 
             MaterialViewModel.ValueSet -= MaterialViewModel_ValueSet;
+            weldTypeControl.ValueSet -= WeldTypeControl_ValueSet;
         }
 
         protected override IEnumerable<ColumnDefinition> GetColumnDefinitions()
@@ -148,7 +152,7 @@ namespace PrideZa.LibItemsInProjectEditor.Controls
 
             // Materials
             var materialsFeed = GetDataFeed<Dictionary<int, MaterialRef>>(MaterialHandlerHelpers.MaterialsFeed)
-            .Select(x => x.Select(b => b.Value).Where(e => e.Type == MaterialSlotType.Welds).ToList());
+            .Select(x => x.Select(b => b.Value).Where(e => e.Type == MaterialSlotType.Weld).ToList());
             _materialDataFeedDispose = materialsFeed.Subscribe(HandleMaterialDataFeedMessage);
             // The feed's current value is applied immediately, so the combobox is filled before
             // the first update arrives.
@@ -185,14 +189,15 @@ namespace PrideZa.LibItemsInProjectEditor.Controls
             if (weldSizeType != null)
             {
                 if (CurrentValue?.WeldType.IsPJP() == true)
-                    tooltip = Resources.EffectiveThroat;
+                    tooltip = PrideZa.Translation.Resources.EffectiveThroat;
                 else
-                    tooltip = weldSizeType.IsThroatThickness()
-                        ? Resources.WeldDataControl2_ThroatThickness 
-                        : Resources.LegSize;
+                    tooltip = weldSizeType.Value.IsThroatThickness()
+                        ? PrideZa.Translation.Resources.WeldDataControl2_ThroatThickness 
+                        : PrideZa.Translation.Resources.LegSize;
             }
 
             var weldSize = new PropertyPresenterState<double>(
+                state.Property,
                 state.PropertyValue.Select(x => (double)WeldSizeConverter.Convert(x.Size, typeof(double), null, CultureInfo.InvariantCulture)),
                 state.Parameters.Set(PropertyParameter.ControlTooltip, tooltip),
                 state.ValidationErrors);
@@ -245,7 +250,7 @@ namespace PrideZa.LibItemsInProjectEditor.Controls
             if (state.Parameters.TryGet(SyneLinUnitParameters.UnitsSetting, out UnitsSetting unitSetting))
             {
                 string unitSign =
-                        unitSetting.Setting.Find(e => e.Key == GALVENO.Units.UnitsEnum.Length)?.Sign
+                        unitSetting.Setting.Find(e => e.Key == GALVENO.Units.UnitsEnum.PlateOrWeldThickness)?.Sign
                         ?? "mm";
 
 
@@ -303,7 +308,7 @@ namespace PrideZa.LibItemsInProjectEditor.Controls
             MaterialViewModel.OnStateChanged(Store.State.WithPropertyValue(Store.State.PropertyValue.ReduceToSubtype((e) => newValue)));
         }
 
-        private void WeldSizeControl_PreviewValueSet(ValidationResult validation)
+        private void WeldSizeControl_PreviewValueSet(PrideZa.PropertyGrid.DataAccess.ValidationResult validation)
         {
             ValidationChanged(validation);
         }
@@ -372,7 +377,7 @@ namespace PrideZa.LibItemsInProjectEditor.Controls
         {
             InvokeCommand(
                 MaterialHandlerHelpers.AddMaterialCommand,
-                (MaterialSlotType.Welds, (int id) =>
+                (MaterialSlotType.Weld, new Action<int>((int id) =>
                 {
                     // Looks up the id reported by the add command in the current feed list,
                     // falling back to the first material if it is absent.
@@ -385,7 +390,7 @@ namespace PrideZa.LibItemsInProjectEditor.Controls
                         // With an empty material list this stores -1.
                         v.MaterialId = newMaterial?.Id ?? -1;
                     }, true, true);
-                }));
+                })));
         }
 
         private void ApplyStep(RoutedEventArgs args)

@@ -445,7 +445,7 @@ public partial class ConnectionAnalysisDispatch : StructuralAnalysisDispatch
 
                         var cbcond = new CBcond();
                         cbcond.ID = lastElemen1DId++;
-                        cbcond.UnitLength = Math.Max(SyneLin.Connections.Model.CrossSectionBounds.get_Bounds(beam.Value.CrossSection).Width, SyneLin.Connections.Model.CrossSectionBounds.get_Bounds(beam.Value.CrossSection).Height);
+                        cbcond.UnitLength = Math.Max(beam.Value.CrossSection.Bounds.Width, beam.Value.CrossSection.Bounds.Height);
                         cbcond.Multiply = 1; //always one!
                         cbcond.ND = 10; //CBCond type for plates
                         cbcond.GC = nodeGen.Id;

@@ -50,9 +50,6 @@ namespace AnalysisModelCreator
 		/// <summary>Reduction of the steel stiffness for a geometrically and materially nonlinear analysis with imperfections (1 = none).</summary>
 		public double SteelStiffnessReductionForGmnia { get; set; } = 1.0;
 
-		/// <summary>The element size of each plate's mesh by plate id (set by the plate mesher).</summary>
-		public IDictionary<int, double> PlatesElemSize => platesElemSize;
-
 		private bool IsConnectionModelFromMember(IConnectionModel connectionModel) => connectionModel.IsMemberModel;
 
 		private void SetThicknesPlateBeams(IPlate plate, double flangeThickness)
@@ -76,20 +73,6 @@ namespace AnalysisModelCreator
 			}
 
 			return map;
-		}
-
-		/// <summary>Adds the analysis materials of the given materials that the model does not map yet, and maps them.</summary>
-		private void AddMaterialsContainer(AnalysisModelK2 analysisModel, IEnumerable<IMaterial> materials)
-		{
-			foreach (var material in materials)
-			{
-				if (!analysisModel.MapMaterials.ContainsKey(material))
-				{
-					var miso = CreateMatIso(material);
-					analysisModel.MaterialsIso.Add(miso);
-					analysisModel.MapMaterials.Add(material, miso.ID);
-				}
-			}
 		}
 
 		/// <summary>The nonlinear material of each weld's analysis material: the weld's governing strength, hardening at E/1000.</summary>
@@ -138,10 +121,6 @@ namespace AnalysisModelCreator
 		/// <summary>A new analysis node at the point (a copy of it), with the id after the last node of the list.</summary>
 		protected int AddNodeGenerated(IPoint3D point, IList<IPoint3D> analysisNodes)
 			=> AddNodeGenerated(new Point3D(point.X, point.Y, point.Z), analysisNodes, (IEnumerable<GALVENO.StructModel.Structure.IInitialImperfectionOfPoint>)null);
-
-		/// <summary>As <see cref="AddNodeGenerated(IPoint3D, IList{IPoint3D})"/>, also listed in the generated nodes.</summary>
-		protected int AddNodeGenerated(IPoint3D point, IList<IPoint3D> analysisNodes, IList<IPoint3D> genNodes)
-			=> AddNodeGenerated(new Point3D(point.X, point.Y, point.Z), analysisNodes, genNodes, null);
 
 		private Node AddNodeGeneratedReturned(IPoint3D point, IList<IPoint3D> analysisNodes)
 		{
@@ -293,14 +272,6 @@ namespace AnalysisModelCreator
 
 		private static void ConnectSpcFullFixNode(int nodeId, IAnalysisModel analysisModel, int subcase)
 			=> AddSpc(nodeId, analysisModel, subcase, Enumerable.Range(0, 6));
-
-		private static void ConnectSpcFullFix(IEnumerable<Node> nodes, IAnalysisModel analysisModel, int subcase)
-		{
-			foreach (var node in nodes)
-			{
-				ConnectSpcFullFixNode(node.Id, analysisModel, subcase);
-			}
-		}
 
 		/// <summary>Supports the nodes in all freedoms but the axial one (x of the node's system), in subcase 1.</summary>
 		private static void ConnectSpcFreeX(IEnumerable<Node> nodes, IAnalysisModel analysisModel)

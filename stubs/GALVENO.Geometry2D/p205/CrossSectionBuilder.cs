@@ -191,20 +191,38 @@ namespace GALVENO.StructModel.Libraries.CrossSection
 		}
 	}
 
+	/// <summary>The bounding rectangle of a section in its own plane (callers: 205's section editor and
+	/// presenters, 063, 202's member boundary elements, 155's shear lug checks, 221's section moduli).</summary>
 	public static class CrossSectionBounds
 	{
 		extension(ICrossSection css)
 		{
-			/// <summary>The bounds of the section's component regions.</summary>
+			/// <summary>The union of the bounds of the section's components: a region by its outline's
+			/// corners, a circular hollow section by its radius and a rectangular shape by its width and
+			/// height (both centred on the section's axis). Other shapes are not known here.</summary>
 			public Rect Bounds
 			{
 				get
 				{
 					Rect bounds = Rect.Empty;
 					foreach (var component in css.Components.Items)
-						if (component.Geometry is CI.Geometry2D.IRegion2D region && region.Outline != null)
-							foreach (var p in SectionRegion2D.Corners(region.Outline))
-								bounds.Union(p);
+						switch (component.Geometry)
+						{
+							// Corners join as zero-size rectangles: WindowsBase's stand-in (tests off Windows) has no Union(Point).
+							case CI.Geometry2D.IRegion2D region:
+								if (region.Outline != null)
+									foreach (var p in SectionRegion2D.Corners(region.Outline))
+										bounds.Union(new Rect(p.X, p.Y, 0, 0));
+								break;
+							case CI.Geometry2D.Shapes.Steel.CssSteelCircularHollow circle:
+								bounds.Union(new Rect(-circle.Radius, -circle.Radius, 2 * circle.Radius, 2 * circle.Radius));
+								break;
+							case CI.Geometry2D.IRectangularShape rectangle:
+								bounds.Union(new Rect(-rectangle.Width / 2, -rectangle.Height / 2, rectangle.Width, rectangle.Height));
+								break;
+							default:
+								throw new NotSupportedException($"No bounds for a section component of shape '{component.Geometry?.GetType().Name}'.");
+						}
 					return bounds;
 				}
 			}

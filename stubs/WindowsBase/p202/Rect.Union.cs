@@ -1,6 +1,6 @@
 // Stand-in for WPF's System.Windows.Rect (WindowsBase) on Linux: the empty rectangle and the union of
-// two, as the connection model's section bounds gather the bounds of a section's components (202's
-// CBFEM builder sizes a member's boundary element by them).
+// two, as a section's bounds (the GALVENO stand-in's ICrossSection.Bounds) gather the bounds of its
+// components (202's CBFEM builder sizes a member's boundary element by them, 221 and 155 read them too).
 namespace System.Windows;
 
 public partial struct Rect

@@ -80,5 +80,10 @@ namespace SyneLin.WsLibCssService
 		Aisc,
 		ultimateLimitState,
 		EC2,
+		/// <summary>
+		/// The code type the weld row (098's WeldControl) takes its default weld, a fillet, from
+		/// when no single weld is selected.
+		/// </summary>
+		CFillet,
 	}
 }
