@@ -10,7 +10,7 @@ namespace PrideZa.PropertyGrid.WsLib;
 /// Commands the library items' editors send to the program that shows the grid; each takes the
 /// edited value and the callback that writes the dialog's result back.
 /// </summary>
-public static class LibItemCommands
+public static partial class LibItemCommands
 {
 	public static readonly Command<(ThinWalledSectCenterline centerline, Action<ThinWalledSectCenterline> applyChanges)> OpenThinWalledSectionDialog =
 		new Command<(ThinWalledSectCenterline, Action<ThinWalledSectCenterline>)>("wslib_edit_thin_walled_section");

@@ -11,6 +11,7 @@ using SyneLin.WsLib;
 using SyneLin.WsLib.Annotations;
 using SyneLin.WsLibCssClient;
 using SyneLin.WsLibCssService;
+using MaterialType = SyneLin.WsLibCssService.MaterialType;
 using PrideZa.IoC;
 using PrideZa.PropertyGrid.Creator;
 using PrideZa.PropertyGrid.Common;
@@ -151,7 +152,7 @@ namespace SyneLin.WsLibCssClient2
                 },
                 GetActualMaterial,
                 myDataWrapper.Material,
-                this.Container.Resolve<IDictionary<int, IUnitData>>(myDataWrapper.Context),
+                myDataWrapper.Context.Resolve<IDictionary<int, IUnitData>>(),
                 PreferredRounding.standard,
                 DefaultCodeType.Get(),
                 css =>
@@ -173,7 +174,7 @@ namespace SyneLin.WsLibCssClient2
         /// </summary>
         MaterialMprlData GetActualMaterial(MaterialType materialType, CssType cssType)
         {
-            var defaultMaterial = Container.Resolve<IDefaultMaterial>(myDataWrapper.Context);
+            var defaultMaterial = myDataWrapper.Context.Resolve<IDefaultMaterial>();
             if (materialType == MaterialType.Steel)
             {
                 return defaultMaterial.Steel;
@@ -206,7 +207,7 @@ namespace SyneLin.WsLibCssClient2
                 },
                 GetActualMaterial,
                 myDataWrapper.Material.Count == 0 ? null : myDataWrapper.Material,
-                this.Container.Resolve<IDictionary<int, IUnitData>>(this.myDataWrapper.Context),
+                myDataWrapper.Context.Resolve<IDictionary<int, IUnitData>>(),
                 PreferredRounding.standard,
                 designCode,
                 css =>
@@ -235,7 +236,7 @@ namespace SyneLin.WsLibCssClient2
             // The dialog works on a clone, so cancelling leaves the stored section untouched; only
             // a confirmed result is written back through OnUpdate.
             CrossSectionHelper.CreateLibItemVM(GetActualMaterial, materialEdit ? myDataWrapper.Material : null,
-                materialEdit, css.Wrapper.CloneValue(), Container.Resolve<IDictionary<int, IUnitData>>(myDataWrapper.Context), PreferredRounding.standard,
+                materialEdit, css.Wrapper.CloneValue(), myDataWrapper.Context.Resolve<IDictionary<int, IUnitData>>(), PreferredRounding.standard,
                 lib =>
                 {
                     new WsLibItemDialog(lib, (bool b) =>
@@ -259,7 +260,7 @@ namespace SyneLin.WsLibCssClient2
                 GetActualMaterial,
                 materialEdit ? myDataWrapper.Material : null,
                 materialEdit,
-                this.Container.Resolve<IDictionary<int, IUnitData>>(this.myDataWrapper.Context),
+                myDataWrapper.Context.Resolve<IDictionary<int, IUnitData>>(),
                 PreferredRounding.standard,
                 css =>
                 {

@@ -11,6 +11,7 @@ using SyneLin.WsCommon;
 using SyneLin.WsLib;
 using SyneLin.WsLibCssClient;
 using SyneLin.WsLibCssService;
+using MaterialType = SyneLin.WsLibCssService.MaterialType;
 using PrideZa.Translation;
 using PrideZa.CssData.Materials;
 using PrideZa.CssDialogService;

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using PrideZa.CssData.Materials;
 using PrideZa.CssData.Shapes;
 using PrideZa.CssDialogService;
-using CountryCode = CI.CountryCode;
+using CountryCode = GALVENO.CountryCode;
 
 namespace SyneLin.WsLibCssClient2
 {
@@ -21,7 +21,7 @@ namespace SyneLin.WsLibCssClient2
 		{
 			// The country code of the first material decides the weld option; an empty list falls
 			// back to the Eurocode country.
-			CountryCode code = (CountryCode)(materialData.FirstOrDefault()?.IdMprl.CountryCode ?? (int)SyneLin.WsLibCssService.CountryCode.EurocodeCountry);
+			CountryCode code = materialData.FirstOrDefault()?.IdMprl.CountryCode.GetCountryCode() ?? CountryCode.ECEN;
             return GetWsMaterials(materialData, code);
         }
 

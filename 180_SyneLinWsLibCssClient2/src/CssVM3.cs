@@ -1,3 +1,4 @@
+extern alias s124;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,6 +29,7 @@ using SyneLin.WsBase;
 using SyneLin.WsBasicTypes.Common;
 using SyneLin.WsLibCssClient;
 using SyneLin.WsLibCssService;
+using MaterialType = SyneLin.WsLibCssService.MaterialType;
 using SyneLin.WsLibCssService.DataContract;
 using SyneLin.WsLibCssService.Gcss.Service;
 using SyneLin.WsLibCssService.Service;
@@ -59,6 +61,9 @@ using PrideZa.UserMprl;
 using PrideZa.UserMprl.StructModelAdapter;
 using PrideZa.UserMprl.StructModelAdapter.Conversion;
 using PrideZa.UserMprl.StructModelAdapter.Services;
+// The units settings 030's parameter takes are 124's (the GALVENO stand-in holds a type of the same name).
+using UnitsSetting = s124::GALVENO.Common.UnitConverters.UnitsSetting;
+using WeldSizeType = GALVENO.ApplicationSettings.PreDesign.WeldSizeType;
 
 namespace SyneLin.WsLibCssClient2
 {
@@ -162,14 +167,17 @@ namespace SyneLin.WsLibCssClient2
 
         internal static CrossSectionData GetCrossSectionData(Dictionary<int, MaterialData> materialDict, ICrossSection css, int newId)
         {
-            return WsSMMaterialCSSConverter.CreateCrossSectionData(materialDict, css, newId);
+            // 157's WsDataService makes the library data of a section (the converter 180 named holds no such member).
+            var cssData = new WsDataService(new ConversionTableAdapter(materialDict)).CreateCrossSectionDataFromSm(css);
+            cssData.Id = newId;
+            return cssData;
         }
         public override void Initialize()
         {
             List<MaterialData> materialDatas = GetMaterialData();
-            // With no materials in the project the country code falls back to W, so the weld and
+            // With no materials in the project the country code falls back to the Eurocode, so the weld and
             // material dialogs always get a code type.
-            countryCode = (CountryCode)(materialDatas.FirstOrDefault()?.IdMprl.CountryCode.GetCountryCode() ?? (int)CountryCode.W);
+            countryCode = materialDatas.FirstOrDefault()?.IdMprl.CountryCode.GetCountryCode() ?? CountryCode.ECEN;
             materialsDataFeed = new CssMyMaterialDataDataFeed(materialDatas);
 
             myGeometryPG.DelegateCommandHandler.Register<MaterialSlotType, Action<int>>(
@@ -465,7 +473,7 @@ namespace SyneLin.WsLibCssClient2
             CodeType countryCode = materialData.First().IdMprl.CountryCode;
             var materials = new MaterialsWithCodeType(materialData, countryCode);
 
-            var cssInfo = WsSMMaterialCSSConverter.ConvertCrossSectionWsToSM(Wrapper.CssData, conversionTable, null);
+            var cssInfo = new WsDataService(conversionTable).CreateSmFromCrossSectionData(Wrapper.CssData);
             var shape = libraryUiService.CreateModel(materials, cssInfo);
             Dictionary<int, MaterialRef> wsMaterials = CssMyMaterialDataDataFeed.GetWsMaterials(materialData, countryCode.ToCountryCode());
             // The feed is refilled before the shape is set so that the grid resolves material ids

@@ -20,6 +20,8 @@ namespace Prism.Services.Dialogs
 	public interface IDialogResult
 	{
 		ButtonResult Result { get; }
+
+		IDialogParameters Parameters { get; }
 	}
 
 	public interface IDialogParameters

@@ -104,8 +104,8 @@ public partial class WsPlateThicknessControl : StandardPGControl<DataRec>
 
         if (state.Parameters.TryGet(PrideZa.PropertyGrid.UnitTools.SyneLinUnitParameters.UnitsSetting, out var unitsSetting))
 		{
-			// Uses the user's sign for the Length_mm unit, or "mm" when the setting has no sign.
-			var unit = unitsSetting.Setting.FirstOrDefault(e => e.Key == GALVENO.Units.UnitsEnum.Length_mm).Sign ?? ThicknessViewModel.DefaultUnitSymbol;
+			// Uses the user's sign for plate thicknesses, or "mm" when the setting has no sign.
+			var unit = unitsSetting.Setting.FirstOrDefault(e => e.Key == GALVENO.Units.UnitsEnum.PlateOrWeldThickness).Sign ?? ThicknessViewModel.DefaultUnitSymbol;
 			base.AppendUnitToDisplayName(unit);
 
 			// Keeps step sizes in the same unit as the display.
@@ -117,6 +117,7 @@ public partial class WsPlateThicknessControl : StandardPGControl<DataRec>
 		// Reduces each selected plate to its thickness, with 0 where the data is missing, so the
 		// generic double editor can show mixed values.
 		PropertyPresenterState<double> localState = new PropertyPresenterState<double>(
+            state.Property,
             state.PropertyValue.ReduceToSubtype(e => Unwrap(e)?.Thickness ?? 0),
             state.Parameters,
             state.ValidationErrors
@@ -130,7 +131,7 @@ public partial class WsPlateThicknessControl : StandardPGControl<DataRec>
 		if (args is not NumberStepRequestEventArgs stepArgs) return;
 		switch (stepArgs.Action)
 		{
-			case StepsAction.DecreaseAction:
+			case StepsAction.Decrease:
 				// The step service picks the neighbouring plate. Both the data and the editor are
 				// updated; the editor is set without preview so ValueSet does not write the data a
 				// second time.
@@ -140,7 +141,7 @@ public partial class WsPlateThicknessControl : StandardPGControl<DataRec>
 					ThicknessViewModel.SetValueWithoutPreviewIfChanged(v.Thickness);
 				}
 				break;
-			case StepsAction.IncreaseAction:
+			case StepsAction.Increase:
 				if (IncreaseEnabled && _numberStepsService.TryGetNextValue(Unwrap(_data), out var w, stepArgs.IsLarge))
 				{
 					SetValueFromDialog(w);
@@ -207,6 +208,6 @@ public partial class WsPlateThicknessControl : StandardPGControl<DataRec>
 	private void OpenPlateThicknessDialog()
 	{
 		// The dialog gets the current plate and calls SetValueFromDialog with the chosen one.
-		InvokeCommand(LibItemCommands.OpenPlateThicknessDialog, (Unwrap(_data), SetValueFromDialog));
+		InvokeCommand(LibItemCommands.OpenPlateThicknessDialog, ((PlateMprlData, Action<PlateMprlData>))(Unwrap(_data), SetValueFromDialog));
 	}
 }

@@ -8,7 +8,7 @@ namespace PrideZa.UserMprl.Data
     /// parts and stress points carry no geometry of their own, so the shape data has no components
     /// and no stress points.
     /// </summary>
-    public static class GcssConverter
+    public static partial class GcssConverter
     {
         public static GeneralCrossSectionShapeData ToShapeData(GeneralCrossSection gcss)
         {

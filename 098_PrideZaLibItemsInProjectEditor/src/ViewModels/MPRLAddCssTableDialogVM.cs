@@ -6,6 +6,8 @@ using System;
 
 namespace PrideZa.LibItemsInProjectEditor.ViewModels
 {
+    using Resources = PrideZa.Translation.Resources;
+
     /// <summary>
     /// Keys "name" and "validateName" must match what MPRLAddCssTableDialogVM.OnDialogOpened reads.
     /// </summary>

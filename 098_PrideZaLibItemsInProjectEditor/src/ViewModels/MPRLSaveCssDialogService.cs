@@ -22,6 +22,8 @@ using Utils2D = CI.Geometry2D.Utils;
 
 namespace PrideZa.LibItemsInProjectEditor.ViewModels
 {
+    using Resources = SyneLin.MprlClient.Properties.Resources;
+
     /// <summary>
     /// Keys read by the save dialog; "addTableFunc" opens a nested dialog and returns the new
     /// table, or null if cancelled or the library is read-only.

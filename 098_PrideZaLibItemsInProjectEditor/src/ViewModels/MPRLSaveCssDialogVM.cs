@@ -10,12 +10,13 @@ using Prism.Services.Dialogs;
 
 namespace PrideZa.LibItemsInProjectEditor.ViewModels
 {
+	using Resources = PrideZa.Translation.Resources;
 
 	/// <summary>
 	/// Dialog for saving a cross-section into a user library table; closes with OK only when the
 	/// name passes the supplied validator and a table is selected.
 	/// </summary>
-	public class MPRLSaveCssDialogVM : DialogViewModelBase
+	public partial class MPRLSaveCssDialogVM : DialogViewModelBase
 	{
 		private string _name = "";
 		private Func<Table> _addTableFunc;

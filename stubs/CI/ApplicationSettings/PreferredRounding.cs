@@ -8,5 +8,8 @@ namespace CI.ApplicationSettings.PreDesign
 		None,
 		Standard,
 		Precise,
+		// 180's view models pass Custom for the project's own rounding, and name the standard one in lower case.
+		Custom,
+		standard = Standard,
 	}
 }

@@ -8,7 +8,7 @@ namespace PrideZa.UserMprl.Infrastructure.Entities
     /// form. It is stored in the columns of the cross-section that owns it.
     /// </summary>
     [Owned]
-    public class Shape
+    public partial class Shape
     {
         public Guid TypeId { get; set; }
 

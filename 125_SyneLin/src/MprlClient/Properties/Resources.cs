@@ -6,7 +6,7 @@ namespace SyneLin.MprlClient.Properties
 	/// <summary>
 	/// The catalogue editor's strings, read from Resources.resx.
 	/// </summary>
-	internal static class Resources
+	public static partial class Resources
 	{
 		static ResourceManager resourceManager;
 
