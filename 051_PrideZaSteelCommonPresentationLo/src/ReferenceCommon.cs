@@ -34,4 +34,12 @@ public enum ReferenceCommon
 
     LocalBuckleInChordWall,
 
+    /// <summary>
+    /// The plate formulas' references of γ_Mu, γ_ov and the hollow sections' reduction (199's PlateFormulasEN).
+    /// </summary>
+    Gamma_ov_12_2_2_with_simplification,
+
+    Gamma_ov_Dissipative_material,
+
+    Hss_reduce_exp_14
 }

@@ -228,5 +228,23 @@ public enum ReferenceSteel
     /// </summary>
     EN1993_1_8_2005_Article_43_8,
 
-    EN1993_1_8_2005_Article_4_2
+    EN1993_1_8_2005_Article_4_2,
+
+    /// <summary>
+    /// The plate formulas' clauses of the design yield strength, the hollow sections' reduction and the steel temperature in fire (199's PlateFormulasEN).
+    /// </summary>
+    Gamma_M0_5_1_Partial_factors,
+
+    NationalAnnex_1_8_exp_15,
+
+    EN_1993_1_2_4_2_2_Eq_4_25__4_26__and__4_27,
+
+    /// <summary>
+    /// The pin formulas' clauses (199's PinFormulasEN).
+    /// </summary>
+    Clause3610,
+
+    C6610,
+
+    ClauseEC3NA1_6_1
 }

@@ -299,6 +299,133 @@ public class CheckReportTests(ITestOutputHelper output)
         Assert.Contains("\\frac{F_{t,Ed}}{1.4 \\space F_{t,Rd}} = \\) 0.62 &le; 1.0", html);
     }
 
+    [Fact]
+    public async Task Plate_formulas_give_the_end_plates_design_yield_strength_or_that_of_a_dissipative_item()
+    {
+        // The end plate in S355 under a national annex's gamma_M0 = 1.05 (the code's factors as the
+        // settings hold them); the analysis hands the plate's material values on with its strain.
+        var (steel, _, codeReferences) = CodeEN();
+        steel.Calculation.Analysis.CodeFactors.GammaM0 = 1.05;
+        double gammaM0 = steel.Calculation.Analysis.CodeFactors.GammaM0;
+        var plate = new PlateCheckResData
+        {
+            Id = 10, Name = "EP1", LoadCase = "LC1", MaterialName = "S355", Thickness = 0.020, MaxStrain = 0.003, CheckStatus = true,
+            MaterialFy = 355e6, MaterialFu = 490e6, MaterialSafetyFactor = gammaM0, MaterialDesignFy = 355e6 / gammaM0,
+        };
+        var formulas = new FormulasOfEN(codeReferences, new ExplanationsResourceProvider(Culture), new CheckResultDetailsResourceProvider(Culture));
+        string Formulas(PlateCheckResData result) => formulas.GetFormulasGenerator(PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Plate).GetFormulas(result);
+
+        string html = await BuildInCulture(() => new FormulasOnly(() => Formulas(plate)));
+
+        // EN 1993-1-1 6.1: f_yd = f_yk / gamma_M0 = 355 / 1.05 = 338.1 MPa.
+        Assert.Contains("DesignValuesUsedInAnalysis", html);
+        Assert.Contains("\\(f_{yd} = \\frac {f_{yk}} {\\gamma_{M0}} = \\) 338.1 MPa", html);
+        Assert.Contains("\\(f_{yk} = \\) 355.0 MPa", html);
+        Assert.Contains("\\(\\gamma_{M0} = \\) 1.05", html);
+
+        // A dissipative item of a capacity design: f_yd = gamma_ov f_yk = 1.25 x 355 = 443.8 MPa.
+        plate.IsDissipativeItem = true;
+        plate.OverstrengthFactor = 1.25;
+        plate.MaterialFyForCapacityDesign = 1.25 * 355e6;
+        html = await BuildInCulture(() => new FormulasOnly(() => Formulas(plate)));
+        Assert.Contains("\\(f_{yd} = \\gamma_{ov} f_{yk} = \\) 443.8 MPa", html);
+        Assert.Contains("\\(\\gamma_{ov} = \\) 1.25", html);
+        Assert.DoesNotContain("gamma_{M0}", html);
+    }
+
+    [Fact]
+    public async Task Plate_formulas_in_fire_give_the_reduced_strengths_and_the_steel_temperature_instead_of_f_y_over_gamma_M0()
+    {
+        // The end plate (S355) at 600 °C, unprotected: k_y,theta = 0.47, k_p,theta = 0.18, k_E,theta = 0.31
+        // (as the fire analysis hands them on), gamma_M,fi = 1.0; A_m / V = 200 1/m.
+        var (_, _, codeReferences) = CodeEN();
+        var plate = new PlateCheckResData
+        {
+            Id = 10, Name = "EP1", MaterialName = "S355", IsAnalysisTypeFIR = true, GammaMfi = 1.0,
+            MaterialFy = 0.47 * 355e6, MaterialDesignFy = 0.47 * 355e6 / 1.0, ReductionFactorKyTheta = 0.47,
+            ReductionFactorKpTheta = 0.18, ProportionalLimit = 0.18 * 355e6 / 1.0, ReductionFactorKETheta = 0.31,
+            MaterialModulusOfElasticity = 210e9, SlopeOfLinearElasticRange = 0.31 * 210e9,
+            FireTemperatureCalculationData = new SyneLin.ConnectionCalculator.FireDesign.FireTemperatureCalculationDataENUnprotected
+            {
+                FireTemperature = 600, InitTemperature = 20, ShadowEffectCorrectionFactor = 1.0, SectionFactor = 200, UnitMass = 7850, TimeInterval = 5,
+            },
+        };
+        var formulas = new FormulasOfEN(codeReferences, new ExplanationsResourceProvider(Culture), new CheckResultDetailsResourceProvider(Culture));
+
+        string html = await BuildInCulture(() => new FormulasOnly(() =>
+            formulas.GetFormulasGenerator(PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Plate).GetFormulas(plate)));
+
+        // f_y,theta = 0.47 x 355 = 166.9 MPa, from which f_yk = 166.9 / 0.47 = 355 MPa; f_p,theta = 0.18 x 355 = 63.9 MPa.
+        Assert.Contains("\\(f_{y,\\theta} = k_{y,\\theta} f_{yk} = \\) 166.9 MPa", html);
+        Assert.Contains("\\(f_{yk} = \\) 355.0 MPa", html);
+        Assert.Contains("\\(f_{p,\\theta} = k_{p,\\theta} f_{yk} = \\) 63.9 MPa", html);
+        Assert.Contains("SteelTemperature - UnprotectedInternalSteelwork", html);
+        // A_m / V in the geometry's length unit: 200 1/m = 0.2 1/mm.
+        Assert.Contains("\\(A_{m} / V = \\) 0.2 1/mm", html);
+        Assert.DoesNotContain("gamma_{M0}", html);
+    }
+
+    [Fact]
+    public async Task Pin_formulas_give_the_EN_checks_shear_bearing_and_bending_resistances_of_the_pin()
+    {
+        // A 30 mm pin (S355) through the end plate and the column flange (20 mm each), checked by the EN
+        // engine on one shear plane (30 kN) and its bending moment from the analysis (0.5 kNm).
+        var (steel, _, codeReferences) = CodeEN();
+        var s355 = new ConnectionCheck.Tests.Steel("S355", 355e6, 490e6);
+        var pinProperties = new BoltAssembly("Pin 30", "S355", 0.030, 0.031, Math.PI * 0.015 * 0.015, Math.PI * 0.015 * 0.015, 490e6, 355e6, 0.046, 0.053);
+        var pin = new Bolt(1, pinProperties, 0, 0);
+        var grid = new PinGrid
+        {
+            Fasteners = [pin],
+            ConnectedParts = [
+                new GridPart(new Plate { UniqueId = 10, Name = "EP1", Thickness = 0.020, Material = s355 }),
+                new GridPart(new Plate { UniqueId = 20, Name = "C1-fl", Thickness = 0.020, Material = s355 })],
+        };
+        var planes = new BoltInternalForcesShearPlanes();
+        planes.Add(new InternalForce(0, 0, -30e3, 0, 0, 0));
+        var elementForces = new Dictionary<int, float[][]> { [1] = [[0, 0, 0, 0, 300, 400], [], [], [], [], [0, 0, 0, 0, 0, 0]] };
+
+        var checkedPin = new PinCheckResData();
+        var calculator = new PrideZa.ConnectionCheckEN.Calculators.PinCalculatorEN(checkedPin, steel);
+        calculator.Initialize(pin, new KeyValuePair<int, string>(1, "LC1"), planes, elementForces);
+        calculator.ExecuteChecks(grid);
+
+        var formulas = new FormulasOfEN(codeReferences, new ExplanationsResourceProvider(Culture), new CheckResultDetailsResourceProvider(Culture));
+        string html = await BuildInCulture(() => new FormulasOnly(() =>
+            formulas.GetFormulasGenerator(PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Pin).GetFormulas(checkedPin)));
+
+        // EN 1993-1-8 table 3.10: F_v,Rd = 0.6 A f_up / gamma_M2 = 0.6 x 706.9 x 490 / 1.25 = 166.3 kN;
+        // F_b,Rd = 1.5 t d f_y / gamma_M0 = 1.5 x 20 x 30 x 355 / 1.0 = 319.5 kN;
+        // M_Rd = 1.5 W_el f_yp / gamma_M0 = 1.5 x (pi 30^3 / 32) x 355 = 1.41 kNm (the moment shown to 0.1 kNm).
+        Assert.Contains("\\(F_{v,Rd} = \\frac{0.6 A f_{up}}{\\gamma_{M2}} = \\) 166.3 kN &ge; \\(F_{v,Ed} = \\) 30.0 kN", html);
+        Assert.Contains("\\(\\gamma_{M2} = \\) 1.25 – SafetyFactor", html);
+        Assert.Contains("\\(F_{b,Rd} = \\frac{1.5 t d f_{y}}{\\gamma_{M0}} = \\) 319.5 kN &ge; \\(F_{b,Ed} = \\) 30.0 kN", html);
+        Assert.Contains("\\(M_{Rd} = \\frac{1.5 W_{el} f_{yp}}{\\gamma_{M0}} = \\) 1.4 kNm &ge; \\(M_{Ed} = \\) 0.5 kNm", html);
+        // max(30 / 166.3; 30 / 319.5) = 0.18; (0.5 / 1.41)^2 + (30 / 166.3)^2 = 0.16.
+        Assert.Contains("\\frac{F_{b,Ed}}{F_{b,Rd}} ) = \\) 0.18 &le; 1.0", html);
+        Assert.Contains("(\\frac{F_{v,Ed}}{F_{v,Rd}})^2 = \\) 0.16 &le; 1.0", html);
+        Assert.DoesNotContain("gamma_{M,fi}", html);
+    }
+
+    /// <summary>The pin's grid as the connection modeler hands it to the checks: not replaceable.</summary>
+    private sealed class PinGrid : IOpenPinGrid
+    {
+        public int Id { get; init; } = 1;
+        public IList<IConnector> Fasteners { get; init; } = [];
+        public IList<IOpenConnectorGridPart> ConnectedParts { get; init; } = [];
+        public IMatrix44 LCS { get; init; } = new Matrix44();
+        public IConnectorProperties FastenerProperties => Fasteners[0].Properties;
+        public BoltShearType ApplyInteractionBolt { get; init; }
+        public bool ShearPlaneThread { get; init; }
+        public bool IsReplaceablePin => false;
+    }
+
+    /// <summary>A chapter that is only the formulas of one result.</summary>
+    private sealed class FormulasOnly(Func<string> formulas) : IReportSection
+    {
+        public Task<string> BuildAsync(CancellationToken cancellationToken) => Task.FromResult(formulas());
+    }
+
     /// <summary>The bolt chapter of the end plate under the EN code, its symbols explained apart, with the formulas asked for (none by default).</summary>
     private async Task<string> BuildBoltChapter(CheckResultsData results, AnalysisCheckType analysisType, BoltGrid grid,
         ReportSetupData.eFormulas formulas = ReportSetupData.eFormulas.None)
@@ -330,8 +457,8 @@ public class CheckReportTests(ITestOutputHelper output)
     }
 
     /// <summary>
-    /// The EN code's formulas of the weld and bolt checks, as the EN formulas factory gives them (the
-    /// report's factories of every code are not built; see 199's project): EN 1993, its clause references.
+    /// The EN code's formulas of the weld, bolt, plate and pin checks, as the EN formulas factory gives them (the
+    /// EN factory is not built; see 199's project): EN 1993, its clause references.
     /// </summary>
     private sealed class FormulasOfEN(PrideZa.SteelCommon.PresentationLogic.CodeReferences.Providers.ICodeReferenceProvider codeReferences,
         ExplanationsResourceProvider explanations, CheckResultDetailsResourceProvider details,
@@ -343,6 +470,8 @@ public class CheckReportTests(ITestOutputHelper output)
             {
                 PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Weld => new PrideZa.Connections.Report.Formulas.EN.WeldFormulasEN(explanations, details),
                 PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Bolt => new PrideZa.Connections.Report.Formulas.EN.BoltFormulasEN(explanations, details, checks!, edition!),
+                PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Plate => new PrideZa.Connections.Report.Formulas.EN.PlateFormulasEN(explanations),
+                PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Pin => new PrideZa.Connections.Report.Formulas.EN.PinFormulasEN(explanations, details),
                 _ => throw new NotSupportedException(),
             };
             generator.CodeType = CodeType.ECEN;

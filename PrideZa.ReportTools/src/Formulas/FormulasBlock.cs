@@ -134,10 +134,11 @@ namespace PrideZa.ReportTools
 
 		/// <summary>
 		/// One equation line: the left formula with its value and unit, the relation, and the right
-		/// formula with its value and unit (each part left out where it is null or empty).
+		/// formula with its value and unit (each part left out where it is null or empty); a
+		/// <paramref name="boxed"/> equation is framed.
 		/// </summary>
 		public void NewEquation(string leftFormula, string leftValue, string leftUnit, string relation = null,
-			string rightFormula = null, string rightValue = null, string rightUnit = null, bool breakAfterCompare = false, bool debug = false)
+			string rightFormula = null, string rightValue = null, string rightUnit = null, bool breakAfterCompare = false, bool debug = false, bool boxed = false)
 		{
 			var line = new StringBuilder();
 			AppendSide(line, leftFormula, leftValue, leftUnit);
@@ -150,7 +151,7 @@ namespace PrideZa.ReportTools
 				}
 			}
 			AppendSide(line, rightFormula, rightValue, rightUnit);
-			block.Append("<div class=\"equation\">").Append(line.ToString().Trim()).Append("</div>");
+			block.Append(boxed ? "<div class=\"equation boxed\">" : "<div class=\"equation\">").Append(line.ToString().Trim()).Append("</div>");
 		}
 
 		private static void AppendSide(StringBuilder line, string formula, string value, string unit)
@@ -166,8 +167,17 @@ namespace PrideZa.ReportTools
 			}
 		}
 
-		public void AddNewExplanation(string formula, string value, string unit, string explanation = null, string where = null, bool changeLine = false)
+		/// <summary>
+		/// One symbol's line (<see cref="GetNewExplanation"/>); <paramref name="reasonOfReference"/>, why
+		/// the value is taken (a safety factor, a reduction factor), explains it where no explanation is
+		/// given, else follows the explanation.
+		/// </summary>
+		public void AddNewExplanation(string formula, string value, string unit = null, string explanation = null, string where = null, bool changeLine = false, string reasonOfReference = null)
 		{
+			if (!string.IsNullOrEmpty(reasonOfReference))
+			{
+				explanation = string.IsNullOrEmpty(explanation) ? reasonOfReference : explanation + " " + reasonOfReference;
+			}
 			explanations.Add(GetNewExplanation(formula, value, unit, explanation, where, changeLine));
 		}
 

@@ -32,7 +32,7 @@ namespace PrideZa.ConnectionBasicTypes
 		public IDictionary<int, float[][]> PinAllElementsAllSectionsForcesForDiagram { get; set; }
 		public IList<double> PinShearForces { get; set; }
 		public IList<double> PinBearingForces { get; set; }
-		public IDictionary<int, double> PinBearingForcesByPlateID { get; set; }
+		public IDictionary<int, double> PinBearingForcesByPlateID { get; set; } = new Dictionary<int, double>();
 		public IList<double> PinBendingForces { get; set; }
 		public double PinShearForce { get; set; }
 		public double PinBearingForceForBearing { get; set; }

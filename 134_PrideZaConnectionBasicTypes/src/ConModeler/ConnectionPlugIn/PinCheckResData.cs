@@ -5,7 +5,7 @@ namespace ConModeler.ConnectionPlugIn
 	/// <summary>
 	/// The check results of one pin as the results table and the report show them.
 	/// </summary>
-	public class PinCheckResData : PinCheckResDataExt
+	public partial class PinCheckResData : PinCheckResDataExt
 	{
 	}
 }

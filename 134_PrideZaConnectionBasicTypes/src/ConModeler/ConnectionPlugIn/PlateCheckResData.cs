@@ -5,7 +5,7 @@ namespace ConModeler.ConnectionPlugIn
 	/// <summary>
 	/// The check results of one plate: its equivalent stress and plastic strain from the analysis.
 	/// </summary>
-	public class PlateCheckResData : BaseCheckResDataExt
+	public partial class PlateCheckResData : BaseCheckResDataExt
 	{
 		public string MaterialName { get; set; } = string.Empty;
 

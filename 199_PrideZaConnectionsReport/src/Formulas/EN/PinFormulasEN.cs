@@ -111,11 +111,11 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // is only displayed and not used in any arithmetic here. Example: A = 314 mm2, f_up =
             // 800 MPa, gamma_M2 = 1.25 gives 0.6*314*800/1.25 = 120576 N, about 120.6 kN.
             formula.NewEquation($@"F_{{v,Rd}} = \frac{{{ToStr(0.6, true)} A f_{{up}}}}{{\gamma_{{M2}}}} = ",
-                ToStr(ctx.PinShearResistance, ConverterType.force),
+                ToStr(ctx.PinShearResistance, ConverterType.ForceConverter),
                 ForceUnitStr,
                 sign,
                 "F_{v,Ed} = ",
-                ToStr(ctx.PinShearForce, ConverterType.force),
+                ToStr(ctx.PinShearForce, ConverterType.ForceConverter),
                 ForceUnitStr,
                 boxed: false);
 
@@ -124,18 +124,18 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.AddNewExplanation(
                 "A = ",
-                ToStr(ctx.PinCrossSectionalArea, ConverterType.area),
+                ToStr(ctx.PinCrossSectionalArea, ConverterType.AreaConverter),
                 AreaUnitStr,
                 explanationsResourceProvider.GetString("PinCrossSectionalArea"));
 
             formula.AddNewExplanation(
                 "f_{up} = ",
-                ToStr(ctx.PinUltimateTensileStrength, ConverterType.stress),
+                ToStr(ctx.PinUltimateTensileStrength, ConverterType.StressConverter),
                 StressUnitStr,
                 explanationsResourceProvider.GetString("PinUltimateTensileStrength"));
             formula.AddNewExplanation(
                 @"\gamma_{M2} = ",
-                ToStr(ctx.GammaM2, ConverterType.factor),
+                ToStr(ctx.GammaM2, ConverterType.CoeffConverter),
                 reasonOfReference: checkResultDetailsResourceProvider.GetString("SafetyFactor"));
 
             // GetExplanations is called after all AddNewExplanation calls so that every queued
@@ -166,11 +166,11 @@ namespace PrideZa.Connections.Report.Formulas.EN
                 this.GetAdaptingFactorForFireShear(ctx));
 
             formula.NewEquation($@"\mathrm{{min \{{F_{{v,Rd}}, F_{{v,t,Rd}}\}}}} = ",
-                ToStr(ctx.PinShearResistance, ConverterType.force),
+                ToStr(ctx.PinShearResistance, ConverterType.ForceConverter),
                 ForceUnitStr,
                 sign,
                 "F_{v,Ed} = ",
-                ToStr(ctx.PinShearForce, ConverterType.force),
+                ToStr(ctx.PinShearForce, ConverterType.ForceConverter),
                 ForceUnitStr,
                 boxed: false);
 
@@ -179,23 +179,23 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.AddNewExplanation(
                 $@"F_{{v,Rd}} = \frac{{{ToStr(0.6, true)} A f_{{up}}}}{{\gamma_{{M2}}}} = ",
-                ToStr(fvRdFire, ConverterType.force),
+                ToStr(fvRdFire, ConverterType.ForceConverter),
                 ForceUnitStr,
                 checkResultDetailsResourceProvider.GetString("ShearResistance"));
             formula.AddNewExplanation(
                 "A = ",
-                ToStr(ctx.PinCrossSectionalArea, ConverterType.area),
+                ToStr(ctx.PinCrossSectionalArea, ConverterType.AreaConverter),
                 AreaUnitStr,
                 explanationsResourceProvider.GetString("PinCrossSectionalArea"));
 
             formula.AddNewExplanation(
                 "f_{up} = ",
-                ToStr(ctx.PinUltimateTensileStrength, ConverterType.stress),
+                ToStr(ctx.PinUltimateTensileStrength, ConverterType.StressConverter),
                 StressUnitStr,
                 explanationsResourceProvider.GetString("PinUltimateTensileStrength"));
             formula.AddNewExplanation(
                 @"\gamma_{M2} = ",
-                ToStr(ctx.GammaM2, ConverterType.factor),
+                ToStr(ctx.GammaM2, ConverterType.CoeffConverter),
                 reasonOfReference: checkResultDetailsResourceProvider.GetString("SafetyFactor"));
             // As written, the expression reads F_v,t,Rd = F_v,Rd * k_b,theta * gamma_M2 /
             // gamma_M,fi. For example, 100 kN * 0.5 * 1.25 / 1.0 reads as 62.5 kN. The adapting
@@ -203,16 +203,16 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // GammaMfi.
             formula.AddNewExplanation(
                 $@"F_{{v,t,Rd}} = F_{{v,Rd}} \space k_{{b, \theta}} \frac{{ \gamma_{{M2}}}}{{ \gamma_{{M,fi}}}} = ",
-                ToStr(fvRdFltFire, ConverterType.force),
+                ToStr(fvRdFltFire, ConverterType.ForceConverter),
                 ForceUnitStr,
                 checkResultDetailsResourceProvider.GetString("ShearResistanceFire"));
             formula.AddNewExplanation(
                 @"k_{b, \theta} = ",
-                ToStr(ctx.FactorKbTheta, ConverterType.factor),
+                ToStr(ctx.FactorKbTheta, ConverterType.CoeffConverter),
                 reasonOfReference: checkResultDetailsResourceProvider.GetString("kbTheta"));
             formula.AddNewExplanation(
                 @"\gamma_{M,fi} = ",
-                ToStr(ctx.GammaMfi, ConverterType.factor),
+                ToStr(ctx.GammaMfi, ConverterType.CoeffConverter),
                 reasonOfReference: checkResultDetailsResourceProvider.GetString("SafetyFactorFire"));
 
             formula.GetExplanations();
@@ -235,11 +235,11 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // Example of the displayed expression: t = 10 mm, d = 20 mm, f_y = 355 MPa, gamma_M0 =
             // 1.0 gives 1.5*10*20*355/1.0 = 106500 N, about 106.5 kN.
             formula.NewEquation($@"F_{{b,Rd}} = \frac{{{ToStr(1.5, true)} t d f_{{y}}}}{{\gamma_{{M0}}}} = ",
-                ToStr(ctx.PinBearingResistance, ConverterType.force),
+                ToStr(ctx.PinBearingResistance, ConverterType.ForceConverter),
                 ForceUnitStr,
                 sign,
                 "F_{b,Ed} = ",
-                ToStr(ctx.PinBearingForceForBearing, ConverterType.force),
+                ToStr(ctx.PinBearingForceForBearing, ConverterType.ForceConverter),
                 ForceUnitStr,
                 boxed: false);
 
@@ -255,11 +255,11 @@ namespace PrideZa.Connections.Report.Formulas.EN
                 // F_b,Ed,ser is printed from PinBearingForceForBearing, the same value as F_b,Ed
                 // above. Only the resistance differs between the two lines.
                 formula.NewEquation($@"F_{{b,Rd,ser}} = \frac{{{ToStr(0.6, true)} t d f_{{y}}}}{{\gamma_{{M6,ser}}}} = ",
-                ToStr(ctx.PinReplaceableBearingResistance, ConverterType.force),
+                ToStr(ctx.PinReplaceableBearingResistance, ConverterType.ForceConverter),
                 ForceUnitStr,
                 signSer,
                 "F_{b,Ed,ser} = ",
-                ToStr(ctx.PinBearingForceForBearing, ConverterType.force),
+                ToStr(ctx.PinBearingForceForBearing, ConverterType.ForceConverter),
                 ForceUnitStr,
                 boxed: false);
             }
@@ -272,28 +272,28 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.AddNewExplanation(
                 "t = ",
-                ToStr(ctx.ConnectedPartThicknessForBearing, ConverterType.length),
+                ToStr(ctx.ConnectedPartThicknessForBearing, ConverterType.ThicknessConverter),
                 ThicknessUnitStr,
                 explanationsResourceProvider.GetString("ConnectedPartThickness"));
             formula.AddNewExplanation(
                 "d = ",
-                ToStr(ctx.PinDiameter, ConverterType.length),
+                ToStr(ctx.PinDiameter, ConverterType.ThicknessConverter),
                 ThicknessUnitStr,
                 explanationsResourceProvider.GetString("PinDiameter"));
             formula.AddNewExplanation(
                 "f_{y} = ",
-                ToStr(ctx.DecisiveYieldStrengthForBearing, ConverterType.stress),
+                ToStr(ctx.DecisiveYieldStrengthForBearing, ConverterType.StressConverter),
                 StressUnitStr,
                 explanationsResourceProvider.GetString("DecisiveYieldStrengthForBearing"));
             formula.AddNewExplanation(
                 @"\gamma_{M0} = ",
-                ToStr(ctx.GammaM0, ConverterType.factor),
+                ToStr(ctx.GammaM0, ConverterType.CoeffConverter),
                 reasonOfReference: checkResultDetailsResourceProvider.GetString("SafetyFactor"));
             if (ctx.IsPinReplaceable)
             {
                 formula.AddNewExplanation(
                     @"\gamma_{M6,ser} = ",
-                    ToStr(ctx.GammaM6ser, ConverterType.factor),
+                    ToStr(ctx.GammaM6ser, ConverterType.CoeffConverter),
                     reasonOfReference: checkResultDetailsResourceProvider.GetString("SafetyFactor"));
             }
 
@@ -314,11 +314,11 @@ namespace PrideZa.Connections.Report.Formulas.EN
                 CodeReferenceProvider.GetSteel(ReferenceSteel.C6610));
 
             formula.NewEquation($@"\mathrm{{min \{{F_{{b,Rd}}, F_{{b,t,Rd}}\}}}} = ",
-                ToStr(ctx.PinBearingResistance, ConverterType.force),
+                ToStr(ctx.PinBearingResistance, ConverterType.ForceConverter),
                 ForceUnitStr,
                 sign,
                 "F_{b,Ed} = ",
-                ToStr(ctx.PinBearingForceForBearing, ConverterType.force),
+                ToStr(ctx.PinBearingForceForBearing, ConverterType.ForceConverter),
                 ForceUnitStr,
                 boxed: false);
 
@@ -334,40 +334,40 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.AddNewExplanation(
                 $@"F_{{b,Rd}} = \frac{{{ToStr(1.5, true)} t d f_{{y}}}}{{\gamma_{{M0}}}} = ",
-                ToStr(fbRdFire, ConverterType.force),
+                ToStr(fbRdFire, ConverterType.ForceConverter),
                 ForceUnitStr,
                 checkResultDetailsResourceProvider.GetString("BearResistance"));
             formula.AddNewExplanation(
                 "t = ",
-                ToStr(ctx.ConnectedPartThicknessForBearing, ConverterType.length),
+                ToStr(ctx.ConnectedPartThicknessForBearing, ConverterType.ThicknessConverter),
                 ThicknessUnitStr,
                 explanationsResourceProvider.GetString("ConnectedPartThickness"));
             formula.AddNewExplanation(
                 "d = ",
-                ToStr(ctx.PinDiameter, ConverterType.length),
+                ToStr(ctx.PinDiameter, ConverterType.ThicknessConverter),
                 ThicknessUnitStr,
                 explanationsResourceProvider.GetString("PinDiameter"));
             formula.AddNewExplanation(
                 "f_{y} = ",
-                ToStr(ctx.DecisiveYieldStrengthForBearing, ConverterType.stress),
+                ToStr(ctx.DecisiveYieldStrengthForBearing, ConverterType.StressConverter),
                 StressUnitStr,
                 explanationsResourceProvider.GetString("DecisiveYieldStrengthForBearing"));
             formula.AddNewExplanation(
                 @"\gamma_{M0} = ",
-                ToStr(ctx.GammaM0, ConverterType.factor),
+                ToStr(ctx.GammaM0, ConverterType.CoeffConverter),
                 reasonOfReference: checkResultDetailsResourceProvider.GetString("SafetyFactor"));
             formula.AddNewExplanation(
                 $@"F_{{b,t,Rd}} = F_{{b,Rd}} \space k_{{b, \theta}} \frac{{ \gamma_{{M0}}}}{{ \gamma_{{M,fi}}}} = ",
-                ToStr(fbrdFltFire, ConverterType.force),
+                ToStr(fbrdFltFire, ConverterType.ForceConverter),
                 ForceUnitStr,
                 checkResultDetailsResourceProvider.GetString("BearResistanceFire"));
             formula.AddNewExplanation(
                 @"k_{b, \theta} = ",
-                ToStr(ctx.FactorKbTheta, ConverterType.factor),
+                ToStr(ctx.FactorKbTheta, ConverterType.CoeffConverter),
                 reasonOfReference: checkResultDetailsResourceProvider.GetString("kbTheta"));
             formula.AddNewExplanation(
                 @"\gamma_{M,fi} = ",
-                ToStr(ctx.GammaMfi, ConverterType.factor),
+                ToStr(ctx.GammaMfi, ConverterType.CoeffConverter),
                 reasonOfReference: checkResultDetailsResourceProvider.GetString("SafetyFactorFire"));
 
             formula.GetExplanations();
@@ -391,11 +391,11 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // gives 1.5*785*640 = 753600 Nmm, about 0.75 kNm.
             formula.NewEquation(
                 $@"M_{{Rd}} = \frac{{{ToStr(1.5, true)} W_{{el}} f_{{yp}}}}{{\gamma_{{M0}}}} = ",
-                ToStr(ctx.PinBendingResistance, ConverterType.moment),
+                ToStr(ctx.PinBendingResistance, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 signBend,
                 "M_{Ed} = ",
-                ToStr(ctx.PinBendingForce, ConverterType.moment),
+                ToStr(ctx.PinBendingForce, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 boxed: false);
 
@@ -408,11 +408,11 @@ namespace PrideZa.Connections.Report.Formulas.EN
                     : FormulasBlock.GetHTMLRel("<");
 
                 formula.NewEquation($@"M_{{Rd,ser}} = \frac{{{ToStr(0.8, true)} W_{{el}} f_{{yp}}}}{{\gamma_{{M6,ser}}}} = ",
-               ToStr(ctx.PinReplaceableBendingResistance, ConverterType.moment),
+               ToStr(ctx.PinReplaceableBendingResistance, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 signBendSer,
                 "M_{Ed,ser} = ",
-                ToStr(ctx.PinBendingForce, ConverterType.moment),
+                ToStr(ctx.PinBendingForce, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 boxed: false);
             }
@@ -422,23 +422,23 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.AddNewExplanation(
                 "W_{el} = ",
-                ToStr(ctx.PinSectionModulus, ConverterType.section),
+                ToStr(ctx.PinSectionModulus, ConverterType.ConverterLLL),
                 Length3UnitStr,
                 explanationsResourceProvider.GetString("PinSectionModulus"));
             formula.AddNewExplanation(
                 "f_{yp} = ",
-                ToStr(ctx.PinYieldStrength, ConverterType.stress),
+                ToStr(ctx.PinYieldStrength, ConverterType.StressConverter),
                 StressUnitStr,
                 explanationsResourceProvider.GetString("PinYieldStrength"));
             formula.AddNewExplanation(
                 @"\gamma_{M0} = ",
-                ToStr(ctx.GammaM0, ConverterType.factor),
+                ToStr(ctx.GammaM0, ConverterType.CoeffConverter),
                 reasonOfReference: checkResultDetailsResourceProvider.GetString("SafetyFactor"));
             if (ctx.IsPinReplaceable)
             {
                 formula.AddNewExplanation(
                     @"\gamma_{M6,ser} = ",
-                    ToStr(ctx.GammaM6ser, ConverterType.factor),
+                    ToStr(ctx.GammaM6ser, ConverterType.CoeffConverter),
                     reasonOfReference: checkResultDetailsResourceProvider.GetString("SafetyFactor"));
             }
 
@@ -459,11 +459,11 @@ namespace PrideZa.Connections.Report.Formulas.EN
                CodeReferenceProvider.GetSteel(ReferenceSteel.C6610));
 
             formula.NewEquation($@"\mathrm{{min \{{M_{{Rd}}, M_{{t,Rd}}\}}}} = ",
-                 ToStr(ctx.PinBendingResistance, ConverterType.moment),
+                 ToStr(ctx.PinBendingResistance, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 signBend,
                 "M_{Ed} = ",
-                ToStr(ctx.PinBendingForce, ConverterType.moment),
+                ToStr(ctx.PinBendingForce, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 boxed: false);
 
@@ -478,36 +478,36 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.AddNewExplanation(
                 $@"M_{{Rd}} = \frac{{{ToStr(1.5, true)} W_{{el}} f_{{yp}}}}{{\gamma_{{M0}}}} = ",
-                ToStr(mRdFire, ConverterType.moment),
+                ToStr(mRdFire, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 checkResultDetailsResourceProvider.GetString("BendingResistance"));
             formula.AddNewExplanation(
                 "W_{el} = ",
-                ToStr(ctx.PinSectionModulus, ConverterType.section),
+                ToStr(ctx.PinSectionModulus, ConverterType.ConverterLLL),
                 Length3UnitStr,
                 explanationsResourceProvider.GetString("PinSectionModulus"));
             formula.AddNewExplanation(
                 "f_{yp} = ",
-                ToStr(ctx.PinYieldStrength, ConverterType.stress),
+                ToStr(ctx.PinYieldStrength, ConverterType.StressConverter),
                 StressUnitStr,
                 explanationsResourceProvider.GetString("PinYieldStrength"));
             formula.AddNewExplanation(
                 @"\gamma_{M0} = ",
-                ToStr(ctx.GammaM0, ConverterType.factor),
+                ToStr(ctx.GammaM0, ConverterType.CoeffConverter),
                 reasonOfReference: checkResultDetailsResourceProvider.GetString("SafetyFactor"));
             formula.AddNewExplanation(
                $@"M_{{t,Rd}} = M_{{Rd}} \space k_{{b, \theta}} \frac{{ \gamma_{{M0}}}}{{ \gamma_{{M,fi}}}} = ",
-               ToStr(mRdFltFire, ConverterType.moment),
+               ToStr(mRdFltFire, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 checkResultDetailsResourceProvider.GetString("BendingResistanceFire"));
             formula.AddNewExplanation(
                 @"k_{b, \theta} = ",
-                ToStr(ctx.FactorKbTheta, ConverterType.factor),
+                ToStr(ctx.FactorKbTheta, ConverterType.CoeffConverter),
                 reasonOfReference: checkResultDetailsResourceProvider.GetString("kbTheta"));
 
             formula.AddNewExplanation(
                 @"\gamma_{M,fi} = ",
-                ToStr(ctx.GammaMfi, ConverterType.factor),
+                ToStr(ctx.GammaMfi, ConverterType.CoeffConverter),
                 reasonOfReference: checkResultDetailsResourceProvider.GetString("SafetyFactorFire"));
 
             formula.GetExplanations();
@@ -531,17 +531,17 @@ namespace PrideZa.Connections.Report.Formulas.EN
                CodeReferenceProvider.GetSteel(ReferenceSteel.ClauseEC3NA1_6_1));
             formula.NewEquation(
                 @"f_{h,Rd} = ",
-                ToStr(ctx.ContactBearingResistance, ConverterType.stress),
+                ToStr(ctx.ContactBearingResistance, ConverterType.StressConverter),
                 StressUnitStr,
                 signBend,
                 @"\sigma_{h,Ed} = ",
-                ToStr(ctx.ContactBearingStress, ConverterType.stress),
+                ToStr(ctx.ContactBearingStress, ConverterType.StressConverter),
                 StressUnitStr,
                 boxed: false);
             // Example: f_y = 355 MPa, gamma_M6,ser = 1.0 gives 2.5*355/1.0 = 887.5 MPa.
             formula.NewEquation(
                 $@"f_{{h,Rd}} = \frac{{{ToStr(2.5, true)}f_{{y}}}}{{\gamma_{{M6,ser}}}} = ",
-                ToStr(ctx.ContactBearingResistance, ConverterType.stress),
+                ToStr(ctx.ContactBearingResistance, ConverterType.StressConverter),
                 StressUnitStr,
                 boxed: false);
             // The 0.591 coefficient and the square root are text only. The printed value is the
@@ -550,7 +550,7 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // bearing check.
             formula.NewEquation(
                 $@"\sigma_{{h,Ed}} = {ToStr(0.591, false)}\sqrt{{\frac{{E F_{{Ed,ser}} (d_{{0}} - d)}}{{d^2 t}}}} = ",
-            ToStr(ctx.ContactBearingStress, ConverterType.stress),
+            ToStr(ctx.ContactBearingStress, ConverterType.StressConverter),
                 StressUnitStr,
                 boxed: false);
 
@@ -559,40 +559,40 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.AddNewExplanation(
                 "E = ",
-                ToStr(ctx.ModulusOfElasticityForContactBearing, ConverterType.stress),
+                ToStr(ctx.ModulusOfElasticityForContactBearing, ConverterType.StressConverter),
                 StressUnitStr,
                 explanationsResourceProvider.GetString("ModulusOfElasticity"));
             formula.AddNewExplanation(
                 "F_{Ed,ser} =",
-                ToStr(ctx.PinBearingForceForContactBearing, ConverterType.force),
+                ToStr(ctx.PinBearingForceForContactBearing, ConverterType.ForceConverter),
                 ForceUnitStr,
                 explanationsResourceProvider.GetString("PinBearingForce"));
             formula.AddNewExplanation(
                 "d_{0} = ",
-                ToStr(ctx.PinHoleDiameter, ConverterType.length),
+                ToStr(ctx.PinHoleDiameter, ConverterType.ThicknessConverter),
                 ThicknessUnitStr,
                 explanationsResourceProvider.GetString("PinHoleDiameter"));
             formula.AddNewExplanation(
                 "d = ",
-                ToStr(ctx.PinDiameter, ConverterType.length),
+                ToStr(ctx.PinDiameter, ConverterType.ThicknessConverter),
                 ThicknessUnitStr,
                 explanationsResourceProvider.GetString("PinDiameter"));
             // The thickness here is ConnectedPartThicknessForContactBearing, which is kept
             // separate from the thickness used for ordinary bearing, so the two can differ.
             formula.AddNewExplanation(
                 "t = ",
-                ToStr(ctx.ConnectedPartThicknessForContactBearing, ConverterType.length),
+                ToStr(ctx.ConnectedPartThicknessForContactBearing, ConverterType.ThicknessConverter),
                 ThicknessUnitStr,
                 explanationsResourceProvider.GetString("ConnectedPartThickness"));
             formula.AddNewExplanation(
                 "f_{y} = ",
-                ToStr(ctx.YieldStrengthForContactBearing, ConverterType.stress),
+                ToStr(ctx.YieldStrengthForContactBearing, ConverterType.StressConverter),
                 StressUnitStr,
                 explanationsResourceProvider.GetString("DesignYieldStrength"));
 
             formula.AddNewExplanation(
                 @"\gamma_{M6,ser} = ",
-                ToStr(ctx.GammaM6ser, ConverterType.factor),
+                ToStr(ctx.GammaM6ser, ConverterType.CoeffConverter),
                 reasonOfReference: checkResultDetailsResourceProvider.GetString("SafetyFactor"));
 
             formula.GetExplanations();
@@ -623,7 +623,7 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.NewEquation(
                 eq,
-                ToStr(ctx.MaxUnityCheckShear, ConverterType.factor),
+                ToStr(ctx.MaxUnityCheckShear, ConverterType.CoeffConverter),
                 null,
                 sign,
                 null,
@@ -636,24 +636,24 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.AddNewExplanation(
                 "F_{v,Ed} =",
-                ToStr(ctx.PinShearForce, ConverterType.force),
+                ToStr(ctx.PinShearForce, ConverterType.ForceConverter),
                 ForceUnitStr,
                 explanationsResourceProvider.GetString("PinShearForce"));
             formula.AddNewExplanation(
                 "F_{v,Rd} =",
-                ToStr(ctx.PinShearResistance, ConverterType.force),
+                ToStr(ctx.PinShearResistance, ConverterType.ForceConverter),
                 ForceUnitStr,
                 explanationsResourceProvider.GetString("PinShearResistance"));
 
 
             formula.AddNewExplanation(
                 "F_{b,Ed} =",
-                ToStr(ctx.PinBearingForceForBearing, ConverterType.force),
+                ToStr(ctx.PinBearingForceForBearing, ConverterType.ForceConverter),
                 ForceUnitStr,
                 explanationsResourceProvider.GetString("PinBearingForce"));
             formula.AddNewExplanation(
                 "F_{b,Rd} =",
-                ToStr(ctx.PinBearingResistance, ConverterType.force),
+                ToStr(ctx.PinBearingResistance, ConverterType.ForceConverter),
                 ForceUnitStr,
                 explanationsResourceProvider.GetString("PinBearingResistance"));
 
@@ -664,22 +664,22 @@ namespace PrideZa.Connections.Report.Formulas.EN
             {
                 formula.AddNewExplanation(
                     "F_{b,Ed,ser} =",
-                    ToStr(ctx.PinBearingForceForBearing, ConverterType.force),
+                    ToStr(ctx.PinBearingForceForBearing, ConverterType.ForceConverter),
                     ForceUnitStr,
                     explanationsResourceProvider.GetString("PinBearingForce"));
                 formula.AddNewExplanation(
                     "F_{b,Rd,ser} =",
-                    ToStr(ctx.PinReplaceableBearingResistance, ConverterType.force),
+                    ToStr(ctx.PinReplaceableBearingResistance, ConverterType.ForceConverter),
                     ForceUnitStr,
                     explanationsResourceProvider.GetString("PinBearingResistance"));
                 formula.AddNewExplanation(
                     "\\sigma_{h,Ed} =",
-                    ToStr(ctx.ContactBearingStress, ConverterType.stress),
+                    ToStr(ctx.ContactBearingStress, ConverterType.StressConverter),
                     StressUnitStr,
                     explanationsResourceProvider.GetString("PinContactBearingStress"));
                 formula.AddNewExplanation(
                     "f_{h,Rd} =",
-                    ToStr(ctx.ContactBearingResistance, ConverterType.stress),
+                    ToStr(ctx.ContactBearingResistance, ConverterType.StressConverter),
                     StressUnitStr,
                     explanationsResourceProvider.GetString("PinContactBearingResistance"));
             }
@@ -708,7 +708,7 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.NewEquation(
                 eq,
-                ToStr(ctx.MaxUnityCheckShear, ConverterType.factor),
+                ToStr(ctx.MaxUnityCheckShear, ConverterType.CoeffConverter),
                 null,
                 sign,
                 null,
@@ -730,33 +730,33 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.AddNewExplanation(
                 "F_{v,Ed} =",
-                ToStr(ctx.PinShearForce, ConverterType.force),
+                ToStr(ctx.PinShearForce, ConverterType.ForceConverter),
                 ForceUnitStr,
                 explanationsResourceProvider.GetString("PinShearForce"));
             formula.AddNewExplanation(
                 "F_{v,Rd} =",
-                ToStr(fvRdFire, ConverterType.force),
+                ToStr(fvRdFire, ConverterType.ForceConverter),
                 ForceUnitStr,
                 checkResultDetailsResourceProvider.GetString("ShearResistance"));
             formula.AddNewExplanation(
                 "F_{v,t,Rd} =",
-                ToStr(fvRdFltFire, ConverterType.force),
+                ToStr(fvRdFltFire, ConverterType.ForceConverter),
                 ForceUnitStr,
                 checkResultDetailsResourceProvider.GetString("ShearResistanceFire"));
 
             formula.AddNewExplanation(
                 "F_{b,Ed} =",
-                ToStr(ctx.PinBearingForceForBearing, ConverterType.force),
+                ToStr(ctx.PinBearingForceForBearing, ConverterType.ForceConverter),
                 ForceUnitStr,
                 explanationsResourceProvider.GetString("PinBearingForce"));
             formula.AddNewExplanation(
                 "F_{b,Rd} =",
-                ToStr(fbRdFire, ConverterType.force),
+                ToStr(fbRdFire, ConverterType.ForceConverter),
                 ForceUnitStr,
                 checkResultDetailsResourceProvider.GetString("BearResistance"));
             formula.AddNewExplanation(
                 "F_{b,t,Rd} =",
-                ToStr(fbRdFltFire, ConverterType.force),
+                ToStr(fbRdFltFire, ConverterType.ForceConverter),
                 ForceUnitStr,
                 checkResultDetailsResourceProvider.GetString("BearResistanceFire"));
 
@@ -785,7 +785,7 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.NewEquation(
                 eq,
-            ToStr( ctx.UnityCheckPinBendingDecisive, ConverterType.factor),
+            ToStr( ctx.UnityCheckPinBendingDecisive, ConverterType.CoeffConverter),
                 null,
                 sign,
                 null,
@@ -798,12 +798,12 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.AddNewExplanation(
                 "M_{Ed} =",
-                ToStr(ctx.PinBendingForce, ConverterType.moment),
+                ToStr(ctx.PinBendingForce, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 explanationsResourceProvider.GetString("PinBendingForce"));
             formula.AddNewExplanation(
                 "M_{Rd} =",
-                ToStr(ctx.PinBendingResistance, ConverterType.moment),
+                ToStr(ctx.PinBendingResistance, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 explanationsResourceProvider.GetString("PinBendingResistance"));
 
@@ -811,12 +811,12 @@ namespace PrideZa.Connections.Report.Formulas.EN
             {
                 formula.AddNewExplanation(
                     "M_{Ed,ser} =",
-                    ToStr(ctx.PinBendingForce, ConverterType.moment),
+                    ToStr(ctx.PinBendingForce, ConverterType.BendMomentConverter),
                     MomentUnitStr,
                     explanationsResourceProvider.GetString("PinBendingForce"));
                 formula.AddNewExplanation(
                     "M_{Rd,ser} =",
-                    ToStr(ctx.PinReplaceableBendingResistance, ConverterType.moment),
+                    ToStr(ctx.PinReplaceableBendingResistance, ConverterType.BendMomentConverter),
                     MomentUnitStr,
                     explanationsResourceProvider.GetString("PinBendingResistance"));
             }
@@ -843,7 +843,7 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.NewEquation(
                 eq,
-                ToStr(ctx.UnityCheckPinBendingDecisive, ConverterType.factor),
+                ToStr(ctx.UnityCheckPinBendingDecisive, ConverterType.CoeffConverter),
                 null,
                 sign,
                 null,
@@ -861,17 +861,17 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.AddNewExplanation(
                 "M_{Ed} =",
-                ToStr(ctx.PinBendingForce, ConverterType.moment),
+                ToStr(ctx.PinBendingForce, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 explanationsResourceProvider.GetString("PinBendingForce"));
             formula.AddNewExplanation(
                 "M_{Rd} =",
-                ToStr(mRdFire, ConverterType.moment),
+                ToStr(mRdFire, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 checkResultDetailsResourceProvider.GetString("BendingResistance"));
             formula.AddNewExplanation(
                 "M_{t,Rd} =",
-               ToStr(mRdFltFire, ConverterType.moment),
+               ToStr(mRdFltFire, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 checkResultDetailsResourceProvider.GetString("BendingResistanceFire"));
 
@@ -895,7 +895,7 @@ namespace PrideZa.Connections.Report.Formulas.EN
               CodeReferenceProvider.GetSteel(ReferenceSteel.Clause3610));
             formula.NewEquation(
                 "(\\frac{M_{Ed}}{M_{Rd}})^2 + (\\frac{F_{v,Ed}}{F_{v,Rd}})^2 = ",
-                ToStr(ctx.UnityCheckPinCombinedShearAndBending, ConverterType.factor),
+                ToStr(ctx.UnityCheckPinCombinedShearAndBending, ConverterType.CoeffConverter),
                 null,
                 sign,
                 null,
@@ -908,23 +908,23 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.AddNewExplanation(
                 "F_{v,Ed} =",
-                ToStr(ctx.PinShearForce, ConverterType.force),
+                ToStr(ctx.PinShearForce, ConverterType.ForceConverter),
                 ForceUnitStr,
                 explanationsResourceProvider.GetString("PinShearForce"));
             formula.AddNewExplanation(
                 "F_{v,Rd} =",
-                ToStr(ctx.PinShearResistance, ConverterType.force),
+                ToStr(ctx.PinShearResistance, ConverterType.ForceConverter),
                 ForceUnitStr,
                 explanationsResourceProvider.GetString("PinShearResistance"));
 
             formula.AddNewExplanation(
                 "M_{Ed} =",
-                ToStr(ctx.PinBendingForce, ConverterType.moment),
+                ToStr(ctx.PinBendingForce, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 explanationsResourceProvider.GetString("PinBendingForce"));
             formula.AddNewExplanation(
                 "M_{Rd} =",
-                ToStr(ctx.PinBendingResistance, ConverterType.moment),
+                ToStr(ctx.PinBendingResistance, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 explanationsResourceProvider.GetString("PinBendingResistance"));
 
@@ -948,7 +948,7 @@ namespace PrideZa.Connections.Report.Formulas.EN
             formula.NewEquation(
                 "(\\frac{M_{Ed}}{\\min(M_{Rd};\\space M_{t,Rd})})^2 + " +
                               "(\\frac{F_{v,Ed}}{\\min(F_{v,Rd};\\space F_{v,t,Rd})})^2 = ",
-                ToStr(ctx.UnityCheckPinCombinedShearAndBending, ConverterType.factor),
+                ToStr(ctx.UnityCheckPinCombinedShearAndBending, ConverterType.CoeffConverter),
                 null,
                 sign,
                 null,
@@ -970,33 +970,33 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             formula.AddNewExplanation(
                 "F_{v,Ed} =",
-                ToStr(ctx.PinShearForce, ConverterType.force),
+                ToStr(ctx.PinShearForce, ConverterType.ForceConverter),
                 ForceUnitStr,
                 explanationsResourceProvider.GetString("PinShearForce"));
             formula.AddNewExplanation(
                 "F_{v,Rd} =",
-                ToStr(fvRdFire, ConverterType.force),
+                ToStr(fvRdFire, ConverterType.ForceConverter),
                 ForceUnitStr,
                 checkResultDetailsResourceProvider.GetString("ShearResistance"));
             formula.AddNewExplanation(
                 "F_{v,t,Rd} =",
-                ToStr(fvRdFltFire, ConverterType.force),
+                ToStr(fvRdFltFire, ConverterType.ForceConverter),
                 ForceUnitStr,
                 checkResultDetailsResourceProvider.GetString("ShearResistanceFire"));
 
             formula.AddNewExplanation(
                 "M_{Ed} =",
-                ToStr(ctx.PinBendingForce, ConverterType.moment),
+                ToStr(ctx.PinBendingForce, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 explanationsResourceProvider.GetString("PinBendingForce"));
             formula.AddNewExplanation(
                 "M_{Rd} =",
-              ToStr(mRdFire, ConverterType.moment),
+              ToStr(mRdFire, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 checkResultDetailsResourceProvider.GetString("BendingResistance"));
             formula.AddNewExplanation(
                 "M_{t,Rd} =",
-                ToStr(mRdFltFire, ConverterType.moment),
+                ToStr(mRdFltFire, ConverterType.BendMomentConverter),
                 MomentUnitStr,
                 checkResultDetailsResourceProvider.GetString("BendingResistanceFire"));
 

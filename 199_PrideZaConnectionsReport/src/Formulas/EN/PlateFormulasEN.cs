@@ -35,15 +35,15 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // stay in step.
             if (plateResults.IsAnalysisTypeHT)
             {
-                block.NewEquation("f_{yd} = \\frac {f_{uk}} {\\gamma_{Mu}} = ", ToStr(plateResults.MaterialDesignFu, ConverterType.Stress), StressUnitStr);
+                block.NewEquation("f_{yd} = \\frac {f_{uk}} {\\gamma_{Mu}} = ", ToStr(plateResults.MaterialDesignFu, ConverterType.StressConverter), StressUnitStr);
             }
             else if (plateResults.IsDissipativeItem)
             {
-                block.NewEquation("f_{yd} = \\gamma_{ov} f_{yk} = ", ToStr(plateResults.MaterialFyForCapacityDesign, ConverterType.Stress), StressUnitStr);
+                block.NewEquation("f_{yd} = \\gamma_{ov} f_{yk} = ", ToStr(plateResults.MaterialFyForCapacityDesign, ConverterType.StressConverter), StressUnitStr);
             }
             else
             {
-                block.NewEquation("f_{yd} = \\frac {f_{yk}} {\\gamma_{M0}} = ", ToStr(plateResults.MaterialDesignFy, ConverterType.Stress), StressUnitStr);
+                block.NewEquation("f_{yd} = \\frac {f_{yk}} {\\gamma_{M0}} = ", ToStr(plateResults.MaterialDesignFy, ConverterType.StressConverter), StressUnitStr);
             }
 
             block.NewPlainHtml(this.explanationsResourceProvider.GetString("Where"), false, EquationPart.Bottom, "span");
@@ -52,24 +52,24 @@ namespace PrideZa.Connections.Report.Formulas.EN
             // case explains f_yk.
             if (plateResults.IsAnalysisTypeHT)
             {
-                block.AddNewExplanation("f_{uk} = ", ToStr(plateResults.MaterialFu, ConverterType.Stress), StressUnitStr, this.explanationsResourceProvider.GetString("CharacteristicUltimateStrength"));
+                block.AddNewExplanation("f_{uk} = ", ToStr(plateResults.MaterialFu, ConverterType.StressConverter), StressUnitStr, this.explanationsResourceProvider.GetString("CharacteristicUltimateStrength"));
             }
             else
             {
-                block.AddNewExplanation("f_{yk} = ", ToStr(plateResults.MaterialFy, ConverterType.Stress), StressUnitStr, this.explanationsResourceProvider.GetString("CharacteristicYieldStrength"));
+                block.AddNewExplanation("f_{yk} = ", ToStr(plateResults.MaterialFy, ConverterType.StressConverter), StressUnitStr, this.explanationsResourceProvider.GetString("CharacteristicYieldStrength"));
             }
 
             if (plateResults.IsAnalysisTypeHT)
             {
-                block.AddNewExplanation("\\gamma_{Mu} = ", ToStr(plateResults.MaterialSafetyFactorHT, ConverterType.Factor), null, GetExplanationSupplementedByCodeReference(this.explanationsResourceProvider.GetString(("PartialSafetyFactorHT")), this.CodeReferenceProvider.GetCommon(PrideZa.SteelCommon.PresentationLogic.CodeReferences.ReferenceCommon.Gamma_ov_12_2_2_with_simplification)));
+                block.AddNewExplanation("\\gamma_{Mu} = ", ToStr(plateResults.MaterialSafetyFactorHT, ConverterType.CoeffConverter), null, GetExplanationSupplementedByCodeReference(this.explanationsResourceProvider.GetString(("PartialSafetyFactorHT")), this.CodeReferenceProvider.GetCommon(PrideZa.SteelCommon.PresentationLogic.CodeReferences.ReferenceCommon.Gamma_ov_12_2_2_with_simplification)));
             }
             else if (plateResults.IsDissipativeItem)
             {
-                block.AddNewExplanation("\\gamma_{ov} = ", ToStr(plateResults.OverstrengthFactor, ConverterType.Factor), null, GetExplanationSupplementedByCodeReference(this.explanationsResourceProvider.GetString("OverstrengthFactor"), this.CodeReferenceProvider.GetCommon(PrideZa.SteelCommon.PresentationLogic.CodeReferences.ReferenceCommon.Gamma_ov_Dissipative_material)));
+                block.AddNewExplanation("\\gamma_{ov} = ", ToStr(plateResults.OverstrengthFactor, ConverterType.CoeffConverter), null, GetExplanationSupplementedByCodeReference(this.explanationsResourceProvider.GetString("OverstrengthFactor"), this.CodeReferenceProvider.GetCommon(PrideZa.SteelCommon.PresentationLogic.CodeReferences.ReferenceCommon.Gamma_ov_Dissipative_material)));
             }
             else
             {
-                block.AddNewExplanation("\\gamma_{M0} = ", ToStr(plateResults.MaterialSafetyFactor, ConverterType.Factor), null, GetExplanationSupplementedByCodeReference(this.explanationsResourceProvider.GetString("PartialSafetyFactor"), this.CodeReferenceProvider.GetSteel(PrideZa.SteelCommon.PresentationLogic.CodeReferences.ReferenceSteel.Gamma_M0_5_1_Partial_factors)));
+                block.AddNewExplanation("\\gamma_{M0} = ", ToStr(plateResults.MaterialSafetyFactor, ConverterType.CoeffConverter), null, GetExplanationSupplementedByCodeReference(this.explanationsResourceProvider.GetString("PartialSafetyFactor"), this.CodeReferenceProvider.GetSteel(PrideZa.SteelCommon.PresentationLogic.CodeReferences.ReferenceSteel.Gamma_M0_5_1_Partial_factors)));
             }
 
             // Explanations added above are buffered and only written into the block by this call,
@@ -93,24 +93,24 @@ namespace PrideZa.Connections.Report.Formulas.EN
             block.NewHeader(this.explanationsResourceProvider.GetString("DesignValuesUsedInAnalysis"));
 
             // Both design values come straight from the results; only f_yk is derived locally.
-            block.NewEquation("\\frac {f_{y,\\theta}} {\\gamma_{M,fi}} = ", ToStr(plateResults.MaterialDesignFy, ConverterType.Stress), StressUnitStr);
-            block.NewEquation("\\frac {f_{p,\\theta}} {\\gamma_{M,fi}} = ", ToStr(plateResults.ProportionalLimit, ConverterType.Stress), StressUnitStr);
+            block.NewEquation("\\frac {f_{y,\\theta}} {\\gamma_{M,fi}} = ", ToStr(plateResults.MaterialDesignFy, ConverterType.StressConverter), StressUnitStr);
+            block.NewEquation("\\frac {f_{p,\\theta}} {\\gamma_{M,fi}} = ", ToStr(plateResults.ProportionalLimit, ConverterType.StressConverter), StressUnitStr);
 
             block.NewHeader(this.explanationsResourceProvider.GetString("PropertiesAtElevatedTemperaturesSteel"));
 
-            block.NewEquation("f_{y,\\theta} = k_{y,\\theta} f_{yk} = ", ToStr(plateResults.MaterialFy, ConverterType.Stress), StressUnitStr);
+            block.NewEquation("f_{y,\\theta} = k_{y,\\theta} f_{yk} = ", ToStr(plateResults.MaterialFy, ConverterType.StressConverter), StressUnitStr);
             // k_p,theta is applied to the recovered f_yk, not to the reduced MaterialFy, to match
             // the printed formula.
-            block.NewEquation("f_{p,\\theta} = k_{p,\\theta} f_{yk} = ", ToStr(plateResults.ReductionFactorKpTheta * characteristicFy, ConverterType.Stress), StressUnitStr);
-            block.NewEquation("E_{a,\\theta} = k_{E,\\theta} {E} = ", ToStr(plateResults.SlopeOfLinearElasticRange, ConverterType.Stress), StressUnitStr);
+            block.NewEquation("f_{p,\\theta} = k_{p,\\theta} f_{yk} = ", ToStr(plateResults.ReductionFactorKpTheta * characteristicFy, ConverterType.StressConverter), StressUnitStr);
+            block.NewEquation("E_{a,\\theta} = k_{E,\\theta} {E} = ", ToStr(plateResults.SlopeOfLinearElasticRange, ConverterType.StressConverter), StressUnitStr);
 
             block.NewPlainHtml(this.explanationsResourceProvider.GetString("Where"), false, EquationPart.Bottom, "span");
-            block.AddNewExplanation("f_{yk} = ", ToStr(characteristicFy, ConverterType.Stress), StressUnitStr, this.explanationsResourceProvider.GetString("CharacteristicYieldStrength"));
-            block.AddNewExplanation("E = ", ToStr(plateResults.MaterialModulusOfElasticity, ConverterType.Stress), StressUnitStr, this.explanationsResourceProvider.GetString("ModulusOfElasticity"));
-            block.AddNewExplanation("k_{y,\\theta} = ", ToStr(plateResults.ReductionFactorKyTheta, ConverterType.Factor), null, this.explanationsResourceProvider.GetString("ReductionFactorForYieldStrength"));
-            block.AddNewExplanation("k_{p,\\theta} = ", ToStr(plateResults.ReductionFactorKpTheta, ConverterType.Factor), null, this.explanationsResourceProvider.GetString("ReductionFactorForProportionalLimit"));
-            block.AddNewExplanation("k_{E,\\theta} = ", ToStr(plateResults.ReductionFactorKETheta, ConverterType.Factor), null, this.explanationsResourceProvider.GetString("ReductionFactorForSlopeOfLinearElasticRange"));
-            block.AddNewExplanation("\\gamma_{M,fi} = ", ToStr(plateResults.GammaMfi, ConverterType.Factor), null, this.explanationsResourceProvider.GetString("PartialFactorForFireSituation"));
+            block.AddNewExplanation("f_{yk} = ", ToStr(characteristicFy, ConverterType.StressConverter), StressUnitStr, this.explanationsResourceProvider.GetString("CharacteristicYieldStrength"));
+            block.AddNewExplanation("E = ", ToStr(plateResults.MaterialModulusOfElasticity, ConverterType.StressConverter), StressUnitStr, this.explanationsResourceProvider.GetString("ModulusOfElasticity"));
+            block.AddNewExplanation("k_{y,\\theta} = ", ToStr(plateResults.ReductionFactorKyTheta, ConverterType.CoeffConverter), null, this.explanationsResourceProvider.GetString("ReductionFactorForYieldStrength"));
+            block.AddNewExplanation("k_{p,\\theta} = ", ToStr(plateResults.ReductionFactorKpTheta, ConverterType.CoeffConverter), null, this.explanationsResourceProvider.GetString("ReductionFactorForProportionalLimit"));
+            block.AddNewExplanation("k_{E,\\theta} = ", ToStr(plateResults.ReductionFactorKETheta, ConverterType.CoeffConverter), null, this.explanationsResourceProvider.GetString("ReductionFactorForSlopeOfLinearElasticRange"));
+            block.AddNewExplanation("\\gamma_{M,fi} = ", ToStr(plateResults.GammaMfi, ConverterType.CoeffConverter), null, this.explanationsResourceProvider.GetString("PartialFactorForFireSituation"));
 
             block.GetExplanations();
             block.NewBlankLine();
@@ -128,10 +128,10 @@ namespace PrideZa.Connections.Report.Formulas.EN
             string steelHardContextFormulas = this.CodeReferenceProvider.GetSteel(PrideZa.SteelCommon.PresentationLogic.CodeReferences.ReferenceSteel.NationalAnnex_1_8_exp_15);
             string planeComponentsFormulas = this.CodeReferenceProvider.GetCommon(PrideZa.SteelCommon.PresentationLogic.CodeReferences.ReferenceCommon.Hss_reduce_exp_14);
 
-            string reductionCf = ToStr(plateResults.Cf, ConverterType.Factor);
-            string fy = ToStr(plateResults.MaterialFyWithoutReduction, ConverterType.Stress) + " " + StressUnitStr;
-            string maxSteelHard460 = ToStr(460e6, ConverterType.Stress) + " " + StressUnitStr;
-            string maxSteelHard700 = ToStr(700e6, ConverterType.Stress) + " " + StressUnitStr;
+            string reductionCf = ToStr(plateResults.Cf, ConverterType.CoeffConverter);
+            string fy = ToStr(plateResults.MaterialFyWithoutReduction, ConverterType.StressConverter) + " " + StressUnitStr;
+            string maxSteelHard460 = ToStr(460e6, ConverterType.StressConverter) + " " + StressUnitStr;
+            string maxSteelHard700 = ToStr(700e6, ConverterType.StressConverter) + " " + StressUnitStr;
 
             string steelHardenedRestriction = string.Format(
                this.explanationsResourceProvider.GetString("HSSYieldStrengthShouldNotExceed"),
@@ -277,21 +277,23 @@ namespace PrideZa.Connections.Report.Formulas.EN
 
             block.NewHeader(beamTemperature, standardRef);
 
-            block.NewEquation("\\theta_{a} = \\theta_{a,init} + \\sum \\Delta \\theta_{a,t} = ", ToStr(calcFormulasData.FireTemperature, ConverterType.Temperature), TemperatureUnitStr);
+            block.NewEquation("\\theta_{a} = \\theta_{a,init} + \\sum \\Delta \\theta_{a,t} = ", ToStr(calcFormulasData.FireTemperature, ConverterType.TemperatureConverter), TemperatureUnitStr);
             // Passes empty value and unit strings because Δθ varies in time, so there is no single
             // number to print.
             block.NewEquation("\\Delta \\theta_{a,t} = k_{sh} \\frac { A_{m} / V } { c_{a} \\rho_{a} } h_{net} \\Delta t", string.Empty, string.Empty);
 
             block.NewPlainHtml(Explanations.Where, false, EquationPart.Bottom, "span");
 
-            block.AddNewExplanation("\\theta_{a,init} = ", ToStr(calcFormulasData.InitTemperature, ConverterType.Temperature), TemperatureUnitStr, this.explanationsResourceProvider.GetString("InitialTemperature"));
+            block.AddNewExplanation("\\theta_{a,init} = ", ToStr(calcFormulasData.InitTemperature, ConverterType.TemperatureConverter), TemperatureUnitStr, this.explanationsResourceProvider.GetString("InitialTemperature"));
             block.AddNewExplanation("\\Delta \\theta_{a,t}", string.Empty, null, this.explanationsResourceProvider.GetString("IncreaseOfTemperature") + " " + GetNoteVariesInTime(explanationsResourceProvider));
-            block.AddNewExplanation("k_{sh} = ", ToStr(calcFormulasData.ShadowEffectCorrectionFactor, ConverterType.Factor), null, this.explanationsResourceProvider.GetString("CorrectionFactorShadowEffect"));
-            block.AddNewExplanation("A_{m} / V = ", ToStr(calcFormulasData.SectionFactor, ConverterType.SectionFactor), "1/" + GeometryLengthUnitStr, this.explanationsResourceProvider.GetString("SectionFactorUnprotectedSteel"));
+            block.AddNewExplanation("k_{sh} = ", ToStr(calcFormulasData.ShadowEffectCorrectionFactor, ConverterType.CoeffConverter), null, this.explanationsResourceProvider.GetString("CorrectionFactorShadowEffect"));
+            // A_m / V is in 1/m and no converter of 134 takes 1/length: it is scaled by the inverse of
+            // the geometry length's unit (1 m in that unit, read as AreUnitsMetric reads it).
+            block.AddNewExplanation("A_{m} / V = ", ToStr(calcFormulasData.SectionFactor / double.Parse(ToStr(1.0, ConverterType.GeometryLengthConverter))), "1/" + GeometryLengthUnitStr, this.explanationsResourceProvider.GetString("SectionFactorUnprotectedSteel"));
             block.AddNewExplanation("c_{a}", string.Empty, null, this.explanationsResourceProvider.GetString("SpecificHeatOfSteel") + " " + GetNoteVariesInTime(explanationsResourceProvider));
-            block.AddNewExplanation("\\rho_{a} = ", ToStr(calcFormulasData.UnitMass, ConverterType.UnitMass), MassToVolumeUnitStr, Explanations.UnitMass);
+            block.AddNewExplanation("\\rho_{a} = ", ToStr(calcFormulasData.UnitMass, ConverterType.MassToVolumeConverter), MassToVolumeUnitStr, Explanations.UnitMass);
             block.AddNewExplanation("h_{net}", string.Empty, null, this.explanationsResourceProvider.GetString("NetHeatFluxPerUnitAreaDesignValue") + " " + GetNoteVariesInTime(explanationsResourceProvider));
-            block.AddNewExplanation("\\Delta t = ", ToStr(calcFormulasData.TimeInterval, ConverterType.Time), ShortTimeUnitStr, this.explanationsResourceProvider.GetString("TimeInterval"));
+            block.AddNewExplanation("\\Delta t = ", ToStr(calcFormulasData.TimeInterval, ConverterType.ShortTimeConverter), ShortTimeUnitStr, this.explanationsResourceProvider.GetString("TimeInterval"));
 
             block.GetExplanations();
             block.NewBlankLine();
