@@ -11,7 +11,7 @@ namespace AnalysisModel
         /// <summary>Limit plastic strain of high strength steel (S460 and above).</summary>
         double LimitPlasticStrainForHighStrengthSteel { get; set; }
 
-        /// <summary>Length multiplier of the member boundary elements (CBCOND); 0 or less leaves the solver's default.</summary>
+        /// <summary>Length multiplier of the member boundary elements (CBCOND); for 0 or less the builder takes 4.</summary>
         double Multiply { get; set; }
     }
 }

@@ -4,10 +4,6 @@ namespace Prism.Services.Dialogs
 {
 	public class DialogResult : IDialogResult
 	{
-		public DialogResult()
-		{
-		}
-
 		public DialogResult(ButtonResult result)
 		{
 			Result = result;

@@ -302,11 +302,10 @@ public class CheckReportTests(ITestOutputHelper output)
     [Fact]
     public async Task Plate_formulas_give_the_end_plates_design_yield_strength_or_that_of_a_dissipative_item()
     {
-        // The end plate in S355 under a national annex's gamma_M0 = 1.05 (the code's factors as the
-        // settings hold them); the analysis hands the plate's material values on with its strain.
-        var (steel, _, codeReferences) = CodeEN();
-        steel.Calculation.Analysis.CodeFactors.GammaM0 = 1.05;
-        double gammaM0 = steel.Calculation.Analysis.CodeFactors.GammaM0;
+        // The end plate in S355 under a national annex's gamma_M0 = 1.05; the analysis hands the plate's
+        // material values on with its strain.
+        var (_, _, codeReferences) = CodeEN();
+        const double gammaM0 = 1.05;
         var plate = new PlateCheckResData
         {
             Id = 10, Name = "EP1", LoadCase = "LC1", MaterialName = "S355", Thickness = 0.020, MaxStrain = 0.003, CheckStatus = true,

@@ -25,6 +25,9 @@ using PrideZa.PropertyGrid.Toolkit.Units;
 using PrideZa.UserMprl;
 using PrideZa.UserMprl.StructModelAdapter.Services;
 
+using InlineContext = LibItems.Tests.ShapeDescriptionTests.InlineContext;
+using RowEditor = LibItems.Tests.ShapeDescriptionTests.RowEditor;
+
 namespace LibItems.Tests;
 
 /// <summary>
@@ -35,38 +38,7 @@ namespace LibItems.Tests;
 /// </summary>
 public class SectionEditorTests
 {
-	private sealed class InlineContext : SynchronizationContext
-	{
-		public override void Post(SendOrPostCallback d, object? state) => d(state);
-	}
-
-	/// <summary>The view's row editor: it keeps the store the grid joins it to and what each row is described as.</summary>
-	private sealed class RowEditor : IPropertyPresenter, IPresenterBuilder
-	{
-		public object? Store { get; private set; }
-
-		public Dictionary<Property, PropertyDescriptor> Descriptors { get; } = [];
-
-		public dynamic Control => this;
-
-		public void SetStore<T>(IPropertyPresenterStore<T> store)
-		{
-			Store = store;
-			store.Subscribe(_ => { });
-		}
-
-		public void Destroy() { }
-
-		public IPropertyPresenter Create(Property property, PropertyDescriptor descriptor)
-		{
-			Descriptors[property] = descriptor;
-			return this;
-		}
-
-		public IGroupPresenter Create(Group group, GroupDescriptor descriptor) => null!;
-	}
-
-	private sealed class NoSteps : IPGNumberStepsService
+	internal sealed class NoSteps : IPGNumberStepsService
 	{
 		public bool TryGetNextValue(PGUnitType unitType, string unitSymbol, double value, bool isLarge, out double result) => (result = value) != value;
 

@@ -27,6 +27,10 @@ using SyneLin.MprlModel;
 using SyneLin.WsLibCssService;
 using WinPoint = System.Windows.Point;
 
+using InlineContext = LibItems.Tests.ShapeDescriptionTests.InlineContext;
+using RowEditor = LibItems.Tests.ShapeDescriptionTests.RowEditor;
+using NoSteps = LibItems.Tests.SectionEditorTests.NoSteps;
+
 namespace LibItems.Tests;
 
 /// <summary>
@@ -37,11 +41,6 @@ namespace LibItems.Tests;
 /// </summary>
 public class StructModelLibraryTests
 {
-	private sealed class InlineContext : SynchronizationContext
-	{
-		public override void Post(SendOrPostCallback d, object? state) => d(state);
-	}
-
 	private sealed class NoCatalogue : IGetMprlElement
 	{
 		public IMprlElement GetMprlElement(string elementName, Guid mprlTableId, IMprlFilter filter, string[] nameConversionTable = null) => null!;
@@ -53,32 +52,6 @@ public class StructModelLibraryTests
 		public void Setup(PGBuilder<GeneralCrossSectionModel> builder, IPropertyGridRepository repository) =>
 			builder.AddProperty(x => x.Rotation, "").WithName("rotation")
 				.WithSetter((m, v) => m.Rotation = (double)v);
-	}
-
-	private sealed class RowEditor : IPropertyPresenter, IPresenterBuilder
-	{
-		public object? Store { get; private set; }
-
-		public dynamic Control => this;
-
-		public void SetStore<T>(IPropertyPresenterStore<T> store)
-		{
-			Store = store;
-			store.Subscribe(_ => { });
-		}
-
-		public void Destroy() { }
-
-		public IPropertyPresenter Create(Property property, PropertyDescriptor descriptor) => this;
-
-		public IGroupPresenter Create(Group group, GroupDescriptor descriptor) => null!;
-	}
-
-	private sealed class NoSteps : IPGNumberStepsService
-	{
-		public bool TryGetNextValue(PGUnitType unitType, string unitSymbol, double value, bool isLarge, out double result) => (result = value) != value;
-
-		public bool TryGetPreviousValue(PGUnitType unitType, string unitSymbol, double value, bool isLarge, out double result) => (result = value) != value;
 	}
 
 	private sealed class NoPicker : IMaterialPickerService

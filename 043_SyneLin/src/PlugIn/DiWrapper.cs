@@ -84,7 +84,7 @@ namespace SyneLin.WsBase
 		where TWr : DiWrapper<T> where T : class, new()
 	{
 		private readonly Func<TWr> create;
-		private readonly SortedDictionary<int, TWr> wrappers = new SortedDictionary<int, TWr>();
+		protected readonly SortedDictionary<int, TWr> wrappers = new SortedDictionary<int, TWr>();
 
 		public DiWrapperCollection(Func<TWr> create)
 		{
@@ -104,14 +104,22 @@ namespace SyneLin.WsBase
 			var args = new SyneLin.Common.DiCollectionChangedArgs();
 			foreach (T value in values)
 			{
-				TWr wrapper = create();
-				wrapper.Value = value;
-				wrappers[wrapper.Id] = wrapper;
-				args.Added.Add(wrapper.Id);
+				args.Added.Add(Wrap(value).Id);
 			}
 
 			OnChanged?.Invoke(this, args);
 		}
+
+		/// <summary>Keeps a new wrapper of the record under the record's id.</summary>
+		protected TWr Wrap(T value)
+		{
+			TWr wrapper = create();
+			wrapper.Value = value;
+			wrappers[wrapper.Id] = wrapper;
+			return wrapper;
+		}
+
+		protected void RaiseChanged(SyneLin.Common.DiCollectionChangedArgs args) => OnChanged?.Invoke(this, args);
 
 		public void Clear()
 		{

@@ -33,6 +33,8 @@ using SyneLin.Connections.Data.Extensions;
 
 namespace PrideZa.LibItemsInProjectEditor.Controls
 {
+    using ValidationResult = PrideZa.PropertyGrid.DataAccess.ValidationResult;
+
     public partial class WeldControl : StandardPGControl<WeldModel>
     {
         /// <summary>
@@ -308,7 +310,7 @@ namespace PrideZa.LibItemsInProjectEditor.Controls
             MaterialViewModel.OnStateChanged(Store.State.WithPropertyValue(Store.State.PropertyValue.ReduceToSubtype((e) => newValue)));
         }
 
-        private void WeldSizeControl_PreviewValueSet(PrideZa.PropertyGrid.DataAccess.ValidationResult validation)
+        private void WeldSizeControl_PreviewValueSet(ValidationResult validation)
         {
             ValidationChanged(validation);
         }

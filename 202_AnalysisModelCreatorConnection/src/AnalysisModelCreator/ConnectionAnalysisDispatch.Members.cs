@@ -20,9 +20,6 @@ namespace AnalysisModelCreator
 	{
 		private static readonly IIdeaLogger ideaLogger = IdeaDiagnostics.GetLogger("am.creator.connection.dispatch", default(LoggerCreationOptions));
 
-		/// <summary>Node coincidence tolerance (m).</summary>
-		private const double NodeTolerance = 1e-6;
-
 		private readonly ICodeBridge codeBridge;
 
 		private IDictionary<int, Tuple<IMaterial, DissipativeZoneSetting>> listCapacityMat;
@@ -57,7 +54,7 @@ namespace AnalysisModelCreator
 			mapThicknessPlateBeams[plate.UniqueId] = flangeThickness;
 		}
 
-		/// <summary>The materials of the connection's plates and members with the id of their analysis material.</summary>
+		/// <summary>The materials of the members' cross-section components, each once (the keys are read; the values stay 0).</summary>
 		private IDictionary<IMaterial, int> GetMappedMaterials(IConnectionModel connectionModel)
 		{
 			var map = new Dictionary<IMaterial, int>();
@@ -100,17 +97,13 @@ namespace AnalysisModelCreator
 			}
 		}
 
-		/// <summary>The analysis node at the point: the node of the model's node map within the tolerance, else a new one (id one above the largest).</summary>
+		/// <summary>
+		/// A new analysis node at the point (id one above the largest), in the model's nodes and node map;
+		/// a node that already stands there is not reused (each member end's boundary element gets its own
+		/// node, a rod's reference node is linked to its end node).
+		/// </summary>
 		private Node AddAnalysisNode(IPoint3D point, IAnalysisModel analysisModel)
 		{
-			foreach (var mapped in analysisModel.MapedNodes.Values)
-			{
-				if (mapped is Node existing && GeomOperation.IsEqual(existing, point, NodeTolerance))
-				{
-					return existing;
-				}
-			}
-
 			var node = new Node(new Point3D(point.X, point.Y, point.Z));
 			node.Id = (analysisModel.Nodes.Any() ? analysisModel.Nodes.Max(n => ((IModelItem)n).Id) : 0) + 1;
 			analysisModel.Nodes.Add(node);
@@ -156,8 +149,8 @@ namespace AnalysisModelCreator
 		}
 
 		/// <summary>
-		/// The system of a member end's boundary element (CBCOND): the member's system moved to the end,
-		/// its x axis pointing along the member into the connection at the end 0 and out of it at the end 1.
+		/// The system of a member end's boundary element (CBCOND): the member's system moved (its axes
+		/// kept) to the begin (0) or the end (1) of its reference line.
 		/// </summary>
 		private IMatrix44 CreateSeSystem(IConnectedBeam beam, int numEnd)
 		{
@@ -173,21 +166,22 @@ namespace AnalysisModelCreator
 
 		/// <summary>
 		/// Holds the reference node of a member end: the bearing member is supported there (all six
-		/// freedoms fixed), the other members carry their loads there and stay free.
+		/// freedoms fixed), once however many of the end's edges call it; the other members carry their
+		/// loads there and stay free.
 		/// </summary>
 		private void SetConstrainPoints(IConnectedBeam beam, Node node, IAnalysisModel analysisModel, bool isMaxCapacity, bool hasTwoEnds, bool isEndPosition)
 		{
-			if (beam.IsBearingMember)
+			if (beam.IsBearingMember && !analysisModel.SinglePointsConstraint.Any(s => s.IdNode == node.Id))
 			{
 				ConnectSpcFullFixNode(node.Id, analysisModel, 1);
 			}
 		}
 
 		/// <summary>
-		/// Splits the edges of a boundary element at the nodes where a weld joins a second plate on the
-		/// edge line (the map holds such node pairs by weld): an edge that runs between the pair's nodes
-		/// keeps its nodes, and the second node gets its own edge to the first so the joined plates share
-		/// the boundary.
+		/// Ties the node pairs of the welds on the edge line (the map holds, by weld, the first and the
+		/// last edge node a weld touches) into the boundary element: where an edge starts or ends at the
+		/// pair's first node and no edge joins the pair yet, an edge from the first to the second node is
+		/// added with that edge's shell property.
 		/// </summary>
 		private static void UpdateEdges(IList<Edge> edges, IDictionary<int, Tuple<IPoint3D, IPoint3D>> mapEdges)
 		{

@@ -58,6 +58,7 @@ namespace SyneLin.WsLibCssClient
 				I1 = chars.I1, I2 = chars.I2, It = chars.It, Iw = chars.Iw, Ix = chars.Ix, Ixy = chars.Ixy, Iy = chars.Iy,
 				Rg1 = chars.Rg1, Rg2 = chars.Rg2, Rgx = chars.Rgx, Rgy = chars.Rgy, Sx = chars.Sx, Sy = chars.Sy,
 				Wel1 = chars.Wel1, Wel2 = chars.Wel2, Wpl1 = chars.Wpl1, Wpl2 = chars.Wpl2, x0 = chars.x0, y0 = chars.y0,
+				Alpha = chars.Alpha, PaintingSurface = chars.PaintingSurface,
 			};
 		}
 	}

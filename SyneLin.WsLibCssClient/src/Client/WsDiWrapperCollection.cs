@@ -2,7 +2,7 @@
 // of a project library's records (materials or cross-sections) its data wrappers keep, over the
 // project's own dictionary, so that records added or deleted here are added or deleted there. The
 // program's own code, written from 180's calls (IsId, CanUpdate, DeleteItem, Count, the indexer's
-// RewriteFrom).
+// RewriteFrom), over 043's DiWrapperCollection.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,27 +21,17 @@ namespace SyneLin.WsLibCssClient
 	}
 
 	/// <summary>The wrappers of the records of a project dictionary, by id.</summary>
-	public class WsDiWrapperCollection<TWr, T> : IDiWrapperCollection
+	public class WsDiWrapperCollection<TWr, T> : DiWrapperCollection<TWr, T>
 		where TWr : DiWrapper<T>, IWsDiWrapper where T : LibItemData, new()
 	{
-		private readonly Func<TWr> create;
-		private readonly SortedDictionary<int, TWr> wrappers = new SortedDictionary<int, TWr>();
 		private IDictionary<int, T> source = new Dictionary<int, T>();
 
 		public WsDiWrapperCollection(Func<TWr> create)
+			: base(create)
 		{
-			this.create = create;
 		}
 
-		public object this[int id] => wrappers[id];
-
-		public IEnumerable<int> Ids => wrappers.Keys.ToList();
-
-		public IEnumerable<TWr> Wrappers => wrappers.Values.ToList();
-
 		public int Count => wrappers.Count;
-
-		public event Action<object, DiCollectionChangedArgs> OnChanged;
 
 		public bool IsId(int id) => wrappers.ContainsKey(id);
 
@@ -54,13 +44,12 @@ namespace SyneLin.WsLibCssClient
 			source = records ?? new Dictionary<int, T>();
 			foreach (var record in source.Values)
 			{
-				TWr wrapper = Wrap(record);
-				args.Added.Add(wrapper.Id);
+				args.Added.Add(Wrap(record).Id);
 			}
 
 			if (announce)
 			{
-				OnChanged?.Invoke(this, args);
+				RaiseChanged(args);
 			}
 		}
 
@@ -73,7 +62,7 @@ namespace SyneLin.WsLibCssClient
 			Wrap(record);
 			var args = new DiCollectionChangedArgs();
 			args.Added.Add(id);
-			OnChanged?.Invoke(this, args);
+			RaiseChanged(args);
 			return id;
 		}
 
@@ -95,15 +84,7 @@ namespace SyneLin.WsLibCssClient
 			source.Remove(item.Id);
 			var args = new DiCollectionChangedArgs();
 			args.Deleted.Add(item.Id);
-			OnChanged?.Invoke(this, args);
-		}
-
-		private TWr Wrap(T record)
-		{
-			TWr wrapper = create();
-			wrapper.Value = record;
-			wrappers[wrapper.Id] = wrapper;
-			return wrapper;
+			RaiseChanged(args);
 		}
 	}
 

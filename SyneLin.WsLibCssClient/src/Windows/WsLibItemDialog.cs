@@ -12,11 +12,8 @@ namespace SyneLin.WsLibCssClient
 
 		public WsLibItemDialog(WsLibItemVM libItem, Action<bool> callback)
 		{
-			LibItem = libItem;
 			this.callback = callback;
 		}
-
-		public WsLibItemVM LibItem { get; }
 
 		public bool? ShowDialog()
 		{

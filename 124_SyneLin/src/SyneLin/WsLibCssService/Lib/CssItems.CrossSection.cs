@@ -35,7 +35,7 @@ namespace SyneLin.WsLibCssService
 				{
 					ReadRegion(data, css);
 				}
-				else if (data.ReadObject<GeneralCssWsData>(GeneralSlot) is { } general)
+				else if (ReadGeneralData(data) is { } general)
 				{
 					css.CrossSectionType = CrossSectionType.General;
 					foreach (var component in general.CssComponents.OrderBy(c => c.Key).Select(c => c.Value.CssData))

@@ -110,9 +110,9 @@ namespace SyneLin.WsLibCssService
 
 		private static CssCharactData ToCharactData(CrossSectionCharacteristics c) => new CssCharactData
 		{
-			A = c.A, Av1 = c.Av1, Av2 = c.Av2, Ix = c.Ix, Iy = c.Iy, Ixy = c.Ixy, I1 = c.I1, I2 = c.I2, Alpha = c.Alpha,
-			It = c.It, Iw = c.Iw, Wel1 = c.Wel1, Wel2 = c.Wel2, Wpl1 = c.Wpl1, Wpl2 = c.Wpl2,
-			Rgx = c.Rgx, Rgy = c.Rgy, Rg1 = c.Rg1, Rg2 = c.Rg2, x0 = c.x0, y0 = c.y0,
+			A = c.A, Av1 = c.Av1, Av2 = c.Av2, Sx = c.Sx, Sy = c.Sy, Cgx = c.Cgx, Cgy = c.Cgy, Ix = c.Ix, Iy = c.Iy, Ixy = c.Ixy,
+			I1 = c.I1, I2 = c.I2, Alpha = c.Alpha, It = c.It, Iw = c.Iw, Wel1 = c.Wel1, Wel2 = c.Wel2, Wpl1 = c.Wpl1, Wpl2 = c.Wpl2,
+			Rgx = c.Rgx, Rgy = c.Rgy, Rg1 = c.Rg1, Rg2 = c.Rg2, x0 = c.x0, y0 = c.y0, PaintingSurface = c.PaintingSurface,
 		};
 	}
 }

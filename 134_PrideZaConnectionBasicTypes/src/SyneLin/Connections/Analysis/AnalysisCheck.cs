@@ -1,18 +1,14 @@
 namespace SyneLin.Connections.Analysis
 {
 	/// <summary>
-	/// The kind of analysis a connection's CBFEM model is built for, as the analysis model's mesh setup
-	/// holds it (an int): stress-strain, stiffness, buckling, maximum capacity, dissipative (seismic),
-	/// very fast, and horizontal tying (6).
+	/// The kinds of analysis that the CBFEM builder (202) tells apart in the analysis model's mesh setup,
+	/// which holds the kind as an int (0, the default, a standard analysis): maximum capacity,
+	/// dissipative (seismic) and very fast.
 	/// </summary>
 	public enum AnalysisCheck
 	{
-		Standard = 0,
-		Stiffness = 1,
-		Buckling = 2,
 		MaxCapcaity = 3,
 		Dissipative = 4,
 		VeryFast = 5,
-		HorizontalTying = 6,
 	}
 }
