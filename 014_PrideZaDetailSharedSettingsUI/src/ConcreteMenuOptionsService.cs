@@ -10,6 +10,8 @@ using PrideZa.SharedSettings.UI.Extensions;
 using PrideZa.SharedSettings.UI.Models;
 using PrideZa.SharedSettings.UI.Services;
 using TranslationResources = PrideZa.Translation.Resources;
+// The part's own namespace PrideZa.DetailSharedSettings.UI.Codes hides the enum's bare name here.
+using DesignCodes = PrideZa.SharedSettings.Models.Codes;
 
 namespace PrideZa.DetailSharedSettings.UI;
 
@@ -47,7 +49,7 @@ public class ConcreteMenuOptionsService : BaseMenuOptionsService
 	/// The tree is filled strictly in insertion order: solver topics first, then the clauses of the
 	/// selected code, so the order of these calls is the order shown to the user.
 	/// </summary>
-	private static ObservableCollection<TreeViewItem> CreateTreeItems(Codes countryCode)
+	private static ObservableCollection<TreeViewItem> CreateTreeItems(DesignCodes countryCode)
 	{
 		// Read once so both advanced-only blocks below see the same licence state within a single
 		// build.
@@ -59,7 +61,7 @@ public class ConcreteMenuOptionsService : BaseMenuOptionsService
 			// code; without it, only the EN code still gets the bond setting.
 			result.AddTreeViewItemForDetail(TranslationResources.ProjectSettings_GroupSection_Solver, Resources.Setup_BondSetting).AddTreeViewItemForDetail(TranslationResources.ProjectSettings_GroupSection_Solver, Resources.Setup_ReinforcementRatio);
 		}
-		else if (countryCode == Codes.EN_1992_1_1_Ed2_2015)
+		else if (countryCode == DesignCodes.EuConcrete)
 		{
 			result.AddTreeViewItemForDetail(TranslationResources.ProjectSettings_GroupSection_Solver, Resources.Setup_BondSetting);
 		}
@@ -74,7 +76,7 @@ public class ConcreteMenuOptionsService : BaseMenuOptionsService
 				.AddTreeViewItemForDetail(TranslationResources.ProjectSettings_GroupSection_Solver, Resources.StirrupEndTypeCoeff);
 		}
 		// A code outside these five branches gets only the solver topics and no clause entries.
-		if (countryCode == Codes.EN_1992_1_1_Ed2_2015)
+		if (countryCode == DesignCodes.EuConcrete)
 		{
 			// The first entry's group is the anchor-check caption rather than a code name; the
 			// same pairing is used for AS 3600 below.
@@ -88,7 +90,7 @@ public class ConcreteMenuOptionsService : BaseMenuOptionsService
 				.AddTreeViewItemForDetail(TranslationResources.EN_1993_1_8_2005, Resources.Chapter3)
 				.AddTreeViewItemForDetail(TranslationResources.EN_1994_1_1_2004, Resources.Chapter2);
 		}
-		else if (countryCode == Codes.ACI_318_19)
+		else if (countryCode == DesignCodes.UsConcrete)
 		{
 			result.AddTreeViewItemForDetail(TranslationResources.ACI_318_19, Resources.Chapter17).AddTreeViewItemForDetail(TranslationResources.ACI_318_19, Resources.Setup_MaterialFactorsACI).AddTreeViewItemForDetail(TranslationResources.ACI_318_19, Resources.Setup_MaterialFactors2ACI)
 				.AddTreeViewItemForDetail(TranslationResources.ACI_318_19, Resources.Setup_CheckStressACI)
@@ -98,7 +100,7 @@ public class ConcreteMenuOptionsService : BaseMenuOptionsService
 				.AddTreeViewItemForDetail(TranslationResources.AISC_360_22, Resources.ChapterF)
 				.AddTreeViewItemForDetail(TranslationResources.AISC_360_22, Resources.ChapterG);
 		}
-		else if (countryCode == Codes.AS_3600_2018)
+		else if (countryCode == DesignCodes.AusConcrete)
 		{
 			result.AddTreeViewItemForDetail(Resources.AnchorCheck, Resources.DesignCodeSelection).AddTreeViewItemForDetail(TranslationResources.AS_3600_2018, Resources.Setup_AUS_Section2).AddTreeViewItemForDetail(TranslationResources.AS_3600_2018, Resources.Setup_AUS_Section3)
 				.AddTreeViewItemForDetail(TranslationResources.AS_3600_2018, Resources.Setup_AUS_Section8)
@@ -106,7 +108,7 @@ public class ConcreteMenuOptionsService : BaseMenuOptionsService
 				.AddTreeViewItemForDetail(TranslationResources.AS_5216_2018, Resources.Section6)
 				.AddTreeViewItemForDetail(TranslationResources.AS_4100_2020, Resources.Section_4100_3);
 		}
-		else if (countryCode == Codes.AASHTO_LRFD_2024)
+		else if (countryCode == DesignCodes.AashtoConcrete)
 		{
 			// The AASHTO tree also borrows ACI 318-19 Chapter 17, so that chapter appears under
 			// two codes.
@@ -115,7 +117,7 @@ public class ConcreteMenuOptionsService : BaseMenuOptionsService
 				.AddTreeViewItemForDetail(TranslationResources.AASHTO_LRFD_2024, Resources.Article6_5)
 				.AddTreeViewItemForDetail(TranslationResources.ACI_318_19, Resources.Chapter17);
 		}
-		else if (countryCode == Codes.CSA_A23_3_2024)
+		else if (countryCode == DesignCodes.CanConcrete)
 		{
 			result.AddTreeViewItemForDetail(TranslationResources.CSA_A23_3_2024, Resources.Clause8).AddTreeViewItemForDetail(TranslationResources.CSA_A23_3_2024, Resources.Clause10).AddTreeViewItemForDetail(TranslationResources.CSA_A23_3_2024, Resources.Clause18)
 				.AddTreeViewItemForDetail(TranslationResources.CSA_A23_3_2024, Resources.AnnexA)
@@ -143,11 +145,11 @@ public class ConcreteMenuOptionsService : BaseMenuOptionsService
 			Caption = CodesExtensions.GetCaption(template.Code),
 			ViewModel = template.Code switch
 			{
-				Codes.EN_1992_1_1_Ed2_2015 => detailENViewModel, 
-				Codes.ACI_318_19 => detailACIViewModel, 
-				Codes.AS_3600_2018 => detailAUSViewModel, 
-				Codes.AASHTO_LRFD_2024 => detailAASHTOViewModel, 
-				Codes.CSA_A23_3_2024 => detailCanViewModel, 
+				DesignCodes.EuConcrete => detailENViewModel, 
+				DesignCodes.UsConcrete => detailACIViewModel, 
+				DesignCodes.AusConcrete => detailAUSViewModel, 
+				DesignCodes.AashtoConcrete => detailAASHTOViewModel, 
+				DesignCodes.CanConcrete => detailCanViewModel, 
 				_ => null, 
 			}, 
 			FlagResource = template.FlagResource, 

@@ -97,7 +97,7 @@ public class SteelMenuOptionsService : BaseMenuOptionsService
              .AddTreeViewItemForConnection(ProjectSettingsItems.CategoryOutputs, ProjectSettingsItems.SectionIFCExport);
             // The Elteza section needs both the EN code and an enabled Elteza service; the flag is
             // fixed when the singleton loader is created.
-            if(code == Codes.EN && eltezaCodeListsLoader.IsEltezaEnabled)
+            if(code == Codes.EuSteel && eltezaCodeListsLoader.IsEltezaEnabled)
             {
                 treeViewItems.AddTreeViewItemForConnection(ProjectSettingsItems.CategoryElteza, ProjectSettingsItems.SectionEmber);
             }
@@ -105,7 +105,7 @@ public class SteelMenuOptionsService : BaseMenuOptionsService
         return treeViewItems;
     }
 
-    private static bool HasSeismicDesign(Codes code) => code == Codes.US;
+    private static bool HasSeismicDesign(Codes code) => code == Codes.UsSteel;
 
     /// <summary>
     /// Overridden to true by SteelMemberMenuOptionsService; the constructor does not read it, so
@@ -131,14 +131,14 @@ public class SteelMenuOptionsService : BaseMenuOptionsService
                 FlagResource = code.FlagResource,
                 ViewModel = code.Code switch
                 {
-                    Codes.US => steelUSViewModel,
-                    Codes.EN => steelENViewModel,
-                    Codes.CAN => steelCANViewModel,
-                    Codes.AUS => steelAUSViewModel,
-                    Codes.RU => steelRUViewModel,
-                    Codes.CHN => steelCHNViewModel,
-                    Codes.IND => steelINDViewModel,
-                    Codes.HKG => steelHKGViewModel,
+                    Codes.UsSteel => steelUSViewModel,
+                    Codes.EuSteel => steelENViewModel,
+                    Codes.Canada => steelCANViewModel,
+                    Codes.Australia => steelAUSViewModel,
+                    Codes.Russia => steelRUViewModel,
+                    Codes.China => steelCHNViewModel,
+                    Codes.India => steelINDViewModel,
+                    Codes.HongKong => steelHKGViewModel,
                     _ => null
                 }
             });

@@ -36,7 +36,7 @@ public class SpanElementCreator : ISpanElementCreator
 			CrossSectionEnd = element.CrossSectionEnd as ICrossSection ?? CrossSectionBegin;
 		}
 
-		public int Id => element.Id;
+		public int Id { get => element.Id; set => element.Id = value; }
 
 		public ISegment3D LineSegment { get => element.LineSegment; set => element.LineSegment = value; }
 
@@ -46,7 +46,7 @@ public class SpanElementCreator : ISpanElementCreator
 
 		public EccentricityReference EccentricityReference => element.EccentricityReference;
 
-		public CardinalPoints CardinalPoints => element.CardinalPoints;
+		public CardinalPoints CardinalPoints { get => element.CardinalPoints; set => element.CardinalPoints = value; }
 
 		object IElement1D.CrossSectionBegin { get => CrossSectionBegin; set => CrossSectionBegin = value as ICrossSection; }
 

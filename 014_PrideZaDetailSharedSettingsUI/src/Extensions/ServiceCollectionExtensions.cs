@@ -30,9 +30,9 @@ namespace PrideZa.DetailSharedSettings.UI.Extensions
                 .RegisterFormViewModel<DetailAASHTO, DetailAASHTOMetricFactoryProvider, DetailAASHTOImperialFactoryProvider, DetailAASHTOFactoryProvider, DetailAASHTOSettingsFormViewModel, DetailAASHTOResource>()
                 .RegisterFormViewModel<DetailACI, DetailACIMetricFactoryProvider, DetailACIImperialFactoryProvider, DetailACIFactoryProvider, DetailACISettingsFormViewModel, DetailACIResource>()
                 .RegisterFormViewModel<DetailAUS, DetailAUSMetricFactoryProvider, DetailAUSImperialFactoryProvider, DetailAUSFactoryProvider, DetailAUSSettingsFormViewModel, DetailAUSResource>()
-                .RegisterFormViewModel<DetailEN, DetailENMetricFactoryProvider, DetailENImperialFactoryProvider, DetailENFactoryProvider, DetailENSettingsFormViewModel, DetailENResource>();
-                // ConcreteMenuOptionsService (and its BaseMenuOptionsService registration) is left out
-                // of the build: it is written against a Codes enum of another version.
+                .RegisterFormViewModel<DetailEN, DetailENMetricFactoryProvider, DetailENImperialFactoryProvider, DetailENFactoryProvider, DetailENSettingsFormViewModel, DetailENResource>()
+                .AddTransient<ConcreteMenuOptionsService>()
+                .AddTransient<BaseMenuOptionsService, ConcreteMenuOptionsService>();
         }
     }
 }

@@ -16,7 +16,7 @@ public sealed class UpdateCombinationsAction(
     IEnumerable<ICombiInput> editedCombi,
     ContainerStorageImmutable currentStorage,
     IStructuralModelService service)
-    : ResultClassChangeAction(service.UpdateCombinationClasses(editedCombi, currentStorage, service), isSerializeable: false)
+    : ResultClassChangeAction(service.UpdateCombinationClasses(editedCombi, currentStorage, service), isCad: false)
 {
     /// <summary>
     /// Gets list of edited combination (group or design)

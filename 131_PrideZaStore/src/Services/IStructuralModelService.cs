@@ -19,7 +19,7 @@ namespace PrideZa.Store.Services
 	/// <summary>
 	/// Service for manipulation with structural model
 	/// </summary>
-	public interface IStructuralModelService
+	public partial interface IStructuralModelService
 	{
 		/// <summary>
 		/// Storage is immutable; every editing method returns a new storage that the caller must

@@ -15,7 +15,23 @@ namespace CI.EyeshotStarter
 		{
 		}
 
-		public static IViewport CreateViewPort() => new Viewport();
+		public static IViewport CreateViewPort()
+		{
+#if WINDOWS
+			// On Windows the viewport is a Windows Forms control (018's 3D viewport control hosts it).
+			if (OperatingSystem.IsWindows())
+			{
+				return CreateViewportControl();
+			}
+#endif
+			return new Viewport();
+		}
+
+#if WINDOWS
+		// Its own method, so that the Windows Forms control's type loads only where it is created.
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private static IViewport CreateViewportControl() => new ViewportControl();
+#endif
 
 		/// <summary>A viewport for the report pictures (018's model image renderer).</summary>
 		public static IViewport CreatePlainViewPort() => new Viewport();

@@ -10,5 +10,8 @@ namespace CI.Services.Common.Setup
 	public enum RendererType
 	{
 		Unlit,
+
+		// 018's 3D viewport control defaults to it.
+		GDI,
 	}
 }

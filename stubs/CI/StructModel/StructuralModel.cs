@@ -129,7 +129,7 @@ namespace GALVENO.StructModel.Structure
     /// <summary>A 1D element of the structure: its id and its line.</summary>
     public partial interface IElement1D
     {
-        int Id { get; }
+        int Id { get; set; }
 
         ISegment3D LineSegment { get; set; }
 

@@ -9,7 +9,7 @@ namespace GALVENO.StructModel.Structure
 	{
 		EccentricityReference EccentricityReference { get; }
 
-		CardinalPoints CardinalPoints { get; }
+		CardinalPoints CardinalPoints { get; set; }
 	}
 
 	public partial class Element1D

@@ -9,5 +9,9 @@ namespace CI.GraphicModel
 		SelectByRectangle,
 		SelectByRectangleInside,
 		SelectByRectangleOverlaped,
+
+		// 018's 3D viewport control combines these two (window zoom with the viewport's tool bar).
+		ZoomWindow = 8,
+		ToolBar = 16,
 	}
 }

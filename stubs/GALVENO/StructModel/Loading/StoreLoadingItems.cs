@@ -18,7 +18,7 @@ namespace GALVENO.StructModel.Loading
 	{
 	}
 
-	public interface IResultClass : CI.DataModel.IModelItem
+	public partial interface IResultClass : CI.DataModel.IModelItem
 	{
 	}
 
@@ -26,7 +26,7 @@ namespace GALVENO.StructModel.Loading
 	{
 	}
 
-	public interface ISelectionItemForResults : CI.DataModel.IModelItem
+	public partial interface ISelectionItemForResults : CI.DataModel.IModelItem
 	{
 	}
 

@@ -1,0 +1,16 @@
+// Stand-in for the GALVENO loading model: a result class's items, each a load item (a load case or a
+// combination) taken into the results (caller: 131's UpdateCombinationsAction, which finds the classes
+// holding an edited combination). Data members keep what the caller sets.
+namespace GALVENO.StructModel.Loading
+{
+	public partial interface IResultClass
+	{
+		IList<ISelectionItemForResults> Items { get; }
+	}
+
+	public partial interface ISelectionItemForResults
+	{
+		/// <summary>The load case or combination the item takes.</summary>
+		CI.DataModel.IModelItem LoadItem { get; }
+	}
+}

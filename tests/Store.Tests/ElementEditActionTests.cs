@@ -1,0 +1,139 @@
+using CI.DataModel;
+using GALVENO.Common.CheckMember;
+using GALVENO.Common.Store.History;
+using GALVENO.StructModel.Libraries.CrossSection;
+using GALVENO.StructModel.Loading;
+using GALVENO.StructModel.Structure;
+using PrideZa.AppAutomation;
+using PrideZa.ConnectionDataStore;
+using PrideZa.Helpers;
+using PrideZa.Store.Actions;
+using PrideZa.Store.Model;
+using PrideZa.Store.ReportSettings;
+using PrideZa.Store.Services;
+using PrideZa.Store.States;
+using SyneLin.WsLibCssService;
+using System.Reflection;
+
+namespace Store.Tests;
+
+/// <summary>
+/// Element and loading edits dispatched to the store: a column (design member 10) and a beam (20)
+/// meet in connection point 1, loaded by result class 1 (combination 7); the column and a brace (30)
+/// meet in point 2, loaded by result class 2 (combination 8).
+/// </summary>
+public sealed class ElementEditActionTests : IDisposable
+{
+    private readonly string dir = Directory.CreateTempSubdirectory("store-element-tests").FullName;
+    private readonly ContainerStorageImmutable storage = new();
+    private readonly IConnectionDataStore connections;
+    private readonly RecordingConnControl connControl = new();
+    private readonly StateHistory<State> history = new();
+    private readonly Reducer reducer;
+    private readonly DesignMember beam;
+    private readonly CombiInput combination7 = new() { Id = 7, Name = "ULS" };
+
+    public ElementEditActionTests()
+    {
+        var column = AddMember(10);
+        beam = AddMember(20);
+        var brace = AddMember(30);
+        var point1 = new LoadedConnectionPoint(1, "CP1", [new ConnectedMember(column), new ConnectedMember(beam)], [AddResultClass(1, combination7)]);
+        var point2 = new LoadedConnectionPoint(2, "CP2", [new ConnectedMember(column), new ConnectedMember(brace)], [AddResultClass(2, new CombiInput { Id = 8 })]);
+        storage.GetContainer<IConnectionPoint>().AddWithId(point1, 1);
+        storage.GetContainer<IConnectionPoint>().AddWithId(point2, 2);
+        connections = new StoreFactoryLiteDb().GetStore(dir);
+        connections.Store(point1, null, TypologyAssignmentHelper.GetTypology(point1, null!, storage), false);
+        connections.Store(point2, null, TypologyAssignmentHelper.GetTypology(point2, null!, storage), false);
+        reducer = new Reducer(history, new ModuleService(), null!, connControl, new ConGroupSortService(), null!, null!, null!);
+    }
+
+    public void Dispose()
+    {
+        connections.Dispose();
+        try { Directory.Delete(dir, true); } catch (IOException) { }
+    }
+
+    [Fact]
+    public void Changing_the_cardinal_points_of_a_member_writes_a_new_element_and_invalidates_only_its_connection()
+    {
+        var model = new StructuralModelInMemory(storage);
+        State opened = reducer.Invoke(new State(), new ProjectCreatedAction(new TestProject(dir, model, connections), model, CodeType.ECEN, new ReportSettingsState()));
+        IElement1D before = opened.Storage.Elements1D[20];
+
+        State changed = reducer.Invoke(opened, new CardinalPointsChangedAction(beam, CardinalPoints.TopCenter, opened.Storage));
+
+        IElement1D after = changed.Storage.Elements1D[20];
+        Assert.NotSame(before, after);
+        Assert.Equal(20, after.Id);
+        Assert.Equal(CardinalPoints.TopCenter, after.CardinalPoints);
+        Assert.Equal(CardinalPoints.Origin, before.CardinalPoints);
+        Assert.Equal(["delete-results 1", "invalidate 1 None"], connControl.Calls);
+        Assert.True(changed.ConnectionsState.States[1].IsConProjectChange);
+        Assert.False(changed.ConnectionsState.States[2].IsConProjectChange);
+
+        Assert.Same(opened, history.Undo());
+    }
+
+    [Fact]
+    public void Editing_a_combination_invalidates_the_connections_whose_result_class_takes_it()
+    {
+        var model = new StructuralModelInMemory(storage);
+        State opened = reducer.Invoke(new State(), new ProjectCreatedAction(new TestProject(dir, model, connections), model, CodeType.ECEN, new ReportSettingsState()));
+        var edited = new CombiInput { Id = 7, Name = "ULS 2" };
+
+        var action = new UpdateCombinationsAction([edited], opened.Storage, DispatchProxy.Create<IStructuralModelService, CombinationService>());
+        State changed = reducer.Invoke(opened, action);
+
+        Assert.Equal([1], action.GetAffectedConnectionIds());
+        Assert.Same(edited, changed.Storage.GetContainer<ICombiInput>().GetElements()[7]);
+        Assert.Equal(["invalidate 1 ValueChanged"], connControl.Calls);
+        Assert.True(changed.ConnectionsState.States[1].IsConProjectChange);
+        Assert.False(changed.ConnectionsState.States[2].IsConProjectChange);
+    }
+
+    private IResultClass AddResultClass(int id, ICombiInput combination)
+    {
+        storage.GetContainer<ICombiInput>().AddWithId(combination, combination.Id);
+        var resultClass = new ResultClass(id, [new SelectionItem(combination)]);
+        storage.GetContainer<IResultClass>().AddWithId(resultClass, id);
+        return resultClass;
+    }
+
+    private DesignMember AddMember(int id)
+    {
+        var section = new CrossSection(id, "IPE300");
+        var element = new GALVENO.StructModel.Structure.Element1D { Id = id, CrossSectionBegin = section, CrossSectionEnd = section };
+        var designMember = new DesignMember(id, [new Member1D(id, [element], section)]);
+        storage.GetContainer<IElement1D>().AddWithId(element, id);
+        storage.GetContainer<IMember1D>().AddWithId(designMember.Members[0] as IMember1D, id);
+        storage.GetContainer<IDesignMember>().AddWithId(designMember, id);
+        storage.GetContainer<ICrossSection>().AddWithId(section, id);
+        return designMember;
+    }
+}
+
+internal sealed record LoadedConnectionPoint(int Id, string Name, IList<IConnectedMember> ConnectedMembers, IList<IResultClass> ResultClasses) : IConnectionPoint;
+
+internal sealed record ResultClass(int Id, IList<ISelectionItemForResults> Items) : IResultClass;
+
+internal sealed record SelectionItem(IModelItem LoadItem) : ISelectionItemForResults
+{
+    public int Id => LoadItem.Id;
+}
+
+/// <summary>The application's structural model service, as far as a combination edit goes: the edited combinations are written into a copy of the storage.</summary>
+public class CombinationService : DispatchProxy
+{
+    protected override object? Invoke(MethodInfo? targetMethod, object?[]? args)
+    {
+        Assert.Equal(nameof(IStructuralModelService.UpdateCombinationClasses), targetMethod!.Name);
+        var copy = new ContainerStorageImmutable((ContainerStorageImmutable)args![1]!);
+        foreach (var combination in (IEnumerable<ICombiInput>)args[0]!)
+        {
+            copy.GetContainer<ICombiInput>().AddWithId(combination, combination.Id);
+        }
+
+        return copy;
+    }
+}
