@@ -152,7 +152,7 @@ internal static class Frame
 		public ICrossSection CrossSection { get; set; } = null!;
 		public bool IsTapered => false;
 		public IMemberTapered MemberTapered => null!;
-		public SyneLin.OpenModel.Model.Alignment Alignment => SyneLin.OpenModel.Model.Alignment.Axis;
+		public SyneLin.OpenModel.Model.Alignment Alignment { get; set; } = SyneLin.OpenModel.Model.Alignment.Axis;
 	}
 
 	private sealed class Model(IContainerStorage storage) : IStructuralModel

@@ -96,7 +96,7 @@ internal static class SmallProject
 		public ICrossSection CrossSection { get; set; } = null!;
 		public bool IsTapered => false;
 		public IMemberTapered MemberTapered => null!;
-		public SyneLin.OpenModel.Model.Alignment Alignment => SyneLin.OpenModel.Model.Alignment.Axis;
+		public SyneLin.OpenModel.Model.Alignment Alignment { get; set; } = SyneLin.OpenModel.Model.Alignment.Axis;
 	}
 
 	private sealed class DesignMember : IDesignMember

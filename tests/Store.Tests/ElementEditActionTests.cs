@@ -76,6 +76,24 @@ public sealed class ElementEditActionTests : IDisposable
     }
 
     [Fact]
+    public void Editing_the_alignment_of_a_member_writes_a_new_1D_member_and_keeps_the_old_one_for_undo()
+    {
+        var model = new StructuralModelInMemory(storage);
+        State opened = reducer.Invoke(new State(), new ProjectCreatedAction(new TestProject(dir, model, connections), model, CodeType.ECEN, new ReportSettingsState()));
+        IMember1D before = opened.Storage.Members1D[20];
+
+        State changed = reducer.Invoke(opened, new EditAlignmentAction(beam, SyneLin.OpenModel.Model.Alignment.BottomCenter, opened.Storage));
+
+        IMember1D after = changed.Storage.Members1D[20];
+        Assert.NotSame(before, after);
+        Assert.Equal(SyneLin.OpenModel.Model.Alignment.BottomCenter, after.Alignment);
+        Assert.Equal(SyneLin.OpenModel.Model.Alignment.TopLeft, before.Alignment);
+        Assert.Same(opened.Storage.Members1D[10], changed.Storage.Members1D[10]);
+
+        Assert.Same(opened, history.Undo());
+    }
+
+    [Fact]
     public void Editing_a_combination_invalidates_the_connections_whose_result_class_takes_it()
     {
         var model = new StructuralModelInMemory(storage);

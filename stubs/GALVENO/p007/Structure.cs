@@ -12,7 +12,7 @@ namespace GALVENO.StructModel.Structure
 		/// <summary>The member's spans of varying section; null for a member of one section.</summary>
 		IMemberTapered MemberTapered { get; }
 
-		SyneLin.OpenModel.Model.Alignment Alignment { get; }
+		SyneLin.OpenModel.Model.Alignment Alignment { get; set; }
 	}
 
 	public partial interface IMemberTapered
