@@ -10,7 +10,7 @@ namespace PrideZa.PropertyGrid.WsLib;
 /// Commands the library items' editors send to the program that shows the grid; each takes the
 /// edited value and the callback that writes the dialog's result back.
 /// </summary>
-public static partial class LibItemCommands
+public static class LibItemCommands
 {
 	public static readonly Command<(ThinWalledSectCenterline centerline, Action<ThinWalledSectCenterline> applyChanges)> OpenThinWalledSectionDialog =
 		new Command<(ThinWalledSectCenterline, Action<ThinWalledSectCenterline>)>("wslib_edit_thin_walled_section");
@@ -29,4 +29,11 @@ public static partial class LibItemCommands
 
 	public static readonly Command<(MaterialData material, string name)> OpenEditMaterialDialog =
 		new Command<(MaterialData, string)>("wslib_edit_material");
+
+	/// <summary>
+	/// Opens the plate thickness dialog (WsPlateThicknessControl's "..." button) with the current
+	/// plate; the callback writes the chosen plate back.
+	/// </summary>
+	public static readonly Command<(PlateMprlData plate, Action<PlateMprlData> applyChanges)> OpenPlateThicknessDialog =
+		new Command<(PlateMprlData, Action<PlateMprlData>)>("wslib_plate_thickness_dialog");
 }
