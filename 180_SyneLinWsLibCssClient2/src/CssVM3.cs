@@ -1,4 +1,3 @@
-extern alias s124;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -61,8 +60,6 @@ using PrideZa.UserMprl;
 using PrideZa.UserMprl.StructModelAdapter;
 using PrideZa.UserMprl.StructModelAdapter.Conversion;
 using PrideZa.UserMprl.StructModelAdapter.Services;
-// The units settings 030's parameter takes are 124's (the GALVENO stand-in holds a type of the same name).
-using UnitsSetting = s124::GALVENO.Common.UnitConverters.UnitsSetting;
 using WeldSizeType = GALVENO.ApplicationSettings.PreDesign.WeldSizeType;
 
 namespace SyneLin.WsLibCssClient2
