@@ -45,7 +45,7 @@ public sealed class ElementEditActionTests : IDisposable
         connections = new StoreFactoryLiteDb().GetStore(dir);
         connections.Store(point1, null, TypologyAssignmentHelper.GetTypology(point1, null!, storage), false);
         connections.Store(point2, null, TypologyAssignmentHelper.GetTypology(point2, null!, storage), false);
-        reducer = new Reducer(history, new ModuleService(), null!, connControl, new ConGroupSortService(), null!, null!, null!);
+        reducer = new Reducer(history, new ModuleService(), new SectionListLibEntityReposFactory(), connControl, new ConGroupSortService(), null!, null!, null!);
     }
 
     public void Dispose()
@@ -73,6 +73,90 @@ public sealed class ElementEditActionTests : IDisposable
         Assert.False(changed.ConnectionsState.States[2].IsConProjectChange);
 
         Assert.Same(opened, history.Undo());
+    }
+
+    [Fact]
+    public void Changing_the_eccentricity_of_a_member_spreads_it_linearly_over_its_elements()
+    {
+        // The beam becomes a 10 m member of two elements split at 4 m.
+        var first = new GALVENO.StructModel.Structure.Element1D { Id = 21, LineSegment = new CI.Geometry3D.LineSegment3D(new CI.Geometry3D.Point3D(0, 0, 0), new CI.Geometry3D.Point3D(4, 0, 0)) };
+        var second = new GALVENO.StructModel.Structure.Element1D { Id = 22, LineSegment = new CI.Geometry3D.LineSegment3D(new CI.Geometry3D.Point3D(4, 0, 0), new CI.Geometry3D.Point3D(10, 0, 0)) };
+        ((Member1D)beam.Members[0]).Elements1D = [first, second];
+        storage.GetContainer<IElement1D>().AddWithId(first, 21);
+        storage.GetContainer<IElement1D>().AddWithId(second, 22);
+        var model = new StructuralModelInMemory(storage);
+        State opened = reducer.Invoke(new State(), new ProjectCreatedAction(new TestProject(dir, model, connections), model, CodeType.ECEN, new ReportSettingsState()));
+
+        State changed = reducer.Invoke(opened, new EccentricityChangedAction(beam, new CI.Geometry3D.Vector3D(0, 0, 0.1), new CI.Geometry3D.Vector3D(0, 0, 0.3), opened.Storage));
+
+        // 0.1 + (0.3 - 0.1) * 4 / 10 = 0.18 at the inner node.
+        IElement1D newFirst = changed.Storage.Elements1D[21];
+        IElement1D newSecond = changed.Storage.Elements1D[22];
+        Assert.NotSame(first, newFirst);
+        Assert.NotSame(second, newSecond);
+        Assert.Equal(0.1, newFirst.EccentricityBegin.Z, 9);
+        Assert.Equal(0.18, newFirst.EccentricityEnd.Z, 9);
+        Assert.Equal(0.18, newSecond.EccentricityBegin.Z, 9);
+        Assert.Equal(0.3, newSecond.EccentricityEnd.Z, 9);
+        Assert.Equal(0, newSecond.EccentricityEnd.X);
+        Assert.Equal(["delete-results 1", "invalidate 1 None"], connControl.Calls);
+        Assert.False(changed.ConnectionsState.States[2].IsConProjectChange);
+
+        Assert.Same(opened, history.Undo());
+        Assert.Equal(0, opened.Storage.Elements1D[22].EccentricityBegin.Z);
+    }
+
+    [Fact]
+    public void Updating_the_section_of_a_member_stores_a_copy_of_the_custom_section_on_new_elements_and_undo_keeps_the_old_ones()
+    {
+        var model = new StructuralModelInMemory(storage);
+        State opened = reducer.Invoke(new State(), new ProjectCreatedAction(new TestProject(dir, model, connections), model, CodeType.ECEN, new ReportSettingsState()));
+        IElement1D before = opened.Storage.Elements1D[20];
+        // The user edited the beam's own (custom) section: a welded I with one component and one weld.
+        var edited = new CrossSectionWeldedI { Id = 20, MPRLName = "WI 400", WebHeight = 0.4, FlangeWidth = 0.2 };
+        edited.Components.Items.Add(new CrossSectionComponent { Phase = 1 });
+        edited.Welds.Add(new ComponentWeld { Size = 0.005 });
+        var service = DispatchProxy.Create<IStructuralModelService, SubstructureResultsService>();
+
+        State changed = reducer.Invoke(opened, new UpdateCssOfDesignMemberAction(service, edited, beam, new PrideZa.ProjectLocationInfo { Root = dir }, opened.Storage));
+
+        ICrossSection stored = changed.Storage.CrossSections[20];
+        Assert.NotSame(edited, stored);
+        Assert.Equal("WI 400", stored.MPRLName);
+        Assert.Equal(0.4, ((CrossSectionWeldedI)stored).WebHeight);
+        CrossSectionComponent component = Assert.Single(stored.Components.Items);
+        Assert.NotSame(edited.Components.Items[0], component);
+        Assert.Equal(1, component.Phase);
+        Assert.NotSame(edited.Welds, stored.Welds);
+        Assert.Same(edited.Welds[0], Assert.Single(stored.Welds));
+        IElement1D after = changed.Storage.Elements1D[20];
+        Assert.NotSame(before, after);
+        Assert.Same(stored, after.CrossSectionBegin);
+        Assert.Same(stored, after.CrossSectionEnd);
+        Assert.Equal(["DeleteSubstructureResults 20"], ((SubstructureResultsService)(object)service).Calls);
+        Assert.Equal(["delete-results 1", "invalidate 1 None"], connControl.Calls);
+
+        // The shared library data the connections read is exported with the new section.
+        Assert.Contains("20 WI 400", File.ReadAllLines(PrideZa.ProjectLocationInfoExtensions.TempLibEntReposFile(new PrideZa.ProjectLocationInfo { Root = dir, TempDir = Path.Combine(dir, "temp") })));
+
+        Assert.Same(opened, history.Undo());
+        Assert.Equal("IPE300", ((ICrossSection)opened.Storage.Elements1D[20].CrossSectionBegin).MPRLName);
+    }
+
+    [Fact]
+    public void Updating_the_section_of_a_member_to_a_library_section_shares_its_components()
+    {
+        var model = new StructuralModelInMemory(storage);
+        State opened = reducer.Invoke(new State(), new ProjectCreatedAction(new TestProject(dir, model, connections), model, CodeType.ECEN, new ReportSettingsState()));
+        var library = new GALVENO.StructModel.Libraries.CrossSection.CrossSection { Id = 20, MPRLName = "HEA200", Flags = CI.DataModel.LibraryItemFlags.FromLibrary };
+        library.Components.Items.Add(new CrossSectionComponent());
+
+        State changed = reducer.Invoke(opened, new UpdateCssOfDesignMemberAction(DispatchProxy.Create<IStructuralModelService, SubstructureResultsService>(), library, beam, new PrideZa.ProjectLocationInfo { Root = dir }, opened.Storage));
+
+        ICrossSection stored = changed.Storage.CrossSections[20];
+        Assert.NotSame(library, stored);
+        Assert.Same(library.Components, stored.Components);
+        Assert.Same(stored, changed.Storage.Elements1D[20].CrossSectionBegin);
     }
 
     [Fact]
@@ -138,6 +222,19 @@ internal sealed record ResultClass(int Id, IList<ISelectionItemForResults> Items
 internal sealed record SelectionItem(IModelItem LoadItem) : ISelectionItemForResults
 {
     public int Id => LoadItem.Id;
+}
+
+/// <summary>The application's structural model service, as far as a section update goes: it records the design members whose substructure results it deletes.</summary>
+public class SubstructureResultsService : DispatchProxy
+{
+    public List<string> Calls { get; } = new();
+
+    protected override object? Invoke(MethodInfo? targetMethod, object?[]? args)
+    {
+        Assert.Equal(nameof(IStructuralModelService.DeleteSubstructureResults), targetMethod!.Name);
+        Calls.Add($"{targetMethod.Name} {((IDesignMember)args![2]!).Id}");
+        return null;
+    }
 }
 
 /// <summary>The application's structural model service, as far as a combination edit goes: the edited combinations are written into a copy of the storage.</summary>

@@ -79,6 +79,7 @@ internal sealed class CrossSection(int id, string mprlName) : ICrossSection
     public CrossSectionType CrossSectionType { get; set; }
     public IList<CrossSectionFibre> Fibres { get; } = new List<CrossSectionFibre>();
     public GALVENO.StructModel.Libraries.CrossSection.CssRefData.ICssRefData ParentRef => null!;
+    public IList<IComponentWeld> Welds { get; set; } = new List<IComponentWeld>();
 }
 
 internal sealed record ConDesignGroup(int Id, string Name, IList<IConnectionPoint> Items, IConnectionPoint MasterConnection, bool IsLoadAggregation = false) : IConDesignGroup;
@@ -104,4 +105,27 @@ internal sealed class RecordingConnControl : IConnControlService
         => Task.FromResult(new List<SyneLin.BimToConnections.Service.LoadAggregation.LoadingInGroup>());
 
     public void StoreConnectionGroupTemplate(IIdeaProject project, PrideZa.Store.States.ConGroupState connectionGroupState, IConnectionPoint cp) => Calls.Add($"template {cp.Id}");
+}
+
+/// <summary>The application's library entity repositories: a repository attached to the store's storage exports the ids of the sections it holds.</summary>
+internal sealed class SectionListLibEntityReposFactory : ILibEntityReposFactory
+{
+    public ILibEntityRepository Get(string libraryDirectory, GALVENO.CountryCode countryCode) => throw new NotSupportedException();
+
+    public ILibEntityRepository GetAttached(string name, IContainerStorage storage, GALVENO.CountryCode countryCode) => new Repository((PrideZa.Store.Model.ContainerStorageImmutable)storage);
+
+    private sealed class Repository(PrideZa.Store.Model.ContainerStorageImmutable storage) : ILibEntityRepository
+    {
+        public IContainer<T> GetContainer<T>() where T : class => throw new NotSupportedException();
+
+        public void ExportToFile(string filePath)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(filePath)!);
+            File.WriteAllLines(filePath, storage.CrossSections.Select(c => $"{c.Key} {c.Value.MPRLName}"));
+        }
+
+        public void Dispose()
+        {
+        }
+    }
 }

@@ -110,5 +110,7 @@ public class BeamVMTests
         public IList<CrossSectionFibre> Fibres { get; } = new List<CrossSectionFibre>();
 
         public GALVENO.StructModel.Libraries.CrossSection.CssRefData.ICssRefData ParentRef => null!;
+
+        public IList<IComponentWeld> Welds { get; set; } = new List<IComponentWeld>();
     }
 }

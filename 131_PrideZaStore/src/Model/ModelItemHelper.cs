@@ -13,7 +13,7 @@ namespace PrideZa.Store.Model
 			typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
 
 		/// <summary>
-		/// A shallow copy of the item (its fields copied, the objects they point to shared), as <typeparamref name="T"/>.
+		/// A shallow copy of the item (its fields copied, the objects they point to shared but its eccentricities), as <typeparamref name="T"/>.
 		/// </summary>
 		public static T CreateShallowCopy2<T>(this object item)
 			where T : class
@@ -23,7 +23,19 @@ namespace PrideZa.Store.Model
 				return null;
 			}
 
-			return (T)memberwiseClone.Invoke(item, null);
+			object copy = memberwiseClone.Invoke(item, null);
+
+			// An element's eccentricities are its own values, which actions set in place
+			// (EccentricityChangedAction): the copy gets copies of them, so the old state keeps its own.
+			foreach (FieldInfo field in item.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+			{
+				if (field.GetValue(item) is GALVENO.StructModel.Structure.IEccentricity eccentricity)
+				{
+					field.SetValue(copy, memberwiseClone.Invoke(eccentricity, null));
+				}
+			}
+
+			return (T)copy;
 		}
 	}
 }

@@ -23,6 +23,7 @@ public abstract class SteelPropertyGrid<TSteel> : SettingsPropertyGridResource<T
     protected CodeType codeType;
 
     protected SharedSettingsGroup<TSteel> categoryMaterials_SectionMaterialDefaults_GroupMaterialDefaults;
+    protected SharedSettingsSection<TSteel> categoryCalculation_SectionAnalysis;
     protected SharedSettingsGroup<TSteel> categoryCalculation_SectionAnalysis_GroupAnalysis;
     protected SharedSettingsGroup<TSteel> categoryCalculation_SectionAnalysis_GroupCodeFactors;
     protected SharedSettingsGroup<TSteel> categoryCalculation_SectionAnalysis_GroupConcreteBlock;
@@ -45,7 +46,7 @@ public abstract class SteelPropertyGrid<TSteel> : SettingsPropertyGridResource<T
         BuildSteelMaterialDefaults();
 
         SectionBuilder<TSteel> categoryCalculation = builder.AddCategory(ProjectSettingsItems.CategoryCalculation);
-        SharedSettingsSection<TSteel> sectionAnalysis = categoryCalculation.AddSection(ProjectSettingsItems.SectionAnalysis);
+        SharedSettingsSection<TSteel> sectionAnalysis = categoryCalculation_SectionAnalysis = categoryCalculation.AddSection(ProjectSettingsItems.SectionAnalysis);
         categoryCalculation_SectionAnalysis_GroupAnalysis = sectionAnalysis.AddGroup("", Resources.Analysis);
         categoryCalculation_SectionAnalysis_GroupCodeFactors = sectionAnalysis.AddGroup("", Resources.CodeFactors);
         categoryCalculation_SectionAnalysis_GroupConcreteBlock = sectionAnalysis.AddGroup("", Resources.ConcreteBlock);

@@ -20,7 +20,7 @@ namespace PrideZa.ConnectionSharedSettings.UI.PropertyGridResources
 		{
 			// Fixes the design code for this grid; it is set after the base constructor runs, so
 			// anything the base constructor does cannot yet see this value.
-			codeType = CodeType._5_27_13330_2017__RU;
+			codeType = CodeType.RUS;
 		}
 
 		protected override void Setup(Builder<SteelRU> builder)
@@ -184,9 +184,9 @@ namespace PrideZa.ConnectionSharedSettings.UI.PropertyGridResources
 			List<ComboboxPropertyOption<object, string>> options = new List<ComboboxPropertyOption<object, string>>
 			{
 				new ComboboxPropertyOption<object, string>(FrictionJointServiceFactorSNIP.ProgramDetermined, Resources.SnipGammaB_ProgramDetermined),
-				new ComboboxPropertyOption<object, string>(FrictionJointServiceFactorSNIP.FactorOne, "γb = 1.0"),
-				new ComboboxPropertyOption<object, string>(FrictionJointServiceFactorSNIP.FactorZeroDotNine, "γb = 0.9"),
-				new ComboboxPropertyOption<object, string>(FrictionJointServiceFactorSNIP.FactorZeroDotEight, "γb = 0.8")
+				new ComboboxPropertyOption<object, string>(FrictionJointServiceFactorSNIP.One, "γb = 1.0"),
+				new ComboboxPropertyOption<object, string>(FrictionJointServiceFactorSNIP.FromThreeToTen, "γb = 0.9"),
+				new ComboboxPropertyOption<object, string>(FrictionJointServiceFactorSNIP.MoreThanTen, "γb = 0.8")
 			};
 			// Same lookup as the preload combo: the "is" test guards the unboxing cast, and a
 			// stored factor with no matching option yields a null selection rather than an

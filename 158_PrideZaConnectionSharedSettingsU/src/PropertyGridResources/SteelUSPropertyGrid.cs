@@ -3,14 +3,9 @@ using CommunityToolkit.Mvvm.Input;
 using PrideZa.ConnectionBasicTypes.Data;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
 using PrideZa.ConnectionSharedSettings.UI.Helpers;
-using PrideZa.ConnectionSharedSettings.UI.SupportHelpers;
-using PrideZa.PropertyGrid.Auxiliary;
 using PrideZa.PropertyGrid.Builder;
-using PrideZa.PropertyGrid.Command;
 using PrideZa.PropertyGrid.Common;
-using PrideZa.PropertyGrid.Environment;
 using PrideZa.PropertyGrid.Toolkit.ConditionalVisibility;
-using PrideZa.PropertyGrid.Toolkit.Custom;
 using PrideZa.PropertyGrid.Toolkit.Units;
 using PrideZa.PropertyGrid.Types;
 using PrideZa.SharedSettings;
@@ -19,10 +14,10 @@ using PrideZa.SharedSettings.UI.Extensions;
 using PrideZa.SharedSettings.UI.Models;
 using SyneLin.MprlModel;
 using SyneLin.WsLibCssService;
+using MaterialType = SyneLin.MprlModel.MaterialType;
 using CodeType = SyneLin.WsLibCssService.CodeType;
 using SharedSettingsParameters = PrideZa.SharedSettings.UI.Parameters;
 using PrideZa.SteelCommon.Translations.SharedSettings;
-using PrideZa.ConnectionSharedSettings.UI.Material;
 
 namespace PrideZa.ConnectionSharedSettings.UI.PropertyGridResources;
 
@@ -33,7 +28,7 @@ public class SteelUSPropertyGrid : SteelPropertyGrid<PrideZa.ConnectionBasicType
     {
         // Set in the constructor before Setup runs, because the material and check rows read
         // codeType, either as a parameter getter or when their labels are built.
-        codeType = CodeType.AISC360_16;
+        codeType = CodeType.American;
     }
 
     protected override void Setup(Builder<SteelUS> builder)
@@ -61,7 +56,7 @@ public class SteelUSPropertyGrid : SteelPropertyGrid<PrideZa.ConnectionBasicType
         categoryMaterials_SectionMaterialDefaults_GroupMaterialDefaults.AddProperty(x => x.Materials.MaterialDefaults.SteelGradeOpenRolledSections, x => x.Materials.MaterialDefaults.SteelGradeOpenRolledSections.TableId, x => x.Materials.MaterialDefaults.SteelGradeOpenRolledSections.ItemId)
             .WithName(Resources.OpenRolledSections)
             .WithParameter(SharedSettingsParameters.CodeType, () => codeType)
-            .WithParameter(SharedSettingsParameters.MaterialType, MaterialType.SteelMaterial);
+            .WithParameter(SharedSettingsParameters.MaterialType, MaterialType.Steel);
         // This single row reads plate, angle and channel table and item ids so it refreshes when
         // any of them changes, but it shows the plate grade and writes through
         // SetSteelPlatesAnglesChannels to all three.
@@ -73,11 +68,11 @@ public class SteelUSPropertyGrid : SteelPropertyGrid<PrideZa.ConnectionBasicType
             .WithSetter(SetSteelPlatesAnglesChannels)
             .WithName(Resources.PlatesAnglesChannels)
             .WithParameter(SharedSettingsParameters.CodeType, () => codeType)
-            .WithParameter(SharedSettingsParameters.MaterialType, MaterialType.SteelMaterial);
+            .WithParameter(SharedSettingsParameters.MaterialType, MaterialType.Steel);
         categoryMaterials_SectionMaterialDefaults_GroupMaterialDefaults.AddProperty(x => x.Materials.MaterialDefaults.SteelGradeHollowStructuralSections, x => x.Materials.MaterialDefaults.SteelGradeHollowStructuralSections.TableId, x => x.Materials.MaterialDefaults.SteelGradeHollowStructuralSections.ItemId)
             .WithName(Resources.HollowStructuralSections)
             .WithParameter(SharedSettingsParameters.CodeType, () => codeType)
-            .WithParameter(SharedSettingsParameters.MaterialType, MaterialType.SteelMaterial);
+            .WithParameter(SharedSettingsParameters.MaterialType, MaterialType.Steel);
     }
 
     #endregion Materials
@@ -315,12 +310,12 @@ public class SteelUSPropertyGrid : SteelPropertyGrid<PrideZa.ConnectionBasicType
     {
         var options = new List<ComboboxPropertyOption<object?, string?>>
         {
-            new(PrequalifiedConnectionType.RBS, Resources.Prequalification_ConnectionTypeRBS),
-            new(PrequalifiedConnectionType.BUEEP4E, Resources.Prequalification_ConnectionTypeBUEEP4E),
-            new(PrequalifiedConnectionType.BSEEP4ES, Resources.Prequalification_ConnectionTypeBSEEP4ES),
-            new(PrequalifiedConnectionType.BSEEP8ES, Resources.Prequalification_ConnectionTypeBSEEP8ES),
-            new(PrequalifiedConnectionType.BFP, Resources.Prequalification_ConnectionTypeBFP),
-            new(PrequalifiedConnectionType.WUFW, Resources.Prequalification_ConnectionTypeWUFW),
+            new(PrequalifiedConnectionType.ReducedBeamSection, Resources.Prequalification_ConnectionTypeRBS),
+            new(PrequalifiedConnectionType.BoltedUnstiffenedExtendedEndPlate_4E, Resources.Prequalification_ConnectionTypeBUEEP4E),
+            new(PrequalifiedConnectionType.BoltedStiffenedExtendedEndPlate_4ES, Resources.Prequalification_ConnectionTypeBSEEP4ES),
+            new(PrequalifiedConnectionType.BoltedStiffenedExtendedEndPlate_8ES, Resources.Prequalification_ConnectionTypeBSEEP8ES),
+            new(PrequalifiedConnectionType.BoltedFlangePlate, Resources.Prequalification_ConnectionTypeBFP),
+            new(PrequalifiedConnectionType.WeldedUnreinforcedFlangeWeldedWeb, Resources.Prequalification_ConnectionTypeWUFW),
             new(PrequalifiedConnectionType.DoubleTee, Resources.Prequalification_ConnectionTypeDoubleTee),
         };
         // Same rule as the frame system combo: a stored connection type outside this list leaves

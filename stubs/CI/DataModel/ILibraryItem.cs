@@ -9,6 +9,8 @@ namespace CI.DataModel
         OutOfBSD = 1,
         /// <summary>The item is the library's own (045's material list keeps such materials read-only).</summary>
         IsLibrary = 2,
+        /// <summary>The item was taken from a library unchanged (131 shares a library section's components).</summary>
+        FromLibrary = 4,
     }
 
     public interface ILibraryItem

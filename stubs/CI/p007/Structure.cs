@@ -24,7 +24,7 @@ namespace GALVENO.StructModel.Structure
 	/// <summary>An offset of an element's end from its line, as a vector.</summary>
 	public interface IEccentricity
 	{
-		Vector3D Vector { get; }
+		Vector3D Vector { get; set; }
 	}
 
 	/// <summary>An eccentricity of its own (no offset unless one is set).</summary>
@@ -63,10 +63,14 @@ namespace GALVENO.StructModel.Structure
 
 namespace CI.Geometry3D
 {
-	/// <summary>The element's eccentricities are kept as offset points; their vector runs from the origin to the point.</summary>
+	/// <summary>The element's eccentricities are kept as offset points; their vector runs from the origin to the point, and setting it moves the point.</summary>
 	public partial interface IPoint3D : GALVENO.StructModel.Structure.IEccentricity
 	{
-		Vector3D GALVENO.StructModel.Structure.IEccentricity.Vector => new Vector3D(X, Y, Z);
+		Vector3D GALVENO.StructModel.Structure.IEccentricity.Vector
+		{
+			get => new Vector3D(X, Y, Z);
+			set => (X, Y, Z) = (value.DirectionX, value.DirectionY, value.DirectionZ);
+		}
 	}
 }
 

@@ -1,11 +1,8 @@
 // Stand-in for the GALVENO engine's 3D geometry items that the connection application's store
-// (131) keeps in its containers: points, points on lines, segments and polylines, known by id.
+// (131) keeps in its containers: points on lines, segments and polylines, known by id (its points,
+// GALVENO.Geometry3D.IPoint3D, are in the CI stand-in, stubs/CI/p131).
 namespace GALVENO.Geometry3D
 {
-	public interface IPoint3D : CI.DataModel.IModelItem
-	{
-	}
-
 	public interface IPointOnLine : CI.DataModel.IModelItem
 	{
 	}

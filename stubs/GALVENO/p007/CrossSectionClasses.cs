@@ -35,8 +35,8 @@ namespace GALVENO.StructModel.Libraries.CrossSection
 	{
 	}
 
-	/// <summary>A section of the model: its name, kind, components and where it came from.</summary>
-	public class CrossSection : ICrossSection
+	/// <summary>A section of the model: its name, kind, components, welds and where it came from.</summary>
+	public partial class CrossSection : ICrossSection
 	{
 		public int Id { get; set; }
 
@@ -55,11 +55,13 @@ namespace GALVENO.StructModel.Libraries.CrossSection
 
 		public double CrossSectionRotation { get; set; }
 
-		public CrossSectionComponents Components { get; } = new CrossSectionComponents();
+		public CrossSectionComponents Components { get; private set; } = new CrossSectionComponents();
 
 		public CrossSectionCharacteristics CssCharact { get; set; } = new CrossSectionCharacteristics();
 
 		public CssRefData.ICssRefData ParentRef { get; set; }
+
+		public IList<IComponentWeld> Welds { get; set; } = new List<IComponentWeld>();
 
 		public IList<CrossSectionFibre> Fibres { get; } = new List<CrossSectionFibre>();
 	}
@@ -87,8 +89,6 @@ namespace GALVENO.StructModel.Libraries.CrossSection
 		public double WebDistance { get; set; }
 
 		public double WebThickness { get; set; }
-
-		public IList<IComponentWeld> Welds { get; set; } = new List<IComponentWeld>();
 	}
 
 	public class CrossSectionBoxFl : CrossSection
@@ -108,8 +108,6 @@ namespace GALVENO.StructModel.Libraries.CrossSection
 		public double WebHeight { get; set; }
 
 		public double WebThickness { get; set; }
-
-		public IList<IComponentWeld> Welds { get; set; } = new List<IComponentWeld>();
 	}
 
 	public class CrossSectionBoxTriangle : CrossSection
@@ -125,8 +123,6 @@ namespace GALVENO.StructModel.Libraries.CrossSection
 		public double WebDistance { get; set; }
 
 		public double WebThickness { get; set; }
-
-		public IList<IComponentWeld> Welds { get; set; } = new List<IComponentWeld>();
 
 		public double Width { get; set; }
 	}
@@ -150,8 +146,6 @@ namespace GALVENO.StructModel.Libraries.CrossSection
 		public double WebHeight { get; set; }
 
 		public double WebThickness { get; set; }
-
-		public IList<IComponentWeld> Welds { get; set; } = new List<IComponentWeld>();
 	}
 
 	public class CrossSectionTI : CrossSection
@@ -176,8 +170,6 @@ namespace GALVENO.StructModel.Libraries.CrossSection
 		public double WebHeight { get; set; }
 
 		public double WebThickness { get; set; }
-
-		public IList<IComponentWeld> Welds { get; set; } = new List<IComponentWeld>();
 	}
 
 	public class CrossSectionWeldedIAsym : CrossSection
@@ -195,8 +187,6 @@ namespace GALVENO.StructModel.Libraries.CrossSection
 		public double WebHeight { get; set; }
 
 		public double WebThickness { get; set; }
-
-		public IList<IComponentWeld> Welds { get; set; } = new List<IComponentWeld>();
 	}
 
 	public class CrossSectionWeldedT : CrossSection
@@ -212,8 +202,6 @@ namespace GALVENO.StructModel.Libraries.CrossSection
 		public double WebHeight { get; set; }
 
 		public double WebThickness { get; set; }
-
-		public IList<IComponentWeld> Welds { get; set; } = new List<IComponentWeld>();
 	}
 
 	public partial class PairCrossSection : CrossSection
@@ -224,7 +212,7 @@ namespace GALVENO.StructModel.Libraries.CrossSection
 
 namespace GALVENO.StructModel.Libraries.CrossSection.ThinWall
 {
-	public class CrossSectionCF2Co : CrossSection
+	public class CrossSectionCF2Co : AbstractCrossSectionCF
 	{
 		public double Distance { get; set; }
 
@@ -239,7 +227,7 @@ namespace GALVENO.StructModel.Libraries.CrossSection.ThinWall
 		public double Width { get; set; }
 	}
 
-	public class CrossSectionCF2Cpo : CrossSection
+	public class CrossSectionCF2Cpo : AbstractCrossSectionCF
 	{
 		public double Distance { get; set; }
 
@@ -258,7 +246,7 @@ namespace GALVENO.StructModel.Libraries.CrossSection.ThinWall
 		public double Width { get; set; }
 	}
 
-	public class CrossSectionCFC : CrossSection
+	public class CrossSectionCFC : AbstractCrossSectionCF
 	{
 		public double Height { get; set; }
 
@@ -273,7 +261,7 @@ namespace GALVENO.StructModel.Libraries.CrossSection.ThinWall
 		public double Width { get; set; }
 	}
 
-	public class CrossSectionCFCp : CrossSection
+	public class CrossSectionCFCp : AbstractCrossSectionCF
 	{
 		public double Height { get; set; }
 
@@ -292,7 +280,7 @@ namespace GALVENO.StructModel.Libraries.CrossSection.ThinWall
 		public double Width { get; set; }
 	}
 
-	public class CrossSectionCFL : CrossSection
+	public class CrossSectionCFL : AbstractCrossSectionCF
 	{
 		public double Height { get; set; }
 
@@ -307,7 +295,7 @@ namespace GALVENO.StructModel.Libraries.CrossSection.ThinWall
 		public double Width { get; set; }
 	}
 
-	public class CrossSectionCFLgen : CrossSection
+	public class CrossSectionCFLgen : AbstractCrossSectionCF
 	{
 		public double Angle { get; set; }
 
@@ -324,7 +312,7 @@ namespace GALVENO.StructModel.Libraries.CrossSection.ThinWall
 		public double Width { get; set; }
 	}
 
-	public class CrossSectionCFOmega : CrossSection
+	public class CrossSectionCFOmega : AbstractCrossSectionCF
 	{
 		public double Height { get; set; }
 
@@ -339,7 +327,7 @@ namespace GALVENO.StructModel.Libraries.CrossSection.ThinWall
 		public double Width { get; set; }
 	}
 
-	public class CrossSectionCFRegPolygon : CrossSection
+	public class CrossSectionCFRegPolygon : AbstractCrossSectionCF
 	{
 		public double FoldRadius { get; set; }
 
@@ -350,7 +338,7 @@ namespace GALVENO.StructModel.Libraries.CrossSection.ThinWall
 		public int Vertices { get; set; }
 	}
 
-	public class CrossSectionCFSigma : CrossSection
+	public class CrossSectionCFSigma : AbstractCrossSectionCF
 	{
 		public double B1 { get; set; }
 
@@ -371,7 +359,7 @@ namespace GALVENO.StructModel.Libraries.CrossSection.ThinWall
 		public double Width { get; set; }
 	}
 
-	public class CrossSectionCFU : CrossSection
+	public class CrossSectionCFU : AbstractCrossSectionCF
 	{
 		public double Height { get; set; }
 
@@ -384,7 +372,7 @@ namespace GALVENO.StructModel.Libraries.CrossSection.ThinWall
 		public double Width { get; set; }
 	}
 
-	public class CrossSectionCFZ : CrossSection
+	public class CrossSectionCFZ : AbstractCrossSectionCF
 	{
 		public double Height { get; set; }
 
@@ -397,7 +385,7 @@ namespace GALVENO.StructModel.Libraries.CrossSection.ThinWall
 		public double Width { get; set; }
 	}
 
-	public class CrossSectionCFZed : CrossSection
+	public class CrossSectionCFZed : AbstractCrossSectionCF
 	{
 		public double Height { get; set; }
 

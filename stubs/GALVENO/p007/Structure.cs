@@ -27,9 +27,9 @@ namespace GALVENO.StructModel.Structure
 
 		double EndPosition { get; }
 
-		ICrossSection StartCrossSection { get; }
+		ICrossSection StartCrossSection { get; set; }
 
-		ICrossSection EndCrossSection { get; }
+		ICrossSection EndCrossSection { get; set; }
 	}
 
 	/// <summary>A 2D member: its 2D elements and the 1D members on its edges.</summary>

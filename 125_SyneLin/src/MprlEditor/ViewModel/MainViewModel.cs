@@ -1,5 +1,6 @@
 using SyneLin.MprlClient.ViewModel;
 using SyneLin.MprlModel;
+using SyneLin.MprlService.Converter;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -76,16 +77,24 @@ namespace SyneLin.MprlEditor.ViewModel
 
 		/// <summary>
 		/// Rebuilds the tree from the storage and chooses the given table (an imported table's
-		/// description), or the first table when none is given or it is not in the tree.
+		/// description) or the first table of an imported manufacturer's catalogue, or the first
+		/// table when none is given or it is not in the tree.
 		/// </summary>
 		public void RegenerateView(object selectItem)
 		{
 			TreeViewModel.Refresh(filter);
 			RaisePropertyChanged(nameof(TreeViewModel));
 
-			if (selectItem is DatabaseTableDescription table)
+			System.Func<TreeItemVM, bool> match = selectItem switch
 			{
-				var node = FindTable(TreeViewModel.TreeRoot, x => x.Tag?.TableUniqueID == table.TableUniqueID);
+				DatabaseTableDescription table => x => x.Tag?.TableUniqueID == table.TableUniqueID,
+				ManufacturerModel manufacturer => x => x.Tag?.Manufacturer == manufacturer.Manufacturer
+					&& (x.Tag.CatalogVersion ?? string.Empty) == (manufacturer.CatalogVersion ?? string.Empty),
+				_ => null
+			};
+			if (match != null)
+			{
+				var node = FindTable(TreeViewModel.TreeRoot, match);
 				if (node != null)
 				{
 					node.IsSelected = true;

@@ -2,10 +2,8 @@ using PrideZa.ConnectionBasicTypes.BasicTypesHelpers;
 using PrideZa.ConnectionSharedSettings.UI.PropertyGridResources.ValidationLimits;
 using PrideZa.PropertyGrid.Builder;
 using PrideZa.PropertyGrid.Common;
-using PrideZa.PropertyGrid.Validation.Rules;
 using PrideZa.SharedSettings;
 using PrideZa.SharedSettings.UI;
-using PrideZa.SteelCommon.Translations.Settings;
 
 namespace PrideZa.ConnectionSharedSettings.UI.PropertyGridResources.Member
 {
