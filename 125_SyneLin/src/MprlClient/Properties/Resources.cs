@@ -24,7 +24,13 @@ namespace SyneLin.MprlClient.Properties
 
 		public static string GeneralAnchor => ResourceManager.GetString("GeneralAnchor", Culture);
 
+		public static string ImportDocumentVersionMismatch => ResourceManager.GetString("ImportDocumentVersionMismatch", Culture);
+
+		public static string ImportInvalidData => ResourceManager.GetString("ImportInvalidData", Culture);
+
 		public static string ImportNotSuccess => ResourceManager.GetString("ImportNotSuccess", Culture);
+
+		public static string ImportSuccess => ResourceManager.GetString("ImportSuccess", Culture);
 
 		public static string LNG001 => ResourceManager.GetString("LNG001", Culture);
 

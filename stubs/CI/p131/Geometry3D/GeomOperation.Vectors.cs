@@ -11,9 +11,6 @@ namespace CI.Geometry3D
 		public static Vector3D ToVector(GALVENO.Geometry3D.IPoint3D point) => ToVector((IPoint3D)point);
 
 		/// <summary>The vector at the relative position between two vectors (0 gives the first, 1 the second).</summary>
-		public static Vector3D Interpolate(Vector3D begin, Vector3D end, double relativePosition) => new Vector3D(
-			begin.DirectionX + ((end.DirectionX - begin.DirectionX) * relativePosition),
-			begin.DirectionY + ((end.DirectionY - begin.DirectionY) * relativePosition),
-			begin.DirectionZ + ((end.DirectionZ - begin.DirectionZ) * relativePosition));
+		public static Vector3D Interpolate(Vector3D begin, Vector3D end, double relativePosition) => begin + ((end - begin) * relativePosition);
 	}
 }
