@@ -792,7 +792,8 @@ namespace SyneLin.UserDefinedForces.Client
 
       // The recorder has to be opened before the wrapper changes, so that the recording captures
       // the state before the edit.
-      if (!w.RecorderOpened)
+      bool opened = !w.RecorderOpened;
+      if (opened)
       {
         vm.Recorder.
             Open(TaskTable.TransactionID(TaskIdent.Common_Forces,
@@ -813,7 +814,7 @@ namespace SyneLin.UserDefinedForces.Client
 
       // Saves only the recording that was opened above. If a recording was already open when this
       // method started, its owner is left to close it.
-      if (!w.RecorderOpened)
+      if (opened)
       {
         vm.Recorder.Save(false);
       }

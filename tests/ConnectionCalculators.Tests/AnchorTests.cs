@@ -11,11 +11,11 @@ using SyneLin.Connections.Model;
 
 namespace ConnectionCheck.Tests;
 
-internal sealed class ConcreteEN(double fck) : IMatConcreteECEN
+internal sealed class ConcreteEN(double fck, string name = "C25/30") : IMatConcreteECEN
 {
     public int Id { get; set; }
     public int OrderInCode { get; set; }
-    public string Name => "C25/30";
+    public string Name => name;
     public double UnitMass => 2500;
     public double E => 31e9;
     public double G { get; set; }
@@ -38,7 +38,7 @@ internal sealed class ConcreteBlock(double size, double depth) : IConcreteBlock
     /// <summary>A square top surface of the given size centred on the origin of the global system.</summary>
     public IRegion3D Geometry { get; } = Square(size);
     public IMatrix44 LCS => new Matrix44();
-    public IMatConcrete Material { get; } = new ConcreteEN(25e6);
+    public IMatConcrete Material { get; init; } = new ConcreteEN(25e6);
 
     private static Region3D Square(double size)
     {

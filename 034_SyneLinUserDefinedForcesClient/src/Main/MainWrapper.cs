@@ -20,6 +20,12 @@ namespace SyneLin.UserDefinedForces.Client.Main
 		private IUrClientService? clientService;
 		private List<(IDiWrapper Wrapper, object State)>? before;
 
+		/// <summary>
+		/// The state as opened, last saved, undone or redone: a transaction starts from it, as the view
+		/// models change the wrappers before they open one.
+		/// </summary>
+		private List<(IDiWrapper Wrapper, object State)> saved = new();
+
 		public MainWrapper(IUrService ur, UserDefinedForcesServiceDAL service)
 		{
 			this.ur = ur;
@@ -41,6 +47,7 @@ namespace SyneLin.UserDefinedForces.Client.Main
 		{
 			forces.Add(data.Forces);
 			LoadCases.Add(data.LoadCases);
+			saved = Snapshot();
 		}
 
 		public void CleanData()
@@ -52,14 +59,20 @@ namespace SyneLin.UserDefinedForces.Client.Main
 		public void Open(string transactionId)
 		{
 			ur.ActualNameAction = transactionId;
-			before = Snapshot();
+			before = saved;
 		}
 
 		public void Save(bool discard)
 		{
 			List<(IDiWrapper, object)>? states = before;
 			before = null;
-			if (states == null || discard)
+			if (states == null)
+			{
+				return;
+			}
+
+			saved = Snapshot();
+			if (discard)
 			{
 				return;
 			}
@@ -85,6 +98,8 @@ namespace SyneLin.UserDefinedForces.Client.Main
 			{
 				wrapper.Restore(state);
 			}
+
+			saved = Snapshot();
 		}
 
 		private List<(IDiWrapper Wrapper, object State)> Snapshot()
