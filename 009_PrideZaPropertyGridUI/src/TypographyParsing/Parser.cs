@@ -19,8 +19,8 @@ internal class Parser
 	}
 
 	/// <summary>
-	/// Merges consecutive fragments that share a setting; "H_2O" yields Normal "H", Subscript "2",
-	/// Normal "O". Empty input yields nothing.
+	/// Merges consecutive fragments that share a setting; "H_2 O" yields Normal "H", Subscript "2",
+	/// Normal " O". Empty input yields nothing.
 	/// </summary>
 	internal static IEnumerable<(TypeSetting Setting, string Text)> Parse(IEnumerable<Token> tokens)
 	{

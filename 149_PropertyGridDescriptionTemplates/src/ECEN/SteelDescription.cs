@@ -51,12 +51,12 @@ namespace PropertyGrid.DescriptionTemplates.Country_Specific.ECEN
         [InDataModel("GammaOVfu")]
         [Validate(typeof(PredefinedGammaValidator))]
         [Parent("propertiesSpecific")]
-        public IdeaUnitTextBoxItem GammaVOFu = new IdeaUnitTextBoxItem("γ_(ov,fu)", Localization.SteelDescription_GammaVOFy_GammaVOFy, TypeUnit.Real);
+        public IdeaUnitTextBoxItem GammaVOFu = new IdeaUnitTextBoxItem("γ_(ov,fu)", Localization.SteelDescription_GammaVOFu_GammaVOFu, TypeUnit.Real);
 
         [InDataModel("GammaOVfy")]
         [Validate(typeof(PredefinedGammaValidator))]
         [Parent("propertiesSpecific")]
-        public IdeaUnitTextBoxItem GammaVOFy = new IdeaUnitTextBoxItem("γ_(ov,fy)", Localization.SteelDescription_GammaVOFu_GammaVOFu, TypeUnit.Real);
+        public IdeaUnitTextBoxItem GammaVOFy = new IdeaUnitTextBoxItem("γ_(ov,fy)", Localization.SteelDescription_GammaVOFy_GammaVOFy, TypeUnit.Real);
 
         /// <summary>
         /// With the flag false, this field is hidden when its own data is empty. It is the reverse
