@@ -9,7 +9,7 @@ namespace LinkInstallers.Tests;
 /// </summary>
 internal sealed class MonoInstaller : IDisposable
 {
-    // tests/LinkInstallers.Tests/bin/<Configuration>/net10.0/
+    // tests/LinkInstallers.Tests/bin/<Configuration>/net10.0-windows/
     private static readonly DirectoryInfo OutDir = new(AppContext.BaseDirectory.TrimEnd('/', '\\'));
     private static readonly string RepoRoot = OutDir.Parent!.Parent!.Parent!.Parent!.Parent!.FullName;
 

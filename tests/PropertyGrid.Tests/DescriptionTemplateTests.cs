@@ -37,8 +37,8 @@ public class DescriptionTemplateTests
 	[Fact]
 	public void Overstrength_factors_carry_their_own_description_in_every_code()
 	{
-		// The texts come from the part's neutral resources.
-		Assert.Equal("SteelDescription_GammaVOFu_GammaVOFu", Localization.SteelDescription_GammaVOFu_GammaVOFu);
+		// The two texts differ, so a swapped pair shows.
+		Assert.NotEqual(Localization.SteelDescription_GammaVOFu_GammaVOFu, Localization.SteelDescription_GammaVOFy_GammaVOFy);
 
 		var checkedCodes = 0;
 		foreach (var description in Descriptions)
@@ -60,6 +60,6 @@ public class DescriptionTemplateTests
 			}
 		}
 
-		Assert.True(checkedCodes == 10);
+		Assert.Equal(10, checkedCodes);
 	}
 }
