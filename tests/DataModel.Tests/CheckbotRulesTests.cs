@@ -121,6 +121,7 @@ public class CheckbotRulesTests
         Assert.Same(application, CustomConversionApplications.Find([new CustomConversionApplication(), application], source));
         Assert.Null(CustomConversionApplications.Find([application], new GeometricConnection { Name = "N2" }));
     }
+
     [Fact]
     public void MemberMapFindsTheGeometricOriginByIdAndTheFirstNonZeroSourceId()
     {
