@@ -26,6 +26,9 @@ namespace SyneLin.MprlModel.StorageManager
         private IDictionary<StorageType, IStorage> storageCache;
         private static StorageType defaultStorageType = StorageType.EntityFramework;
 
+        /// <summary>The folder of the manufacturers' (vendor) JSON catalogues.</summary>
+        public static string VendorsFolder => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "SYNELIN_MPRL", "Vendors");
+
         static StorageManager()
         {
             // Lazy defers construction, and with it reading the conversion tables index, until
@@ -172,7 +175,7 @@ namespace SyneLin.MprlModel.StorageManager
                         // DBFileName.
                         case StorageType.Manufacturers:
                             var jsonStorage = new JsonStorage();
-                            jsonStorage.Path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "SYNELIN_MPRL", "Vendors");
+                            jsonStorage.Path = VendorsFolder;
                             jsonStorage.Load(false);
                             return jsonStorage;
                         case StorageType.Xaml:

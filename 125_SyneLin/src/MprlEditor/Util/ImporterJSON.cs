@@ -14,9 +14,6 @@ namespace SyneLin.MprlEditor.Util
 	/// </summary>
 	public static class ImporterJSON
 	{
-		/// <summary>The vendors folder of StorageManager's Manufacturers storage.</summary>
-		public static string VendorsFolder => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "SYNELIN_MPRL", "Vendors");
-
 		/// <summary>Lets the user pick the file; null when cancelled.</summary>
 		public static ManufacturerModel ImportManufacturerFromFile()
 		{
@@ -28,7 +25,7 @@ namespace SyneLin.MprlEditor.Util
 			if (!(openFileDlg.ShowDialog() ?? false))
 				return null;
 
-			return ImportManufacturer(fileName: openFileDlg.FileName, vendorsFolder: VendorsFolder);
+			return ImportManufacturer(fileName: openFileDlg.FileName, vendorsFolder: SyneLin.MprlModel.StorageManager.StorageManager.VendorsFolder);
 		}
 
 		/// <summary>
