@@ -1,6 +1,7 @@
 // Stand-in for the SDS/2 API's bolts and connection material (DesignData.SDS2.Model): a bolt of a
 // member's connection, with what lies under its head and nut, as the stand-in is given them (inches).
 using DesignData.SDS2.Database;
+using System.Text.Json.Serialization;
 using DesignData.SDS2.Primitives;
 
 namespace DesignData.SDS2.Model
@@ -35,7 +36,9 @@ namespace DesignData.SDS2.Model
         public string Material { get; set; }
     }
 
-    /// <summary>A piece of connection material of a member.</summary>
+    /// <summary>A piece of connection material of a member (in a job file, named by its kind in "$type").</summary>
+    [JsonDerivedType(typeof(Plate), nameof(Plate))]
+    [JsonDerivedType(typeof(RolledShapeMaterial), nameof(RolledShapeMaterial))]
     public abstract class Material
     {
         public MaterialHandle Handle { get; set; }

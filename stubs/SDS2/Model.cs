@@ -1,6 +1,7 @@
 // Stand-in for the SDS/2 API's DesignData.SDS2.Model: members with their section shape, and the
 // flange cut a connection makes. Only what 025 names.
 using DesignData.SDS2.Database;
+using DesignData.SDS2.Primitives;
 using DesignData.SDS2.Setup;
 
 namespace DesignData.SDS2.Model
@@ -11,6 +12,11 @@ namespace DesignData.SDS2.Model
         public Shape Shape { get; set; }
 
         public MemberHandle Handle { get; set; }
+
+        /// <summary>The ends of the member's axis in the job (inches).</summary>
+        public Point3D Begin { get; set; }
+
+        public Point3D End { get; set; }
 
         /// <summary>The member's piece mark (its name on the drawings).</summary>
         public string Piecemark { get; set; }

@@ -1,7 +1,26 @@
 // Stand-in for the SDS/2 API's section shapes (DesignData.SDS2.Setup): the dimensions of each shape,
 // in inches, as the caller sets them. Only the shapes and dimensions 025 reads.
+using System.Text.Json.Serialization;
+
 namespace DesignData.SDS2.Setup
 {
+    /// <summary>A section shape (in a job file, named by its kind in "$type").</summary>
+    [JsonDerivedType(typeof(AngleShape), nameof(AngleShape))]
+    [JsonDerivedType(typeof(BeadedFlatShape), nameof(BeadedFlatShape))]
+    [JsonDerivedType(typeof(ClevisShape), nameof(ClevisShape))]
+    [JsonDerivedType(typeof(CruciformShape), nameof(CruciformShape))]
+    [JsonDerivedType(typeof(JoistShape), nameof(JoistShape))]
+    [JsonDerivedType(typeof(RailShape), nameof(RailShape))]
+    [JsonDerivedType(typeof(RolledShape), nameof(RolledShape))]
+    [JsonDerivedType(typeof(PipeShape), nameof(PipeShape))]
+    [JsonDerivedType(typeof(RolledWebFlangeShape), nameof(RolledWebFlangeShape))]
+    [JsonDerivedType(typeof(ChannelShape), nameof(ChannelShape))]
+    [JsonDerivedType(typeof(STeeShape), nameof(STeeShape))]
+    [JsonDerivedType(typeof(WTeeShape), nameof(WTeeShape))]
+    [JsonDerivedType(typeof(RoundBarShape), nameof(RoundBarShape))]
+    [JsonDerivedType(typeof(TubeShape), nameof(TubeShape))]
+    [JsonDerivedType(typeof(WeldedBoxShape), nameof(WeldedBoxShape))]
+    [JsonDerivedType(typeof(WeldedWideFlangeShape), nameof(WeldedWideFlangeShape))]
     public abstract class Shape
     {
         public string Name { get; set; } = string.Empty;

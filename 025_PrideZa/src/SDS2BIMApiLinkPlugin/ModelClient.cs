@@ -15,13 +15,16 @@ namespace PrideZa.SDS2BIMApiLinkPlugin
 
 		public Job Job { get; }
 
-		/// <summary>The handle of the member with the index given (as text); null when the job has none.</summary>
-		public MemberHandle GetMemberHandle(string index)
+		/// <summary>The member with the index given (as text); null when the job has none.</summary>
+		public Member GetMember(string index)
 		{
 			return int.TryParse(index, out int value)
-				? Job.Members.FirstOrDefault(m => m.Handle?.Index == value)?.Handle
+				? Job.Members.FirstOrDefault(m => m.Handle?.Index == value)
 				: null;
 		}
+
+		/// <summary>The handle of the member with the index given (as text); null when the job has none.</summary>
+		public MemberHandle GetMemberHandle(string index) => GetMember(index)?.Handle;
 
 		/// <summary>The bolt of the member with the guid given; null when the member has none.</summary>
 		public Bolt GetBoltByGuid(MemberHandle member, Guid guid)
