@@ -106,8 +106,14 @@ namespace PrideZa.BimImporter
 
 				foreach (IIdeaBoltGrid grid in connection.BoltGrids.Where(g => g != null))
 				{
-					var bolts = new BoltGrid { Id = project.GetIomId(grid), Name = grid.Name, OriginalModelId = grid.Id, Length = grid.Length };
+					var bolts = new BoltGrid { Id = project.GetIomId(grid), Name = grid.Name, OriginalModelId = grid.Id, Length = grid.Length,
+						ShearInThread = grid.ShearInThread, BoltInteraction = grid.BoltShearType };
 					(bolts.Origin, bolts.AxisX, bolts.AxisY, bolts.AxisZ) = (Copy(grid.Origin), AxisX(grid.LocalCoordinateSystem), AxisY(grid.LocalCoordinateSystem), AxisZ(grid.LocalCoordinateSystem));
+					if (grid.BoltAssembly != null)
+					{
+						bolts.BoltAssembly = new ReferenceElement(BoltAssembly(grid.BoltAssembly));
+					}
+
 					bolts.Positions.AddRange(grid.Positions.Select(Copy));
 					bolts.ConnectedParts.AddRange(References(grid.ConnectedParts, parts));
 					data.BoltGrids.Add(bolts);
@@ -131,6 +137,18 @@ namespace PrideZa.BimImporter
 				Model.Connections.Add(data);
 				return point;
 			}
+
+			private SyneLin.OpenModel.Material.BoltAssembly BoltAssembly(IIdeaBoltAssembly bolt) => Once(bolt, () => new SyneLin.OpenModel.Material.BoltAssembly
+			{
+				Name = bolt.Name,
+				Diameter = bolt.Diameter,
+				Borehole = bolt.BoreHole,
+				HeadDiameter = bolt.HeadDiameter,
+				DiagonalHeadDiameter = bolt.DiagonalHeadDiameter,
+				HeadHeight = bolt.HeadHeight,
+				TensileStressArea = bolt.TensileStressArea,
+				NutThickness = bolt.NutThickness
+			});
 
 			private PlateData Plate(IIdeaPlate plate)
 			{

@@ -4,7 +4,6 @@ using DesignData.SDS2.Primitives;
 using FeaLinks.Tests;
 using PrideZa.BimApi;
 using PrideZa.BimApiLink;
-using PrideZa.BimApiLink.BimApi;
 using PrideZa.BimApiLink.Identifiers;
 using PrideZa.BimApiLink.Importers;
 using PrideZa.BimApiLink.Persistence;
@@ -12,28 +11,29 @@ using PrideZa.BimApiLink.Plugin;
 using PrideZa.Plugin;
 using PrideZa.SDS2BIMApiLinkPlugin;
 using PrideZa.SDS2BIMApiLinkPlugin.Importers;
+using PrideZaSDS2Plugin;
 using SyneLin.OpenModel;
 using SyneLin.OpenModel.Connection;
+using SyneLin.OpenModel.Material;
 using OpenPoint = SyneLin.OpenModel.Geometry3D.Point3D;
 
 namespace Sds2Link.Tests;
 
 /// <summary>
-/// The SDS/2 link's connection importers (025), run by the CAD link framework on an SDS/2 job the
-/// stand-in holds. The rest of the SDS/2 link (its node and member importers, its model) is not among
-/// the part's files: the test gives them, reading the members' axes it set (inches).
+/// The SDS/2 link (025) on a job the SDS/2 stand-in holds (inches), as its program (PrideZaSDS2Plugin)
+/// makes it: its CAD model, node, member, connection and bolt grid importers run by the CAD link framework.
 /// </summary>
 public class Sds2ConnectionExportTests
 {
 	private const double In = 0.0254;
 
 	[Fact]
-	public void BoltedBeamToColumn_ExportsTheConnection_WithItsMembersAndTheBoltGridThroughBoth()
+	public void TheProgramsLink_ExportsTheSelectedJoint_WithItsMembersAndTheBoltGridsMadeThere()
 	{
-		var (client, bolt) = BoltedBeamToColumn();
-		var selection = Selection(new[] { "1", "2" }, $"2#{bolt.Guid}");
+		Job job = Job(Column(1, "C1", x: 0), Beam(2, "B1", 0, 144, boltedTo: 1), Beam(3, "B2", 0, -144, boltedTo: 1));
+		job.Selected = new List<int> { 1, 2 };
 
-		OpenModel model = Export(client, selection);
+		OpenModel model = Export(Program.CreateLink(job, new Logger()), RequestedItemsType.Connections);
 
 		ConnectionPoint point = Assert.Single(model.ConnectionPoint);
 		Assert.Equal(120 * In, ((OpenPoint)point.Node!.Element!).Z, 9);
@@ -45,19 +45,52 @@ public class Sds2ConnectionExportTests
 		Assert.Equal(2, connection.Beams!.Count);
 		var bolts = Assert.Single(connection.BoltGrids!);
 		Assert.Equal(2.5 * In, bolts.Length, 9);
+		Assert.Equal(0.75 * In, ((BoltAssembly)bolts.BoltAssembly!.Element!).Diameter, 9);
 		Assert.Equal((4 * In, 120 * In), (Assert.Single(bolts.Positions).X, bolts.Positions[0].Z));
 		Assert.Equal(1, bolts.AxisZ!.X);
 		Assert.Equal(new[] { columnId, beamId }, bolts.ConnectedParts.Select(p => p.Element!.Id).Order());
 	}
 
 	[Fact]
+	public void TheWholeJob_GivesAJointAtEachBeamEnd_WithOnlyTheBoltsMadeToThatColumn()
+	{
+		Member beam = Beam(3, "B1", 0, 144, boltedTo: 1);
+		beam.Bolts.AddRange(Beam(3, "B1", 144, 0, boltedTo: 2).Bolts);
+
+		OpenModel model = Export(Program.CreateLink(Job(Column(1, "C1", x: 0), Column(2, "C2", x: 144), beam), new Logger()), RequestedItemsType.Entire);
+
+		Assert.Equal(new[] { 0.0, 144 * In }, model.ConnectionPoint.Select(p => ((OpenPoint)p.Node!.Element!).X).Order());
+		Assert.All(model.Connections, c => Assert.Equal(2, c.Beams!.Count));
+		Assert.Equal(new[] { 4 * In, 140 * In }, model.Connections.Select(c => Assert.Single(c.BoltGrids!).Positions[0].X).Order());
+	}
+
+	[Fact]
 	public void IdsOfNoBoltOrMemberOfTheJob_AreLeftOut_AndTheRestIsExported()
 	{
-		var (client, _) = BoltedBeamToColumn();
+		Job job = Job(Column(1, "C1", x: 0), Beam(2, "B1", 0, 144, boltedTo: 1));
+		var client = new ModelClient(job);
 		// member 3 is not in the job; "2" has no bolt guid; the second guid is no bolt of member 2
-		var selection = Selection(new[] { "1", "2", "3" }, "2", $"2#{Guid.NewGuid()}");
+		var selection = new CadUserSelection
+		{
+			ConnectionPoint = new ConnectionIdentifier<IAlnoRixPoint>(0, 0, 120),
+			Members = new[] { "1", "2", "3" }.Select(m => (Identifier<IIdeaConnectedMember>)new ConnectionConnectedMemberIdentifier(m)).ToList(),
+			Objects = new[] { "2", $"2#{Guid.NewGuid()}" }.Select(id => (IIdentifier)new StringIdentifier<IIdeaBoltGrid>(id)).ToList()
+		};
+		var logger = new Logger();
+		var importers = new Importers
+		{
+			[typeof(IImporter<IAlnoRixPoint>)] = new ConnectionImporter(client, logger),
+			[typeof(IImporter<IIdeaConnectedMember>)] = new ConnectedMemberImporter(client),
+			[typeof(IImporter<IIdeaBoltGrid>)] = new BoltGridImporter(client, logger),
+			[typeof(IImporter<IIdeaMember1D>)] = new MemberImporter(client, logger),
+			[typeof(IImporter<IIdeaNode>)] = new NodeImporter(client, logger)
+		};
 
-		OpenModel model = Export(client, selection);
+		OpenModel model = Export(Sds2CadBimLink.Create("SDS2", Path.GetTempPath())
+			.WithLogger(logger)
+			.WithProjectStorage(new InMemoryProjectStorage())
+			.WithImporters(c => c.RegisterContainer(importers))
+			.Create(new SelectionModel(selection)), RequestedItemsType.Connections);
 
 		Assert.Equal(2, Assert.Single(model.ConnectionPoint).ConnectedMembers.Count);
 		ConnectionData connection = Assert.Single(model.Connections);
@@ -65,113 +98,56 @@ public class Sds2ConnectionExportTests
 		Assert.Empty(connection.BoltGrids!);
 	}
 
-	/// <summary>
-	/// A column (member 1) running through the point 120 in up; a beam (member 2) ending there, bolted
-	/// to the column through an angle cut from the beam's material.
-	/// </summary>
-	private static (ModelClient Client, Bolt Bolt) BoltedBeamToColumn()
+	private static OpenModel Export(IApplicationBIM link, RequestedItemsType requested)
+		=> Exports.Read(link.GetActiveSelectionModelXML(CountryCode.American, requested)).Model!;
+
+	private static Job Job(params Member[] members) => new Job
 	{
-		var column = new Member { Handle = new MemberHandle { Index = 1 }, Piecemark = "C1" };
-		var beam = new Member { Handle = new MemberHandle { Index = 2 }, Piecemark = "B1" };
-		var bolt = new Bolt
+		Path = Path.Combine(Directory.CreateTempSubdirectory("sds2-job").FullName, "job"),
+		Members = members.ToList()
+	};
+
+	/// <summary>A column from the ground up to 240 in.</summary>
+	private static Member Column(int index, string mark, double x)
+		=> Member(index, mark, new Point3D { X = x }, new Point3D { X = x, Z = 240 });
+
+	/// <summary>
+	/// A beam 120 in up from the column at x = <paramref name="from"/> to x = <paramref name="to"/>, bolted to
+	/// the column <paramref name="boltedTo"/> 4 in from its start through an angle cut from its material.
+	/// </summary>
+	private static Member Beam(int index, string mark, double from, double to, int boltedTo)
+	{
+		Member beam = Member(index, mark, new Point3D { X = from, Z = 120 }, new Point3D { X = to, Z = 120 });
+		double direction = Math.Sign(to - from);
+		beam.Bolts.Add(new Bolt
 		{
 			Guid = Guid.NewGuid(), Diameter = 0.75, Length = 2.5,
 			BoltType = new BoltType { Description = "A325N", Material = "A325" },
-			ConnectionMember = column,
+			ConnectionMember = new Member { Handle = new MemberHandle { Index = boltedTo } },
 			MaterialUnderNut = new RolledShapeMaterial { Handle = new MaterialHandle { Member = beam.Handle, Guid = Guid.NewGuid() } },
 			ToGlobalCoordinates = new Matrix
 			{
-				Origin = new Point3D { X = 4, Y = 0, Z = 120 },
-				XAxis = new Vector3D { Y = 1 }, YAxis = new Vector3D { Z = 1 }, ZAxis = new Vector3D { X = 1 }
+				Origin = new Point3D { X = from + 4 * direction, Z = 120 },
+				XAxis = new Vector3D { Y = 1 }, YAxis = new Vector3D { Z = 1 }, ZAxis = new Vector3D { X = direction }
 			}
-		};
-		beam.Bolts.Add(bolt);
-		return (new ModelClient(new Job { Members = { column, beam } }), bolt);
+		});
+		return beam;
 	}
 
-	/// <summary>The connection at the point 120 in up: the column (index 1) runs through it, the others end there.</summary>
-	private static CadUserSelection Selection(string[] members, params string[] boltIds) => new CadUserSelection
+	private static Member Member(int index, string mark, Point3D begin, Point3D end) => new Member
 	{
-		ConnectionPoint = new ConnectionIdentifier<IAlnoRixPoint>(0, 0, 120),
-		Members = members.Select(m => (Identifier<IIdeaConnectedMember>)new ConnectionConnectedMemberIdentifier(m)
-		{
-			ConnectedMemberType = m == "1" ? IdeaConnectedMemberType.Bearing : IdeaConnectedMemberType.Connected,
-			GeometricalType = m == "1" ? IdeaGeometricalType.Continuous : null
-		}).ToList(),
-		Objects = boltIds.Select(id => (IIdentifier)new StringIdentifier<IIdeaBoltGrid>(id)).ToList()
+		Handle = new MemberHandle { Index = index }, Piecemark = mark, Begin = begin, End = end,
+		Shape = new DesignData.SDS2.Setup.RolledWebFlangeShape { Name = "W12X26" }
 	};
 
-	/// <summary>The user's connection exported by the CAD link over 025's importers (and the test's node and member importers).</summary>
-	private static OpenModel Export(ModelClient client, CadUserSelection selection)
-	{
-		var logger = new Logger();
-		var importers = new Importers
-		{
-			[typeof(IImporter<IAlnoRixPoint>)] = new ConnectionImporter(client, logger),
-			[typeof(IImporter<IIdeaConnectedMember>)] = new ConnectedMemberImporter(client),
-			[typeof(IImporter<IIdeaBoltGrid>)] = new BoltGridImporter(client, logger),
-			[typeof(IImporter<IIdeaMember1D>)] = new MemberImporter(),
-			[typeof(IImporter<IIdeaNode>)] = new NodeImporter()
-		};
-		IApplicationBIM link = new Sds2Link(Path.GetTempPath())
-			.WithLogger(logger)
-			.WithProjectStorage(new InMemoryProjectStorage())
-			.WithImporters(c => c.RegisterContainer(importers))
-			.Create(new Sds2Model(selection));
-		return Exports.Read(link.GetActiveSelectionModelXML(CountryCode.American, RequestedItemsType.Connections)).Model!;
-	}
-
-	private sealed class Sds2Link(string projectPath) : CadBimLink("SDS/2", projectPath);
-
-	/// <summary>The job's one connection, as the user selected it.</summary>
-	private sealed class Sds2Model(CadUserSelection selection) : ICadModel
+	/// <summary>A job's model whose user selection is the one given.</summary>
+	private sealed class SelectionModel(CadUserSelection selection) : ICadModel
 	{
 		public IEnumerable<Identifier<IIdeaMember1D>> GetAllMembers() => new Identifier<IIdeaMember1D>[] { "1", "2" };
 		public OriginSettings GetOriginSettings() => new OriginSettings { ProjectName = "job" };
 		public CadUserSelection? GetUserSelection() => selection;
 		public IEnumerable<CadUserSelection> GetUserSelections() => new[] { selection };
 		public IEnumerable<CadUserSelection> GetSelectionOfWholeModel() => new[] { selection };
-	}
-
-	/// <summary>A node from its point id (inches in the job, metres in the node).</summary>
-	private sealed class NodeImporter : StringIdentifierImporter<IIdeaNode>
-	{
-		public override IIdeaNode Create(string id)
-		{
-			var (x, y, z) = PointIdentifier.Parse(id);
-			return new IdeaNode(id) { Vector = new IdeaVector3D(x * In, y * In, z * In) };
-		}
-	}
-
-	/// <summary>Members 1 (the column) and 2 (the beam): one element along the axis (inches), named by the piece mark.</summary>
-	private sealed class MemberImporter : StringIdentifierImporter<IIdeaMember1D>
-	{
-		private static readonly Dictionary<string, (double X, double Y, double Z)[]> Axes = new()
-		{
-			["1"] = new[] { (0.0, 0.0, 0.0), (0.0, 0.0, 240.0) },
-			["2"] = new[] { (0.0, 0.0, 120.0), (144.0, 0.0, 120.0) }
-		};
-
-		public override IIdeaMember1D Create(string id)
-		{
-			var axis = Axes[id];
-			return new IdeaMember1D(id)
-			{
-				Name = id == "1" ? "C1" : "B1",
-				Elements =
-				{
-					new IdeaElement1D("e" + id)
-					{
-						Segment = new IdeaLineSegment3D("s" + id)
-						{
-							StartNode = Get<IIdeaNode>(PointIdentifier.Format(axis[0].X, axis[0].Y, axis[0].Z)),
-							EndNode = Get<IIdeaNode>(PointIdentifier.Format(axis[1].X, axis[1].Y, axis[1].Z))
-						},
-						StartCrossSection = new IdeaCrossSectionByName("W12X26")
-					}
-				}
-			};
-		}
 	}
 
 	private sealed class Importers : Dictionary<Type, object>, IServiceProvider

@@ -1,6 +1,7 @@
 using SyneLin.OpenModel.Connection;
 using SyneLin.OpenModel.Geometry2D;
 using SyneLin.OpenModel.Geometry3D;
+using SyneLin.OpenModel.Parameters;
 
 namespace PrideZa.BimApi
 {
@@ -78,6 +79,32 @@ namespace PrideZa.BimApi
 
 		/// <summary>[m]</summary>
 		double Length { get; }
+
+		bool ShearInThread { get; }
+
+		BoltShearType BoltShearType { get; }
+
+		/// <summary>The bolt of the grid; null when not known.</summary>
+		IIdeaBoltAssembly BoltAssembly { get; }
+	}
+
+	/// <summary>A bolt (with its nut) by its dimensions [m], standard and grade.</summary>
+	public interface IIdeaBoltAssembly : IIdeaObject
+	{
+		double Diameter { get; }
+
+		double HeadDiameter { get; }
+
+		double DiagonalHeadDiameter { get; }
+
+		double HeadHeight { get; }
+
+		double BoreHole { get; }
+
+		/// <summary>[m2]</summary>
+		double TensileStressArea { get; }
+
+		double NutThickness { get; }
 	}
 
 	/// <summary>Anchors of a base into the concrete below.</summary>

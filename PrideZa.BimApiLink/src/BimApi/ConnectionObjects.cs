@@ -60,8 +60,8 @@ namespace PrideZa.BimApiLink.BimApi
 		public Region2D Geometry { get; set; } = null!;
 	}
 
-	/// <summary>A bolt of a grid: its dimensions [m], standard and grade.</summary>
-	public class BoltAssemblyByParameters
+	/// <summary>A bolt of a grid: its dimensions [m], standard and grade, named by its id.</summary>
+	public class BoltAssemblyByParameters : IIdeaBoltAssembly
 	{
 		public BoltAssemblyByParameters(string id)
 		{
@@ -69,6 +69,8 @@ namespace PrideZa.BimApiLink.BimApi
 		}
 
 		public string Id { get; }
+
+		public string Name => Id;
 
 		public double Diameter { get; set; }
 
@@ -113,7 +115,7 @@ namespace PrideZa.BimApiLink.BimApi
 
 		public BoltShearType BoltShearType { get; set; }
 
-		public BoltAssemblyByParameters BoltAssembly { get; set; } = null!;
+		public IIdeaBoltAssembly BoltAssembly { get; set; } = null!;
 
 		/// <summary>[m]</summary>
 		public double Length { get; set; }
