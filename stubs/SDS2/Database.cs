@@ -1,7 +1,6 @@
 // Stand-in for the SDS/2 API's DesignData.SDS2.Database: the open job and the link's messages (named by
 // 025's ISDS2Connect), the job's members and the handles of members and their material. The job open in
-// "SDS/2" is the one the stand-in is given: in code (Job.Open) or as the JSON file the setting
-// SDS2_STANDIN_JOB names. Without one SDS/2 has no job open.
+// "SDS/2" is the JSON file the setting SDS2_STANDIN_JOB names; without one SDS/2 has no job open.
 using System.Text.Json;
 using DesignData.SDS2.Model;
 
@@ -24,15 +23,9 @@ namespace DesignData.SDS2.Database
 
         private static Job? open;
 
-        /// <summary>The job open in SDS/2.</summary>
+        /// <summary>The job open in SDS/2, read once.</summary>
         public static Job Current => open ??= Load(Environment.GetEnvironmentVariable(JobSetting))
             ?? throw new InvalidOperationException("SDS/2 has no job open.");
-
-        /// <summary>Makes the given job the one open in "SDS/2".</summary>
-        public static void Open(Job job)
-        {
-            open = job;
-        }
 
         /// <summary>The job's file.</summary>
         public string Path { get; set; } = string.Empty;
