@@ -1,5 +1,4 @@
 using Elteza.PE.Checkbot.Plugin.Models;
-using PrideZa.Plugin;
 using System;
 using System.Windows.Forms;
 
@@ -18,7 +17,10 @@ namespace Elteza.PE.Checkbot.Plugin
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+#if !NETFRAMEWORK
+            // .NET Framework's Windows Forms (and mono's) has no DPI mode call; it takes the mode from the app's config.
             Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
             Application.Run(new BrowserForm(plugin)); //And automatic form disposal when the app is closed..
         }
 

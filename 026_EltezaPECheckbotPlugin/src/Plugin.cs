@@ -33,6 +33,7 @@ namespace Elteza.PE.Checkbot.Plugin
         private readonly Task _applicationSettingsTask;
         private static readonly string LocalAppDataPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Elteza");
         private static readonly string LogFilePath = Path.Combine(LocalAppDataPath, "Elteza_Checkbot_Logs.txt");
+        private static readonly System.Threading.SemaphoreSlim LogFileLock = new(1, 1);
         private BrowserForm _form;
         private readonly PluginConfig _pluginConfig;
         internal AuthenticateHandler _authenticationHandler;
@@ -117,11 +118,16 @@ namespace Elteza.PE.Checkbot.Plugin
         // Currently only CheckApplication is supported by the plugin
         public async void OnEvent(Event e)
         {
-            // Only EventOpenCheckApplication is handled, and only when both project and
-            // application services were resolved.
+            // EventOpenCheckApplication is handled only when both project and application services
+            // were resolved.
             if (e is EventOpenCheckApplication openCheckApplication && _projectService != null && _applicationService != null)
             {
                 await HandleCheckApplicationEvent(openCheckApplication, _projectService, _applicationService);
+            }
+            // Checkbot stops the plug-in: the form closes on its own thread, which ends its message loop.
+            else if (e is EventPluginStop && _form != null)
+            {
+                _form.BeginInvoke(new Action(_form.Close));
             }
         }
         private async Task HandleCheckApplicationEvent(EventOpenCheckApplication openCheckApplication, IProjectService projectService, IApplicationService applicationService)
@@ -307,8 +313,17 @@ namespace Elteza.PE.Checkbot.Plugin
             {
                 var log = $"{DateTime.Now} -- {message}";
                 Directory.CreateDirectory(LocalAppDataPath);
-                await using var outputFile = new StreamWriter(LogFilePath, append: true);
-                await outputFile.WriteLineAsync(log);
+                // Events are handled concurrently: one writer at a time, as the file is opened unshared.
+                await LogFileLock.WaitAsync();
+                try
+                {
+                    using var outputFile = new StreamWriter(LogFilePath, append: true);
+                    await outputFile.WriteLineAsync(log);
+                }
+                finally
+                {
+                    LogFileLock.Release();
+                }
             }
         }
         /// <summary>

@@ -113,7 +113,10 @@ namespace PrideZa.CymeVik
 
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
+#if !NETFRAMEWORK
+			// .NET Framework's Windows Forms (and mono's) has no DPI mode call; it takes the mode from the app's config.
 			Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
 			// Blocks on the form's message loop; true is returned only after the form closes.
 			Application.Run((Form)browserFormConstructor.Invoke(
 				BindingFlags.DoNotWrapExceptions,

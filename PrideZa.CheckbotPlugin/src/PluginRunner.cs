@@ -2,7 +2,9 @@ using System.Reflection;
 using Google.Protobuf;
 using Grpc.Core;
 using Grpc.Core.Interceptors;
+#if !NETFRAMEWORK
 using Grpc.Net.Client;
+#endif
 using PrideZa.CheckbotPlugin.Common.Mappers;
 using PrideZa.CheckbotPlugin.Services;
 using Models = PrideZa.CheckbotPlugin.Models;
@@ -22,7 +24,7 @@ public sealed class PluginRunner : IServiceProvider, IAsyncDisposable
 
     private const string ApiVersion = "1.0.0";
 
-    private readonly GrpcChannel _channel;
+    private readonly ChannelBase _channel;
     private readonly CallInvoker _invoker;
     private readonly CancellationTokenSource _cts = new();
     private readonly List<IEventListener> _listeners = new();
@@ -35,7 +37,12 @@ public sealed class PluginRunner : IServiceProvider, IAsyncDisposable
 
     private PluginRunner(int port, string communicationId)
     {
+#if NETFRAMEWORK
+        // Under mono HttpClient has no HTTP/2, so the channel is Grpc.Core's.
+        _channel = new Channel("127.0.0.1", port, ChannelCredentials.Insecure);
+#else
         _channel = GrpcChannel.ForAddress($"http://127.0.0.1:{port}");
+#endif
         _invoker = _channel.Intercept(metadata =>
         {
             metadata.Add(MetadataSessionId, communicationId);
@@ -85,8 +92,9 @@ public sealed class PluginRunner : IServiceProvider, IAsyncDisposable
     {
         try
         {
-            await foreach (Protos.Event e in call.ResponseStream.ReadAllAsync(_cts.Token))
+            while (await call.ResponseStream.MoveNext(_cts.Token))
             {
+                Protos.Event e = call.ResponseStream.Current;
                 Models.Event evt = Mapper.Map(e);
                 IEventListener[] listeners;
                 lock (_listeners)
@@ -148,7 +156,8 @@ public sealed class PluginRunner : IServiceProvider, IAsyncDisposable
         {
             await _eventLoop.ConfigureAwait(false);
         }
-        _channel.Dispose();
+        await _channel.ShutdownAsync().ConfigureAwait(false);
+        (_channel as IDisposable)?.Dispose();
         _cts.Dispose();
     }
 

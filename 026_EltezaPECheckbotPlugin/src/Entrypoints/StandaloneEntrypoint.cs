@@ -22,7 +22,10 @@ public class StandaloneEntrypoint
             }, null);
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+#if !NETFRAMEWORK
+            // .NET Framework's Windows Forms (and mono's) has no DPI mode call; it takes the mode from the app's config.
             Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
             Application.Run(new BrowserForm(plugin));
         }).Wait();
     }

@@ -26,10 +26,16 @@ internal class PluginStarter
     {
         string runner = driverDescriptor.RunnerPath ?? FindRunner();
         var startInfo = new ProcessStartInfo { UseShellExecute = false };
-        // A dll runs under the dotnet host; an executable runs by itself.
+        // A dll runs under the dotnet host; the runner's .NET Framework exe runs under mono off
+        // Windows; any other executable runs by itself.
         if (runner.EndsWith(".dll", StringComparison.OrdinalIgnoreCase))
         {
             startInfo.FileName = Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet";
+            startInfo.ArgumentList.Add(runner);
+        }
+        else if (!OperatingSystem.IsWindows() && runner.EndsWith(".exe", StringComparison.OrdinalIgnoreCase))
+        {
+            startInfo.FileName = "mono";
             startInfo.ArgumentList.Add(runner);
         }
         else
@@ -58,7 +64,7 @@ internal class PluginStarter
 
     private static string FindRunner()
     {
-        string exe = Path.Combine(AppContext.BaseDirectory, OperatingSystem.IsWindows() ? RunnerName + ".exe" : RunnerName);
+        string exe = Path.Combine(AppContext.BaseDirectory, RunnerName + ".exe");
         return File.Exists(exe) ? exe : Path.Combine(AppContext.BaseDirectory, RunnerName + ".dll");
     }
 
