@@ -12,9 +12,13 @@ public class PluginSystemTests
 {
     private static readonly string BaseDir = AppContext.BaseDirectory;
 
-    /// <summary>The runner in its own output folder, of the same configuration as the tests.</summary>
-    private static readonly string RunnerDll = Path.Combine(
-        BaseDir.Replace(Path.Combine("tests", "PluginSystem.Tests"), "090_PrideZaPluginRunner"), "PrideZa.PluginRunner.dll");
+    /// <summary>The runner (net48, run with mono) in its own output folder, of the same configuration as the tests.</summary>
+    private static readonly string RunnerExe = Path.Combine(
+        BaseDir.Replace(Path.Combine("tests", "PluginSystem.Tests"), "090_PrideZaPluginRunner").Replace("net10.0", "net48"), "PrideZa.PluginRunner.exe");
+
+    /// <summary>The test plug-in in its own output folder.</summary>
+    private static readonly string TestPluginDll = Path.Combine(
+        BaseDir.Replace("PluginSystem.Tests", "PluginSystem.TestPlugin").Replace("net10.0", "net48"), "PluginSystem.TestPlugin.dll");
 
     [Fact]
     public async Task Host_starts_plugin_through_runner_and_its_session_reaches_host_services()
@@ -25,7 +29,7 @@ public class PluginSystemTests
         server.Start();
         try
         {
-            var plugin = new Plugin("TestPlugin", new DriverDescriptor(Path.Combine(BaseDir, "PluginSystem.TestPlugin.dll"), RunnerPath: RunnerDll));
+            var plugin = new Plugin("TestPlugin", new DriverDescriptor(TestPluginDll, RunnerPath: RunnerExe));
 
             // Starts the runner process, waits for its hello and ready, then sends the click event.
             await system.PluginActions.Send(plugin, new ActionCustomButtonClicked("run")).WaitAsync(TimeSpan.FromSeconds(60));
@@ -60,7 +64,7 @@ public class PluginSystemTests
         try
         {
             var plugin = new Plugin("SingleTestPlugin" + Guid.NewGuid().ToString("N"),
-                new DriverDescriptor(Path.Combine(BaseDir, "PluginSystem.TestPlugin.dll"), RunnerPath: RunnerDll), IsSingleInstanceOnly: true);
+                new DriverDescriptor(TestPluginDll, RunnerPath: RunnerExe), IsSingleInstanceOnly: true);
             await first.PluginActions.Send(plugin, new ActionCustomButtonClicked("a")).WaitAsync(TimeSpan.FromSeconds(60));
 
             await Assert.ThrowsAsync<PrideZa.PluginSystem.Exceptions.SingleInstancePluginRunningException>(
@@ -110,8 +114,8 @@ public class PluginSystemTests
 
     private static int RunRunner(params string[] args)
     {
-        var startInfo = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true, RedirectStandardInput = true };
-        startInfo.ArgumentList.Add(RunnerDll);
+        var startInfo = new ProcessStartInfo("mono") { RedirectStandardOutput = true, RedirectStandardError = true, RedirectStandardInput = true };
+        startInfo.ArgumentList.Add(RunnerExe);
         foreach (string a in args)
         {
             startInfo.ArgumentList.Add(a);

@@ -23,9 +23,13 @@ public sealed class PluginHostTests : IDisposable
 {
     private static readonly string BaseDir = AppContext.BaseDirectory;
 
-    /// <summary>The runner in its own output folder, of the same configuration as the tests.</summary>
-    private static readonly string RunnerDll = Path.Combine(
-        BaseDir.Replace(Path.Combine("tests", "Store.Tests"), "090_PrideZaPluginRunner").Replace("net10.0-windows", "net10.0"), "PrideZa.PluginRunner.dll");
+    /// <summary>The runner (net48, run with mono) in its own output folder, of the same configuration as the tests.</summary>
+    private static readonly string RunnerExe = Path.Combine(
+        BaseDir.Replace(Path.Combine("tests", "Store.Tests"), "090_PrideZaPluginRunner").Replace("net10.0-windows", "net48"), "PrideZa.PluginRunner.exe");
+
+    /// <summary>The test plug-in in its own output folder.</summary>
+    private static readonly string TestPluginDll = Path.Combine(
+        BaseDir.Replace("Store.Tests", "PluginSystem.TestPlugin").Replace("net10.0-windows", "net48"), "PluginSystem.TestPlugin.dll");
 
     private readonly string projectDir = Directory.CreateTempSubdirectory("plugin-host").FullName;
     private readonly ITestOutputHelper output;
@@ -44,7 +48,7 @@ public sealed class PluginHostTests : IDisposable
         var host = new HostServices();
         var system = new CheckbotPluginSystem(store, host, new EventAggregator(), host, host, host);
         string language = CultureInfo.CurrentUICulture.Name;
-        var plugin = new Plugin("TestPlugin", new DriverDescriptor(Path.Combine(BaseDir, "PluginSystem.TestPlugin.dll"), RunnerPath: RunnerDll));
+        var plugin = new Plugin("TestPlugin", new DriverDescriptor(TestPluginDll, RunnerPath: RunnerExe));
         try
         {
             // Starts the runner process, waits for the plug-in, then sends the button click.
