@@ -318,11 +318,9 @@ namespace SyneLin.PluginReg
 
             integration.ReturnAPS = "{\"Key\": \"APS\", \"Value\": 1}";
 
-            // Unregistration uses Autodesk's product list, while registration reads the uninstall
-            // keys directly; the two can find different add-in folders for the same version.
-            var installedRevitProducts = Autodesk.RevitAddIns.RevitProductUtility.GetAllInstalledRevitProducts();
+            IEnumerable<IdeaRevitProduct> installedRevitProducts = GetAllInstalledRevitProducts(version);
 
-            foreach (Autodesk.RevitAddIns.RevitProduct product in installedRevitProducts)
+            foreach (IdeaRevitProduct product in installedRevitProducts)
             {
 
                 if (product.Version.ToString() == revitVersion + version)

@@ -42,6 +42,28 @@ public sealed class SyneLinPluginRegTests : IDisposable
     }
 
     [Fact]
+    public void Revit_UnregisterRemovesTheManifestThatRegistrationWrote_ForARevitBefore2027()
+    {
+        const string uninstall = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\{7346B4A0-2500-0510-0000-705C0D862004}";
+        _machine.SetRegistryValue("LocalMachine", uninstall, "DisplayName", "Autodesk Revit 2025");
+        _machine.SetRegistryValue("LocalMachine", uninstall, "InstallLocation", _machine.Dir("Revit 2025") + "/");
+        File.WriteAllText(Path.Combine(_machine.AppDir, "PrideZa.Revit2025.dll"), "");
+        // Before 2027 the all-users manifests are in the common application data folder (mono: /usr/share).
+        string manifest = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Autodesk", "Revit", "AddIns", "2025", "AlnoRix.addin");
+        try
+        {
+            Assert.Equal(0, _machine.Run("-REVIT", "-VER:2025").ExitCode);
+            Assert.True(File.Exists(manifest));
+            Assert.Equal(0, _machine.Run("-REVIT", "-VER:2025", "-U").ExitCode);
+            Assert.False(File.Exists(manifest));
+        }
+        finally
+        {
+            if (File.Exists(manifest)) File.Delete(manifest);
+        }
+    }
+
+    [Fact]
     public void Revit_Check_ReportsNotRegistered_WhenTheManifestLoadsAnotherAddIn_OrRevitIsNotInstalled()
     {
         Assert.Equal(0, _machine.Run("-REVIT", "-VER:2027").ExitCode);
