@@ -9,7 +9,11 @@ using FeaLinks.Tests;
 using PrideZa.Diagnostics;
 using PrideZa.Plugin;
 using PrideZa.Revit;
+using PrideZa.BimLinkHub.LinkClient;
 using PrideZa.RevitBIMApiLinkPlugin;
+using PrideZa.RevitBIMApiLinkPlugin.Cad;
+using PrideZa.RevitBIMApiLinkPlugin.Selection;
+using PrideZa.RevitBIMApiLinkPlugin.Threading;
 using SyneLin.OpenModel;
 
 namespace AutodeskLinks.Tests;
@@ -202,14 +206,17 @@ public class RevitCheckbotTests : IDisposable
         var weld = Autodesk.AdvanceSteel.CADAccess.DatabaseManager.Add(new WeldPoint
         {
             CS = system, Thickness = 5, TopWeldType = WeldPattern.eWeldType.kFilletWeld,
+            Start = new Point3d(100, -100, 3095), End = new Point3d(100, 100, 3095),
             ConnectedObjects = new[] { plate.ObjectId, beam.ObjectId }
         });
-        return Autodesk.AdvanceSteel.CADAccess.DatabaseManager.Add(new AutoConstructionObject
+        var joint = Autodesk.AdvanceSteel.CADAccess.DatabaseManager.Add(new AutoConstructionObject
         {
             CenterPoint = new Point3d(0, 0, 3000),
             Drivers = new[] { column.ObjectId, beam.ObjectId },
             CreatedObjects = new Autodesk.AdvanceSteel.CADAccess.FilerObject[] { plate, bolts, weld }
         });
+        plate.DrivingPassiveConstructionObject = bolts.DrivingPassiveConstructionObject = weld.DrivingPassiveConstructionObject = joint;
+        return joint;
     }
 
     private static IApplicationBIM CheckbotsApplication(UIApplication revit)
@@ -235,6 +242,31 @@ public class RevitCheckbotTests : IDisposable
         Assert.Equal(2, joint.Beams!.Count);
         Assert.Single(joint.Plates!);
         Assert.Single(joint.BoltGrids!);
+    }
+
+    [Fact]
+    public void OneJoint_GivesTheSameBoltsAndWelds_ToTheCheckbotButtonsExport_AndToTheLinkCommandsConnectionHalf()
+    {
+        var (revit, connection) = FrameWithAJoint();
+        revit.ActiveUIDocument.Selection.ToPick.Enqueue(connection);
+        IApplicationBIM checkbot = CheckbotsApplication(revit);
+        // The connection half of 186's session, built as its command builds it, on the selected connection.
+        revit.ActiveUIDocument.Selection.SetElementIds(new List<ElementId> { connection });
+        var logger = new TestLogger();
+        var context = new RevitApiContext();
+        using var scheduler = new RevitExternalEventTaskScheduler(context, logger);
+        var document = new RevitLinkDocument(context, revit.ActiveUIDocument.Document);
+        IApplicationBIM link = RevitCadLinkFactory.Create("Autodesk Revit 2025", _folder, document,
+            new CurrentSelectionSource(document, logger), scheduler.Scheduler, new HubProgressRelay(), logger);
+
+        foreach (IApplicationBIM application in new[] { checkbot, link })
+        {
+            ModelBIM export = Exports.Read(RevitModels.WhileRevitIdles(revit,
+                () => application.GetActiveSelectionModelXML(CountryCode.ECEN, RequestedItemsType.SingleItem)));
+            var joint = Assert.Single(export.Model!.Connections);
+            Assert.Equal(4, Assert.Single(joint.BoltGrids!).Positions.Count);
+            Assert.Equal(2, Assert.Single(joint.Welds!).ConnectedParts.Count);
+        }
     }
 
     [Fact]

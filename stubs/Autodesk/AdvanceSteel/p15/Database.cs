@@ -38,7 +38,10 @@ namespace Autodesk.AdvanceSteel.CADAccess
             kBeamNotchEx, kBeamMultiContourNotch, kBeamShortening, kPlateCurveNotch,
             kFootingIsolated,
             kFinitRectScrewBoltPattern, kInfinitRectScrewBoltPattern, kInfinitMidScrewBoltPattern, kCircleScrewBoltPattern,
-            kScrewBoltPatternInfDistLayout, kAnchorPattern, kWeldPoint, kBeamProfileNotch, kCompoundStraightBeam, kScrewBoltPattern
+            kScrewBoltPatternInfDistLayout, kAnchorPattern, kBeamProfileNotch, kCompoundStraightBeam,
+            // Every bolt pattern is of the screw bolt kind and every weld of the fillet kind; the Revit
+            // add-in (171) reads the two kinds under these names.
+            kScrewBoltPattern = kScrewBolt, kWeldPoint = kFillet
         }
     }
 

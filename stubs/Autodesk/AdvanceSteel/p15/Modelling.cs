@@ -108,11 +108,10 @@ namespace Autodesk.AdvanceSteel.Modelling
     }
 
     /// <summary>A fillet weld along a line.</summary>
-    public class WeldLine : Connector
+    public class WeldLine : WeldPattern
     {
         public Point3d Start { get; set; }
         public Point3d End { get; set; }
-        public double Thickness { get; set; }
         public override eObjectType Type() => eObjectType.kFillet;
     }
 

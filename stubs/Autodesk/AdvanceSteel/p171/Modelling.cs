@@ -1,5 +1,6 @@
 // Stand-in for the Advance Steel model objects behind Revit's steel connections (171's older
-// Checkbot export): the bolt pattern kinds, welds and folded-plate folds, as a test gives them (mm).
+// Checkbot export): the bolt pattern kinds (each a screw bolt pattern), welds and folded-plate folds, as a
+// test gives them (mm).
 using Autodesk.AdvanceSteel.CADAccess;
 using Autodesk.AdvanceSteel.ConstructionTypes;
 using Autodesk.AdvanceSteel.Geometry;
@@ -8,22 +9,18 @@ namespace Autodesk.AdvanceSteel.Modelling
 {
     public partial class FinitRectScrewBoltPattern : ScrewBoltPattern
     {
-        public override eObjectType Type() => eObjectType.kFinitRectScrewBoltPattern;
     }
 
     public partial class InfinitRectScrewBoltPattern : ScrewBoltPattern
     {
-        public override eObjectType Type() => eObjectType.kInfinitRectScrewBoltPattern;
     }
 
     public partial class InfinitMidScrewBoltPattern : ScrewBoltPattern
     {
-        public override eObjectType Type() => eObjectType.kInfinitMidScrewBoltPattern;
     }
 
     public partial class CircleScrewBoltPattern : ScrewBoltPattern
     {
-        public override eObjectType Type() => eObjectType.kCircleScrewBoltPattern;
     }
 
     /// <summary>A weld between the objects it connects, with a seam type on each side.</summary>
@@ -45,9 +42,9 @@ namespace Autodesk.AdvanceSteel.Modelling
         public eWeldType GetWeldType(eSeamPosition position) => position == eSeamPosition.kTop ? TopWeldType : BottomWeldType;
     }
 
-    public partial class WeldPoint : WeldPattern
+    /// <summary>A weld placed at the origin of its system (where 171 reads it), along the line the test gives (where 054 reads it).</summary>
+    public partial class WeldPoint : WeldLine
     {
-        public override eObjectType Type() => eObjectType.kWeldPoint;
     }
 
 }
