@@ -77,7 +77,7 @@ public class CheckReportTests(ITestOutputHelper output)
             .AddSection(new ItemChapterTitle(resources, "CON1"))
             .AddSection(new Fasteners(Culture, grid.Fasteners, [new ModelerBoltGrid(grid)], resources))
             .AddSection(new CheckHeader(resources, results))
-            .AddSection(new CheckSummary(Culture, resources, results, new SummaryTablesProvider(AnalysisCheckType.Design, Culture, resources)))
+            .AddSection(new CheckSummary(Culture, resources, results, TablesOfEN(AnalysisCheckType.Design)))
             .BuildAsync(CancellationToken.None);
 
         output.WriteLine(html);
@@ -168,13 +168,9 @@ public class CheckReportTests(ITestOutputHelper output)
         WeldCheckResData.Copy(welds[1], reported);
         results.Welds[1] = reported;
 
-        var (steel, _, codeReferences) = CodeEN();
         var resources = new ConnectionChecksResourceProvider(Culture);
-        var tables = new SummaryTablesProvider(AnalysisCheckType.Design, Culture, resources,
-            new PrideZa.Connections.Report.Tables.EN.WeldTablesEN(AnalysisCheckType.Design, Culture, steel, resources, codeReferences));
-        var formulas = new FormulasOfEN(codeReferences, new ExplanationsResourceProvider(Culture), new CheckResultDetailsResourceProvider(Culture));
 
-        return await BuildInCulture(() => new CheckWelds(Culture, resources, results, setup, formulas, tables, new SymbolExplanationCollector()));
+        return await BuildInCulture(() => new CheckWelds(Culture, resources, results, setup, FormulasOfEN(), TablesOfEN(AnalysisCheckType.Design), new SymbolExplanationCollector()));
     }
 
     /// <summary>
@@ -262,8 +258,7 @@ public class CheckReportTests(ITestOutputHelper output)
         };
         var resources = new ConnectionChecksResourceProvider(Culture);
         var setup = new ReportSetupData { ExplanationTableType = eExplanationType.Seperated };
-        CheckFatigueWelds Chapter(AnalysisCheckType analysisType) => new(Culture, resources, results, analysisType, setup, new SymbolExplanationCollector(),
-            new SummaryTablesProvider(analysisType, Culture, resources, fatigue: new FatigueTables(analysisType, Culture, resources)));
+        CheckFatigueWelds Chapter(AnalysisCheckType analysisType) => new(Culture, resources, results, analysisType, setup, new SymbolExplanationCollector(), TablesOfEN(analysisType));
 
         string html = await Chapter(AnalysisCheckType.Fatigue).BuildAsync(CancellationToken.None);
         output.WriteLine(html);
@@ -304,14 +299,13 @@ public class CheckReportTests(ITestOutputHelper output)
     {
         // The end plate in S355 under a national annex's gamma_M0 = 1.05; the analysis hands the plate's
         // material values on with its strain.
-        var (_, _, codeReferences) = CodeEN();
         const double gammaM0 = 1.05;
         var plate = new PlateCheckResData
         {
             Id = 10, Name = "EP1", LoadCase = "LC1", MaterialName = "S355", Thickness = 0.020, MaxStrain = 0.003, CheckStatus = true,
             MaterialFy = 355e6, MaterialFu = 490e6, MaterialSafetyFactor = gammaM0, MaterialDesignFy = 355e6 / gammaM0,
         };
-        var formulas = new FormulasOfEN(codeReferences, new ExplanationsResourceProvider(Culture), new CheckResultDetailsResourceProvider(Culture));
+        var formulas = FormulasOfEN();
         string Formulas(PlateCheckResData result) => formulas.GetFormulasGenerator(PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Plate).GetFormulas(result);
 
         string html = await BuildInCulture(() => new FormulasOnly(() => Formulas(plate)));
@@ -337,7 +331,6 @@ public class CheckReportTests(ITestOutputHelper output)
     {
         // The end plate (S355) at 600 °C, unprotected: k_y,theta = 0.47, k_p,theta = 0.18, k_E,theta = 0.31
         // (as the fire analysis hands them on), gamma_M,fi = 1.0; A_m / V = 200 1/m.
-        var (_, _, codeReferences) = CodeEN();
         var plate = new PlateCheckResData
         {
             Id = 10, Name = "EP1", MaterialName = "S355", IsAnalysisTypeFIR = true, GammaMfi = 1.0,
@@ -349,7 +342,7 @@ public class CheckReportTests(ITestOutputHelper output)
                 FireTemperature = 600, InitTemperature = 20, ShadowEffectCorrectionFactor = 1.0, SectionFactor = 200, UnitMass = 7850, TimeInterval = 5,
             },
         };
-        var formulas = new FormulasOfEN(codeReferences, new ExplanationsResourceProvider(Culture), new CheckResultDetailsResourceProvider(Culture));
+        var formulas = FormulasOfEN();
 
         string html = await BuildInCulture(() => new FormulasOnly(() =>
             formulas.GetFormulasGenerator(PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Plate).GetFormulas(plate)));
@@ -389,7 +382,7 @@ public class CheckReportTests(ITestOutputHelper output)
         calculator.Initialize(pin, new KeyValuePair<int, string>(1, "LC1"), planes, elementForces);
         calculator.ExecuteChecks(grid);
 
-        var formulas = new FormulasOfEN(codeReferences, new ExplanationsResourceProvider(Culture), new CheckResultDetailsResourceProvider(Culture));
+        var formulas = FormulasOfEN();
         string html = await BuildInCulture(() => new FormulasOnly(() =>
             formulas.GetFormulasGenerator(PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Pin).GetFormulas(checkedPin)));
 
@@ -429,14 +422,10 @@ public class CheckReportTests(ITestOutputHelper output)
     private async Task<string> BuildBoltChapter(CheckResultsData results, AnalysisCheckType analysisType, BoltGrid grid,
         ReportSetupData.eFormulas formulas = ReportSetupData.eFormulas.None)
     {
-        var (steel, edition, codeReferences) = CodeEN();
         var resources = new ConnectionChecksResourceProvider(Culture);
-        var tables = new SummaryTablesProvider(analysisType, Culture, resources,
-            bolts: new PrideZa.Connections.Report.Tables.EN.BoltTablesEN(analysisType, Culture, steel, resources, codeReferences));
         var setup = new ReportSetupData { Formulas = formulas, ExplanationTableType = eExplanationType.Seperated };
-        var codeFormulas = new FormulasOfEN(codeReferences, new ExplanationsResourceProvider(Culture), new CheckResultDetailsResourceProvider(Culture), resources, edition);
 
-        return await BuildInCulture(() => new CheckBolts(Culture, resources, results, analysisType, setup, codeFormulas, new ModelerConnection(grid), new NoImagesForRows(), tables, new SymbolExplanationCollector()));
+        return await BuildInCulture(() => new CheckBolts(Culture, resources, results, analysisType, setup, FormulasOfEN(), new ModelerConnection(grid), new NoImagesForRows(), TablesOfEN(analysisType), new SymbolExplanationCollector()));
     }
 
     /// <summary>The engine's result of a bolt as the report's results hold it (same-named values).</summary>
@@ -455,31 +444,20 @@ public class CheckReportTests(ITestOutputHelper output)
         return reported;
     }
 
-    /// <summary>
-    /// The EN code's formulas of the weld, bolt, plate and pin checks, as the EN formulas factory gives them (the
-    /// EN factory is not built; see 199's project): EN 1993, its clause references.
-    /// </summary>
-    private sealed class FormulasOfEN(PrideZa.SteelCommon.PresentationLogic.CodeReferences.Providers.ICodeReferenceProvider codeReferences,
-        ExplanationsResourceProvider explanations, CheckResultDetailsResourceProvider details,
-        ConnectionChecksResourceProvider? checks = null, CodeEditionData? edition = null) : PrideZa.Connections.Report.Formulas.ICodeObjFactory
+    /// <summary>The EN code's formulas as the report's formulas factory gives them: EN 1993, its clause references.</summary>
+    private static PrideZa.Connections.Report.Formulas.CodeObjFactory FormulasOfEN()
     {
-        public PrideZa.Connections.PresentationLogic.Formulas.FormulasGenerator GetFormulasGenerator(PrideZa.ConnectionBasicTypes.Data.ConnOutputType connType)
-        {
-            PrideZa.Connections.PresentationLogic.Formulas.FormulasGenerator generator = connType switch
-            {
-                PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Weld => new PrideZa.Connections.Report.Formulas.EN.WeldFormulasEN(explanations, details),
-                PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Bolt => new PrideZa.Connections.Report.Formulas.EN.BoltFormulasEN(explanations, details, checks!, edition!),
-                PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Plate => new PrideZa.Connections.Report.Formulas.EN.PlateFormulasEN(explanations),
-                PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Pin => new PrideZa.Connections.Report.Formulas.EN.PinFormulasEN(explanations, details),
-                _ => throw new NotSupportedException(),
-            };
-            generator.CodeType = CodeType.ECEN;
-            generator.CodeReferenceManager = GetCodeReferenceManager();
-            generator.CodeReferenceProvider = codeReferences;
-            return generator;
-        }
+        var (_, edition, codeReferences) = CodeEN();
+        return new(CodeType.ECEN, codeReferences, new ExplanationsResourceProvider(Culture), new CheckResultDetailsResourceProvider(Culture),
+            new ConnectionChecksResourceProvider(Culture), new SharedSettingsResourceProvider(Culture), edition);
+    }
 
-        public System.Resources.ResourceManager GetCodeReferenceManager() => null!;
+    /// <summary>The EN code's table layouts as the report's provider gives them, on the factory's metric steel settings.</summary>
+    private static TableManagerProvider TablesOfEN(AnalysisCheckType analysisType)
+    {
+        var (steel, edition, codeReferences) = CodeEN();
+        return new(CodeType.ECEN, analysisType, new SteelSettings(steel), new ConnectionChecksResourceProvider(Culture), new ExplanationsResourceProvider(Culture),
+            Culture, codeReferences, edition, null!);
     }
 
     /// <summary>
@@ -579,32 +557,5 @@ public class CheckReportTests(ITestOutputHelper output)
     {
         public PrideZa.ReportTools.ReportBuilder.ImagesForRows.IImagesForRows GetImages(string headerLabel,
             IDictionary<int, IEnumerable<BaseCheckResDataExt>> resultsByPlateUniqueID, IConnectionModel connectionModel) => null!;
-    }
-
-    /// <summary>
-    /// The report's table layouts for these tests: the summary's columns and the EN weld tables as the
-    /// report registers them (the report's provider of every code's tables is not built; see 199's project).
-    /// </summary>
-    private sealed class SummaryTablesProvider(AnalysisCheckType analysisType, CultureInfo culture, ConnectionChecksResourceProvider resources,
-        PrideZa.Connections.Report.Tables.EN.WeldTablesEN? welds = null, PrideZa.Connections.Report.Tables.EN.BoltTablesEN? bolts = null,
-        FatigueTables? fatigue = null) : ITableManagerProvider
-    {
-        public ReportTableManager GetSummary() => new SummaryTables(analysisType, culture, resources).GetSummary();
-
-        public ReportTableManager GetPlates(IList<PlateCheckResData> plateResults, IList<PlateCheckResData> designDataResults) => throw new NotSupportedException();
-        public ReportTableManager GetPlatesLocalDeformation() => throw new NotSupportedException();
-        public ReportTableManager GetTimberBolts() => throw new NotSupportedException();
-        public ReportTableManager GetBolts() => bolts?.GetBolts() ?? throw new NotSupportedException();
-        public ReportTableManager GetPreloadedBolts() => throw new NotSupportedException();
-        public ReportTableManager GetPins(IList<PinCheckResData> pinResults) => throw new NotSupportedException();
-        public ReportTableManager GetAnchors(IList<BoltCheckResData> anchorResults) => throw new NotSupportedException();
-        public ReportTableManager GetAnchorsInCompression(IList<BoltCheckResData> anchorInCompressionResults) => throw new NotSupportedException();
-        public ReportTableManager GetWelds(IList<WeldCheckResDataAdapter> designDataResults) => welds?.GetWelds(designDataResults) ?? throw new NotSupportedException();
-        public ReportTableManager GetConcreteBlocks(IList<ConcreteBlockCheckResData> concreteBlockResults) => throw new NotSupportedException();
-        public ReportTableManager GetBasePlatesShear(IList<BasePlateShearCheckResData> basePlateShearResults) => throw new NotSupportedException();
-        public ReportTableManager GetBuckling() => throw new NotSupportedException();
-        public ReportTableManager GetFatigueSections() => fatigue?.GetFatigueSections() ?? throw new NotSupportedException();
-        public ReportTableManager GetFatigueWelds() => fatigue?.GetFatigueWelds() ?? throw new NotSupportedException();
-        public ReportTableManager GetFatigueWeldSections() => fatigue?.GetFatigueWeldSections() ?? throw new NotSupportedException();
     }
 }

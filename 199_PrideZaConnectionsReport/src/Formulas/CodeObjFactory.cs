@@ -26,42 +26,14 @@ public class CodeObjFactory : ICodeObjFactory
         switch(currentCode)
         {
             // Both Eurocode types share the EN factory.
-            case CodeType.enEC3_4:
-            case CodeType.enEC3_19:                
+            case CodeType.ECEN:
+            case CodeType.EC3:
                 codeFactory = new CodeObjFactoryEN(codeReferenceProvider, explanationsResourceProvider, checkResultDetailsResourceProvider, connectionChecksResourceProvider, codeEditionData);
                 break;
 
-            case CodeType.enAISC341_360_10:                               
-                codeFactory = new CodeObjFactoryAISC(codeReferenceProvider, explanationsResourceProvider, checkResultDetailsResourceProvider, connectionChecksResourceProvider, sharedSettingsResourceProvider, codeEditionData);
-                break;
-
-            case CodeType.enCSA16_:                
-                codeFactory = new CodeObjFactoryCAN(codeReferenceProvider, explanationsResourceProvider, connectionChecksResourceProvider, codeEditionData);
-                break;
-
-            case CodeType.enAS4100_1998:                
-                codeFactory = new CodeObjFactoryAUS(codeReferenceProvider, explanationsResourceProvider, connectionChecksResourceProvider, codeEditionData);
-                break;
-
-            case CodeType.enSNiP_II_23_81:                
-                codeFactory = new CodeObjFactorySNIP(codeReferenceProvider, explanationsResourceProvider, connectionChecksResourceProvider, codeEditionData);
-                break;
-
-            case CodeType.enGB50017:                
-                codeFactory = new CodeObjFactoryCHN(codeReferenceProvider, explanationsResourceProvider, connectionChecksResourceProvider, sharedSettingsResourceProvider, codeEditionData);
-                break;
-            
-            case CodeType.enStaadIndia:               
-                codeFactory = new CodeObjFactoryIND(codeReferenceProvider, explanationsResourceProvider, connectionChecksResourceProvider, sharedSettingsResourceProvider, codeEditionData);
-                break;
-
-            // The Hong Kong factory takes no result-details, shared-settings or code-edition data.
-            case CodeType.enHongKong:
-                codeFactory = new CodeObjFactoryHK(codeReferenceProvider, explanationsResourceProvider, connectionChecksResourceProvider);
-                break;
-
             // Any other code type fails here, so the report cannot be built for a code missing
-            // from this list.
+            // from this list. The other codes' factories (AISC, CAN, AUS, SNIP, CHN, IND, HK) are not
+            // built: their generators are written against other versions of 134's and 051's names.
             default:
                 throw new NotSupportedException();
         }

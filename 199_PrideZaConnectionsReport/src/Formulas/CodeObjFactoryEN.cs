@@ -62,23 +62,20 @@ namespace PrideZa.Connections.Report.Formulas
         /// <inheritdoc/>
         public FormulasGenerator GetFormulasGenerator(ConnOutputType connType)
         {
-            // This is the widest mapping of the factories: only EN covers Pin, and it shares Shear
-            // with SNIP. Both anchor variants go to AnchorFormulasEN. Any unlisted check type
-            // makes the switch expression throw SwitchExpressionException.
+            // Only EN covers Pin. The anchor, concrete block and base plate shear generators are not
+            // built (written against other versions of 228's, 134's and 051's names), so those check
+            // types, like any unlisted one, make the switch expression throw SwitchExpressionException.
             FormulasGenerator result = connType switch
             {
                 ConnOutputType.Bolt => new BoltFormulasEN(this.explanationsProvider, this.checkResultDetailsProvider, this.connectionChecksResourceProvider, this.codeEditionData),
                 ConnOutputType.Plate => new PlateFormulasEN(this.explanationsProvider),
                 ConnOutputType.PreBolt => new PreloadedBoltFormulasEN(this.explanationsProvider, this.checkResultDetailsProvider, this.codeEditionData),
-                ConnOutputType.BoltA or ConnOutputType.BoltAPre => new AnchorFormulasEN(this.explanationsProvider, this.codeEditionData),
                 ConnOutputType.Weld => new WeldFormulasEN(this.explanationsProvider, this.checkResultDetailsProvider),
-                ConnOutputType.CBlock => new ConcreteBlockFormulasEN(this.explanationsProvider),
-                ConnOutputType.Shear => new BasePlateShearFormulasEN(this.explanationsProvider),
                 ConnOutputType.Pin => new PinFormulasEN(this.explanationsProvider, this.checkResultDetailsProvider),
             };
-            // All EN generators are tagged EN1993_2010 whatever edition codeEditionData holds; the
+            // All EN generators are tagged ECEN whatever edition codeEditionData holds; the
             // edition reaches only the generators that take it in their constructor.
-            result.CodeType = CodeType.EN1993_2010;
+            result.CodeType = CodeType.ECEN;
             // For EN this is always null, because GetCodeReferenceManager returns null here, so EN
             // generators get no resource manager of their own.
             result.CodeReferenceManager = this.GetCodeReferenceManager();

@@ -1,14 +1,7 @@
 using PrideZa.ConnectionBasicTypes.SharedSettings;
 using PrideZa.Connections.Report.Helpers;
-using PrideZa.Connections.Report.Tables.AISC;
-using PrideZa.Connections.Report.Tables.AUS;
-using PrideZa.Connections.Report.Tables.CAN;
-using PrideZa.Connections.Report.Tables.CHN;
 using PrideZa.Connections.Report.Tables.Common;
 using PrideZa.Connections.Report.Tables.EN;
-using PrideZa.Connections.Report.Tables.HK;
-using PrideZa.Connections.Report.Tables.IS;
-using PrideZa.Connections.Report.Tables.SNIP;
 using PrideZa.SteelCommon.PresentationLogic.CodeReferences.Providers;
 using PrideZa.SteelCommon.Translations.Providers;
 using ConModeler.ConnectionPlugIn;
@@ -23,7 +16,9 @@ namespace PrideZa.Connections.Report.Tables
 	/// Picks a report table builder for the stored design code on every Get call. A new builder is
 	/// created each time, and nothing is cached between calls. A code type with no arm in a factory
 	/// throws SwitchExpressionException. A code that is listed but has no builder for a table
-	/// yields null, and the matching Get method passes that null on.
+	/// yields null, and the matching Get method passes that null on. Only the builders that are built
+	/// have arms: the EN bolts, welds, concrete blocks and base plate shear, and the summary, local
+	/// deformation and fatigue tables shared by all codes; the others are written against other versions of 051's, 134's and the report's names.
 	/// </summary>
 	internal class TableManagerProvider : ITableManagerProvider
 	{
@@ -156,8 +151,8 @@ namespace PrideZa.Connections.Report.Tables
 		{
 			return _codeType switch
 			{
-				CodeType.EN => new SummaryTables(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
-				CodeType.CHN or CodeType.IS or CodeType.AISC or CodeType.AUS or CodeType.CAN or CodeType.SNIP or CodeType.HK
+				CodeType.ECEN => new SummaryTables(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
+				CodeType.CHN or CodeType.India or CodeType.American or CodeType.AUS or CodeType.Canada or CodeType.RUS or CodeType.HKG
 					=> new SummaryTables(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
 				_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(_codeType),
 			};
@@ -170,14 +165,6 @@ namespace PrideZa.Connections.Report.Tables
 		{
 			return _codeType switch
 			{
-				CodeType.EN => new PlateTablesEN(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
-				CodeType.AISC => new PlateTablesAISC(_analysisType, _cultureInfo, _connectionChecksResourceProvider, _codeEditionData),
-				CodeType.CAN => new PlateTablesCAN(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
-				CodeType.AUS => new PlateTablesAUS(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
-				CodeType.SNIP => new PlateTablesSNIP(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
-				CodeType.CHN => new PlateTablesCHN(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
-				CodeType.IS => new PlateTablesIS(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
-				CodeType.HK => new PlateTablesHK(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
 				_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(_codeType),
 			};
 		}
@@ -190,7 +177,7 @@ namespace PrideZa.Connections.Report.Tables
 		{
 			return _codeType switch
 			{
-				CodeType.EN or CodeType.CHN or CodeType.IS or CodeType.AISC or CodeType.AUS or CodeType.CAN or CodeType.SNIP or CodeType.HK
+				CodeType.ECEN or CodeType.CHN or CodeType.India or CodeType.American or CodeType.AUS or CodeType.Canada or CodeType.RUS or CodeType.HKG
 					=> new PlateLocalDeformationTables(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
 				_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(_codeType),
 			};
@@ -204,8 +191,6 @@ namespace PrideZa.Connections.Report.Tables
 		{
 			return _codeType switch
 			{
-				CodeType.EN or CodeType.CHN or CodeType.IS or CodeType.AISC or CodeType.AUS or CodeType.CAN or CodeType.SNIP or CodeType.HK
-					=> new TimberBoltTables(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
 				_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(_codeType),
 			};
 		}
@@ -220,14 +205,7 @@ namespace PrideZa.Connections.Report.Tables
 		{
 			return _codeType switch
 			{
-				CodeType.EN => new BoltTablesEN(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelEN>(), _connectionChecksResourceProvider, _codeReferenceProvider),
-				CodeType.AISC => new BoltTablesAISC(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelUS>(), _connectionChecksResourceProvider, _codeReferenceProvider, _codeEditionData),
-				CodeType.CAN => new BoltTablesCAN(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelCAN>(), _connectionChecksResourceProvider),
-				CodeType.AUS => new BoltTablesAUS(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelAUS>(), _connectionChecksResourceProvider),
-				CodeType.SNIP => new BoltTablesSNIP(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelRU>(), _connectionChecksResourceProvider),
-				CodeType.CHN => new BoltTablesCHN(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelCHN>(), _connectionChecksResourceProvider),
-				CodeType.IS => new BoltTablesIS(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelIND>(), _connectionChecksResourceProvider, _codeReferenceManager),
-				CodeType.HK => new BoltTablesHK(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelHKG>(), _connectionChecksResourceProvider),
+				CodeType.ECEN => new BoltTablesEN(_analysisType, _cultureInfo, _steelSettingsProvider.Get<ConnectionBasicTypes.SharedSettings.Models.SteelEN>(), _connectionChecksResourceProvider, _codeReferenceProvider),
 				_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(_codeType),
 			};
 		}
@@ -240,14 +218,6 @@ namespace PrideZa.Connections.Report.Tables
 		{
 			return _codeType switch
 			{
-				CodeType.EN => new PreloadedBoltTablesEN(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelEN>(), _connectionChecksResourceProvider, _codeReferenceProvider),
-				CodeType.AISC => new PreloadedBoltTablesAISC(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelUS>(), _connectionChecksResourceProvider, _codeReferenceProvider, _codeEditionData),
-				CodeType.CAN => new PreloadedBoltTablesCAN(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelCAN>(), _connectionChecksResourceProvider),
-				CodeType.AUS => new PreloadedBoltTablesAUS(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelAUS>(), _connectionChecksResourceProvider),
-				CodeType.SNIP => new PreloadedBoltTablesSNIP(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelRU>(), _connectionChecksResourceProvider),
-				CodeType.CHN => new PreloadedBoltTablesCHN(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelCHN>(), _connectionChecksResourceProvider),
-				CodeType.IS => new PreloadedBoltTablesIS(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelIND>(), _connectionChecksResourceProvider, _codeReferenceManager),
-				CodeType.HK => new PreloadedBoltTablesHK(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelHKG>(), _connectionChecksResourceProvider),
 				_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(_codeType),
 			};
 		}
@@ -261,9 +231,7 @@ namespace PrideZa.Connections.Report.Tables
 		{
 			return _codeType switch
 			{
-				CodeType.EN => new PinTablesEN(
-					_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelEN>(), _connectionChecksResourceProvider, _explanationsResourceProvider),
-				CodeType.AISC or CodeType.CAN or CodeType.AUS or CodeType.SNIP or CodeType.CHN or CodeType.IS or CodeType.HK => null,
+				CodeType.American or CodeType.Canada or CodeType.AUS or CodeType.RUS or CodeType.CHN or CodeType.India or CodeType.HKG => null,
 				_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(_codeType),
 			};
 		}
@@ -280,14 +248,6 @@ namespace PrideZa.Connections.Report.Tables
 
 			return _codeType switch
 			{
-				CodeType.EN => new AnchorTablesEN(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelEN>(), _connectionChecksResourceProvider, _codeReferenceProvider, anchorViewFactory),
-				CodeType.AISC => new AnchorTablesAISC(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelUS>(), _connectionChecksResourceProvider, _codeReferenceProvider, anchorViewFactory),
-				CodeType.CAN => new AnchorTablesCAN(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelCAN>(), _connectionChecksResourceProvider, _codeReferenceProvider, anchorViewFactory),
-				CodeType.AUS => new AnchorTablesAUS(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelAUS>(), _connectionChecksResourceProvider, _codeReferenceManager, anchorViewFactory),
-				CodeType.SNIP => new AnchorTablesSNIP(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelRU>(), _connectionChecksResourceProvider, _codeReferenceManager, anchorViewFactory),
-				CodeType.CHN => new AnchorTablesCHN(_analysisType, _cultureInfo, _connectionChecksResourceProvider, _codeReferenceManager, anchorViewFactory),
-				CodeType.IS => new AnchorTablesIS(_analysisType, _cultureInfo, _connectionChecksResourceProvider, _codeReferenceManager, anchorViewFactory),
-				CodeType.HK => new AnchorTablesHK(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
 				_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(_codeType),
 			};
 		}
@@ -302,14 +262,6 @@ namespace PrideZa.Connections.Report.Tables
 
 			return _codeType switch
 			{
-				CodeType.EN => new AnchorInCompressionTablesEN(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelEN>(), _connectionChecksResourceProvider, _codeReferenceProvider, anchorViewFactory),
-				CodeType.AISC => new AnchorInCompressionTablesAISC(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelUS>(), _connectionChecksResourceProvider, _codeReferenceProvider, anchorViewFactory),
-				CodeType.CAN => new AnchorInCompressionTablesCAN(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelCAN>(), _connectionChecksResourceProvider, _codeReferenceProvider, anchorViewFactory),
-				CodeType.AUS => new AnchorInCompressionTablesAUS(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelAUS>(), _connectionChecksResourceProvider, _codeReferenceManager, anchorViewFactory),
-				CodeType.SNIP => new AnchorInCompressionTablesSNIP(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelRU>(), _connectionChecksResourceProvider, _codeReferenceManager, anchorViewFactory),
-				CodeType.CHN => new AnchorInCompressionTablesCHN(_analysisType, _cultureInfo, _connectionChecksResourceProvider, _codeReferenceManager, anchorViewFactory),
-				CodeType.IS => new AnchorInCompressionTablesIS(_analysisType, _cultureInfo, _connectionChecksResourceProvider, _codeReferenceManager, anchorViewFactory),
-				CodeType.HK => new AnchorInCompressionTablesHK(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
 				_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(_codeType),
 			};
 		}
@@ -322,14 +274,7 @@ namespace PrideZa.Connections.Report.Tables
 		{
 			return _codeType switch
 			{
-				CodeType.EN => new WeldTablesEN(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelEN>(), _connectionChecksResourceProvider, _codeReferenceProvider),
-				CodeType.AISC => new WeldTablesAISC(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelUS>(), _connectionChecksResourceProvider, _codeReferenceProvider, _codeEditionData),
-				CodeType.CAN => new WeldTablesCAN(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelCAN>(), _connectionChecksResourceProvider),
-				CodeType.AUS => new WeldTablesAUS(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelAUS>(), _connectionChecksResourceProvider),
-				CodeType.SNIP => new WeldTablesSNIP(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelRU>(), _connectionChecksResourceProvider, _explanationsResourceProvider),
-				CodeType.CHN => new WeldTablesCHN(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelCHN>(), _connectionChecksResourceProvider, _explanationsResourceProvider),
-				CodeType.IS => new WeldTablesIS(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelIND>(), _connectionChecksResourceProvider),
-				CodeType.HK => new WeldTablesHK(_analysisType, _cultureInfo, _steelSettingsProvider.Get<Models.SteelHKG>(), _connectionChecksResourceProvider),
+				CodeType.ECEN => new WeldTablesEN(_analysisType, _cultureInfo, _steelSettingsProvider.Get<ConnectionBasicTypes.SharedSettings.Models.SteelEN>(), _connectionChecksResourceProvider, _codeReferenceProvider),
 				_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(_codeType),
 			};
 		}
@@ -342,14 +287,7 @@ namespace PrideZa.Connections.Report.Tables
 		{
 			return _codeType switch
 			{
-				CodeType.EN => new ConcreteBlockTablesEN(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
-				CodeType.AISC => new ConcreteBlockTablesAISC(_analysisType, _cultureInfo, _connectionChecksResourceProvider, _codeEditionData),
-				CodeType.CAN => new ConcreteBlockTablesCAN(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
-				CodeType.AUS => new ConcreteBlockTablesAUS(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
-				CodeType.SNIP => new ConcreteBlockTablesSNIP(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
-				CodeType.CHN => new ConcreteBlockTablesCHN(_analysisType, _cultureInfo, _connectionChecksResourceProvider, _explanationsResourceProvider),
-				CodeType.IS => new ConcreteBlockTablesIS(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
-				CodeType.HK => new ConcreteBlockTablesHK(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
+				CodeType.ECEN => new ConcreteBlockTablesEN(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
 				_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(_codeType),
 			};
 		}
@@ -364,14 +302,10 @@ namespace PrideZa.Connections.Report.Tables
 		{
 			return _codeType switch
 			{
-				CodeType.EN => new BasePlateShearTablesEN(_analysisType, _cultureInfo, _connectionChecksResourceProvider, _explanationsResourceProvider),
-				CodeType.AISC => new BasePlateShearTablesAISC(_analysisType, _cultureInfo, _connectionChecksResourceProvider, _codeEditionData),
-				CodeType.CAN => new BasePlateShearTablesCAN(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
-				CodeType.AUS => new BasePlateShearTablesAUS(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
-				CodeType.SNIP => new BasePlateShearTablesSNIP(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
+				CodeType.ECEN => new BasePlateShearTablesEN(_analysisType, _cultureInfo, _connectionChecksResourceProvider, _explanationsResourceProvider),
 				CodeType.CHN => null,
-				CodeType.IS => null,
-				CodeType.HK => null,
+				CodeType.India => null,
+				CodeType.HKG => null,
 				_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(_codeType),
 			};
 		}
@@ -383,8 +317,6 @@ namespace PrideZa.Connections.Report.Tables
 		{
 			return _codeType switch
 			{
-				CodeType.EN or CodeType.CHN or CodeType.IS or CodeType.AISC or CodeType.AUS or CodeType.CAN or CodeType.SNIP or CodeType.HK
-					=> new BucklingTables(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
 				_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(_codeType),
 			};
 		}
@@ -398,9 +330,8 @@ namespace PrideZa.Connections.Report.Tables
 		{
 			return _codeType switch
 			{
-				CodeType.EN or CodeType.CAN or CodeType.AUS or CodeType.SNIP or CodeType.CHN or CodeType.IS or CodeType.HK
+				CodeType.ECEN or CodeType.Canada or CodeType.AUS or CodeType.RUS or CodeType.CHN or CodeType.India or CodeType.HKG
 					=> new FatigueTables(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
-				CodeType.AISC => new FatigueTablesAISC(_analysisType, _cultureInfo, _connectionChecksResourceProvider),
 				_ => throw new System.Runtime.CompilerServices.SwitchExpressionException(_codeType),
 			};
 		}

@@ -1,5 +1,6 @@
 using CI.Connections.Data;
 using ConModeler.ConnectionPlugIn;
+using PrideZa.ConnectionBasicTypes.Data;
 using PrideZa.Connections.Report.Helpers;
 using PrideZa.SteelCommon.PresentationLogic.CodeReferences;
 using PrideZa.SteelCommon.PresentationLogic.CodeReferences.Providers;
