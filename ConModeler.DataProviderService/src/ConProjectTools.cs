@@ -41,6 +41,15 @@ namespace ConModeler.DataProviderService
 			return DataSerializer<ConDataContract>.ReadXML(stream);
 		}
 
+		/// <summary>A deep copy of the project (through its XML form), sharing no values with it.</summary>
+		public static ConDataContract Clone(ConDataContract data)
+		{
+			using var stream = new MemoryStream();
+			DataSerializer<ConDataContract>.WriteXML(stream, data);
+			stream.Position = 0;
+			return DataSerializer<ConDataContract>.ReadXML(stream);
+		}
+
 		private static void WriteData(ConDataContract data, string workingDir)
 		{
 			Directory.CreateDirectory(Path.Combine(workingDir, DefaultFileNames.ModelerDataDirectory));

@@ -2,3 +2,4 @@
 // declared here so the imports resolve; the cache uses none of their types yet.
 namespace PrideZa.ConnectionChecks.Api.Services { internal static class NamespaceMarker { } }
 namespace PrideZa.ConnectionChecks.ImportedApi.Conversions.Common.ProjectParts { internal static class NamespaceMarker { } }
+namespace PrideZa.ConnectionChecks.ConnectionPlugIn.Extensions { internal static class NamespaceMarker { } }

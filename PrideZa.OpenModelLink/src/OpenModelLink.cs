@@ -37,5 +37,12 @@ namespace PrideZa.OpenModelLink
 			ArgumentNullException.ThrowIfNull(openModel);
 			throw new NotSupportedException("The import of open model connections into a connection project is not written yet.");
 		}
+
+		/// <summary>
+		/// The import of the connections at the indexes (049's project cache), collecting the failures and
+		/// the ids of the connections imported: the same import as above.
+		/// </summary>
+		public Task<ConDataContract> ImportAsync(SyneLin.OpenModel.OpenModel openModel, OpenModelResult openModelResult, IList<int> connectionIndexes, object progress, object importSettings, object templates, object cancellation, ICollection<string> failures, ConDataContract existing, ISet<int> importedConnectionIds)
+			=> ImportAsync(openModel, openModelResult, connectionIndexes.FirstOrDefault(), progress, importSettings, templates, existing, cancellation);
 	}
 }

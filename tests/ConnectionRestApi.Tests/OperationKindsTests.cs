@@ -11,25 +11,26 @@ namespace ConnectionRestApi.Tests;
 /// Operations other than welds stored through the operation service as the legacy conversion
 /// writes them, and read back through the legacy-to-model conversion.
 /// </summary>
-public class OperationKindsTests
+public class OperationKindsTests : IDisposable
 {
 	private static readonly IIdeaLogger Logger = IdeaDiagnostics.GetLogger("tests.connectionrestapi");
 
-	private readonly ConnectionProjectInMemory project = new();
+	private readonly ConnectionProjectOnDisk project = new();
 
 	private readonly OperationService service;
 
 	public OperationKindsTests()
 	{
-		var connection = new ConnectionDataContract();
+		var connection = project.Connection(1);
 		connection.Beams[1] = new BeamData { Id = 1, Name = "M1", IsBearing = true };
 		connection.Beams[2] = new BeamData { Id = 2, Name = "M2" };
-		project.AddConnection(1, connection);
 
 		var mapping = new DataMappingService(Logger);
 		var materials = new MaterialResolver(new SharedSettingsProviderFactory(), mprlSearchService: null!);
-		service = new OperationService(project, new LegacyOperationPersistence(project, mapping, Logger), mapping, materials, Logger);
+		service = new OperationService(project.Cache, new LegacyOperationPersistence(project.Cache, mapping, Logger), mapping, materials, Logger);
 	}
+
+	public void Dispose() => project.Dispose();
 
 	private Guid Client => project.ClientId;
 

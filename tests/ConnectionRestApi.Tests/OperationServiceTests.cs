@@ -14,11 +14,11 @@ namespace ConnectionRestApi.Tests;
 /// API's operation service, stored in the connection as the legacy conversion writes it. The service
 /// has no delete: IOperationService holds only get, list, add and update for each kind.
 /// </summary>
-public class OperationServiceTests
+public class OperationServiceTests : IDisposable
 {
 	private static readonly IIdeaLogger Logger = IdeaDiagnostics.GetLogger("tests.connectionrestapi");
 
-	private readonly ConnectionProjectInMemory project = new();
+	private readonly ConnectionProjectOnDisk project = new();
 
 	private readonly ConnectionDataContract connection;
 
@@ -26,16 +26,17 @@ public class OperationServiceTests
 
 	public OperationServiceTests()
 	{
-		connection = new ConnectionDataContract();
+		connection = project.Connection(1);
 		connection.Beams[1] = new BeamData { Id = 1, Name = "M1", IsBearing = true };
 		connection.Beams[2] = new BeamData { Id = 2, Name = "M2" };
-		project.AddConnection(1, connection);
 
 		var mapping = new DataMappingService(Logger);
 		// No catalogue search: the requests name materials the connection already holds.
 		var materials = new MaterialResolver(new SharedSettingsProviderFactory(), mprlSearchService: null!);
-		service = new OperationService(project, new LegacyOperationPersistence(project, mapping, Logger), mapping, materials, Logger);
+		service = new OperationService(project.Cache, new LegacyOperationPersistence(project.Cache, mapping, Logger), mapping, materials, Logger);
 	}
+
+	public void Dispose() => project.Dispose();
 
 	private static ConWeldOperation FilletWeld(string name, double size) => new()
 	{
@@ -74,7 +75,24 @@ public class OperationServiceTests
 		Assert.Equal("W1 thicker", updated.Name);
 		Assert.Equal(0.008, updated.Weld.Size, 9);
 		Assert.Single(connection.OpCommands);
-		Assert.Equal(2, project.Updates);
+	}
+
+	/// <summary>
+	/// Job 5: the weld is kept in the project's folder. The cache packs the project and opens it again
+	/// in the same folder (as before a calculation), and a new operation service reads the weld from there.
+	/// </summary>
+	[Fact]
+	public async Task AWeldIsKeptInTheProjectFolderForANewService()
+	{
+		await service.AddWeldAsync(project.ClientId, project.ProjectId, 1, FilletWeld("W1", 0.005));
+		await project.Cache.GetCalculationModuleAsync(project.ClientId, project.ProjectId);
+
+		var mapping = new DataMappingService(Logger);
+		var newService = new OperationService(project.Cache, new LegacyOperationPersistence(project.Cache, mapping, Logger), mapping, new MaterialResolver(new SharedSettingsProviderFactory(), null!), Logger);
+		var read = Assert.Single(await newService.GetWeldsAsync(project.ClientId, project.ProjectId, 1));
+		Assert.Equal("W1", read.Name);
+		Assert.Equal(0.005, read.Weld.Size, 9);
+		Assert.NotSame(connection, project.Connection(1));
 	}
 
 	[Fact]

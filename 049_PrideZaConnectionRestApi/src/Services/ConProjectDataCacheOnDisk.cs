@@ -358,7 +358,7 @@ namespace PrideZa.ConnectionRestApi.Services
 						Name = projectInfo.Name,
 						Date = projectInfo.Date,
 						Description = projectInfo.Description,
-						CountryCode = WsLibCssService.CodeTypeHelper.ToOpenModelCountryCode(projectInfo.DesignCode),
+						CountryCode = PrideZa.ConnectionBasicTypes.BasicTypesHelpers.CodeTypeHelper.ToOpenModelCountryCode(projectInfo.DesignCode),
 						ProjectNumber = projectInfo.ProjectNumber,
 					},
 					Connections = projectInfo.Connections
@@ -541,7 +541,7 @@ namespace PrideZa.ConnectionRestApi.Services
 						OpenModel? openModel = Tools.DeserializeModel<OpenModel>(xmlContent);
 						// The null-conditional lets a model that deserializes to null still
 						// produce a container, with OpenModel set to null.
-						openModel?.ReferenceElementsReconstruction(false);
+						openModel?.ReferenceElementsReconstruction();
 						return new OpenModelContainer()
 						{
 							OpenModel = openModel,

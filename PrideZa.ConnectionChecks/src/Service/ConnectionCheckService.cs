@@ -44,6 +44,16 @@ namespace PrideZa.ConnectionChecks.Service
 			this.blobStorage = blobStorage;
 		}
 
+		public void OpenFromDataContract(ConDataContract dataContract)
+		{
+			project = dataContract;
+			blobStorage = null;
+		}
+
+		public IConnectionProject ConnectionProject => project == null
+			? throw new InvalidOperationException("No connection project is open.")
+			: new ConProj.ConnectionProject(project, new ConnInProjectFactory(mprlManager!, sharedSettingsProvider, generalSettings, seatStatusProvider));
+
 		public IConnectionInProject GetConnection(int connectionId)
 		{
 			if (project == null)
