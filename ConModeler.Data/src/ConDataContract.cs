@@ -7,6 +7,10 @@ namespace ConModeler.Data
 	/// The data of a connection project: its connections by id and the library items (materials,
 	/// cross-sections, bolt assemblies, pins) they refer to by id.
 	/// </summary>
+	/// <remarks>Its library items are the library's own kinds, which its serializers are told of.</remarks>
+	[System.Runtime.Serialization.KnownType(typeof(MaterialData))]
+	[System.Runtime.Serialization.KnownType(typeof(CrossSectionData))]
+	[System.Runtime.Serialization.KnownType(typeof(BoltAssemblyData))]
 	public partial class ConDataContract
 	{
 		/// <summary>

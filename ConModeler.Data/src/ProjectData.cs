@@ -28,5 +28,8 @@ namespace ConModeler.Data
 	{
 		/// <summary>The code setup a client set for the project (open model form); null: the code's defaults.</summary>
 		public SyneLin.OpenModel.Connection.ConnectionSetup CodeSetup { get; set; }
+
+		/// <summary>The settings the project's report is made with; null: the report program's defaults.</summary>
+		public SyneLin.OpenModel.Connection.ReportSettings ReportSettings { get; set; }
 	}
 }

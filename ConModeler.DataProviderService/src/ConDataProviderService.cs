@@ -9,6 +9,9 @@ using PrideZa.SharedSettings.Providers;
 using SyneLin.Common;
 using SyneLin.Common.Parameters;
 using SyneLin.Connections.Model;
+using SyneLin.ConnectionBuilder;
+using SyneLin.WsLibCssService;
+using GALVENO.StructModel.Libraries.CrossSection;
 using SyneLin.OpenModel;
 using SyneLin.OpenModel.Connection;
 using SyneLin.OpenModel.Result;
@@ -188,16 +191,25 @@ namespace ConModeler.DataProviderService
 			return true;
 		}
 
-		/// <summary>The connection's members as the modeller regenerates them from the connection's data (members only).</summary>
+		/// <summary>The connection's members as the modeller regenerates them from the connection's data, with their sections from the project.</summary>
 		public void GetModel(Guid connectionId, out IConnectionModel model, out IConnectionEditorContext context, int maskId = 0)
 		{
 			var connection = Connection(connectionId);
 			var beams = connection.Beams.Values.Where(b => !b.Deactive).ToDictionary(
 				b => b.Id,
-				b => (IConnectedBeam)new ConnectedBeam { Id = b.Id, UniqueId = b.Id, OperationId = b.Id, Name = b.Name, AssemblyName = b.Name });
+				b => (IConnectedBeam)ConnectionRegeneration.RegenerateMember(b, CrossSectionOf(b)));
 			var connectionModel = new ConnectionModel(beams);
 			model = connectionModel;
 			context = null;
+		}
+
+		/// <summary>The project's section the member refers to; null for a member without one.</summary>
+		private ICrossSection CrossSectionOf(BeamData beam)
+		{
+			var cssId = beam.Data.ReadObject<CssOpCmdProp>(SegmentLibCmd.CrossSectionSlot)?.CssId;
+			return cssId is int id && Model.Data.CrossSection.TryGetValue(id, out var item) && item is CrossSectionData css
+				? CssItemFactory.Create(css.LibraryId).GetCrossSection(css.ReadData(), null, null, id)
+				: null;
 		}
 
 		/// <summary>The members of the connection and whether each is bearing.</summary>
@@ -224,8 +236,17 @@ namespace ConModeler.DataProviderService
 			return true;
 		}
 
-		/// <summary>The report settings are the report program's: the project keeps none.</summary>
-		public bool UpdateReportSettings(SyneLin.OpenModel.Connection.ReportSettings reportSettings) => reportSettings != null;
+		/// <summary>Keeps the report settings in the project, which the report program reads.</summary>
+		public bool UpdateReportSettings(SyneLin.OpenModel.Connection.ReportSettings reportSettings)
+		{
+			if (reportSettings == null)
+			{
+				return false;
+			}
+
+			Model.Data.ReportSettings = reportSettings;
+			return true;
+		}
 
 		/// <summary>Parametric templates are not part of this project data: no parameter is changed.</summary>
 		public bool UpdateParameters(List<ParameterData> parameters) => false;

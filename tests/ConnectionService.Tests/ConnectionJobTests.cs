@@ -23,13 +23,42 @@ public class ConnectionJobTests
 		connection.Header.ConnectionID = Guid.NewGuid();
 		connection.Header.Name = "CON1";
 		connection.Header.DesignCode = CodeType.ECEN;
-		connection.Beams.Add(1, new BeamData { Id = 1, Name = "C", IsBearing = true, CommandId = ConnectionCmdTypes.CreateSegmentCommandGuid });
-		connection.Beams.Add(2, new BeamData { Id = 2, Name = "B", CommandId = ConnectionCmdTypes.CreateSegmentCommandGuid });
+		connection.Beams.Add(1, Member(project, 1, "C", "HEB 240", bearing: true));
+		connection.Beams.Add(2, Member(project, 2, "B", "IPE 360", bearing: false));
 		connection.OpCommands.Add(1, new OpCommandData { Id = 1, Name = "EP1", CommandId = ConnectionCmdTypes.EndPlateCommandGuid, IsActive = true });
 		connection.Forces.Add(1, new InternalForcesData { Id = 1, BeamId = 2, IsBegin = true, N = -10e3, Vz = -50e3, My = 40e3 });
 		connection.Loads.Add(1, new LoadEffectData { Id = 1, Name = "LE1", IsActive = true, InternalForces = { 1 } });
 		project.Connections.Add(1, connection);
 		return project;
+	}
+
+	/// <summary>A member of the project's section of the name: the bearing one a column (pitched up), the other a beam along X.</summary>
+	private static BeamData Member(ConDataContract project, int id, string name, string section, bool bearing)
+	{
+		var css = new SyneLin.WsLibCssService.CssLibItemData { ShortName = section };
+		SyneLin.WsLibCssService.CssItemFactory.Create(SyneLin.WsLibCssService.Lib.CssItem_GUID.SimpleRolled).UpdateCrossSection(css, new GALVENO.StructModel.Libraries.CrossSection.CrossSection { Name = section }, 1);
+		project.CrossSection.Add(id, new SyneLin.WsLibCssService.CrossSectionData { Id = id, Name = section, LibraryId = SyneLin.WsLibCssService.Lib.CssItem_GUID.SimpleRolled, LibData = css });
+		var beam = new BeamData { Id = id, Name = name, IsBearing = bearing, CommandId = ConnectionCmdTypes.CreateSegmentCommandGuid };
+		beam.Data.WriteObject(SegmentLibCmd.CrossSectionSlot, new CssOpCmdProp { CssId = id });
+		beam.Data.WriteDouble(3, bearing ? Math.PI / 2 : 0);
+		return beam;
+	}
+
+	[Fact]
+	public void BeamDefinitionsGiveBothMembersWithTheirSectionsAndAConnectionWithoutLoadsIsRefused()
+	{
+		using var srv = new ConnectionSrv();
+		srv.OpenConData(EndPlateProject(), 0);
+
+		var beams = srv.GetBeamDefinitions();
+		Assert.Equal(new[] { ("C", "HEB 240", true), ("B", "IPE 360", false) }, beams.Select(b => (b.Name, b.CssName, b.IsBearing)));
+		// The column stands up its reference line through the node; the beam starts at the node along X.
+		Assert.Equal(new[] { 0.0, 0, 1, 1 }, beams[0].Lcs[0].Append(beams[0].AbsPosition).Select(v => Math.Round(v, 9)));
+		Assert.Equal(new[] { 1.0, 0, 0, 0 }, beams[1].Lcs[0].Append(beams[1].AbsPosition));
+
+		Assert.True(srv.UpdateLoadCases(new List<CalcCaseData>()));
+		var error = Assert.Throws<AggregateException>(() => srv.Calculation());
+		Assert.Contains("no active load", Assert.IsType<InvalidOperationException>(error.InnerException).Message);
 	}
 
 	[Fact]

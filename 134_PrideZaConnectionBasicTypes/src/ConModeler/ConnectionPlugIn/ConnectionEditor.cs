@@ -58,8 +58,8 @@ namespace ConModeler.ConnectionPlugIn
 		/// <summary>Slot of the member's model type in its data (BeamSegmentModelType).</summary>
 		public const int ModelTypeSlot = 8;
 
-		/// <summary>Slot of the cross-section reference ("#id") in the member's data.</summary>
-		public const int CrossSectionSlot = 3;
+		/// <summary>Slot of the member's cross-section (a <see cref="CssOpCmdProp"/>) in its data, as 229 reads it.</summary>
+		public const int CrossSectionSlot = 1;
 
 		/// <summary>The model types of a member segment with their descriptions.</summary>
 		public static IReadOnlyList<BeamSegmentModelItem> BeamSegmentModelList { get; } =
@@ -75,7 +75,7 @@ namespace ConModeler.ConnectionPlugIn
 		/// <summary>Writes the segment's definition from the connection data model into <paramref name="data"/>.</summary>
 		public void FromCM(LibItemData data, CreateSegmentCommandData segment, IConnectionEditorContext context)
 		{
-			data.WriteString(CrossSectionSlot, segment.CrossSectionType);
+			data.WriteObject(CrossSectionSlot, new CssOpCmdProp { CssId = int.Parse(segment.CrossSectionType.Replace("#", "")) });
 		}
 	}
 
