@@ -25,11 +25,11 @@ namespace PrideZa.DetailSharedSettings.UI.Services
 			var dlg = new WindowView();
 			dlg.DataContext = designCode switch
 			{
-				CodeType.AISC => projectSettingsUiProvider.GetViewModel<DetailAASHTOSettingsFormViewModel>(),
-				CodeType.CAN => projectSettingsUiProvider.GetViewModel<DetailCANSettingsFormViewModel>(),
-				CodeType.EN => projectSettingsUiProvider.GetViewModel<DetailENSettingsFormViewModel>(),
-				CodeType.AS => projectSettingsUiProvider.GetViewModel<DetailAUSSettingsFormViewModel>(),
-				CodeType.ACI => projectSettingsUiProvider.GetViewModel<DetailACISettingsFormViewModel>(),
+				CodeType.Aisc => projectSettingsUiProvider.GetViewModel<DetailAASHTOSettingsFormViewModel>(),
+				CodeType.Canada => projectSettingsUiProvider.GetViewModel<DetailCANSettingsFormViewModel>(),
+				CodeType.ECEN => projectSettingsUiProvider.GetViewModel<DetailENSettingsFormViewModel>(),
+				CodeType.AUS => projectSettingsUiProvider.GetViewModel<DetailAUSSettingsFormViewModel>(),
+				CodeType.American => projectSettingsUiProvider.GetViewModel<DetailACISettingsFormViewModel>(),
 				_ => throw new NotSupportedException("Invalid design code"),
 			};
 			// The owner is set after the DataContext is set. It is passed through unchecked, so a

@@ -139,20 +139,20 @@ namespace PrideZa.DetailSharedSettings.UI.Services
 			cacheSubscriptionHandle = Guid.NewGuid();
 			switch(designCode)
 			{
-				case CodeType.EN1993:
+				case CodeType.ECEN:
 					detailEnSettingsAccessor.Subscribe(root => root, OnSettingsChanged, cacheSubscriptionHandle);
 					break;
-				// Both ACI versions subscribe through the ACI accessor for cache invalidation.
-				case CodeType.ACI318V14:
+				// American and AUS both subscribe through the ACI accessor for cache invalidation.
+				case CodeType.American:
 					detailAciSettingsAccessor.Subscribe(root => root, OnSettingsChanged, cacheSubscriptionHandle);
 					break;
-				case CodeType.ACI318V19:
+				case CodeType.AUS:
 					detailAciSettingsAccessor.Subscribe(root => root, OnSettingsChanged, cacheSubscriptionHandle);
 					break;
 				case CodeType.AASHTO:
 					detailAashtoSettingsAccessor.Subscribe(root => root, OnSettingsChanged, cacheSubscriptionHandle);
 					break;
-				case CodeType.CSA:
+				case CodeType.Canada:
 					detailCanSettingsAccessor.Subscribe(root => root, OnSettingsChanged, cacheSubscriptionHandle);
 					break;
 				default:
@@ -166,19 +166,19 @@ namespace PrideZa.DetailSharedSettings.UI.Services
 		{
 			switch (designCode)
 			{
-				case CodeType.EN1993:
+				case CodeType.ECEN:
 					detailEnSettingsAccessor.Unsubscribe(cacheSubscriptionHandle);
 					break;
-				case CodeType.ACI318V14:
+				case CodeType.American:
 					detailAciSettingsAccessor.Unsubscribe(cacheSubscriptionHandle);
 					break;
-				case CodeType.ACI318V19:
+				case CodeType.AUS:
 					detailAciSettingsAccessor.Unsubscribe(cacheSubscriptionHandle);
 					break;
 				case CodeType.AASHTO:
 					detailAashtoSettingsAccessor.Unsubscribe(cacheSubscriptionHandle);
 					break;
-				case CodeType.CSA:
+				case CodeType.Canada:
 					detailCanSettingsAccessor.Unsubscribe(cacheSubscriptionHandle);
 					break;
 				default:
@@ -216,48 +216,48 @@ namespace PrideZa.DetailSharedSettings.UI.Services
 			cachingEnabled = false;
 		}
 		/// <summary>
-		/// ACI318V19 maps to the AUS accessor here, unlike the cache subscription, which uses the
-		/// ACI accessor for that code.
+		/// AUS maps to the AUS accessor here, unlike the cache subscription, which uses the ACI
+		/// accessor for that code.
 		/// </summary>
 		public IDetailResultsClearSubscriber GetDetailResultsClearSubscriber(CodeType designCode) => designCode switch
 		{
-			CodeType.EN1993 => new DetailEnResultsClearSubscriber(detailEnSettingsAccessor),
-			CodeType.ACI318V14 => new DetailAciResultsClearSubscriber(detailAciSettingsAccessor),
-			CodeType.ACI318V19 => new DetailAusResultsClearSubscriber(detailAusSettingsAccessor),
+			CodeType.ECEN => new DetailEnResultsClearSubscriber(detailEnSettingsAccessor),
+			CodeType.American => new DetailAciResultsClearSubscriber(detailAciSettingsAccessor),
+			CodeType.AUS => new DetailAusResultsClearSubscriber(detailAusSettingsAccessor),
 			CodeType.AASHTO => new DetailAASHTOResultsClearSubscriber(detailAashtoSettingsAccessor),
-			CodeType.CSA => new DetailCanResultsClearSubscriber(detailCanSettingsAccessor),
+			CodeType.Canada => new DetailCanResultsClearSubscriber(detailCanSettingsAccessor),
 			_ => throw new NotSupportedException("Invalid design code")
 		};
 		public IDetailUpdateSubscriber GetDetailTempDataSaveSubscriber(CodeType designCode) => designCode switch
 		{
-			CodeType.EN1993 => new DetailEnUpdateSubscriber(detailEnSettingsAccessor),
-			CodeType.ACI318V14 => new DetailAciUpdateSubscriber(detailAciSettingsAccessor),
-			CodeType.ACI318V19 => new DetailAusUpdateSubscriber(detailAusSettingsAccessor),
+			CodeType.ECEN => new DetailEnUpdateSubscriber(detailEnSettingsAccessor),
+			CodeType.American => new DetailAciUpdateSubscriber(detailAciSettingsAccessor),
+			CodeType.AUS => new DetailAusUpdateSubscriber(detailAusSettingsAccessor),
 			CodeType.AASHTO => new DetailAASHTOUpdateSubscriber(detailAashtoSettingsAccessor),
-			CodeType.CSA => new DetailCanUpdateSubscriber(detailCanSettingsAccessor),
+			CodeType.Canada => new DetailCanUpdateSubscriber(detailCanSettingsAccessor),
 			_ => throw new NotSupportedException("Invalid design code")
 		};
 
 		public IDetailUpdateSubscriber GetDetailSetupUpdateSubscriber(CodeType designCode) => designCode switch
 		{
-			CodeType.EN1993 => new DetailEnUpdateSubscriber(detailEnSettingsAccessor),
-			CodeType.ACI318V14 => new DetailAciUpdateSubscriber(detailAciSettingsAccessor),
-			CodeType.ACI318V19 => new DetailAusUpdateSubscriber(detailAusSettingsAccessor),
+			CodeType.ECEN => new DetailEnUpdateSubscriber(detailEnSettingsAccessor),
+			CodeType.American => new DetailAciUpdateSubscriber(detailAciSettingsAccessor),
+			CodeType.AUS => new DetailAusUpdateSubscriber(detailAusSettingsAccessor),
 			CodeType.AASHTO => new DetailAASHTOUpdateSubscriber(detailAashtoSettingsAccessor),
-			CodeType.CSA => new DetailCanUpdateSubscriber(detailCanSettingsAccessor),
+			CodeType.Canada => new DetailCanUpdateSubscriber(detailCanSettingsAccessor),
 			_ => throw new NotSupportedException("Invalid design code")
 		};
 
 		/// <summary>
-		/// Unlike the other subscriber factories, ACI318V19 uses the ACI accessor here.
+		/// Unlike the other subscriber factories, AUS uses the ACI accessor here.
 		/// </summary>
 		public IDetailUpdateSubscriber GetDetailReportClearSubscriber(CodeType designCode) => designCode switch
 		{
-			CodeType.EN1993 => new DetailEnUpdateSubscriber(detailEnSettingsAccessor),
-			CodeType.ACI318V14 => new DetailAciUpdateSubscriber(detailAciSettingsAccessor),
-			CodeType.ACI318V19 => new DetailAciUpdateSubscriber(detailAciSettingsAccessor),
+			CodeType.ECEN => new DetailEnUpdateSubscriber(detailEnSettingsAccessor),
+			CodeType.American => new DetailAciUpdateSubscriber(detailAciSettingsAccessor),
+			CodeType.AUS => new DetailAciUpdateSubscriber(detailAciSettingsAccessor),
 			CodeType.AASHTO => new DetailAASHTOUpdateSubscriber(detailAashtoSettingsAccessor),
-			CodeType.CSA => new DetailCanUpdateSubscriber(detailCanSettingsAccessor),
+			CodeType.Canada => new DetailCanUpdateSubscriber(detailCanSettingsAccessor),
 			_ => throw new NotSupportedException("Invalid design code")
 		};
 
@@ -273,21 +273,21 @@ namespace PrideZa.DetailSharedSettings.UI.Services
 		{
 			switch(designCode)
 			{
-				case CodeType.EN1993:
+				case CodeType.ECEN:
 					detailEnSettingsAccessor.WriteAllSettingsToInMemoryProvider();
 					break;
-				case CodeType.ACI318V14:
+				case CodeType.American:
 					detailAciSettingsAccessor.WriteAllSettingsToInMemoryProvider();
 					break;
-				case CodeType.ACI318V19:
-					// ACI318V19 writes from the AUS accessor, matching the results-clear and
+				case CodeType.AUS:
+					// AUS writes from the AUS accessor, matching the results-clear and
 					// temp-data subscribers.
 					detailAusSettingsAccessor.WriteAllSettingsToInMemoryProvider();
 					break;
 				case CodeType.AASHTO:
 					detailAashtoSettingsAccessor.WriteAllSettingsToInMemoryProvider();
 					break;
-				case CodeType.CSA:
+				case CodeType.Canada:
 					detailCanSettingsAccessor.WriteAllSettingsToInMemoryProvider();
 					break;
 				default:
