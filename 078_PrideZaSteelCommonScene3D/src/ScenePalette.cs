@@ -38,7 +38,7 @@ namespace PrideZa.SteelCommon.Scene3D
 
             // The background style is always forced to the standard gradient, whatever it was
             // before, so the two colours below take effect.
-            presentationSettings.Background.BackgroundStyle = BackgroundStyle.StandardGradient;
+            presentationSettings.Background.BackgroundStyle = BackgroundStyle.LinearGradient;
             presentationSettings.Background.TopColor = colors.BackgroundTop;
             presentationSettings.Background.BottomColor = colors.BackgroundBottom;
         }

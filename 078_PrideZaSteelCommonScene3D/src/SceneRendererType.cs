@@ -16,8 +16,8 @@ namespace PrideZa.SteelCommon.Scene3D
         {
             return scene3d.Standard3dGraphics switch
             {
-                GALVENO.Services.Common.Setup.RendererType.Server3D => RendererType.Server3D,
-                GALVENO.Services.Common.Setup.RendererType.HardwareAccelerated => RendererType.HardwareAccelerated,
+                CI.Services.Common.Setup.RendererType.Server3D => RendererType.OpenGL,
+                CI.Services.Common.Setup.RendererType.HardwareAccelerated => RendererType.Direct3D,
                 _ => throw new System.NotSupportedException(
                     $"3D graphics {scene3d.Standard3dGraphics} is not supported")
             };

@@ -13,5 +13,9 @@ namespace CI.Services.Common.Setup
 
 		// 018's 3D viewport control defaults to it.
 		GDI,
+
+		// The two 078 turns into the 3D presentation's renderers (OpenGL and Direct3D).
+		Server3D,
+		HardwareAccelerated,
 	}
 }
