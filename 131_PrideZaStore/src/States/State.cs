@@ -14,7 +14,7 @@ namespace PrideZa.Store.States
     /// Redux-style snapshot: reducers copy it with the copy constructor and replace changed
     /// properties.
     /// </summary>
-    public sealed class State
+    public sealed class State : PrideZa.AppAutomation.ProjectData.IIdeaApplicationState
     {
         /// <summary>
         /// Not copied by the copy constructor, so every State starts with an empty change log.

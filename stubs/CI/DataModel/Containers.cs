@@ -10,6 +10,9 @@ namespace CI.DataModel
 	{
 		Undoable,
 		NotUndoable,
+
+		// 038's project data service reads the storage in one.
+		Read,
 	}
 
 	/// <summary>An untyped container of model items keyed by id.</summary>
@@ -87,6 +90,15 @@ namespace CI.DataModel
 		IContainer GetContainer(Guid containerId) => throw new NotSupportedException("This storage holds no typed containers.");
 
 		IContainer GetContainer(Type containerType, bool create = false) => throw new NotSupportedException("This storage holds no typed containers.");
+
+		/// <summary>A storage without transactions begins and ends none.</summary>
+		void BeginTransaction(TransactionType transactionType)
+		{
+		}
+
+		void EndTransaction()
+		{
+		}
 
 		/// <summary>Writes the storage to a stream.</summary>
 		void CopyTo(Stream stream) => throw new NotSupportedException("This storage cannot be written.");
