@@ -1,4 +1,4 @@
-// Stand-in for the Perst object database (not served): objects live in memory, Modify/Commit keep no file.
+// Stand-in for the Perst object database (not served): objects live in memory; Modify marks them for the storage's next commit.
 namespace Perst
 {
     /// <summary>Base of objects kept by a storage; load and store hooks are called by the storage.</summary>

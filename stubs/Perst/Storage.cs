@@ -1,7 +1,8 @@
-// Stand-in for the Perst object database (not served): the storage keeps its objects in memory.
+// Stand-in for the Perst object database (not served): the storage keeps its objects in memory and,
+// opened on a file, writes them there on commit.
 namespace Perst
 {
-    /// <summary>In-memory storage: creates the collections and calls the store hooks on commit.</summary>
+    /// <summary>Creates the collections and calls the store hooks on commit.</summary>
     public partial class Storage
     {
         private readonly HashSet<Persistent> modified = new HashSet<Persistent>();
@@ -25,9 +26,10 @@ namespace Perst
         internal void MarkModified(Persistent obj)
         {
             this.modified.Add(obj);
+            this.MarkChanged();
         }
 
-        /// <summary>Runs the store hook of every object modified since the last commit.</summary>
+        /// <summary>Runs the store hook of every object modified since the last commit, then writes the opened file.</summary>
         public void Commit()
         {
             foreach (Persistent obj in this.modified)
@@ -36,6 +38,7 @@ namespace Perst
             }
 
             this.modified.Clear();
+            this.WriteFile();
         }
     }
 

@@ -1,9 +1,9 @@
 // Stand-in for the Perst object database (not served): opening a storage on a file name, the root
-// object, thread transactions, indexes and lists. No file is written: the root stays in memory for
-// the process, under the file's full path, so a storage closed and opened again on the same file
-// sees what was committed before. A rollback keeps the in-memory objects as they are.
+// object, thread transactions, indexes and lists. Opening reads the root from the file and a commit
+// that follows a change writes it back (StorageFormat), so a storage opened on the same file later,
+// in this process or the next, sees what was committed. A rollback keeps the in-memory objects as
+// they are.
 using System.Collections;
-using System.Collections.Concurrent;
 
 namespace Perst
 {
@@ -22,17 +22,25 @@ namespace Perst
 
     public partial class Storage
     {
-        private static readonly ConcurrentDictionary<string, object> Roots = new ConcurrentDictionary<string, object>();
-
         private string? filePath;
+
+        private object? root;
+
+        /// <summary>Set by a change to the root or to a kept object; a commit writes the file only then.</summary>
+        private bool changed;
 
         public Hashtable Properties { get; private set; } = new Hashtable();
 
         /// <summary>The root object of the opened file; null until one is set.</summary>
         public object Root
         {
-            get => this.filePath != null && Roots.TryGetValue(this.filePath, out object? root) ? root : null;
-            set => Roots[this.filePath ?? throw new InvalidOperationException("Storage is not opened")] = value;
+            get => this.root;
+            set
+            {
+                _ = this.filePath ?? throw new InvalidOperationException("Storage is not opened");
+                this.root = value;
+                this.changed = true;
+            }
         }
 
         public void SetProperties(Hashtable properties)
@@ -42,7 +50,49 @@ namespace Perst
 
         public void Open(string filePath, long pagePoolSize)
         {
-            this.filePath = Path.GetFullPath(filePath);
+            string path = Path.GetFullPath(filePath);
+            this.root = null;
+            this.changed = false;
+            if (File.Exists(path) && new FileInfo(path).Length > 0)
+            {
+                // Read through a memory map: unlike read calls, it is no access of the file to a
+                // watcher of its last access (207 watches its database file so).
+                var loaded = new List<Persistent>();
+                using (var map = System.IO.MemoryMappedFiles.MemoryMappedFile.CreateFromFile(path, FileMode.Open, null, 0, System.IO.MemoryMappedFiles.MemoryMappedFileAccess.Read))
+                using (Stream file = map.CreateViewStream(0, 0, System.IO.MemoryMappedFiles.MemoryMappedFileAccess.Read))
+                {
+                    this.root = StorageFormat.Read(file, this, loaded);
+                }
+
+                foreach (Persistent obj in loaded)
+                {
+                    obj.Loaded(this);
+                }
+            }
+
+            this.filePath = path;
+        }
+
+        internal void MarkChanged()
+        {
+            this.changed = true;
+        }
+
+        /// <summary>Writes the root to the opened file when anything changed since it was read or written.</summary>
+        private void WriteFile()
+        {
+            if (this.filePath == null || !this.changed)
+            {
+                return;
+            }
+
+            using (var buffer = new MemoryStream())
+            {
+                StorageFormat.Write(buffer, this.root);
+                File.WriteAllBytes(this.filePath, buffer.ToArray());
+            }
+
+            this.changed = false;
         }
 
         public bool IsOpened() => this.filePath != null;
@@ -51,6 +101,7 @@ namespace Perst
         {
             this.Commit();
             this.filePath = null;
+            this.root = null;
         }
 
         public void BeginThreadTransaction(TransactionMode mode)
@@ -72,7 +123,7 @@ namespace Perst
 
         public IPersistentList<T> CreateScalableList<T>()
         {
-            return new PersistentList<T>();
+            return new PersistentList<T>(this);
         }
     }
 
@@ -85,8 +136,20 @@ namespace Perst
     {
         private static int lastOid;
 
-        /// <summary>The object's identifier, unique in the process.</summary>
+        /// <summary>The object's identifier, unique in the process; an object read from a file keeps its own.</summary>
         public int Oid { get; } = Interlocked.Increment(ref lastOid);
+
+        /// <summary>An object read from a file belongs to the storage that read it; new objects get higher identifiers.</summary>
+        internal void Loaded(Storage storage)
+        {
+            this.storage = storage;
+            int last;
+            while ((last = lastOid) < this.Oid && Interlocked.CompareExchange(ref lastOid, this.Oid, last) != last)
+            {
+            }
+
+            this.OnLoad();
+        }
 
         /// <summary>Stores the object at once; in memory that is marking it modified.</summary>
         public virtual void Store()
@@ -114,6 +177,7 @@ namespace Perst
             }
 
             this.items[key] = value;
+            this.Modify();
             return true;
         }
 
@@ -124,10 +188,15 @@ namespace Perst
             if (this.items.TryGetValue(key, out TValue? stored) && Equals(stored, value))
             {
                 this.items.Remove(key);
+                this.Modify();
             }
         }
 
-        public void Clear() => this.items.Clear();
+        public void Clear()
+        {
+            this.items.Clear();
+            this.Modify();
+        }
 
         public IEnumerator<TValue> GetEnumerator() => this.items.Values.GetEnumerator();
 
@@ -140,17 +209,26 @@ namespace Perst
 
     internal class PersistentList<T> : List<T>, IPersistentList<T>, IPersistent
     {
-        /// <summary>The list lives in memory; there is nothing to write.</summary>
+        private readonly Storage storage;
+
+        public PersistentList(Storage storage)
+        {
+            this.storage = storage;
+        }
+
+        /// <summary>The list is written with its storage's next commit.</summary>
         public void Modify()
         {
+            this.storage.MarkChanged();
         }
     }
 
     internal partial class PersistentMap<TKey, TValue> : IPersistent
     {
-        /// <summary>The map lives in memory; there is nothing to write.</summary>
+        /// <summary>The map is written with its storage's next commit.</summary>
         public void Modify()
         {
+            this.Storage.MarkChanged();
         }
     }
 }

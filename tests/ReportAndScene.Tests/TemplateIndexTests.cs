@@ -71,6 +71,27 @@ public class TemplateIndexTests : IDisposable
     }
 
     [Fact]
+    public void A_template_added_is_found_in_the_database_file_when_opened_anew()
+    {
+        Guid folder = Guid.NewGuid();
+        manager.InsertTreeItem(new SyneLin.TemplateFileManager.Service.DataContract.TreeNodeArg { ID = folder, Name = "Steel" });
+        Assert.True(manager.InsertTeplateFile(Template("Plate.contemp", "End plate", "Connection"), folder, Guid.Empty), manager.GetLastErrorMsg());
+        manager.Dispose();
+
+        // The folder copied elsewhere holds only what the database file kept.
+        string copy = Directory.CreateDirectory(Path.Combine(root, "copy")).FullName;
+        foreach (string file in Directory.GetFiles(manager.DbDirectory))
+        {
+            File.Copy(file, Path.Combine(copy, Path.GetFileName(file)));
+        }
+
+        using var reopened = new TemplateFilesManagerExt(copy);
+        IIndexRecord found = Assert.Single(reopened.GetTemplate(new KeywordRequest("Connection")));
+        Assert.Equal(("End plate", folder), (found.Name, found.TreeItemID));
+        Assert.Equal("Steel", Assert.Single(reopened.GetTree()).Name);
+    }
+
+    [Fact]
     public void Requests_join_keywords_with_and_or()
     {
         manager.InsertTeplateFile(Template("Beam.contemp", "beam", "Steel", "Beam"), Guid.Empty, Guid.Empty);
