@@ -25,6 +25,8 @@ using System.Threading.Tasks;
 
 namespace SyneLin.BeamLink
 {
+	using IdeaProject = SyneLin.IdeaProject.IdeaProject;
+
 	public class BeamLink
     {
         private static readonly IIdeaLogger ideaLogger;

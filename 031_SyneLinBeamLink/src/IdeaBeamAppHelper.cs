@@ -28,6 +28,8 @@ using PrideZa.IoC;
 
 namespace SyneLin.BeamLink
 {
+	using IdeaProject = SyneLin.IdeaProject.IdeaProject;
+
 	/// <summary>
 	///
 	/// </summary>

@@ -514,6 +514,12 @@ namespace SyneLin.Wizard
             return await this.CreateIdeaProjectAsync(progress);
         }
 		/// <summary>
+		/// Creates the project as the member page does, reporting the progress to the data; without a
+		/// creation delegate the data's project is kept and true is returned.
+		/// </summary>
+		public Task<bool> CreateIdeaProjectAsync() => SMemberPageControlAsync();
+
+		/// <summary>
 		/// Returns true only when this call created the project and its service input; an existing
 		/// project yields false.
 		/// </summary>

@@ -67,6 +67,18 @@ namespace SyneLin.Wizard
 
 		public int LastIdLoadGroup { get; set; }
 
+		/// <summary>The controller that drives the wizard on this data.</summary>
+		public BIMWizardController Controler { get; set; }
+
+		/// <summary>The design code the project is created with.</summary>
+		public CountryCode InputDesignCode { get; set; }
+
+		/// <summary>Whether the wizard lets the user change the design code.</summary>
+		public bool IsEnabledDesignCode { get; set; } = true;
+
+		/// <summary>The project file the wizard writes.</summary>
+		public string ProjectPathName { get; set; }
+
 		public int LastIdCombination { get; set; }
 
 		int theProgress;
@@ -93,6 +105,16 @@ namespace SyneLin.Wizard
 		public virtual bool CreateServiceInputParam(IDEAProgress progress)
 		{
 			return IdeaProject?.ServiceInputParam != null;
+		}
+
+		/// <summary>
+		/// Takes the created project into the wizard's data: the project file is the settings' file
+		/// name, the project's code the design code it was created with.
+		/// </summary>
+		public virtual void InitIdeaProject()
+		{
+			ProjectPathName = IIOMSettings.FileName;
+			ProjectData.Code = InputDesignCode;
 		}
 
 		/// <summary>

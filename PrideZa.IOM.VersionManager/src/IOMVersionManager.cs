@@ -12,4 +12,8 @@ public static class IOMVersionManagerExtensions
 	/// version, so a model is returned as it is.
 	/// </summary>
 	public static string UpgradeModel(this IIOMVersionManager versionManager, string iomXml) => iomXml;
+
+	/// <summary>The model XML read from a stream (its encoding from its byte order mark), in the current version.</summary>
+	public static string UpgradeModel(this IIOMVersionManager versionManager, Stream iomStream)
+		=> versionManager.UpgradeModel(new StreamReader(iomStream).ReadToEnd());
 }

@@ -24,6 +24,10 @@ namespace GALVENO
         COUNTRY_ANY,
         /// <summary>The Eurocode 3 tables the MPRL tools read bolts from.</summary>
         DefaultEC3 = ECEN,
+        /// <summary>The Eurocode under the name the beam link (031) starts its wizard with.</summary>
+        EN = ECEN,
+        /// <summary>The Swiss (SIA) design code under the name the beam link (031) switches to.</summary>
+        SiaCodesDesign = SIA,
 
         // Code editions and national annexes (007's material converters tell them apart).
         USA = 100,

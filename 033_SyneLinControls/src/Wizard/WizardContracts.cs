@@ -47,10 +47,10 @@ namespace SyneLin.Controls
 	}
 
 	/// <summary>
-	/// What a finished wizard hands to its caller.
+	/// What a closed wizard hands to its caller: true when it was finished, false when cancelled.
 	/// </summary>
 	public class WizardArgs
 	{
-		public bool Result { get; set; }
+		public bool? Result { get; set; }
 	}
 }

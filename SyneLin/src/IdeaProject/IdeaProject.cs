@@ -10,8 +10,8 @@ namespace SyneLin.IdeaProject
 	/// </summary>
 	public partial class IdeaProject : IIdeaProject
 	{
-		/// <summary>The folder under which the projects are unpacked while open.</summary>
-		public static string MainTempDirectory { get; set; }
+		/// <summary>The folder under which the projects are unpacked while open (the system's temp folder until the application sets one).</summary>
+		public static string MainTempDirectory { get; set; } = Path.GetTempPath();
 
 		/// <param name="mprl">The catalogue the project's library items come from (null: none).</param>
 		public IdeaProject(object mprl)

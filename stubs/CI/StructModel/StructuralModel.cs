@@ -171,5 +171,6 @@ namespace GALVENO.Results
     public enum SolverType
     {
         K2,
+        PrideZa,
     }
 }

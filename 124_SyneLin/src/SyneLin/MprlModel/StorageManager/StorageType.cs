@@ -20,5 +20,7 @@ namespace SyneLin.MprlModel.StorageManager
         Web = 9,
         // The catalogue served by the JSON hierarchy server (163's project converter).
         JsonHierarchyServer = 10,
+        // The catalogue in the application's HSQL database (the beam link's).
+        HSQL = 11,
     }
 }
