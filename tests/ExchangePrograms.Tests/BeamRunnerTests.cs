@@ -3,25 +3,51 @@ using System.Reflection;
 using IOM_IDEABeamRunner;
 using SyneLin.BeamLink;
 using SyneLin.OpenModel;
+using SyneLin.OpenModel.Beam;
 using SyneLin.OpenModel.Geometry3D;
+using SyneLin.OpenModel.Message;
 using SyneLin.OpenModel.Result;
 
 namespace ExchangePrograms.Tests;
 
-/// <summary>088: the runner reads its .ini and opens the model in the beam application through 031's beam link.</summary>
+/// <summary>088's runner and 052's plug-in open the beam application through 031's beam link.</summary>
 public class BeamRunnerTests : IDisposable
 {
 	private readonly string folder = Directory.CreateTempSubdirectory("h15-ini").FullName;
 
+	/// <summary>The folder the link works in and opens its projects in, which it sets up once in a process.</summary>
+	private static readonly string linkTempDirectory = Directory.CreateTempSubdirectory("h15-beamlink").FullName;
+
 	public void Dispose() => Directory.Delete(folder, true);
 
-	private string WriteModelAndIni(params string[] lines)
+	public BeamRunnerTests()
 	{
-		string iom = Path.Combine(folder, "beam.xml");
+		// The beam application's style dictionaries (WPF and the application's UI assemblies beside it)
+		// are not here: the link runs as in a host that has merged them already.
+		typeof(BeamLink).Assembly.GetType("SyneLin.BeamLink.IdeaBeamAppHelper")!
+			.GetField("isResLoaded", BindingFlags.NonPublic | BindingFlags.Static)!.SetValue(null, true);
+		SyneLin.IdeaProject.IdeaProject.MainTempDirectory = linkTempDirectory;
+	}
+
+	private static void WriteModel(string iom)
+	{
 		var model = new OpenModel();
 		model.AddObject(new Point3D(0, 0, 0) { Name = "N1" });
 		model.AddObject(new Point3D(6, 0, 0) { Name = "N2" });
 		model.SaveToXmlFile(iom);
+	}
+
+	private static IEnumerable<string?> PointsOfTheBeamProject(string projectFile)
+	{
+		using ZipArchive project = ZipFile.OpenRead(projectFile);
+		using Stream model = project.GetEntry("StructModel.dbs")!.Open();
+		return OpenModel.LoadFromStream(model).Point3D.Select(p => p.Name).ToList();
+	}
+
+	private string WriteModelAndIni(params string[] lines)
+	{
+		string iom = Path.Combine(folder, "beam.xml");
+		WriteModel(iom);
 		string ini = Path.Combine(folder, "run.ini");
 		File.WriteAllLines(ini, lines.Select(l => l.Replace("{IOM}", iom).Replace("{DIR}", folder)));
 		return ini;
@@ -30,11 +56,6 @@ public class BeamRunnerTests : IDisposable
 	[Fact]
 	public async Task Ini_NewProject_031WritesTheBeamProjectFromTheModelAndItsResults()
 	{
-		// The beam application's style dictionaries (WPF and the application's UI assemblies beside it)
-		// are not here: the link runs as in a host that has merged them already.
-		typeof(BeamLink).Assembly.GetType("SyneLin.BeamLink.IdeaBeamAppHelper")!
-			.GetField("isResLoaded", BindingFlags.NonPublic | BindingFlags.Static)!.SetValue(null, true);
-		SyneLin.IdeaProject.IdeaProject.MainTempDirectory = folder;
 		string output = Path.Combine(folder, "R&D <1>.ideaBeam");
 		File.WriteAllText(output, "old project");
 		string ini = WriteModelAndIni(
@@ -51,9 +72,27 @@ public class BeamRunnerTests : IDisposable
 
 		await new IOM_Beam(ini).StartBeamAsync();
 
-		using ZipArchive project = ZipFile.OpenRead(output);
-		using Stream model = project.GetEntry("StructModel.dbs")!.Open();
-		Assert.Equal(new[] { "N1", "N2" }, OpenModel.LoadFromStream(model).Point3D.Select(p => p.Name));
+		Assert.Equal(new[] { "N1", "N2" }, PointsOfTheBeamProject(output));
+	}
+
+	[Fact]
+	public async Task PlugInsCallByReflection_031HasTheModelCreatedAndWritesTheBeamProject()
+	{
+		// As 052 starts the beam application for a concrete model: the link from its folder, by name.
+		dynamic link = GALVENO.Common.Reflection.ReflectionTools.LoadAssemblyFromPath(Path.Combine(AppContext.BaseDirectory, "SyneLin.BeamLink.dll"))
+			.CreateInstance("SyneLin.BeamLink.BeamLink")!;
+		string beamFile = Path.Combine(folder, "Frame.ideaBeam");
+		var createIOM = new Func<IIOMSettings, IDEAProgress, Task>((settings, progress) =>
+		{
+			WriteModel(Path.ChangeExtension(settings.FileName!, ".xml"));
+			settings.CreatedSuccessfully = true;
+			return Task.CompletedTask;
+		});
+
+		string result = await link.OpenIdeaBeamWithNameAsync(createIOM, new IdeaBeamImportSettings(), null, beamFile);
+
+		Assert.Equal(beamFile, result);
+		Assert.Equal(new[] { "N1", "N2" }, PointsOfTheBeamProject(beamFile));
 	}
 
 	[Fact]
