@@ -24,6 +24,7 @@ namespace SyneLin.IdeaProject
 		}
 
 		/// <summary>Unpacks a project file into a new folder under <paramref name="workingDirectory"/> and opens its structural model.</summary>
+		/// <param name="readOnly">Not kept: the model database is opened for writing either way.</param>
 		public void Open(string projectFileName, string workingDirectory, bool readOnly)
 		{
 			string dir = Path.Combine(workingDirectory, Guid.NewGuid().ToString());
