@@ -23,6 +23,8 @@ using PrideZa.SharedSettings.Extensions;
 
 namespace PrideZa.ConnectionSharedSettings.UI
 {
+    using SteelCommon = PrideZa.ConnectionBasicTypes.SharedSettings.Models.SteelCommon;
+
     /// <summary>
     /// Container registrations for steel connection and steel member project settings.
     /// </summary>

@@ -2,7 +2,6 @@ using System.Threading.Tasks;
 using GALVENO.UI.Common.Dialogs;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings;
-using PrideZa.ConnectionSharedSettings.UI.Providers;
 using PrideZa.ConnectionSharedSettings.UI.Services;
 using PrideZa.ConnectionSharedSettings.UI.ViewModels;
 using PrideZa.Elteza.ConnectionsClient.Models;

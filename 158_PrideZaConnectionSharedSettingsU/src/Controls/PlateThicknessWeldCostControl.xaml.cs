@@ -4,10 +4,7 @@ using PrideZa.ConnectionSharedSettings.UI.ViewModels;
 using PrideZa.ConnectionSharedSettings.UI.Views;
 using PrideZa.Mvvm.Command;
 using PrideZa.PropertyGrid.Presentation.Properties;
-using PrideZa.PropertyGrid.Toolkit.ProjectSettings;
 using PrideZa.PropertyGrid.UI.Controls;
-using PrideZa.PropertyGrid.UI.Editors;
-using PrideZa.PropertyGrid.UI.Presenters;
 using PrideZa.SteelCommon.Translations;
 using System;
 using System.Collections.Generic;
@@ -17,6 +14,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
+using GALVENO;
 
 namespace PrideZa.ConnectionSharedSettings.UI.Controls
 {

@@ -15,6 +15,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using MaterialType = SyneLin.MprlModel.MaterialType;
 
 #nullable enable
 namespace PrideZa.ConnectionSharedSettings.UI.Controls;
@@ -94,7 +95,7 @@ public partial class ProjSettMaterialSelector : StandardPGControl<MprlItemIdenti
 		// override also runs before the service is replaced below.
 		base.OnStateChanged(state);
 		CodeType codeType = state.Parameters.Get<CodeType>(SharedSettings.UI.Parameters.CodeType,
-			CodeType.UNDEFINED);
+			CodeType.ECEN);
 		_materialType = state.Parameters.Get<MaterialType>(SharedSettings.UI.Parameters.MaterialType,
 			MaterialType.Unknown);
 		// Keeps the current filter, empty by default, when no filter parameter is given.
@@ -158,14 +159,14 @@ public partial class ProjSettMaterialSelector : StandardPGControl<MprlItemIdenti
 		string title = PrideZa.SteelCommon.Translations.SharedSettings.Resources.MaterialCaption;
 		switch (_materialType)
 		{
-			case MaterialType.FastenerMaterial:
+			case MaterialType.BoltGrade:
 			{
 				title = PrideZa.SteelCommon.Translations.SharedSettings.Resources.BoltAssembly;
 				break;
 			}
 		}
 
-		bool isFastenerAssembly = _materialType == MaterialType.FastenerMaterial;
+		bool isFastenerAssembly = _materialType == MaterialType.BoltGrade;
 		IList<DatabaseTableDescription> tables;
 		if (isFastenerAssembly)
 		{
@@ -205,7 +206,7 @@ public partial class ProjSettMaterialSelector : StandardPGControl<MprlItemIdenti
 				new MprlElementHeader()
 				{
 					DatabaseTableUniqueId = x.TableUniqueID,
-					ElementTableType = TableContainerType.DataHighList,
+					ElementTableType = TableContainerType.CrossSection,
 					Name = x.TableName,
 					UniqueElementId = Guid.Empty,
 				}).ToList<IMprlElementHeader>();

@@ -1,9 +1,8 @@
 using CommunityToolkit.Mvvm.DependencyInjection;
 using CommunityToolkit.Mvvm.Messaging;
 using SyneLin.Connections.Data;
-using PrideZa.ConnectionSharedSettings.UI.Messages;
-using PrideZa.ConnectionSharedSettings.UI.Resources;
 using CI.ApplicationSettings.PreDesign;
+using GALVENO.ApplicationSettings.PreDesign;
 using GALVENO.Common;
 using GALVENO.Common.UnitConverters;
 using PrideZa.Mvvm.Command;
@@ -68,12 +67,12 @@ public class ThicknessDialogViewModel : BindableBase
     {
         // Both directions treat the size as a default fillet weld, whatever weld the dialog title
         // names.
-        this.Size = DefaultSizeHelper.IncreaseThickness(this.Size, WeldTypeCode.eFilletWeldTypeCode, WeldSizeType.Default, this.myRounding);
+        this.Size = DefaultSizeHelper.IncreaseThickness(this.Size, WeldTypeCode.Fillet, WeldSizeType.Default, this.myRounding);
     }
 
     private void OnDecreaseThickness()
     {
-        this.Size = DefaultSizeHelper.DecreaseThickness(this.Size, WeldTypeCode.eFilletWeldTypeCode, WeldSizeType.Default, this.myRounding);
+        this.Size = DefaultSizeHelper.DecreaseThickness(this.Size, WeldTypeCode.Fillet, WeldSizeType.Default, this.myRounding);
     }
 
     private double GetDefaultWeldThickness()

@@ -29,6 +29,36 @@ public static class ServiceCollectionExtensions
 		where TFactoryProvider : FactoryProvider<TRoot>
 		where TViewModel : FormBaseViewModel<TRoot>
 		where TResource : SettingsPropertyGridResource<TRoot>
+		=> serviceCollection.RegisterFormViewModel<TRoot, TMetricFactoryProvider, TImperialFactoryProvider, TFactoryProvider, TViewModel, TResource>(null);
+
+	/// <summary>
+	/// Registers the settings window of <typeparamref name="TRoot"/>: its form as
+	/// <see cref="RegisterFormViewModel{TRoot, TMetricFactoryProvider, TImperialFactoryProvider, TFactoryProvider, TViewModel, TResource}(IServiceCollection)"/>
+	/// does, with <paramref name="updatePresenterBuilder"/> adding the application's editors, validators
+	/// and mutators to its grid, and the menu <typeparamref name="TMenuOptionsService"/> that offers it.
+	/// </summary>
+	public static IServiceCollection RegisterWindowAndApiForProjectSettings<TRoot, TMetricFactoryProvider, TImperialFactoryProvider, TFactoryProvider, TViewModel, TResource, TMenuOptionsService>(this IServiceCollection serviceCollection, Action<PropertyGridCreator>? updatePresenterBuilder = null)
+		where TRoot : IRoot, new()
+		where TMetricFactoryProvider : UnitSystemFactoryProvider<TRoot>
+		where TImperialFactoryProvider : UnitSystemFactoryProvider<TRoot>
+		where TFactoryProvider : FactoryProvider<TRoot>
+		where TViewModel : FormBaseViewModel<TRoot>
+		where TResource : SettingsPropertyGridResource<TRoot>
+		where TMenuOptionsService : BaseMenuOptionsService
+	{
+		return serviceCollection
+			.RegisterFormViewModel<TRoot, TMetricFactoryProvider, TImperialFactoryProvider, TFactoryProvider, TViewModel, TResource>(updatePresenterBuilder)
+			.AddTransient<TMenuOptionsService>()
+			.AddTransient<BaseMenuOptionsService, TMenuOptionsService>();
+	}
+
+	private static IServiceCollection RegisterFormViewModel<TRoot, TMetricFactoryProvider, TImperialFactoryProvider, TFactoryProvider, TViewModel, TResource>(this IServiceCollection serviceCollection, Action<PropertyGridCreator>? updatePresenterBuilder)
+		where TRoot : IRoot, new()
+		where TMetricFactoryProvider : UnitSystemFactoryProvider<TRoot>
+		where TImperialFactoryProvider : UnitSystemFactoryProvider<TRoot>
+		where TFactoryProvider : FactoryProvider<TRoot>
+		where TViewModel : FormBaseViewModel<TRoot>
+		where TResource : SettingsPropertyGridResource<TRoot>
 	{
 		return serviceCollection
 			.AddFactoryProvider<TRoot, TMetricFactoryProvider, TImperialFactoryProvider, TFactoryProvider>()
@@ -41,14 +71,13 @@ public static class ServiceCollectionExtensions
 			.AddSharedSettingsAccessor<TRoot, TMetricFactoryProvider>()
 			.AddSharedSettingsAccessor<TRoot, TImperialFactoryProvider>()
 			.AddTransient<TResource>()
-			.AddKeyedTransient<IPropertyGrid>(typeof(TRoot).Name, (provider, _) => CreateGrid(provider.GetRequiredService<TResource>()))
+			.AddKeyedTransient<IPropertyGrid>(typeof(TRoot).Name, (provider, _) => CreateGrid(provider.GetRequiredService<TResource>(), updatePresenterBuilder))
 			.AddTransient<ISharedSettingsUIProvider, SharedSettingsUIProvider>()
 			.AddTransient<TViewModel>();
 	}
 
 	/// <summary>A grid of the toolkit's conditional rows and range rules over the settings page.</summary>
-	private static IPropertyGrid CreateGrid<TRoot>(SettingsPropertyGridResource<TRoot> resource)
-		where TRoot : IRoot, new()
+	internal static IPropertyGrid CreateGrid<TRoot>(IPropertyGridResource<TRoot> resource, Action<PropertyGridCreator>? updatePresenterBuilder)
 	{
 		var creator = new PropertyGridCreator();
 		creator.Add(new ConditionalVisibilityPropertyMutator());
@@ -58,6 +87,7 @@ public static class ServiceCollectionExtensions
 		creator.Add(new RangeValidator());
 		creator.Add(new DelegateValidator());
 		creator.Add(resource);
+		updatePresenterBuilder?.Invoke(creator);
 		return creator.Create();
 	}
 }

@@ -14,6 +14,8 @@ namespace GALVENO.ApplicationSettings.PreDesign
         MinLegSize,
         AW4,
         AW32,
+        // The size kind of a weld that names none (158's thickness dialog).
+        Default,
     }
 
     public enum ManufacturingPreference

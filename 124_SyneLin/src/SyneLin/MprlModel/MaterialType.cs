@@ -25,6 +25,10 @@ namespace SyneLin.MprlModel
         /// All combines the nine bits, 511; a new type must be added here too or All-filters miss
         /// it.
         /// </summary>
+        // What a project settings material row (158's ProjSettMaterialSelector) is told it picks
+        // besides grades: nothing given, or a whole cross-section library.
+        Unknown = 0,
+        CssLibrary = 1 << 9,
         All = Concrete | Steel | Reinforcement | Prestress | BoltGrade | WeldingMaterial | Timber | HeadedStudGrade | AnchorGrade
     }
 }
