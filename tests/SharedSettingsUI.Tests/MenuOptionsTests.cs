@@ -1,11 +1,18 @@
 using Microsoft.Extensions.DependencyInjection;
 using GALVENO.UI.Common.Dialogs;
 using PrideZa.ConnectionSharedSettings.UI;
+using PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings;
+using MprlItemIdentifier = PrideZa.ConnectionBasicTypes.SharedSettings.Models.MprlItemIdentifier;
+using SteelUS = PrideZa.ConnectionBasicTypes.SharedSettings.Models.SteelUS;
 using PrideZa.ConnectionSharedSettings.UI.Services;
+using PrideZa.ConnectionSharedSettings.UI.ViewModels;
 using PrideZa.DetailSharedSettings.UI.Extensions;
 using PrideZa.DetailSharedSettings.UI.ViewModels;
 using PrideZa.Elteza.ConnectionsClient.Models;
+using PrideZa.PropertyGrid.Presentation.Properties;
+using PrideZa.SharedSettings.Extensions;
 using PrideZa.SharedSettings.Models;
+using PrideZa.SharedSettings.Providers;
 using PrideZa.SharedSettings.Services;
 using PrideZa.SharedSettings.UI.Models;
 using PrideZa.SharedSettings.UI.Services;
@@ -83,5 +90,32 @@ public sealed class MenuOptionsTests : IDisposable
 			Assert.Equal([StringApplications.Connection, StringApplications.Member], option.Applications);
 			Assert.DoesNotContain(option.TreeViewItems, x => x.Name == SteelResources.Loads || x.Name == SteelResources.Cost || x.Name == SteelResources.Outputs || x.Name == "Elteza");
 		});
+	}
+
+	[Fact]
+	public void Steel_window_registration_gives_each_code_its_page_and_a_material_row_edit_is_saved_to_the_project()
+	{
+		using var services = new ServiceCollection()
+			.RegisterSteelSettingsWindow()
+			.AddSingleton<IFileFolderDialogService, HostDialogs>()
+			.AddTransient<IDataCopyService, DataCopyService>()
+			.BuildServiceProvider();
+		var menu = services.GetRequiredService<BaseMenuOptionsService>();
+
+		menu.BuildMenuOptions();
+
+		Assert.Equal([Codes.EuSteel, Codes.UsSteel, Codes.Canada, Codes.Australia, Codes.Russia, Codes.China, Codes.India, Codes.HongKong], menu.CodeOptions.Select(x => x.Code));
+		var us = Assert.IsType<SteelUSSettingsFormViewModel>(menu.CodeOptions.Single(x => x.Code == Codes.UsSteel).ViewModel);
+		var project = services.GetRequiredSettingsAccessor<SteelUS, InMemoryProvider, WindowsUserProvider, SteelUSFactoryProvider>();
+		// The row that the registration's presenter builder gives its catalogue item selector.
+		var row = Rows.Find<MprlItemIdentifier>(us.PropertyGrid, SteelResources.OpenRolledSections, out _);
+		var shown = row.State.PropertyValue.SingleValue;
+		Assert.Equal(project.Fetch(x => x.Materials.MaterialDefaults.SteelGradeOpenRolledSections.ItemId), shown.ItemId);
+
+		var picked = new MprlItemIdentifier { TableId = shown.TableId, ItemId = Guid.NewGuid() };
+		row.Dispatch(new PropertyValueChangedAction<MprlItemIdentifier>(picked, true));
+		us.Save();
+
+		Assert.Equal(picked.ItemId, project.Fetch(x => x.Materials.MaterialDefaults.SteelGradeOpenRolledSections.ItemId));
 	}
 }
