@@ -1,4 +1,5 @@
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.DependencyInjection.Extensions;
 using PrideZa.PropertyGrid;
 using PrideZa.PropertyGrid.Creator;
 using PrideZa.PropertyGrid.Toolkit.ConditionalEditability;
@@ -35,7 +36,8 @@ public static class ServiceCollectionExtensions
 	/// Registers the settings window of <typeparamref name="TRoot"/>: its form as
 	/// <see cref="RegisterFormViewModel{TRoot, TMetricFactoryProvider, TImperialFactoryProvider, TFactoryProvider, TViewModel, TResource}(IServiceCollection)"/>
 	/// does, with <paramref name="updatePresenterBuilder"/> adding the application's editors, validators
-	/// and mutators to its grid, and the menu <typeparamref name="TMenuOptionsService"/> that offers it.
+	/// and mutators to its grid, and the menu <typeparamref name="TMenuOptionsService"/> that offers it (the application maps
+	/// <see cref="BaseMenuOptionsService"/> to the menu it shows).
 	/// </summary>
 	public static IServiceCollection RegisterWindowAndApiForProjectSettings<TRoot, TMetricFactoryProvider, TImperialFactoryProvider, TFactoryProvider, TViewModel, TResource, TMenuOptionsService>(this IServiceCollection serviceCollection, Action<PropertyGridCreator>? updatePresenterBuilder = null)
 		where TRoot : IRoot, new()
@@ -46,10 +48,9 @@ public static class ServiceCollectionExtensions
 		where TResource : SettingsPropertyGridResource<TRoot>
 		where TMenuOptionsService : BaseMenuOptionsService
 	{
-		return serviceCollection
-			.RegisterFormViewModel<TRoot, TMetricFactoryProvider, TImperialFactoryProvider, TFactoryProvider, TViewModel, TResource>(updatePresenterBuilder)
-			.AddTransient<TMenuOptionsService>()
-			.AddTransient<BaseMenuOptionsService, TMenuOptionsService>();
+		serviceCollection.RegisterFormViewModel<TRoot, TMetricFactoryProvider, TImperialFactoryProvider, TFactoryProvider, TViewModel, TResource>(updatePresenterBuilder)
+			.TryAddTransient<TMenuOptionsService>();
+		return serviceCollection;
 	}
 
 	private static IServiceCollection RegisterFormViewModel<TRoot, TMetricFactoryProvider, TImperialFactoryProvider, TFactoryProvider, TViewModel, TResource>(this IServiceCollection serviceCollection, Action<PropertyGridCreator>? updatePresenterBuilder)
