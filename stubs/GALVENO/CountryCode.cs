@@ -10,6 +10,9 @@ namespace GALVENO
     {
         None = -1,
         ECEN = 0,
+        /// <summary>The Eurocode 3 tables the MPRL tools read bolts from (a second name on ECEN; here, ECEN
+        /// still prints as ECEN).</summary>
+        DefaultEC3 = ECEN,
         SIA,
         American,
         Canada,
@@ -22,12 +25,6 @@ namespace GALVENO
         GFRP,
         /// <summary>A table that holds for every code (a manufacturer's catalogue).</summary>
         COUNTRY_ANY,
-        /// <summary>The Eurocode 3 tables the MPRL tools read bolts from.</summary>
-        DefaultEC3 = ECEN,
-        /// <summary>The Eurocode under the name the beam link (031) starts its wizard with.</summary>
-        EN = ECEN,
-        /// <summary>The Swiss (SIA) design code under the name the beam link (031) switches to.</summary>
-        SiaCodesDesign = SIA,
 
         // Code editions and national annexes (007's material converters tell them apart).
         USA = 100,
@@ -42,5 +39,10 @@ namespace GALVENO
         IN_10 = 109,
         RU_18 = 110,
         SPAIN = 111,
+
+        // The beam application's design codes, which the beam link (031) starts its wizard with. They have
+        // values of their own: a second name on ECEN or SIA would change the name those codes print under.
+        EN = 200,
+        SiaCodesDesign = 201,
     }
 }
