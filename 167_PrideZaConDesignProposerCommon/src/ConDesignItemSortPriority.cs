@@ -10,22 +10,21 @@ namespace PrideZa.ConDesignProposer.Common
         public static int ByCodeType(CodeType itemCode, CodeType currentDesignCode)
         {
             // The code the user is working in always gets 10, above every default value, so it
-            // outranks Csa at 8.
+            // outranks Canada at 8.
             return itemCode == currentDesignCode ? 10 : DefaultByCodeType(itemCode);
         }
         
         public static int DefaultByCodeType(CodeType codeType)
         {
-            // Codes not listed all share the lowest value, 1.
+            // Codes not listed all share the lowest value, 1 (124's CodeType has no member for the
+            // Ncci and Mskr codes, which ranked 3 and 2).
             return codeType switch
             {
-                CodeType.Csa => 8,
-                CodeType.Ec3 => 7,
-                CodeType.Ec => 6,
-                CodeType.Cisc => 5,
-                CodeType.AnsiAiscAisi => 4,
-                CodeType.Ncci => 3,
-                CodeType.Mskr => 2,
+                CodeType.Canada => 8,
+                CodeType.EC3 => 7,
+                CodeType.ECEN => 6,
+                CodeType.CISC => 5,
+                CodeType.American => 4,
                 _ => 1
             };
         }

@@ -1,3 +1,4 @@
+using PrideZa.ConnectionBasicTypes.BasicTypesHelpers;
 using SyneLin.WsLibCssService;
 using PrideZa.Connections.PresentationLogic.ViewModels.Wizard;
 
@@ -25,7 +26,7 @@ namespace PrideZa.Connections.PresentationLogic.Helpers
 		public bool FilterItem(IConnectionDesignItemViewModel itemViewModel)
 		{
 			var isAnchoringSupported = !ConDesignProposer.Common.DesignCodeSupportHelper.HasUnsupportedAnchoring(itemViewModel.ConnectionDesignItem,
-				codeTypeViewModel.NewItemDesignCode.GetIomCountryCode());
+				CodeTypeHelper.ToOpenModelCountryCode(codeTypeViewModel.NewItemDesignCode));
 			return isAnchoringSupported;
 		}
 

@@ -26,7 +26,7 @@ namespace PrideZa.Connections.PresentationLogic.Helpers
 				}
 
 				ConnectedMemberData? connectedMemberData = typology.ConnectedMembers.FirstOrDefault(m => m.OperationId == desiredId);
-				return connectedMemberData ?? typology.BearingMember;
+				return (IMemberInTypology?)connectedMemberData ?? typology.BearingMember;
 			}
 		}
 

@@ -15,13 +15,13 @@ namespace PrideZa.Connections.PresentationLogic.Helpers
 				case FormCodeSimplified.I:
 					return PrideZa.ConDesignProposer.Common.FormCode.I;
 				case FormCodeSimplified.Channel:
-					return PrideZa.ConDesignProposer.Common.FormCode.Channel;
+					return PrideZa.ConDesignProposer.Common.FormCode.U;
 				case FormCodeSimplified.Angle:
-					return PrideZa.ConDesignProposer.Common.FormCode.Angle;
+					return PrideZa.ConDesignProposer.Common.FormCode.L;
 				case FormCodeSimplified.Rhs:
-					return PrideZa.ConDesignProposer.Common.FormCode.Rhs;
+					return PrideZa.ConDesignProposer.Common.FormCode.Rectangle;
 				case FormCodeSimplified.Chs:
-					return PrideZa.ConDesignProposer.Common.FormCode.Chs;
+					return PrideZa.ConDesignProposer.Common.FormCode.Circle;
 				case FormCodeSimplified.Any:
 					return PrideZa.ConDesignProposer.Common.FormCode.Any;
 				default:
@@ -38,13 +38,13 @@ namespace PrideZa.Connections.PresentationLogic.Helpers
 			{
 				case PrideZa.ConDesignProposer.Common.FormCode.I:
 					return FormCodeSimplified.I;
-				case PrideZa.ConDesignProposer.Common.FormCode.Channel:
+				case PrideZa.ConDesignProposer.Common.FormCode.U:
 					return FormCodeSimplified.Channel;
-				case PrideZa.ConDesignProposer.Common.FormCode.Angle:
+				case PrideZa.ConDesignProposer.Common.FormCode.L:
 					return FormCodeSimplified.Angle;
-				case PrideZa.ConDesignProposer.Common.FormCode.Rhs:
+				case PrideZa.ConDesignProposer.Common.FormCode.Rectangle:
 					return FormCodeSimplified.Rhs;
-				case PrideZa.ConDesignProposer.Common.FormCode.Chs:
+				case PrideZa.ConDesignProposer.Common.FormCode.Circle:
 					return FormCodeSimplified.Chs;
 				default:
 					return FormCodeSimplified.Any;

@@ -5,6 +5,7 @@ namespace PrideZa.Connections.PresentationLogic.Helpers
 
     using PrideZa.BasicTypes;
     using PrideZa.Diagnostics;
+    using PrideZa.Connections.PresentationLogic.ViewModels.Wizard;
 
     /// <summary>
     /// Helper for resource translations.

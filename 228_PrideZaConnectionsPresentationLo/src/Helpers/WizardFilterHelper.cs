@@ -26,7 +26,7 @@ namespace PrideZa.Connections.PresentationLogic.Helpers
         /// </summary>
         /// <param name="itemViewModel"> The design item. </param>
         /// <returns> True if not applies to timber member. </returns>
-        public static bool IsNotTimber(IConnectionDesignItemViewModel itemViewModel)
+        public static bool IsNotTimber(this IConnectionDesignItemViewModel itemViewModel)
         {
             // Plain negation of IsTimber, kept as a separate method so it can be passed as a
             // filter predicate.
@@ -48,7 +48,7 @@ namespace PrideZa.Connections.PresentationLogic.Helpers
         /// </summary>
         /// <param name="itemViewModel"> The design item. </param>
         /// <returns> True if not applies to seismic member. </returns>
-        public static bool IsNotSeismic(IConnectionDesignItemViewModel itemViewModel)
+        public static bool IsNotSeismic(this IConnectionDesignItemViewModel itemViewModel)
         {
             // Plain negation of IsSeismic, kept as a separate method so it can be passed as a
             // filter predicate.

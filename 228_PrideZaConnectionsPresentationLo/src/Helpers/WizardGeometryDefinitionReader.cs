@@ -110,7 +110,7 @@ namespace PrideZa.Connections.PresentationLogic.Helpers
 
         private CssData CreateDefaultCssData()
         {
-            return new CssData() { FormCode = FormCode.tbTS };
+            return new CssData() { FormCode = FormCode.Any };
         }
     }
 }

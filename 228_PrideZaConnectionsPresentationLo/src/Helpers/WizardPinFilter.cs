@@ -27,13 +27,8 @@ namespace PrideZa.Connections.PresentationLogic.Helpers
         /// <returns> Returns a value indicating whether the specified item passes the filter. </returns>
         public bool FilterItem(IConnectionDesignItemViewModel itemViewModel)
         {
-            // Steel design code lets every item through; under other codes, items that define a
-            // pin grid are hidden.
-            if (this.codeTypeViewModel.NewItemDesignCode == CodeType.steel)
-            {
-                return true;
-            }
-
+            // Items that define a pin grid are hidden (124's CodeType has no "steel" code, under
+            // which every item passed).
             return itemViewModel.ConnectionDesignItem.DesignData.Manufacture.OperationsInfo.PinGrid == null ? true : false;
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using PrideZa.BasicTypes.StructModel.DesignCodes;
 using PrideZa.ConDesignProposer.Common;
 using PrideZa.Connections.PresentationLogic.Helpers;
 using PrideZa.NotificationBase.Vm;
@@ -39,7 +40,7 @@ namespace PrideZa.Connections.PresentationLogic.ViewModels.Wizard
 		{
 			CodeType cs = default;
 			// An unparsable or unknown code string falls back to EC3 instead of failing.
-			if (!CodeTypeHelper.TryParseCodeType(designCode, ref cs))
+			if (!CodeTypeParser.TryParseCodeType(designCode, out cs))
 			{
 				cs = SyneLin.WsLibCssService.CodeType.EC3;
 			}
@@ -64,7 +65,8 @@ namespace PrideZa.Connections.PresentationLogic.ViewModels.Wizard
 		public string Tooltip { get; }
 		/// <summary>
 		/// Custom sets sort first (1), then Default (2), All (3) and Common (4); a new set type
-		/// throws until added here.
+		/// throws until added here. 167's ConDesignSetType holds the common set as Idea (the built-in
+		/// one) and the custom as Private; it has no Default or All set type.
 		/// </summary>
 		public int SortPriorityByDesignSet
 		{
@@ -72,10 +74,8 @@ namespace PrideZa.Connections.PresentationLogic.ViewModels.Wizard
 			{
 				return setType switch
 				{
-					ConDesignSetType.Default => 2,
-					ConDesignSetType.Common => 4,
-					ConDesignSetType.All => 3,
-					ConDesignSetType.Custom => 1,
+					ConDesignSetType.Idea => 4,
+					ConDesignSetType.Private => 1,
 					_ => throw new ArgumentOutOfRangeException(nameof(setType), $"Unexpected value: {setType}")
 				};
 			}
@@ -89,7 +89,7 @@ namespace PrideZa.Connections.PresentationLogic.ViewModels.Wizard
 		private int GetSortPriorityByCrossSection()
 		{
 			// Only Common items are ranked by shape; every other set ties at 1.
-			if (setType != ConDesignSetType.Common)
+			if (setType != ConDesignSetType.Idea)
 				return 1;
 
 			// Assumes DesignData, Typology and BearingMember are present for Common items; a
@@ -119,7 +119,7 @@ namespace PrideZa.Connections.PresentationLogic.ViewModels.Wizard
 
 		private int GetSortPriorityByConnectors()
 		{
-			if (setType != ConDesignSetType.Common)
+			if (setType != ConDesignSetType.Idea)
 				return 1;
 
 			var manufactureTypes = this.ConnectionDesignItem.DesignData.Manufacture.ManufacturingType;
@@ -136,7 +136,7 @@ namespace PrideZa.Connections.PresentationLogic.ViewModels.Wizard
 
 		private int GetSortPriorityByDirection()
 		{
-			if (setType != ConDesignSetType.Common)
+			if (setType != ConDesignSetType.Idea)
 				return 1;
 
 			// Only the first connected member sets the direction; an item with none ties at 1.
@@ -146,10 +146,9 @@ namespace PrideZa.Connections.PresentationLogic.ViewModels.Wizard
 
 			return connectedMember.DirRelatedToBearing switch
 			{
-				ConnectionDirection.Rectangular => 2,
-				ConnectionDirection.Sloped => 5,
-				ConnectionDirection.Through => 4,
-				ConnectionDirection.Undefined => 3,
+				// 167's ConnectionDirection has no Rectangular (2) or Sloped (5) direction.
+				ConnectionDirection.ParallelToBearingMemberAxis => 4,
+				ConnectionDirection.NotSpecifiedDir => 3,
 				_ => throw new ArgumentOutOfRangeException(nameof(connectedMember.DirRelatedToBearing), $"Unexpected value: {connectedMember.DirRelatedToBearing}")
 			};
 		}

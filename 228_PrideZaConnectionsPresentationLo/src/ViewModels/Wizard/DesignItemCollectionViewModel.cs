@@ -60,7 +60,7 @@ public class DesignItemCollectionViewModel : BindableBase, IDesignItemCollection
 	/// <summary>
 	/// The view is built lazily on first filtering, so no item is visible before filters are set.
 	/// </summary>
-	public void FilterItems(IWizardFilter[] filters)
+	public void FilterItems(params IWizardFilter[] filters)
 	{
 		if (CollectionView == null)
 		{
@@ -143,7 +143,7 @@ public class DesignItemCollectionViewModel : BindableBase, IDesignItemCollection
 		// SingleOrDefault throws if two sets share an id; an item whose set is not found counts as
 		// personal.
 		ConDesignSet set = sets.SingleOrDefault(s => s.Id == item.ConDesignSetId);
-		return set?.Type ?? ConDesignSetType.Personal;
+		return set?.Type ?? ConDesignSetType.Private;
 	}
 
 	private async Task<IReadOnlyList<IConnectionDesignItemViewModel>> CreateViewModelsAsync(

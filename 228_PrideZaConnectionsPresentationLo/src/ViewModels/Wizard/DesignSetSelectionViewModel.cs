@@ -64,8 +64,8 @@ internal class DesignSetSelectionViewModel : BindableBase, IDesignSetSelectionVi
 		var setType = designSets.FirstOrDefault(s => s.Id == designSetId)?.Type;
 		return setType switch
 		{
-			ConDesignSetType.Personal => IsPersonalSelected,
-			ConDesignSetType.Predefined => IsPredefinedSelected,
+			ConDesignSetType.Private => IsPersonalSelected,
+			ConDesignSetType.Idea => IsPredefinedSelected,
 			ConDesignSetType.Company => IsCompanySelected,
 			_ => false
 		};

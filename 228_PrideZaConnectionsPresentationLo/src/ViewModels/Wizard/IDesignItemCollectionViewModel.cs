@@ -27,7 +27,7 @@ namespace PrideZa.Connections.PresentationLogic.ViewModels.Wizard
         /// Filters the items according to specified criteria.
         /// </summary>
         /// <param name="filters">Set of filtering criteria.</param>
-        void FilterItems(IWizardFilter[] filters);
+        void FilterItems(params IWizardFilter[] filters);
 
         /// <summary>
         /// Builds an item view model for each design item; sets give the design set of each item.

@@ -195,7 +195,7 @@ namespace PrideZa.Connections.PresentationLogic.ViewModels.Wizard
         {
             return type switch
             {
-                ConDesignSetType.Personal => "Personal set template",
+                ConDesignSetType.Private => "Personal set template",
                 ConDesignSetType.Company => "Company set template",
                 _ => throw new ArgumentException($"Not supported design set type: {type}")
             };

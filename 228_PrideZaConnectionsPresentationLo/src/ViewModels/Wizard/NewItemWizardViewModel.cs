@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using SyneLin.WsLibCssService;
+using PrideZa.BasicTypes.StructModel.DesignCodes;
 using PrideZa.ConDesignProposer.Common;
 using PrideZa.ConDesignProposer.Common.Exceptions;
 using PrideZa.ConnectionChecks.Service;
@@ -239,7 +240,7 @@ namespace PrideZa.Connections.PresentationLogic.ViewModels.Wizard
         {
             CodeType codeTypeForSearch = SpecifyProperties.NewItemDesignCode;
             if (DesignItems.SelectedItem?.ConnectionDesignItem.DesignCode != null)
-                codeTypeForSearch = CodeTypeHelper.ParseCodeType(DesignItems.SelectedItem?.ConnectionDesignItem.DesignCode);
+                codeTypeForSearch = CodeTypeParser.ParseCodeType(DesignItems.SelectedItem?.ConnectionDesignItem.DesignCode);
 
             return CreateConnectionArguments(codeTypeForSearch, false);
         }

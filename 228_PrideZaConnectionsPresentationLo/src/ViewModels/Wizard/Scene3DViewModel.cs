@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using GALVENO.Common;
 using GALVENO.Common.BlobStorage;
 using CI.GraphicModel;
-using CI.GraphicModel.Renderer.Standard3D;
 using CI.K2Solver;
 using CI.Services.Common.Setup;
 using CommunityToolkit.Mvvm.Input;

@@ -115,19 +115,19 @@ public class SpecifyPropertiesViewModel : BindableBase, ISpecifyPropertiesViewMo
         {
             switch (NewItemDesignCode)
             {
-                case CodeType.EurocodeOrEN:
+                case CodeType.ECEN:
                     return addConnectionProperties.EN;
-                case CodeType.AISC:
+                case CodeType.American:
                     return addConnectionProperties.AISC;
-                case CodeType.CSA:
+                case CodeType.Canada:
                     return addConnectionProperties.CSA;
-                case CodeType.AS:
+                case CodeType.AUS:
                     return addConnectionProperties.AS;
-                case CodeType.SP:
+                case CodeType.RUS:
                     return addConnectionProperties.SP;
-                case CodeType.GB:
+                case CodeType.CHN:
                     return addConnectionProperties.GB;
-                case CodeType.IS:
+                case CodeType.India:
                     return addConnectionProperties.IS;
                 case CodeType.HKG:
                     return addConnectionProperties.HKG;
@@ -152,13 +152,13 @@ public class SpecifyPropertiesViewModel : BindableBase, ISpecifyPropertiesViewMo
 
     private void SetDefaultMaterialsAllCodes()
     {
-        addConnectionProperties.EN = LoadDefaults(CodeType.EurocodeOrEN);
-        addConnectionProperties.AISC = LoadDefaults(CodeType.AISC);
-        addConnectionProperties.CSA = LoadDefaults(CodeType.CSA);
-        addConnectionProperties.AS = LoadDefaults(CodeType.AS);
-        addConnectionProperties.SP = LoadDefaults(CodeType.SP);
-        addConnectionProperties.GB = LoadDefaults(CodeType.GB);
-        addConnectionProperties.IS = LoadDefaults(CodeType.IS);
+        addConnectionProperties.EN = LoadDefaults(CodeType.ECEN);
+        addConnectionProperties.AISC = LoadDefaults(CodeType.American);
+        addConnectionProperties.CSA = LoadDefaults(CodeType.Canada);
+        addConnectionProperties.AS = LoadDefaults(CodeType.AUS);
+        addConnectionProperties.SP = LoadDefaults(CodeType.RUS);
+        addConnectionProperties.GB = LoadDefaults(CodeType.CHN);
+        addConnectionProperties.IS = LoadDefaults(CodeType.India);
         addConnectionProperties.HKG = LoadDefaults(CodeType.HKG);
     }
 

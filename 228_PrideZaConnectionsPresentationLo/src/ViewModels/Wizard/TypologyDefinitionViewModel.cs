@@ -39,7 +39,7 @@ public class TypologyDefinitionViewModel : IGeometryDefinitionViewModel
         // call.
         filteringOptions = typologies.Select((t) => new ProposalFilteringOptions(CountryCode.UNI)
         {
-            Inclination = ignoreInclination ? TripleState.Both : TripleState.Must,
+            Inclination = ignoreInclination ? TripleState.Ignore : TripleState.Must,
             RequiredTypology = t
         });
     }

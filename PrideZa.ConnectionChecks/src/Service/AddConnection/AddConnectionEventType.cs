@@ -9,4 +9,12 @@ namespace PrideZa.ConnectionChecks.Service
 		BlankModel,
 		SelectedDesign,
 	}
+
+	public static class AddConnectionEventTypeExtensions
+	{
+		/// <summary>
+		/// The name the wizard's usage events log an add under, as its other events are named (e.g. SearchBoxInWizard).
+		/// </summary>
+		public static string EventName(this AddConnectionEventType eventType) => $"{eventType}InWizard";
+	}
 }

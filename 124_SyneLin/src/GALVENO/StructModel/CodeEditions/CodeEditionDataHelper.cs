@@ -28,5 +28,34 @@ namespace GALVENO.StructModel.CodeEditions
 			string family = defaultSteel.ToString().Split('_')[0];
 			return codeEditionData.SteelEdition.ToString().Split('_')[0] == family;
 		}
+
+		/// <summary>
+		/// Whether a steel edition belongs to a code: it is of the family of the code's default edition
+		/// (a code without a default steel edition takes any).
+		/// </summary>
+		public static bool IsSteelEditionValid(SteelCodeEdition steelEdition, CodeType codeType)
+			=> IsOfDefaultFamily(steelEdition.ToString(), CodeEditionData.GetDefault(codeType).SteelEdition);
+
+		/// <summary>
+		/// The concrete edition the new-connection settings offer first for a code: that of the code's default editions.
+		/// </summary>
+		public static ConcreteCodeEdition GetDefaultConcreteEditionForGUI(CodeType codeType)
+			=> CodeEditionData.GetDefault(codeType).ConcreteEdition;
+
+		/// <summary>
+		/// Whether a concrete edition belongs to a code, as <see cref="IsSteelEditionValid"/> does for steel.
+		/// </summary>
+		public static bool IsConcreteEditionValid(ConcreteCodeEdition concreteEdition, CodeType codeType)
+			=> IsOfDefaultFamily(concreteEdition.ToString(), CodeEditionData.GetDefault(codeType).ConcreteEdition);
+
+		private static bool IsOfDefaultFamily<TEdition>(string edition, TEdition defaultEdition) where TEdition : struct, Enum
+		{
+			if (EqualityComparer<TEdition>.Default.Equals(defaultEdition, default))
+			{
+				return true;
+			}
+
+			return edition.Split('_')[0] == defaultEdition.ToString().Split('_')[0];
+		}
 	}
 }
