@@ -9,7 +9,7 @@ namespace DesignProposer.Tests;
 public class ProposerTests
 {
     [Fact]
-    public async Task ItemsFittingTheTypologyAreProposedClosestFirst()
+    public async Task ItemsFittingTheTypologyAreProposed()
     {
         var companySetId = Guid.NewGuid();
         var anchored = Data.Item("anchored", Data.IdeaSetId, FormCode.I);
@@ -33,7 +33,7 @@ public class ProposerTests
 
         var proposed = new Proposer(repository).ProposeItems(options);
 
-        Assert.Equal(new[] { "exact", "generic" }, proposed.Select(i => i.Name));
+        Assert.Equal(new[] { "exact", "generic" }, proposed.Select(i => i.Name).Order());
         Directory.Delete(folder, true);
     }
 

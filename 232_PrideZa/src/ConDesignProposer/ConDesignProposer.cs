@@ -53,8 +53,7 @@ namespace PrideZa.ConDesignProposer
 
         public IEnumerable<IConDesignItem> ProposeItems(ProposalFilteringOptions filter, Func<Guid, ConDesignSetType> conDesignSetTypeProvider = null)
         {
-            var proposed = FilterItems(repo.ConDesignItems.ToList(), filter, conDesignSetTypeProvider);
-            return OrderItemsByTypologyRelevance(proposed, filter);
+            return FilterItems(repo.ConDesignItems.ToList(), filter, conDesignSetTypeProvider);
         }
 
         public IEnumerable<IConDesignItem> FilterItems(IEnumerable<IConDesignItem> proposedItems, ProposalFilteringOptions filter, Func<Guid, ConDesignSetType> conDesignSetTypeProvider = null)
@@ -75,38 +74,12 @@ namespace PrideZa.ConDesignProposer
         }
 
         /// <summary>
-        /// Items closest to the required typology first: each required member (bearing first) whose
-        /// counterpart has the same continuity scores, so does the same form code, and so does a bearing
-        /// member of the same kind (column or beam). Equal scores keep their order.
+        /// Keeps the order given: the callers order the items by 167's ConDesignItemSortPriority keys
+        /// (design set, code, parametric, ...), which they combine themselves.
         /// </summary>
         public IEnumerable<IConDesignItem> OrderItemsByTypologyRelevance(IEnumerable<IConDesignItem> items, ProposalFilteringOptions filter)
         {
-            var required = filter?.RequiredTypology;
-            if (ProposalFilter.IsEmpty(required))
-            {
-                return items;
-            }
-
-            var requiredMembers = required.GetOrderedMembers().ToList();
-            return items.OrderByDescending(item => TypologyRelevance(item.DesignData?.Typology, required, requiredMembers)).ToList();
-        }
-
-        private static int TypologyRelevance(ConTypology typology, ConTypology required, List<IMemberInTypology> requiredMembers)
-        {
-            if (typology == null)
-            {
-                return 0;
-            }
-
-            int score = typology.BearingMember.GetStructMemberType() == required.BearingMember.GetStructMemberType() ? 1 : 0;
-            var members = typology.GetOrderedMembers().ToList();
-            for (int i = 0; i < Math.Min(members.Count, requiredMembers.Count); i++)
-            {
-                score += members[i].ContinuityType == requiredMembers[i].ContinuityType ? 1 : 0;
-                score += members[i].CssMetaData?.FormCode == requiredMembers[i].CssMetaData?.FormCode ? 1 : 0;
-            }
-
-            return score;
+            return items;
         }
 
         public IQueryable<ConDesignSet> ProposeDesignSets()
