@@ -1,0 +1,166 @@
+using System.Collections;
+using System.ComponentModel;
+using System.IO.Abstractions;
+using System.Runtime.InteropServices;
+using DesignProposer.Tests;
+using Microsoft.Extensions.DependencyInjection;
+using PrideZa.AppErrorHandler;
+using PrideZa.AppErrorHandler.Interfaces;
+using PrideZa.ConDesignProposer.Common;
+using PrideZa.ConDesignProposer.Common.Impl;
+using PrideZa.ConnectionBasicTypes.SharedSettings.Extensions;
+using PrideZa.ConnectionBasicTypes.SharedSettings.Helpers;
+using PrideZa.ConnectionChecks.Service;
+using PrideZa.Connections.PresentationLogic.Factories;
+using PrideZa.Connections.PresentationLogic.Helpers;
+using PrideZa.Connections.PresentationLogic.Services;
+using PrideZa.Connections.PresentationLogic.ViewModels.Wizard;
+using PrideZa.Diagnostics;
+using PrideZa.PropertyGrid.Creator;
+using PrideZa.SharedSettings.Models;
+using PrideZa.SharedSettings.Providers;
+using PrideZa.SolutionRepository;
+using SyneLin.WsLibCssService;
+using ConnectionBasicTypes.Tests;
+
+namespace ConnectionPresentation.Tests;
+
+/// <summary>228's new-connection wizard, built by its factory and loaded as 018's screen loads it.</summary>
+public class NewItemWizardTests
+{
+    [Fact]
+    public async Task TheWizardOffersAColumnAndBeamsItemsInOrderAndAddsTheChosenOne()
+    {
+        using var userSettings = new UserSettingsDirectory();
+        GeometriesWhereThePathManagerLooks();
+        var items = new[]
+        {
+            Item("US end plate", "American", true, FormCode.I),
+            Item("EN fin plate", "ECEN", false, FormCode.I),
+            Item("EN end plate", "ECEN", true, FormCode.I),
+            Item("EN splice", "ECEN", true, FormCode.I, FormCode.I),
+        };
+        string folder = Data.IdeaSetFolder(new[] { Data.Set(Data.IdeaSetId, "IDEA", ConDesignSetType.Idea) }, items);
+        var repository = ConDesignRepositoryFactory.CreateLocalRepository(folder, Path.Combine(folder, "cache"), null);
+        var settings = new SharedSettingsServiceProvider(new ServiceCollection().AddSteelProjectSettings().AddGeneralSettingsForApi().BuildServiceProvider());
+        var metadata = new IdeaSetMetadataSource(folder, "IdeaSetMetadata.json");
+        var handler = new AddedConnections();
+        var errors = new Errors();
+        bool finished = false;
+        var factory = new NewItemWizardViewModelFactory(repository, repository, handler, new SortedViews(),
+            new PropertyGridCreator().Create(), new FileSystem(), settings,
+            settings.GetSettingsAccessor<GeneralSettings, WindowsUserProvider, GeneralSettingsFactoryProvider>(), errors,
+            new ConnectionTemplateGetter(), null, null, null, null, null, null, null, null, metadata,
+            new IdeaSetSortingService(metadata), new MachineLearnedStatusApplier(new NoneLearned(), metadata), null);
+
+        INewItemWizardViewModel wizard = await factory.CreateAsync(true, CodeType.ECEN, () => finished = true);
+        await wizard.LoadedCommand.ExecuteAsync(null);
+        wizard.GeometryDefinitions.SelectedGeometryDefinition = wizard.GeometryDefinitions.GroupRows.SelectMany(row => row)
+            .Single(group => group.Name == "Column and beam");
+
+        Assert.Equal(new[] { "IDEA" }, wizard.DesignSetSelection.DesignSets.Select(set => set.Name));
+        var offered = wizard.DesignItems.CollectionView.Cast<IConnectionDesignItemViewModel>().ToList();
+        // The first commit's keys: the wizard's code first (EN), then parametric items.
+        Assert.Equal(new[] { "EN end plate", "EN fin plate", "US end plate" }, offered.Select(item => item.Name));
+        Assert.Same(offered[0], wizard.DesignItems.SelectedItem);
+
+        wizard.AddConnection.CreateSelectedDesignCommand.Execute(null);
+
+        Assert.Empty(errors);
+        IAddConnectionArguments added = Assert.Single(handler);
+        Assert.Equal("EN end plate", added.ConnectionDesignItem.Name);
+        Assert.NotNull(added.ConnectionTemplate);
+        Assert.Equal(CodeType.ECEN, added.DesignCode);
+        Assert.Equal(ContinuityType.Continuous, added.Geometry.BearingMember.ContinuityType);
+        Assert.Equal(ContinuityType.Ended, Assert.Single(added.Geometry.ConnectedMembers).ContinuityType);
+        Assert.True(finished);
+        Directory.Delete(folder, true);
+    }
+
+    private static ConDesignItem Item(string name, string code, bool parametric, params FormCode[] connected)
+    {
+        var item = Data.Item(name, Data.IdeaSetId, connected);
+        item.DesignCode = code;
+        item.IsParametric = parametric;
+        item.DesignData.Manufacture.ConnectionTemplate = Convert.ToBase64String("<ConnectionTemplate />"u8.ToArray());
+        return item;
+    }
+
+    /// <summary>
+    /// The path manager looks in Wizard\Connections\Library beside 228's assembly; off Windows that is one
+    /// folder whose name holds the backslash.
+    /// </summary>
+    private static void GeometriesWhereThePathManagerLooks()
+    {
+        string target = new WizardPathManager().NewWizardDataDirectory;
+        Directory.CreateDirectory(target);
+        foreach (string file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "Wizard", "Connections", "Library")))
+        {
+            File.Copy(file, Path.Combine(target, Path.GetFileName(file)), true);
+        }
+    }
+
+    /// <summary>The application's add handler: here it keeps what the wizard hands on.</summary>
+    private sealed class AddedConnections : List<IAddConnectionArguments>, IAddConnectionHandler
+    {
+        public Task CreateBlankDesignAsync(IAddConnectionArguments arguments) => Add(arguments);
+        public Task CreateBlankModelAsync(IAddConnectionArguments arguments) => Add(arguments);
+        public Task CreateSelectedDesignAsync(IAddConnectionArguments arguments) => Add(arguments);
+
+        private new Task Add(IAddConnectionArguments arguments)
+        {
+            base.Add(arguments);
+            return Task.CompletedTask;
+        }
+    }
+
+    /// <summary>WPF's collection view, as the wizard uses it: its filter, then its sort keys in order.</summary>
+    private sealed class SortedViews : ICollectionViewService
+    {
+        public ICollectionView GetDefaultView(object source) => new View((IEnumerable)source);
+
+        private sealed class View(IEnumerable source) : ICollectionView
+        {
+            private List<object> items = new();
+
+            public Predicate<object> Filter { get; set; }
+
+            public SortDescriptionCollection SortDescriptions { get; } = new();
+
+            public void Refresh()
+            {
+                IEnumerable<object> shown = source.Cast<object>().Where(item => Filter?.Invoke(item) ?? true);
+                IOrderedEnumerable<object> sorted = null;
+                foreach (var key in SortDescriptions)
+                {
+                    Func<object, object> value = item => item.GetType().GetProperty(key.PropertyName).GetValue(item);
+                    sorted = key.Direction == ListSortDirection.Ascending
+                        ? sorted?.ThenBy(value) ?? shown.OrderBy(value)
+                        : sorted?.ThenByDescending(value) ?? shown.OrderByDescending(value);
+                }
+
+                items = (sorted ?? shown).ToList();
+            }
+
+            public IEnumerator GetEnumerator() => items.GetEnumerator();
+        }
+    }
+
+    private sealed class NoneLearned : IMachineLearnedStatusService
+    {
+        public Task<HashSet<(Guid Id, string ProjectHash)>> GetCachedItemsAsync(CodeType designCode, CancellationToken cancellationToken = default) => Task.FromResult(new HashSet<(Guid, string)>());
+        public Task<HashSet<(Guid Id, string ProjectHash)>> RefreshItemsAsync(CodeType designCode, CancellationToken cancellationToken) => Task.FromResult(new HashSet<(Guid, string)>());
+    }
+
+    private sealed class Errors : List<Exception>, IErrorHandler
+    {
+        public void HandleError(IIdeaLogger appLogger, Exception exception, string logMessage, object[] logMessagePropertyValues = null, ErrorHandlingParameters errorHandlingParameters = null) => Add(exception);
+        public void HandleCritical(IIdeaLogger appLogger, Exception exception, string logMessage, object[] logMessagePropertyValues = null, ErrorHandlingParameters errorHandlingParameters = null) => Add(exception);
+        public void HandleWarningWithCallback(Action callback, IIdeaLogger appLogger, Exception exception, string logMessage, object[] logMessagePropertyValues = null, ErrorHandlingParameters errorHandlingParameters = null) => Add(exception);
+        public void HandleErrorWithCallback(Action callback, IIdeaLogger appLogger, Exception exception, string logMessage, object[] logMessagePropertyValues = null, ErrorHandlingParameters errorHandlingParameters = null) => Add(exception);
+        public void HandleCriticalWithCallback(Action callback, IIdeaLogger appLogger, Exception exception, string logMessage, object[] logMessagePropertyValues = null, ErrorHandlingParameters errorHandlingParameters = null) => Add(exception);
+        public Task HandleWarningAsync(IIdeaLogger appLogger, Exception exception, string logMessage, object[] logMessagePropertyValues = null, ErrorHandlingParameters errorHandlingParameters = null) { Add(exception); return Task.CompletedTask; }
+        public Task HandleErrorAsync(IIdeaLogger appLogger, Exception exception, string logMessage, object[] logMessagePropertyValues = null, ErrorHandlingParameters errorHandlingParameters = null) { Add(exception); return Task.CompletedTask; }
+        public Task HandleCriticalAsync(IIdeaLogger appLogger, Exception exception, string logMessage, object[] logMessagePropertyValues = null, ErrorHandlingParameters errorHandlingParameters = null) { Add(exception); return Task.CompletedTask; }
+    }
+}
