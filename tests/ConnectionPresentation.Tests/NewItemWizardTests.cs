@@ -92,6 +92,11 @@ public class NewItemWizardTests
     /// </summary>
     private static void GeometriesWhereThePathManagerLooks()
     {
+        if (RuntimeInformation.IsOSPlatform(OSPlatform.Windows))
+        {
+            return;
+        }
+
         string target = new WizardPathManager().NewWizardDataDirectory;
         Directory.CreateDirectory(target);
         foreach (string file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "Wizard", "Connections", "Library")))
