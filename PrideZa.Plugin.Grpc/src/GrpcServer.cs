@@ -38,8 +38,9 @@ namespace PrideZa.Plugin.Grpc
 
 		public void RegisterHandler(string handlerId, IGrpcMessageHandler handler) => service.RegisterHandler(handlerId, handler);
 
+		/// <summary>Sends the call to the handler of the client that connected (<see cref="GrpcService.Connect"/>).</summary>
 		public Task<string> SendMessageAsync(string handlerId, string operation, string data)
-			=> throw new NotSupportedException("A server answers calls; it sends none.");
+			=> service.SendToClientAsync(new GrpcMessage { HandlerId = handlerId, ClientId = ClientId, Operation = operation, Data = data });
 
 		public async Task StartAsync(string clientId, int port)
 		{
