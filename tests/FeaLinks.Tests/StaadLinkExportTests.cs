@@ -21,14 +21,6 @@ public class StaadLinkExportTests : IDisposable
 {
     private readonly string _folder = Directory.CreateTempSubdirectory("staad-link").FullName;
 
-    public StaadLinkExportTests()
-    {
-        // the link looks for the checking application beside itself; this one notes how it was started
-        string checkbot = Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe");
-        File.WriteAllText(checkbot, "#!/bin/sh\necho \"$@\" > checkbot-args.txt\n");
-        File.SetUnixFileMode(checkbot, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
-    }
-
     public void Dispose() => Directory.Delete(_folder, recursive: true);
 
     private IApplicationBimRunnable Link(StaadModel model)
@@ -77,13 +69,16 @@ public class StaadLinkExportTests : IDisposable
     }
 
     [Fact]
-    public async Task CheckbotPath_StartsTheCheckingApplication_OnTheProjectFolder()
+    public async Task CheckbotPath_HandsTheSelectionsModel_ToTheCheckingApplication()
     {
         await Link(StaadModels.Frame(_folder)).Run();
 
-        string args = File.ReadAllText(Path.Combine(_folder, "checkbot-args.txt"));
-        Assert.Contains("-bimApp=STAAD.Pro", args);
-        Assert.Contains("-project=" + _folder, args);
+        // the checking application found beside the link (stubs/Checkbot) pulled it over gRPC into the project folder
+        ModelBIM bim = Exports.Read(File.ReadAllText(Path.Combine(_folder, "model.xml")));
+        Member1D beam = Assert.Single(bim.Model!.Member1D);
+        Assert.Equal("HE200B", Assert.Single(bim.Model.CrossSection).Name);
+        Assert.Equal("3:ULS", Assert.Single(bim.Model.CombiInput).Name);
+        Assert.Equal(beam.Id, Assert.Single(bim.Items).Id);
     }
 
     [Fact]

@@ -26,8 +26,6 @@ public class MidasLinkTests : IDisposable
 
 	private readonly string _folder = Directory.CreateTempSubdirectory("midas-link").FullName;
 
-	public MidasLinkTests() => Checkbot.Install();
-
 	public void Dispose() => Directory.Delete(_folder, recursive: true);
 
 	/// <summary>A column and a beam (mm, kN), one steel section and material, two load cases, one combination.</summary>
@@ -145,14 +143,14 @@ public class MidasLinkTests : IDisposable
 	}
 
 	[Fact]
-	public async Task CheckbotPath_StartsTheCheckingApplication_OnTheProjectFolder()
+	public async Task CheckbotPath_HandsTheSelectionsModel_ToTheCheckingApplication()
 	{
 		using var server = new MapiServer(Answer(Frame));
 		await (await Link(server)).Run();
 
-		string project = Path.Combine(_folder, "PrideZa-Frame");
-		string args = File.ReadAllText(Path.Combine(project, Checkbot.ArgsFile));
-		Assert.Contains("-bimApp=MIDAS CIVIL NX", args);
-		Assert.Contains("-project=" + project, args);
+		// the checking application found beside the link (stubs/Checkbot) pulled it over gRPC into the project folder
+		ModelBIM bim = Read(File.ReadAllText(Path.Combine(_folder, "PrideZa-Frame", "model.xml")));
+		Assert.Equal("M2", Assert.Single(bim.Model!.Member1D).Name);
+		Assert.Equal("ULS-general", Assert.Single(bim.Model.CombiInput).Name);
 	}
 }

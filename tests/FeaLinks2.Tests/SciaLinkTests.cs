@@ -35,8 +35,6 @@ public class SciaLinkTests : IDisposable
 
 	private readonly string _folder = Directory.CreateTempSubdirectory("scia-link").FullName;
 
-	public SciaLinkTests() => Checkbot.Install();
-
 	public void Dispose() => Directory.Delete(_folder, recursive: true);
 
 	/// <summary>The project's Checkbot folder, as SCIA reports it.</summary>
@@ -128,10 +126,8 @@ public class SciaLinkTests : IDisposable
 		var factory = new PluginFactory(Logger, api, BackupFolder, hosting.InitGrpcClient(Logger, null), true, "-create:new");
 		await hosting.Create(factory, Logger).RunAsync(Environment.ProcessId.ToString(), BackupFolder);
 
-		string args = File.ReadAllText(Path.Combine(BackupFolder, Checkbot.ArgsFile));
-		Assert.Contains("-bimApp=SCIA", args);
-		Assert.Contains("-project=" + BackupFolder, args);
-		Assert.EndsWith("-create:new", args.Trim());
+		// the checking application found beside the link (stubs/Checkbot) pulled the model into the project folder
+		Assert.NotEmpty(((ModelBIM)new XmlSerializer(typeof(ModelBIM)).Deserialize(new StringReader(File.ReadAllText(Path.Combine(BackupFolder, "model.xml"))))!).Model!.Member1D);
 	}
 
 	[Fact]

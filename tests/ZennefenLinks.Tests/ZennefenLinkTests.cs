@@ -21,14 +21,6 @@ public class ZennefenLinkTests : IDisposable
 {
     private readonly string _folder = Directory.CreateTempSubdirectory("rfem-link").FullName;
 
-    public ZennefenLinkTests()
-    {
-        // the link looks for the checking application beside itself; this one notes how it was started
-        string checkbot = Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe");
-        File.WriteAllText(checkbot, "#!/bin/sh\necho \"$@\" > checkbot-args.txt\n");
-        File.SetUnixFileMode(checkbot, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
-    }
-
     public void Dispose() => Directory.Delete(_folder, recursive: true);
 
     private string ProjectFolder => Path.Combine(_folder, "PrideZa-Frame");
@@ -45,15 +37,18 @@ public class ZennefenLinkTests : IDisposable
     }
 
     [Fact]
-    public void Main_StartsTheCheckingApplication_OnTheModelsProjectFolder()
+    public void Main_HandsTheSelectionsModel_ToTheCheckingApplication()
     {
-        Open(RfemModels.Frame(_folder));
+        RfemModel frame = RfemModels.Frame(_folder);
+        frame.selection.Add(new object_location { no = 2, type = object_types.E_OBJECT_TYPE_MEMBER });
+        Open(frame);
 
         Program.Main([]);
 
-        string args = File.ReadAllText(Path.Combine(ProjectFolder, "checkbot-args.txt"));
-        Assert.Contains("-bimApp=RFEM 6", args);
-        Assert.Contains("-project=" + ProjectFolder, args);
+        // the checking application found beside the link (stubs/Checkbot) pulled it over gRPC into the project folder
+        ModelBIM bim = Exports.Read(File.ReadAllText(Path.Combine(ProjectFolder, "model.xml")));
+        Assert.Equal("M2", Assert.Single(bim.Model!.Member1D).Name);
+        Assert.Equal("HEB 200", Assert.Single(bim.Model.CrossSection).Name);
     }
 
     [Fact]
