@@ -58,7 +58,7 @@ public class TeklaLinkExportTests
 
             string project = Path.Combine(modelFolder, "PrideZa");
             string args = File.ReadAllText(Path.Combine(project, "checkbot-args.txt"));
-            Assert.Equal($"-bimApp=Tekla Structures -id={Environment.ProcessId} -project={project} -mode=check", args.Trim());
+            Assert.Matches($@"^-bimApp=Tekla Structures -id={Environment.ProcessId} -project={System.Text.RegularExpressions.Regex.Escape(project)} -grpcPort:\d+ -mode=check$", args.Trim());
             Assert.True(File.Exists(Path.Combine(project, ProjectStorageFactory.FileName)));
         }
         finally
