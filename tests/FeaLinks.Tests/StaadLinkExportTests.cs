@@ -82,6 +82,32 @@ public class StaadLinkExportTests : IDisposable
     }
 
     [Fact]
+    public async Task Progress_GoesToTheCheckingApplication_OnceItConnects()
+    {
+        // the checking application stand-in, its console kept in the project folder
+        string script = Path.Combine(_folder, "checkbot.sh");
+        File.WriteAllText(script, $"#!/bin/sh\nexec \"{Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe")}\" \"$@\" > console.txt\n");
+        File.SetUnixFileMode(script, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+        var factory = new GrpcBimHostingFactory();
+        IProgressMessaging progress = factory.InitGrpcClient(new PluginLogger(IdeaDiagnostics.GetLogger("fealinks.tests")));
+        var link = (IBIMPluginFactory)new PrideZaClient(new OpenStaadApplication(StaadModels.Frame(_folder), Environment.ProcessId)).CreateBIMLink(_folder, factory, progress);
+
+        await factory.Create(new CheckbotAt(link, script), new PluginLogger(IdeaDiagnostics.GetLogger("fealinks.tests"))).RunAsync("1", _folder);
+
+        // the results importer's stage, shown by the checking application
+        Assert.Contains("[1/1] Importing internal forces", File.ReadAllText(Path.Combine(_folder, "console.txt")));
+    }
+
+    private sealed class CheckbotAt(IBIMPluginFactory link, string path) : IBIMPluginFactory
+    {
+        public string FeaAppName => link.FeaAppName;
+
+        public string PrideZaAppPath => path;
+
+        public IApplicationBIM Create() => link.Create();
+    }
+
+    [Fact]
     public async Task Exports_KeepTheirIds_AndASelectionOrAGroupExportsOnlyItsMembers()
     {
         ModelBIM whole = await Export(Link(StaadModels.Frame(_folder)), RequestedItemsType.Entire);
