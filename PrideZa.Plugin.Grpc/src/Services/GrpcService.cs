@@ -29,12 +29,10 @@ namespace PrideZa.Plugin.Grpc.Services
 		/// <summary>Raised when a client opens <see cref="Connect"/> (true) and when it goes (false).</summary>
 		public event EventHandler<bool>? ClientConnected;
 
-		public bool IsClientConnected => client != null;
-
 		/// <summary>Holds the client's stream open until the client goes.</summary>
 		public override async Task Connect(IAsyncStreamReader<GrpcMessage> requestStream, IServerStreamWriter<GrpcMessage> responseStream, ServerCallContext context)
 		{
-			logger.LogDebug($"GrpcService.Connect client connected");
+			logger.LogDebug("GrpcService.Connect client connected");
 			client = (requestStream, responseStream);
 			ClientConnected?.Invoke(this, true);
 			try
@@ -44,7 +42,7 @@ namespace PrideZa.Plugin.Grpc.Services
 			}
 			catch (OperationCanceledException)
 			{
-				logger.LogDebug($"GrpcService.Connect client went");
+				logger.LogDebug("GrpcService.Connect client went");
 			}
 			finally
 			{
