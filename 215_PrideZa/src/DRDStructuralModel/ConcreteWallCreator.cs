@@ -23,7 +23,6 @@ using SyneLin.DRDesign;
 using SyneLin.DRDesign.Data;
 using SyneLin.GeometricItems;
 using SyneLin.OpenModel.Result;
-using SyneLin.WsBasicTypes.Data;
 using SyneLin.WsLib;
 using SyneLin.WsLibCssService;
 using SyneLin.WsLibCssService.Mat;
@@ -105,7 +104,7 @@ namespace PrideZa.DRDStructuralModel
 		/// </summary>
 		/// <param name="region">Shape.</param>
 		/// <returns></returns>
-		public static GALVENO.Geometry2D.IdaComPoint2D GetCentroid(GALVENO.Geometry2D.IRegion2D region)
+		public static CI.Geometry2D.IdaComPoint2D GetCentroid(CI.Geometry2D.IRegion2D region)
 		{
 			if (region?.Outline?.Segments == null || region.Outline.Segments.Count == 0)
 			{
@@ -125,7 +124,7 @@ namespace PrideZa.DRDStructuralModel
 			double centroidX = sumX / count;
 			double centroidY = sumY / count;
 
-			return new GALVENO.Geometry2D.IdaComPoint2D(centroidX, centroidY);
+			return new CI.Geometry2D.IdaComPoint2D(centroidX, centroidY);
 		}
 
 		/// <summary>
@@ -149,7 +148,7 @@ namespace PrideZa.DRDStructuralModel
 
 			// Only added when no converted material is steel, so an existing steel material is
 			// never duplicated.
-			if (!mainData.Material.Values.Any(m => m.IdMprl.Type == MaterialType.Steel_t0))
+			if (!mainData.Material.Values.Any(m => m.IdMprl.MaterialType == MaterialType.Steel))
 			{
 				MaterialMprlData mprlData = MaterialMprlData.DefaultSteel(serviceInputParam.ProjectData.Code.GetCodeType());
 
@@ -162,7 +161,7 @@ namespace PrideZa.DRDStructuralModel
 				// back to the EN item.
 				switch (serviceInputParam.ProjectData.Code)
 				{
-					case CountryCode.EN:
+					case CountryCode.ECEN:
 						{
 							item = MaterialItemFactory.Create(mprlData, MaterialItem_GUID.SteelECEN);
 						}
@@ -172,12 +171,12 @@ namespace PrideZa.DRDStructuralModel
 							item = MaterialItemFactory.Create(mprlData, MaterialItem_GUID.SteelSIA);
 						}
 						break;
-					case CountryCode.AS:
+					case CountryCode.AUS:
 						{
 							item = MaterialItemFactory.Create(mprlData, MaterialItem_GUID.SteelAUS);
 						}
 						break;
-					case CountryCode.AISC:
+					case CountryCode.American:
 						{
 							item = MaterialItemFactory.Create(mprlData, MaterialItem_GUID.SteelASTM);
 						}
@@ -679,7 +678,7 @@ namespace PrideZa.DRDStructuralModel
 		private static int GetConcreteWallId(Dictionary<int, MaterialData> materials, IElement2D element2D)
 		{
 			int matId = 1;
-			IMaterial material = element2D.Material;
+			IMaterial material = (IMaterial)element2D.Material;
 			return GetMaterialId(materials, matId, material);
 		}
 
@@ -725,7 +724,7 @@ namespace PrideZa.DRDStructuralModel
 					{
 						// First element of the first member that has elements decides; a wall
 						// whose members have no elements gives null.
-						return element.Material;
+						return (IMaterial)element.Material;
 					}
 				}
 			}
@@ -806,12 +805,12 @@ namespace PrideZa.DRDStructuralModel
 			foreach (var pair in dataContract.Material)
 			{
 				// check if we have enough information about the material to create DRD data
-				if (!IsMaterialValidForDetailApp(pair.Value.IdMprl.Type))
+				if (!IsMaterialValidForDetailApp(pair.Value.IdMprl.MaterialType))
 				{
 					continue;
 				}
 
-				String codeTypeGuid = DRDMaterialItemGUID.GetCodeID(dataContract.DesignCode, pair.Value.IdMprl.Type);
+				String codeTypeGuid = DRDMaterialItemGUID.GetCodeID(dataContract.DesignCode, pair.Value.IdMprl.MaterialType);
 				Guid typeId = new Guid(codeTypeGuid);
 
 				var libItemData = CreatorTools.GetDRDMaterialFactory().CreateType(typeId).GetDefaultLibData();
@@ -830,11 +829,11 @@ namespace PrideZa.DRDStructuralModel
 		{
 			switch(matType)
 			{
-				case MaterialType.NoSpecified_t0x0000 :
-				case MaterialType.Cross_t1 :
-				case MaterialType.Bar_t2 :
-				case MaterialType.Bolt_t3 :
-				case MaterialType.Weld_t4 :
+				case MaterialType.Unknown :
+				case MaterialType.BoltGrade :
+				case MaterialType.Welding :
+				case MaterialType.Bolt :
+				case MaterialType.Weld :
 					return false;
 				default :
 					return true;
@@ -1195,7 +1194,7 @@ namespace PrideZa.DRDStructuralModel
 
 			double distBeg = 0;
 			double distEnd = 0;
-			var borderSegments = GALVENO.Geometry2D.GeomTools2D.GetSegmentsBetweenPoints(
+			var borderSegments = CI.Geometry2D.GeomTools2D.GetSegmentsBetweenPoints(
 				concreteWallDescriptor.Region2D.Outline, ref begPoint, ref endPoint,
 				1e-06, ref distBeg, ref distEnd);
 
@@ -1212,7 +1211,7 @@ namespace PrideZa.DRDStructuralModel
 
 				foreach (var region in concreteWallDescriptor.Regions)
 				{
-					IList<IPolyLine2D> commonEdges = GALVENO.Geometry2D.GeomTools2D.GetCommonEdges(polyline2D, region.Region2D.Outline, 0, 1e-06);
+					IList<IPolyLine2D> commonEdges = CI.Geometry2D.GeomTools2D.GetCommonEdges(polyline2D, region.Region2D.Outline, 0, 1e-06);
 
 					if (commonEdges.Count() > 0)
 					{
@@ -1253,7 +1252,7 @@ namespace PrideZa.DRDStructuralModel
 		{
 			// For the American codes the SLS combination types are remapped: quasi-permanent
 			// becomes characteristic, characteristic and frequent become quasi-permanent.
-			bool isAmerican = code == CodeType.AISC2022 || code == CodeType.ACI2019;
+			bool isAmerican = code == CodeType.American;
 
 			return typeOfLoad switch
 			{
@@ -1309,7 +1308,7 @@ namespace PrideZa.DRDStructuralModel
 				var endWallPoint = borderWallSegment.EndPoint;
 				PolyLine2D wallPolyLine2d = new PolyLine2D() { StartPoint = startWallPoint };
 				wallPolyLine2d.Segments.Add(borderWallSegment);
-				if (GALVENO.Geometry2D.GeomTools2D.GetCommonEdges(subPolyline2d, wallPolyLine2d, 0, 1e-06).Any())
+				if (CI.Geometry2D.GeomTools2D.GetCommonEdges(subPolyline2d, wallPolyLine2d, 0, 1e-06).Any())
 				{
 					break;
 				}

@@ -4,5 +4,10 @@ namespace DRDModeler.DRDPlugIn
 	[Serializable]
 	public class DRDDataContract
 	{
+		/// <summary>The project data of the model, by id.</summary>
+		public Dictionary<int, Data.ProjectData> ProjectData { get; set; } = new();
+
+		/// <summary>A new, empty model.</summary>
+		public static DRDDataContract Default => new DRDDataContract();
 	}
 }

@@ -15,6 +15,9 @@ namespace DRDModeler.DRDPlugIn
 
 		[DataMember]
 		public Guid CommandId { get; set; }
+
+		[DataMember]
+		public LibItemData? Data { get; set; }
 	}
 
 	/// <summary>A fastener of a detail's plates.</summary>
@@ -37,6 +40,24 @@ namespace DRDModeler.DRDPlugIn
 
 		[DataMember]
 		public List<int> LoadImpulses { get; set; } = new();
+
+		[DataMember]
+		public string? Description { get; set; }
+
+		[DataMember]
+		public List<int> InternalForces { get; set; } = new();
+
+		[DataMember]
+		public LoadInputType LoadInputType { get; set; }
+
+		[DataMember]
+		public Guid CommandId { get; set; }
+
+		[DataMember]
+		public LibItemData? Data { get; set; }
+
+		/// <summary>A new, empty load case.</summary>
+		public static CalcCaseData Default => new CalcCaseData();
 	}
 
 	/// <summary>A load impulse (one load of a load case) of a detail.</summary>
@@ -45,6 +66,15 @@ namespace DRDModeler.DRDPlugIn
 	{
 		[DataMember]
 		public int Id { get; set; }
+
+		[DataMember]
+		public string? Name { get; set; }
+
+		[DataMember]
+		public Guid CommandId { get; set; }
+
+		[DataMember]
+		public LibItemData? Data { get; set; }
 	}
 
 	/// <summary>A reinforcement of a detail: the command that made it and its data.</summary>

@@ -49,6 +49,24 @@ namespace DRDModeler.Data
 
 		[DataMember]
 		public string? SecurityString { get; set; }
+
+		[DataMember]
+		public int Version { get; set; }
+
+		[DataMember]
+		public string? AssemblyVersion { get; set; }
+
+		[DataMember]
+		public ReportSetupData ReportSetup { get; set; } = new();
+
+		[DataMember]
+		public List<VersionData> UsersHistory { get; set; } = new();
+
+		/// <summary>The design code of the project data.</summary>
+		public CodeType DesignCode => ProjectData.DesignCode;
+
+		/// <summary>Stamps the data (see <see cref="Tools.ISTools.UpdateISInfo"/>).</summary>
+		public void UpdateISInfo(int actualVersion) => Tools.ISTools.UpdateISInfo(this, actualVersion);
 	}
 
 	/// <summary>One detail of the project: its geometry operations, fasteners, loads and reinforcements, each keyed by id.</summary>
@@ -89,6 +107,9 @@ namespace DRDModeler.Data
 	{
 		[DataMember]
 		public string? Name { get; set; }
+
+		[DataMember]
+		public CodeType DesignCode { get; set; }
 	}
 
 	/// <summary>The project's title data.</summary>
@@ -106,6 +127,15 @@ namespace DRDModeler.Data
 
 		[DataMember]
 		public string? Description { get; set; }
+
+		[DataMember]
+		public CodeType DesignCode { get; set; }
+
+		[DataMember]
+		public AnnexType AnnexCode { get; set; }
+
+		/// <summary>New project data of the design code.</summary>
+		public static ProjectData Default(CodeType designCode) => new ProjectData { DesignCode = designCode };
 
 		/// <summary>Copies <paramref name="from"/>'s values into <paramref name="to"/>; a null source copies nothing.</summary>
 		public static void Copy(ProjectData? from, ProjectData to)
@@ -132,5 +162,24 @@ namespace DRDModeler.Data
 
 		[DataMember]
 		public List<int>? MaterialId { get; set; }
+
+		/// <summary>The detail design's material type (see DRDPlugIn.DRDMaterialItemGUID).</summary>
+		[DataMember]
+		public Guid TypeId { get; set; }
+
+		[DataMember]
+		public SyneLin.WsLib.LibItemData? LibData { get; set; }
+	}
+
+	/// <summary>What the detail's report holds.</summary>
+	[DataContract]
+	public class ReportSetupData
+	{
+	}
+
+	/// <summary>One save of the project in its history.</summary>
+	[DataContract]
+	public class VersionData
+	{
 	}
 }

@@ -5,11 +5,11 @@ namespace CI.Geometry3D
     {
         double[,] MatrixElements { get; }
 
-        Vector3D AxisX { get; }
+        Vector3D AxisX { get; set; }
 
-        Vector3D AxisY { get; }
+        Vector3D AxisY { get; set; }
 
-        Vector3D AxisZ { get; }
+        Vector3D AxisZ { get; set; }
 
         IPoint3D Origin { get; set; }
 

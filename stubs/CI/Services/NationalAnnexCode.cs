@@ -17,5 +17,15 @@ namespace CI.Services.Setup
 		// The annex of the EN calculators where none is chosen, and no annex at all (063's creep calculators).
 		NA,
 		Undefined,
+		// The annexes of the concrete code (215 maps them to the detail design's annexes).
+		EC18ByEN1992_1_1,
+		EC18ByCEN,
+		EC18ByAFNOR,
+		EC18ByCOSTIC,
+		EC18ByDIN,
+		EC18ByNS,
+		EC18BySFS,
+		EC18BySIS,
+		EC18BySNIP,
 	}
 }

@@ -11,6 +11,8 @@ namespace GALVENO.StructModel.Loading
 		External,
 		Temperature,
 		Imposedstrain,
+		// A load case that acts always (215 tells it from the variable ones).
+		Permanent,
 	}
 
 	/// <summary>The kind of a load case; the engine numbers them with gaps (values it keeps for other kinds).</summary>

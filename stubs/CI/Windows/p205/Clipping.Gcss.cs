@@ -23,7 +23,7 @@ namespace ClipperLib
 
 namespace CI.Geometry2D
 {
-    public class ClipperController
+    public partial class ClipperController
     {
         private readonly double scale;
         private readonly Paths64 subjects = new Paths64();

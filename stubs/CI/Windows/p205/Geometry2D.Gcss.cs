@@ -70,7 +70,7 @@ namespace CI.Geometry2D
         public IntegrationSide Side { get; }
     }
 
-    public static class GeomTools2D
+    public static partial class GeomTools2D
     {
         /// <summary>
         /// The intersection of the lines p1 + t v1 and p2 + s v2 in i: Access when it lies within the

@@ -9,14 +9,14 @@ namespace CI.Geometry2D
 	{
 		IPolyLine2D Outline { get; set; }
 
-		IList<IPolyLine2D> Openings { get; }
+		IList<IPolyLine2D> Openings { get; set; }
 	}
 
 	public partial class Region2D
 	{
 		public IPolyLine2D Outline { get; set; }
 
-		public IList<IPolyLine2D> Openings { get; } = new List<IPolyLine2D>();
+		public IList<IPolyLine2D> Openings { get; set; } = new List<IPolyLine2D>();
 	}
 }
 #endif

@@ -2,7 +2,7 @@
 // id (caller: 038's detail module).
 namespace GALVENO.StructModel.Structure
 {
-	public interface IConcreteWall : CI.DataModel.IModelItem
+	public partial interface IConcreteWall : CI.DataModel.IModelItem
 	{
 	}
 }

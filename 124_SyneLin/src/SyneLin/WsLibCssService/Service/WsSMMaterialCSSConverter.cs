@@ -8,10 +8,34 @@ namespace SyneLin.WsLibCssService.Service
 {
 	/// <summary>
 	/// Turns the structural model's materials and cross-sections into the library data that the
-	/// material and cross-section editors work on.
+	/// material and cross-section editors work on; an instance adds one material at a time (215's wall creator).
 	/// </summary>
-	public static class WsSMMaterialCSSConverter
+	public class WsSMMaterialCSSConverter
 	{
+		/// <summary>
+		/// Adds the library material of one of the model's materials under its id: its name, the design
+		/// code and its kind (concrete or steel; any other kind is unknown).
+		/// </summary>
+		public void AddMaterial(IMaterial material, CodeType codeType, Dictionary<int, MaterialData> materials)
+		{
+			materials[material.Id] = new MaterialData
+			{
+				Id = material.Id,
+				IdMprl = new MaterialMprlData
+				{
+					Id = material.Id,
+					Name = material.Name,
+					CountryCode = codeType,
+					MaterialType = material switch
+					{
+						IMatConcrete => MaterialType.Concrete,
+						IMatSteel => MaterialType.Steel,
+						_ => MaterialType.Unknown,
+					},
+				},
+			};
+		}
+
 		/// <summary>Adds a library material for each material of the model, under its id.</summary>
 		public static void CreateMaterials(IServiceInputParam serviceInputParam, Dictionary<int, MaterialData> materials, IMaterialContainerConversionTable conversionTable)
 		{

@@ -10,5 +10,6 @@ namespace GALVENO.StructModel.Loading
 		Lcs = 1,
 		LDirLCS = 1,
 		LD_LCS = 1,
+		LCS = 1,
 	}
 }
