@@ -2,7 +2,7 @@
 // coordinates, as the connection model's connectors give their position in their grid.
 namespace System.Windows;
 
-public struct Point
+public partial struct Point
 {
     public Point(double x, double y)
     {

@@ -3,7 +3,7 @@
 // length, as 221's connection service takes the resultant of two shear forces.
 namespace System.Windows;
 
-public struct Vector
+public partial struct Vector
 {
     public Vector(double x, double y)
     {

@@ -1,13 +1,27 @@
+using System.Runtime.Serialization;
 using CI.DataModel;
+using CI.Geometry3D;
 using DRDModeler.Data;
 using DRDModeler.DataProviderService;
 using DRDModeler.DRDPlugIn;
+using GALVENO.Services.Common;
+using GALVENO.StructModel;
+using GALVENO.StructModel.Libraries.Material;
+using GALVENO.StructModel.Libraries.Material.ECEN;
+using GALVENO.StructModel.Loading;
 using GALVENO.StructModel.Structure;
+using PrideZa.IoC;
+using PrideZa.SMemberModel;
 using PrideZa;
 using PrideZa.DRDBimService;
 using PrideZa.DRDStructuralModel;
 using PrideZa.Services.Detail;
 using SyneLin;
+using SyneLin.Common;
+using SyneLin.DRDesign;
+using SyneLin.DRDesign.Data;
+using SyneLin.WsBase;
+using SyneLin.WsLibCssService;
 
 namespace EngineBound.Tests;
 
@@ -20,14 +34,62 @@ public sealed class DetailProjectServiceTests : IDisposable
 	{
 		public ProjectInfo ProjectInfo { get; set; } = new ProjectInfo();
 		public ProjectLocationInfo ProjectLocation { get; set; } = new ProjectLocationInfo();
+		public IServiceInputParam ServiceInputParam { get; } = new ServiceInput();
 	}
 
+	/// <summary>A wall of two 2 m x 3 m concrete elements side by side in the XZ plane, merged into one detail.</summary>
 	private sealed class Wall(int id) : IConcreteWall
 	{
 		public int Id => id;
+		public string Name => "Wall" + id;
+		public bool MergeWalls => true;
+		public IEnumerable<IResultClass> ResultClasses => [];
+		public IEnumerable<IMember2D> Members { get; } = [new Member2D { Id = 1, Name = "M1", Elements2D = [new Element2D(1, 0), new Element2D(2, 2)] }];
 	}
 
-	/// <summary>The wall creator (215's ConcreteWallCreator, out of the build) as the service is handed it.</summary>
+	private sealed class Element2D(int id, double x) : IElement2D
+	{
+		public int Id => id;
+		public Element2DType ElementType => Element2DType.Shell;
+		public double Thickness => 0.2;
+		public double EccentricityZ => 0;
+		public IModelItem Material => Concrete;
+		public IList<IPolyLine3D> InnerLines => [];
+		public IList<IPoint3D> InnerPoints => [];
+		public IRegion3D GeometricRegion { get; } = new Region3D
+		{
+			Id = id,
+			LCS = new CoordSystemByVector(new Vector3D(1, 0, 0), new Vector3D(0, 0, 1), new Vector3D(0, -1, 0)),
+			Outline = new PolyLine3D([Line(x, 0, x + 2, 0), Line(x + 2, 0, x + 2, 3), Line(x + 2, 3, x, 3), Line(x, 3, x, 0)]),
+		};
+
+		private static LineSegment3D Line(double x1, double z1, double x2, double z2) => new(new Point3D(x1, 0, z1), new Point3D(x2, 0, z2));
+	}
+
+	private static readonly MatConcreteECEN Concrete = new() { Id = 1, Name = "C30/37" };
+
+	private sealed class Model : IStructuralModel
+	{
+		public IContainerStorage ContainerStorage { get; } = new ContainerStorageImmutable();
+	}
+
+	private sealed class ServiceInput : IServiceInputParam
+	{
+		public string StructModelWorkingDirectory => string.Empty;
+		public IStructuralModel StructuralModel { get; } = new Model();
+		public CI.ProjectData.IProjectData ProjectData { get; } = new ProjectData();
+	}
+
+	private sealed class ProjectData : CI.ProjectData.IProjectData
+	{
+		public int Id => 1;
+		public string ProjectName => "Hall";
+		public string ProjectNo => "1";
+		public string Author => string.Empty;
+		public string Description => string.Empty;
+	}
+
+	/// <summary>A creator that counts its calls.</summary>
 	private sealed class Creator : IConcreteWallCreator
 	{
 		public int Calls { get; private set; }
@@ -43,38 +105,59 @@ public sealed class DetailProjectServiceTests : IDisposable
 		}
 	}
 
-	private sealed class Validator(bool error) : IDetailMembersValidator
+	private Project NewProject()
 	{
-		public List<DetailValidationMessage> ValidationMessages { get; set; } = new();
-		public bool IsThereAnyError() => error;
-		public bool IsThereAnyErrorOrWarning() => error;
-		public List<DetailValidationMessage> ValidateMembers(IEnumerable<IMember2D> members) => throw new NotSupportedException();
-		public void ValidateEqualElemsLoading(IContainerStorage containerStorage, IGrouping<double, IElement2D> allElemsWithSameThickness) => throw new NotSupportedException();
-		public void ClearValidationMessages() => throw new NotSupportedException();
-		public void AddForceForSumValidation(int wallId, string loadCaseName, double valueToSum) => throw new NotSupportedException();
-		public void ValidateSumForces(double limit) => throw new NotSupportedException();
+		SharedAppData.Container ??= new IdeaContainer();
+		var project = new Project { ProjectLocation = new ProjectLocationInfo { Root = Path.Combine(this.root, "proj"), TempDir = Path.Combine(this.root, "temp") } };
+		project.ServiceInputParam.StructuralModel.ContainerStorage.GetContainer<IMaterial>().AddWithId(Concrete, 1);
+		project.ServiceInputParam.StructuralModel.ContainerStorage.GetContainer<ILoadCase>().Add(new LoadCase { Name = "Dead" });
+		return project;
 	}
 
-	private Project NewProject() => new()
+	private static DetailMembersValidator NewValidator(bool error)
 	{
-		ProjectLocation = new ProjectLocationInfo { Root = Path.Combine(this.root, "proj"), TempDir = Path.Combine(this.root, "temp") },
-	};
+		var validator = new DetailMembersValidator(new UnitsProvider());
+		if (error)
+		{
+			validator.ValidationMessages.Add(new DetailValidationMessage("The members are not in the same plane.", ValidationMessageType.Error));
+		}
+
+		return validator;
+	}
 
 	private static string DataFile(string folder) => Path.Combine(folder, DrdProjectTools.ModelerDataDirectory, DrdProjectTools.DataFileName);
 
 	public void Dispose() => Directory.Delete(this.root, true);
 
-	/// <summary>A wall detail is created, packed beside the project's other details and deleted again.</summary>
+	/// <summary>
+	/// 215's creator makes the detail of a wall of two elements: one merged 4 m x 3 m wall with the model's
+	/// load case and materials; the detail is packed beside the project's other details and deleted again.
+	/// </summary>
 	[Fact]
 	public async Task Wall_detail_is_created_packed_and_deleted()
 	{
 		var project = NewProject();
 		var wall = new Wall(12);
-		var service = new DetailProjectService(new Creator());
+		var service = new DetailProjectService(new ConcreteWallCreator());
 
-		string folder = service.Initialize(project, wall);
+		string folder = service.Initialize(project, [wall], NewValidator(error: false));
 		Assert.Equal(Path.Combine(this.root, "temp", "Details", "Wall12"), folder);
-		Assert.Contains("<MainDataContract", File.ReadAllText(DataFile(folder)));
+		MainDataContract data;
+		using (var stream = File.OpenRead(DataFile(folder)))
+		{
+			data = (MainDataContract)new DataContractSerializer(typeof(MainDataContract)).ReadObject(stream)!;
+		}
+
+		MainData detail = Assert.Single(data.Items.Values);
+		Assert.Equal("Wall12", detail.Header.Name);
+		Assert.Equal("Dead", Assert.Single(detail.Loads.Values).Name);
+		GeomData geometry = Assert.Single(detail.Geometry.Values);
+		Assert.Equal(("W1", DRDesignCmdTypes.CreateWallCommandGuid), (geometry.Name, geometry.CommandId));
+		var wallData = geometry.Data!.ReadObject<WallData>(LibDataFactory.DRDesignDataKey);
+		Assert.Equal((0.2, "#1"), (wallData.Thickness, wallData.MaterialName));
+		var corners = wallData.GeneralShape!.Segments.Select(p => (Math.Round(p.Parameters[0], 6), Math.Round(p.Parameters[1], 6))).Distinct().OrderBy(p => p).ToList();
+		Assert.Equal([(0.0, 0.0), (0.0, 3.0), (4.0, 0.0), (4.0, 3.0)], corners);
+		Assert.Equal(["C30/37", "Steel"], data.Material.Values.Select(m => m.IdMprl.MaterialType == SyneLin.WsLibCssService.MaterialType.Concrete ? m.IdMprl.Name : "Steel"));
 
 		await service.SaveAsync(project, wall);
 		string archive = Path.Combine(this.root, "proj", "Details", "Wall12.ideadet");
@@ -99,7 +182,7 @@ public sealed class DetailProjectServiceTests : IDisposable
 		await service.SaveAsync(project, wall);
 		Directory.Delete(folder, true);
 
-		Assert.Equal(folder, service.Initialize(project, [wall], new Validator(error: true)));
+		Assert.Equal(folder, service.Initialize(project, [wall], NewValidator(error: true)));
 
 		Assert.Equal(1, creator.Calls);
 		Assert.Equal("kept", File.ReadAllText(Path.Combine(folder, "edit.txt")));
@@ -111,9 +194,9 @@ public sealed class DetailProjectServiceTests : IDisposable
 	[InlineData(false, true)]
 	public void Validator_errors_keep_the_data_unwritten(bool error, bool written)
 	{
-		var service = new DetailProjectService(new Creator());
+		var service = new DetailProjectService(new ConcreteWallCreator());
 
-		string folder = service.Initialize(NewProject(), new Wall(5), new Validator(error));
+		string folder = service.Initialize(NewProject(), new Wall(5), NewValidator(error));
 
 		Assert.True(Directory.Exists(folder));
 		Assert.Equal(written, File.Exists(DataFile(folder)));
@@ -122,7 +205,7 @@ public sealed class DetailProjectServiceTests : IDisposable
 	[Fact]
 	public async Task Saving_a_wall_never_initialized_fails()
 	{
-		var service = new DetailProjectService(new Creator());
+		var service = new DetailProjectService(new ConcreteWallCreator());
 
 		var e = await Assert.ThrowsAsync<InvalidOperationException>(() => service.SaveAsync(NewProject(), new Wall(7), Path.Combine(this.root, "x.ideadet")));
 		Assert.Equal("Project does not exist", e.Message);

@@ -9,8 +9,8 @@ namespace DRDModeler.Data
 	/// What a detail project holds, as the detail wizard (042) fills, merges and saves it: its details
 	/// (<see cref="Items"/>, keyed by detail id), the project's libraries (materials, detail materials,
 	/// cross-sections, member data), the project data and settings, and the stamp that
-	/// <see cref="Tools.ISTools"/> writes. The wizard saves it with the data contract serializer; the
-	/// dictionaries stay out of <see cref="DataProviderService.DrdProjectTools"/>' XML.
+	/// <see cref="Tools.ISTools"/> writes. The wizard and <see cref="DataProviderService.DrdProjectTools"/> save it with the data contract
+	/// serializer.
 	/// </summary>
 	[DataContract]
 	public partial class MainDataContract

@@ -1,11 +1,11 @@
-using System.Xml.Serialization;
+using System.Runtime.Serialization;
 using DRDModeler.Data;
 
 namespace DRDModeler.DataProviderService
 {
 	/// <summary>
-	/// Reads and writes a detail project's data in its working folder, as XML in
-	/// <see cref="ModelerDataDirectory"/>/<see cref="DataFileName"/>.
+	/// Reads and writes a detail project's data in its working folder, with the data contract
+	/// serializer (its details, libraries and settings), in <see cref="ModelerDataDirectory"/>/<see cref="DataFileName"/>.
 	/// </summary>
 	public static class DrdProjectTools
 	{
@@ -18,7 +18,7 @@ namespace DRDModeler.DataProviderService
 		{
 			Directory.CreateDirectory(Path.Combine(workingDir, ModelerDataDirectory));
 			using var stream = new FileStream(GetDataFileName(workingDir), FileMode.Create, FileAccess.Write);
-			new XmlSerializer(typeof(MainDataContract)).Serialize(stream, data);
+			new DataContractSerializer(typeof(MainDataContract)).WriteObject(stream, data);
 		}
 
 		private static string GetDataFileName(string workingDir) => Path.Combine(workingDir, ModelerDataDirectory, DataFileName);

@@ -209,7 +209,10 @@ namespace CI.Geometry2D
     {
         extension(GeomTools2D)
         {
-            /// <summary>Drops, in place, the segments that end within the tolerance of the point before them.</summary>
+            /// <summary>
+            /// Drops, in place, the segments that end within the tolerance of the point before them, and the
+            /// points between two segments on one line (the start point stays).
+            /// </summary>
             public static void CorrectPolyline(IPolyLine2D polyline, double tolerance)
             {
                 Point previous = polyline.StartPoint;
@@ -222,6 +225,19 @@ namespace CI.Geometry2D
                     else
                     {
                         previous = segment.EndPoint;
+                    }
+                }
+
+                for (int i = 0; i + 1 < polyline.Segments.Count;)
+                {
+                    Point before = i == 0 ? polyline.StartPoint : polyline.Segments[i - 1].EndPoint;
+                    if (polyline.Segments[i] is LineSegment2D && polyline.Segments[i + 1] is LineSegment2D && IsOnLine(polyline.Segments[i].EndPoint, before, polyline.Segments[i + 1].EndPoint, tolerance))
+                    {
+                        polyline.Segments.RemoveAt(i);
+                    }
+                    else
+                    {
+                        i++;
                     }
                 }
             }
