@@ -47,7 +47,7 @@ public sealed class DetailProjectServiceTests : IDisposable
 		public IEnumerable<IMember2D> Members { get; } = [new Member2D { Id = 1, Name = "M1", Elements2D = [new Element2D(1, 0), new Element2D(2, 2)] }];
 	}
 
-	private sealed class Element2D(int id, double x) : IElement2D
+	private sealed class Element2D(int id, double x, double y = 0) : IElement2D
 	{
 		public int Id => id;
 		public Element2DType ElementType => Element2DType.Shell;
@@ -60,10 +60,10 @@ public sealed class DetailProjectServiceTests : IDisposable
 		{
 			Id = id,
 			LCS = new CoordSystemByVector(new Vector3D(1, 0, 0), new Vector3D(0, 0, 1), new Vector3D(0, -1, 0)),
-			Outline = new PolyLine3D([Line(x, 0, x + 2, 0), Line(x + 2, 0, x + 2, 3), Line(x + 2, 3, x, 3), Line(x, 3, x, 0)]),
+			Outline = new PolyLine3D([Line(x, y, 0, x + 2, 0), Line(x + 2, y, 0, x + 2, 3), Line(x + 2, y, 3, x, 3), Line(x, y, 3, x, 0)]),
 		};
 
-		private static LineSegment3D Line(double x1, double z1, double x2, double z2) => new(new Point3D(x1, 0, z1), new Point3D(x2, 0, z2));
+		private static LineSegment3D Line(double x1, double y, double z1, double x2, double z2) => new(new Point3D(x1, y, z1), new Point3D(x2, y, z2));
 	}
 
 	private static readonly MatConcreteECEN Concrete = new() { Id = 1, Name = "C30/37" };
@@ -200,6 +200,27 @@ public sealed class DetailProjectServiceTests : IDisposable
 
 		Assert.True(Directory.Exists(folder));
 		Assert.Equal(written, File.Exists(DataFile(folder)));
+	}
+
+	/// <summary>
+	/// 215's validator: the wall's members pass; a member beside the wall in its plane makes a second
+	/// region (an info); a member in a parallel plane is an error.
+	/// </summary>
+	[Fact]
+	public void Validator_tells_members_apart_and_off_the_plane()
+	{
+		var wall = new Wall(1);
+		var validator = NewValidator(error: false);
+		Assert.Empty(validator.ValidateMembers(wall.Members));
+
+		var apart = new Member2D { Id = 2, Elements2D = [new Element2D(3, 10)] };
+		Assert.Equal(ValidationIssueType.ContinuityRegion, Assert.Single(validator.ValidateMembers([.. wall.Members, apart])).IssueType);
+		Assert.False(validator.IsThereAnyErrorOrWarning());
+
+		validator.ClearValidationMessages();
+		var offPlane = new Member2D { Id = 3, Elements2D = [new Element2D(4, 0, y: 1)] };
+		DetailValidationMessage message = Assert.Single(validator.ValidateMembers([.. wall.Members, offPlane]));
+		Assert.Equal((ValidationMessageType.Error, ValidationIssueType.Plane), (message.MessageType, message.IssueType));
 	}
 
 	[Fact]
