@@ -6,6 +6,7 @@ using System.Resources;
 using System.Windows;
 using System.Windows.Media.Media3D;
 using GALVENO; //for IsZero() of double
+using GALVENO.Common;
 using GALVENO.Common.CheckMember;
 using GALVENO.Common.Tools;
 using CI.DataModel;
@@ -383,7 +384,7 @@ public class ConDescriptorProviderSM : IConDescriptorProvider
                                     bestDist = distance;
                                     bestMember1D = member;
                                     bestElement = element;
-                                    bestPoint = new GALVENO.Geometry3D.Point3D(intersection);
+                                    bestPoint = new GALVENO.Geometry3D.Point3D(intersection.X, intersection.Y, intersection.Z);
                                 }
                             }
                         }
@@ -395,12 +396,12 @@ public class ConDescriptorProviderSM : IConDescriptorProvider
                         // a non-steel best element marks the whole member as non-steel and the
                         // break leaves only the inner element loop, so no descriptor is added for
                         // this member.
-                        if (!(bestElement.CrossSectionBegin.Components.Items[0].Material is IMatSteel))
+                        if (!(((GALVENO.StructModel.Libraries.CrossSection.ICrossSection)bestElement.CrossSectionBegin).Components.Items[0].Material is IMatSteel))
                         {
                             isSteel = false;
                             break;
                         }
-                        if (!(bestElement.CrossSectionEnd.Components.Items[0].Material is IMatSteel))
+                        if (!(((GALVENO.StructModel.Libraries.CrossSection.ICrossSection)bestElement.CrossSectionEnd).Components.Items[0].Material is IMatSteel))
                         {
                             isSteel = false;
                             break;
@@ -606,11 +607,11 @@ public class ConDescriptorProviderSM : IConDescriptorProvider
 
                 // A single non-steel cross-section end anywhere in the member clears the flag; it
                 // is passed by reference so the flag carries over to the caller's later passes.
-                if (!(element.CrossSectionBegin.Components.Items[0].Material is IMatSteel))
+                if (!(((GALVENO.StructModel.Libraries.CrossSection.ICrossSection)element.CrossSectionBegin).Components.Items[0].Material is IMatSteel))
                 {
                     isSteel = false;
                 }
-                if (!(element.CrossSectionEnd.Components.Items[0].Material is IMatSteel))
+                if (!(((GALVENO.StructModel.Libraries.CrossSection.ICrossSection)element.CrossSectionEnd).Components.Items[0].Material is IMatSteel))
                 {
                     isSteel = false;
                 }

@@ -13,6 +13,9 @@ using System.Windows.Media.Media3D;
 using GALVENO.StructModel.Libraries.CrossSection;
 using SyneLin.WsBasicTypes;
 using SyneLin.Connections;
+using GALVENO.Common;
+using Point3D = System.Windows.Media.Media3D.Point3D;
+using Vector3D = System.Windows.Media.Media3D.Vector3D;
 
 namespace SyneLin.BimToConnections.Service
 {
@@ -277,18 +280,18 @@ namespace SyneLin.BimToConnections.Service
 		public ICrossSection GetCrossSection()
 		{
 			if (NodeId == -1)
-				return ElementBeforeNode.CrossSectionBegin;
+				return (ICrossSection)ElementBeforeNode.CrossSectionBegin;
 			if (ElementBeforeNode != null)
 			{
 				if (ElementBeforeNode.LineSegment.StartPoint.Id == NodeId)
-					return ElementBeforeNode.CrossSectionBegin;
-				return ElementBeforeNode.CrossSectionEnd;
+					return (ICrossSection)ElementBeforeNode.CrossSectionBegin;
+				return (ICrossSection)ElementBeforeNode.CrossSectionEnd;
 			}
 			else
 			{
 				if (ElementAfterNode.LineSegment.StartPoint.Id == NodeId)
-					return ElementAfterNode.CrossSectionBegin;
-				return ElementAfterNode.CrossSectionEnd;
+					return (ICrossSection)ElementAfterNode.CrossSectionBegin;
+				return (ICrossSection)ElementAfterNode.CrossSectionEnd;
 			}
 		}
 
@@ -588,14 +591,6 @@ namespace SyneLin.BimToConnections.Service
 				myTopology = topologyFactory.GetTopology(topologyData);
 			}
 			return myTopology;
-		}
-	}
-
-	public class ConnectionExportModule : IWsServiceModule
-	{
-		public void Registre(WsServiceContainer wsContainer)
-		{
-			wsContainer.RegisterType<IConnectionExport, ConnectionExportService>(null);
 		}
 	}
 }

@@ -4,6 +4,10 @@ namespace GALVENO.Geometry3D
 {
 	public class Point3D : CI.Geometry3D.Point3D
 	{
+		public Point3D() : base(0, 0, 0)
+		{
+		}
+
 		public Point3D(double x, double y, double z) : base(x, y, z)
 		{
 		}

@@ -43,6 +43,53 @@ namespace SyneLin.Connections.Data
 	public class CreateSegmentCommandData : ConnectionCmdData
 	{
 		public string CrossSectionType { get; set; }
+
+		/// <summary>The member's id in the model it was imported from.</summary>
+		public string OriginalModelId { get; set; }
+
+		public double Length { get; set; }
+
+		/// <summary>Where the connection sits on the member's reference line (0 start, 0.5 middle, 1 end).</summary>
+		public double InsertPointOnRefLine { get; set; }
+
+		public bool MirrorY { get; set; }
+
+		public bool MirrorZ { get; set; }
+
+		public PlacementDefinitionType PlacementDefinition { get; set; }
+
+		/// <summary>The member's axis X and its local axes Y and Z in global coordinates.</summary>
+		public double DirVectX { get; set; }
+
+		public double DirVectY { get; set; }
+
+		public double DirVectZ { get; set; }
+
+		public double LCSYVectX { get; set; }
+
+		public double LCSYVectY { get; set; }
+
+		public double LCSYVectZ { get; set; }
+
+		public double LCSZVectX { get; set; }
+
+		public double LCSZVectY { get; set; }
+
+		public double LCSZVectZ { get; set; }
+
+		/// <summary>Rotation of the section about the member's axis (rad).</summary>
+		public double RotationRx { get; set; }
+
+		public double AngleAlpha { get; set; }
+
+		public double AngleBeta { get; set; }
+
+		/// <summary>The eccentricity at the member's connected end in its local system (m).</summary>
+		public double EccentricityBeginX { get; set; }
+
+		public double EccentricityBeginY { get; set; }
+
+		public double EccentricityBeginZ { get; set; }
 	}
 
 	/// <summary>A grid of bolts or anchors.</summary>

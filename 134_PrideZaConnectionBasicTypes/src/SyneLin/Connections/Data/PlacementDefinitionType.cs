@@ -18,5 +18,9 @@ namespace SyneLin.Connections.Data
 		ByAlphaBeta = 9,
 		partsAreaOrientedRefPoint = 10,
 		partsRelationLocalCoordinates = 11,
+		/// <summary>The member's local system as the imported model gives it.</summary>
+		OrigLCS = 12,
+		/// <summary>The local system set by the user, the length given, placed at the insertion point on the reference line.</summary>
+		LCSSetByUserAndLengthUseInsertionPoint = 13,
 	}
 }

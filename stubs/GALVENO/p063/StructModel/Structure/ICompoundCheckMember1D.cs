@@ -3,7 +3,7 @@
 // attributes (e.g. the concrete member data).
 namespace GALVENO.StructModel.Structure
 {
-	public interface ICompoundCheckMember1D : CI.DataModel.IMemberAttributes
+	public partial interface ICompoundCheckMember1D : CI.DataModel.IMemberAttributes
 	{
 		/// <summary>The design members of the group.</summary>
 		IList<CI.DataModel.IModelItem> GroupMembers { get; }

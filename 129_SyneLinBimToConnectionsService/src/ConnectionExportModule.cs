@@ -1,0 +1,12 @@
+using SyneLin.Common;
+
+namespace SyneLin.BimToConnections.Service
+{
+	public class ConnectionExportModule : IWsServiceModule
+	{
+		public void Registre(WsServiceContainer wsContainer)
+		{
+			wsContainer.RegisterType<IConnectionExport, ConnectionExportService>(null);
+		}
+	}
+}

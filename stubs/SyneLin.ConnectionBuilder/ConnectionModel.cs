@@ -1,0 +1,16 @@
+// Stand-in for the connection engine's builder (SyneLin.ConnectionBuilder): the connection model the
+// builder's commands fill, holding the members they add (callers: 129's connection model service).
+using SyneLin.Connections.Model;
+
+namespace SyneLin.ConnectionBuilder
+{
+	public class ConnectionModel : IConnectionModel
+	{
+		public IDictionary<int, IConnectedBeam> Beams { get; } = new Dictionary<int, IConnectedBeam>();
+
+		public IDictionary<int, IFastenerGrid> ConnectorGrids { get; } = new Dictionary<int, IFastenerGrid>();
+
+		/// <summary>The member the operation created, or null when no operation of that id made one.</summary>
+		public IConnectedBeam BeamByOperationId(int operationId) => Beams.Values.FirstOrDefault(b => b.OperationId == operationId);
+	}
+}
