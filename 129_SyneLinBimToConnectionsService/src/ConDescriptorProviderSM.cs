@@ -591,7 +591,7 @@ public class ConDescriptorProviderSM : IConDescriptorProvider
         // process all memebrs
         foreach (IMember1D member in dm.Members)
         {
-            GALVENO.StructModel.Structure.ICheckMember checkMember = null;
+            GALVENO.StructModel.CheckMember.ICheckMember checkMember = null;
 
             // The check member is looked up once per member but only depends on the design member;
             // it stays null when no structural model was given, and then the member type is

@@ -4,6 +4,7 @@
 using CI.DataModel;
 using GALVENO.Common.CheckMember;
 using GALVENO.StructModel;
+using GALVENO.StructModel.CheckMember;
 using GALVENO.StructModel.Structure;
 
 namespace StructuralModelTools

@@ -1,5 +1,5 @@
 // Stand-in for the GALVENO engine's structure items as 129's connection descriptors read them: the
-// kind of a 1D member, a check member, the continuity and original id of a member at a connection
+// kind of a 1D member, the continuity and original id of a member at a connection
 // point, the local system of an element moved by its eccentricity, and number comparisons.
 using CI.Geometry3D;
 
@@ -9,11 +9,6 @@ namespace GALVENO.StructModel.Structure
 	public enum Member1DType
 	{
 		Generic,
-	}
-
-	/// <summary>A member that is checked as one.</summary>
-	public interface ICheckMember : CI.DataModel.IModelItem
-	{
 	}
 
 	public partial interface ICompoundCheckMember1D

@@ -1,5 +1,6 @@
 // Stand-in for the CI engine's 3D geometry with WPF's 3D types, as 129's connection descriptors call
-// it: a point and a vector as WPF's, a plane met by a segment's line, and a vector taken into a system.
+// it: a point and a vector as WPF's, a plane met by a segment's line (in the engine's GALVENO namespace,
+// which 192 does not import beside SyneLin.ConnectionCalculator's plane), and a vector taken into a system.
 using MediaPoint3D = System.Windows.Media.Media3D.Point3D;
 using MediaVector3D = System.Windows.Media.Media3D.Vector3D;
 
@@ -11,7 +12,10 @@ namespace CI.Geometry3D
 
 		public static MediaVector3D ToMediaVector(this Vector3D vector) => new MediaVector3D(vector.DirectionX, vector.DirectionY, vector.DirectionZ);
 	}
+}
 
+namespace GALVENO
+{
 	/// <summary>A plane through a point with a normal vector.</summary>
 	public class Plane3D
 	{
@@ -20,10 +24,10 @@ namespace CI.Geometry3D
 		public MediaVector3D NormalVector { get; set; }
 
 		/// <summary>Where the line of the segment meets the plane (the segment's start when it runs parallel to it).</summary>
-		public MediaPoint3D GetIntersection(ISegment3D segment)
+		public MediaPoint3D GetIntersection(CI.Geometry3D.ISegment3D segment)
 		{
-			MediaPoint3D start = segment.StartPoint.ToMediaPoint();
-			MediaVector3D direction = segment.EndPoint.ToMediaPoint() - start;
+			MediaPoint3D start = CI.Geometry3D.MediaConversionExtensions.ToMediaPoint(segment.StartPoint);
+			MediaVector3D direction = CI.Geometry3D.MediaConversionExtensions.ToMediaPoint(segment.EndPoint) - start;
 			double along = MediaVector3D.DotProduct(NormalVector, direction);
 			if (Math.Abs(along) < 1e-12)
 			{
@@ -34,10 +38,7 @@ namespace CI.Geometry3D
 			return start + (direction * t);
 		}
 	}
-}
 
-namespace GALVENO
-{
 	public static class MatrixMediaExtensions
 	{
 		/// <summary>A vector in the system's axes.</summary>
