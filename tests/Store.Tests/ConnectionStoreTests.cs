@@ -12,6 +12,7 @@ using PrideZa.Store.Model;
 using PrideZa.Store.ReportSettings;
 using PrideZa.Store.Services;
 using PrideZa.Store.States;
+using SyneLin.BimToConnections.Service;
 using SyneLin.WsLibCssService;
 using System.Collections.Immutable;
 
@@ -37,24 +38,27 @@ public sealed class ConnectionStoreTests : IDisposable
     private readonly ConnectionPoint point2;
 
     private readonly ITestOutputHelper output;
+    private readonly ConnectionModelService connectionModel = new();
 
     public ConnectionStoreTests(ITestOutputHelper output)
     {
         this.output = output;
-        column = AddMember(10, new CrossSection(1, "HEB300"));
-        beam = AddMember(20, new CrossSection(2, "IPE300"));
-        brace = AddMember(30, new CrossSection(3, "CHS100"));
-        point1 = new ConnectionPoint(1, "CP1", [new ConnectedMember(column), new ConnectedMember(beam)]);
-        point2 = new ConnectionPoint(2, "CP2", [new ConnectedMember(column), new ConnectedMember(brace)]);
+        // The column's head, the beam's start and the brace's top meet at node 2.
+        var node = Frame.Node(storage, 2, 0, 0, 3);
+        column = Frame.Member(storage, 10, new CrossSection(1, "HEB300"), (Frame.Node(storage, 1, 0, 0, 0), node));
+        beam = Frame.Member(storage, 20, new CrossSection(2, "IPE300"), (node, Frame.Node(storage, 3, 5, 0, 3)));
+        brace = Frame.Member(storage, 30, new CrossSection(3, "CHS100"), (node, Frame.Node(storage, 4, 4, 0, 0)));
+        point1 = new ConnectionPoint(1, "CP1", [new ConnectedMember(column), new ConnectedMember(beam)]) { Node = node };
+        point2 = new ConnectionPoint(2, "CP2", [new ConnectedMember(column), new ConnectedMember(brace)]) { Node = node };
         storage.GetContainer<IConnectionPoint>().AddWithId(point1, 1);
         storage.GetContainer<IConnectionPoint>().AddWithId(point2, 2);
 
         connections = new StoreFactoryLiteDb().GetStore(dir);
         // The application creates a connection's record when the connection is created.
-        connections.Store(point1, null, TypologyAssignmentHelper.GetTypology(point1, null!, storage), false);
-        connections.Store(point2, null, TypologyAssignmentHelper.GetTypology(point2, null!, storage), false);
+        connections.Store(point1, null, TypologyAssignmentHelper.GetTypology(point1, connectionModel, storage), false);
+        connections.Store(point2, null, TypologyAssignmentHelper.GetTypology(point2, connectionModel, storage), false);
 
-        reducer = new Reducer(history, new ModuleService(), null!, connControl, new ConGroupSortService(), null!, null!, null!);
+        reducer = new Reducer(history, new ModuleService(), null!, connControl, new ConGroupSortService(), connectionModel, null!, null!);
     }
 
     public void Dispose()
@@ -170,17 +174,5 @@ public sealed class ConnectionStoreTests : IDisposable
         Assert.Equal(1, none.ReportSettingsState.SelectedProfileId);
         Assert.Equal(TypeOfReportEnum.BRIEF, none.ReportSettingsState.CurrentReportSettings.TypeOfReport);
         Assert.NotNull(none.ReportSettingsState.CurrentReportSettings.FindNodeById<PrideZa.Store.ReportSettings.ReportNodes.ConnectionParaphReportSetting>("RP_Connections"));
-    }
-
-    private DesignMember AddMember(int id, ICrossSection section)
-    {
-        var element = new GALVENO.StructModel.Structure.Element1D { Id = id, CrossSectionBegin = section, CrossSectionEnd = section };
-        var member = new Member1D(id, [element], section);
-        var designMember = new DesignMember(id, [member]);
-        storage.GetContainer<IElement1D>().AddWithId(element, id);
-        storage.GetContainer<IMember1D>().AddWithId(member, id);
-        storage.GetContainer<IDesignMember>().AddWithId(designMember, id);
-        storage.GetContainer<ICrossSection>().AddWithId(section, section.Id);
-        return designMember;
     }
 }

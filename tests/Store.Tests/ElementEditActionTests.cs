@@ -13,6 +13,7 @@ using PrideZa.Store.ReportSettings;
 using PrideZa.Store.Services;
 using PrideZa.Store.States;
 using SyneLin.WsLibCssService;
+using SyneLin.BimToConnections.Service;
 using System.Reflection;
 
 namespace Store.Tests;
@@ -31,21 +32,25 @@ public sealed class ElementEditActionTests : IDisposable
     private readonly StateHistory<State> history = new();
     private readonly Reducer reducer;
     private readonly DesignMember beam;
+    private readonly CI.Geometry3D.Point3D node;
     private readonly CombiInput combination7 = new() { Id = 7, Name = "ULS" };
 
     public ElementEditActionTests()
     {
-        var column = AddMember(10);
-        beam = AddMember(20);
-        var brace = AddMember(30);
-        var point1 = new LoadedConnectionPoint(1, "CP1", [new ConnectedMember(column), new ConnectedMember(beam)], [AddResultClass(1, combination7)]);
-        var point2 = new LoadedConnectionPoint(2, "CP2", [new ConnectedMember(column), new ConnectedMember(brace)], [AddResultClass(2, new CombiInput { Id = 8 })]);
+        // The column's head, the beam's start and the brace's top meet at node 2.
+        node = Frame.Node(storage, 2, 0, 0, 3);
+        var column = Frame.Member(storage, 10, new CrossSection(10, "IPE300"), (Frame.Node(storage, 1, 0, 0, 0), node));
+        beam = Frame.Member(storage, 20, new CrossSection(20, "IPE300"), (node, Frame.Node(storage, 3, 5, 0, 3)));
+        var brace = Frame.Member(storage, 30, new CrossSection(30, "IPE300"), (node, Frame.Node(storage, 4, 4, 0, 0)));
+        var point1 = new LoadedConnectionPoint(1, "CP1", [new ConnectedMember(column), new ConnectedMember(beam)], [AddResultClass(1, combination7)]) { Node = node };
+        var point2 = new LoadedConnectionPoint(2, "CP2", [new ConnectedMember(column), new ConnectedMember(brace)], [AddResultClass(2, new CombiInput { Id = 8 })]) { Node = node };
         storage.GetContainer<IConnectionPoint>().AddWithId(point1, 1);
         storage.GetContainer<IConnectionPoint>().AddWithId(point2, 2);
         connections = new StoreFactoryLiteDb().GetStore(dir);
-        connections.Store(point1, null, TypologyAssignmentHelper.GetTypology(point1, null!, storage), false);
-        connections.Store(point2, null, TypologyAssignmentHelper.GetTypology(point2, null!, storage), false);
-        reducer = new Reducer(history, new ModuleService(), new SectionListLibEntityReposFactory(), connControl, new ConGroupSortService(), null!, null!, null!);
+        var connectionModel = new ConnectionModelService();
+        connections.Store(point1, null, TypologyAssignmentHelper.GetTypology(point1, connectionModel, storage), false);
+        connections.Store(point2, null, TypologyAssignmentHelper.GetTypology(point2, connectionModel, storage), false);
+        reducer = new Reducer(history, new ModuleService(), new SectionListLibEntityReposFactory(), connControl, new ConGroupSortService(), connectionModel, null!, null!);
     }
 
     public void Dispose()
@@ -79,8 +84,10 @@ public sealed class ElementEditActionTests : IDisposable
     public void Changing_the_eccentricity_of_a_member_spreads_it_linearly_over_its_elements()
     {
         // The beam becomes a 10 m member of two elements split at 4 m.
-        var first = new GALVENO.StructModel.Structure.Element1D { Id = 21, LineSegment = new CI.Geometry3D.LineSegment3D(new CI.Geometry3D.Point3D(0, 0, 0), new CI.Geometry3D.Point3D(4, 0, 0)) };
-        var second = new GALVENO.StructModel.Structure.Element1D { Id = 22, LineSegment = new CI.Geometry3D.LineSegment3D(new CI.Geometry3D.Point3D(4, 0, 0), new CI.Geometry3D.Point3D(10, 0, 0)) };
+        var split = new CI.Geometry3D.Point3D(4, 0, 3);
+        ICrossSection section = ((Member1D)beam.Members[0]).CrossSection;
+        var first = new GALVENO.StructModel.Structure.Element1D { Id = 21, LineSegment = new CI.Geometry3D.LineSegment3D(node, split), CrossSectionBegin = section, CrossSectionEnd = section };
+        var second = new GALVENO.StructModel.Structure.Element1D { Id = 22, LineSegment = new CI.Geometry3D.LineSegment3D(split, new CI.Geometry3D.Point3D(10, 0, 3)), CrossSectionBegin = section, CrossSectionEnd = section };
         ((Member1D)beam.Members[0]).Elements1D = [first, second];
         storage.GetContainer<IElement1D>().AddWithId(first, 21);
         storage.GetContainer<IElement1D>().AddWithId(second, 22);
@@ -201,21 +208,12 @@ public sealed class ElementEditActionTests : IDisposable
         storage.GetContainer<IResultClass>().AddWithId(resultClass, id);
         return resultClass;
     }
-
-    private DesignMember AddMember(int id)
-    {
-        var section = new CrossSection(id, "IPE300");
-        var element = new GALVENO.StructModel.Structure.Element1D { Id = id, CrossSectionBegin = section, CrossSectionEnd = section };
-        var designMember = new DesignMember(id, [new Member1D(id, [element], section)]);
-        storage.GetContainer<IElement1D>().AddWithId(element, id);
-        storage.GetContainer<IMember1D>().AddWithId(designMember.Members[0] as IMember1D, id);
-        storage.GetContainer<IDesignMember>().AddWithId(designMember, id);
-        storage.GetContainer<ICrossSection>().AddWithId(section, id);
-        return designMember;
-    }
 }
 
-internal sealed record LoadedConnectionPoint(int Id, string Name, IList<IConnectedMember> ConnectedMembers, IList<IResultClass> ResultClasses) : IConnectionPoint;
+internal sealed record LoadedConnectionPoint(int Id, string Name, IList<IConnectedMember> ConnectedMembers, IList<IResultClass> ResultClasses) : IConnectionPoint
+{
+    public CI.Geometry3D.IPoint3D Node { get; init; } = null!;
+}
 
 internal sealed record ResultClass(int Id, IList<ISelectionItemForResults> Items) : IResultClass;
 

@@ -54,7 +54,10 @@ internal sealed class TestProjectData : CI.ProjectData.IProjectData
     public string Description { get; set; } = "A hall";
 }
 
-internal sealed record ConnectionPoint(int Id, string Name, IList<IConnectedMember> ConnectedMembers) : IConnectionPoint;
+internal sealed record ConnectionPoint(int Id, string Name, IList<IConnectedMember> ConnectedMembers) : IConnectionPoint
+{
+    public CI.Geometry3D.IPoint3D Node { get; init; } = null!;
+}
 
 internal sealed record ConnectedMember(IDesignMember DesignMember) : IConnectedMember;
 
@@ -67,6 +70,34 @@ internal sealed record Member1D(int Id, IList<IElement1D> Elements1D, ICrossSect
     public bool IsTapered => false;
     public IMemberTapered MemberTapered => null!;
     public SyneLin.OpenModel.Model.Alignment Alignment { get; set; }
+}
+
+/// <summary>
+/// The frame's geometry as the connection model service reads it: points with their ids in the
+/// storage, and design members of one 1D member whose elements run between them.
+/// </summary>
+internal static class Frame
+{
+    public static CI.Geometry3D.Point3D Node(PrideZa.Store.Model.ContainerStorageImmutable storage, int id, double x, double y, double z)
+    {
+        var point = new CI.Geometry3D.Point3D(x, y, z) { Id = id };
+        storage.GetContainer<GALVENO.Geometry3D.IPoint3D>().AddWithId(point, id);
+        return point;
+    }
+
+    /// <summary>The first element takes the member's id, the next ones id * 10 + their index.</summary>
+    public static DesignMember Member(PrideZa.Store.Model.ContainerStorageImmutable storage, int id, CrossSection section, params (CI.Geometry3D.IPoint3D Start, CI.Geometry3D.IPoint3D End)[] spans)
+    {
+        section.Components.Items.Add(new CrossSectionComponent());
+        storage.GetContainer<ICrossSection>().AddWithId(section, section.Id);
+        var elements = spans.Select((s, i) => (IElement1D)new Element1D { Id = i == 0 ? id : (id * 10) + i, LineSegment = new CI.Geometry3D.LineSegment3D(s.Start, s.End), CrossSectionBegin = section, CrossSectionEnd = section }).ToList();
+        elements.ForEach(e => storage.GetContainer<IElement1D>().AddWithId(e, e.Id));
+        var member = new Member1D(id, elements, section);
+        storage.GetContainer<IMember1D>().AddWithId(member, id);
+        var designMember = new DesignMember(id, [member]);
+        storage.GetContainer<IDesignMember>().AddWithId(designMember, id);
+        return designMember;
+    }
 }
 
 internal sealed class CrossSection(int id, string mprlName) : ICrossSection
