@@ -12,3 +12,8 @@ namespace SyneLin.MprlModel.Storage { internal static class NamespaceMarker25 { 
 namespace Ci.UserMprl { internal static class NamespaceMarker100 { } }
 namespace MprlModelXml.Numerical { internal static class NamespaceMarker101 { } }
 namespace SteelCss { internal static class NamespaceMarker112 { } }
+namespace GALVENO.StructModel.Weld.Libraries { internal static class NamespaceMarker113 { } }
+namespace SyneLin.MprlService.Model { internal static class NamespaceMarker114 { } }
+namespace GALVENO.UI.Presentation.Material { internal static class NamespaceMarker115 { } }
+namespace SyneLin.MprlClient.Client.View.TypeDesc { internal static class NamespaceMarker116 { } }
+namespace SyneLin.MprlClient.Client.ViewModel.TypeDesc { internal static class NamespaceMarker117 { } }

@@ -11,6 +11,9 @@ namespace CI.ControlLibraryWpf
 
 		public ScenePresenter2D PresenterScene { get; } = new ScenePresenter2D();
 
+		/// <summary>Shows the scene at the current zoom (caller: 125's strand presenter).</summary>
+		public void UpdateScene(Scene2D? scene) => UpdateScene(scene, false);
+
 		public void UpdateScene(Scene2D? scene, bool resetView)
 		{
 			Scene = scene;
@@ -19,6 +22,12 @@ namespace CI.ControlLibraryWpf
 				PresenterScene.Zoom = 1;
 			}
 		}
+	}
+
+	/// <summary>A scene control that fits its scene into view on request (caller: 125's strand presenter).</summary>
+	public class Scene2DAutoZoom : SceneControl2D
+	{
+		public void ZoomAll() => PresenterScene.ZoomAll(1);
 	}
 
 	/// <summary>The control's view of its scene: only the zoom its callers set.</summary>

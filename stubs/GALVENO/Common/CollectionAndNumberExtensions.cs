@@ -7,6 +7,9 @@ namespace GALVENO.Common
 		/// <summary>Zero within the tolerance.</summary>
 		public static bool IsZero(this double value, double tolerance = 1e-10) => Math.Abs(value) <= tolerance;
 
+		/// <summary>True when the value exceeds the other by more than the tolerance (caller: 125's strand presenter and views).</summary>
+		public static bool IsGreater(this double value, double other, double tolerance = 1e-10) => value > other + tolerance;
+
 		/// <summary>Equal within the tolerance.</summary>
 		public static bool IsEqual(this double value, double other, double tolerance = 1e-10) => Math.Abs(value - other) <= tolerance;
 	}

@@ -26,7 +26,11 @@ namespace SyneLin.MprlClient.Properties
 
 		public static string ImportDocumentVersionMismatch => ResourceManager.GetString("ImportDocumentVersionMismatch", Culture);
 
+		public static string FinalRelaxationLosses => ResourceManager.GetString("FinalRelaxationLosses", Culture);
+
 		public static string ImportInvalidData => ResourceManager.GetString("ImportInvalidData", Culture);
+
+		public static string StressStrainDiagram => ResourceManager.GetString("StressStrainDiagram", Culture);
 
 		public static string ImportNotSuccess => ResourceManager.GetString("ImportNotSuccess", Culture);
 

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using GALVENO;
+using GALVENO.Common;
 using GALVENO.Common.UnitConverters;
 using CI.ControlLibraryWpf;
 using CI.ControlLibraryWpf.Controls;

@@ -77,6 +77,14 @@ namespace CI.SceneDrw2D
             // 098's section preview labels its axes with these two.
             RightDown = Bottom | Right,
             UpLeft = Top | Left,
+            // 125's material diagrams.
+            MiddleCenter = 8,
+            CenterVertical = 8,
+            MiddleTop = Top,
+            MiddleBottom = Bottom,
+            RightCenter = Right | 8,
+            RightBottom = Bottom | Right,
+            LeftBottom = Bottom | Left,
         }
 
         public enum MarkShape

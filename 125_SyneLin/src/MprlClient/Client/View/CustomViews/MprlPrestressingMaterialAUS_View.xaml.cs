@@ -1,4 +1,5 @@
 using GALVENO;
+using GALVENO.Common;
 using CI.DataModel;
 using GALVENO.StructModel.Libraries.Material.AUS;
 using GALVENO.UI.Common;
