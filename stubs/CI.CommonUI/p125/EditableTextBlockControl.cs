@@ -92,6 +92,14 @@ namespace GALVENO.UI.Common
 		public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => Equals(value, TrueValue);
 	}
 
+	/// <summary>Shows a force in the unit of the editing control; the stand-in keeps SI units, so the value passes unchanged.</summary>
+	public class InvibilityForceUnitConvertor : IValueConverter
+	{
+		public object Convert(object value, Type targetType, object parameter, CultureInfo culture) => value;
+
+		public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => value;
+	}
+
 	/// <summary>Declared as a resource by the manufacturers' views; no binding converts through it.</summary>
 	public class InvibilityParamConvertor
 	{
