@@ -35,12 +35,16 @@ namespace ConModeler.DataProviderService
 	{
 		private readonly ISharedSettingsProvider sharedSettingsProvider;
 		private readonly Dictionary<Guid, ConnectionCheckRes> results = new Dictionary<Guid, ConnectionCheckRes>();
+		private readonly Dictionary<Guid, CheckResultsData> detailedResults = new Dictionary<Guid, CheckResultsData>();
+		private readonly CI.K2Solver.IConFemSolverService femSolver = new CI.K2Solver.ConFemSolverService();
+		private readonly ConnectionServiceCBFEM checkRunner;
 		private CancellationTokenSource cancellation = new CancellationTokenSource();
 
 		public ConDataProviderService(IWsCallback callback, ISharedSettingsProvider sharedSettingsProvider)
 			: base(callback)
 		{
 			this.sharedSettingsProvider = sharedSettingsProvider;
+			checkRunner = new ConnectionServiceCBFEM(femSolver);
 		}
 
 		public ConModelData Model { get; } = new ConModelData();
@@ -62,6 +66,7 @@ namespace ConModeler.DataProviderService
 			Directory.CreateDirectory(TemporaryDir);
 			ProjectBlobStorage.Init(ProjectDir);
 			results.Clear();
+			detailedResults.Clear();
 			return DataSerializer<ConProjectInfo>.WriteBIN(GetProjectInfo());
 		}
 
@@ -186,6 +191,7 @@ namespace ConModeler.DataProviderService
 				}
 
 				results.Remove(connection.Header.ConnectionID);
+				detailedResults.Remove(connection.Header.ConnectionID);
 			}
 
 			return true;
@@ -260,21 +266,31 @@ namespace ConModeler.DataProviderService
 			cancellation = new CancellationTokenSource();
 			foreach (var connection in Model.Data.Connections.Values)
 			{
-				await CreateNasFilesAsync(connection.Header.ConnectionID, cancellation.Token);
+				await CalculateAsync(connection.Header.ConnectionID, cancellation.Token);
 			}
 		}
 
 		public Task CalculatePlasticAnalysisAsync(Guid connectionId)
 		{
 			cancellation = new CancellationTokenSource();
-			return CreateNasFilesAsync(Connection(connectionId).Header.ConnectionID, cancellation.Token);
+			return CalculateAsync(Connection(connectionId).Header.ConnectionID, cancellation.Token);
+		}
+
+		private async Task CalculateAsync(Guid connectionId, CancellationToken cancellationToken)
+		{
+			var inputs = await CreateNasFilesAsync(connectionId, cancellationToken);
+			var outputs = inputs.Select(input => new CalculationOutput
+			{
+				FileName = Path.ChangeExtension(input.FileName, ".out.xml"),
+				Content = femSolver.Solve(CI.K2Solver.ConFemSolverInput.Read(input.Content)).Write(),
+			}).ToList();
+			EvaluateOutputFiles(connectionId, outputs);
 		}
 
 		/// <summary>
-		/// The FE solver's input of the connection: its CBFEM analysis model. The steps of that model's
-		/// builder (202's ConnectionAnalysisDispatch) stand, but not the entry that runs them in order, the
-		/// plate mesher or the bolt elements, and the FE solver is an engine that is not here: the
-		/// hand-over stops here.
+		/// The FE solver's input of the connection, as the connection builder regenerates it: the end plate's
+		/// bolts, welds and plate and the member's end forces of each active load case. The solver solves it
+		/// by plain statics, so no CBFEM analysis model (202) or deck (154) is written for it.
 		/// </summary>
 		public Task<IEnumerable<CalculationInput>> CreateNasFilesAsync(Guid connectionId, CancellationToken cancellationToken)
 		{
@@ -285,19 +301,39 @@ namespace ConModeler.DataProviderService
 				throw new InvalidOperationException($"The connection '{connection.Header.Name}' has no active load to calculate.");
 			}
 
-			throw new NotSupportedException($"The CBFEM analysis model of connection '{connection.Header.Name}' is built by 202's ConnectionAnalysisDispatch, whose entry running its steps, plate mesher and bolt elements are not here, nor the FE solver it is handed to.");
+			var data = DataContract(connection);
+			var input = ConnectionServiceCBFEM.SolverInput(data, ConnectionServiceCBFEM.Regenerate(data));
+			return Task.FromResult<IEnumerable<CalculationInput>>(new[] { new CalculationInput { FileName = connection.Header.ConnectionID + ".xml", Content = input.Write() } });
 		}
 
-		/// <summary>Takes the solver's output of the connection: its check results (one result file of check summaries).</summary>
+		/// <summary>Takes the solver's output of the connection: the checks of its bolts, welds and plates on it, and their summary.</summary>
 		public void EvaluateOutputFiles(Guid connectionId, IEnumerable<CalculationOutput> outputFiles)
 		{
 			var connection = Connection(connectionId);
+			var data = DataContract(connection);
 			foreach (var output in outputFiles)
 			{
-				using var stream = new MemoryStream(output.Content);
-				results[connection.Header.ConnectionID] = DataSerializer<ConnectionCheckRes>.ReadXML(stream);
+				var checks = checkRunner.Evaluate(data, CI.K2Solver.ConFemSolverOutput.Read(output.Content));
+				detailedResults[connection.Header.ConnectionID] = checks;
+				results[connection.Header.ConnectionID] = new ConnectionCheckRes
+				{
+					CheckResSummary = checks.Summary.Values.Select(s => new CheckResSummary { Name = s.Name, CheckValue = s.CheckValue, CheckStatus = s.CheckStatus }).ToList(),
+				};
 			}
 		}
+
+		/// <summary>The connection with the project's library items, as the check engine takes it.</summary>
+		private ConnectionDataContract DataContract(ConnData connection) => new ConnectionDataContract
+		{
+			HeaderData = connection.Header,
+			Beams = connection.Beams,
+			OpCommands = connection.OpCommands,
+			Loads = connection.Loads,
+			Forces = connection.Forces,
+			Materials = Model.Data.Material.Where(m => m.Value is MaterialData).ToDictionary(m => m.Key, m => (MaterialData)m.Value),
+			CrossSections = Model.Data.CrossSection.Where(c => c.Value is CrossSectionData).ToDictionary(c => c.Key, c => (CrossSectionData)c.Value),
+			BoltAssembly = Model.Data.BoltAssembly.Where(b => b.Value is BoltAssemblyData).ToDictionary(b => b.Key, b => (BoltAssemblyData)b.Value),
+		};
 
 		public void RaiseCancellationEvent() => cancellation.Cancel();
 
@@ -311,11 +347,9 @@ namespace ConModeler.DataProviderService
 			return new ConnectionResultsData { ConnectionCheckRes = results.TryGetValue(id, out var res) ? new List<ConnectionCheckRes> { res } : new List<ConnectionCheckRes>() };
 		}
 
+		/// <summary>The checks of each bolt, weld and plate of the connection; empty when it is not calculated.</summary>
 		public CheckResultsData GetDetailedConResults(Guid connectionId)
-		{
-			Connection(connectionId);
-			return new CheckResultsData();
-		}
+			=> detailedResults.TryGetValue(Connection(connectionId).Header.ConnectionID, out var data) ? data : new CheckResultsData();
 
 		public Task<bool> WriteResultDataToFileAsync(string fileName)
 		{

@@ -1,11 +1,18 @@
 // Stand-in for the connection engine's regeneration (SyneLin.ConnectionBuilder): builds a connection's
 // members from their data (section, direction, pitch, rotation or given axes, offset) as the connection
 // modeller's GetModel asks for them. Each member runs from the connection's node along its local x axis
-// for MemberLength; a bearing member runs through the node, on both sides of it.
+// for MemberLength; a bearing member runs through the node, on both sides of it. An end plate
+// (RegenerateEndPlate) is set at the bearing member's face, normal to the connected member's x axis,
+// with its bolts and the welds of the member's flanges and web; its sizes come from the operation's data
+// and the sections' dimensions from the catalogue rows the stand-in holds (RolledSections).
 using CI.Geometry3D;
 using ConModeler.ConnectionPlugIn;
 using GALVENO.StructModel.Libraries.CrossSection;
+using SyneLin.Connections.Data;
+using SyneLin.Connections.Data.PlateEditor;
 using SyneLin.Connections.Model;
+using GALVENO.StructModel.Libraries.Material;
+using SyneLin.WsLibCssService;
 using SyneLin.WsLib;
 using OmPoint = SyneLin.OpenModel.Geometry3D.Point3D;
 
@@ -62,5 +69,168 @@ namespace SyneLin.ConnectionBuilder
 			lcs.Rotate(rotation, lcs.AxisX);
 			return lcs;
 		}
+
+		/// <summary>
+		/// The end plate of the operation on the connected member (key 1) at the face of the bearing one
+		/// (key 2): the plate (thickness and material 151/150, width 261, height 260, centred on the member's
+		/// axis), its bolt grid through the plate and the bearing member's flange (bolt assembly 52000, the
+		/// user's bolt positions 402 from the plate's centre: x across, y up, shear plane in the thread 52001)
+		/// and the welds of the member's flanges (10) and web (105), each as fillets on both faces.
+		/// </summary>
+		public static EndPlate RegenerateEndPlate(OpCommandData operation, IConnectedBeam member, IConnectedBeam bearing,
+			Func<int, IMatSteel> material, IMatSteel memberMaterial, IMatSteel bearingMaterial, Func<int, IConnectorProperties> boltAssembly)
+		{
+			var data = operation.Data;
+			var (h, b, tw, tf) = RolledSections.Dimensions(member.CrossSection?.Name);
+			var (hc, bc, _, tfc) = RolledSections.Dimensions(bearing.CrossSection?.Name);
+			double t = data.ReadObject<PlateMprlData>(151).Thickness, width = data.ReadDouble(261), height = data.ReadDouble(260);
+			var steel = material(data.ReadObject<ConModeler.ConnectionPlugIn.MatOpCmdProp>(150).MatId);
+
+			// The points are given in the member's axes from its axis at the bearing member's face.
+			var axes = member.LCS;
+			var node = member.ReferenceLine.GetPointOnPolyLine(member.PositionOnRefLine);
+			Point3D At(double x, double y, double z) => new Point3D(
+				node.X + (axes.AxisX.DirectionX * x) + (axes.AxisY.DirectionX * y) + (axes.AxisZ.DirectionX * z),
+				node.Y + (axes.AxisX.DirectionY * x) + (axes.AxisY.DirectionY * y) + (axes.AxisZ.DirectionY * z),
+				node.Z + (axes.AxisX.DirectionZ * x) + (axes.AxisY.DirectionZ * y) + (axes.AxisZ.DirectionZ * z));
+			// The plate's system: x across (the member's y), y up (the member's z), z normal (the member's x).
+			var memberX = new Vector3D(axes.AxisX.DirectionX, axes.AxisX.DirectionY, axes.AxisX.DirectionZ);
+			var memberY = new Vector3D(axes.AxisY.DirectionX, axes.AxisY.DirectionY, axes.AxisY.DirectionZ);
+			var lcs = new Matrix44(At(hc / 2, 0, 0), memberY, new Vector3D(axes.AxisZ.DirectionX, axes.AxisZ.DirectionY, axes.AxisZ.DirectionZ));
+			Region3D Rectangle(double x, double y1, double z1, double y2, double z2) => Outline(At(x, y1, z1), At(x, y2, z1), At(x, y2, z2), At(x, y1, z2));
+			Region3D Outline(params IPoint3D[] points)
+			{
+				var region = new Region3D();
+				for (int i = 0; i < points.Length; i++)
+				{
+					region.Outline.Segments.Add(new LineSegment3D(points[i], points[(i + 1) % points.Length]));
+				}
+
+				return region;
+			}
+
+			var plate = new Plate { UniqueId = 1, Name = operation.Name, Thickness = t, Material = steel, LCS = lcs, Geometry = Rectangle(hc / 2, -width / 2, -height / 2, width / 2, height / 2) };
+			var flange = new Plate
+			{
+				UniqueId = 2, Name = bearing.Name + "-fl", Thickness = tfc, Material = bearingMaterial, LCS = lcs, Assembly = bearing,
+				Geometry = Rectangle((hc - tfc) / 2, -bc / 2, -MemberLength, bc / 2, MemberLength),
+			};
+
+			var properties = boltAssembly(data.ReadObject<ConModeler.ConnectionPlugIn.BoltAssemblyOpCmdProp>((int)ConModeler.ConnectionPlugIn.ConnectorsSubLibCmd3.myID.GtAssembly).Id);
+			var positions = data.ReadObject<AnchoringEditorData2>(402)?.BoltGrids.FirstOrDefault()?.UserBolts ?? new List<BoltData>();
+			var bolts = positions.Select((p, i) => (IConnector)new Bolt(i + 1, properties, p.Node.X, p.Node.Y, t + tfc)).ToList();
+			var grid = new BoltGrid
+			{
+				Id = 1, Name = operation.Name, Fasteners = bolts, LCS = lcs,
+				ConnectedParts = new List<IOpenConnectorGridPart> { new GridPart(plate), new GridPart(flange) },
+				ShearPlaneThread = data.ReadBool((int)ConModeler.ConnectionPlugIn.ConnectorsSubLibCmd3.myID.TheSPInThread),
+			};
+			var boltsLcs = bolts.ToDictionary(bolt => bolt.UniqueId, bolt => (IMatrix44)new Matrix44(At(hc / 2, bolt.PositionInGrid.X, bolt.PositionInGrid.Y), memberX, memberY));
+
+			var endPlate = new EndPlate { Member = member, Plate = plate, BearingFlange = flange, Bolts = new ConnectorData { Grids = new[] { grid }, BoltsAndPreloadedBoltsGrids = new[] { grid }, BoltsLCS = boltsLcs } };
+			double x = (hc / 2) + t, zi = (h / 2) - tf;
+			// The member's flanges and web from the plate on, for MemberLength; the flanges' normal is the member's z, the web's its y.
+			Plate Part(int id, string part, double thickness, Matrix44 partLcs, Region3D outline)
+				=> new Plate { UniqueId = id, Name = $"{member.Name}-{part}", Thickness = thickness, Material = memberMaterial, LCS = partLcs, Geometry = outline, Assembly = member };
+			var flangeLcs = new Matrix44(lcs.Origin, memberX, memberY);
+			var webLcs = new Matrix44(lcs.Origin, memberX, lcs.AxisY);
+			double zf = (h - tf) / 2, end = x + MemberLength;
+			var topFlange = Part(3, "tfl", tf, flangeLcs, Outline(At(x, -b / 2, zf), At(end, -b / 2, zf), At(end, b / 2, zf), At(x, b / 2, zf)));
+			var bottomFlange = Part(4, "bfl", tf, flangeLcs, Outline(At(x, -b / 2, -zf), At(end, -b / 2, -zf), At(end, b / 2, -zf), At(x, b / 2, -zf)));
+			var web = Part(5, "w", tw, webLcs, Outline(At(x, 0, -zi), At(end, 0, -zi), At(end, 0, zi), At(x, 0, zi)));
+			Weld AddWeld(int key, int id, Plate part, params (double Y1, double Z1, double Y2, double Z2)[] lines)
+			{
+				var weldData = data.ReadObject<ConModeler.ConnectionPlugIn.WeldDataCmdProp>(key);
+				var weld = new Weld
+				{
+					UniqueId = id, Name = $"{operation.Name} / {part.Name}", WeldType = weldData.WeldType, Size = weldData.Size,
+					Material = new WeldMaterial(weldData.Material?.Name ?? steel.Name, steel.fu), ConnectedParts = new IWeldable[] { plate, part },
+					Placement = WeldLinePlacemet.PlateToPlateMiddleButtWeld, Geometry = new WeldLine(At(x, lines[0].Y1, lines[0].Z1), At(x, lines[0].Y2, lines[0].Z2)),
+					Lines = lines.ToList(),
+				};
+				plate.MyWelds.Add(weld);
+				endPlate.Welds.Add(weld);
+				return weld;
+			}
+
+			AddWeld(10, 1, topFlange, (-b / 2, h / 2, b / 2, h / 2), (-b / 2, zi, b / 2, zi));
+			AddWeld(10, 2, bottomFlange, (-b / 2, -h / 2, b / 2, -h / 2), (-b / 2, -zi, b / 2, -zi));
+			AddWeld(105, 3, web, (-tw / 2, -zi, -tw / 2, zi), (tw / 2, -zi, tw / 2, zi));
+			return endPlate;
+		}
+
+		/// <summary>The steel of a grade's name (EN 1993-1-1, table 3.1, EN 10025-2): its strengths up to 40 mm and up to 80 mm.</summary>
+		public static IMatSteel Steel(string name) => name?.Replace(" ", string.Empty).ToUpperInvariant() switch
+		{
+			"S235" => new SteelMaterial(name, 235e6, 360e6, 215e6, 360e6),
+			"S275" => new SteelMaterial(name, 275e6, 430e6, 255e6, 410e6),
+			"S355" => new SteelMaterial(name, 355e6, 510e6, 335e6, 470e6),
+			"S450" => new SteelMaterial(name, 440e6, 550e6, 410e6, 550e6),
+			_ => throw new NotSupportedException($"The stand-in knows no strengths of the material '{name}'."),
+		};
+
+		/// <summary>
+		/// The bolt assembly of a name such as "M20 8.8": the grade gives f_ub = 100 times its first number and
+		/// f_yb that times its second (ISO 898-1); the size its areas, hole and head (ISO 4017, 4032) from the rows held here.
+		/// </summary>
+		public static IConnectorProperties BoltAssembly(string name)
+		{
+			var parts = (name ?? string.Empty).Split(' ', StringSplitOptions.RemoveEmptyEntries);
+			var grade = parts.Length == 2 ? parts[1].Split('.') : Array.Empty<string>();
+			var size = parts.Length == 2 ? parts[0].ToUpperInvariant() switch
+			{
+				"M12" => (D: 0.012, D0: 0.013, As: 84.3e-6, S: 0.018, E: 0.0203),
+				"M16" => (D: 0.016, D0: 0.018, As: 157e-6, S: 0.024, E: 0.0267),
+				"M20" => (D: 0.020, D0: 0.022, As: 245e-6, S: 0.030, E: 0.0330),
+				"M24" => (D: 0.024, D0: 0.026, As: 353e-6, S: 0.036, E: 0.0396),
+				"M27" => (D: 0.027, D0: 0.030, As: 459e-6, S: 0.041, E: 0.0450),
+				"M30" => (D: 0.030, D0: 0.033, As: 561e-6, S: 0.046, E: 0.0506),
+				_ => ((double D, double D0, double As, double S, double E)?)null,
+			} : null;
+			if (size is not { } s || grade.Length != 2 || !double.TryParse(grade[0], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double first)
+				|| !double.TryParse(grade[1], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double second))
+			{
+				throw new NotSupportedException($"The stand-in knows no bolt assembly '{name}'.");
+			}
+
+			double fu = first * 100e6;
+			return new BoltAssembly(name, parts[1], s.D, s.D0, s.As, Math.PI * s.D * s.D / 4, fu, fu * second / 10, s.S, s.E);
+		}
+	}
+
+	/// <summary>An end plate as the regeneration gives it: the plate, the bearing member's flange it is bolted to, its bolts and welds.</summary>
+	public sealed class EndPlate
+	{
+		public IConnectedBeam Member { get; init; }
+
+		public Plate Plate { get; init; }
+
+		public Plate BearingFlange { get; init; }
+
+		public ConnectorData Bolts { get; init; }
+
+		public List<Weld> Welds { get; } = new List<Weld>();
+	}
+
+	/// <summary>The catalogue rows of the rolled I sections the stand-in holds (EN 10365): h, b, t_w, t_f in m.</summary>
+	public static class RolledSections
+	{
+		private static readonly Dictionary<string, (double H, double B, double Tw, double Tf)> Rows = new Dictionary<string, (double, double, double, double)>
+		{
+			["IPE200"] = (0.200, 0.100, 0.0056, 0.0085),
+			["IPE240"] = (0.240, 0.120, 0.0062, 0.0098),
+			["IPE300"] = (0.300, 0.150, 0.0071, 0.0107),
+			["IPE360"] = (0.360, 0.170, 0.0080, 0.0127),
+			["IPE400"] = (0.400, 0.180, 0.0086, 0.0135),
+			["IPE450"] = (0.450, 0.190, 0.0094, 0.0146),
+			["IPE500"] = (0.500, 0.200, 0.0102, 0.0160),
+			["HEB200"] = (0.200, 0.200, 0.0090, 0.0150),
+			["HEB240"] = (0.240, 0.240, 0.0100, 0.0170),
+			["HEB300"] = (0.300, 0.300, 0.0110, 0.0190),
+		};
+
+		public static (double H, double B, double Tw, double Tf) Dimensions(string name)
+			=> Rows.TryGetValue((name ?? string.Empty).Replace(" ", string.Empty).ToUpperInvariant(), out var row) ? row
+				: throw new NotSupportedException($"The connection builder stand-in holds no dimensions of the section '{name}'.");
 	}
 }

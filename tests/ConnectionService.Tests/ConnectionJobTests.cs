@@ -15,7 +15,11 @@ namespace ConnectionService.Tests;
 /// </summary>
 public class ConnectionJobTests
 {
-	/// <summary>An end-plate connection: a bearing column, a beam on an end plate, one load case on the beam end.</summary>
+	/// <summary>
+	/// An end-plate connection: a bearing column, a beam on a 200 x 400 x 20 mm S355 end plate with six M20 8.8
+	/// bolts (rows 120 mm above and below the axis and on it, 100 mm apart) and fillet welds of its flanges
+	/// (a = 6 mm) and web (a = 4 mm); one load case on the beam end.
+	/// </summary>
 	internal static ConDataContract EndPlateProject()
 	{
 		var project = ConDataContract.CreateDefault(CodeType.ECEN);
@@ -25,7 +29,25 @@ public class ConnectionJobTests
 		connection.Header.DesignCode = CodeType.ECEN;
 		connection.Beams.Add(1, Member(project, 1, "C", "HEB 240", bearing: true));
 		connection.Beams.Add(2, Member(project, 2, "B", "IPE 360", bearing: false));
-		connection.OpCommands.Add(1, new OpCommandData { Id = 1, Name = "EP1", CommandId = ConnectionCmdTypes.EndPlateCommandGuid, IsActive = true });
+		project.Material.Add(1, new MaterialData { Id = 1, IdMprl = new MaterialMprlData { Name = "S355", CountryCode = CodeType.ECEN, MaterialType = MaterialType.Steel } });
+		project.BoltAssembly.Add(1, new BoltAssemblyData { Id = 1, MprlId = new FastenerMprlData { Name = "M20 8.8" } });
+		var endPlate = new OpCommandData { Id = 1, Name = "EP1", CommandId = ConnectionCmdTypes.EndPlateCommandGuid, IsActive = true };
+		endPlate.Data.WriteObject(1, new SelectOpCmdProp { ActualId = 2 });
+		endPlate.Data.WriteObject(2, new SelectOpCmdProp { ActualId = 1 });
+		endPlate.Data.WriteObject(150, new MatOpCmdProp { MatId = 1 });
+		endPlate.Data.WriteObject(151, new PlateMprlData { Thickness = 0.020 });
+		endPlate.Data.WriteDouble(261, 0.200);
+		endPlate.Data.WriteDouble(260, 0.400);
+		endPlate.Data.WriteObject(10, new WeldDataCmdProp { WeldType = SyneLin.Connections.Data.WeldTypeCode.Fillet, Size = 0.006 });
+		endPlate.Data.WriteObject(105, new WeldDataCmdProp { WeldType = SyneLin.Connections.Data.WeldTypeCode.Fillet, Size = 0.004 });
+		endPlate.Data.WriteObject((int)ConnectorsSubLibCmd3.myID.GtAssembly, new BoltAssemblyOpCmdProp { Id = 1 });
+		endPlate.Data.WriteBool((int)ConnectorsSubLibCmd3.myID.TheSPInThread, true);
+		var bolts = new[] { (-0.05, 0.12), (0.05, 0.12), (-0.05, 0.0), (0.05, 0.0), (-0.05, -0.12), (0.05, -0.12) };
+		endPlate.Data.WriteObject(402, new SyneLin.Connections.Data.PlateEditor.AnchoringEditorData2
+		{
+			BoltGrids = { new SyneLin.Connections.Data.PlateEditor.BoltGridEditorData { UserBolts = bolts.Select(b => new SyneLin.Connections.Data.PlateEditor.BoltData { Node = new GALVENO.UI.Common.PointClass(b.Item1, b.Item2) }).ToList() } },
+		});
+		connection.OpCommands.Add(1, endPlate);
 		connection.Forces.Add(1, new InternalForcesData { Id = 1, BeamId = 2, IsBegin = true, N = -10e3, Vz = -50e3, My = 40e3 });
 		connection.Loads.Add(1, new LoadEffectData { Id = 1, Name = "LE1", IsActive = true, InternalForces = { 1 } });
 		project.Connections.Add(1, connection);
@@ -62,25 +84,27 @@ public class ConnectionJobTests
 	}
 
 	[Fact]
-	public void EndPlateConnectionOpensAndItsCheckStopsAtTheFeSolverHandOver()
+	public void EndPlateConnectionIsCheckedOnTheHeavierOfTwoLoadCases()
 	{
 		var project = EndPlateProject();
-		var id = project.Connections[1].Header.ConnectionID;
+		var connection = project.Connections[1];
+		connection.Forces.Add(2, new InternalForcesData { Id = 2, BeamId = 2, IsBegin = true, N = -20e3, Vz = -80e3, My = 45e3 });
+		connection.Loads.Add(2, new LoadEffectData { Id = 2, Name = "LE2", IsActive = true, InternalForces = { 2 } });
 		using var srv = new ConnectionSrv();
 		srv.OpenConData(project, 0);
 
-		var info = srv.GetProjectInfo();
-		Assert.Equal(1, info.NumberOfConnections);
-		Assert.Equal(2, info.NumberOfMembers);
-		var load = Assert.Single(srv.GetLoadCases(id));
-		var force = Assert.Single(load.ForcesOnSegments);
-		Assert.Equal((2, 0, -50e3, 40e3), (force.BeamSegmentId, force.Position, force.Qz, force.My));
+		var summary = Assert.Single(srv.Calculation().ConnectionCheckRes).CheckResSummary;
+		Assert.Equal(new[] { "Plates", "Bolts", "Welds" }, summary.Select(s => s.Name));
+		Assert.All(summary, s => Assert.True(s.CheckStatus && s.CheckValue > 0 && s.CheckValue < 100));
+		var details = srv.GetDetailedConResultsData(connection.Header.ConnectionID);
+		Assert.Equal((6, 3, 1), (details.Bolts.Count, details.Welds.Count, details.Plates.Count));
+		Assert.All(details.Bolts.Values.Concat<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>(details.Welds.Values).Concat(details.Plates.Values), r => Assert.Equal("LE2", r.LoadCase));
 
-		// The check needs the connection's FE analysis: the entry of its CBFEM model builder (202) is not here,
-		// and the FE solver is an engine that is not here.
-		var error = Assert.Throws<AggregateException>(() => srv.Calculation());
-		Assert.Contains("202", Assert.IsType<NotSupportedException>(error.InnerException).Message);
-		Assert.Empty(srv.GetConnectionResultsData(id).ConnectionCheckRes);
+		// A top bolt by the elastic bolt-group method: N / 6 + My z / sum(z^2) = -3.33 + 45 * 0.12 / (4 * 0.12^2) = 90.4 kN
+		// of tension, against F_t,Rd = 0.9 f_ub A_s / gamma_M2 = 0.9 * 800 * 245 / 1.25 = 141.1 kN (EN 1993-1-8, table 3.4).
+		double tension = (-20e3 / 6) + (45e3 * 0.12 / (4 * 0.12 * 0.12));
+		Assert.Equal(tension / (0.9 * 800e6 * 245e-6 / 1.25), details.Bolts[1].MaxUnityCheck, 4);
+		Assert.Equal(details.Bolts.Values.Max(b => b.MaxUnityCheck) * 100, summary[1].CheckValue, 9);
 	}
 
 	[Fact]

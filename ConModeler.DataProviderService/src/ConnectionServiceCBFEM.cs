@@ -1,0 +1,248 @@
+using CI.Analysis;
+using CI.K2Solver;
+using ConModeler.ConnectionPlugIn;
+using GALVENO.StructModel.CodeEditions;
+using PrideZa.ConnectionBasicTypes;
+using PrideZa.ConnectionBasicTypes.SharedSettings;
+using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
+using PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings;
+using PrideZa.ConnectionCheck;
+using PrideZa.ConnectionCheck.CodeSpecificCalculations.EN.BearingGeometryCalculation;
+using PrideZa.ConnectionCheck.Detailing;
+using PrideZa.ConnectionCheckEN;
+using PrideZa.ConnectionChecks.ConnectionPlugIn.Service;
+using PrideZa.ConnectionChecks.Service;
+using SyneLin.ConnectionBuilder;
+using SyneLin.Connections;
+using SyneLin.Connections.Data;
+using SyneLin.Connections.Model;
+using SyneLin.WsLibCssService;
+using AnalysisModelCreatorConnection;
+
+namespace ConModeler.DataProviderService
+{
+	/// <summary>
+	/// The connection check (CBFEM): the connection builder regenerates the connection's end plate, the FE
+	/// solver takes its input and gives the bolt forces, weld stresses and plate stresses of each load case,
+	/// and the code's check calculator checks the bolts and welds on them; the plates are checked on their
+	/// stress against the design yield strength. Only the EN calculator is wired here.
+	/// </summary>
+	public class ConnectionServiceCBFEM : IConnectionServiceCBFEM
+	{
+		private readonly IConFemSolverService solver;
+		private readonly Dictionary<Guid, CheckResultsData> results = new Dictionary<Guid, CheckResultsData>();
+
+		public ConnectionServiceCBFEM(IConFemSolverService solver)
+		{
+			this.solver = solver;
+		}
+
+		public Task<ResultsCBFEM> GetPlasticAnalysisResultsAsync(IConnectionInProject connection, CheckSetupData setup, CancellationToken cancellationToken)
+			=> Task.FromResult(new ResultsCBFEM { ResultsData = results.TryGetValue(connection.DataContract.HeaderData.ConnectionID, out var data) ? data : null });
+
+		public Task<(ResultsCBFEM results, bool success)> PlasticAnalysisAsync(IConnectionInProject connection, CheckSetupData setup, CancellationToken cancellationToken)
+		{
+			var data = connection.DataContract;
+			var input = SolverInput(data, Regenerate(data));
+			cancellationToken.ThrowIfCancellationRequested();
+			return Task.FromResult((new ResultsCBFEM { ResultsData = Evaluate(data, solver.Solve(input)) }, true));
+		}
+
+		/// <summary>The checks of the connection on the solver's output, kept for <see cref="GetPlasticAnalysisResultsAsync"/>.</summary>
+		public CheckResultsData Evaluate(ConnectionDataContract connection, ConFemSolverOutput output)
+		{
+			var checks = Check(connection, Regenerate(connection), output);
+			results[connection.HeaderData.ConnectionID] = checks;
+			return checks;
+		}
+
+		/// <summary>The connection's end plate as the connection builder regenerates it.</summary>
+		public static EndPlate Regenerate(ConnectionDataContract connection)
+		{
+			var operation = connection.OpCommands.Values.FirstOrDefault(o => o.IsActive && o.CommandId == ConnectionCmdTypes.EndPlateCommandGuid)
+				?? throw new NotSupportedException($"The connection '{connection.HeaderData.Name}' holds no end plate, the one operation the connection builder stand-in regenerates.");
+			IConnectedBeam Member(int slot)
+			{
+				var beam = connection.Beams[operation.Data.ReadObject<SelectOpCmdProp>(slot).ActualId];
+				return ConnectionRegeneration.RegenerateMember(beam, CrossSection(connection, beam, out _));
+			}
+
+			var member = Member(1);
+			var bearing = Member(2);
+			CrossSection(connection, connection.Beams[member.Id], out int memberMaterial);
+			CrossSection(connection, connection.Beams[bearing.Id], out int bearingMaterial);
+			return ConnectionRegeneration.RegenerateEndPlate(
+				operation, member, bearing, id => Steel(connection, id), Steel(connection, memberMaterial), Steel(connection, bearingMaterial),
+				id => ConnectionRegeneration.BoltAssembly(connection.BoltAssembly[id].MprlId.Name));
+		}
+
+		/// <summary>The solver's input: the end plate's bolts, welds and plate in its plane, and the member's end forces of each active load case.</summary>
+		public static ConFemSolverInput SolverInput(ConnectionDataContract connection, EndPlate endPlate)
+		{
+			int memberId = endPlate.Member.Id;
+			var input = new ConFemSolverInput
+			{
+				Bolts = endPlate.Bolts.Grids.SelectMany(g => g.Fasteners).Select(b => new StaticsBolt { Id = b.UniqueId, Y = b.PositionInGrid.X, Z = b.PositionInGrid.Y }).ToList(),
+				Welds = endPlate.Welds.Select(w => new StaticsWeld { Id = w.UniqueId, Throat = w.Size, Lines = w.Lines.Select(Line).ToList() }).ToList(),
+			};
+			var bounds = endPlate.Welds.SelectMany(w => w.Lines).ToList();
+			input.Plates.Add(new StaticsPlate
+			{
+				Id = endPlate.Plate.UniqueId,
+				Thickness = endPlate.Plate.Thickness,
+				Width = PlateWidth(endPlate.Plate),
+				Supports = bounds.Select(Line).ToList(),
+			});
+			foreach (var load in connection.Loads.Values.Where(l => l.IsActive))
+			{
+				var force = load.InternalForces.Where(connection.Forces.ContainsKey).Select(id => connection.Forces[id]).FirstOrDefault(f => f.BeamId == memberId);
+				input.LoadCases.Add(new StaticsLoadCase { Id = load.Id, Name = load.Name, N = force?.N ?? 0, Vy = force?.Vy ?? 0, Vz = force?.Vz ?? 0, Mx = force?.Mx ?? 0, My = force?.My ?? 0, Mz = force?.Mz ?? 0 });
+			}
+
+			return input;
+		}
+
+		/// <summary>The checks of the bolts, welds and plates on the solver's results; each item's governing load case is the one of its highest utilisation.</summary>
+		private static CheckResultsData Check(ConnectionDataContract connection, EndPlate endPlate, ConFemSolverOutput output)
+		{
+			if (connection.HeaderData.DesignCode != CodeType.ECEN)
+			{
+				throw new NotSupportedException($"The check runner holds the EN calculator only; the connection '{connection.HeaderData.Name}' is of {connection.HeaderData.DesignCode}.");
+			}
+
+			SteelEN steel = new FactorySettingsSteelEN().Metric;
+			var settings = new FactorySteelSettings(steel);
+			var edition = new CodeEditionData { SteelEdition = SteelCodeEdition.EN_1993_1_8_2005 };
+			ICheckCalculator calculator = new CheckCalculatorEN(
+				CodeBridgeFactory.CreateCodeBridge(CodeType.ECEN, settings, edition, 0), edition, settings, DetailingFactory.CreateConstraints(CodeType.ECEN, settings));
+
+			var grids = endPlate.Bolts.Grids.ToList();
+			var boltLoads = new ConnectorLoadData();
+			var weldLoads = new WeldLoadData();
+			var data = new CheckResultsData { CodeType = CodeType.ECEN };
+			foreach (var loadCase in output.LoadCases)
+			{
+				string name = connection.Loads[loadCase.Id].Name;
+				var forces = new BoltInternalForces();
+				foreach (var bolt in loadCase.Bolts)
+				{
+					var planes = new BoltInternalForcesShearPlanes();
+					planes.Add(new InternalForce(bolt.N, bolt.Vy, bolt.Vz, 0, 0, 0));
+					forces.BoltsForces[bolt.Id] = planes;
+				}
+
+				boltLoads.LoadCases[loadCase.Id] = name;
+				boltLoads.BoltInternalForcesLoadCases[loadCase.Id] = forces;
+				boltLoads.BearingGeometryDataByLoadCaseID[loadCase.Id] = CheckBoltHelper.EdgeDistancesInShearDirections(grids, forces, endPlate.Bolts.BoltsLCS);
+				boltLoads.BearingGeometryDataENByLoadCaseID[loadCase.Id] = new BearingGeometryCalculatorEN().ExecuteCalculations(grids, forces, endPlate.Bolts.BoltsLCS);
+
+				var welds = new WeldResultValues();
+				foreach (var weld in loadCase.Welds)
+				{
+					var stresses = new WeldStressValuesElements();
+					var criteria = new WeldCriteriaValuesElements();
+					for (int i = 0; i < weld.Elements.Count; i++)
+					{
+						var e = weld.Elements[i];
+						stresses[i] = new WeldStressValuesElement { SigmaPerpendicular = e.SigmaPerpendicular, Tauy = e.TauPerpendicular, Taux = e.TauParallel, ElementArea = e.Area };
+						criteria[i] = new WeldCriteriaValuesElement { EquivalentStress = Math.Sqrt((e.SigmaPerpendicular * e.SigmaPerpendicular) + (3 * ((e.TauPerpendicular * e.TauPerpendicular) + (e.TauParallel * e.TauParallel)))) };
+					}
+
+					welds.WeldStresses[weld.Id] = stresses;
+					welds.WeldCriteria[weld.Id] = criteria;
+				}
+
+				weldLoads.LoadCases[loadCase.Id] = name;
+				weldLoads.WeldResultValuesLoadCases[loadCase.Id] = welds;
+
+				foreach (var plateResult in loadCase.Plates)
+				{
+					var plate = endPlate.Plate.UniqueId == plateResult.Id ? endPlate.Plate : endPlate.BearingFlange;
+					var material = (GALVENO.StructModel.Libraries.Material.IMatSteel)plate.Material;
+					double fyd = material.GetFy(plate.Thickness) / steel.Calculation.Analysis.CodeFactors.GammaM0;
+					double utilisation = plateResult.Stress / fyd;
+					if (!data.Plates.TryGetValue(plate.UniqueId, out var governing) || governing.MaxUnityCheck < utilisation)
+					{
+						data.Plates[plate.UniqueId] = new PlateCheckResData
+						{
+							Id = plate.UniqueId, Name = plate.Name, LoadCaseId = loadCase.Id, LoadCase = name, MaterialName = material.Name, Thickness = plate.Thickness,
+							MaxStress = plateResult.Stress, MaxStrain = Math.Max(0, (plateResult.Stress - fyd) / material.E), MaxUnityCheck = utilisation, CheckStatus = utilisation <= 1,
+						};
+					}
+				}
+			}
+
+			foreach (var result in calculator.CheckBolts(endPlate.Bolts, boltLoads, null))
+			{
+				var bolt = new BoltCheckResData();
+				foreach (var property in typeof(BaseCheckResDataExt).GetProperties().Where(p => p.CanWrite))
+				{
+					property.SetValue(bolt, property.GetValue(result.Value));
+				}
+
+				data.Bolts[result.Key] = bolt;
+			}
+
+			var weldData = new WeldStructData();
+			endPlate.Welds.ForEach(w => weldData.ConnectionWelds[w.UniqueId] = w);
+			foreach (var result in calculator.CheckWelds(weldData, weldLoads, null))
+			{
+				var weld = new WeldCheckResData();
+				WeldCheckResData.Copy((WeldCheckResDataExt)result.Value, weld);
+				data.Welds[result.Key] = weld;
+			}
+
+			Summary(data, 1, SummaryCheckResData.Context.Plates, "Plates", data.Plates.Values);
+			Summary(data, 2, SummaryCheckResData.Context.Bolts, "Bolts", data.Bolts.Values);
+			Summary(data, 3, SummaryCheckResData.Context.Welds, "Welds", data.Welds.Values);
+			return data;
+		}
+
+		/// <summary>A summary row of the items: the highest utilisation (%) and whether every item passed.</summary>
+		private static void Summary(CheckResultsData data, int id, SummaryCheckResData.Context context, string name, IEnumerable<BaseCheckResDataExt> items)
+		{
+			var governing = items.OrderByDescending(i => i.MaxUnityCheck).FirstOrDefault();
+			if (governing != null)
+			{
+				data.Summary[id] = new SummaryCheckResData
+				{
+					Id = id, Name = name, CheckContext = context, CheckValue = governing.MaxUnityCheck * 100, LoadCaseId = governing.LoadCaseId, LoadCase = governing.LoadCase,
+					MaxUnityCheck = governing.MaxUnityCheck, CheckStatus = items.All(i => i.CheckStatus),
+				};
+			}
+		}
+
+		private static StaticsLine Line((double Y1, double Z1, double Y2, double Z2) line) => new StaticsLine { Y1 = line.Y1, Z1 = line.Z1, Y2 = line.Y2, Z2 = line.Z2 };
+
+		/// <summary>The plate's width: its outline's extent along the plate's x axis.</summary>
+		private static double PlateWidth(Plate plate)
+		{
+			var ys = plate.Geometry.Outline.Segments.Select(s => s.StartPoint).Select(p => ((p.X - plate.LCS.Origin.X) * plate.LCS.AxisX.DirectionX) + ((p.Y - plate.LCS.Origin.Y) * plate.LCS.AxisX.DirectionY) + ((p.Z - plate.LCS.Origin.Z) * plate.LCS.AxisX.DirectionZ)).ToList();
+			return ys.Max() - ys.Min();
+		}
+
+		/// <summary>The project's section of the member and the id of its material.</summary>
+		private static GALVENO.StructModel.Libraries.CrossSection.ICrossSection CrossSection(ConnectionDataContract connection, BeamData beam, out int materialId)
+		{
+			materialId = 0;
+			var cssId = beam.Data.ReadObject<CssOpCmdProp>(SegmentLibCmd.CrossSectionSlot)?.CssId;
+			if (cssId is not int id || !connection.CrossSections.TryGetValue(id, out var css))
+			{
+				return null;
+			}
+
+			materialId = CssItemFactory.ReadMaterialId(css.ReadData());
+			return CssItemFactory.Create(css.LibraryId).GetCrossSection(css.ReadData(), null, null, id);
+		}
+
+		/// <summary>The project's material of the id as the engine's steel.</summary>
+		private static GALVENO.StructModel.Libraries.Material.IMatSteel Steel(ConnectionDataContract connection, int id)
+			=> ConnectionRegeneration.Steel(connection.Materials.TryGetValue(id, out var material) ? material.IdMprl?.Name : null);
+
+		/// <summary>The project's steel settings: the code's factory settings.</summary>
+		private sealed class FactorySteelSettings(Steel steel) : ISteelSettingsProvider
+		{
+			public T Get<T>() where T : Steel => (T)steel;
+		}
+	}
+}

@@ -1,0 +1,283 @@
+// Stand-in for the CI engine's finite element solver (no mesh, no FE analysis): it solves a connection
+// by plain statics. Everything is given in the plane of the connected plate (y across, z up, x normal
+// to it; m, N, Pa); a load case is the connected member's end forces at the origin of that plane.
+// - bolts: the elastic bolt-group method (shear evenly plus the torsion about the group's centroid;
+//   tension from N and the moments about the centroid, compression left to the contact);
+// - welds: the elastic weld group of all throats (areas and second moments of the weld lines), the
+//   stress of each element's middle resolved on the fillet's throat;
+// - plates: a strip of the plate from a bolt in tension to the nearest support line, fixed at both
+//   ends (M = T e / 2), as wide as the plate's share of that bolt's row.
+using System.Xml.Serialization;
+
+namespace CI.K2Solver
+{
+	public class ConFemSolverService : IConFemSolverService
+	{
+		/// <summary>The elements each weld line is divided into.</summary>
+		public const int ElementsPerLine = 10;
+
+		public ConFemSolverOutput Solve(ConFemSolverInput input)
+		{
+			var output = new ConFemSolverOutput();
+			foreach (var load in input.LoadCases)
+			{
+				var bolts = SolveBolts(input.Bolts, load);
+				output.LoadCases.Add(new StaticsLoadCaseResult
+				{
+					Id = load.Id,
+					Bolts = bolts,
+					Welds = SolveWelds(input.Welds, load),
+					Plates = input.Plates.Select(p => new StaticsPlateResult { Id = p.Id, Stress = PlateStress(p, input.Bolts, bolts) }).ToList(),
+				});
+			}
+
+			return output;
+		}
+
+		private static List<StaticsBoltResult> SolveBolts(List<StaticsBolt> bolts, StaticsLoadCase load)
+		{
+			int n = bolts.Count;
+			double yc = bolts.Average(b => b.Y), zc = bolts.Average(b => b.Z);
+			double syy = bolts.Sum(b => Sq(b.Y - yc)), szz = bolts.Sum(b => Sq(b.Z - zc));
+			return bolts.Select(b =>
+			{
+				double y = b.Y - yc, z = b.Z - zc;
+				double tension = (load.N / n) + Ratio(load.My * z, szz) - Ratio(load.Mz * y, syy);
+				return new StaticsBoltResult
+				{
+					Id = b.Id,
+					N = Math.Max(0, tension),
+					Vy = (load.Vy / n) - Ratio(load.Mx * z, syy + szz),
+					Vz = (load.Vz / n) + Ratio(load.Mx * y, syy + szz),
+				};
+			}).ToList();
+		}
+
+		private static List<StaticsWeldResult> SolveWelds(List<StaticsWeld> welds, StaticsLoadCase load)
+		{
+			var lines = welds.SelectMany(w => w.Lines.Select(l => (w.Throat, Line: l))).ToList();
+			double area = lines.Sum(l => l.Throat * l.Line.Length);
+			double yc = lines.Sum(l => l.Throat * l.Line.Length * l.Line.MidY) / area;
+			double zc = lines.Sum(l => l.Throat * l.Line.Length * l.Line.MidZ) / area;
+			// Second moments of each line about the centroid: a L (c^2 + d^2 / 12) along each axis.
+			double iyy = lines.Sum(l => l.Throat * l.Line.Length * (Sq(l.Line.MidZ - zc) + (Sq(l.Line.Z2 - l.Line.Z1) / 12)));
+			double izz = lines.Sum(l => l.Throat * l.Line.Length * (Sq(l.Line.MidY - yc) + (Sq(l.Line.Y2 - l.Line.Y1) / 12)));
+			return welds.Select(w => new StaticsWeldResult
+			{
+				Id = w.Id,
+				Elements = w.Lines.SelectMany(line => Enumerable.Range(0, ElementsPerLine).Select(i =>
+				{
+					double t = (i + 0.5) / ElementsPerLine;
+					double y = line.Y1 + ((line.Y2 - line.Y1) * t) - yc, z = line.Z1 + ((line.Z2 - line.Z1) * t) - zc;
+					double sx = (load.N / area) + Ratio(load.My * z, iyy) - Ratio(load.Mz * y, izz);
+					double ty = (load.Vy / area) - Ratio(load.Mx * z, iyy + izz), tz = (load.Vz / area) + Ratio(load.Mx * y, iyy + izz);
+					// The shear in the plane splits into the part along the line and the part across it.
+					double uy = (line.Y2 - line.Y1) / line.Length, uz = (line.Z2 - line.Z1) / line.Length;
+					double along = (ty * uy) + (tz * uz), across = (tz * uy) - (ty * uz);
+					// Across the line, the normal stress and the shear act on the throat at 45 degrees; the side that adds them governs.
+					double s = Math.Abs(sx) + Math.Abs(across), d = Math.Abs(sx) - Math.Abs(across);
+					return new StaticsWeldElement
+					{
+						SigmaPerpendicular = (sx >= 0 ? 1 : -1) * s / Math.Sqrt(2),
+						TauPerpendicular = d / Math.Sqrt(2),
+						TauParallel = along,
+						Area = w.Throat * line.Length / ElementsPerLine,
+					};
+				})).ToList(),
+			}).ToList();
+		}
+
+		private static double PlateStress(StaticsPlate plate, List<StaticsBolt> bolts, List<StaticsBoltResult> forces)
+		{
+			double stress = 0;
+			foreach (var bolt in bolts)
+			{
+				double tension = forces.First(f => f.Id == bolt.Id).N;
+				if (tension <= 0 || plate.Supports.Count == 0)
+				{
+					continue;
+				}
+
+				double lever = plate.Supports.Min(s => s.Distance(bolt.Y, bolt.Z));
+				double width = plate.Width / bolts.Count(b => Math.Abs(b.Z - bolt.Z) < 1e-6);
+				stress = Math.Max(stress, 6 * (tension * lever / 2) / (width * plate.Thickness * plate.Thickness));
+			}
+
+			return stress;
+		}
+
+		private static double Ratio(double a, double b) => b == 0 ? 0 : a / b;
+
+		private static double Sq(double v) => v * v;
+	}
+
+	/// <summary>The solver's input: the plane of a connected plate with its bolts, welds and plates, and the load cases.</summary>
+	public class ConFemSolverInput
+	{
+		public List<StaticsLoadCase> LoadCases { get; set; } = new List<StaticsLoadCase>();
+
+		public List<StaticsBolt> Bolts { get; set; } = new List<StaticsBolt>();
+
+		public List<StaticsWeld> Welds { get; set; } = new List<StaticsWeld>();
+
+		public List<StaticsPlate> Plates { get; set; } = new List<StaticsPlate>();
+
+		public byte[] Write() => ConFemSolverFile.Write(this);
+
+		public static ConFemSolverInput Read(byte[] content) => ConFemSolverFile.Read<ConFemSolverInput>(content);
+	}
+
+	public class StaticsLoadCase
+	{
+		public int Id { get; set; }
+
+		public string Name { get; set; }
+
+		public double N { get; set; }
+
+		public double Vy { get; set; }
+
+		public double Vz { get; set; }
+
+		public double Mx { get; set; }
+
+		public double My { get; set; }
+
+		public double Mz { get; set; }
+	}
+
+	public class StaticsBolt
+	{
+		public int Id { get; set; }
+
+		public double Y { get; set; }
+
+		public double Z { get; set; }
+	}
+
+	public class StaticsWeld
+	{
+		public int Id { get; set; }
+
+		public double Throat { get; set; }
+
+		public List<StaticsLine> Lines { get; set; } = new List<StaticsLine>();
+	}
+
+	public class StaticsLine
+	{
+		public double Y1 { get; set; }
+
+		public double Z1 { get; set; }
+
+		public double Y2 { get; set; }
+
+		public double Z2 { get; set; }
+
+		[XmlIgnore]
+		public double Length => Math.Sqrt(((Y2 - Y1) * (Y2 - Y1)) + ((Z2 - Z1) * (Z2 - Z1)));
+
+		[XmlIgnore]
+		public double MidY => (Y1 + Y2) / 2;
+
+		[XmlIgnore]
+		public double MidZ => (Z1 + Z2) / 2;
+
+		/// <summary>The distance of the point from the line segment.</summary>
+		public double Distance(double y, double z)
+		{
+			double dy = Y2 - Y1, dz = Z2 - Z1, l2 = (dy * dy) + (dz * dz);
+			double t = l2 == 0 ? 0 : Math.Clamp((((y - Y1) * dy) + ((z - Z1) * dz)) / l2, 0, 1);
+			return Math.Sqrt(Math.Pow(y - (Y1 + (t * dy)), 2) + Math.Pow(z - (Z1 + (t * dz)), 2));
+		}
+	}
+
+	/// <summary>A plate in the plane: its thickness, its width and the lines it is supported along (its welds to the member).</summary>
+	public class StaticsPlate
+	{
+		public int Id { get; set; }
+
+		public double Thickness { get; set; }
+
+		public double Width { get; set; }
+
+		public List<StaticsLine> Supports { get; set; } = new List<StaticsLine>();
+	}
+
+	/// <summary>The solver's output: the results of each load case.</summary>
+	public class ConFemSolverOutput
+	{
+		public List<StaticsLoadCaseResult> LoadCases { get; set; } = new List<StaticsLoadCaseResult>();
+
+		public byte[] Write() => ConFemSolverFile.Write(this);
+
+		public static ConFemSolverOutput Read(byte[] content) => ConFemSolverFile.Read<ConFemSolverOutput>(content);
+	}
+
+	public class StaticsLoadCaseResult
+	{
+		public int Id { get; set; }
+
+		public List<StaticsBoltResult> Bolts { get; set; } = new List<StaticsBoltResult>();
+
+		public List<StaticsWeldResult> Welds { get; set; } = new List<StaticsWeldResult>();
+
+		public List<StaticsPlateResult> Plates { get; set; } = new List<StaticsPlateResult>();
+	}
+
+	/// <summary>A bolt's forces: tension N (along x), shear Vy and Vz.</summary>
+	public class StaticsBoltResult
+	{
+		public int Id { get; set; }
+
+		public double N { get; set; }
+
+		public double Vy { get; set; }
+
+		public double Vz { get; set; }
+	}
+
+	public class StaticsWeldResult
+	{
+		public int Id { get; set; }
+
+		public List<StaticsWeldElement> Elements { get; set; } = new List<StaticsWeldElement>();
+	}
+
+	/// <summary>The stresses on the throat of one weld element (Pa) and its throat area (m2).</summary>
+	public class StaticsWeldElement
+	{
+		public double SigmaPerpendicular { get; set; }
+
+		public double TauPerpendicular { get; set; }
+
+		public double TauParallel { get; set; }
+
+		public double Area { get; set; }
+	}
+
+	/// <summary>The greatest bending stress of a plate (Pa).</summary>
+	public class StaticsPlateResult
+	{
+		public int Id { get; set; }
+
+		public double Stress { get; set; }
+	}
+
+	/// <summary>The solver's files: its input and output as XML.</summary>
+	internal static class ConFemSolverFile
+	{
+		public static byte[] Write<T>(T data)
+		{
+			using var stream = new MemoryStream();
+			new XmlSerializer(typeof(T)).Serialize(stream, data);
+			return stream.ToArray();
+		}
+
+		public static T Read<T>(byte[] content)
+		{
+			using var stream = new MemoryStream(content);
+			return (T)new XmlSerializer(typeof(T)).Deserialize(stream);
+		}
+	}
+}
