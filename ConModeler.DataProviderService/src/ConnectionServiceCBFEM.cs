@@ -172,12 +172,17 @@ namespace ConModeler.DataProviderService
 				}
 			}
 
+			// A bolt's results as the results table and the report read them: each value of the same name.
+			var sources = typeof(BoltCheckResDataExt).GetProperties().GroupBy(p => p.Name).ToDictionary(g => g.Key, g => g.First());
 			foreach (var result in calculator.CheckBolts(endPlate.Bolts, boltLoads, null))
 			{
 				var bolt = new BoltCheckResData();
-				foreach (var property in typeof(BaseCheckResDataExt).GetProperties().Where(p => p.CanWrite))
+				foreach (var target in typeof(BoltCheckResData).GetProperties().Where(p => p.CanWrite))
 				{
-					property.SetValue(bolt, property.GetValue(result.Value));
+					if (sources.TryGetValue(target.Name, out var source) && source.CanRead && target.PropertyType.IsAssignableFrom(source.PropertyType))
+					{
+						target.SetValue(bolt, source.GetValue(result.Value));
+					}
 				}
 
 				data.Bolts[result.Key] = bolt;
