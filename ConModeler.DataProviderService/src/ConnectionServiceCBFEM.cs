@@ -37,16 +37,41 @@ namespace ConModeler.DataProviderService
 			this.solver = solver;
 		}
 
+		/// <summary>
+		/// The checks on the solver's output the connection's result storage holds; without one, those of the
+		/// connection's last analysis here (none: no results).
+		/// </summary>
 		public Task<ResultsCBFEM> GetPlasticAnalysisResultsAsync(IConnectionInProject connection, CheckSetupData setup, CancellationToken cancellationToken)
-			=> Task.FromResult(new ResultsCBFEM { ResultsData = results.TryGetValue(connection.DataContract.HeaderData.ConnectionID, out var data) ? data : null });
+		{
+			var data = connection.DataContract;
+			var file = ResultFile(connection);
+			if (file != null && File.Exists(file))
+			{
+				return Task.FromResult(new ResultsCBFEM { ResultsData = Evaluate(data, ConFemSolverOutput.Read(File.ReadAllBytes(file))) });
+			}
 
+			return Task.FromResult(new ResultsCBFEM { ResultsData = results.TryGetValue(data.HeaderData.ConnectionID, out var checks) ? checks : null });
+		}
+
+		/// <summary>Solves the connection, keeps the solver's output in the connection's result storage (where it has one) and checks it.</summary>
 		public Task<(ResultsCBFEM results, bool success)> PlasticAnalysisAsync(IConnectionInProject connection, CheckSetupData setup, CancellationToken cancellationToken)
 		{
 			var data = connection.DataContract;
 			var input = SolverInput(data, Regenerate(data));
 			cancellationToken.ThrowIfCancellationRequested();
-			return Task.FromResult((new ResultsCBFEM { ResultsData = Evaluate(data, solver.Solve(input)) }, true));
+			var output = solver.Solve(input);
+			if (ResultFile(connection) is string file)
+			{
+				Directory.CreateDirectory(Path.GetDirectoryName(file));
+				File.WriteAllBytes(file, output.Write());
+			}
+
+			return Task.FromResult((new ResultsCBFEM { ResultsData = Evaluate(data, output) }, true));
 		}
+
+		/// <summary>The solver's output file in the connection's result storage; null when it has none.</summary>
+		private static string ResultFile(IConnectionInProject connection)
+			=> (connection as ConnectionInProject)?.Model?.ConnectionResultStorage?.Path is { Length: > 0 } path ? Path.Combine(path, "ConFemSolverOutput.xml") : null;
 
 		/// <summary>The checks of the connection on the solver's output, kept for <see cref="GetPlasticAnalysisResultsAsync"/>.</summary>
 		public CheckResultsData Evaluate(ConnectionDataContract connection, ConFemSolverOutput output)

@@ -15,55 +15,17 @@ namespace ConnectionService.Tests;
 /// </summary>
 public class ConnectionJobTests
 {
-	/// <summary>
-	/// An end-plate connection: a bearing column, a beam on a 200 x 400 x 20 mm S355 end plate with six M20 8.8
-	/// bolts (rows 120 mm above and below the axis and on it, 100 mm apart) and fillet welds of its flanges
-	/// (a = 6 mm) and web (a = 4 mm); one load case on the beam end.
-	/// </summary>
+	/// <summary>The end-plate connection of the shared tests' data in a project of its own.</summary>
 	internal static ConDataContract EndPlateProject()
 	{
+		var data = ConnectionServices.Tests.EndPlateConnection.Create();
 		var project = ConDataContract.CreateDefault(CodeType.ECEN);
-		var connection = ConnData.Default;
-		connection.Header.ConnectionID = Guid.NewGuid();
-		connection.Header.Name = "CON1";
-		connection.Header.DesignCode = CodeType.ECEN;
-		connection.Beams.Add(1, Member(project, 1, "C", "HEB 240", bearing: true));
-		connection.Beams.Add(2, Member(project, 2, "B", "IPE 360", bearing: false));
-		project.Material.Add(1, new MaterialData { Id = 1, IdMprl = new MaterialMprlData { Name = "S355", CountryCode = CodeType.ECEN, MaterialType = MaterialType.Steel } });
-		project.BoltAssembly.Add(1, new BoltAssemblyData { Id = 1, MprlId = new FastenerMprlData { Name = "M20 8.8" } });
-		var endPlate = new OpCommandData { Id = 1, Name = "EP1", CommandId = ConnectionCmdTypes.EndPlateCommandGuid, IsActive = true };
-		endPlate.Data.WriteObject(1, new SelectOpCmdProp { ActualId = 2 });
-		endPlate.Data.WriteObject(2, new SelectOpCmdProp { ActualId = 1 });
-		endPlate.Data.WriteObject(150, new MatOpCmdProp { MatId = 1 });
-		endPlate.Data.WriteObject(151, new PlateMprlData { Thickness = 0.020 });
-		endPlate.Data.WriteDouble(261, 0.200);
-		endPlate.Data.WriteDouble(260, 0.400);
-		endPlate.Data.WriteObject(10, new WeldDataCmdProp { WeldType = SyneLin.Connections.Data.WeldTypeCode.Fillet, Size = 0.006 });
-		endPlate.Data.WriteObject(105, new WeldDataCmdProp { WeldType = SyneLin.Connections.Data.WeldTypeCode.Fillet, Size = 0.004 });
-		endPlate.Data.WriteObject((int)ConnectorsSubLibCmd3.myID.GtAssembly, new BoltAssemblyOpCmdProp { Id = 1 });
-		endPlate.Data.WriteBool((int)ConnectorsSubLibCmd3.myID.TheSPInThread, true);
-		var bolts = new[] { (-0.05, 0.12), (0.05, 0.12), (-0.05, 0.0), (0.05, 0.0), (-0.05, -0.12), (0.05, -0.12) };
-		endPlate.Data.WriteObject(402, new SyneLin.Connections.Data.PlateEditor.AnchoringEditorData2
-		{
-			BoltGrids = { new SyneLin.Connections.Data.PlateEditor.BoltGridEditorData { UserBolts = bolts.Select(b => new SyneLin.Connections.Data.PlateEditor.BoltData { Node = new GALVENO.UI.Common.PointClass(b.Item1, b.Item2) }).ToList() } },
-		});
-		connection.OpCommands.Add(1, endPlate);
-		connection.Forces.Add(1, new InternalForcesData { Id = 1, BeamId = 2, IsBegin = true, N = -10e3, Vz = -50e3, My = 40e3 });
-		connection.Loads.Add(1, new LoadEffectData { Id = 1, Name = "LE1", IsActive = true, InternalForces = { 1 } });
+		var connection = new ConnData { Header = data.HeaderData, Beams = data.Beams, OpCommands = data.OpCommands, Forces = data.Forces, Loads = data.Loads };
 		project.Connections.Add(1, connection);
+		data.Materials.ToList().ForEach(m => project.Material.Add(m.Key, m.Value));
+		data.CrossSections.ToList().ForEach(c => project.CrossSection.Add(c.Key, c.Value));
+		data.BoltAssembly.ToList().ForEach(b => project.BoltAssembly.Add(b.Key, b.Value));
 		return project;
-	}
-
-	/// <summary>A member of the project's section of the name: the bearing one a column (pitched up), the other a beam along X.</summary>
-	private static BeamData Member(ConDataContract project, int id, string name, string section, bool bearing)
-	{
-		var css = new SyneLin.WsLibCssService.CssLibItemData { ShortName = section };
-		SyneLin.WsLibCssService.CssItemFactory.Create(SyneLin.WsLibCssService.Lib.CssItem_GUID.SimpleRolled).UpdateCrossSection(css, new GALVENO.StructModel.Libraries.CrossSection.CrossSection { Name = section }, 1);
-		project.CrossSection.Add(id, new SyneLin.WsLibCssService.CrossSectionData { Id = id, Name = section, LibraryId = SyneLin.WsLibCssService.Lib.CssItem_GUID.SimpleRolled, LibData = css });
-		var beam = new BeamData { Id = id, Name = name, IsBearing = bearing, CommandId = ConnectionCmdTypes.CreateSegmentCommandGuid };
-		beam.Data.WriteObject(SegmentLibCmd.CrossSectionSlot, new CssOpCmdProp { CssId = id });
-		beam.Data.WriteDouble(3, bearing ? Math.PI / 2 : 0);
-		return beam;
 	}
 
 	[Fact]
@@ -88,8 +50,6 @@ public class ConnectionJobTests
 	{
 		var project = EndPlateProject();
 		var connection = project.Connections[1];
-		connection.Forces.Add(2, new InternalForcesData { Id = 2, BeamId = 2, IsBegin = true, N = -20e3, Vz = -80e3, My = 45e3 });
-		connection.Loads.Add(2, new LoadEffectData { Id = 2, Name = "LE2", IsActive = true, InternalForces = { 2 } });
 		using var srv = new ConnectionSrv();
 		srv.OpenConData(project, 0);
 
@@ -127,7 +87,7 @@ public class ConnectionJobTests
 			using var reopened = new ConnectionSrv();
 			reopened.OpenIdeaConProjectFile(file, 0);
 			Assert.Equal(id, Assert.Single(reopened.GetProjectInfo().ConnectionIds));
-			Assert.Equal("LE1", Assert.Single(reopened.GetLoadCases(id)).Name);
+			Assert.Equal(new[] { "LE1", "LE2" }, reopened.GetLoadCases(id).Select(l => l.Name));
 		}
 		finally
 		{
