@@ -30,7 +30,7 @@ public class SettingsAndResultsTests : IDisposable
 
 	private sealed class Model : IConnectionDataModel
 	{
-		public ConnectionDataContract DataContract { get; } = new ConnectionDataContract();
+		public ConnectionDataContract DataContract { get; init; } = new ConnectionDataContract();
 		public ConnectionResultStorage ConnectionResultStorage { get; init; } = new ConnectionResultStorage();
 	}
 
@@ -68,5 +68,20 @@ public class SettingsAndResultsTests : IDisposable
 		// One missing file of one folder makes the results unavailable.
 		File.Delete(Path.Combine(dir, "3", "Stiffness", "SolverFile.s16"));
 		Assert.False(await Service().AreResultsAvailableAsync(model, ConnectionHeaderData.AnalysisCheckType.JointDesign));
+	}
+
+	[Fact]
+	public async Task ResultsOfTheCheckRunnersAnalysisAreReadBackFromTheConnectionsResultStorage()
+	{
+		var model = new Model { DataContract = EndPlateConnection.Create(), ConnectionResultStorage = new ConnectionResultStorage { Path = dir } };
+		var solver = new CI.K2Solver.ConFemSolverService();
+		var service = new ConnectionResultsOnDiskProviderService(new ConModeler.DataProviderService.ConnectionServiceCBFEM(solver), null!, solver, null!, null!, null!, null!, null!);
+		Assert.True(await service.RunAnalysisAsync(model, ConnectionHeaderData.AnalysisCheckType.Design, CancellationToken.None));
+
+		// Another runner (a new session) reads the analysis that was kept in the storage.
+		var reader = new ConnectionResultsOnDiskProviderService(new ConModeler.DataProviderService.ConnectionServiceCBFEM(solver), null!, solver, null!, null!, null!, null!, null!);
+		var results = await reader.GetResultsDataAsync(model, ConnectionHeaderData.AnalysisCheckType.Design, CancellationToken.None);
+		Assert.Equal((6, 3, 1), (results.Bolts.Count, results.Welds.Count, results.Plates.Count));
+		Assert.Equal(("LE2", 64.07), (results.Summary[2].LoadCase, Math.Round(results.Summary[2].CheckValue, 2)));
 	}
 }
