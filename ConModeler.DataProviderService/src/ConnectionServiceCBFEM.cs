@@ -217,7 +217,7 @@ namespace ConModeler.DataProviderService
 			endPlate.Welds.ForEach(w => weldData.ConnectionWelds[w.UniqueId] = w);
 			foreach (var result in calculator.CheckWelds(weldData, weldLoads, null))
 			{
-				var weld = new WeldCheckResData();
+				var weld = new WeldCheckResData { DesignedThickness = endPlate.Welds.First(w => w.UniqueId == result.Key).Size };
 				WeldCheckResData.Copy((WeldCheckResDataExt)result.Value, weld);
 				data.Welds[result.Key] = weld;
 			}

@@ -96,6 +96,26 @@ public class CheckReportTests(ITestOutputHelper output)
     }
 
     [Fact]
+    public async Task Check_summary_and_weld_chapter_read_the_results_of_the_check_runners_analysis()
+    {
+        // The connection modeller's check runner analyses and checks the end plate (two load cases).
+        PrideZa.ConnectionChecks.Service.IConnectionServiceCBFEM runner = new ConModeler.DataProviderService.ConnectionServiceCBFEM(new CI.K2Solver.ConFemSolverService());
+        using var connection = new PrideZa.ConnectionChecks.ConnectionPlugIn.Service.ConnectionInProject(null!, null!, null!, null!, null!,
+            ConnectionServices.Tests.EndPlateConnection.Create(), 0, null!, null!, null!, null!, AnalysisCheckType.Design);
+        var results = (await runner.PlasticAnalysisAsync(connection, new CheckSetupData(), CancellationToken.None)).results.ResultsData!;
+
+        var resources = new ConnectionChecksResourceProvider(Culture);
+        var setup = new ReportSetupData { Formulas = ReportSetupData.eFormulas.None, ExplanationTableType = eExplanationType.Seperated };
+        string html = await BuildInCulture(() => new CheckSummary(Culture, resources, results, TablesOfEN(AnalysisCheckType.Design)))
+            + await BuildInCulture(() => new CheckWelds(Culture, resources, results, setup, FormulasOfEN(), TablesOfEN(AnalysisCheckType.Design), new SymbolExplanationCollector()));
+
+        // The top bolts' tension governs: 90.4 / 141.1 = 64.1 %.
+        Assert.Contains("<tr><td>Bolts</td><td>64.1 &lt; 100.0%</td><td>OK</td></tr>", html);
+        Assert.Contains("<h3 id=\"WeldsMainTable\">Welds</h3>", html);
+        Assert.All(results.Welds.Values, w => Assert.Contains($"<td>{w.Name}</td>", html));
+    }
+
+    [Fact]
     public void EN_weld_table_gives_the_checked_weld_its_throat_stresses_utilization_and_status_and_explains_its_symbols()
     {
         var (_, welds, _) = CheckEndPlateConnection();
