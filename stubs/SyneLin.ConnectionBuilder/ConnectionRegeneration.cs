@@ -75,7 +75,8 @@ namespace SyneLin.ConnectionBuilder
 		/// (key 2): the plate (thickness and material 151/150, width 261, height 260, centred on the member's
 		/// axis), its bolt grid through the plate and the bearing member's flange (bolt assembly 52000, the
 		/// user's bolt positions 402 from the plate's centre: x across, y up, shear plane in the thread 52001)
-		/// and the welds of the member's flanges (10) and web (105), each as fillets on both faces.
+		/// and the welds of the member's flanges (10) and web (105), each as fillets on both faces; a weld without a
+		/// filler metal of its own takes the strength of the parts it joins.
 		/// </summary>
 		public static EndPlate RegenerateEndPlate(OpCommandData operation, IConnectedBeam member, IConnectedBeam bearing,
 			Func<int, IMatSteel> material, IMatSteel memberMaterial, IMatSteel bearingMaterial, Func<int, IConnectorProperties> boltAssembly)
@@ -144,7 +145,7 @@ namespace SyneLin.ConnectionBuilder
 				var weld = new Weld
 				{
 					UniqueId = id, Name = $"{operation.Name} / {part.Name}", WeldType = weldData.WeldType, Size = weldData.Size,
-					Material = new WeldMaterial(weldData.Material?.Name ?? steel.Name, steel.fu), ConnectedParts = new IWeldable[] { plate, part },
+					Material = weldData.Material?.Name is string metal ? new WeldMaterial(metal, Steel(metal).fu) : null, ConnectedParts = new IWeldable[] { plate, part },
 					Placement = WeldLinePlacemet.PlateToPlateMiddleButtWeld, Geometry = new WeldLine(At(x, lines[0].Y1, lines[0].Z1), At(x, lines[0].Y2, lines[0].Z2)),
 					Lines = lines.ToList(),
 				};
