@@ -376,10 +376,32 @@ namespace ConModeler.DataProviderService
 			}
 		}
 
+		/// <summary>
+		/// The issues of the connection's last check: each detailing rule of the code that one of its bolts or
+		/// welds does not meet (a rule that only warns, a warning), on the operation that made the item.
+		/// </summary>
 		public INonConformityIssues GetNonconformities(Guid connectionId)
 		{
-			Connection(connectionId);
-			return new NonConformityIssues();
+			var connection = Connection(connectionId);
+			var issues = new NonConformityIssues();
+			if (detailedResults.TryGetValue(connection.Header.ConnectionID, out var data))
+			{
+				int operationId = connection.OpCommands.Values.FirstOrDefault(o => o.IsActive && o.CommandId == SyneLin.Connections.ConnectionCmdTypes.EndPlateCommandGuid)?.Id ?? 0;
+				var items = data.Bolts.Values.Select(b => (b.Name, Checks: (CI.Connections.Data.Detailing.DetailingChecks)b.DetailingChecksBolt))
+					.Concat(data.Welds.Values.Select(w => (w.Name, Checks: (CI.Connections.Data.Detailing.DetailingChecks)w.DetailingChecksWeld)));
+				foreach (var (name, checks) in items.Where(i => i.Checks != null))
+				{
+					foreach (var check in checks.Checks)
+					{
+						issues.Issues.Add(new SyneLin.Connections.NonConformity.ConNonconformityBase
+						{
+							OperationId = operationId, Description = check.Name, Details = name, Severity = check.IsWarningOnly ? NonConformitySeverity.Warn : NonConformitySeverity.Error,
+						});
+					}
+				}
+			}
+
+			return issues;
 		}
 
 		/// <summary>The connection data in the form of the open model's connection.</summary>

@@ -65,6 +65,11 @@ public class ConnectionJobTests
 		double tension = (-20e3 / 6) + (45e3 * 0.12 / (4 * 0.12 * 0.12));
 		Assert.Equal(tension / (0.9 * 800e6 * 245e-6 / 1.25), details.Bolts[1].MaxUnityCheck, 4);
 		Assert.Equal(details.Bolts.Values.Max(b => b.MaxUnityCheck) * 100, summary[1].CheckValue, 9);
+		// The EN detailing rules the items do not meet are the connection's nonconformities.
+		var issues = srv.GetNonconformities(connection.Header.ConnectionID).Issues.Cast<SyneLin.Connections.NonConformity.ConNonconformityBase>();
+		var failing = details.Welds.Values.Where(w => !w.IsDetailingStatusOK).Select(w => w.Name).Concat(details.Bolts.Values.Where(b => !b.IsDetailingStatusOK).Select(b => b.Name));
+		Assert.Equal(failing.Order(), issues.Select(i => i.Details).Order());
+		Assert.Contains(issues, i => (i.Details, i.Description, i.OperationId) == ("EP1 / B-tfl", "CreateCheckWeldTooSmallConsideringDuctility", 1));
 	}
 
 	[Fact]

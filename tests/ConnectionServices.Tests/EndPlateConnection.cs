@@ -31,8 +31,8 @@ internal static class EndPlateConnection
 		endPlate.Data.WriteObject(151, new PlateMprlData { Thickness = 0.020 });
 		endPlate.Data.WriteDouble(261, 0.200);
 		endPlate.Data.WriteDouble(260, 0.400);
-		endPlate.Data.WriteObject(10, new WeldDataCmdProp { WeldType = SyneLin.Connections.Data.WeldTypeCode.Fillet, Size = 0.006 });
-		endPlate.Data.WriteObject(105, new WeldDataCmdProp { WeldType = SyneLin.Connections.Data.WeldTypeCode.Fillet, Size = 0.004 });
+		endPlate.Data.WriteObject(10, new WeldDataCmdProp { WeldType = SyneLin.Connections.Data.WeldTypeCode.DoubleFillet, Size = 0.006 });
+		endPlate.Data.WriteObject(105, new WeldDataCmdProp { WeldType = SyneLin.Connections.Data.WeldTypeCode.DoubleFillet, Size = 0.004 });
 		endPlate.Data.WriteObject((int)ConnectorsSubLibCmd3.myID.GtAssembly, new BoltAssemblyOpCmdProp { Id = 1 });
 		endPlate.Data.WriteBool((int)ConnectorsSubLibCmd3.myID.TheSPInThread, true);
 		var bolts = new[] { (-0.05, 0.12), (0.05, 0.12), (-0.05, 0.0), (0.05, 0.0), (-0.05, -0.12), (0.05, -0.12) };
