@@ -15,33 +15,17 @@ namespace ConnectionService.Tests;
 /// </summary>
 public class ConnectionJobTests
 {
-	/// <summary>An end-plate connection: a bearing column, a beam on an end plate, one load case on the beam end.</summary>
+	/// <summary>The end-plate connection of the shared tests' data in a project of its own.</summary>
 	internal static ConDataContract EndPlateProject()
 	{
+		var data = ConnectionServices.Tests.EndPlateConnection.Create();
 		var project = ConDataContract.CreateDefault(CodeType.ECEN);
-		var connection = ConnData.Default;
-		connection.Header.ConnectionID = Guid.NewGuid();
-		connection.Header.Name = "CON1";
-		connection.Header.DesignCode = CodeType.ECEN;
-		connection.Beams.Add(1, Member(project, 1, "C", "HEB 240", bearing: true));
-		connection.Beams.Add(2, Member(project, 2, "B", "IPE 360", bearing: false));
-		connection.OpCommands.Add(1, new OpCommandData { Id = 1, Name = "EP1", CommandId = ConnectionCmdTypes.EndPlateCommandGuid, IsActive = true });
-		connection.Forces.Add(1, new InternalForcesData { Id = 1, BeamId = 2, IsBegin = true, N = -10e3, Vz = -50e3, My = 40e3 });
-		connection.Loads.Add(1, new LoadEffectData { Id = 1, Name = "LE1", IsActive = true, InternalForces = { 1 } });
+		var connection = new ConnData { Header = data.HeaderData, Beams = data.Beams, OpCommands = data.OpCommands, Forces = data.Forces, Loads = data.Loads };
 		project.Connections.Add(1, connection);
+		data.Materials.ToList().ForEach(m => project.Material.Add(m.Key, m.Value));
+		data.CrossSections.ToList().ForEach(c => project.CrossSection.Add(c.Key, c.Value));
+		data.BoltAssembly.ToList().ForEach(b => project.BoltAssembly.Add(b.Key, b.Value));
 		return project;
-	}
-
-	/// <summary>A member of the project's section of the name: the bearing one a column (pitched up), the other a beam along X.</summary>
-	private static BeamData Member(ConDataContract project, int id, string name, string section, bool bearing)
-	{
-		var css = new SyneLin.WsLibCssService.CssLibItemData { ShortName = section };
-		SyneLin.WsLibCssService.CssItemFactory.Create(SyneLin.WsLibCssService.Lib.CssItem_GUID.SimpleRolled).UpdateCrossSection(css, new GALVENO.StructModel.Libraries.CrossSection.CrossSection { Name = section }, 1);
-		project.CrossSection.Add(id, new SyneLin.WsLibCssService.CrossSectionData { Id = id, Name = section, LibraryId = SyneLin.WsLibCssService.Lib.CssItem_GUID.SimpleRolled, LibData = css });
-		var beam = new BeamData { Id = id, Name = name, IsBearing = bearing, CommandId = ConnectionCmdTypes.CreateSegmentCommandGuid };
-		beam.Data.WriteObject(SegmentLibCmd.CrossSectionSlot, new CssOpCmdProp { CssId = id });
-		beam.Data.WriteDouble(3, bearing ? Math.PI / 2 : 0);
-		return beam;
 	}
 
 	[Fact]
@@ -62,25 +46,30 @@ public class ConnectionJobTests
 	}
 
 	[Fact]
-	public void EndPlateConnectionOpensAndItsCheckStopsAtTheFeSolverHandOver()
+	public void EndPlateConnectionIsCheckedOnTheHeavierOfTwoLoadCases()
 	{
 		var project = EndPlateProject();
-		var id = project.Connections[1].Header.ConnectionID;
+		var connection = project.Connections[1];
 		using var srv = new ConnectionSrv();
 		srv.OpenConData(project, 0);
 
-		var info = srv.GetProjectInfo();
-		Assert.Equal(1, info.NumberOfConnections);
-		Assert.Equal(2, info.NumberOfMembers);
-		var load = Assert.Single(srv.GetLoadCases(id));
-		var force = Assert.Single(load.ForcesOnSegments);
-		Assert.Equal((2, 0, -50e3, 40e3), (force.BeamSegmentId, force.Position, force.Qz, force.My));
+		var summary = Assert.Single(srv.Calculation().ConnectionCheckRes).CheckResSummary;
+		Assert.Equal(new[] { "Plates", "Bolts", "Welds" }, summary.Select(s => s.Name));
+		Assert.All(summary, s => Assert.True(s.CheckStatus && s.CheckValue > 0 && s.CheckValue < 100));
+		var details = srv.GetDetailedConResultsData(connection.Header.ConnectionID);
+		Assert.Equal((6, 3, 1), (details.Bolts.Count, details.Welds.Count, details.Plates.Count));
+		Assert.All(details.Bolts.Values.Concat<PrideZa.ConnectionBasicTypes.BaseCheckResDataExt>(details.Welds.Values).Concat(details.Plates.Values), r => Assert.Equal("LE2", r.LoadCase));
 
-		// The check needs the connection's FE analysis: the entry of its CBFEM model builder (202) is not here,
-		// and the FE solver is an engine that is not here.
-		var error = Assert.Throws<AggregateException>(() => srv.Calculation());
-		Assert.Contains("202", Assert.IsType<NotSupportedException>(error.InnerException).Message);
-		Assert.Empty(srv.GetConnectionResultsData(id).ConnectionCheckRes);
+		// A top bolt by the elastic bolt-group method: N / 6 + My z / sum(z^2) = -3.33 + 45 * 0.12 / (4 * 0.12^2) = 90.4 kN
+		// of tension, against F_t,Rd = 0.9 f_ub A_s / gamma_M2 = 0.9 * 800 * 245 / 1.25 = 141.1 kN (EN 1993-1-8, table 3.4).
+		double tension = (-20e3 / 6) + (45e3 * 0.12 / (4 * 0.12 * 0.12));
+		Assert.Equal(tension / (0.9 * 800e6 * 245e-6 / 1.25), details.Bolts[1].MaxUnityCheck, 4);
+		Assert.Equal(details.Bolts.Values.Max(b => b.MaxUnityCheck) * 100, summary[1].CheckValue, 9);
+		// The EN detailing rules the items do not meet are the connection's nonconformities.
+		var issues = srv.GetNonconformities(connection.Header.ConnectionID).Issues.Cast<SyneLin.Connections.NonConformity.ConNonconformityBase>();
+		var failing = details.Welds.Values.Where(w => !w.IsDetailingStatusOK).Select(w => w.Name).Concat(details.Bolts.Values.Where(b => !b.IsDetailingStatusOK).Select(b => b.Name));
+		Assert.Equal(failing.Order(), issues.Select(i => i.Details).Order());
+		Assert.Contains(issues, i => (i.Details, i.Description, i.OperationId) == ("EP1 / B-tfl", "CreateCheckWeldTooSmallConsideringDuctility", 1));
 	}
 
 	[Fact]
@@ -103,7 +92,7 @@ public class ConnectionJobTests
 			using var reopened = new ConnectionSrv();
 			reopened.OpenIdeaConProjectFile(file, 0);
 			Assert.Equal(id, Assert.Single(reopened.GetProjectInfo().ConnectionIds));
-			Assert.Equal("LE1", Assert.Single(reopened.GetLoadCases(id)).Name);
+			Assert.Equal(new[] { "LE1", "LE2" }, reopened.GetLoadCases(id).Select(l => l.Name));
 		}
 		finally
 		{
