@@ -1,7 +1,8 @@
 // Stand-in for the checking application (IdeaCheckbot.exe, not in the project) as a link starts it:
 // -bimApp="<host>" -id=<id> -project="<folder>" -grpcPort:<port>. It connects to the link's hosting
 // on 127.0.0.1, shows the progress the link sends on its console, asks the link for the model of
-// what the host has selected, writes the XML it got to <folder>/model.xml and exits.
+// what the host has selected (Active: the request every link answers, the older Revit client by a pick),
+// writes the XML it got to <folder>/model.xml and exits.
 using System.Globalization;
 using PrideZa.Plugin;
 using PrideZa.Plugin.Grpc;
@@ -32,7 +33,7 @@ namespace Checkbot
 			try
 			{
 				Console.WriteLine($"Connected to {hosting.MyBIM.GetApplicationName()} ({GetArgument(args, "-bimApp=")}) at port {port}");
-				string xml = await hosting.MyBIM.GetActiveSelectionModelXMLAsync(CountryCode.ECEN, RequestedItemsType.Selection);
+				string xml = await hosting.MyBIM.GetActiveSelectionModelXMLAsync(CountryCode.ECEN, RequestedItemsType.Active);
 				string file = Path.Combine(project, ModelFileName);
 				await File.WriteAllTextAsync(file, xml);
 				Console.WriteLine($"Model written to '{file}' ({xml.Length} characters)");

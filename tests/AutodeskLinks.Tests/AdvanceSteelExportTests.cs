@@ -28,9 +28,6 @@ namespace AutodeskLinks.Tests;
 [Collection(LinkExports.Name)]
 public class AdvanceSteelExportTests
 {
-    // the checking application ships beside the plug-in
-    public AdvanceSteelExportTests() => File.WriteAllBytes(Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe"), Array.Empty<byte>());
-
     [Fact]
     public void ConAgataToProject_ExportsThePickedJoint_ItsMembersAndPlate_NextToTheDrawing()
     {

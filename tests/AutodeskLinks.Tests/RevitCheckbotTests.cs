@@ -20,24 +20,15 @@ namespace AutodeskLinks.Tests;
 
 /// <summary>
 /// The Revit commands that start Checkbot through the older client (171's ProjectManager, and 186's
-/// RevitLinkCommand when the launcher is missing or answers CheckbotOnly): Checkbot is started from
-/// beside the add-in on the project folder, and the link ends when Checkbot does. What Checkbot then
-/// asks the client for, the picked connection exported through Revit's thread, is asked here as
-/// Checkbot would.
+/// RevitLinkCommand when the launcher is missing or answers CheckbotOnly): the hosting serves the
+/// client's application over gRPC, Checkbot (stubs/Checkbot, beside the add-in) is started on the
+/// project folder, asks for the picked joints (exported on Revit's thread, which idles meanwhile) and
+/// writes them there as model.xml, and the link ends when Checkbot does.
 /// </summary>
 [Collection(LinkExports.Name)]
 public class RevitCheckbotTests : IDisposable
 {
-    private const string ArgsFile = "checkbot-args.txt";
     private readonly string _folder = Directory.CreateTempSubdirectory("revit-checkbot").FullName;
-
-    public RevitCheckbotTests()
-    {
-        // The client looks for the checking application beside itself; this one notes how it was started.
-        string checkbot = Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe");
-        File.WriteAllText(checkbot, "#!/bin/sh\necho \"$@\" > " + ArgsFile + "\n");
-        File.SetUnixFileMode(checkbot, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
-    }
 
     public void Dispose()
     {
@@ -45,62 +36,54 @@ public class RevitCheckbotTests : IDisposable
         Directory.Delete(_folder, recursive: true);
     }
 
-    /// <summary>The frame saved in the test's folder; Checkbot's project folder (which Checkbot keeps) beside it.</summary>
-    private (UIApplication Revit, string ProjectFolder) SavedFrame()
+    /// <summary>What Checkbot wrote to the project folder, once it ran and the link let it go; Revit idles meanwhile.</summary>
+    private static string CheckbotsModel(UIApplication revit, string projectFolder)
     {
-        Document frame = RevitModels.Frame();
-        frame.PathName = Path.Combine(_folder, "Frame.rvt");
-        string projectFolder = Directory.CreateDirectory(Path.Combine(_folder, "Frame")).FullName;
-        return (RevitModels.RevitWith(frame), projectFolder);
-    }
-
-    /// <summary>What Checkbot was started with, once it ran and the link let it go.</summary>
-    private static string StartedCheckbot(string projectFolder)
-    {
-        string argsPath = Path.Combine(projectFolder, ArgsFile);
-        var deadline = DateTime.UtcNow.AddSeconds(30);
-        while ((!File.Exists(argsPath) || PrideZaClient.IsRunning) && DateTime.UtcNow < deadline)
+        var deadline = DateTime.UtcNow.AddSeconds(60);
+        while (PrideZaClient.IsRunning && DateTime.UtcNow < deadline)
         {
-            Thread.Sleep(20);
+            revit.Idle();
+            Thread.Sleep(5);
         }
 
         Assert.False(PrideZaClient.IsRunning);
-        return File.ReadAllText(argsPath);
+        // the link's last request, clearing the highlight, runs in this Revit and not in the next test's
+        revit.Idle();
+        return File.ReadAllText(Path.Combine(projectFolder, "model.xml"));
     }
 
-    [Fact]
-    public void ProjectManager_StartsCheckbot_OnTheModelsProjectFolder_AndEndsWithIt()
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void TheButtonAndTheLinkCommand_HandThePickedJoint_WithItsBoltsAndWelds_ToCheckbot(bool linkCommand)
     {
-        var (revit, projectFolder) = SavedFrame();
+        if (linkCommand)
+        {
+            Assert.False(File.Exists(PrideZa.RevitBIMApiLinkPlugin.Hub.RevitHubLink.ResolveWizardExe()));
+        }
+
+        var (revit, connection) = FrameWithAJoint();
+        string projectFolder = Directory.CreateDirectory(Path.Combine(_folder, "Frame")).FullName;
+        revit.ActiveUIDocument.Selection.ToPick.Enqueue(connection);
+        IExternalCommand command = linkCommand ? new RevitLinkCommand() : new ProjectManager();
         string message = null;
 
-        Result result = new ProjectManager().Execute(new ExternalCommandData(revit), ref message, new ElementSet());
+        Result result = command.Execute(new ExternalCommandData(revit), ref message, new ElementSet());
 
         Assert.Equal(Result.Succeeded, result);
-        string args = StartedCheckbot(projectFolder);
-        Assert.Contains("-bimApp=Revit", args);
-        Assert.Contains("-project=" + projectFolder, args);
+        var joint = Assert.Single(Exports.Read(CheckbotsModel(revit, projectFolder)).Model!.Connections);
+        Assert.Equal(2, joint.Beams!.Count);
+        Assert.Single(joint.Plates!);
+        Assert.Equal(4, Assert.Single(joint.BoltGrids!).Positions.Count);
+        Assert.Equal(2, Assert.Single(joint.Welds!).ConnectedParts.Count);
     }
 
     [Fact]
-    public void RevitLinkCommand_WithoutTheLauncher_StartsCheckbot()
+    public void RevitLinkCommand_WhenTheLauncherAnswersCheckbotOnly_StartsCheckbotOnItsProject()
     {
-        Assert.False(File.Exists(PrideZa.RevitBIMApiLinkPlugin.Hub.RevitHubLink.ResolveWizardExe()));
-        var (revit, projectFolder) = SavedFrame();
-        string message = null;
-
-        Result result = new RevitLinkCommand().Execute(new ExternalCommandData(revit), ref message, new ElementSet());
-
-        Assert.Equal(Result.Succeeded, result);
-        string args = StartedCheckbot(projectFolder);
-        Assert.Contains("-bimApp=Revit", args);
-        Assert.Contains("-project=" + projectFolder, args);
-    }
-
-    [Fact]
-    public void RevitLinkCommand_WhenTheLauncherAnswersCheckbotOnly_StartsCheckbotOnItsProjectWithItsArguments()
-    {
-        var (revit, _) = SavedFrame();
+        Document frame = RevitModels.Frame();
+        frame.PathName = Path.Combine(_folder, "Frame.rvt");
+        UIApplication revit = RevitModels.RevitWith(frame);
         string project = Path.Combine(_folder, "Checked");
         // The launcher the command asks: the user picks Checkbot on a new project of its own.
         string launcherFolder = Directory.CreateDirectory(Path.Combine(_folder, "launcher")).FullName;
@@ -114,26 +97,20 @@ public class RevitCheckbotTests : IDisposable
         Result result = new RevitLinkCommand().Execute(new ExternalCommandData(revit), ref message, new ElementSet());
 
         Assert.Equal(Result.Succeeded, result);
-        string args = StartedCheckbot(project);
-        Assert.Contains("-project=" + project, args);
-        Assert.EndsWith("-newProject", args.Trim());
+        // nothing is picked: Checkbot gets no model, in the launcher's project
+        Assert.Equal(string.Empty, CheckbotsModel(revit, project));
     }
 
     [Fact]
     public void WhileCheckbotRuns_TheCommandsSaySo_AndStartNoSecond()
     {
-        // This Checkbot stays until the test lets it go.
-        string checkbot = Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe");
-        File.WriteAllText(checkbot, "#!/bin/sh\necho \"$@\" >> " + ArgsFile + "\nwhile [ ! -f stop ]; do sleep 0.05; done\n");
-        var (revit, projectFolder) = SavedFrame();
+        // Checkbot waits for its model while Revit does not idle.
+        Document frame = RevitModels.Frame();
+        frame.PathName = Path.Combine(_folder, "Frame.rvt");
+        UIApplication revit = RevitModels.RevitWith(frame);
+        string projectFolder = Directory.CreateDirectory(Path.Combine(_folder, "Frame")).FullName;
         string message = null;
         new ProjectManager().Execute(new ExternalCommandData(revit), ref message, new ElementSet());
-        string argsPath = Path.Combine(projectFolder, ArgsFile);
-        var deadline = DateTime.UtcNow.AddSeconds(30);
-        while (!File.Exists(argsPath) && DateTime.UtcNow < deadline)
-        {
-            Thread.Sleep(20);
-        }
 
         Assert.True(PrideZaClient.IsRunning);
         Result again = new ProjectManager().Execute(new ExternalCommandData(revit), ref message, new ElementSet());
@@ -142,8 +119,7 @@ public class RevitCheckbotTests : IDisposable
         Assert.Equal(Result.Succeeded, again);
         Assert.Equal(Result.Succeeded, link);
         Assert.Contains(TaskDialog.Shown, d => d.Instruction.Contains("Checkbot is already running"));
-        File.WriteAllText(Path.Combine(projectFolder, "stop"), "");
-        Assert.Single(StartedCheckbot(projectFolder).Split('\n', StringSplitOptions.RemoveEmptyEntries));
+        Assert.Equal(string.Empty, CheckbotsModel(revit, projectFolder));
     }
 
     /// <summary>
@@ -226,22 +202,6 @@ public class RevitCheckbotTests : IDisposable
             new FullyLoadSelectionEvent(), new GetSelectionEvent(), new GetOpenModelEvent(), new HighLightConnectionEvent(),
             new GetSerializableSelectionEvent());
         return factory.Create();
-    }
-
-    [Fact]
-    public void Checkbot_AsksForThePickedConnections_AndGetsEachJointOfThem()
-    {
-        var (revit, connection) = FrameWithAJoint();
-        revit.ActiveUIDocument.Selection.ToPick.Enqueue(connection);
-        IApplicationBIM application = CheckbotsApplication(revit);
-
-        ModelBIM export = Exports.Read(RevitModels.WhileRevitIdles(revit,
-            () => application.GetActiveSelectionModelXML(CountryCode.ECEN, RequestedItemsType.Active)));
-
-        var joint = Assert.Single(export.Model!.Connections);
-        Assert.Equal(2, joint.Beams!.Count);
-        Assert.Single(joint.Plates!);
-        Assert.Single(joint.BoltGrids!);
     }
 
     [Fact]
