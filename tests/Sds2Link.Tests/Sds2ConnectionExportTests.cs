@@ -1,3 +1,5 @@
+using System.Diagnostics;
+using System.Text.Json;
 using DesignData.SDS2.Database;
 using DesignData.SDS2.Model;
 using DesignData.SDS2.Primitives;
@@ -22,18 +24,19 @@ namespace Sds2Link.Tests;
 /// <summary>
 /// The SDS/2 link (025) on a job the SDS/2 stand-in holds (inches), as its program (PrideZaSDS2Plugin)
 /// makes it: its CAD model, node, member, connection and bolt grid importers run by the CAD link framework.
+/// The start hands the export to the checking application beside it (stubs/Checkbot).
 /// </summary>
 public class Sds2ConnectionExportTests
 {
 	private const double In = 0.0254;
 
 	[Fact]
-	public void TheProgramsLink_ExportsTheSelectedJoint_WithItsMembersAndTheBoltGridsMadeThere()
+	public void TheProgramsStart_HandsTheSelectedJoint_WithItsMembersAndTheBoltGridsMadeThere_ToTheCheckingApplication()
 	{
 		Job job = Job(Column(1, "C1", x: 0), Beam(2, "B1", 0, 144, boltedTo: 1), Beam(3, "B2", 0, -144, boltedTo: 1));
 		job.Selected = new List<int> { 1, 2 };
 
-		OpenModel model = Export(Program.CreateLink(job, new Logger()), RequestedItemsType.Connections);
+		OpenModel model = Start(job);
 
 		ConnectionPoint point = Assert.Single(model.ConnectionPoint);
 		Assert.Equal(120 * In, ((OpenPoint)point.Node!.Element!).Z, 9);
@@ -96,6 +99,21 @@ public class Sds2ConnectionExportTests
 		ConnectionData connection = Assert.Single(model.Connections);
 		Assert.Equal(2, connection.Beams!.Count);
 		Assert.Empty(connection.BoltGrids!);
+	}
+
+	/// <summary>The program started on the job (its file <c>job.json</c>): the model the checking application wrote to the project folder.</summary>
+	private static OpenModel Start(Job job)
+	{
+		string file = job.Path + ".json";
+		File.WriteAllText(file, JsonSerializer.Serialize(job));
+		var start = new ProcessStartInfo("dotnet", [Path.Combine(AppContext.BaseDirectory, "PrideZaSDS2Plugin.dll")]) { Environment = { [DesignData.SDS2.Database.Job.JobSetting] = file } };
+		using (Process program = Process.Start(start)!)
+		{
+			Assert.True(program.WaitForExit(60_000));
+			Assert.Equal(0, program.ExitCode);
+		}
+
+		return Exports.Read(File.ReadAllText(Path.Combine(job.Path, "model.xml"))).Model!;
 	}
 
 	private static OpenModel Export(IApplicationBIM link, RequestedItemsType requested)
