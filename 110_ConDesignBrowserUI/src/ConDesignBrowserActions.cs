@@ -4,7 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using ConDesignBrowserUI.View;
 using ConDesignBrowserUI.ViewModel;
-using ConDesignBrowserUI.ViewModel.FilterBarVM;
+using static ConDesignBrowserUI.ViewModel.FilterBarVM;
 using SyneLin.Controls;
 using PrideZa.ConDesignProposer.Common;
 using PrideZa.Diagnostics;
@@ -62,6 +62,7 @@ namespace ConDesignBrowserUI
 				propertyGrid,
 				machineLearnedStatusApplier,
 				filteringElements);
+			vm.OnInit();
 
             // The same argument object is published twice: as Running now and as Finished when the
             // dialog closes. Listeners can pair the two through the view model it carries.
@@ -175,6 +176,7 @@ namespace ConDesignBrowserUI
             var caEvent = eventAggregator.GetEvent<CommandActionEvent>();
             caEvent?.Publish(caObj);
 
+			managerVM.OnInit();
 			var dlg = new ManagerDlg();
 			dlg.Owner = Application.Current.MainWindow;
 			dlg.DataContext = managerVM;
@@ -185,6 +187,7 @@ namespace ConDesignBrowserUI
                 caObj.Status = CommandStatus.Finished;
                 caEvent?.Publish(caObj);
                 dlg.DataContext = null;
+                managerVM.OnClose();
             };
 			// Modal, so this blocks until the dialog closes and the returned task is already
 			// complete.

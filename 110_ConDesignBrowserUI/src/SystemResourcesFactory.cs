@@ -1,5 +1,6 @@
 using ConDesignBrowserUI.Utilities;
 using PrideZa.Common.Tools;
+using ITimer = PrideZa.Common.Tools.ITimer;
 
 namespace ConDesignBrowserUI
 {

@@ -14,4 +14,6 @@ public enum ConDesignSetType
     /// The company's sets, as the publishing code names them.
     /// </summary>
     Organization = Company,
+    /// <summary>A set of one user's own templates, which is never a publishing target.</summary>
+    IndividualSTS = Precalculated + 1,
 }

@@ -6,5 +6,6 @@ namespace PrideZa.SupportCenterConnector
     public static class SupportCenterTags
     {
         public static readonly SupportCenterTag HowToSendDiagnosticsSupportTag = new SupportCenterTag("HowToSendDiagnostics", SupportCenterTagType.Support);
+        public static readonly SupportCenterTag ConMachineLearnedTooltip = new SupportCenterTag("ConMachineLearnedTooltip", SupportCenterTagType.Support);
     }
 }

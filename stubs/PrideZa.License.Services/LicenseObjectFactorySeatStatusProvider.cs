@@ -21,6 +21,8 @@ public class LicenseObjectFactorySeatStatusProvider : ISeatStatusProvider
     public Task EnsureSeatReservedAsync(FeatureId[] checkedFeatures, CancellationToken cancellationToken)
         => throw new InvalidOperationException("No seat can be reserved: the licence server is not available.");
 
+    public Task<bool> IsFeatureReservedAsync(FeatureId feature, CancellationToken cancellationToken) => Task.FromResult(false);
+
     private sealed class NoSeat : ISeatStatus
     {
         public List<IFeature> ReservedFeatures { get; } = new();

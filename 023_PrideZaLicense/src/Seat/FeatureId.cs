@@ -76,4 +76,5 @@ public enum FeatureId
 
     Section = 300,
     Stability = 301,
+    BdbDeveloperMode = 302,
 }

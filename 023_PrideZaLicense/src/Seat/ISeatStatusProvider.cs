@@ -36,4 +36,9 @@ public interface ISeatStatusProvider
         FeatureId[] checkedFeatures,
         CancellationToken cancellationToken
     );
+
+    /// <summary>
+    /// Tells whether the seat holds the feature.
+    /// </summary>
+    Task<bool> IsFeatureReservedAsync(FeatureId feature, CancellationToken cancellationToken);
 }

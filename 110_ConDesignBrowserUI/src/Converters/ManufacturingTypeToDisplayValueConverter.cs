@@ -24,9 +24,9 @@ namespace ConDesignBrowserUI.Converters
         {
             // The value must be a boxed ManufacturingTypes; null throws on unboxing.
             var val = (ManufacturingTypes)value!;
-            var anchor = (val & ManufacturingTypes.Anchor) != 0;
-            var bolt = (val & ManufacturingTypes.Bolt) != 0;
-            var weld = (val & ManufacturingTypes.Weld) != 0;
+            var anchor = (val & ManufacturingTypes.Anchoring) != 0;
+            var bolt = (val & ManufacturingTypes.Bolted) != 0;
+            var weld = (val & ManufacturingTypes.Welded) != 0;
 
             string result = string.Empty;
             // The order is fixed: anchor, bolt, weld, joined by " & ". For example, Bolt | Weld

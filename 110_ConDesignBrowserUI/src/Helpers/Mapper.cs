@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ConDesignBrowserUI.Properties;
 
 using PrideZa.ConDesignProposer.Common;
-using PrideZa.ConDesignProposer.Common.Modify;
 using PrideZa.SupportCenterConnector;
 
 namespace ConDesignBrowserUI.Helpers;
@@ -13,14 +12,14 @@ public static class Mapper
     /// <summary>
     /// An unrecognised set kind falls through to the invalid-design-set text rather than throwing.
     /// </summary>
-    public static string MapDesignSetTypeToName(ConDesignSetType designSetType)
+    public static string MapDesignSetTypeToName(this ConDesignSetType designSetType)
     {
         return designSetType switch
         {
-            ConDesignSetType.PrideZa => Resources.PrideZa,
+            ConDesignSetType.Idea => Resources.PrideZa,
             ConDesignSetType.Company => Resources.Company,
-            ConDesignSetType.UserSet => Resources.Private,
-            ConDesignSetType.PublicSet => Resources.Publish_PublicSet,
+            ConDesignSetType.Private => Resources.Private,
+            ConDesignSetType.Public => Resources.Publish_PublicSet,
             _ => Resources.Publish_InvalidDesignSet
         };
     }

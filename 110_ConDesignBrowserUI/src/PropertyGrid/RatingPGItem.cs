@@ -7,7 +7,6 @@ namespace ConDesignBrowserUI.PropertyGrid
 {
     using GALVENO.Common;
     using PrideZa.Common.Tools;
-    using PrideZa.PropertyGrid.Editors;
     using Telerik.Windows.Controls;
 
     /// <summary>

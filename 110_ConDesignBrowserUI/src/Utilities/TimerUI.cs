@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Threading;
 using PrideZa.Common.Tools;
+using ITimer = PrideZa.Common.Tools.ITimer;
 
 namespace ConDesignBrowserUI.Utilities
 {

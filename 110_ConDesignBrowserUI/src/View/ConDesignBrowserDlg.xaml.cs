@@ -93,6 +93,7 @@ namespace ConDesignBrowserUI.View
 			// Topmost on load keeps the dialog above the main window when it opens. Dropping it on
 			// deactivation lets other windows come to the front.
 			Topmost = true;
+			(DataContext as ConDesignBrowserDlgVM)?.LoadedCommand.Execute(null);
         }
     }
 }

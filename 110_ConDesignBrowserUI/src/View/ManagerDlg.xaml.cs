@@ -69,6 +69,7 @@ namespace ConDesignBrowserUI.View
             // Topmost on load keeps the dialog above the main window. Deactivation clears it so
             // other windows can come forward.
             Topmost = true;
+            (DataContext as ManagerDlgVM)?.LoadedCommand.Execute(null);
         }
     }
 }

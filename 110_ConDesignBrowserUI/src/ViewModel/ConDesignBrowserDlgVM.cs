@@ -18,6 +18,7 @@ using ConDesignBrowserUI.ViewModel.DynamicTypology;
 using SyneLin.OpenModel;
 using SyneLin.WsLibCssService;
 using PrideZa.ConDesignProposer.Common;
+using PrideZa.ConnectionBasicTypes.BasicTypesHelpers;
 using PrideZa.Diagnostics;
 using PrideZa.Diagnostics.UserEvents;
 using PrideZa.Mvvm.Command;
@@ -155,10 +156,10 @@ namespace ConDesignBrowserUI.ViewModel
             switch (sceneRightClickFiltering)
             {
                 case FilterBarVM.SceneRightClickFiltering.Anchor:
-                    filteringOptions.Anchor = TripleState.Only;
+                    filteringOptions.Anchor = TripleState.Must;
                     break;
                 case FilterBarVM.SceneRightClickFiltering.Modify:
-                    filteringOptions.Modification = TripleState.Only;
+                    filteringOptions.Modification = TripleState.Must;
                     break;
             }
 
@@ -387,9 +388,9 @@ namespace ConDesignBrowserUI.ViewModel
                 // priority, machine-learned, parametric priority, then creation time. Each Refresh
                 // re-applies them, which is what moves learned items to the top.
                 ItemsSource.SortDescriptions.Add(
-                    new SortDescription(nameof(CDSBasedMachineLearnedItemInfo.SortPriorityByDesignSet), ListSortDirection.Descending));
+                    new SortDescription(nameof(SolutionListItemVM.SortPriorityByDesignSet), ListSortDirection.Descending));
                 ItemsSource.SortDescriptions.Add(
-                    new SortDescription(nameof(CodeTypeBasedMachineLearnedItemInfo.SortPriorityByCodeType), ListSortDirection.Descending));
+                    new SortDescription(nameof(SolutionListItemVM.SortPriorityByCodeType), ListSortDirection.Descending));
                 ItemsSource.SortDescriptions.Add(
                     new SortDescription(nameof(SolutionListItemVM.IsMachineLearned), ListSortDirection.Descending));
                 ItemsSource.SortDescriptions.Add(
@@ -450,9 +451,9 @@ namespace ConDesignBrowserUI.ViewModel
                     var setType = myProposer.GetDesignSet(item.ConDesignSetId)?.Type;
                     return setType switch
                     {
-                        ConDesignSetType.PUBLIC => 1, // IDEA first
-                        ConDesignSetType.CUSTOM => 2, // Private next
-                        ConDesignSetType.COMPANY => 3, // Company next
+                        ConDesignSetType.Idea => 1, // IDEA first
+                        ConDesignSetType.Private => 2, // Private next
+                        ConDesignSetType.Company => 3, // Company next
                         _ => 4
                     };
                 })
@@ -492,9 +493,9 @@ namespace ConDesignBrowserUI.ViewModel
                 var type = cdsCache[item.ConDesignSetId]?.Type;
                 switch (type)
                 {
-                    case ConDesignSetType.COMPANY: companySet++; break;
-                    case ConDesignSetType.PUBLIC: ideaSet++; break;
-                    case ConDesignSetType.CUSTOM: privateSet++; break;
+                    case ConDesignSetType.Company: companySet++; break;
+                    case ConDesignSetType.Idea: ideaSet++; break;
+                    case ConDesignSetType.Private: privateSet++; break;
                 }
             }
 

@@ -16,6 +16,8 @@ using SyneLin.OpenModel;
 using SyneLin.WsLibCssService;
 using PrideZa.Common.Memento;
 using PrideZa.ConDesignProposer.Common;
+using PrideZa.ConnectionBasicTypes.BasicTypesHelpers;
+using ConDesignBrowserUI.Helpers;
 using PrideZa.Diagnostics;
 using PrideZa.Diagnostics.Checks;
 using PrideZa.Diagnostics.Core;

@@ -4,6 +4,7 @@ using ConDesignBrowserUI.Properties;
 using SyneLin.Controls.PropertyGrid;
 using SyneLin.WsLibCssService;
 using PrideZa.ConDesignProposer.Common;
+using PrideZa.ConnectionBasicTypes.BasicTypesHelpers;
 using PrideZa.PropertyGrid;
 using System;
 using System.Collections.Generic;
@@ -35,7 +36,7 @@ namespace ConDesignBrowserUI.ViewModel
             // set even for unknown codes.
             CodeType = CodeTypeHelper.TryParseCodeType(solutionItem.DesignCode, out CodeType cTmp)
                 ? cTmp
-                : CodeType.EC;
+                : CodeType.ECEN;
         }
 
         public void SetPropertyGrid()
@@ -69,7 +70,7 @@ namespace ConDesignBrowserUI.ViewModel
         /// <summary>
         /// A Corporate set is shown as "Personal"; every other type shows its enum name.
         /// </summary>
-        public string CDSType => DesignSet.Type == ConDesignSetType.Corporate ? "Personal" : DesignSet.Type.ToString();
+        public string CDSType => DesignSet.Type == ConDesignSetType.Company ? "Personal" : DesignSet.Type.ToString();
         public string DesignCode => mySolutionItem.DesignCode.ToString();
         public Guid Id => mySolutionItem.ConDesignItemId;
 
@@ -94,13 +95,13 @@ namespace ConDesignBrowserUI.ViewModel
                 // Distribution 1, any other type 0.
                 switch (DesignSet.Type)
                 {
-                    case ConDesignSetType.Personal:
+                    case ConDesignSetType.Private:
                         return 4;
-                    case ConDesignSetType.Corporate:
+                    case ConDesignSetType.Company:
                         return 3;
                     case ConDesignSetType.Public:
                         return 2;
-                    case ConDesignSetType.Distribution:
+                    case ConDesignSetType.Idea:
                         return 1;
                     default:
                         return 0;  

@@ -12,5 +12,16 @@ namespace GALVENO.Common
 		{
 			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 		}
+
+		protected bool SetProperty<T>(ref T field, T value, [System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
+		{
+			if (System.Collections.Generic.EqualityComparer<T>.Default.Equals(field, value))
+			{
+				return false;
+			}
+			field = value;
+			RaisePropertyChanged(propertyName);
+			return true;
+		}
 	}
 }
