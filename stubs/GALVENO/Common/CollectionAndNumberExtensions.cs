@@ -7,7 +7,7 @@ namespace GALVENO.Common
 		/// <summary>Zero within the tolerance.</summary>
 		public static bool IsZero(this double value, double tolerance = 1e-10) => Math.Abs(value) <= tolerance;
 
-		/// <summary>True when the value exceeds the other by more than the tolerance (caller: 125's strand presenter and views).</summary>
+		/// <summary>True when the value exceeds the other by more than the tolerance (callers: 125's strand presenter and views, 129's descriptors).</summary>
 		public static bool IsGreater(this double value, double other, double tolerance = 1e-10) => value > other + tolerance;
 
 		/// <summary>Equal within the tolerance.</summary>

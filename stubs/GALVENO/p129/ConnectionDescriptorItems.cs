@@ -46,15 +46,6 @@ namespace GALVENO.StructModel.Structure
 	}
 }
 
-namespace GALVENO.Common
-{
-	public static class NumberComparisonExtensions
-	{
-		/// <summary>Greater than the other by more than the tolerance.</summary>
-		public static bool IsGreater(this double value, double other, double tolerance = 1e-10) => value > other + tolerance;
-	}
-}
-
 namespace GALVENO.Common.Tools
 {
 	public static class ComparisonHelper

@@ -6,7 +6,6 @@
 using System.Windows;
 using CI.Geometry2D;
 using CI.GiCL2D;
-using MediaVector3D = System.Windows.Media.Media3D.Vector3D;
 
 namespace CI.Geometry3D
 {
@@ -141,8 +140,6 @@ namespace CI.Geometry3D
 
         extension(Vector3D vector)
         {
-            public MediaVector3D ToMediaVector() => new MediaVector3D(vector.DirectionX, vector.DirectionY, vector.DirectionZ);
-
             public double GetAngle(Vector3D other) => GeomOperation.GetAngle(vector, other);
         }
 
