@@ -197,7 +197,10 @@ namespace ConModeler.DataProviderService
 			return true;
 		}
 
-		/// <summary>The connection's members as the modeller regenerates them from the connection's data, with their sections from the project.</summary>
+		/// <summary>
+		/// The connection's members as the modeller regenerates them from the connection's data, with their sections from the project,
+		/// and the bolt grid of its end plate.
+		/// </summary>
 		public void GetModel(Guid connectionId, out IConnectionModel model, out IConnectionEditorContext context, int maskId = 0)
 		{
 			var connection = Connection(connectionId);
@@ -205,6 +208,14 @@ namespace ConModeler.DataProviderService
 				b => b.Id,
 				b => (IConnectedBeam)ConnectionRegeneration.RegenerateMember(b, CrossSectionOf(b)));
 			var connectionModel = new ConnectionModel(beams);
+			if (connection.OpCommands.Values.Any(o => o.IsActive && o.CommandId == SyneLin.Connections.ConnectionCmdTypes.EndPlateCommandGuid))
+			{
+				foreach (var grid in ConnectionServiceCBFEM.Regenerate(DataContract(connection)).Bolts.Grids)
+				{
+					connectionModel.ConnectorGrids[grid.Id] = (IFastenerGrid)grid;
+				}
+			}
+
 			model = connectionModel;
 			context = null;
 		}

@@ -166,12 +166,15 @@ namespace SyneLin.ConnectionBuilder
 		public IConnector Clone() => new Bolt(id, properties, x, y, length);
 	}
 
-	public sealed class GridPart(IOpenPlate plate) : IOpenConnectorGridPart
+	public sealed class GridPart(IPlate plate) : IOpenConnectorGridPart, IConnectorGridPart
 	{
-		public IOpenPlate Plate => plate;
+		public IPlate Plate => plate;
+
+		IOpenPlate IOpenConnectorGridPart.Plate => plate;
 	}
 
-	public sealed class BoltGrid : IOpenConnectorGrid
+	/// <summary>A bolt grid as the model holds it (<see cref="IBoltGrid"/>) and as the checks take it (<see cref="IOpenConnectorGrid"/>).</summary>
+	public sealed class BoltGrid : IOpenConnectorGrid, IBoltGrid
 	{
 		public int Id { get; init; }
 
@@ -188,6 +191,13 @@ namespace SyneLin.ConnectionBuilder
 		public BoltShearType ApplyInteractionBolt { get; init; }
 
 		public bool ShearPlaneThread { get; init; }
+
+		/// <summary>Set on the grid by the user; none is, so 0.</summary>
+		public double InnerLengthOfShank { get; init; }
+
+		IList<IConnectorGridPart> IFastenerGrid.ConnectedParts => ConnectedParts.Cast<IConnectorGridPart>().ToList();
+
+		public IOpenConnectorGrid ToSimpleConnectorGrid() => this;
 	}
 
 	/// <summary>The connectors of a connection as the checks take them.</summary>

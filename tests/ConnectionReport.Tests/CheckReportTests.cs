@@ -96,23 +96,31 @@ public class CheckReportTests(ITestOutputHelper output)
     }
 
     [Fact]
-    public async Task Check_summary_and_weld_chapter_read_the_results_of_the_check_runners_analysis()
+    public async Task Check_summary_weld_and_bolt_chapters_read_the_results_of_the_check_runners_analysis()
     {
         // The connection modeller's check runner analyses and checks the end plate (two load cases).
         PrideZa.ConnectionChecks.Service.IConnectionServiceCBFEM runner = new ConModeler.DataProviderService.ConnectionServiceCBFEM(new CI.K2Solver.ConFemSolverService());
+        var data = ConnectionServices.Tests.EndPlateConnection.Create();
         using var connection = new PrideZa.ConnectionChecks.ConnectionPlugIn.Service.ConnectionInProject(null!, null!, null!, null!, null!,
-            ConnectionServices.Tests.EndPlateConnection.Create(), 0, null!, null!, null!, null!, AnalysisCheckType.Design);
+            data, 0, null!, null!, null!, null!, AnalysisCheckType.Design);
         var results = (await runner.PlasticAnalysisAsync(connection, new CheckSetupData(), CancellationToken.None)).results.ResultsData!;
+        // The bolt chapter finds the bolts in the connection's model as the modeller's data service gives it.
+        using var provider = new ConModeler.DataProviderService.ConDataProviderService(new ConModeler.DataProviderService.NullWsServiceCallback(), null!);
+        provider.OpenFromData(ConnectionServices.Tests.EndPlateConnection.InProject(data));
+        provider.GetModel(Guid.Empty, out var model, out _);
 
         var resources = new ConnectionChecksResourceProvider(Culture);
         var setup = new ReportSetupData { Formulas = ReportSetupData.eFormulas.None, ExplanationTableType = eExplanationType.Seperated };
         string html = await BuildInCulture(() => new CheckSummary(Culture, resources, results, TablesOfEN(AnalysisCheckType.Design)))
-            + await BuildInCulture(() => new CheckWelds(Culture, resources, results, setup, FormulasOfEN(), TablesOfEN(AnalysisCheckType.Design), new SymbolExplanationCollector()));
+            + await BuildInCulture(() => new CheckWelds(Culture, resources, results, setup, FormulasOfEN(), TablesOfEN(AnalysisCheckType.Design), new SymbolExplanationCollector()))
+            + await BuildInCulture(() => new CheckBolts(Culture, resources, results, AnalysisCheckType.Design, setup, FormulasOfEN(), model, new NoImagesForRows(), TablesOfEN(AnalysisCheckType.Design), new SymbolExplanationCollector()));
 
         // The top bolts' tension governs: 90.4 / 141.1 = 64.1 %.
         Assert.Contains("<tr><td>Bolts</td><td>64.1 &lt; 100.0%</td><td>OK</td></tr>", html);
         Assert.Contains("<h3 id=\"WeldsMainTable\">Welds</h3>", html);
         Assert.All(results.Welds.Values, w => Assert.Contains($"<td>{w.Name}</td>", html));
+        // A top bolt: F_v,Ed = 80 / 6 = 13.3 kN, 13.3 / 94.1 = 14.2 %; 14.2 + 64.1 / 1.4 = 59.9 %.
+        Assert.Contains("<tr><td>B1</td><td>M20 8.8</td><td>LE2</td><td>90.4</td><td>13.3</td><td>346.8</td><td>64.1</td><td>14.2</td><td>59.9</td>", html);
     }
 
     [Fact]

@@ -16,17 +16,7 @@ namespace ConnectionService.Tests;
 public class ConnectionJobTests
 {
 	/// <summary>The end-plate connection of the shared tests' data in a project of its own.</summary>
-	internal static ConDataContract EndPlateProject()
-	{
-		var data = ConnectionServices.Tests.EndPlateConnection.Create();
-		var project = ConDataContract.CreateDefault(CodeType.ECEN);
-		var connection = new ConnData { Header = data.HeaderData, Beams = data.Beams, OpCommands = data.OpCommands, Forces = data.Forces, Loads = data.Loads };
-		project.Connections.Add(1, connection);
-		data.Materials.ToList().ForEach(m => project.Material.Add(m.Key, m.Value));
-		data.CrossSections.ToList().ForEach(c => project.CrossSection.Add(c.Key, c.Value));
-		data.BoltAssembly.ToList().ForEach(b => project.BoltAssembly.Add(b.Key, b.Value));
-		return project;
-	}
+	internal static ConDataContract EndPlateProject() => ConnectionServices.Tests.EndPlateConnection.InProject(ConnectionServices.Tests.EndPlateConnection.Create());
 
 	[Fact]
 	public void BeamDefinitionsGiveBothMembersWithTheirSectionsAndAConnectionWithoutLoadsIsRefused()

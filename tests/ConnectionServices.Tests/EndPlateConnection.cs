@@ -49,6 +49,18 @@ internal static class EndPlateConnection
 		return data;
 	}
 
+	/// <summary>The connection of the data in a project of its own, as the connection service opens it.</summary>
+	public static ConModeler.Data.ConDataContract InProject(ConnectionDataContract data)
+	{
+		var project = ConModeler.Data.ConDataContract.CreateDefault(CodeType.ECEN);
+		var connection = new ConModeler.Data.ConnData { Header = data.HeaderData, Beams = data.Beams, OpCommands = data.OpCommands, Forces = data.Forces, Loads = data.Loads };
+		project.Connections.Add(1, connection);
+		data.Materials.ToList().ForEach(m => project.Material.Add(m.Key, m.Value));
+		data.CrossSections.ToList().ForEach(c => project.CrossSection.Add(c.Key, c.Value));
+		data.BoltAssembly.ToList().ForEach(b => project.BoltAssembly.Add(b.Key, b.Value));
+		return project;
+	}
+
 	/// <summary>A member of a rolled section of the name (of material 1): the bearing one pitched up.</summary>
 	private static BeamData Member(ConnectionDataContract data, int id, string name, string section, bool bearing)
 	{
