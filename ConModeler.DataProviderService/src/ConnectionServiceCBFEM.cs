@@ -44,10 +44,9 @@ namespace ConModeler.DataProviderService
 		public Task<ResultsCBFEM> GetPlasticAnalysisResultsAsync(IConnectionInProject connection, CheckSetupData setup, CancellationToken cancellationToken)
 		{
 			var data = connection.DataContract;
-			var file = ResultFile(connection);
-			if (file != null && File.Exists(file))
+			if (ResultFolder(connection) is string folder && ConFemSolverOutput.ReadFrom(folder, data.Loads.Values.Where(l => l.IsActive).Select(l => l.Id)) is { } output)
 			{
-				return Task.FromResult(new ResultsCBFEM { ResultsData = Evaluate(data, ConFemSolverOutput.Read(File.ReadAllBytes(file))) });
+				return Task.FromResult(new ResultsCBFEM { ResultsData = Evaluate(data, output) });
 			}
 
 			return Task.FromResult(new ResultsCBFEM { ResultsData = results.TryGetValue(data.HeaderData.ConnectionID, out var checks) ? checks : null });
@@ -60,18 +59,17 @@ namespace ConModeler.DataProviderService
 			var input = SolverInput(data, Regenerate(data));
 			cancellationToken.ThrowIfCancellationRequested();
 			var output = solver.Solve(input);
-			if (ResultFile(connection) is string file)
+			if (ResultFolder(connection) is string folder)
 			{
-				Directory.CreateDirectory(Path.GetDirectoryName(file));
-				File.WriteAllBytes(file, output.Write());
+				output.WriteTo(folder);
 			}
 
 			return Task.FromResult((new ResultsCBFEM { ResultsData = Evaluate(data, output) }, true));
 		}
 
-		/// <summary>The solver's output file in the connection's result storage; null when it has none.</summary>
-		private static string ResultFile(IConnectionInProject connection)
-			=> (connection as ConnectionInProject)?.Model?.ConnectionResultStorage?.Path is { Length: > 0 } path ? Path.Combine(path, "ConFemSolverOutput.xml") : null;
+		/// <summary>The connection's result storage, where the solver keeps its output of each load case; null when it has none.</summary>
+		private static string ResultFolder(IConnectionInProject connection)
+			=> (connection as ConnectionInProject)?.Model?.ConnectionResultStorage?.Path is { Length: > 0 } path ? path : null;
 
 		/// <summary>The checks of the connection on the solver's output, kept for <see cref="GetPlasticAnalysisResultsAsync"/>.</summary>
 		public CheckResultsData Evaluate(ConnectionDataContract connection, ConFemSolverOutput output)

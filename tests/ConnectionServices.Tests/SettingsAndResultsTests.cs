@@ -76,7 +76,9 @@ public class SettingsAndResultsTests : IDisposable
 		var model = new Model { DataContract = EndPlateConnection.Create(), ConnectionResultStorage = new ConnectionResultStorage { Path = dir } };
 		var solver = new CI.K2Solver.ConFemSolverService();
 		var service = new ConnectionResultsOnDiskProviderService(new ConModeler.DataProviderService.ConnectionServiceCBFEM(solver), null!, solver, null!, null!, null!, null!, null!);
+		Assert.False(await service.AreResultsAvailableAsync(model, ConnectionHeaderData.AnalysisCheckType.Design));
 		Assert.True(await service.RunAnalysisAsync(model, ConnectionHeaderData.AnalysisCheckType.Design, CancellationToken.None));
+		Assert.True(await service.AreResultsAvailableAsync(model, ConnectionHeaderData.AnalysisCheckType.Design));
 
 		// Another runner (a new session) reads the analysis that was kept in the storage.
 		var reader = new ConnectionResultsOnDiskProviderService(new ConModeler.DataProviderService.ConnectionServiceCBFEM(solver), null!, solver, null!, null!, null!, null!, null!);

@@ -7,6 +7,8 @@
 //   stress of each element's middle resolved on the fillet's throat;
 // - plates: a strip of the plate from a bolt in tension to the nearest support line, fixed at both
 //   ends (M = T e / 2), as wide as the plate's share of that bolt's row.
+// Its output of a load case is one XML file, kept in the load case's folder under each name of the
+// solver's result files (SolverFile.rNN/.sNN).
 using System.Xml.Serialization;
 
 namespace CI.K2Solver
@@ -212,6 +214,27 @@ namespace CI.K2Solver
 		public byte[] Write() => ConFemSolverFile.Write(this);
 
 		public static ConFemSolverOutput Read(byte[] content) => ConFemSolverFile.Read<ConFemSolverOutput>(content);
+
+		/// <summary>The names of the solver's result files of a load case; the stand-in's output of the load case stands under each.</summary>
+		private static readonly string[] ResultFiles = new[] { 99, 1, 2, 4, 5, 6, 9, 10, 16, 20, 22 }.SelectMany(n => new[] { $"SolverFile.r{n:D2}", $"SolverFile.s{n:D2}" }).ToArray();
+
+		/// <summary>Writes each load case's results in the folder's subfolder of its id, as the solver keeps them.</summary>
+		public void WriteTo(string folder)
+		{
+			foreach (var loadCase in LoadCases)
+			{
+				var content = new ConFemSolverOutput { LoadCases = { loadCase } }.Write();
+				var loadFolder = Directory.CreateDirectory(Path.Combine(folder, loadCase.Id.ToString())).FullName;
+				Array.ForEach(ResultFiles, name => File.WriteAllBytes(Path.Combine(loadFolder, name), content));
+			}
+		}
+
+		/// <summary>The results of the load cases that <see cref="WriteTo"/> kept in the folder; null when one of them has none.</summary>
+		public static ConFemSolverOutput ReadFrom(string folder, IEnumerable<int> loadCaseIds)
+		{
+			var files = loadCaseIds.Select(id => Path.Combine(folder, id.ToString(), ResultFiles[0])).ToList();
+			return files.All(File.Exists) ? new ConFemSolverOutput { LoadCases = files.SelectMany(f => Read(File.ReadAllBytes(f)).LoadCases).ToList() } : null;
+		}
 	}
 
 	public class StaticsLoadCaseResult
