@@ -204,13 +204,14 @@ namespace ConModeler.DataProviderService
 		public void GetModel(Guid connectionId, out IConnectionModel model, out IConnectionEditorContext context, int maskId = 0)
 		{
 			var connection = Connection(connectionId);
+			var data = DataContract(connection);
 			var beams = connection.Beams.Values.Where(b => !b.Deactive).ToDictionary(
 				b => b.Id,
-				b => (IConnectedBeam)ConnectionRegeneration.RegenerateMember(b, CrossSectionOf(b)));
+				b => (IConnectedBeam)ConnectionRegeneration.RegenerateMember(b, ConnectionServiceCBFEM.CrossSection(data, b, out _)));
 			var connectionModel = new ConnectionModel(beams);
 			if (connection.OpCommands.Values.Any(o => o.IsActive && o.CommandId == SyneLin.Connections.ConnectionCmdTypes.EndPlateCommandGuid))
 			{
-				foreach (var grid in ConnectionServiceCBFEM.Regenerate(DataContract(connection)).Bolts.Grids)
+				foreach (var grid in ConnectionServiceCBFEM.Regenerate(data).Bolts.Grids)
 				{
 					connectionModel.ConnectorGrids[grid.Id] = (IFastenerGrid)grid;
 				}
@@ -218,15 +219,6 @@ namespace ConModeler.DataProviderService
 
 			model = connectionModel;
 			context = null;
-		}
-
-		/// <summary>The project's section the member refers to; null for a member without one.</summary>
-		private ICrossSection CrossSectionOf(BeamData beam)
-		{
-			var cssId = beam.Data.ReadObject<CssOpCmdProp>(SegmentLibCmd.CrossSectionSlot)?.CssId;
-			return cssId is int id && Model.Data.CrossSection.TryGetValue(id, out var item) && item is CrossSectionData css
-				? CssItemFactory.Create(css.LibraryId).GetCrossSection(css.ReadData(), null, null, id)
-				: null;
 		}
 
 		/// <summary>The members of the connection and whether each is bearing.</summary>

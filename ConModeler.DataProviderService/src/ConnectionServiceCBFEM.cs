@@ -250,7 +250,7 @@ namespace ConModeler.DataProviderService
 		}
 
 		/// <summary>The project's section of the member and the id of its material.</summary>
-		private static GALVENO.StructModel.Libraries.CrossSection.ICrossSection CrossSection(ConnectionDataContract connection, BeamData beam, out int materialId)
+		internal static GALVENO.StructModel.Libraries.CrossSection.ICrossSection CrossSection(ConnectionDataContract connection, BeamData beam, out int materialId)
 		{
 			materialId = 0;
 			var cssId = beam.Data.ReadObject<CssOpCmdProp>(SegmentLibCmd.CrossSectionSlot)?.CssId;
