@@ -57,8 +57,9 @@ public sealed class TemplatesInstallerTests : IDisposable
         try
         {
             gui.Focus("Templates installer");
-            // Tick both listed versions (9.0 has no user directory and is not listed), then Copy.
-            gui.XdoTool("key", "space", "Down", "space", "Tab", "Return");
+            // Tick both listed versions (9.0 has no user directory and is not listed), then Copy; the keys are
+            // spaced so that a busy machine loses none.
+            gui.XdoTool("key", "--delay", "200", "space", "Down", "space", "Tab", "Return");
             var lastOtx = Path.Combine(user10, "DocumentTemplates", "XML", "Report.otx");
             for (int i = 0; i < 300 && !File.Exists(lastOtx); i++) Thread.Sleep(100);
             Thread.Sleep(500);
