@@ -107,17 +107,30 @@ public sealed class ConnectionModuleTests : IDisposable
 		{
 			int processId = Environment.ProcessId;
 			string grpcDataPort = GetDataPort(param.Project);
-			int grpcPort = PortFinder.FindPort(50000, 50500);
-			var process = new Process
+			int grpcPort;
+			Process process;
+			// Other test processes take ports of the same range at the same time: a port taken between
+			// the search and the stand-in's start ends the stand-in, and the start is tried again.
+			for (int attempt = 1; ; attempt++)
 			{
-				StartInfo = new ProcessStartInfo(applicationExePath, $"-cmd:automation-{processId} -grpcPort:{grpcPort} user-mode {GetUserMode()} -libReposPath:\"{sharedLibDir}\" -grpcConnectionPort:{grpcDataPort}")
+				grpcPort = PortFinder.FindPort(50000, 50500);
+				process = new Process
 				{
-					RedirectStandardOutput = true
-				},
-				EnableRaisingEvents = true
-			};
-			process.Start();
-			Assert.Equal("ready", process.StandardOutput.ReadLine());
+					StartInfo = new ProcessStartInfo(applicationExePath, $"-cmd:automation-{processId} -grpcPort:{grpcPort} user-mode {GetUserMode()} -libReposPath:\"{sharedLibDir}\" -grpcConnectionPort:{grpcDataPort}")
+					{
+						RedirectStandardOutput = true
+					},
+					EnableRaisingEvents = true
+				};
+				process.Start();
+				string? line = process.StandardOutput.ReadLine();
+				if (line != null || attempt == 3)
+				{
+					Assert.Equal("ready", line);
+					break;
+				}
+			}
+
 			ConnectGrpcClient(processId.ToString(), grpcPort);
 			Status |= ModuleStatus.Running;
 			StartedProcess = process;

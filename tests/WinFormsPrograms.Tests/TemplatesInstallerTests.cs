@@ -57,11 +57,13 @@ public sealed class TemplatesInstallerTests : IDisposable
         try
         {
             gui.Focus("Templates installer");
+            // On a busy machine, keys sent as soon as the window shows may reach the form before its list has the focus.
+            Thread.Sleep(2000);
             // Tick both listed versions (9.0 has no user directory and is not listed), then Copy; the keys are
             // spaced so that a busy machine loses none.
-            gui.XdoTool("key", "--delay", "200", "space", "Down", "space", "Tab", "Return");
-            var lastOtx = Path.Combine(user10, "DocumentTemplates", "XML", "Report.otx");
-            for (int i = 0; i < 300 && !File.Exists(lastOtx); i++) Thread.Sleep(100);
+            gui.XdoTool("key", "--delay", "200", "Home", "space", "Down", "space", "Tab", "Return");
+            string[] otx = [Path.Combine(user10, "DocumentTemplates", "XML", "Report.otx"), Path.Combine(user21, "DocumentTemplates", "XML", "Report.otx")];
+            for (int i = 0; i < 300 && !(File.Exists(otx[0]) && File.ReadAllText(otx[1]) == "new report"); i++) Thread.Sleep(100);
             Thread.Sleep(500);
             // Close ends Main.
             gui.XdoTool("key", "Tab", "Return");
