@@ -5,11 +5,12 @@ using GALVENO.StructModel.CodeEditions;
 using PrideZa.ConnectionBasicTypes;
 using PrideZa.ConnectionBasicTypes.SharedSettings;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
-using PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings;
+using PrideZa.ConnectionBasicTypes.SharedSettings.Helpers;
 using PrideZa.ConnectionCheck;
 using PrideZa.ConnectionCheck.CodeSpecificCalculations.EN.BearingGeometryCalculation;
 using PrideZa.ConnectionCheck.Detailing;
 using PrideZa.ConnectionCheckEN;
+using PrideZa.ConnectionCheckIS;
 using PrideZa.ConnectionChecks.ConnectionPlugIn.Service;
 using PrideZa.ConnectionChecks.Service;
 using SyneLin.ConnectionBuilder;
@@ -25,7 +26,7 @@ namespace ConModeler.DataProviderService
 	/// The connection check (CBFEM): the connection builder regenerates the connection's end plate, the FE
 	/// solver takes its input and gives the bolt forces, weld stresses and plate stresses of each load case,
 	/// and the code's check calculator checks the bolts and welds on them; the plates are checked on their
-	/// stress against the design yield strength. Only the EN calculator is wired here.
+	/// stress against the design yield strength. The EN (123) and IS (191) calculators are wired here.
 	/// </summary>
 	public class ConnectionServiceCBFEM : IConnectionServiceCBFEM
 	{
@@ -128,21 +129,23 @@ namespace ConModeler.DataProviderService
 		/// <summary>The checks of the bolts, welds and plates on the solver's results; each item's governing load case is the one of its highest utilisation.</summary>
 		private static CheckResultsData Check(ConnectionDataContract connection, EndPlate endPlate, ConFemSolverOutput output)
 		{
-			if (connection.HeaderData.DesignCode != CodeType.ECEN)
-			{
-				throw new NotSupportedException($"The check runner holds the EN calculator only; the connection '{connection.HeaderData.Name}' is of {connection.HeaderData.DesignCode}.");
-			}
-
-			SteelEN steel = new FactorySettingsSteelEN().Metric;
-			var settings = new FactorySteelSettings(steel);
+			CodeType code = connection.HeaderData.DesignCode;
+			var settings = new SteelSettingsProvider(SteelSettingsHelper.BuildDefaultSteelSharedSettingsProviderForApi());
+			settings.Initialize(code);
 			var edition = new CodeEditionData { SteelEdition = SteelCodeEdition.EN_1993_1_8_2005 };
-			ICheckCalculator calculator = new CheckCalculatorEN(
-				CodeBridgeFactory.CreateCodeBridge(CodeType.ECEN, settings, edition, 0), edition, settings, DetailingFactory.CreateConstraints(CodeType.ECEN, settings));
+			var codeBridge = CodeBridgeFactory.CreateCodeBridge(code, settings, edition, 0);
+			var constraints = DetailingFactory.CreateConstraints(code, settings);
+			(ICheckCalculator calculator, double gammaM0) = code switch
+			{
+				CodeType.ECEN => ((ICheckCalculator)new CheckCalculatorEN(codeBridge, edition, settings, constraints), settings.Get<SteelEN>().Calculation.Analysis.CodeFactors.GammaM0),
+				CodeType.India => (new CheckCalculatorIS(codeBridge, edition, settings, constraints), settings.Get<SteelIND>().Calculation.Analysis.CodeFactors.GammaM0),
+				_ => throw new NotSupportedException($"The check runner holds the EN and IS calculators only; the connection '{connection.HeaderData.Name}' is of {code}."),
+			};
 
 			var grids = endPlate.Bolts.Grids.ToList();
 			var boltLoads = new ConnectorLoadData();
 			var weldLoads = new WeldLoadData();
-			var data = new CheckResultsData { CodeType = CodeType.ECEN };
+			var data = new CheckResultsData { CodeType = code };
 			foreach (var loadCase in output.LoadCases)
 			{
 				string name = connection.Loads[loadCase.Id].Name;
@@ -182,7 +185,7 @@ namespace ConModeler.DataProviderService
 				{
 					var plate = endPlate.Plate.UniqueId == plateResult.Id ? endPlate.Plate : endPlate.BearingFlange;
 					var material = (GALVENO.StructModel.Libraries.Material.IMatSteel)plate.Material;
-					double fyd = material.GetFy(plate.Thickness) / steel.Calculation.Analysis.CodeFactors.GammaM0;
+					double fyd = material.GetFy(plate.Thickness) / gammaM0;
 					double utilisation = plateResult.Stress / fyd;
 					if (!data.Plates.TryGetValue(plate.UniqueId, out var governing) || governing.MaxUnityCheck < utilisation)
 					{
@@ -266,11 +269,5 @@ namespace ConModeler.DataProviderService
 		/// <summary>The project's material of the id as the engine's steel.</summary>
 		private static GALVENO.StructModel.Libraries.Material.IMatSteel Steel(ConnectionDataContract connection, int id)
 			=> ConnectionRegeneration.Steel(connection.Materials.TryGetValue(id, out var material) ? material.IdMprl?.Name : null);
-
-		/// <summary>The project's steel settings: the code's factory settings.</summary>
-		private sealed class FactorySteelSettings(Steel steel) : ISteelSettingsProvider
-		{
-			public T Get<T>() where T : Steel => (T)steel;
-		}
 	}
 }

@@ -63,6 +63,26 @@ public class ConnectionJobTests
 	}
 
 	[Fact]
+	public void IndianCodeConnectionGetsItsBoltChecksFromTheISCalculator()
+	{
+		var data = ConnectionServices.Tests.EndPlateConnection.Create();
+		data.HeaderData.DesignCode = CodeType.India;
+		using var srv = new ConnectionSrv();
+		srv.OpenConData(ConnectionServices.Tests.EndPlateConnection.InProject(data), 0);
+
+		Assert.Equal(new[] { "Plates", "Bolts", "Welds" }, Assert.Single(srv.Calculation().ConnectionCheckRes).CheckResSummary.Select(s => s.Name));
+		var bolt = srv.GetDetailedConResultsData(data.HeaderData.ConnectionID).Bolts[1];
+		// IS 800 cl. 10.3.3: V_dsb = f_ub A_nb / (sqrt(3) gamma_mb), threads in the shear plane, no long-grip or packing
+		// reduction: 800 * 245 / sqrt(3) / 1.25 = 90.5 kN (EN's 0.6 f_ub A_s / gamma_M2 would give 94.1 kN).
+		double shearResistance = 800e6 * 245e-6 / Math.Sqrt(3) / 1.25;
+		Assert.Equal(shearResistance, bolt.BoltShearResistance, 3);
+		// cl. 10.3.6: (V_sb / V_db)^2 + (T_b / T_db)^2 in LE2, the top bolt's 90.4 kN of tension (as in the EN test) against
+		// T_db = 0.9 f_ub A_n / gamma_mb = 141.1 kN and a sixth of the 80 kN shear.
+		double tension = (-20e3 / 6) + (45e3 * 0.12 / (4 * 0.12 * 0.12));
+		Assert.Equal(Math.Pow(80e3 / 6 / shearResistance, 2) + Math.Pow(tension / (0.9 * 800e6 * 245e-6 / 1.25), 2), bolt.InteractionTensionShear, 4);
+	}
+
+	[Fact]
 	public async Task ProjectWrittenToFileOpensWithItsConnectionAndLoads()
 	{
 		var project = EndPlateProject();

@@ -52,7 +52,7 @@ internal static class EndPlateConnection
 	/// <summary>The connection of the data in a project of its own, as the connection service opens it.</summary>
 	public static ConModeler.Data.ConDataContract InProject(ConnectionDataContract data)
 	{
-		var project = ConModeler.Data.ConDataContract.CreateDefault(CodeType.ECEN);
+		var project = ConModeler.Data.ConDataContract.CreateDefault(data.HeaderData.DesignCode);
 		var connection = new ConModeler.Data.ConnData { Header = data.HeaderData, Beams = data.Beams, OpCommands = data.OpCommands, Forces = data.Forces, Loads = data.Loads };
 		project.Connections.Add(1, connection);
 		data.Materials.ToList().ForEach(m => project.Material.Add(m.Key, m.Value));
