@@ -5,11 +5,11 @@ namespace PrideZa.SharedSettings.UI;
 
 /// <summary>
 /// Grid parameters of the settings pages' material rows: the design code and the kind of material
-/// whose grades the row's material picker offers.
+/// whose grades the row's material picker offers, under the names the connection's resources give them.
 /// </summary>
 public static class Parameters
 {
-	public static readonly Parameter<CodeType> CodeType = new("shared_settings_code_type");
+	public static readonly Parameter<CodeType> CodeType = new("CodeType");
 
-	public static readonly Parameter<SyneLin.MprlModel.MaterialType> MaterialType = new("shared_settings_material_type");
+	public static readonly Parameter<SyneLin.MprlModel.MaterialType> MaterialType = new("MaterialType");
 }

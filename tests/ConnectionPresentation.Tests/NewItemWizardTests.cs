@@ -18,6 +18,19 @@ using PrideZa.Connections.PresentationLogic.ViewModels.Wizard;
 using PrideZa.Diagnostics;
 using PrideZa.PropertyGrid.Creator;
 using PrideZa.SharedSettings.Models;
+using GALVENO.StructModel.CodeEditions;
+using PrideZa.Connections.PresentationLogic.PropertyGridResources;
+using PrideZa.PropertyGrid;
+using PrideZa.PropertyGrid.Common;
+using PrideZa.PropertyGrid.Presentation;
+using PrideZa.PropertyGrid.Presentation.Groups;
+using PrideZa.PropertyGrid.Presentation.Layout;
+using PrideZa.PropertyGrid.Presentation.Properties;
+using PrideZa.PropertyGrid.Types;
+using PrideZa.PropertyGrid.UI.Resources;
+using PrideZa.SharedSettings.UI.Controls.ViewModels;
+using PrideZa.SharedSettings.UI.Services;
+using PrideZa.SteelCommon.PresentationLogic.Properties;
 using PrideZa.SharedSettings.Providers;
 using PrideZa.SolutionRepository;
 using SyneLin.WsLibCssService;
@@ -32,31 +45,8 @@ public class NewItemWizardTests
     public async Task TheWizardOffersAColumnAndBeamsItemsInOrderAndAddsTheChosenOne()
     {
         using var userSettings = new UserSettingsDirectory();
-        GeometriesWhereThePathManagerLooks();
-        var items = new[]
-        {
-            Item("US end plate", "American", true, FormCode.I),
-            Item("EN fin plate", "ECEN", false, FormCode.I),
-            Item("EN end plate", "ECEN", true, FormCode.I),
-            Item("EN splice", "ECEN", true, FormCode.I, FormCode.I),
-        };
-        string folder = Data.IdeaSetFolder(new[] { Data.Set(Data.IdeaSetId, "IDEA", ConDesignSetType.Idea) }, items);
-        var repository = ConDesignRepositoryFactory.CreateLocalRepository(folder, Path.Combine(folder, "cache"), null);
-        var settings = new SharedSettingsServiceProvider(new ServiceCollection().AddSteelProjectSettings().AddGeneralSettingsForApi().BuildServiceProvider());
-        var metadata = new IdeaSetMetadataSource(folder, "IdeaSetMetadata.json");
-        var handler = new AddedConnections();
-        var errors = new Errors();
         bool finished = false;
-        var factory = new NewItemWizardViewModelFactory(repository, repository, handler, new SortedViews(),
-            new PropertyGridCreator().Create(), new FileSystem(), settings,
-            settings.GetSettingsAccessor<GeneralSettings, WindowsUserProvider, GeneralSettingsFactoryProvider>(), errors,
-            new ConnectionTemplateGetter(), null, null, null, null, null, null, null, null, metadata,
-            new IdeaSetSortingService(metadata), new MachineLearnedStatusApplier(new NoneLearned(), metadata), null);
-
-        INewItemWizardViewModel wizard = await factory.CreateAsync(true, CodeType.ECEN, () => finished = true);
-        await wizard.LoadedCommand.ExecuteAsync(null);
-        wizard.GeometryDefinitions.SelectedGeometryDefinition = wizard.GeometryDefinitions.GroupRows.SelectMany(row => row)
-            .Single(group => group.Name == "Column and beam");
+        var (wizard, handler, errors, folder) = await ColumnAndBeamWizardAsync(new PropertyGridCreator().Create(), () => finished = true);
 
         Assert.Equal(new[] { "IDEA" }, wizard.DesignSetSelection.DesignSets.Select(set => set.Name));
         var offered = wizard.DesignItems.CollectionView.Cast<IConnectionDesignItemViewModel>().ToList();
@@ -75,6 +65,91 @@ public class NewItemWizardTests
         Assert.Equal(ContinuityType.Ended, Assert.Single(added.Geometry.ConnectedMembers).ContinuityType);
         Assert.True(finished);
         Directory.Delete(folder, true);
+    }
+
+    /// <summary>
+    /// The wizard's new-connection properties in the grid through 018's resource, as 018 adds it: the name, the
+    /// design code among the steel codes and the code's editions; a code picked in the grid reaches the wizard,
+    /// which then offers that code's items first and adds the connection in that code and its edition.
+    /// </summary>
+    [Fact]
+    public async Task TheNewConnectionPropertiesShowTheCodeAndItsEditionsAndACodePickedInTheGridReachesTheWizard()
+    {
+        using var userSettings = new UserSettingsDirectory();
+        var rows = new Rows();
+        var creator = new PropertyGridCreator { SynchronizationContext = new InlineContext() };
+        SharedResources.Fill(creator, null);
+        creator.AddNewConnectionProperties(new GeneralSettingsMenuOptionsService()).Add(rows, 1);
+        var (wizard, handler, errors, folder) = await ColumnAndBeamWizardAsync(creator.Create(), () => { });
+        var changed = new List<string>();
+        wizard.SpecifyProperties.PropertyChanged += (_, e) => changed.Add(e.PropertyName);
+
+        rows.Show(wizard.SpecifyProperties.PropertyGrid);
+        var code = rows.Row<CodeSubcodePropertyValue>(Resources.DesignCode).State.PropertyValue.SingleValue;
+        Assert.Equal(new[] { "EN", "AISC / ACI", "CSA", "AS", "SP", "GB", "IS", "HKG" }, code.CodePropertyValue.Options.Select(option => option.DisplayValue.Description));
+        Assert.Equal(Codes.EuSteel, code.CodePropertyValue.SelectedOption.Value);
+        Assert.Equal(new[] { "EN 1993-1-8:2005", "EN 1993-1-8:2024" }, Editions(rows, Resources.SteelCodeEdition).Options.Select(option => option.DisplayValue));
+        rows.Row<string>(Resources.Name).Dispatch(new PropertyValueChangedAction<string>("C1"));
+
+        var american = code.CodePropertyValue.Options.Single(option => option.Value == Codes.UsSteel);
+        rows.Row<CodeSubcodePropertyValue>(Resources.DesignCode).Dispatch(new PropertyValueChangedAction<CodeSubcodePropertyValue>(
+            code with { CodePropertyValue = code.CodePropertyValue.CreateCopyWithSelectedOption(american) }));
+
+        Assert.Equal(CodeType.American, wizard.SpecifyProperties.NewItemDesignCode);
+        Assert.Contains(nameof(ISpecifyPropertiesViewModel.NewItemDesignCode), changed);
+        Assert.Equal("US end plate", wizard.DesignItems.CollectionView.Cast<IConnectionDesignItemViewModel>().First().Name);
+        rows.Show(wizard.SpecifyProperties.PropertyGrid);
+        var steel = Editions(rows, Resources.SteelCodeEdition);
+        Assert.Equal(6, steel.Options.Count);
+        Assert.Equal("AISC 360-16 (LRFD)", steel.SelectedOption.DisplayValue);
+        Assert.Equal(new[] { "ACI 318-14", "ACI 318-19", "ACI 318-25" }, Editions(rows, Resources.ConcreteCodeEdition).Options.Select(option => option.DisplayValue));
+
+        wizard.DesignItems.SelectedItem = wizard.DesignItems.CollectionView.Cast<IConnectionDesignItemViewModel>().First();
+        wizard.AddConnection.CreateSelectedDesignCommand.Execute(null);
+        Assert.Empty(errors);
+        IAddConnectionArguments added = Assert.Single(handler);
+        Assert.Equal((CodeType.American, "C1", SteelCodeEdition.AISC_360_16_LRFD), (added.DesignCode, added.NewItemName, added.CodeEditionData.SteelEdition));
+        Directory.Delete(folder, true);
+    }
+
+    private static ComboboxPropertyValue<object, string> Editions(Rows rows, string name)
+    {
+        var row = rows.Row<ComboboxPropertyValue<object, string>>(name).State;
+        Assert.True(row.IsVisible);
+        return row.PropertyValue.SingleValue;
+    }
+
+    /// <summary>
+    /// The wizard built by its factory on a grid, loaded as 018's screen loads it, with the column and beam geometry
+    /// picked; its items: an American and three EN items of the IDEA set.
+    /// </summary>
+    private static async Task<(INewItemWizardViewModel, AddedConnections, Errors, string)> ColumnAndBeamWizardAsync(IPropertyGrid grid, Action onFinished)
+    {
+        GeometriesWhereThePathManagerLooks();
+        var items = new[]
+        {
+            Item("US end plate", "American", true, FormCode.I),
+            Item("EN fin plate", "ECEN", false, FormCode.I),
+            Item("EN end plate", "ECEN", true, FormCode.I),
+            Item("EN splice", "ECEN", true, FormCode.I, FormCode.I),
+        };
+        string folder = Data.IdeaSetFolder(new[] { Data.Set(Data.IdeaSetId, "IDEA", ConDesignSetType.Idea) }, items);
+        var repository = ConDesignRepositoryFactory.CreateLocalRepository(folder, Path.Combine(folder, "cache"), null);
+        var settings = new SharedSettingsServiceProvider(new ServiceCollection().AddSteelProjectSettings().AddGeneralSettingsForApi().BuildServiceProvider());
+        var metadata = new IdeaSetMetadataSource(folder, "IdeaSetMetadata.json");
+        var handler = new AddedConnections();
+        var errors = new Errors();
+        var factory = new NewItemWizardViewModelFactory(repository, repository, handler, new SortedViews(),
+            grid, new FileSystem(), settings,
+            settings.GetSettingsAccessor<GeneralSettings, WindowsUserProvider, GeneralSettingsFactoryProvider>(), errors,
+            new ConnectionTemplateGetter(), null, null, null, null, null, null, null, null, metadata,
+            new IdeaSetSortingService(metadata), new MachineLearnedStatusApplier(new NoneLearned(), metadata), null);
+
+        INewItemWizardViewModel wizard = await factory.CreateAsync(true, CodeType.ECEN, onFinished);
+        await wizard.LoadedCommand.ExecuteAsync(null);
+        wizard.GeometryDefinitions.SelectedGeometryDefinition = wizard.GeometryDefinitions.GroupRows.SelectMany(row => row)
+            .Single(group => group.Name == "Column and beam");
+        return (wizard, handler, errors, folder);
     }
 
     private static ConDesignItem Item(string name, string code, bool parametric, params FormCode[] connected)
@@ -103,6 +178,50 @@ public class NewItemWizardTests
         {
             File.Copy(file, Path.Combine(target, Path.GetFileName(file)), true);
         }
+    }
+
+    /// <summary>The grid's view: each row of its layout gets an editor, which keeps the row's store as 018's editors do.</summary>
+    private sealed class Rows : IPresenterBuilder
+    {
+        private readonly List<object> stores = new();
+
+        public void Show(IPropertyGrid grid)
+        {
+            stores.Clear();
+            foreach (var row in Flatten(grid.Controller.CurrentLayout))
+            {
+                grid.Controller.PresenterFactory.Create(row.Property);
+            }
+        }
+
+        public IPropertyPresenterStore<T> Row<T>(string name) => stores.OfType<IPropertyPresenterStore<T>>().Single(store => store.State.DisplayName == name);
+
+        public IPropertyPresenter Create(Property property, PrideZa.PropertyGrid.Common.PropertyDescriptor descriptor) => new Editor(stores);
+
+        public IGroupPresenter Create(Group group, GroupDescriptor descriptor) => null;
+
+        private static IEnumerable<LayoutProperty> Flatten(LayoutNode node) => node is LayoutProperty row ? new[] { row } : node.SelectMany(Flatten);
+
+        private sealed class Editor(List<object> stores) : IPropertyPresenter
+        {
+            public dynamic Control => null;
+
+            public void Destroy()
+            {
+            }
+
+            public void SetStore<T>(IPropertyPresenterStore<T> store)
+            {
+                store.Subscribe(_ => { });
+                stores.Add(store);
+            }
+        }
+    }
+
+    /// <summary>Runs the grid's work at once, as the UI thread does between two clicks.</summary>
+    private sealed class InlineContext : SynchronizationContext
+    {
+        public override void Post(SendOrPostCallback d, object state) => d(state);
     }
 
     /// <summary>The application's add handler: here it keeps what the wizard hands on.</summary>

@@ -24,4 +24,7 @@ public class GeneralSettingsMenuOptionsService
 				Material = SteelCodes.Contains(code) ? Materials.Steel : Materials.Concrete,
 			})
 			.ToList();
+
+	/// <summary>The options of the design codes the application offers (all codes, as <see cref="GetAllAvailableCodes"/> gives them).</summary>
+	public IEnumerable<BaseCodeMenuOption> GetCodeOptions() => GetAllAvailableCodes();
 }

@@ -48,6 +48,12 @@ namespace GALVENO.StructModel.CodeEditions
 		public static bool IsConcreteEditionValid(ConcreteCodeEdition concreteEdition, CodeType codeType)
 			=> IsOfDefaultFamily(concreteEdition.ToString(), CodeEditionData.GetDefault(codeType).ConcreteEdition);
 
+		/// <summary>Whether the code offers steel editions to choose from (<see cref="CodeEditionHelper.GetSteelCodeEditions"/>).</summary>
+		public static bool ExistsSteelEditionForCodeType(CodeType codeType) => CodeEditionHelper.GetSteelCodeEditions(codeType).Any();
+
+		/// <summary>Whether the code offers concrete editions to choose from (<see cref="CodeEditionHelper.GetConcreteCodeEditions"/>).</summary>
+		public static bool ExistsConcreteEditionForCodeType(CodeType codeType) => CodeEditionHelper.GetConcreteCodeEditions(codeType).Any();
+
 		private static bool IsOfDefaultFamily<TEdition>(string edition, TEdition defaultEdition) where TEdition : struct, Enum
 		{
 			if (EqualityComparer<TEdition>.Default.Equals(defaultEdition, default))

@@ -21,6 +21,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
+using Materials = PrideZa.SharedSettings.UI.Models.Materials;
+using MaterialType = SyneLin.MprlModel.MaterialType;
 
 namespace PrideZa.Connections.PresentationLogic.PropertyGridResources;
 
@@ -52,7 +54,7 @@ public class AddConnectionPropertiesResource : IPropertyGridResource<AddConnecti
         // The getter has a side effect: CreateCodePropertyValue can overwrite DesignCode when the
         // stored code is not among the offered options. Reading this row can therefore change
         // which material rows and edition rows are visible.
-        builder.AddProperty((Expression<Func<AddConnectionProperties, CodeSubcodePropertyValue>>)((AddConnectionProperties x) => CreateCodePropertyValue(x, Materials.CustomSteel))).WithName(Resources.DesignCode)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, CodeSubcodePropertyValue>>)((AddConnectionProperties x) => CreateCodePropertyValue(x, Materials.Steel))).WithName(Resources.DesignCode)
             .WithSetter(delegate(AddConnectionProperties settings, object opt)
             {
                 CodeSubcodePropertyValue codeSubcodePropertyValue = opt as CodeSubcodePropertyValue;
@@ -88,14 +90,14 @@ public class AddConnectionPropertiesResource : IPropertyGridResource<AddConnecti
         // Each call adds rows for one design code. Because the visibility test compares against a
         // single Codes value, at most one set of material rows is shown at a time. A design code
         // not listed here shows no material rows.
-        AddMaterialPropertiesEN(builder, materialGroup, CodeType.EC, Codes.CSN_EN_1993_1_8);
-        AddMaterialPropertiesAISC(builder, materialGroup, CodeType.AISC, Codes.AISC);
-        AddMaterialPropertiesCSA(builder, materialGroup, CodeType.CSA, Codes.CSA_S16);
-        AddMaterialPropertiesAS(builder, materialGroup, CodeType.AUS, Codes.AS4100);
-        AddMaterialPropertiesSP(builder, materialGroup, CodeType.SIRAO, Codes.SNiP_V_2_03);
-        AddMaterialPropertiesGB(builder, materialGroup, CodeType.CHINA, Codes.GB50017);
-        AddMaterialPropertiesIS(builder, materialGroup, CodeType.IS, Codes.IS800);
-        AddMaterialPropertiesHKG(builder, materialGroup, CodeType.HKG, Codes.BS5950);
+        AddMaterialPropertiesEN(builder, materialGroup, CodeType.ECEN, Codes.EuSteel);
+        AddMaterialPropertiesAISC(builder, materialGroup, CodeType.American, Codes.UsSteel);
+        AddMaterialPropertiesCSA(builder, materialGroup, CodeType.Canada, Codes.Canada);
+        AddMaterialPropertiesAS(builder, materialGroup, CodeType.AUS, Codes.Australia);
+        AddMaterialPropertiesSP(builder, materialGroup, CodeType.RUS, Codes.Russia);
+        AddMaterialPropertiesGB(builder, materialGroup, CodeType.CHN, Codes.China);
+        AddMaterialPropertiesIS(builder, materialGroup, CodeType.India, Codes.India);
+        AddMaterialPropertiesHKG(builder, materialGroup, CodeType.HKG, Codes.HongKong);
     }
 
     /// <summary>
@@ -106,7 +108,7 @@ public class AddConnectionPropertiesResource : IPropertyGridResource<AddConnecti
     {
         // Only menu options of type CodeMenuWFlagOption whose Material equals the given material
         // are offered. Other option types are dropped by OfType. Setup always passes
-        // Materials.CustomSteel.
+        // Materials.Steel.
         IEnumerable<ComboboxPropertyOption<Codes, ImageSourceDescriptionPair>> source = from x in menuOptionService.GetCodeOptions().OfType<CodeMenuWFlagOption>()
             where x.Material.Equals(material)
             select new ComboboxPropertyOption<Codes, ImageSourceDescriptionPair>(x.Code, new ImageSeparatorDescriptionPair(ImageSourceHelper.GetImageSourceFromURI(x.FlagResource, IconSize.Medium), x.Caption, (string)null));
@@ -153,7 +155,7 @@ public class AddConnectionPropertiesResource : IPropertyGridResource<AddConnecti
                 // With no editions for this code type, a placeholder with an empty label is used.
                 // The row is hidden in that case by the ExistsSteelEditionForCodeType check, but
                 // CodeEditionData.SteelEdition is still written with this value.
-                comboboxPropertyOption = new ComboboxPropertyOption<object, string>(SteelCodeEdition.EuroCodes2005, string.Empty);
+                comboboxPropertyOption = new ComboboxPropertyOption<object, string>(SteelCodeEdition.EN_1993_1_8_2005, string.Empty);
             }
             // Whichever fallback was chosen is written back, so CodeEditionData never keeps an
             // edition that this combobox did not offer. The write happens only when no match was
@@ -204,7 +206,7 @@ public class AddConnectionPropertiesResource : IPropertyGridResource<AddConnecti
             {
                 // A placeholder with an empty label is used when the code type has no concrete
                 // editions. The row is then hidden, yet ConcreteEdition still receives this value.
-                comboboxPropertyOption = new ComboboxPropertyOption<object, string>(ConcreteCodeEdition.EuroCodes2005, string.Empty);
+                comboboxPropertyOption = new ComboboxPropertyOption<object, string>(ConcreteCodeEdition.EN_1992_1_1_2004, string.Empty);
             }
             // The fallback is persisted, so the value saved with the joint matches what the
             // combobox displays.
@@ -264,7 +266,7 @@ public class AddConnectionPropertiesResource : IPropertyGridResource<AddConnecti
 	private void AddMaterialPropertiesEN(PGBuilder<AddConnectionProperties> builder, IGroupConfiguration materialGroup, CodeType codeType, Codes codes)
 	{
         // The CodeType and MaterialType parameters are passed to the editor, presumably to choose
-        // its catalogue. EN rows use CodeType.EC.
+        // its catalogue. EN rows use CodeType.ECEN.
         builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.EN.SteelGradePlates)).WithName(Resources.SteelGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Steel)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithSetter(delegate(AddConnectionProperties x, object value)
@@ -275,10 +277,10 @@ public class AddConnectionPropertiesResource : IPropertyGridResource<AddConnecti
             })
             .WithGroup(materialGroup);
         // Bolt, weld and concrete rows use default binding, so each writes only its own property.
-        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.EN.BoltAssembly)).WithName(Resources.BoltAssembly).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.BoltAssembly)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.EN.BoltAssembly)).WithName(Resources.BoltAssembly).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.BoltGrade)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
-        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.EN.WeldGrade)).WithName(Resources.WeldGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Weld)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.EN.WeldGrade)).WithName(Resources.WeldGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.WeldingMaterial)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
         builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.EN.ConcreteGrade)).WithName(Resources.ConcreteGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Concrete)
@@ -307,10 +309,10 @@ public class AddConnectionPropertiesResource : IPropertyGridResource<AddConnecti
         builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.AISC.SteelGradeHollowStructuralSections)).WithName(Resources.HollowStructuralSections).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Steel)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
-        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.AISC.BoltAssembly)).WithName(Resources.BoltAssembly).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.BoltAssembly)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.AISC.BoltAssembly)).WithName(Resources.BoltAssembly).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.BoltGrade)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
-        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.AISC.WeldGrade)).WithName(Resources.WeldGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Weld)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.AISC.WeldGrade)).WithName(Resources.WeldGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.WeldingMaterial)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
         builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.AISC.ConcreteGrade)).WithName(Resources.ConcreteGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Concrete)
@@ -328,10 +330,10 @@ public class AddConnectionPropertiesResource : IPropertyGridResource<AddConnecti
                 SetAllSteelDefaultMaterialValues(x.CSA, value);
             })
             .WithGroup(materialGroup);
-        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.CSA.BoltAssembly)).WithName(Resources.BoltAssembly).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.BoltAssembly)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.CSA.BoltAssembly)).WithName(Resources.BoltAssembly).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.BoltGrade)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
-        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.CSA.WeldGrade)).WithName(Resources.WeldGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Weld)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.CSA.WeldGrade)).WithName(Resources.WeldGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.WeldingMaterial)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
         builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.CSA.ConcreteGrade)).WithName(Resources.ConcreteGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Concrete)
@@ -358,10 +360,10 @@ public class AddConnectionPropertiesResource : IPropertyGridResource<AddConnecti
         builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.AS.SteelGradeHollowStructuralSections)).WithName(Resources.HollowStructuralSections).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Steel)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
-        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.AS.BoltAssembly)).WithName(Resources.BoltAssembly).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.BoltAssembly)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.AS.BoltAssembly)).WithName(Resources.BoltAssembly).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.BoltGrade)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
-        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.AS.WeldGrade)).WithName(Resources.WeldGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Weld)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.AS.WeldGrade)).WithName(Resources.WeldGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.WeldingMaterial)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
         builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.AS.ConcreteGrade)).WithName(Resources.ConcreteGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Concrete)
@@ -379,10 +381,10 @@ public class AddConnectionPropertiesResource : IPropertyGridResource<AddConnecti
                 SetAllSteelDefaultMaterialValues(x.SP, value);
             })
             .WithGroup(materialGroup);
-        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.SP.BoltAssembly)).WithName(Resources.BoltAssembly).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.BoltAssembly)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.SP.BoltAssembly)).WithName(Resources.BoltAssembly).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.BoltGrade)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
-        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.SP.WeldGrade)).WithName(Resources.WeldGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Weld)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.SP.WeldGrade)).WithName(Resources.WeldGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.WeldingMaterial)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
         builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.SP.ConcreteGrade)).WithName(Resources.ConcreteGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Concrete)
@@ -400,10 +402,10 @@ public class AddConnectionPropertiesResource : IPropertyGridResource<AddConnecti
                 SetAllSteelDefaultMaterialValues(x.GB, value);
             })
             .WithGroup(materialGroup);
-        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.GB.BoltAssembly)).WithName(Resources.BoltAssembly).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.BoltAssembly)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.GB.BoltAssembly)).WithName(Resources.BoltAssembly).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.BoltGrade)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
-        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.GB.WeldGrade)).WithName(Resources.WeldGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Weld)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.GB.WeldGrade)).WithName(Resources.WeldGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.WeldingMaterial)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
         builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.GB.ConcreteGrade)).WithName(Resources.ConcreteGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Concrete)
@@ -421,10 +423,10 @@ public class AddConnectionPropertiesResource : IPropertyGridResource<AddConnecti
                 SetAllSteelDefaultMaterialValues(x.IS, value);
             })
             .WithGroup(materialGroup);
-        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.IS.BoltAssembly)).WithName(Resources.BoltAssembly).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.BoltAssembly)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.IS.BoltAssembly)).WithName(Resources.BoltAssembly).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.BoltGrade)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
-        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.IS.WeldGrade)).WithName(Resources.WeldGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Weld)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.IS.WeldGrade)).WithName(Resources.WeldGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.WeldingMaterial)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
         builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.IS.ConcreteGrade)).WithName(Resources.ConcreteGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Concrete)
@@ -442,10 +444,10 @@ public class AddConnectionPropertiesResource : IPropertyGridResource<AddConnecti
                 SetAllSteelDefaultMaterialValues(x.HKG, value);
             })
             .WithGroup(materialGroup);
-        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.HKG.BoltAssembly)).WithName(Resources.BoltAssembly).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.BoltAssembly)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.HKG.BoltAssembly)).WithName(Resources.BoltAssembly).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.BoltGrade)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
-        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.HKG.WeldGrade)).WithName(Resources.WeldGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Weld)
+        builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.HKG.WeldGrade)).WithName(Resources.WeldGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.WeldingMaterial)
             .MakeHiddenWhen((AddConnectionProperties x) => x.DesignCode != codes || !x.ShowMaterialSection)
             .WithGroup(materialGroup);
         builder.AddProperty((Expression<Func<AddConnectionProperties, MprlItemIdentifier>>)((AddConnectionProperties x) => x.HKG.ConcreteGrade)).WithName(Resources.ConcreteGrade).WithParameter(new Parameter<CodeType>("CodeType"), codeType).WithParameter(new Parameter<MaterialType>("MaterialType"), MaterialType.Concrete)
