@@ -68,7 +68,7 @@ public class NewItemWizardTests
     }
 
     /// <summary>
-    /// The wizard's new-connection properties in the grid through 018's resource, as 018 adds it: the name, the
+    /// The wizard's new-connection properties in the grid through 018's resource, as the application adds it: the name, the
     /// design code among the steel codes and the code's editions; a code picked in the grid reaches the wizard,
     /// which then offers that code's items first and adds the connection in that code and its edition.
     /// </summary>
@@ -79,7 +79,10 @@ public class NewItemWizardTests
         var rows = new Rows();
         var creator = new PropertyGridCreator { SynchronizationContext = new InlineContext() };
         SharedResources.Fill(creator, null);
-        creator.AddNewConnectionProperties(new GeneralSettingsMenuOptionsService()).Add(rows, 1);
+        // The application adds the resource, with the editor of its design code row, to the grid it hands the wizard.
+        creator.Add(new AddConnectionPropertiesResource(new GeneralSettingsMenuOptionsService()));
+        creator.Add(new PrideZa.SharedSettings.UI.Controls.SharedSettingsPresenterBuilder());
+        creator.Add(rows, 1);
         var (wizard, handler, errors, folder) = await ColumnAndBeamWizardAsync(creator.Create(), () => { });
         var changed = new List<string>();
         wizard.SpecifyProperties.PropertyChanged += (_, e) => changed.Add(e.PropertyName);
