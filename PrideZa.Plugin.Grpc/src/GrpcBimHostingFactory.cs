@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.Globalization;
+using Microsoft.AspNetCore.Connections;
 using PrideZa.Plugin.Grpc;
 using PrideZa.Plugin.Grpc.Reflection;
 using PrideZa.Plugin.Grpc.Services;
@@ -74,7 +75,22 @@ namespace PrideZa.Plugin
 					}
 				};
 				int port = PortFinder.FindPort(50000, 50500, logger);
-				await server.StartAsync(id, port);
+				while (true)
+				{
+					try
+					{
+						await server.StartAsync(id, port);
+						break;
+					}
+					catch (IOException ex) when (ex.InnerException is AddressInUseException && port < 50500)
+					{
+						// another process took the port since it was found free: the next free one
+						logger.LogDebug($"Port {port} was taken: {ex.Message}");
+						await server.StopAsync();
+						port = PortFinder.FindPort(port + 1, 50500, logger);
+					}
+				}
+
 				try
 				{
 					string checkbotExe = factory.PrideZaAppPath;

@@ -22,21 +22,22 @@ public class RobotLinkExportTests : IDisposable
 {
     private readonly string _folder = Directory.CreateTempSubdirectory("robot-link").FullName;
 
-    public RobotLinkExportTests()
-    {
-        // the link looks for the checking application beside itself
-        File.WriteAllText(Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe"), "");
-    }
-
     public void Dispose() => Directory.Delete(_folder, recursive: true);
+
+    /// <summary>The link as Robot's Checkbot start makes it (<see cref="PrideZaClient.RunFromWizard"/>).</summary>
+    private IApplicationBimRunnable Link(RobotProject model)
+    {
+        var factory = new GrpcBimHostingFactory();
+        IProgressMessaging progress = factory.InitGrpcClient(new PluginLogger(IdeaDiagnostics.GetLogger("robotlink.tests")));
+        IApplicationBimRunnable link = new PrideZaClient(new RobotApplication(model)).CreateBimLink(_folder, factory, progress);
+        Assert.NotNull(link);
+        return link;
+    }
 
     [Fact]
     public async Task WholeModel_BecomesTheExchangeModel_WithLoadingAndResults()
     {
-        var factory = new GrpcBimHostingFactory();
-        IProgressMessaging progress = factory.InitGrpcClient(new PluginLogger(IdeaDiagnostics.GetLogger("robotlink.tests")));
-        IApplicationBimRunnable link = new PrideZaClient(new RobotApplication(RobotModels.Frame(_folder))).CreateBimLink(_folder, factory, progress);
-        Assert.NotNull(link);
+        IApplicationBimRunnable link = Link(RobotModels.Frame(_folder));
 
         ModelBIM bim = Exports.Read(await link.GetActiveSelectionModelXMLAsync(CountryCode.ECEN, RequestedItemsType.Entire));
         OpenModel model = bim.Model!;
@@ -67,5 +68,20 @@ public class RobotLinkExportTests : IDisposable
         Assert.All(dead, f => Assert.Equal(-1000, f.N));
         Assert.Equal(-5000, dead[0].My);
         Assert.Equal(5000, dead[^1].My);
+    }
+
+    [Fact]
+    public async Task CheckbotPath_HandsTheModel_ToTheCheckingApplication()
+    {
+        RobotProject frame = RobotModels.Frame(_folder);
+        // the user selects the beam
+        frame.Structure.Selections.Get(IRobotObjectType.I_OT_BAR).FromText("2");
+
+        await Link(frame).Run();
+
+        // the checking application found beside the link (stubs/Checkbot) pulled the selection over gRPC into the project folder
+        ModelBIM bim = Exports.Read(File.ReadAllText(Path.Combine(_folder, "model.xml")));
+        Assert.Equal(Member1DType.Beam, Assert.Single(bim.Model!.Member1D).Member1DType);
+        Assert.Equal("ULS", Assert.Single(bim.Model.CombiInput).Name);
     }
 }

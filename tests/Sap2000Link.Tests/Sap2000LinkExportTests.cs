@@ -23,14 +23,6 @@ public class Sap2000LinkExportTests : IDisposable
     private const string SapObject = "CSI.SAP2000.API.SapObject";
     private readonly string _folder = Directory.CreateTempSubdirectory("sap2000-link").FullName;
 
-    public Sap2000LinkExportTests()
-    {
-        // the link looks for the checking application beside itself; this one notes how it was started
-        string checkbot = Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe");
-        File.WriteAllText(checkbot, "#!/bin/sh\necho \"$@\" > checkbot-args.txt\n");
-        File.SetUnixFileMode(checkbot, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
-    }
-
     public void Dispose() => Directory.Delete(_folder, recursive: true);
 
     /// <summary>The link as the plug-in's interactive start (Initialize) makes it.</summary>
@@ -90,10 +82,10 @@ public class Sap2000LinkExportTests : IDisposable
 
         Assert.Equal(0, cPlugin.Main(new[] { hostPid }));
 
-        string project = Path.Combine(_folder, "PrideZa-Frame");
-        string args = File.ReadAllText(Path.Combine(project, "checkbot-args.txt"));
-        Assert.Contains("-bimApp=SAP2000", args);
-        Assert.Contains("-project=" + project, args);
+        // the checking application found beside the link (stubs/Checkbot) pulled the selection's model over gRPC into the project folder
+        ModelBIM bim = Exports.Read(File.ReadAllText(Path.Combine(_folder, "PrideZa-Frame", "model.xml")));
+        Assert.Equal("B1", Assert.Single(bim.Model!.Member1D).Name);
+        Assert.Equal("ULS", Assert.Single(bim.Model.CombiInput).Name);
     }
 
     [Fact]

@@ -48,17 +48,13 @@ public class TeklaLinkExportTests
         string modelFolder = Directory.CreateTempSubdirectory("tekla-link").FullName;
         try
         {
-            // the link looks for the checking application beside itself; this one notes how it was started
-            string checkbot = Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe");
-            File.WriteAllText(checkbot, "#!/bin/sh\necho \"$@\" > checkbot-args.txt\n");
-            File.SetUnixFileMode(checkbot, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
             Model.Open(TeklaModels.Frame(modelFolder));
 
             await new PrideZaClient(new PluginLogger(IdeaDiagnostics.GetLogger("teklalink.tests"))).Run(null!, "-mode=check");
 
+            // the checking application found beside the link (stubs/Checkbot) pulled the selection's model over gRPC into the project
             string project = Path.Combine(modelFolder, "PrideZa");
-            string args = File.ReadAllText(Path.Combine(project, "checkbot-args.txt"));
-            Assert.Matches($@"^-bimApp=Tekla Structures -id={Environment.ProcessId} -project={System.Text.RegularExpressions.Regex.Escape(project)} -grpcPort:\d+ -mode=check$", args.Trim());
+            Assert.Equal("BEAM", Assert.Single(Exports.Read(File.ReadAllText(Path.Combine(project, "model.xml"))).Model!.Member1D).Name);
             Assert.True(File.Exists(Path.Combine(project, ProjectStorageFactory.FileName)));
         }
         finally

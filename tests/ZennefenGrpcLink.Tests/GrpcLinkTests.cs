@@ -33,12 +33,7 @@ public class GrpcLinkTests : IClassFixture<ApiServerFixture>, IDisposable
     private readonly ApiServerFixture _server;
     private readonly string _folder = Directory.CreateTempSubdirectory("rfem-grpc-link").FullName;
 
-    public GrpcLinkTests(ApiServerFixture server)
-    {
-        _server = server;
-        // the link looks for the checking application beside itself
-        File.WriteAllText(Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe"), "");
-    }
+    public GrpcLinkTests(ApiServerFixture server) => _server = server;
 
     public void Dispose() => Directory.Delete(_folder, recursive: true);
 
@@ -133,6 +128,23 @@ public class GrpcLinkTests : IClassFixture<ApiServerFixture>, IDisposable
         Assert.Equal(new[] { 0, 0.5, 1 }, sections.Select(s => s.Position));
         // My changes sign with the local axes
         Assert.Equal(new[] { 0.0, -20000, 0 }, sections.Select(s => s.Results.Cast<ResultOfInternalForces>().Single().My));
+    }
+
+    [Fact]
+    public async Task Session_HandsTheModel_ToTheCheckingApplication()
+    {
+        OpenFrame();
+        // the user selects the beam
+        new Application.ApplicationClient(GrpcChannel.ForAddress($"http://127.0.0.1:{_server.Port}"))
+            .select_objects_impl(Packing.PackObjectList(new List<IMessage> { new Member { No = 2 } }));
+
+        // a session as the start runs it once the key is accepted
+        await new PrideZaClient(ZennefenProduct.Rfem, new ApplicationRfem(port: _server.Port)).CreateBimLink().Run();
+
+        // the checking application found beside the link (stubs/Checkbot) pulled the selection over gRPC into the project beside the model
+        ModelBIM bim = Exports.Read(File.ReadAllText(Path.Combine(_folder, "PrideZa-Frame", "model.xml")));
+        Assert.Equal("M2", Assert.Single(bim.Model!.Member1D).Name);
+        Assert.Equal("LC1 Self weight", Assert.Single(bim.Model.LoadCase).Name);
     }
 
     [Fact]
