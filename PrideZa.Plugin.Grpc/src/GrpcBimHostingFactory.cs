@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.Globalization;
+using System.Net.Sockets;
 using Microsoft.AspNetCore.Connections;
 using PrideZa.Plugin.Grpc;
 using PrideZa.Plugin.Grpc.Reflection;
@@ -82,9 +83,9 @@ namespace PrideZa.Plugin
 						await server.StartAsync(id, port);
 						break;
 					}
-					catch (IOException ex) when (ex.InnerException is AddressInUseException && port < 50500)
+					catch (Exception ex) when (port < 50500 && (ex is IOException { InnerException: AddressInUseException } || ex is SocketException { SocketErrorCode: SocketError.AddressAlreadyInUse }))
 					{
-						// another process took the port since it was found free: the next free one
+						// another server took the port since it was found free (at its bind or at its listen): the next free one
 						logger.LogDebug($"Port {port} was taken: {ex.Message}");
 						await server.StopAsync();
 						port = PortFinder.FindPort(port + 1, 50500, logger);
