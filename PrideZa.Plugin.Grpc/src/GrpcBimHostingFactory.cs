@@ -1,5 +1,7 @@
 using System.Diagnostics;
 using System.Globalization;
+using System.Net.Sockets;
+using Microsoft.AspNetCore.Connections;
 using PrideZa.Plugin.Grpc;
 using PrideZa.Plugin.Grpc.Reflection;
 using PrideZa.Plugin.Grpc.Services;
@@ -74,7 +76,22 @@ namespace PrideZa.Plugin
 					}
 				};
 				int port = PortFinder.FindPort(50000, 50500, logger);
-				await server.StartAsync(id, port);
+				while (true)
+				{
+					try
+					{
+						await server.StartAsync(id, port);
+						break;
+					}
+					catch (Exception ex) when (port < 50500 && (ex is IOException { InnerException: AddressInUseException } || ex is SocketException { SocketErrorCode: SocketError.AddressAlreadyInUse }))
+					{
+						// another server took the port since it was found free (at its bind or at its listen): the next free one
+						logger.LogDebug($"Port {port} was taken: {ex.Message}");
+						await server.StopAsync();
+						port = PortFinder.FindPort(port + 1, 50500, logger);
+					}
+				}
+
 				try
 				{
 					string checkbotExe = factory.PrideZaAppPath;
