@@ -11,7 +11,7 @@ using ProjectConverter.Tests;
 
 namespace AnalysisModelCreator.Tests;
 
-/// <summary>A two-member frame on the structural model's stand-ins.</summary>
+/// <summary>A two-member frame, and a plate, on the structural model's stand-ins.</summary>
 internal static class Frame
 {
 	public static IStructuralModel ColumnAndBeam()
@@ -46,6 +46,31 @@ internal static class Frame
 		storage.Add<ILoadCase>(1, loadCase);
 
 		return new Model(storage);
+	}
+
+	/// <summary>A 10 mm steel plate (2D member) in the XY plane, its outline and one opening given as corners.</summary>
+	public static IStructuralModel Plate(IPoint3D[] outline, IPoint3D[] opening)
+	{
+		var storage = new Storage();
+		var steel = new Steel { Id = 1, Name = "S355" };
+		storage.Add<IMaterial>(steel.Id, steel);
+		var region = new Region3D { Outline = Polygon(outline) };
+		region.Openings.Add(Polygon(opening));
+		var member = new Member2D { Id = 1, Name = "P1" };
+		member.Elements2D.Add(new PlateElement { Id = 1, GeometricRegion = region, Material = steel, Thickness = 0.01 });
+		storage.Add<IMember2D>(1, member);
+		return new Model(storage);
+	}
+
+	private static PolyLine3D Polygon(IPoint3D[] corners)
+	{
+		var line = new PolyLine3D();
+		for (int i = 0; i < corners.Length; i++)
+		{
+			line.Segments.Add(new LineSegment3D(corners[i], corners[(i + 1) % corners.Length]));
+		}
+
+		return line;
 	}
 
 	private static void AddMember(Storage storage, int id, string name, ICrossSection css, Point3D start, Point3D end)
@@ -141,6 +166,18 @@ internal static class Frame
 		public MaterialType GetMaterialType() => MaterialType.Steel;
 		public double GetFy(double thickness) => fy;
 		public double GetFu(double thickness) => fu;
+	}
+
+	private sealed class PlateElement : IElement2D
+	{
+		public int Id { get; set; }
+		public Element2DType ElementType => Element2DType.Shell;
+		public double Thickness { get; set; }
+		public double EccentricityZ => 0;
+		public CI.DataModel.IModelItem Material { get; set; } = null!;
+		public IList<IPolyLine3D> InnerLines { get; } = new List<IPolyLine3D>();
+		public IList<IPoint3D> InnerPoints { get; } = new List<IPoint3D>();
+		public IRegion3D GeometricRegion { get; set; } = null!;
 	}
 
 	private sealed class Member : IMember1D

@@ -1,6 +1,7 @@
 // Stand-in for the CM2 mesher wrapper (AnalysisModelMesher) that 063 meshes plane regions with. The
-// mesher is a native engine and is not rebuilt: this stand-in keeps no mesher, so it meshes nothing
-// and answers with an error code, which makes 063 report its mesh error.
+// native mesher is not rebuilt: this stand-in triangulates the outline, holes, lines and inner points
+// itself (PlaneTriangulation) and answers its error code when it cannot, which makes 063 report its mesh
+// error.
 using System.Collections.Generic;
 
 namespace AnalysisModelMesher
@@ -10,7 +11,22 @@ namespace AnalysisModelMesher
 		public TriaMeshData GetMesh(IList<MeshPoint2D> outline, IList<IList<MeshPoint2D>> holes, IList<IList<MeshPoint2D>> lines,
 			IList<MeshPoint2D> innerPoints, int optimizationLevel, double elementSize, double tolerance)
 		{
-			return new TriaMeshData { ErrorCode = QuadMeshCM2.MesherNotAvailable };
+			var triangulation = new PlaneTriangulation(outline, holes, lines, innerPoints, elementSize, tolerance);
+			var mesh = new TriaMeshData { ErrorCode = triangulation.ErrorCode };
+			if (mesh.ErrorCode == 0)
+			{
+				foreach (MeshPoint2D vertex in triangulation.Vertices)
+				{
+					mesh.Vertices.Add(vertex);
+				}
+
+				foreach (int[] cell in triangulation.Cells)
+				{
+					mesh.Cells.Add(cell);
+				}
+			}
+
+			return mesh;
 		}
 	}
 }
