@@ -28,6 +28,7 @@ namespace AnalysisModelMesher
 		private readonly List<int[]?> triangles = new List<int[]?>();
 		private readonly Dictionary<(int, int), int> edges = new Dictionary<(int, int), int>();
 		private readonly HashSet<(int, int)> fixedEdges = new HashSet<(int, int)>();
+		private readonly Dictionary<(long, long), List<int>> buckets = new Dictionary<(long, long), List<int>>();
 		private readonly List<IList<MeshPoint2D>> holes = new List<IList<MeshPoint2D>>();
 		private IList<MeshPoint2D> outline = new List<MeshPoint2D>();
 		private double tolerance;
@@ -297,85 +298,109 @@ namespace AnalysisModelMesher
 			return (c, d);
 		}
 
+		/// <summary>The triangle holding the point: walked to from the last triangle made, else searched for.</summary>
+		private int Locate(double x, double y)
+		{
+			int t = triangles.Count - 1;
+			for (int step = 0; step < triangles.Count && triangles[t] is int[] tri; step++)
+			{
+				int i = Enumerable.Range(0, 3).FirstOrDefault(k => Orient(tri[k], tri[(k + 1) % 3], x, y) < -eps, -1);
+				if (i < 0)
+				{
+					return t;
+				}
+
+				if (!edges.TryGetValue((tri[(i + 1) % 3], tri[i]), out t))
+				{
+					break;
+				}
+			}
+
+			return Enumerable.Range(0, triangles.Count).FirstOrDefault(k => triangles[k] is int[] tri
+				&& Orient(tri[0], tri[1], x, y) >= -eps && Orient(tri[1], tri[2], x, y) >= -eps && Orient(tri[2], tri[0], x, y) >= -eps, -1);
+		}
+
 		private int Insert(double x, double y)
 		{
-			for (int v = Super; v < xs.Count; v++)
+			var cell = ((long)System.Math.Floor(x / tolerance), (long)System.Math.Floor(y / tolerance));
+			for (long i = -1; i <= 1; i++)
 			{
-				if (Distance(x, y, xs[v], ys[v]) <= tolerance)
+				for (long j = -1; j <= 1; j++)
 				{
-					return v;
+					if (buckets.TryGetValue((cell.Item1 + i, cell.Item2 + j), out List<int>? near)
+						&& near.FirstOrDefault(v => Distance(x, y, xs[v], ys[v]) <= tolerance, -1) is int v && v >= 0)
+					{
+						return v;
+					}
 				}
 			}
 
-			for (int t = 0; t < triangles.Count; t++)
+			int t = Locate(x, y);
+			if (t < 0)
 			{
-				int[]? tri = triangles[t];
-				if (tri == null)
+				return -1;
+			}
+
+			int[] tri = triangles[t]!;
+			double o0 = Orient(tri[0], tri[1], x, y), o1 = Orient(tri[1], tri[2], x, y), o2 = Orient(tri[2], tri[0], x, y);
+			int p = AddVertex(x, y);
+			if (!buckets.TryGetValue(cell, out List<int>? inCell))
+			{
+				buckets.Add(cell, inCell = new List<int>());
+			}
+
+			inCell.Add(p);
+			var check = new Stack<(int, int)>();
+			int onEdge = o0 <= eps ? 0 : o1 <= eps ? 1 : o2 <= eps ? 2 : -1;
+			if (onEdge < 0)
+			{
+				RemoveTriangle(t);
+				for (int i = 0; i < 3; i++)
+				{
+					AddTriangle(tri[i], tri[(i + 1) % 3], p);
+					check.Push((tri[i], tri[(i + 1) % 3]));
+				}
+			}
+			else
+			{
+				// On the edge a-b: both triangles at it are split in two.
+				int a = tri[onEdge], b = tri[(onEdge + 1) % 3], c = Apex(a, b);
+				bool twin = edges.TryGetValue((b, a), out int t2);
+				int d = twin ? Apex(b, a) : -1;
+				RemoveTriangle(t);
+				AddTriangle(a, p, c);
+				AddTriangle(p, b, c);
+				check.Push((b, c));
+				check.Push((c, a));
+				if (twin)
+				{
+					RemoveTriangle(t2);
+					AddTriangle(b, p, d);
+					AddTriangle(p, a, d);
+					check.Push((a, d));
+					check.Push((d, b));
+				}
+			}
+
+			// Edges opposite the new point are flipped while the point across lies in its triangle's circle.
+			while (check.Count > 0)
+			{
+				(int u, int w) = check.Pop();
+				if (!edges.ContainsKey((u, w)) || !edges.TryGetValue((w, u), out _))
 				{
 					continue;
 				}
 
-				double o0 = Orient(tri[0], tri[1], x, y), o1 = Orient(tri[1], tri[2], x, y), o2 = Orient(tri[2], tri[0], x, y);
-				if (o0 < -eps || o1 < -eps || o2 < -eps)
+				int q = Apex(w, u);
+				if (InCircle(u, w, p, q) > epsCircle && CanFlip(u, w, p, q))
 				{
-					continue;
+					Flip(u, w);
+					check.Push((u, q));
+					check.Push((q, w));
 				}
-
-				int p = AddVertex(x, y);
-				var check = new Stack<(int, int)>();
-				int onEdge = o0 <= eps ? 0 : o1 <= eps ? 1 : o2 <= eps ? 2 : -1;
-				if (onEdge < 0)
-				{
-					RemoveTriangle(t);
-					for (int i = 0; i < 3; i++)
-					{
-						AddTriangle(tri[i], tri[(i + 1) % 3], p);
-						check.Push((tri[i], tri[(i + 1) % 3]));
-					}
-				}
-				else
-				{
-					// On the edge a-b: both triangles at it are split in two.
-					int a = tri[onEdge], b = tri[(onEdge + 1) % 3], c = Apex(a, b);
-					bool twin = edges.TryGetValue((b, a), out int t2);
-					int d = twin ? Apex(b, a) : -1;
-					RemoveTriangle(t);
-					AddTriangle(a, p, c);
-					AddTriangle(p, b, c);
-					check.Push((b, c));
-					check.Push((c, a));
-					if (twin)
-					{
-						RemoveTriangle(t2);
-						AddTriangle(b, p, d);
-						AddTriangle(p, a, d);
-						check.Push((a, d));
-						check.Push((d, b));
-					}
-				}
-
-				// Edges opposite the new point are flipped while the point across lies in its triangle's circle.
-				while (check.Count > 0)
-				{
-					(int u, int w) = check.Pop();
-					if (!edges.ContainsKey((u, w)) || !edges.TryGetValue((w, u), out _))
-					{
-						continue;
-					}
-
-					int q = Apex(w, u);
-					if (InCircle(u, w, p, q) > epsCircle && CanFlip(u, w, p, q))
-					{
-						Flip(u, w);
-						check.Push((u, q));
-						check.Push((q, w));
-					}
-				}
-
-				return p;
 			}
 
-			return -1;
+			return p;
 		}
 
 		private bool Crosses(int a, int b, int u, int w)
