@@ -203,21 +203,7 @@ namespace ConModeler.DataProviderService
 		/// </summary>
 		public void GetModel(Guid connectionId, out IConnectionModel model, out IConnectionEditorContext context, int maskId = 0)
 		{
-			var connection = Connection(connectionId);
-			var data = DataContract(connection);
-			var beams = connection.Beams.Values.Where(b => !b.Deactive).ToDictionary(
-				b => b.Id,
-				b => (IConnectedBeam)ConnectionRegeneration.RegenerateMember(b, ConnectionServiceCBFEM.CrossSection(data, b, out _)));
-			var connectionModel = new ConnectionModel(beams);
-			if (connection.OpCommands.Values.Any(o => o.IsActive && o.CommandId == SyneLin.Connections.ConnectionCmdTypes.EndPlateCommandGuid))
-			{
-				foreach (var grid in ConnectionServiceCBFEM.Regenerate(data).Bolts.Grids)
-				{
-					connectionModel.ConnectorGrids[grid.Id] = (IFastenerGrid)grid;
-				}
-			}
-
-			model = connectionModel;
+			model = ConnectionRegeneration.Regenerate(DataContract(Connection(connectionId))).Model;
 			context = null;
 		}
 
@@ -478,21 +464,6 @@ namespace ConModeler.DataProviderService
 			public Guid ConnectionId { get; set; }
 
 			public ConnectionCheckRes Result { get; set; }
-		}
-
-		private sealed class ConnectionModel : IConnectionModel
-		{
-			public ConnectionModel(IDictionary<int, IConnectedBeam> beams)
-			{
-				Beams = beams;
-			}
-
-			public IDictionary<int, IFastenerGrid> ConnectorGrids { get; } = new Dictionary<int, IFastenerGrid>();
-
-			public IDictionary<int, IConnectedBeam> Beams { get; }
-
-			public IConnectedBeam BeamByOperationId(int operationId)
-				=> Beams.Values.FirstOrDefault(b => b.OperationId == operationId) ?? throw new KeyNotFoundException($"No member of the operation {operationId}.");
 		}
 
 		private sealed class ConItemModel : IConItemModel

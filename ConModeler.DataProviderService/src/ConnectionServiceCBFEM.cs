@@ -22,8 +22,8 @@ using AnalysisModelCreatorConnection;
 namespace ConModeler.DataProviderService
 {
 	/// <summary>
-	/// The connection check (CBFEM): the connection builder regenerates the connection's end plate, the FE
-	/// solver takes its input and gives the bolt forces, weld stresses and plate stresses of each load case,
+	/// The connection check (CBFEM): the connection builder regenerates the connection's end plate and stiffeners, the FE
+	/// solver takes their input and gives the bolt forces, weld stresses and plate stresses of each load case,
 	/// and the code's check calculator checks the bolts and welds on them; the plates are checked on their
 	/// stress against the design yield strength. Only the EN calculator is wired here.
 	/// </summary>
@@ -79,29 +79,21 @@ namespace ConModeler.DataProviderService
 			return checks;
 		}
 
-		/// <summary>The connection's end plate as the connection builder regenerates it.</summary>
-		public static EndPlate Regenerate(ConnectionDataContract connection)
+		/// <summary>The connection's end plate and stiffeners as the connection builder regenerates them.</summary>
+		public static RegeneratedConnection Regenerate(ConnectionDataContract connection)
 		{
-			var operation = connection.OpCommands.Values.FirstOrDefault(o => o.IsActive && o.CommandId == ConnectionCmdTypes.EndPlateCommandGuid)
-				?? throw new NotSupportedException($"The connection '{connection.HeaderData.Name}' holds no end plate, the one operation the connection builder stand-in regenerates.");
-			IConnectedBeam Member(int slot)
-			{
-				var beam = connection.Beams[operation.Data.ReadObject<SelectOpCmdProp>(slot).ActualId];
-				return ConnectionRegeneration.RegenerateMember(beam, CrossSection(connection, beam, out _));
-			}
-
-			var member = Member(1);
-			var bearing = Member(2);
-			CrossSection(connection, connection.Beams[member.Id], out int memberMaterial);
-			CrossSection(connection, connection.Beams[bearing.Id], out int bearingMaterial);
-			return ConnectionRegeneration.RegenerateEndPlate(
-				operation, member, bearing, id => Steel(connection, id), Steel(connection, memberMaterial), Steel(connection, bearingMaterial),
-				id => ConnectionRegeneration.BoltAssembly(connection.BoltAssembly[id].MprlId.Name));
+			var regenerated = ConnectionRegeneration.Regenerate(connection);
+			return regenerated.EndPlate != null ? regenerated
+				: throw new NotSupportedException($"The connection '{connection.HeaderData.Name}' holds no end plate, the operation the connection builder stand-in regenerates the others on.");
 		}
 
-		/// <summary>The solver's input: the end plate's bolts, welds and plate in its plane, and the member's end forces of each active load case.</summary>
-		public static ConFemSolverInput SolverInput(ConnectionDataContract connection, EndPlate endPlate)
+		/// <summary>
+		/// The solver's input: the end plate's bolts, welds and plate in its plane, the stiffeners with their welds in theirs,
+		/// and the member's end forces of each active load case.
+		/// </summary>
+		public static ConFemSolverInput SolverInput(ConnectionDataContract connection, RegeneratedConnection regenerated)
 		{
+			var endPlate = regenerated.EndPlate;
 			int memberId = endPlate.Member.Id;
 			var input = new ConFemSolverInput
 			{
@@ -116,6 +108,12 @@ namespace ConModeler.DataProviderService
 				Width = PlateWidth(endPlate.Plate),
 				Supports = bounds.Select(Line).ToList(),
 			});
+			var (h, _, _, tf) = RolledSections.Dimensions(endPlate.Member.CrossSection?.Name);
+			input.Stiffeners.AddRange(regenerated.Stiffeners.Select(s => new StaticsStiffener
+			{
+				Id = s.Plate.UniqueId, Z = s.Level, Lever = h - tf, Thickness = s.Plate.Thickness, Width = PlateWidth(s.Plate),
+				Welds = s.Welds.Select(w => new StaticsWeld { Id = w.UniqueId, Throat = w.Size, Lines = w.Lines.Select(Line).ToList() }).ToList(),
+			}));
 			foreach (var load in connection.Loads.Values.Where(l => l.IsActive))
 			{
 				var force = load.InternalForces.Where(connection.Forces.ContainsKey).Select(id => connection.Forces[id]).FirstOrDefault(f => f.BeamId == memberId);
@@ -126,8 +124,11 @@ namespace ConModeler.DataProviderService
 		}
 
 		/// <summary>The checks of the bolts, welds and plates on the solver's results; each item's governing load case is the one of its highest utilisation.</summary>
-		private static CheckResultsData Check(ConnectionDataContract connection, EndPlate endPlate, ConFemSolverOutput output)
+		private static CheckResultsData Check(ConnectionDataContract connection, RegeneratedConnection regenerated, ConFemSolverOutput output)
 		{
+			var endPlate = regenerated.EndPlate;
+			var plates = regenerated.Stiffeners.Select(s => s.Plate).Append(endPlate.Plate).ToDictionary(p => p.UniqueId);
+			var allWelds = endPlate.Welds.Concat(regenerated.Stiffeners.SelectMany(s => s.Welds)).ToList();
 			if (connection.HeaderData.DesignCode != CodeType.ECEN)
 			{
 				throw new NotSupportedException($"The check runner holds the EN calculator only; the connection '{connection.HeaderData.Name}' is of {connection.HeaderData.DesignCode}.");
@@ -180,7 +181,7 @@ namespace ConModeler.DataProviderService
 
 				foreach (var plateResult in loadCase.Plates)
 				{
-					var plate = endPlate.Plate.UniqueId == plateResult.Id ? endPlate.Plate : endPlate.BearingFlange;
+					var plate = plates[plateResult.Id];
 					var material = (GALVENO.StructModel.Libraries.Material.IMatSteel)plate.Material;
 					double fyd = material.GetFy(plate.Thickness) / steel.Calculation.Analysis.CodeFactors.GammaM0;
 					double utilisation = plateResult.Stress / fyd;
@@ -212,10 +213,10 @@ namespace ConModeler.DataProviderService
 			}
 
 			var weldData = new WeldStructData();
-			endPlate.Welds.ForEach(w => weldData.ConnectionWelds[w.UniqueId] = w);
+			allWelds.ForEach(w => weldData.ConnectionWelds[w.UniqueId] = w);
 			foreach (var result in calculator.CheckWelds(weldData, weldLoads, null))
 			{
-				var weld = new WeldCheckResData { DesignedThickness = endPlate.Welds.First(w => w.UniqueId == result.Key).Size };
+				var weld = new WeldCheckResData { DesignedThickness = allWelds.First(w => w.UniqueId == result.Key).Size };
 				WeldCheckResData.Copy((WeldCheckResDataExt)result.Value, weld);
 				data.Welds[result.Key] = weld;
 			}
@@ -248,24 +249,6 @@ namespace ConModeler.DataProviderService
 			var ys = plate.Geometry.Outline.Segments.Select(s => s.StartPoint).Select(p => ((p.X - plate.LCS.Origin.X) * plate.LCS.AxisX.DirectionX) + ((p.Y - plate.LCS.Origin.Y) * plate.LCS.AxisX.DirectionY) + ((p.Z - plate.LCS.Origin.Z) * plate.LCS.AxisX.DirectionZ)).ToList();
 			return ys.Max() - ys.Min();
 		}
-
-		/// <summary>The project's section of the member and the id of its material.</summary>
-		internal static GALVENO.StructModel.Libraries.CrossSection.ICrossSection CrossSection(ConnectionDataContract connection, BeamData beam, out int materialId)
-		{
-			materialId = 0;
-			var cssId = beam.Data.ReadObject<CssOpCmdProp>(SegmentLibCmd.CrossSectionSlot)?.CssId;
-			if (cssId is not int id || !connection.CrossSections.TryGetValue(id, out var css))
-			{
-				return null;
-			}
-
-			materialId = CssItemFactory.ReadMaterialId(css.ReadData());
-			return CssItemFactory.Create(css.LibraryId).GetCrossSection(css.ReadData(), null, null, id);
-		}
-
-		/// <summary>The project's material of the id as the engine's steel.</summary>
-		private static GALVENO.StructModel.Libraries.Material.IMatSteel Steel(ConnectionDataContract connection, int id)
-			=> ConnectionRegeneration.Steel(connection.Materials.TryGetValue(id, out var material) ? material.IdMprl?.Name : null);
 
 		/// <summary>The project's steel settings: the code's factory settings.</summary>
 		private sealed class FactorySteelSettings(Steel steel) : ISteelSettingsProvider

@@ -3,8 +3,10 @@
 // modeller's GetModel asks for them. Each member runs from the connection's node along its local x axis
 // for MemberLength; a bearing member runs through the node, on both sides of it. An end plate
 // (RegenerateEndPlate) is set at the bearing member's face, normal to the connected member's x axis,
-// with its bolts and the welds of the member's flanges and web; its sizes come from the operation's data
-// and the sections' dimensions from the catalogue rows the stand-in holds (RolledSections).
+// with its bolts and the welds of the member's flanges and web; a stiffener (RegenerateStiffeners) is a
+// plate across the bearing member's web between its flanges, welded to both flanges and the web; their
+// sizes come from the operations' data and the sections' dimensions from the catalogue rows the stand-in
+// holds (RolledSections). Regenerate gives a connection's members and these operations from its data.
 using CI.Geometry3D;
 using ConModeler.ConnectionPlugIn;
 using GALVENO.StructModel.Libraries.CrossSection;
@@ -22,6 +24,56 @@ namespace SyneLin.ConnectionBuilder
 	{
 		/// <summary>The length of a member on each side of the node (m).</summary>
 		public const double MemberLength = 1.0;
+
+		/// <summary>
+		/// The connection as the builder regenerates it from its data: its active members with their sections
+		/// from the connection's library, its active end plate (none: members only) with its bolt grid among the
+		/// model's grids, and the stiffeners of its stiffener operations. Other operations are not rebuilt.
+		/// </summary>
+		public static RegeneratedConnection Regenerate(ConnectionDataContract connection)
+		{
+			var result = new RegeneratedConnection();
+			foreach (var beam in connection.Beams.Values.Where(b => !b.Deactive))
+			{
+				result.Model.Beams[beam.Id] = RegenerateMember(beam, CrossSection(connection, beam, out _));
+			}
+
+			var operation = connection.OpCommands.Values.FirstOrDefault(o => o.IsActive && o.CommandId == SyneLin.Connections.ConnectionCmdTypes.EndPlateCommandGuid);
+			if (operation == null)
+			{
+				return result;
+			}
+
+			IConnectedBeam Member(int slot) => result.Model.Beams[operation.Data.ReadObject<SelectOpCmdProp>(slot).ActualId];
+			var member = Member(1);
+			var bearing = Member(2);
+			CrossSection(connection, connection.Beams[member.Id], out int memberMaterial);
+			CrossSection(connection, connection.Beams[bearing.Id], out int bearingMaterial);
+			IMatSteel Material(int id) => Steel(connection.Materials.TryGetValue(id, out var material) ? material.IdMprl?.Name : null);
+			result.EndPlate = RegenerateEndPlate(operation, member, bearing, Material, Material(memberMaterial), Material(bearingMaterial), id => BoltAssembly(connection.BoltAssembly[id].MprlId.Name));
+			foreach (var grid in result.EndPlate.Bolts.Grids)
+			{
+				result.Model.ConnectorGrids[grid.Id] = (IFastenerGrid)grid;
+			}
+
+			var stiffeners = connection.OpCommands.Values.Where(o => o.IsActive && o.CommandId == SyneLin.Connections.ConnectionCmdTypes.StiffenerCommandGuid).ToList();
+			result.Stiffeners.AddRange(RegenerateStiffeners(stiffeners, result.EndPlate, bearing, Material));
+			return result;
+		}
+
+		/// <summary>The connection library's section of the member and the id of its material.</summary>
+		public static ICrossSection CrossSection(ConnectionDataContract connection, BeamData beam, out int materialId)
+		{
+			materialId = 0;
+			var cssId = beam.Data.ReadObject<CssOpCmdProp>(SegmentLibCmd.CrossSectionSlot)?.CssId;
+			if (cssId is not int id || !connection.CrossSections.TryGetValue(id, out var css))
+			{
+				return null;
+			}
+
+			materialId = CssItemFactory.ReadMaterialId(css.ReadData());
+			return CssItemFactory.Create(css.LibraryId).GetCrossSection(css.ReadData(), null, null, id);
+		}
 
 		/// <summary>The member of the data with the section given, its reference line and its coordinate system.</summary>
 		public static ConnectedBeam RegenerateMember(BeamData beam, ICrossSection crossSection)
@@ -99,16 +151,6 @@ namespace SyneLin.ConnectionBuilder
 			var memberY = new Vector3D(axes.AxisY.DirectionX, axes.AxisY.DirectionY, axes.AxisY.DirectionZ);
 			var lcs = new Matrix44(At(hc / 2, 0, 0), memberY, new Vector3D(axes.AxisZ.DirectionX, axes.AxisZ.DirectionY, axes.AxisZ.DirectionZ));
 			Region3D Rectangle(double x, double y1, double z1, double y2, double z2) => Outline(At(x, y1, z1), At(x, y2, z1), At(x, y2, z2), At(x, y1, z2));
-			Region3D Outline(params IPoint3D[] points)
-			{
-				var region = new Region3D();
-				for (int i = 0; i < points.Length; i++)
-				{
-					region.Outline.Segments.Add(new LineSegment3D(points[i], points[(i + 1) % points.Length]));
-				}
-
-				return region;
-			}
 
 			var plate = new Plate { UniqueId = 1, Name = operation.Name, Thickness = t, Material = steel, LCS = lcs, Geometry = Rectangle(hc / 2, -width / 2, -height / 2, width / 2, height / 2) };
 			var flange = new Plate
@@ -141,15 +183,8 @@ namespace SyneLin.ConnectionBuilder
 			var web = Part(5, "w", tw, webLcs, Outline(At(x, 0, -zi), At(end, 0, -zi), At(end, 0, zi), At(x, 0, zi)));
 			Weld AddWeld(int key, int id, Plate part, params (double Y1, double Z1, double Y2, double Z2)[] lines)
 			{
-				var weldData = data.ReadObject<ConModeler.ConnectionPlugIn.WeldDataCmdProp>(key);
-				var weld = new Weld
-				{
-					UniqueId = id, Name = $"{operation.Name} / {part.Name}", WeldType = weldData.WeldType, Size = weldData.Size,
-					Material = weldData.Material?.Name is string metal ? new WeldMaterial(metal, Steel(metal).fu) : null, ConnectedParts = new IWeldable[] { plate, part },
-					Placement = WeldLinePlacemet.PlateToPlateMiddleButtWeld, Geometry = new WeldLine(At(x, lines[0].Y1, lines[0].Z1), At(x, lines[0].Y2, lines[0].Z2)),
-					Lines = lines.ToList(),
-				};
-				plate.MyWelds.Add(weld);
+				var weld = NewWeld(data.ReadObject<ConModeler.ConnectionPlugIn.WeldDataCmdProp>(key), id, $"{operation.Name} / {part.Name}", plate, part,
+					At(x, lines[0].Y1, lines[0].Z1), At(x, lines[0].Y2, lines[0].Z2), lines);
 				endPlate.Welds.Add(weld);
 				return weld;
 			}
@@ -158,6 +193,110 @@ namespace SyneLin.ConnectionBuilder
 			AddWeld(10, 2, bottomFlange, (-b / 2, -h / 2, b / 2, -h / 2), (-b / 2, -zi, b / 2, -zi));
 			AddWeld(105, 3, web, (-tw / 2, -zi, -tw / 2, zi), (tw / 2, -zi, tw / 2, zi));
 			return endPlate;
+		}
+
+		/// <summary>
+		/// The stiffeners of the operations, on the member the end plate is bolted to (key 1; another member is
+		/// refused): each a plate normal to the member's x axis at the position 2 from the node (repeated 4 times,
+		/// 5 apart), across its web on the side 11 (left: the member's -y, right: +y) from the web to the width 13
+		/// from the member's axis (0: the flange's edge), between the flanges; thickness and material 151/150;
+		/// welded to the flange the end plate is bolted to, to the far flange (both 27) and to the web (105), each
+		/// as fillets on both faces. A stiffener's lines and level are given in its plane: y across (the member's y),
+		/// z along the member's z, from the member's axis.
+		/// </summary>
+		public static List<Stiffener> RegenerateStiffeners(IEnumerable<OpCommandData> operations, EndPlate endPlate, IConnectedBeam bearing, Func<int, IMatSteel> material)
+		{
+			var result = new List<Stiffener>();
+			var (hc, bc, twc, tfc) = RolledSections.Dimensions(bearing.CrossSection?.Name);
+			var axes = bearing.LCS;
+			var node = bearing.ReferenceLine.GetPointOnPolyLine(bearing.PositionOnRefLine);
+			var x = new Vector3D(axes.AxisX.DirectionX, axes.AxisX.DirectionY, axes.AxisX.DirectionZ);
+			var y = new Vector3D(axes.AxisY.DirectionX, axes.AxisY.DirectionY, axes.AxisY.DirectionZ);
+			var z = new Vector3D(axes.AxisZ.DirectionX, axes.AxisZ.DirectionY, axes.AxisZ.DirectionZ);
+			Point3D At(double px, double py, double pz) => new Point3D(
+				node.X + (x.DirectionX * px) + (y.DirectionX * py) + (z.DirectionX * pz),
+				node.Y + (x.DirectionY * px) + (y.DirectionY * py) + (z.DirectionY * pz),
+				node.Z + (x.DirectionZ * px) + (y.DirectionZ * py) + (z.DirectionZ * pz));
+			double Dot(Vector3D a, IPoint3D p, IPoint3D o) => (a.DirectionX * (p.X - o.X)) + (a.DirectionY * (p.Y - o.Y)) + (a.DirectionZ * (p.Z - o.Z));
+
+			// The end plate's flange is the near one; the far flange and the web are plates of the bearing member too.
+			var memberX = endPlate.Member.LCS.AxisX;
+			double near = (z.DirectionX * memberX.DirectionX) + (z.DirectionY * memberX.DirectionY) + (z.DirectionZ * memberX.DirectionZ) >= 0 ? 1 : -1;
+			double zi = (hc / 2) - tfc;
+			int plateId = 6, weldId = endPlate.Welds.Count + 1;
+			Plate BearingPart(string part, double thickness, Vector3D axisY, params IPoint3D[] points) => new Plate
+			{
+				UniqueId = plateId++, Name = $"{bearing.Name}-{part}", Thickness = thickness, Material = endPlate.BearingFlange.Material, Assembly = bearing,
+				LCS = new Matrix44(At(0, 0, 0), x, axisY), Geometry = Outline(points),
+			};
+			var farFlange = BearingPart("fl2", tfc, y, At(-MemberLength, -bc / 2, -near * (hc - tfc) / 2), At(MemberLength, -bc / 2, -near * (hc - tfc) / 2), At(MemberLength, bc / 2, -near * (hc - tfc) / 2), At(-MemberLength, bc / 2, -near * (hc - tfc) / 2));
+			var web = BearingPart("w", twc, z, At(-MemberLength, 0, -zi), At(MemberLength, 0, -zi), At(MemberLength, 0, zi), At(-MemberLength, 0, zi));
+			foreach (var operation in operations)
+			{
+				var data = operation.Data;
+				if (data.ReadObject<SelectOpCmdProp>(1)?.ActualId != bearing.Id)
+				{
+					throw new NotSupportedException($"The connection builder stand-in rebuilds the stiffener '{operation.Name}' only on the member the end plate is bolted to.");
+				}
+
+				double side = data.ReadEnum<SyneLin.Connections.Data.PlateSideCode>(11) switch
+				{
+					SyneLin.Connections.Data.PlateSideCode.Left or SyneLin.Connections.Data.PlateSideCode.LEFT => -1,
+					SyneLin.Connections.Data.PlateSideCode.Right or SyneLin.Connections.Data.PlateSideCode.RIGHT => 1,
+					var other => throw new NotSupportedException($"The connection builder stand-in rebuilds no stiffener on the side {other} ('{operation.Name}')."),
+				};
+				double t = data.ReadObject<PlateMprlData>(151).Thickness, y1 = side * twc / 2, y2 = side * (data.ReadDouble(13) > 0 ? data.ReadDouble(13) : bc / 2);
+				var steel = material(data.ReadObject<ConModeler.ConnectionPlugIn.MatOpCmdProp>(150).MatId);
+				int count = Math.Max(1, data.ReadInt(4));
+				for (int i = 0; i < count; i++)
+				{
+					double px = data.ReadDouble(2) + (i * data.ReadDouble(5));
+					var plate = new Plate
+					{
+						UniqueId = plateId++, Name = count > 1 ? $"{operation.Name}/{i + 1}" : operation.Name, Thickness = t, Material = steel,
+						LCS = new Matrix44(At(px, 0, 0), y, z), Geometry = Outline(At(px, y1, -zi), At(px, y2, -zi), At(px, y2, zi), At(px, y1, zi)),
+					};
+					var stiffener = new Stiffener { Plate = plate, Level = Dot(endPlate.Plate.LCS.AxisY, plate.LCS.Origin, endPlate.Plate.LCS.Origin) };
+					Weld Add(int key, Plate part, double y1Line, double z1Line, double y2Line, double z2Line)
+					{
+						var weld = NewWeld(data.ReadObject<ConModeler.ConnectionPlugIn.WeldDataCmdProp>(key), weldId++, $"{plate.Name} / {part.Name}", plate, part,
+							At(px, y1Line, z1Line), At(px, y2Line, z2Line), (y1Line, z1Line, y2Line, z2Line), (y1Line, z1Line, y2Line, z2Line));
+						stiffener.Welds.Add(weld);
+						return weld;
+					}
+
+					Add(27, endPlate.BearingFlange, y1, near * zi, y2, near * zi);
+					Add(27, farFlange, y1, -near * zi, y2, -near * zi);
+					Add(105, web, y1, -zi, y1, zi);
+					result.Add(stiffener);
+				}
+			}
+
+			return result;
+		}
+
+		/// <summary>A weld of the data between the plate and the part along the line; a weld without a filler metal of its own takes the strength of the parts it joins.</summary>
+		private static Weld NewWeld(ConModeler.ConnectionPlugIn.WeldDataCmdProp weldData, int id, string name, Plate plate, Plate part, IPoint3D start, IPoint3D end, params (double Y1, double Z1, double Y2, double Z2)[] lines)
+		{
+			var weld = new Weld
+			{
+				UniqueId = id, Name = name, WeldType = weldData.WeldType, Size = weldData.Size,
+				Material = weldData.Material?.Name is string metal ? new WeldMaterial(metal, Steel(metal).fu) : null, ConnectedParts = new IWeldable[] { plate, part },
+				Placement = WeldLinePlacemet.PlateToPlateMiddleButtWeld, Geometry = new WeldLine(start, end), Lines = lines.ToList(),
+			};
+			plate.MyWelds.Add(weld);
+			return weld;
+		}
+
+		private static Region3D Outline(params IPoint3D[] points)
+		{
+			var region = new Region3D();
+			for (int i = 0; i < points.Length; i++)
+			{
+				region.Outline.Segments.Add(new LineSegment3D(points[i], points[(i + 1) % points.Length]));
+			}
+
+			return region;
 		}
 
 		/// <summary>The steel of a grade's name (EN 1993-1-1, table 3.1, EN 10025-2): its strengths up to 40 mm and up to 80 mm.</summary>
@@ -209,6 +348,26 @@ namespace SyneLin.ConnectionBuilder
 		public Plate BearingFlange { get; init; }
 
 		public ConnectorData Bolts { get; init; }
+
+		public List<Weld> Welds { get; } = new List<Weld>();
+	}
+
+	/// <summary>A connection as the regeneration gives it: its model (members and bolt grids), its end plate (or null) and its stiffeners.</summary>
+	public sealed class RegeneratedConnection
+	{
+		public ConnectionModel Model { get; } = new ConnectionModel();
+
+		public EndPlate EndPlate { get; set; }
+
+		public List<Stiffener> Stiffeners { get; } = new List<Stiffener>();
+	}
+
+	/// <summary>A stiffener as the regeneration gives it: its plate, its welds (the end plate's flange first) and its centre's height in the end plate's plane.</summary>
+	public sealed class Stiffener
+	{
+		public Plate Plate { get; init; }
+
+		public double Level { get; init; }
 
 		public List<Weld> Welds { get; } = new List<Weld>();
 	}

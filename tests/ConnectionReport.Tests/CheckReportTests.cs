@@ -104,10 +104,8 @@ public class CheckReportTests(ITestOutputHelper output)
         using var connection = new PrideZa.ConnectionChecks.ConnectionPlugIn.Service.ConnectionInProject(null!, null!, null!, null!, null!,
             data, 0, null!, null!, null!, null!, AnalysisCheckType.Design);
         var results = (await runner.PlasticAnalysisAsync(connection, new CheckSetupData(), CancellationToken.None)).results.ResultsData!;
-        // The bolt chapter finds the bolts in the connection's model as the modeller's data service gives it.
-        using var provider = new ConModeler.DataProviderService.ConDataProviderService(new ConModeler.DataProviderService.NullWsServiceCallback(), null!);
-        provider.OpenFromData(ConnectionServices.Tests.EndPlateConnection.InProject(data));
-        provider.GetModel(Guid.Empty, out var model, out _);
+        // The bolt chapter finds the bolts in the connection's model as 199's report service takes it from the connection.
+        var model = connection.GetModel().ConnectionModel;
 
         var resources = new ConnectionChecksResourceProvider(Culture);
         var setup = new ReportSetupData { Formulas = ReportSetupData.eFormulas.None, ExplanationTableType = eExplanationType.Seperated };

@@ -1,5 +1,6 @@
 using ConModeler.ConnectionPlugIn;
 using ConModeler.Data;
+using ConnectionServices.Tests;
 using SyneLin.Connections;
 using SyneLin.ConnectionService.Service;
 using SyneLin.OpenModel.Connection;
@@ -60,6 +61,34 @@ public class ConnectionJobTests
 		var failing = details.Welds.Values.Where(w => !w.IsDetailingStatusOK).Select(w => w.Name).Concat(details.Bolts.Values.Where(b => !b.IsDetailingStatusOK).Select(b => b.Name));
 		Assert.Equal(failing.Order(), issues.Select(i => i.Details).Order());
 		Assert.Contains(issues, i => (i.Details, i.Description, i.OperationId) == ("EP1 / B-tfl", "CreateCheckWeldTooSmallConsideringDuctility", 1));
+	}
+
+	[Fact]
+	public void StiffenersOfTheColumnAreCheckedWithTheirWelds()
+	{
+		var project = EndPlateConnection.InProject(EndPlateConnection.Create().WithStiffeners());
+		using var srv = new ConnectionSrv();
+		srv.OpenConData(project, 0);
+
+		srv.Calculation();
+		var details = srv.GetDetailedConResultsData(project.Connections[1].Header.ConnectionID);
+		Assert.Equal(new[] { "EP1", "ST1/1", "ST1/2" }, details.Plates.Values.Select(p => p.Name).Order());
+		Assert.Equal(3 + 6, details.Welds.Count);
+
+		// The bottom stiffener takes the beam's compression flange in LE2: N / 2 - My / (h - t_f) = -10 - 45 / 0.3473 = -139.6 kN
+		// on 10 x 100 mm, 139.6 MPa against f_y = 355 MPa.
+		double force = (20e3 / 2) + (45e3 / (0.360 - 0.0127));
+		var bottom = details.Plates.Values.Single(p => p.Name == "ST1/1");
+		Assert.Equal("LE2", bottom.LoadCase);
+		Assert.Equal(force / 1e-3 / 355e6, bottom.MaxUnityCheck, 6);
+		// It enters by the welds to the column's flange (2 x 5 x 100 mm): sigma_perp = tau_perp = 139.6 / sqrt(2) MPa, the
+		// equivalent stress sqrt(2) 139.6 = 197.4 MPa against f_u / (beta_w gamma_M2) = 510 / (0.9 * 1.25) = 453.3 MPa.
+		var flangeWeld = details.Welds.Values.Single(w => w.Name == "ST1/1 / C-fl");
+		Assert.Equal(Math.Sqrt(2) * force / 1e-3 / (510e6 / (0.9 * 1.25)), flangeWeld.MaxUnityCheck, 3);
+		// It leaves by the welds to the web (2 x 4 x 206 mm) and to the far flange, shared by their throats: along the web's,
+		// tau_par = 139.6 / 2.648 = 52.7 MPa, the equivalent stress sqrt(3) 52.7 = 91.3 MPa.
+		var webWeld = details.Welds.Values.Single(w => w.Name == "ST1/1 / C-w");
+		Assert.Equal(Math.Sqrt(3) * force / ((2 * 0.004 * 0.206) + 1e-3) / (510e6 / (0.9 * 1.25)), webWeld.MaxUnityCheck, 3);
 	}
 
 	[Fact]

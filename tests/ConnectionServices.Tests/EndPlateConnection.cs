@@ -49,6 +49,29 @@ internal static class EndPlateConnection
 		return data;
 	}
 
+	/// <summary>
+	/// Adds stiffeners of the column at the beam's flanges (levels -/+ 173.65 mm): a stiffener operation on its
+	/// web's left side repeated twice, 10 mm S355, 105 mm from the column's axis (a 100 mm wide plate), welded to
+	/// the flanges with fillets of a = 5 mm and to the web with a = 4 mm.
+	/// </summary>
+	public static ConnectionDataContract WithStiffeners(this ConnectionDataContract data)
+	{
+		var stiffener = new OpCommandData { Id = 2, Name = "ST1", CommandId = ConnectionCmdTypes.StiffenerCommandGuid, IsActive = true };
+		stiffener.Data.WriteObject(1, new SelectOpCmdProp { ActualId = 1 });
+		stiffener.Data.WriteEnum(25, SyneLin.Connections.Data.AddedMemberPartCode.Web);
+		stiffener.Data.WriteEnum(11, SyneLin.Connections.Data.PlateSideCode.Left);
+		stiffener.Data.WriteDouble(2, -(0.360 - 0.0127) / 2);
+		stiffener.Data.WriteInt(4, 2);
+		stiffener.Data.WriteDouble(5, 0.360 - 0.0127);
+		stiffener.Data.WriteDouble(13, 0.105);
+		stiffener.Data.WriteObject(150, new MatOpCmdProp { MatId = 1 });
+		stiffener.Data.WriteObject(151, new PlateMprlData { Thickness = 0.010 });
+		stiffener.Data.WriteObject(27, new WeldDataCmdProp { WeldType = SyneLin.Connections.Data.WeldTypeCode.DoubleFillet, Size = 0.005 });
+		stiffener.Data.WriteObject(105, new WeldDataCmdProp { WeldType = SyneLin.Connections.Data.WeldTypeCode.DoubleFillet, Size = 0.004 });
+		data.OpCommands.Add(2, stiffener);
+		return data;
+	}
+
 	/// <summary>The connection of the data in a project of its own, as the connection service opens it.</summary>
 	public static ConModeler.Data.ConDataContract InProject(ConnectionDataContract data)
 	{

@@ -6,7 +6,12 @@
 // - welds: the elastic weld group of all throats (areas and second moments of the weld lines), the
 //   stress of each element's middle resolved on the fillet's throat;
 // - plates: a strip of the plate from a bolt in tension to the nearest support line, fixed at both
-//   ends (M = T e / 2), as wide as the plate's share of that bolt's row.
+//   ends (M = T e / 2), as wide as the plate's share of that bolt's row;
+// - stiffeners (each in its own plane: y across, z along its force): the force of the member's flange on
+//   the side of the stiffener's level (N/2 + My/lever above the axis, N/2 - My/lever below it), shared by
+//   the stiffeners on that side by their sections (t x width), as a stress on that section; it enters
+//   through the stiffener's first weld and leaves through the others, shared by their throat areas; each
+//   weld line takes it along or across itself as it lies.
 // Its output of a load case is one XML file, kept in the load case's folder under each name of the
 // solver's result files (SolverFile.rNN/.sNN).
 using System.Xml.Serialization;
@@ -28,12 +33,38 @@ namespace CI.K2Solver
 				{
 					Id = load.Id,
 					Bolts = bolts,
-					Welds = SolveWelds(input.Welds, load),
-					Plates = input.Plates.Select(p => new StaticsPlateResult { Id = p.Id, Stress = PlateStress(p, input.Bolts, bolts) }).ToList(),
+					Welds = SolveWelds(input.Welds, load).Concat(input.Stiffeners.SelectMany(s => SolveStiffenerWelds(s, input.Stiffeners, load))).ToList(),
+					Plates = input.Plates.Select(p => new StaticsPlateResult { Id = p.Id, Stress = PlateStress(p, input.Bolts, bolts) })
+						.Concat(input.Stiffeners.Select(s => new StaticsPlateResult { Id = s.Id, Stress = Math.Abs(StiffenerForce(s, input.Stiffeners, load)) / (s.Thickness * s.Width) })).ToList(),
 				});
 			}
 
 			return output;
+		}
+
+		/// <summary>The stiffener's share of the force of the member's flange on the side of its level.</summary>
+		private static double StiffenerForce(StaticsStiffener stiffener, List<StaticsStiffener> stiffeners, StaticsLoadCase load)
+		{
+			int side = Math.Sign(stiffener.Z);
+			double flange = (load.N / 2) + (side * Ratio(load.My, stiffener.Lever));
+			return flange * stiffener.Thickness * stiffener.Width / stiffeners.Where(s => Math.Sign(s.Z) == side).Sum(s => s.Thickness * s.Width);
+		}
+
+		private static IEnumerable<StaticsWeldResult> SolveStiffenerWelds(StaticsStiffener stiffener, List<StaticsStiffener> stiffeners, StaticsLoadCase load)
+		{
+			double force = StiffenerForce(stiffener, stiffeners, load);
+			double Area(StaticsWeld weld) => weld.Lines.Sum(l => weld.Throat * l.Length);
+			double outArea = stiffener.Welds.Skip(1).Sum(Area);
+			return stiffener.Welds.Select((w, i) => new StaticsWeldResult
+			{
+				Id = w.Id,
+				Elements = w.Lines.SelectMany(line => Enumerable.Range(0, ElementsPerLine).Select(_ =>
+				{
+					double stress = Ratio(force, i == 0 ? Area(w) : outArea);
+					double uy = (line.Y2 - line.Y1) / line.Length, uz = (line.Z2 - line.Z1) / line.Length;
+					return Element(stress * uy, 0, stress * uz, w.Throat * line.Length / ElementsPerLine);
+				})).ToList(),
+			});
 		}
 
 		private static List<StaticsBoltResult> SolveBolts(List<StaticsBolt> bolts, StaticsLoadCase load)
@@ -76,17 +107,23 @@ namespace CI.K2Solver
 					// The shear in the plane splits into the part along the line and the part across it.
 					double uy = (line.Y2 - line.Y1) / line.Length, uz = (line.Z2 - line.Z1) / line.Length;
 					double along = (ty * uy) + (tz * uz), across = (tz * uy) - (ty * uz);
-					// Across the line, the normal stress and the shear act on the throat at 45 degrees; the side that adds them governs.
-					double s = Math.Abs(sx) + Math.Abs(across), d = Math.Abs(sx) - Math.Abs(across);
-					return new StaticsWeldElement
-					{
-						SigmaPerpendicular = (sx >= 0 ? 1 : -1) * s / Math.Sqrt(2),
-						TauPerpendicular = d / Math.Sqrt(2),
-						TauParallel = along,
-						Area = w.Throat * line.Length / ElementsPerLine,
-					};
+					return Element(sx, across, along, w.Throat * line.Length / ElementsPerLine);
 				})).ToList(),
 			}).ToList();
+		}
+
+		/// <summary>A weld element's stresses on its throat from the stress normal to the joined face, the shear across the line and the shear along it.</summary>
+		private static StaticsWeldElement Element(double sx, double across, double along, double area)
+		{
+			// Across the line, the normal stress and the shear act on the throat at 45 degrees; the side that adds them governs.
+			double s = Math.Abs(sx) + Math.Abs(across), d = Math.Abs(sx) - Math.Abs(across);
+			return new StaticsWeldElement
+			{
+				SigmaPerpendicular = (sx >= 0 ? 1 : -1) * s / Math.Sqrt(2),
+				TauPerpendicular = d / Math.Sqrt(2),
+				TauParallel = along,
+				Area = area,
+			};
 		}
 
 		private static double PlateStress(StaticsPlate plate, List<StaticsBolt> bolts, List<StaticsBoltResult> forces)
@@ -123,6 +160,8 @@ namespace CI.K2Solver
 		public List<StaticsWeld> Welds { get; set; } = new List<StaticsWeld>();
 
 		public List<StaticsPlate> Plates { get; set; } = new List<StaticsPlate>();
+
+		public List<StaticsStiffener> Stiffeners { get; set; } = new List<StaticsStiffener>();
 
 		public byte[] Write() => ConFemSolverFile.Write(this);
 
@@ -206,6 +245,26 @@ namespace CI.K2Solver
 		public List<StaticsLine> Supports { get; set; } = new List<StaticsLine>();
 	}
 
+	/// <summary>
+	/// A stiffener of the member the connected plate bears on: its level Z in the connected plate's plane, the
+	/// lever of the connected member's flanges, its thickness and width, and its welds in its own plane (the one
+	/// the flange's force enters by first).
+	/// </summary>
+	public class StaticsStiffener
+	{
+		public int Id { get; set; }
+
+		public double Z { get; set; }
+
+		public double Lever { get; set; }
+
+		public double Thickness { get; set; }
+
+		public double Width { get; set; }
+
+		public List<StaticsWeld> Welds { get; set; } = new List<StaticsWeld>();
+	}
+
 	/// <summary>The solver's output: the results of each load case.</summary>
 	public class ConFemSolverOutput
 	{
@@ -279,7 +338,7 @@ namespace CI.K2Solver
 		public double Area { get; set; }
 	}
 
-	/// <summary>The greatest bending stress of a plate (Pa).</summary>
+	/// <summary>The greatest stress of a plate (Pa): the bending stress of a connected plate, the axial stress of a stiffener.</summary>
 	public class StaticsPlateResult
 	{
 		public int Id { get; set; }

@@ -69,9 +69,8 @@ namespace PrideZa.ConnectionChecks.ConnectionPlugIn.Service
 		}
 
 		/// <summary>
-		/// The members-only model of <see cref="ConnectionInProjectModel"/>: a regeneration rebuilds it
-		/// from the stored data. Plates, bolts and welds and the checks that report non-conformities
-		/// need the modeller, so no script context is left behind.
+		/// The model of <see cref="ConnectionInProjectModel"/>: a regeneration rebuilds it from the stored
+		/// data. The checks that report non-conformities need the modeller, so no script context is left behind.
 		/// </summary>
 		private sealed class ConnItemModel : IConnItemModel
 		{

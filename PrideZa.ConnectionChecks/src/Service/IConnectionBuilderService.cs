@@ -1,6 +1,5 @@
-// Stand-in for the connection engine's builder (SyneLin.ConnectionBuilder): the service that builds a
-// connection's project data from the new-connection wizard's arguments, as 228's wizard preview
-// (Scene3DViewModel) calls it.
+// The connection builder's service that builds a connection's project data from the new-connection
+// wizard's arguments, as 228's wizard preview (Scene3DViewModel) calls it; the application hands it in.
 using ConModeler.Data;
 using PrideZa.ConDesignProposer.Common;
 
