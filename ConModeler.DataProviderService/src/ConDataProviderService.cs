@@ -375,10 +375,11 @@ namespace ConModeler.DataProviderService
 			var issues = new NonConformityIssues();
 			if (detailedResults.TryGetValue(connection.Header.ConnectionID, out var data))
 			{
-				int operationId = connection.OpCommands.Values.FirstOrDefault(o => o.IsActive && o.CommandId == SyneLin.Connections.ConnectionCmdTypes.EndPlateCommandGuid)?.Id ?? 0;
-				var items = data.Bolts.Values.Select(b => (b.Name, Checks: (CI.Connections.Data.Detailing.DetailingChecks)b.DetailingChecksBolt))
-					.Concat(data.Welds.Values.Select(w => (w.Name, Checks: (CI.Connections.Data.Detailing.DetailingChecks)w.DetailingChecksWeld)));
-				foreach (var (name, checks) in items.Where(i => i.Checks != null))
+				int endPlateId = connection.OpCommands.Values.FirstOrDefault(o => o.IsActive && o.CommandId == SyneLin.Connections.ConnectionCmdTypes.EndPlateCommandGuid)?.Id ?? 0;
+				var stiffenerWelds = ConnectionRegeneration.Regenerate(DataContract(connection)).Stiffeners.SelectMany(s => s.Welds.Select(w => (w.UniqueId, s.OperationId))).ToDictionary(w => w.UniqueId, w => w.OperationId);
+				var items = data.Bolts.Values.Select(b => (b.Name, Checks: (CI.Connections.Data.Detailing.DetailingChecks)b.DetailingChecksBolt, OperationId: endPlateId))
+					.Concat(data.Welds.Select(w => (w.Value.Name, Checks: (CI.Connections.Data.Detailing.DetailingChecks)w.Value.DetailingChecksWeld, OperationId: stiffenerWelds.GetValueOrDefault(w.Key, endPlateId))));
+				foreach (var (name, checks, operationId) in items.Where(i => i.Checks != null))
 				{
 					foreach (var check in checks.Checks)
 					{

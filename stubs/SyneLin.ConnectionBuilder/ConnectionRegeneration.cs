@@ -256,7 +256,7 @@ namespace SyneLin.ConnectionBuilder
 						UniqueId = plateId++, Name = count > 1 ? $"{operation.Name}/{i + 1}" : operation.Name, Thickness = t, Material = steel,
 						LCS = new Matrix44(At(px, 0, 0), y, z), Geometry = Outline(At(px, y1, -zi), At(px, y2, -zi), At(px, y2, zi), At(px, y1, zi)),
 					};
-					var stiffener = new Stiffener { Plate = plate, Level = Dot(endPlate.Plate.LCS.AxisY, plate.LCS.Origin, endPlate.Plate.LCS.Origin) };
+					var stiffener = new Stiffener { OperationId = operation.Id, Plate = plate, Level = Dot(endPlate.Plate.LCS.AxisY, plate.LCS.Origin, endPlate.Plate.LCS.Origin) };
 					Weld Add(int key, Plate part, double y1Line, double z1Line, double y2Line, double z2Line)
 					{
 						var weld = NewWeld(data.ReadObject<ConModeler.ConnectionPlugIn.WeldDataCmdProp>(key), weldId++, $"{plate.Name} / {part.Name}", plate, part,
@@ -362,9 +362,11 @@ namespace SyneLin.ConnectionBuilder
 		public List<Stiffener> Stiffeners { get; } = new List<Stiffener>();
 	}
 
-	/// <summary>A stiffener as the regeneration gives it: its plate, its welds (the end plate's flange first) and its centre's height in the end plate's plane.</summary>
+	/// <summary>A stiffener as the regeneration gives it: its operation, its plate, its welds (the end plate's flange first) and its centre's height in the end plate's plane.</summary>
 	public sealed class Stiffener
 	{
+		public int OperationId { get; init; }
+
 		public Plate Plate { get; init; }
 
 		public double Level { get; init; }

@@ -89,6 +89,9 @@ public class ConnectionJobTests
 		// tau_par = 139.6 / 2.648 = 52.7 MPa, the equivalent stress sqrt(3) 52.7 = 91.3 MPa.
 		var webWeld = details.Welds.Values.Single(w => w.Name == "ST1/1 / C-w");
 		Assert.Equal(Math.Sqrt(3) * force / ((2 * 0.004 * 0.206) + 1e-3) / (510e6 / (0.9 * 1.25)), webWeld.MaxUnityCheck, 3);
+		// The detailing rules its welds fail stand on the stiffener's operation.
+		var issues = srv.GetNonconformities(project.Connections[1].Header.ConnectionID).Issues.Cast<SyneLin.Connections.NonConformity.ConNonconformityBase>();
+		Assert.Contains(issues, i => (i.Details, i.OperationId) == ("ST1/1 / C-fl", 2));
 	}
 
 	[Fact]
