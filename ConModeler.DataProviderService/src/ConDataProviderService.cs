@@ -203,21 +203,7 @@ namespace ConModeler.DataProviderService
 		/// </summary>
 		public void GetModel(Guid connectionId, out IConnectionModel model, out IConnectionEditorContext context, int maskId = 0)
 		{
-			var connection = Connection(connectionId);
-			var data = DataContract(connection);
-			var beams = connection.Beams.Values.Where(b => !b.Deactive).ToDictionary(
-				b => b.Id,
-				b => (IConnectedBeam)ConnectionRegeneration.RegenerateMember(b, ConnectionServiceCBFEM.CrossSection(data, b, out _)));
-			var connectionModel = new ConnectionModel(beams);
-			if (connection.OpCommands.Values.Any(o => o.IsActive && o.CommandId == SyneLin.Connections.ConnectionCmdTypes.EndPlateCommandGuid))
-			{
-				foreach (var grid in ConnectionServiceCBFEM.Regenerate(data).Bolts.Grids)
-				{
-					connectionModel.ConnectorGrids[grid.Id] = (IFastenerGrid)grid;
-				}
-			}
-
-			model = connectionModel;
+			model = ConnectionRegeneration.Regenerate(DataContract(Connection(connectionId))).Model;
 			context = null;
 		}
 
@@ -389,10 +375,11 @@ namespace ConModeler.DataProviderService
 			var issues = new NonConformityIssues();
 			if (detailedResults.TryGetValue(connection.Header.ConnectionID, out var data))
 			{
-				int operationId = connection.OpCommands.Values.FirstOrDefault(o => o.IsActive && o.CommandId == SyneLin.Connections.ConnectionCmdTypes.EndPlateCommandGuid)?.Id ?? 0;
-				var items = data.Bolts.Values.Select(b => (b.Name, Checks: (CI.Connections.Data.Detailing.DetailingChecks)b.DetailingChecksBolt))
-					.Concat(data.Welds.Values.Select(w => (w.Name, Checks: (CI.Connections.Data.Detailing.DetailingChecks)w.DetailingChecksWeld)));
-				foreach (var (name, checks) in items.Where(i => i.Checks != null))
+				int endPlateId = connection.OpCommands.Values.FirstOrDefault(o => o.IsActive && o.CommandId == SyneLin.Connections.ConnectionCmdTypes.EndPlateCommandGuid)?.Id ?? 0;
+				var stiffenerWelds = ConnectionRegeneration.Regenerate(DataContract(connection)).Stiffeners.SelectMany(s => s.Welds.Select(w => (w.UniqueId, s.OperationId))).ToDictionary(w => w.UniqueId, w => w.OperationId);
+				var items = data.Bolts.Values.Select(b => (b.Name, Checks: (CI.Connections.Data.Detailing.DetailingChecks)b.DetailingChecksBolt, OperationId: endPlateId))
+					.Concat(data.Welds.Select(w => (w.Value.Name, Checks: (CI.Connections.Data.Detailing.DetailingChecks)w.Value.DetailingChecksWeld, OperationId: stiffenerWelds.GetValueOrDefault(w.Key, endPlateId))));
+				foreach (var (name, checks, operationId) in items.Where(i => i.Checks != null))
 				{
 					foreach (var check in checks.Checks)
 					{
@@ -478,21 +465,6 @@ namespace ConModeler.DataProviderService
 			public Guid ConnectionId { get; set; }
 
 			public ConnectionCheckRes Result { get; set; }
-		}
-
-		private sealed class ConnectionModel : IConnectionModel
-		{
-			public ConnectionModel(IDictionary<int, IConnectedBeam> beams)
-			{
-				Beams = beams;
-			}
-
-			public IDictionary<int, IFastenerGrid> ConnectorGrids { get; } = new Dictionary<int, IFastenerGrid>();
-
-			public IDictionary<int, IConnectedBeam> Beams { get; }
-
-			public IConnectedBeam BeamByOperationId(int operationId)
-				=> Beams.Values.FirstOrDefault(b => b.OperationId == operationId) ?? throw new KeyNotFoundException($"No member of the operation {operationId}.");
 		}
 
 		private sealed class ConItemModel : IConItemModel
