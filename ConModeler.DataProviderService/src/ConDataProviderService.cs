@@ -211,9 +211,16 @@ namespace ConModeler.DataProviderService
 			var connectionModel = new ConnectionModel(beams);
 			if (connection.OpCommands.Values.Any(o => o.IsActive && o.CommandId == SyneLin.Connections.ConnectionCmdTypes.EndPlateCommandGuid))
 			{
-				foreach (var grid in ConnectionServiceCBFEM.Regenerate(data).Bolts.Grids)
+				var endPlate = ConnectionServiceCBFEM.Regenerate(data);
+				foreach (var grid in endPlate.Bolts.Grids)
 				{
 					connectionModel.ConnectorGrids[grid.Id] = (IFastenerGrid)grid;
+				}
+
+				// The plates the end plate's bolts and welds join: the plate, the bearing member's flange and the member's plates.
+				foreach (var plate in endPlate.Bolts.Grids.SelectMany(g => g.ConnectedParts).Select(p => (object)p.Plate).Concat(endPlate.Welds.SelectMany(w => w.ConnectedParts)).OfType<IPlate>())
+				{
+					connectionModel.AllPlates[plate.UniqueId] = plate;
 				}
 			}
 
@@ -488,6 +495,8 @@ namespace ConModeler.DataProviderService
 			}
 
 			public IDictionary<int, IFastenerGrid> ConnectorGrids { get; } = new Dictionary<int, IFastenerGrid>();
+
+			public IDictionary<int, IPlate> AllPlates { get; } = new Dictionary<int, IPlate>();
 
 			public IDictionary<int, IConnectedBeam> Beams { get; }
 

@@ -22,7 +22,7 @@ namespace PrideZa.ReportTools
 		/// <summary>Width of a report table's first column, in pixels.</summary>
 		public const int FirstColumnWidth = 200;
 
-		public static string HtmlEncode(string? text) => WebUtility.HtmlEncode(text ?? string.Empty);
+		public static string HtmlEncode(this string? text) => WebUtility.HtmlEncode(text ?? string.Empty);
 
 		/// <summary>
 		/// A header of the given level (1 for a chapter), whose id is the label the report's

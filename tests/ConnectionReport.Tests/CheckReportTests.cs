@@ -124,6 +124,49 @@ public class CheckReportTests(ITestOutputHelper output)
     }
 
     [Fact]
+    public async Task Bolt_chapter_draws_beside_the_bolts_rows_their_plate_with_each_bolts_number_at_its_place()
+    {
+        // The end plate (200 x 400 mm) of the modeller's model with its six M20 bolts, each with a result.
+        var data = ConnectionServices.Tests.EndPlateConnection.Create();
+        using var provider = new ConModeler.DataProviderService.ConDataProviderService(new ConModeler.DataProviderService.NullWsServiceCallback(), null!);
+        provider.OpenFromData(ConnectionServices.Tests.EndPlateConnection.InProject(data));
+        provider.GetModel(Guid.Empty, out var model, out _);
+        var results = new CheckResultsData { CodeType = CodeType.ECEN };
+        foreach (var bolt in model.ConnectorGrids.Values.Single().Fasteners)
+        {
+            results.Bolts[bolt.UniqueId] = new BoltCheckResData { Id = bolt.UniqueId, Name = $"B{bolt.UniqueId}", LoadCase = "LE1", CheckStatus = true };
+        }
+
+        // The report keeps its images under the connection's folder of its storage.
+        var folder = Directory.CreateTempSubdirectory();
+        var connectionId = Guid.NewGuid();
+        var images = new ImagesForRowsProvider(new PrideZa.Connections.Report.Services.ImageStorageService(connectionId, new PrideZa.Common.BlobStorageOnDisc(folder.FullName, null)), new SvgImages());
+        var resources = new ConnectionChecksResourceProvider(Culture);
+        var setup = new ReportSetupData { Formulas = ReportSetupData.eFormulas.None, ExplanationTableType = eExplanationType.Seperated };
+        string html = await BuildInCulture(() => new CheckBolts(Culture, resources, results, AnalysisCheckType.Design, setup, FormulasOfEN(), model, images, TablesOfEN(AnalysisCheckType.Design), new SymbolExplanationCollector()));
+
+        // One image of the plate spans its six rows.
+        string image = Path.Combine(connectionId.ToString(), "plate-shape-1.png");
+        Assert.Contains($"<thead><tr><th>ShapeCaption</th><th>Item</th>", html);
+        Assert.Contains($"<tr><td rowspan=\"6\"><img src=\"{image}\"/></td><td>B1</td>", html);
+        var svg = System.Xml.Linq.XDocument.Load(Path.Combine(folder.FullName, image));
+        output.WriteLine(svg.ToString());
+        // The outline in the plate's plane (x across, y up, m), and each bolt's number at the bolt.
+        var outline = Assert.Single(svg.Descendants().Where(e => e.Name.LocalName == "path"));
+        Assert.Equal("M-0.1000 -0.2000 L0.1000 -0.2000 L0.1000 0.2000 L-0.1000 0.2000 L-0.1000 -0.2000", (string)outline.Attribute("d")!);
+        var numbers = svg.Descendants().Where(e => e.Name.LocalName == "text").ToList();
+        var bolts = new[] { (-0.05, 0.12), (0.05, 0.12), (-0.05, 0.0), (0.05, 0.0), (-0.05, -0.12), (0.05, -0.12) };
+        Assert.Equal(["1", "2", "3", "4", "5", "6"], numbers.Select(n => n.Value));
+        Assert.All(numbers.Zip(bolts), n =>
+        {
+            var at = System.Text.RegularExpressions.Regex.Match((string)n.First.Attribute("transform")!, @"translate\(([^,]+), ([^)]+)\)");
+            Assert.Equal(n.Second.Item1, double.Parse(at.Groups[1].Value, CultureInfo.InvariantCulture), 3);
+            Assert.Equal(n.Second.Item2, double.Parse(at.Groups[2].Value, CultureInfo.InvariantCulture), 1);
+        });
+        folder.Delete(true);
+    }
+
+    [Fact]
     public void EN_weld_table_gives_the_checked_weld_its_throat_stresses_utilization_and_status_and_explains_its_symbols()
     {
         var (_, welds, _) = CheckEndPlateConnection();
@@ -578,6 +621,30 @@ public class CheckReportTests(ITestOutputHelper output)
         public IDictionary<int, IFastenerGrid> ConnectorGrids { get; } = new Dictionary<int, IFastenerGrid> { [grid.Id] = new ModelerBoltGrid(grid) };
         public IDictionary<int, IConnectedBeam> Beams { get; } = new Dictionary<int, IConnectedBeam>();
         public IConnectedBeam BeamByOperationId(int operationId) => throw new KeyNotFoundException();
+    }
+
+    /// <summary>
+    /// The report's images of 2D scenes as 210 writes them (SVG). The provider the report's entry creates renders through WPF
+    /// (018) and is left out with the renderers of the model's and results' images.
+    /// </summary>
+    private sealed class SvgImages : PrideZa.Connections.Report.Images.IReportImageProvider
+    {
+        public Stream GetScene2DImage(PrideZa.Connections.Report.Images.Scene2DImageRequest request)
+        {
+            var stream = new MemoryStream();
+            new SyneLin.Scene2DToSvg.SvgPresenterScene2D().Present(request.Width, request.Height, request.Scene, null).Save(stream);
+            stream.Position = 0;
+            return stream;
+        }
+
+        public Stream GetAutoZoomScene2DImage(PrideZa.Connections.Report.Images.AutoZoomScene2DImageRequest request) => throw new NotSupportedException();
+        public Task<Stream> GetDesignImageAsync(PrideZa.Connections.Report.Images.DesignImageRequest request, CancellationToken cancellationToken) => throw new NotSupportedException();
+        public Task<Stream> GetClippingBoxImageAsync(PrideZa.Connections.Report.Images.ClippingBoxImageRequest request, CancellationToken cancellationToken) => throw new NotSupportedException();
+        public Task<PrideZa.Connections.Report.Images.ReportResultImage> GetCheckImageAsync(PrideZa.Connections.Report.Images.CheckImageRequest request, CancellationToken cancellationToken) => throw new NotSupportedException();
+        public Task<PrideZa.Connections.Report.Images.ReportResultImage> GetBucklingImageAsync(PrideZa.Connections.Report.Images.BucklingImageRequest request, CancellationToken cancellationToken) => throw new NotSupportedException();
+        public Task<PrideZa.Connections.Report.Images.ReportResultImage> GetGalleryResultImageAsync(PrideZa.Connections.Report.Images.GalleryResultImageRequest request, CancellationToken cancellationToken) => throw new NotSupportedException();
+        public Task<Stream> GetStiffnessChartImageAsync(PrideZa.Connections.Report.Images.StiffnessChartImageRequest request, CancellationToken cancellationToken) => throw new NotSupportedException();
+        public Task<Stream> GetTotalCapacityChartImageAsync(PrideZa.Connections.Report.Images.TotalCapacityChartImageRequest request, CancellationToken cancellationToken) => throw new NotSupportedException();
     }
 
     /// <summary>The report draws no images here: the bolt rows get no shape column.</summary>

@@ -70,7 +70,7 @@ namespace PrideZa.Connections.Report.Tools
 					{
 						double boreHole = hole.Properties.BoreHole;
 
-						ISlottedHoleProperties slottedHole = hole.GetSlottedHoleByPlateId(plate.UniqueId);
+						ISlottedHole slottedHole = hole.GetSlottedHoleByPlateId(plate.UniqueId);
 						if (slottedHole != null && slottedHole.IsSlottedHole())
 						{
 							// The oval's length is the extra slot length, boreHole * (SizeFactor -

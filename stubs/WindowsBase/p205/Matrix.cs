@@ -3,7 +3,7 @@
 // editor keeps its components' placements in it.
 namespace System.Windows.Media;
 
-public struct Matrix
+public partial struct Matrix
 {
     private bool initialized;
     private double m11, m22;

@@ -5,14 +5,14 @@ using System.Windows;
 
 namespace CI.GiCL2D
 {
-    public class Path2D : IEnumerable<Path2D.Polyline>
+    public partial class Path2D : IEnumerable<Path2D.Polyline>
     {
         public List<Polyline> Polylines { get; } = new List<Polyline>();
 
         public IEnumerator<Polyline> GetEnumerator() => Polylines.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
-        public class Polyline : IEnumerable<Segment>
+        public partial class Polyline : IEnumerable<Segment>
         {
             public Point Begin { get; set; }
             public List<Segment> Segments { get; } = new List<Segment>();

@@ -25,6 +25,7 @@ namespace CI.GiCL2D
         public double Height => rect.Height;
         /// <summary>The largest Y (125's diagram titles sit below it).</summary>
         public double Bottom => rect.Bottom;
+        public double Right => rect.Right;
         public bool IsEmpty => rect.IsEmpty;
         public Point2D Center => new Point2D(rect.X + rect.Width / 2, rect.Y + rect.Height / 2);
 

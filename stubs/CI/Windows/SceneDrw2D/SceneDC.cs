@@ -41,6 +41,7 @@ namespace CI.SceneDrw2D
         void DrawPolyLine(IList<Point> points, Pen pen);
         void DrawText(string text, double height, Point position, double rotation, Point offset, TextAlign align, FontPattern font);
         void DrawMark(Point position, MarkShape shape, double height, Color pencolor, Color fillcolor);
+        void DrawRegion(CI.GiCL2D.Path2D path, Pen pen, Brush brush);
     }
 
     /// <summary>Marks an item kind drawn straight into its owner's target, without a group of its own.</summary>

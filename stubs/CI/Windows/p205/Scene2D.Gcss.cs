@@ -232,7 +232,7 @@ namespace CI.SceneDrw2D
             void ISceneItem.Draw(ISceneDC scene, ISceneItemDC dc) => Draw(scene);
         }
 
-        /// <summary>A filled path: each of its polylines is drawn as its points (arcs through their middle point).</summary>
+        /// <summary>A filled path: handed to the target as it is (its polylines of lines and arcs); its boundary from its points (arcs through their middle point).</summary>
         public class Region : ItemBase
         {
             public Path2D Path { get; set; }
@@ -256,8 +256,8 @@ namespace CI.SceneDrw2D
                 var dc = context.OpenSceneItemDC(this);
                 if (dc == null)
                     return false;
-                foreach (var points in Polylines())
-                    dc.DrawPolyLine(points, Pen ?? context.FindDefaultPen());
+                if (Path != null)
+                    dc.DrawRegion(Path, Pen ?? context.FindDefaultPen(), Brush);
                 context.CloseSceneItemDC(dc);
                 return true;
             }

@@ -40,6 +40,9 @@ namespace SyneLin.Connections.Model
 	{
 		/// <summary>Slot length over the bore hole diameter (1 for a round hole).</summary>
 		double SizeFactor { get; }
+
+		/// <summary>Direction of the slot in the plate's plane (rad).</summary>
+		double Angle { get; }
 	}
 
 	/// <summary>
