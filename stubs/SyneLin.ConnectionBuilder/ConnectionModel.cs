@@ -10,6 +10,8 @@ namespace SyneLin.ConnectionBuilder
 
 		public IDictionary<int, IFastenerGrid> ConnectorGrids { get; } = new Dictionary<int, IFastenerGrid>();
 
+		public IDictionary<int, IPlate> AllPlates { get; } = new Dictionary<int, IPlate>();
+
 		/// <summary>The member the operation created, or null when no operation of that id made one.</summary>
 		public IConnectedBeam BeamByOperationId(int operationId) => Beams.Values.FirstOrDefault(b => b.OperationId == operationId);
 	}

@@ -56,6 +56,12 @@ namespace SyneLin.ConnectionBuilder
 				result.Model.ConnectorGrids[grid.Id] = (IFastenerGrid)grid;
 			}
 
+			// The plates the end plate's bolts and welds join: the plate, the bearing member's flange and the member's plates.
+			foreach (var plate in result.EndPlate.Bolts.Grids.SelectMany(g => g.ConnectedParts).Select(p => (object)p.Plate).Concat(result.EndPlate.Welds.SelectMany(w => w.ConnectedParts)).OfType<IPlate>())
+			{
+				result.Model.AllPlates[plate.UniqueId] = plate;
+			}
+
 			var stiffeners = connection.OpCommands.Values.Where(o => o.IsActive && o.CommandId == SyneLin.Connections.ConnectionCmdTypes.StiffenerCommandGuid).ToList();
 			result.Stiffeners.AddRange(RegenerateStiffeners(stiffeners, result.EndPlate, bearing, Material));
 			return result;

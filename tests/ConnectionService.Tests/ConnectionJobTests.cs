@@ -64,7 +64,6 @@ public class ConnectionJobTests
 	}
 
 	[Fact]
-<<<<<<< HEAD
 	public void IndianCodeConnectionGetsItsBoltChecksFromTheISCalculator()
 	{
 		var data = ConnectionServices.Tests.EndPlateConnection.Create();
@@ -82,7 +81,9 @@ public class ConnectionJobTests
 		// T_db = 0.9 f_ub A_n / gamma_mb = 141.1 kN and a sixth of the 80 kN shear.
 		double tension = (-20e3 / 6) + (45e3 * 0.12 / (4 * 0.12 * 0.12));
 		Assert.Equal(Math.Pow(80e3 / 6 / shearResistance, 2) + Math.Pow(tension / (0.9 * 800e6 * 245e-6 / 1.25), 2), bolt.InteractionTensionShear, 4);
-=======
+	}
+
+	[Fact]
 	public void StiffenersOfTheColumnAreCheckedWithTheirWelds()
 	{
 		var project = EndPlateConnection.InProject(EndPlateConnection.Create().WithStiffeners());
@@ -111,7 +112,6 @@ public class ConnectionJobTests
 		// The detailing rules its welds fail stand on the stiffener's operation.
 		var issues = srv.GetNonconformities(project.Connections[1].Header.ConnectionID).Issues.Cast<SyneLin.Connections.NonConformity.ConNonconformityBase>();
 		Assert.Contains(issues, i => (i.Details, i.OperationId) == ("ST1/1 / C-fl", 2));
->>>>>>> s33-stiffener
 	}
 
 	[Fact]
