@@ -2,6 +2,7 @@ using CI.Geometry3D;
 using GALVENO.StructModel.Structure;
 using SyneLin.Connections.Topology;
 using System.Windows.Media.Media3D;
+using Vector3D = System.Windows.Media.Media3D.Vector3D;
 
 namespace SyneLin.BimToConnections.Service;
 

@@ -92,7 +92,7 @@ namespace SyneLin.BimToConnections.Service
 
             // Starts from the default steel data for the project code. The concrete edition
             // argument is required by the call.
-            MaterialMprlData matData = MaterialMprlData.DefaultMaterial(this.codeType, type, ConcreteCodeEdition.EC2_2004);
+            MaterialMprlData matData = MaterialMprlData.DefaultMaterial(this.codeType, type, ConcreteCodeEdition.EN_1992_1_1_2004);
             matData.Name = matName;
             matData.Id = nextId;
 

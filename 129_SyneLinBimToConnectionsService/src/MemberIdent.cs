@@ -16,6 +16,6 @@ namespace SyneLin.BimToConnections.Service
 		public bool IsEnd;
 		public double PositionOnMember;
 		public double RelativePositionOnElement;
-		public ConModeler.ConnectionPlugIn.ConnectedDesignMember ConnectedDesignMember;
+		public ConnectedDesignMember ConnectedDesignMember;
 	}
 }

@@ -32,6 +32,18 @@ namespace SyneLin.WsLibCssService
 		/// <summary>A new material of the given code and kind, not from the catalogue.</summary>
 		public static MaterialMprlData DefaultMaterial(CodeType countryCode, MaterialType materialType)
 			=> new MaterialMprlData { Id = -1, CountryCode = countryCode, MaterialType = materialType };
+
+		/// <summary>A new material of the given code and kind; a concrete one of the given edition of the concrete code.</summary>
+		public static MaterialMprlData DefaultMaterial(CodeType countryCode, MaterialType materialType, GALVENO.StructModel.CodeEditions.ConcreteCodeEdition concreteEdition)
+		{
+			var material = DefaultMaterial(countryCode, materialType);
+			material.ConcreteEdition = concreteEdition;
+			return material;
+		}
+
+		/// <summary>The edition of the concrete code a concrete material is of.</summary>
+		[DataMember]
+		public GALVENO.StructModel.CodeEditions.ConcreteCodeEdition ConcreteEdition { get; set; }
 	}
 
 	/// <summary>A material of a project's library: where it comes from and its library data.</summary>

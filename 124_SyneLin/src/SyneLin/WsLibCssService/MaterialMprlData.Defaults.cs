@@ -19,5 +19,8 @@ namespace SyneLin.WsLibCssService
 	{
 		/// <summary>The name the material is shown under: the user's name when given, else the catalogue's.</summary>
 		public static string ReadName(this MaterialData material) => material.IdMprl?.UserName ?? material.IdMprl?.Name ?? string.Empty;
+
+		/// <summary>The name of a project's library item that is a material; other items have none.</summary>
+		public static string ReadName(this SyneLin.WsLib.LibItemData item) => (item as MaterialData)?.ReadName() ?? string.Empty;
 	}
 }

@@ -10,6 +10,9 @@ namespace SyneLin.WsLibCssService
 		/// <summary>The storage type set by <see cref="InitializeDataStorage(StorageType?)"/>; null before, or for the default storage.</summary>
 		public static StorageType? DataStorageType { get; private set; }
 
+		/// <summary>The catalogue's storage the services read, once the application has opened one (null before).</summary>
+		public static SyneLin.MprlModel.IStorage MprlStorage { get; set; }
+
 		/// <summary>The catalogue the services read, once the application has opened one.</summary>
 		public static SyneLin.MPRL.IMprlManager Instance { get; set; }
 

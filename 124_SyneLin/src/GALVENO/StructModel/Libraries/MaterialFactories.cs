@@ -13,6 +13,31 @@ namespace GALVENO.StructModel.Libraries.Material
         IMprlManager Mprl { get; }
     }
 
+    public static class MaterialFactorySteel
+    {
+        /// <summary>
+        /// The steel of the factory's code (American for the American factory, else EN) that the
+        /// catalogue holds under the name; null when it holds none.
+        /// </summary>
+        public static IMaterial CreateMatSteel(this IMaterialFactory factory, string name)
+        {
+            bool american = factory is American.MaterialFactoryAmerican;
+            var header = factory.Mprl.GetMprlElementHeader(name, Guid.Empty, new SyneLin.MprlModel.MprlFilter
+            {
+                ContainerType = SyneLin.MprlModel.TableContainerType.Material,
+                MaterialFilter = SyneLin.MprlModel.MaterialType.Steel,
+                CountryCodeFilter = american ? GALVENO.CountryCode.American : GALVENO.CountryCode.ECEN,
+            });
+            if (header == null)
+            {
+                return null;
+            }
+
+            var element = factory.Mprl.GetMprlElement(header);
+            return american ? MprlToolsForMaterial2.CreateAmericanMaterial(element, factory) : MprlToolsForMaterial2.CreateMaterialECEN(element, factory);
+        }
+    }
+
     public abstract class MaterialFactoryBase : IMaterialFactory
     {
         protected MaterialFactoryBase(object owner, IMprlManager mprl)
