@@ -4,7 +4,6 @@ using CI.DataModel;
 using CI.Material;
 using CI.Services.Common;
 using GALVENO.StructModel.Structure;
-using ConModeler.Tools;
 using SyneLin.BimToConnections.Service.Properties;
 using SyneLin.Connections;
 using SyneLin.Connections.Data;
@@ -16,7 +15,6 @@ using SyneLin.WsLibCssService;
 using SyneLin.WsLib;
 using SyneLin.WsLibCssService.Lib;
 using SyneLin.WsLibCssService.Service;
-using SyneLin.WsLibCssService.SmLib;
 using PrideZa.Diagnostics;
 using System;
 using System.Collections.Generic;
@@ -32,7 +30,6 @@ using MathNet.Numerics;
 using GALVENO.Results;
 using SyneLin.OpenModel.Geometry3D;
 using GALVENO.StructModel.Sync;
-using SyneLin.ConnectionBuilder.Steps;
 using SyneLin.WsBasicTypes;
 using PrideZa.Diagnostics.ExceptionHandler;
 using PrideZa.Diagnostics.UserEvents;
@@ -42,9 +39,7 @@ using PrideZa.Diagnostics.Core;
 using PrideZa.SharedSettings.Providers;
 using SyneLin.MPRL;
 using SyneLin.MprlModel.StorageManager;
-using SyneLin.WsLibCssService.MprlServices;
 using SyneLin.MprlManager;
-using ConModeler.ConnectionPlugIn.Commands;
 using SyneLin.Common;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Helpers;
 using PrideZa.ConnectionChecks.Factories;
@@ -265,7 +260,7 @@ namespace SyneLin.BimToConnections.Service
 			}
 
 			ideaLogger.LogDebug("CreateConDataContract : starting to generate data contract");
-			ConModeler.Data.ConDataContract conProjectData = ConModeler.Data.ConDataContract.CreateDefault(CodeType.EN1993_1);
+			ConModeler.Data.ConDataContract conProjectData = ConModeler.Data.ConDataContract.CreateDefault(CodeType.ECEN);
 			MaterialContainerConversionTable mats = new MaterialContainerConversionTable();
 			Dictionary<int, ICrossSection> crossSectionsDictionary = new Dictionary<int, ICrossSection>();
 
@@ -302,7 +297,7 @@ namespace SyneLin.BimToConnections.Service
 					); // Overwriting the defaults 
 
 					// Add report setup to the conDataContract
-					conProjectData.ReportSetup = ReportSetupDataFactory.Create(sharedSettingsProvider);
+					conProjectData.ReportSetup = ReportSetupDataFactory.GetProjectItemSettings(sharedSettingsProvider);
 				}
 
 				ideaLogger.LogDebug($"Country code: {projectData.Code}");
@@ -538,7 +533,7 @@ namespace SyneLin.BimToConnections.Service
 				{
 					var libGuidSection = CssItemHelper.GetCssGUID(crossSection);
 					var cssItem = CssItemFactory.Create(libGuidSection);
-					var defVal = cssItem.Define(GALVENO.ApplicationSettings.PreDesign.PreferredRounding.LongUnit);
+					var defVal = cssItem.Define();
 					cssItem.UpdateCrossSection(defVal.InitData, crossSection, material.Id, materials);
 					var val = cssItem.Validate(defVal.InitData);
 
@@ -549,7 +544,7 @@ namespace SyneLin.BimToConnections.Service
 						LibraryId = libGuidSection,
 						Name = crossSection.Name,
 						Id = crossSection.Id,
-						Data = DataSerializer<LibItemData>.WriteBIN(val.ResData),
+						LibData = val.ResData,
 						CssType = mt
 					};
 
@@ -563,7 +558,7 @@ namespace SyneLin.BimToConnections.Service
 				// If no member is bearing, the first one is assigned as bearing
 				beamData.IsBearing = (oneSupport == null && beamId == 1) ? true : connectedDesignMem.IsBearingMember;
 				beamData.CommandId = ConnectionCmdTypes.CreateSegmentCommandGuid;
-				ConModeler.ConnectionPlugIn.SegmentLibCmd cmd = new ConModeler.ConnectionPlugIn.SegmentLibCmd();
+				ConModeler.ConnectionPlugIn.SegmentLibCmd cmd = new ConModeler.ConnectionPlugIn.SegmentLibCmd(null);
 				var segData = CreateSegmentData(topoBeam);
 				SetRigidSupportMember(topoBeam, segData);
 
@@ -571,7 +566,7 @@ namespace SyneLin.BimToConnections.Service
 				// The beam id is stored in the segment command data, so the command is tied to
 				// this beam.
 				libData.AddData = DataSerializer<IntParam>.WriteBIN(new IntParam() { Value = beamId });
-				cmd.FromCM(libData, segData);
+				cmd.FromCM(libData, segData, null);
 				beamData.Data = libData;
 
 				connectionData.Beams.Add(beamId, beamData);
@@ -612,7 +607,7 @@ namespace SyneLin.BimToConnections.Service
 
 		public byte[] GetResultsTo_csv(List<int> selectedNodes)
 		{
-			ConModeler.Data.ConDataContract conProjectData = ConModeler.Data.ConDataContract.CreateDefault(CodeType.EN1993_1);
+			ConModeler.Data.ConDataContract conProjectData = ConModeler.Data.ConDataContract.CreateDefault(CodeType.ECEN);
 			MaterialContainerConversionTable mats = new MaterialContainerConversionTable();
 			Dictionary<int, ICrossSection> crossSectionsDictionary = new Dictionary<int, ICrossSection>();
 
@@ -1214,7 +1209,7 @@ namespace SyneLin.BimToConnections.Service
             ideaLogger.LogDebug("ReadResults : {MembersWithoutResults} of {SelectedMembers} selected members have no Res1D_Force results in storage", missing, resultsSettings.SelectionItemList.ListUI.Count);
         }
 
-        internal static bool TryGetNumSectionOfMemberWithResults(GALVENO.Results.IFemResultsProviderNew readerFor, GALVENO.Results.IResultsStoragesDict resultsStoragesDict, GALVENO.Results.IResultsSettings resultsSettings, GALVENO.DataModel.IModelItem member, ISet<GALVENO.DataModel.IModelItem> membersWithoutResults, out int numberOfSections)
+        internal static bool TryGetNumSectionOfMemberWithResults(GALVENO.Results.IFemResultsProviderNew readerFor, GALVENO.Results.IResultsStoragesDict resultsStoragesDict, GALVENO.Results.IResultsSettings resultsSettings, IModelItem member, ISet<IModelItem> membersWithoutResults, out int numberOfSections)
         {
             numberOfSections = 0;
             // Members already found without results are remembered, so they are skipped on every

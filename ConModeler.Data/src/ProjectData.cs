@@ -31,5 +31,11 @@ namespace ConModeler.Data
 
 		/// <summary>The settings the project's report is made with; null: the report program's defaults.</summary>
 		public SyneLin.OpenModel.Connection.ReportSettings ReportSettings { get; set; }
+
+		/// <summary>The project's settings by their shared-settings key (129's ConProjFactory fills them from the shared settings for the project's code).</summary>
+		public Dictionary<PrideZa.SharedSettings.Models.Key, object> ProjectSettings { get; set; }
+
+		/// <summary>The report setup of the project's items, taken from the shared settings.</summary>
+		public PrideZa.ConnectionBasicTypes.SharedSettings.Models.ReportProjectItemSettings ReportSetup { get; set; }
 	}
 }

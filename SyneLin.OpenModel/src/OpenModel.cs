@@ -74,6 +74,9 @@ public partial class OpenModel
 
 	public List<ConnectionPoint> ConnectionPoint { get; set; } = new List<ConnectionPoint>();
 
+	/// <summary>The code setup of the connections made from the model; null: the shared settings (129's ConProjFactory applies it last).</summary>
+	public ConnectionSetup? ConnectionSetup { get; set; }
+
 	public List<ConnectionData> Connections { get; set; } = new List<ConnectionData>();
 
 	/// <summary>

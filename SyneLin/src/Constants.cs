@@ -10,5 +10,11 @@ namespace SyneLin
 		/// (%LOCALAPPDATA%\SYNELIN\&lt;folder&gt;\&lt;settings kind&gt;\&lt;code&gt;).
 		/// </summary>
 		public const string SettingsTemplateFolder = "SettingsTemplates";
+
+		/// <summary>
+		/// Folder of a project's settings (its default SharedSettings.json) in a structural model's
+		/// working directory and in a connection project made from it (129's ConProjFactory).
+		/// </summary>
+		public const string CCM_ProjectSettingsDir = "ProjectSettings";
 	}
 }

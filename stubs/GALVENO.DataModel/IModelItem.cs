@@ -6,5 +6,8 @@ namespace GALVENO.DataModel
     {
         /// <summary>The item's id (205's section presenter keys the mesh nodes by it).</summary>
         int Id { get; }
+
+        /// <summary>The item's name; items that carry none give an empty one.</summary>
+        string Name => string.Empty;
     }
 }

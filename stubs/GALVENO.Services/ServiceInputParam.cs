@@ -16,5 +16,8 @@ namespace GALVENO.Services.Common
 		public GALVENO.StructModel.IStructuralModel StructuralModel { get; }
 
 		public CI.ProjectData.IProjectData ProjectData => null;
+
+		/// <summary>The project's solver results, once a solver's results are open.</summary>
+		public GALVENO.Results.IProjectResultManager ProjectResultManager { get; set; }
 	}
 }

@@ -43,6 +43,8 @@ internal sealed class TestServiceInput : IServiceInputParam
     public IStructuralModel StructuralModel { get; set; } = null!;
 
     public CI.ProjectData.IProjectData ProjectData { get; set; } = new TestProjectData();
+
+    public GALVENO.Results.IProjectResultManager ProjectResultManager { get; set; } = null!;
 }
 
 internal sealed class TestProjectData : CI.ProjectData.IProjectData

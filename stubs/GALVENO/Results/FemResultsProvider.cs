@@ -9,6 +9,17 @@ namespace GALVENO.Results
 	/// <summary>The results of one kind, as the dangerous combination search reads them.</summary>
 	public interface IResultsStorage
 	{
+		/// <summary>Forgets the results read so far.</summary>
+		void Clear() { }
+
+		/// <summary>The number of sections read for the item.</summary>
+		int GetNumSection(CI.DataModel.IModelItem item) => 0;
+
+		/// <summary>Gives the section that <paramref name="section"/> points at.</summary>
+		void GetDx(CI.DataModel.IModelItem item, FEMIdent section, ref IIdentSection identSection) { }
+
+		/// <summary>Whether results were read for the item.</summary>
+		bool ExItemsResults(CI.DataModel.IModelItem item) => false;
 	}
 
 	public interface IFemResultsProvider
@@ -31,10 +42,13 @@ namespace GALVENO.Results
 	{
 		/// <summary>Position of the section along the member.</summary>
 		double GetDx();
+
+		/// <summary>The finite element the section lies on.</summary>
+		int ElemId => 0;
 	}
 
 	/// <summary>Points at a section (or a node) of a member's results by its index.</summary>
-	public class FEMIdent
+	public struct FEMIdent
 	{
 		public FEMIdent(bool isSection, int index)
 		{

@@ -17,6 +17,8 @@ namespace GALVENO.Results
 		Fx,
 		Fy,
 		Fz,
+		/// <summary>In the member's local system (129's connection export).</summary>
+		LCS,
 	}
 
 	public enum LabelType

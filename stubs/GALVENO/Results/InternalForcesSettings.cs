@@ -8,6 +8,9 @@ namespace GALVENO.UI.Results
 
 		public GALVENO.Results.InternalForceDirection Direction { get; set; }
 
+		/// <summary>The same direction under the name 129's connection export sets.</summary>
+		public GALVENO.Results.InternalForceDirection InternalForceDirection { get => Direction; set => Direction = value; }
+
 		public GALVENO.Results.LabelType DrawnLabel { get; set; }
 
 		public GALVENO.Results.CheckResultsSettings Range { get; set; }

@@ -7,6 +7,8 @@ namespace GALVENO.Results
 	{
 		InternalForces,
 		Deformations,
+		/// <summary>The internal forces of 1D members along their sections (129's connection export).</summary>
+		Member1DNew,
 	}
 
 	public enum TypeCalcFatigue
@@ -33,6 +35,9 @@ namespace GALVENO.Results
 		TypeResults TypeResults { get; }
 
 		IResultsProperty ActResultsProp { get; }
+
+		/// <summary>The items whose results are read.</summary>
+		SelectionItemList SelectionItemList { get; }
 	}
 
 	public class ResultsSettings : IResultsSettings
@@ -44,6 +49,8 @@ namespace GALVENO.Results
 		public TypeResults TypeResults { get; set; }
 
 		public IResultsProperty ActResultsProp { get; set; }
+
+		public SelectionItemList SelectionItemList { get; } = new SelectionItemList();
 	}
 
 	public class ResultsSettingsGlobal
@@ -54,6 +61,34 @@ namespace GALVENO.Results
 		public TypeCalcFatigue TypeCalcFatigue { get; set; }
 
 		public ResultsExtreme Extreme { get; set; }
+
+		public GALVENO.UI.Results.InternalForcesSettings InternalForcesSettings { get; set; } = new GALVENO.UI.Results.InternalForcesSettings();
+
+		public DeformationDirection DeformationDirection { get; set; }
+	}
+
+	public enum DeformationDirection
+	{
+		GCS,
+		LCS,
+	}
+
+	/// <summary>The items a results reader reads, as the user selected them.</summary>
+	public class SelectionItemList
+	{
+		private readonly List<CI.DataModel.IModelItem> listUI = new List<CI.DataModel.IModelItem>();
+
+		public IList<CI.DataModel.IModelItem> ListUI => this.listUI;
+
+		public IList<GALVENO.DataModel.IModelItem> List => this.listUI.Cast<GALVENO.DataModel.IModelItem>().ToList();
+
+		public void AddItemToSelectionUI(CI.DataModel.IModelItem item)
+		{
+			if (!this.listUI.Contains(item))
+			{
+				this.listUI.Add(item);
+			}
+		}
 	}
 
 	/// <summary>The result properties a results view can show, in their order.</summary>

@@ -22,6 +22,12 @@ namespace GALVENO.StructModel.Sync
 	public interface IMaterialContainerConversionTable
 	{
 		IReadOnlyDictionary<int, string> MaterialNames { get; }
+
+		/// <summary>The id the connection project gives the model's material; false when it has none yet (129's ConProjFactory).</summary>
+		bool TryGetModellerMaterialID(GALVENO.StructModel.Libraries.Material.IMaterial material, ref int modellerId) => false;
+
+		/// <summary>Pairs the model's material with its id in the connection project.</summary>
+		void AddMaterialPair(GALVENO.StructModel.Libraries.Material.IMaterial material, int modellerId) => throw new NotSupportedException("This table keeps no material pairs.");
 	}
 
 	public class MaterialContainerConversionTable : IMaterialContainerConversionTable
@@ -31,6 +37,26 @@ namespace GALVENO.StructModel.Sync
 			MaterialNames = materialNames;
 		}
 
+		/// <summary>An empty table that a connection project's materials are paired into (129's ConProjFactory).</summary>
+		public MaterialContainerConversionTable()
+			: this(new Dictionary<int, string>())
+		{
+		}
+
 		public IReadOnlyDictionary<int, string> MaterialNames { get; }
+
+		private readonly Dictionary<GALVENO.StructModel.Libraries.Material.IMaterial, int> modellerIds = new Dictionary<GALVENO.StructModel.Libraries.Material.IMaterial, int>();
+
+		public bool TryGetModellerMaterialID(GALVENO.StructModel.Libraries.Material.IMaterial material, ref int modellerId)
+			=> modellerIds.TryGetValue(material, out modellerId);
+
+		public void AddMaterialPair(GALVENO.StructModel.Libraries.Material.IMaterial material, int modellerId)
+		{
+			modellerIds[material] = modellerId;
+			if (MaterialNames is Dictionary<int, string> names)
+			{
+				names[modellerId] = ((CI.DataModel.IModelItem)material).Name;
+			}
+		}
 	}
 }

@@ -70,6 +70,8 @@ namespace GALVENO.StructModel.Loading
 	public enum TypeLinEnv
 	{
 		Linear,
+		/// <summary>The same as <see cref="Linear"/>, under the name 129's connection export reads.</summary>
+		TYPE_LINEAR = Linear,
 		Envelope,
 		Code610,
 		Code610ab,
@@ -158,6 +160,15 @@ namespace GALVENO.StructModel.Loading
 
 		/// <summary>The combination this item takes, or null when it takes a case.</summary>
 		ICombiInput Combination { get; }
+
+		/// <summary>Whether the item takes a load case or a combination.</summary>
+		CombiItemType CombiItemTypeData => LoadCase != null ? CombiItemType.LoadCase : CombiItemType.Combi;
+	}
+
+	public enum CombiItemType
+	{
+		LoadCase,
+		Combi,
 	}
 
 	public partial interface ICombiInput
@@ -165,6 +176,8 @@ namespace GALVENO.StructModel.Loading
 		string Description { get; }
 
 		List<ICombiItem> Items { get; }
+
+		TypeLinEnv TypeLinear_Envelope => TypeLinEnv.Linear;
 	}
 
 	/// <summary>A combination of load cases.</summary>

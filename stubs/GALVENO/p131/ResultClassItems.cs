@@ -6,6 +6,9 @@ namespace GALVENO.StructModel.Loading
 	public partial interface IResultClass
 	{
 		IList<ISelectionItemForResults> Items { get; }
+
+		/// <summary>Whether the critical effects of the class's combinations are looked for (129); none by default.</summary>
+		bool EvaluateCriticalEffects => false;
 	}
 
 	public partial interface ISelectionItemForResults

@@ -3,7 +3,6 @@ using GALVENO.Common.Tools;
 using ConModeler.ConnectionPlugIn;
 using ConModeler.Data;
 using PrideZa.ConnectionBasicTypes;
-using PrideZa.Tools;
 using System;
 using System.Collections.Generic;
 

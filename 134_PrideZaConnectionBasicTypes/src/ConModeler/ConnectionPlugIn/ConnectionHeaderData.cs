@@ -43,6 +43,9 @@ namespace ConModeler.ConnectionPlugIn
 
 		public int NodeId { get; set; }
 
+		/// <summary>Where the connection's node stands in the model (129's ConProjFactory sets it).</summary>
+		public SyneLin.OpenModel.Geometry3D.Point3D Position { get; set; }
+
 		public System.Guid ConnectionID { get; set; }
 
 		public string Name { get; set; } = string.Empty;

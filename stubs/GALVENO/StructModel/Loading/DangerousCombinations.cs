@@ -16,6 +16,21 @@ namespace GALVENO.StructModel.Loading
 		public int Id { get; set; }
 
 		public CombiDescriptionType DescriptionType { get; set; }
+
+		/// <summary>The load case or combination described.</summary>
+		public CI.DataModel.IModelItem CombinationInput { get; set; }
+
+		public string Description { get; set; }
+
+		/// <summary>The id of the load case or combination described.</summary>
+		public int CombiId => CombinationInput?.Id ?? 0;
+	}
+
+	/// <summary>The names of the engine's realisations of dangerous combinations.</summary>
+	public static class DangerousCombinationNaming
+	{
+		/// <summary>The combination's name with the number of its realisation.</summary>
+		public static string CreateRealisationName(string combinationName, int realisationId) => $"{combinationName} ({realisationId})";
 	}
 
 	/// <summary>The quantities a dangerous combination is extreme for.</summary>
@@ -33,6 +48,7 @@ namespace GALVENO.StructModel.Loading
 		fix,
 		fiy,
 		fiz,
+		LinkReaction,
 	}
 
 	/// <summary>What one search looks for.</summary>
@@ -41,6 +57,18 @@ namespace GALVENO.StructModel.Loading
 		bool CalcCombiForStage { get; set; }
 
 		void Add(DangerousItem item);
+
+		/// <summary>Whether the search may turn a zero extreme into a minimum or maximum (kept per setup).</summary>
+		bool CanChangeZeroMinMax
+		{
+			get => !fixedZeroMinMax.TryGetValue(this, out _);
+			set
+			{
+				if (value) fixedZeroMinMax.Remove(this); else fixedZeroMinMax.AddOrUpdate(this, this);
+			}
+		}
+
+		private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<IDangerousCombiSetup, object> fixedZeroMinMax = new();
 	}
 
 	public interface IDangerousCombiProvider
@@ -50,5 +78,8 @@ namespace GALVENO.StructModel.Loading
 		IList<CombiDescription> GetDangerousCombinations(IStructuralModel structuralModel, GALVENO.Results.IResultsStorage resultsStorage,
 			GALVENO.Results.IResultsSettings resultsSettings, IList<GALVENO.DataModel.IModelItem> items, GALVENO.DataModel.IModelItem loadInput,
 			IDangerousCombiSetup setup);
+
+		/// <summary>Forgets the combinations found so far.</summary>
+		void Clear() { }
 	}
 }

@@ -9,6 +9,8 @@ namespace GALVENO.StructModel.Loading
 		Support,
 		// The ultimate limit state check class (188's result-class editing).
 		ULS,
+		// The class of the load cases' decomposition (129's connection export falls back to it).
+		Decomposition,
 	}
 
 	public partial interface IResultClassProviderDictionary

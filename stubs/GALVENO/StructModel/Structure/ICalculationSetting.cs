@@ -4,5 +4,7 @@ namespace GALVENO.StructModel.Structure
 {
 	public interface ICalculationSetting
 	{
+		/// <summary>Whether the connection's buckling analysis is calculated (129's ConProjFactory hands it to the connection's header).</summary>
+		bool BucklingAnalysis { get; }
 	}
 }

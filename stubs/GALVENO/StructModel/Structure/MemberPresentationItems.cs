@@ -66,6 +66,9 @@ namespace GALVENO.StructModel.Structure
 	public partial interface IDesignMemberInSubStructure
 	{
 		GALVENO.Common.CheckMember.IDesignMember DesignMember { get; }
+
+		/// <summary>Whether the member only supports the sub-structure rigidly (129's connection export marks its segment so).</summary>
+		bool IsRigidSupportMember => false;
 	}
 
 	public partial interface IHingeElement1D

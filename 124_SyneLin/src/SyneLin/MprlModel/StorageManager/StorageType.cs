@@ -22,5 +22,7 @@ namespace SyneLin.MprlModel.StorageManager
         JsonHierarchyServer = 10,
         // The catalogue in the application's HSQL database (the beam link's).
         HSQL = 11,
+        // The catalogue kept in memory (129's connection export creates its catalogue manager on it).
+        InMemory = 12,
     }
 }

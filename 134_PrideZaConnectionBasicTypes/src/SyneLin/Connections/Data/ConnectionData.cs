@@ -47,6 +47,9 @@ namespace SyneLin.Connections.Data
 		/// <summary>The member's id in the model it was imported from.</summary>
 		public string OriginalModelId { get; set; }
 
+		/// <summary>Whether the member only supports the connection rigidly (its sub-structure member is a rigid support).</summary>
+		public bool IsRigidSupportMember { get; set; }
+
 		public double Length { get; set; }
 
 		/// <summary>Where the connection sits on the member's reference line (0 start, 0.5 middle, 1 end).</summary>

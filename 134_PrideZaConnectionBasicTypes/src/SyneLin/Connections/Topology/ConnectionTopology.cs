@@ -25,6 +25,9 @@ namespace SyneLin.Connections.Topology
 
 		string ConnectedBeamName { get; }
 
+		/// <summary>The member's beam id in a connection project (129's ConProjFactory writes it when it adds the member's beam).</summary>
+		int IdBeam { get; set; }
+
 		/// <summary>The line from the member's far point towards the connection.</summary>
 		StraightLine GetToConnectionDir();
 	}
@@ -65,6 +68,10 @@ namespace SyneLin.Connections.Topology
 	public interface IConnectionTopology
 	{
 		IList<ITopologicalMember> GetOrderedMembers();
+
+		/// <summary>The members in the topology's order, or by their ids when <paramref name="sortMembersByIDs"/> is set (129's ConProjFactory).</summary>
+		IList<ITopologicalMember> GetOrderedMembers(bool sortMembersByIDs)
+			=> sortMembersByIDs ? GetOrderedMembers().OrderBy(m => m.RelatedBeam.Id).ToList() : GetOrderedMembers();
 	}
 
 	/// <summary>The input of a topology: the members at a connection point and its main member.</summary>
