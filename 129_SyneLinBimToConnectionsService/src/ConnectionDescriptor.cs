@@ -515,7 +515,7 @@ namespace SyneLin.BimToConnections.Service
 		/// equal ids that are not adjacent yield separate entries. An empty list returns early and
 		/// keeps the previous DesignMembers.
 		/// </summary>
-		internal void Add(List<ConnectedElementDescriptor> inNodeElements, Dictionary<int, ConnectedDesignMember> continuosDM)
+		internal void Add(List<ConnectedElementDescriptor> inNodeElements, Dictionary<int, ConnectedDesignMember> continuosDM = null)
 		{
 			ideaLogger.LogDebug($"Add, started - num of elem {inNodeElements?.Count}, num of DM {continuosDM?.Count}");
 

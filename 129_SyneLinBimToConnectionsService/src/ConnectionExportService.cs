@@ -5,31 +5,13 @@ using SyneLin.Common.PlugIn;
 using SyneLin.IdeaProject;
 using SyneLin.OpenModel.CheckResult;
 using SyneLin.OpenModel.Connection;
-using SyneLin.OpenModel.Geometry3D;
 using SyneLin.OpenModel.Model;
 using SyneLin.OpenModel.Nodes;
 using SyneLin.OpenModel.Tasks;
 using SyneLin.PlugIn.SteelService.Results.DataContract;
 using SyneLin.WsBase;
-using SyneLin.WsBase.Steel;
 using SyneLin.WsLib;
-using PrideZa.BasicTypes.SectionUtil;
-using PrideZa.ConDesignProposer.Common.Data;
-using PrideZa.ConDesignProposer.Common.Extensions;
-using PrideZa.ConDesignProposer.Templates3D.Zip;
-using PrideZa.Connection.Loadings;
-using PrideZa.Connections.CDProposer;
-using PrideZa.Connections.ConDataProcessor;
-using PrideZa.Connections.Desktop;
-using PrideZa.Connections.ParticipantProcessor;
-using PrideZa.Connections.Services;
-using PrideZa.Connections.Topology;
 using PrideZa.IoC;
-using PrideZa.Models.Connection.BimWizard;
-using PrideZa.Models.Connection.BimWizard.Connection;
-using PrideZa.Models.Connection.BimWizard.Participant;
-using PrideZa.Models.Connection.BIMWizard;
-using PrideZa.Models.ConnectionSupport;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -41,10 +23,8 @@ using System.Security.Cryptography;
 using System.Threading.Tasks;
 using System.Windows.Media.Media3D;
 using System.Xml.Serialization;
-using static SyneLin.BimToConnections.Service.ConnectionExport;
 using static SyneLin.Common.WsDataRecorder;
 using static SyneLin.Common.WsDataRecorder.TableDic;
-using static SyneLin.IdeaProject.Monitoring;
 using static PlugIn.SteelService.TaskTable;
 
 namespace SyneLin.BimToConnections.Service
@@ -69,9 +49,9 @@ namespace SyneLin.BimToConnections.Service
         private readonly Lazy<Dictionary<int, ConnectionDescriptor>> lazyConnectionDescriptorsFrame;
 
         #region IWsData
-        public Data.ConnectionExportData OpenData()
+        public ConnectionExportData OpenData()
         {
-            var d = Data.ConnectionExportData.Default;
+            var d = ConnectionExportData.Default;
 
             var entries = serviceInputParam.StructuralModel.ContainerStorage.NamedInstanceMap;
             if (entries != null)
@@ -192,7 +172,7 @@ namespace SyneLin.BimToConnections.Service
                 case TaskIdent.steelResults:
                     WriteData_Results(decode.Item2, type, data);
                     break;
-                case TaskIdent.ConnectionData:
+                case TaskIdent.Joints:
                     WriteConnectionData(decode.Item2, type, data);
                     break;
                 default:
@@ -240,7 +220,7 @@ namespace SyneLin.BimToConnections.Service
 
                             var newCon = serviceInputParam.StructuralModel.StructureItemFactory.CreateConnection(item.Id);
                             newCon.Name = con.ConnectionName;
-                            newCon.Node = nodeObject;
+                            newCon.Node = (CI.Geometry3D.IPoint3D)nodeObject;
 
                             if (con.ConnectedMembers != null)
                             {
@@ -289,7 +269,7 @@ namespace SyneLin.BimToConnections.Service
                             }
 
                             existingCon.Name = con.ConnectionName;
-                            existingCon.Node = nodeObject;
+                            existingCon.Node = (CI.Geometry3D.IPoint3D)nodeObject;
 
                             // Members are replaced wholesale: the existing list is cleared, then
                             // rebuilt from the incoming record.
@@ -504,7 +484,7 @@ namespace SyneLin.BimToConnections.Service
             if (!serviceInputParam.StructuralModel.ContainerStorage.TryGetContainer<GALVENO.StructModel.Structure.IElement1D>(out var elementContainer))
                 return retval;
 
-            if (!serviceInputParam.StructuralModel.ContainerStorage.TryGetContainer<GALVENO.StructModel.Structure.ICheckMember>(out var checkMemberContainer))
+            if (!serviceInputParam.StructuralModel.ContainerStorage.TryGetContainer<GALVENO.StructModel.CheckMember.ICheckMember>(out var checkMemberContainer))
                 return retval;
 
 
@@ -533,13 +513,13 @@ namespace SyneLin.BimToConnections.Service
                             // A member counts as steel only if the first component of both the
                             // begin and end cross-section of every element is steel. The first
                             // element that fails stops the check.
-                            if (!(element.CrossSectionBegin.Components.Items[0].Material is GALVENO.StructModel.Libraries.Material.IMatSteel))
+                            if (!(((GALVENO.StructModel.Libraries.CrossSection.ICrossSection)element.CrossSectionBegin).Components.Items[0].Material is GALVENO.StructModel.Libraries.Material.IMatSteel))
                             {
                                 isElementSteel = false;
                                 break;
                             }
 
-                            if (!(element.CrossSectionEnd.Components.Items[0].Material is GALVENO.StructModel.Libraries.Material.IMatSteel))
+                            if (!(((GALVENO.StructModel.Libraries.CrossSection.ICrossSection)element.CrossSectionEnd).Components.Items[0].Material is GALVENO.StructModel.Libraries.Material.IMatSteel))
                             {
                                 isElementSteel = false;
                                 break;

@@ -1,9 +1,7 @@
 namespace SyneLin.BimToConnections.Service;
 
 using CI.DataModel;
-using CI.ServicesCommon;
 using SyneLin.Common;
-using SyneLin.Converters.Checkbot2StructuralModel;
 using PrideZa.IoC;
 
 /// <summary>

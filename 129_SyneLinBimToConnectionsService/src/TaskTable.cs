@@ -16,6 +16,24 @@ namespace SyneLin.BimToConnections.Service
     public class TaskTable
     {
         /// <summary>
+        /// The steel results' transactions (the first part of a steelResults contract): choosing a check's
+        /// result class (as the client's "EditCheckClassULS"), which also rewrites the result classes, or
+        /// only setting the check's actual class.
+        /// </summary>
+        public const string CheckClassMethodULS = "EditCheckClassULS";
+        public const string CheckClassMethodSLSCharacteristics = "EditCheckClassSLSCharacteristics";
+        public const string CheckClassMethodSLSFrequent = "EditCheckClassSLSFrequent";
+        public const string CheckClassMethodSLSQuasiPermanent = "EditCheckClassSLSQuasiPermanent";
+        public const string CheckClassMethodServiceDeflection = "EditCheckClassServiceDeflection";
+        public const string CheckClassMethodFireResistance = "EditCheckClassFireResistance";
+        public const string ActualCheckClassMethodULS = "ActualCheckClassULS";
+        public const string ActualCheckClassMethodSLSCharacteristics = "ActualCheckClassSLSCharacteristics";
+        public const string ActualCheckClassMethodSLSFrequent = "ActualCheckClassSLSFrequent";
+        public const string ActualCheckClassMethodSLSQuasiPermanent = "ActualCheckClassSLSQuasiPermanent";
+        public const string ActualCheckClassMethodServiceDeflection = "ActualCheckClassServiceDeflection";
+        public const string ActualCheckClassMethodFireResistance = "ActualCheckClassFireResistance";
+
+        /// <summary>
         /// Builds "Task|name". For example, task A with name "x" gives "A|x".
         /// </summary>
         public static string TransactionID(TaskIdent task, string name)

@@ -142,7 +142,9 @@ public sealed class ConnectionModuleTests : IDisposable
 	{
 		public int Id { get; init; }
 
-		public string Name { get; init; } = string.Empty;
+		public string Name { get; set; } = string.Empty;
+
+		public CI.Geometry3D.IPoint3D Node { get; set; } = null!;
 
 		public IList<IConnectedMember> ConnectedMembers { get; } = new List<IConnectedMember>();
 	}

@@ -96,7 +96,9 @@ public class ModuleRulesTests
 	{
 		public int Id => 1;
 
-		public string Name => "C1";
+		public string Name { get; set; } = "C1";
+
+		public CI.Geometry3D.IPoint3D Node { get; set; } = null!;
 
 		public IList<IConnectedMember> ConnectedMembers { get; } = new List<IConnectedMember>();
 	}

@@ -95,9 +95,9 @@ internal sealed class ConnectionPoint : IConnectionPoint
 
 	public int Id { get; }
 
-	public string Name { get; }
+	public string Name { get; set; }
 
-	public IPoint3D Node { get; }
+	public IPoint3D Node { get; set; }
 
 	public IList<IConnectedMember> ConnectedMembers { get; }
 }

@@ -21,7 +21,8 @@ public class ConnectionStoreTests : IDisposable
 	private sealed class Point : IConnectionPoint
 	{
 		public int Id { get; init; }
-		public string Name { get; init; } = "";
+		public string Name { get; set; } = "";
+		public CI.Geometry3D.IPoint3D Node { get; set; } = null!;
 		public IList<IConnectedMember> ConnectedMembers { get; } = new List<IConnectedMember>();
 	}
 

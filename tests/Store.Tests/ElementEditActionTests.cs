@@ -212,7 +212,8 @@ public sealed class ElementEditActionTests : IDisposable
 
 internal sealed record LoadedConnectionPoint(int Id, string Name, IList<IConnectedMember> ConnectedMembers, IList<IResultClass> ResultClasses) : IConnectionPoint
 {
-    public CI.Geometry3D.IPoint3D Node { get; init; } = null!;
+    public string Name { get; set; } = Name;
+    public CI.Geometry3D.IPoint3D Node { get; set; } = null!;
 }
 
 internal sealed record ResultClass(int Id, IList<ISelectionItemForResults> Items) : IResultClass;

@@ -58,7 +58,8 @@ internal sealed class TestProjectData : CI.ProjectData.IProjectData
 
 internal sealed record ConnectionPoint(int Id, string Name, IList<IConnectedMember> ConnectedMembers) : IConnectionPoint
 {
-    public CI.Geometry3D.IPoint3D Node { get; init; } = null!;
+    public string Name { get; set; } = Name;
+    public CI.Geometry3D.IPoint3D Node { get; set; } = null!;
 }
 
 internal sealed record ConnectedMember(IDesignMember DesignMember) : IConnectedMember;

@@ -49,6 +49,11 @@ namespace CI.DataModel
 		T GetValue(int id);
 
 		bool TryGetValue(int id, out T value);
+
+		/// <summary>Tells the container's views that its items changed; a container without views has none to tell.</summary>
+		void Refresh(bool completeRefresh = false)
+		{
+		}
 	}
 
 	/// <summary>Points at the storage that is current for a model.</summary>

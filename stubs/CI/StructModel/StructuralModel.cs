@@ -124,6 +124,15 @@ namespace GALVENO.StructModel.Structure
 
         /// <summary>Variant or version of the source program's data.</summary>
         public string VersionOriginalData { get; set; }
+
+        /// <summary>What the generator keeps of its own (a service generator: WSStructModelGeneratorData).</summary>
+        public object GeneratorData { get; set; }
+    }
+
+    /// <summary>The generator data of a model made by an application's service: the service's name.</summary>
+    public class WSStructModelGeneratorData
+    {
+        public string AppWSName { get; set; }
     }
 
     /// <summary>A 1D element of the structure: its id and its line.</summary>

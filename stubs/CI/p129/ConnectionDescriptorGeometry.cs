@@ -1,6 +1,6 @@
 // Stand-in for the CI engine's geometry and data model as 129's connection descriptors call them: a
-// point's offset from another and its text, and a model item's change mark and a container's refresh,
-// which the stand-in's items and containers need not record.
+// point's offset from another and its text, and a model item's change mark, which the stand-in's items need not record (a container's refresh
+// is IContainer<T>.Refresh).
 namespace CI.Geometry3D
 {
 	public static class PointOffsetExtensions
@@ -21,11 +21,6 @@ namespace CI.DataModel
 	{
 		/// <summary>Marks the item changed; the stand-in's items keep no change marks.</summary>
 		public static void Modify(this IModelItem item)
-		{
-		}
-
-		/// <summary>Drops references to removed items; the stand-in's containers hold none.</summary>
-		public static void Refresh<T>(this IContainer<T> container, bool completeRefresh = false)
 		{
 		}
 	}

@@ -3,7 +3,8 @@
 // GALVENO.Geometry3D.IPoint3D, are in the CI stand-in, stubs/CI/p131).
 namespace GALVENO.Geometry3D
 {
-	public interface IPointOnLine : CI.DataModel.IModelItem
+	/// <summary>A point on a line is a point of the model too (129's connection export places connections on either).</summary>
+	public interface IPointOnLine : IPoint3D
 	{
 	}
 

@@ -14,6 +14,8 @@ namespace GALVENO.Common
 			this.structuralModel = structuralModel;
 		}
 
+		public GALVENO.StructModel.IStructuralModel StructuralModel => structuralModel;
+
 		/// <summary>The model's result class of that kind; null when the model keeps none.</summary>
 		public IResultClass GetResultsClass(TypeResultsClass type)
 		{

@@ -49,3 +49,12 @@ namespace GALVENO
 		}
 	}
 }
+
+namespace GALVENO.Geometry3D
+{
+	/// <summary>The engine's geometry operations under their GALVENO name (129's connection export): a point as WPF's.</summary>
+	public static class GeomOperation
+	{
+		public static System.Windows.Media.Media3D.Point3D ToMediaPoint(CI.Geometry3D.IPoint3D point) => CI.Geometry3D.MediaConversionExtensions.ToMediaPoint(point);
+	}
+}

@@ -11,6 +11,15 @@ namespace GALVENO.StructModel.Loading
 		ULS,
 		// The class of the load cases' decomposition (129's connection export falls back to it).
 		Decomposition,
+		// The check classes 129's connection export sets: ULS (with its omega variant), SLS characteristic
+		// (with its nominal variant), frequent and quasi-permanent, deflection and fire.
+		ULSOMEGA,
+		SLS,
+		SLSCNOM,
+		SLSF,
+		SLSQ,
+		SGN,
+		FIRE,
 	}
 
 	public partial interface IResultClassProviderDictionary

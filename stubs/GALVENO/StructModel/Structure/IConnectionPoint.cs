@@ -6,7 +6,7 @@ namespace GALVENO.StructModel.Structure
 	{
 		new int Id { get; }
 
-		string Name { get; }
+		string Name { get; set; }
 
 		/// <summary>The point's calculation setting; points that keep none give null.</summary>
 		ICalculationSetting CalculationSetting => null;

@@ -8,7 +8,7 @@ namespace GALVENO.StructModel.Structure
 	public partial interface IConnectionPoint
 	{
 		/// <summary>The point of the structure the connection sits at; a point not placed yet has none.</summary>
-		IPoint3D Node => null;
+		IPoint3D Node { get; set; }
 	}
 
 	public partial interface IConnectedMember

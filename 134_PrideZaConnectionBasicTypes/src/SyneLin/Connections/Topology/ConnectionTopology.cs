@@ -72,6 +72,25 @@ namespace SyneLin.Connections.Topology
 		/// <summary>The members in the topology's order, or by their ids when <paramref name="sortMembersByIDs"/> is set (129's ConProjFactory).</summary>
 		IList<ITopologicalMember> GetOrderedMembers(bool sortMembersByIDs)
 			=> sortMembersByIDs ? GetOrderedMembers().OrderBy(m => m.RelatedBeam.Id).ToList() : GetOrderedMembers();
+
+		/// <summary>
+		/// The topology's code (129's connection export hands it to the client): the number of members in the
+		/// low byte, then a bit for each member in the topology's order that runs through the connection.
+		/// </summary>
+		ulong TopologyCode
+		{
+			get
+			{
+				IList<ITopologicalMember> members = GetOrderedMembers();
+				ulong code = (ulong)members.Count & 0xFF;
+				for (int i = 0; i < members.Count && i < 56; i++)
+				{
+					if (members[i].IsContinuous)
+						code |= 1UL << (8 + i);
+				}
+				return code;
+			}
+		}
 	}
 
 	/// <summary>The input of a topology: the members at a connection point and its main member.</summary>
