@@ -36,45 +36,6 @@ internal sealed class TestProject : IIdeaProject
     public object ConnectionDataStore { get; }
 }
 
-internal sealed class TestServiceInput : IServiceInputParam
-{
-    public string StructModelWorkingDirectory => string.Empty;
-
-    public IStructuralModel StructuralModel { get; set; } = null!;
-
-    public CI.ProjectData.IProjectData ProjectData { get; set; } = new TestProjectData();
-
-    public GALVENO.Results.IProjectResultManager ProjectResultManager { get; set; } = null!;
-}
-
-internal sealed class TestProjectData : CI.ProjectData.IProjectData
-{
-    public int Id => 1;
-    public string ProjectName { get; set; } = "Hall";
-    public string ProjectNo { get; set; } = "P-7";
-    public string Author { get; set; } = "Tester";
-    public string Description { get; set; } = "A hall";
-}
-
-internal sealed record ConnectionPoint(int Id, string Name, IList<IConnectedMember> ConnectedMembers) : IConnectionPoint
-{
-    public string Name { get; set; } = Name;
-    public CI.Geometry3D.IPoint3D Node { get; set; } = null!;
-}
-
-internal sealed record ConnectedMember(IDesignMember DesignMember) : IConnectedMember;
-
-internal sealed record DesignMember(int Id, IList<IModelItem> Members) : IDesignMember;
-
-internal sealed record Member1D(int Id, IList<IElement1D> Elements1D, ICrossSection CrossSection) : IMember1D
-{
-    public IList<IElement1D> Elements1D { get; set; } = Elements1D;
-    public CI.Geometry3D.IPolyLine3D Geometry { get => field ?? new CI.Geometry3D.PolyLine3D(Elements1D.Select(e => e.LineSegment)); set; }
-    public bool IsTapered => false;
-    public IMemberTapered MemberTapered => null!;
-    public SyneLin.OpenModel.Model.Alignment Alignment { get; set; }
-}
-
 /// <summary>
 /// The frame's geometry as the connection model service reads it: points with their ids in the
 /// storage, and design members of one 1D member whose elements run between them.
@@ -101,19 +62,6 @@ internal static class Frame
         storage.GetContainer<IDesignMember>().AddWithId(designMember, id);
         return designMember;
     }
-}
-
-internal sealed class CrossSection(int id, string mprlName) : ICrossSection
-{
-    public int Id { get; set; } = id;
-    public string Name => MPRLName;
-    public string MPRLName { get; set; } = mprlName;
-    public CrossSectionCharacteristics CssCharact { get; } = new();
-    public CrossSectionComponents Components { get; } = new();
-    public CrossSectionType CrossSectionType { get; set; }
-    public IList<CrossSectionFibre> Fibres { get; } = new List<CrossSectionFibre>();
-    public GALVENO.StructModel.Libraries.CrossSection.CssRefData.ICssRefData ParentRef => null!;
-    public IList<IComponentWeld> Welds { get; set; } = new List<IComponentWeld>();
 }
 
 internal sealed record ConDesignGroup(int Id, string Name, IList<IConnectionPoint> Items, IConnectionPoint MasterConnection, bool IsLoadAggregation = false) : IConDesignGroup;

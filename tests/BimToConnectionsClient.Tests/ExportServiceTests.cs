@@ -1,0 +1,79 @@
+using CI.SceneDrw2D;
+using ConModeler.Data;
+using PrideZa.IoC;
+using SyneLin.BimToConnections.Client;
+using SyneLin.BimToConnections.Service;
+using SyneLin.BimToConnections.Service.Data;
+using SyneLin.Common;
+using SyneLin.WsLib;
+
+namespace BimToConnectionsClient.Tests
+{
+	/// <summary>
+	/// The client's project request answered by 129's export service, as its module registers it, on the
+	/// two-member model of the connection export (Store.Tests' TwoMemberModel).
+	/// </summary>
+	public sealed class ExportServiceTests : IDisposable
+	{
+		private readonly string dir = Directory.CreateTempSubdirectory("export-service-tests").FullName;
+
+		public void Dispose()
+		{
+			try { Directory.Delete(dir, true); } catch (IOException) { }
+		}
+
+		[Fact]
+		public async Task TheProjectOfTheSelectedJointHoldsItsMembersAndTheirForcesAtTheNode()
+		{
+			var service = new IdeaContainer();
+			service.RegisterInstance(typeof(IIdeaContainer), null, service);
+			service.RegisterInstance(typeof(GALVENO.Services.Common.IServiceInputParam), null, Store.Tests.TwoMemberModel.Create(dir));
+			new ConnectionModule().Registre(new WsServiceContainer(service));
+			var access = new ServiceAccess((IConnectionExport)service.Resolve(typeof(IConnectionExport)));
+			var host = new Host();
+			host.Container.RegisterInstance(typeof(ConnectionExportDal), null, access);
+			var vm = host.Start();
+
+			Assert.Equal("CP1", Assert.Single(vm.ConnectionDescriptors.List).ConnectionName);
+			vm.ConnectionDescriptors.List[0].IsSelected = true;
+			await vm.ActionCommand.ExecuteAsync("GenerateProject");
+
+			ConDataContract project = Store.Tests.TwoMemberModel.ReadProject(Assert.Single(access.Projects), dir);
+			ConnData connection = project.Connections[1];
+			Assert.Equal("CP1", connection.Header.Name);
+			Assert.Equal(2, connection.Beams.Count);
+			var loadEffect = Assert.Single(connection.Loads.Values);
+			Assert.Equal("LC1", loadEffect.Name);
+			// In N and N*m at node 2: the beam starts there, the column's first element ends there and its second starts there.
+			var forces = loadEffect.InternalForces.Select(i => connection.Forces.Values.Single(f => f.Id == i)).Select(f => (f.BeamId, f.IsBegin, f.N, f.My));
+			Assert.Equal([(1, false, -1000d, 20000d), (2, true, 8000d, 20000d), (2, false, -4000d, 0d)], forces);
+		}
+
+		/// <summary>The host's access to the plug-in's service: each call answered by the service itself.</summary>
+		private sealed class ServiceAccess(IConnectionExport service) : ConnectionExportDal
+		{
+			/// <summary>The projects made (the client's callback saves them through a WPF dialog, so it is not called).</summary>
+			public List<byte[]> Projects { get; } = new List<byte[]>();
+
+			public override void Open(Action<bool> callback)
+			{
+				MyConnectionExportData = service.OpenData();
+				callback(true);
+			}
+
+			public override void GetConnectionList(Action<ConnectionDescriptonDictMessenger> callback) => callback(service.GetConnectionList());
+
+			public override void GetTopologyCode(int nodeId, Action<ulong> callback) => callback(service.GetTopologyCode(new IntParam { Value = nodeId }).Value);
+
+			public override async Task GetConnectionProjectAsync(List<int> selectedNodes, Action<byte[]> callback)
+				=> Projects.Add(await service.GetConnectionProjectAsync(selectedNodes, null));
+
+			public override void GetResultsTo_csv(List<int> selectedNodes, Action<byte[]> callback) => callback(service.GetResultsTo_csv(selectedNodes));
+
+			public override void GetScene2D(Action<Scene2D> callback) => callback(service.MemberScene2D());
+
+			public override void FilterItemsApplicable(List<ModelItemIdentifier>? items, Action<IEnumerable<ModelItemIdentifier>> callback)
+				=> callback(service.FilterItemsApplicable(items!));
+		}
+	}
+}
