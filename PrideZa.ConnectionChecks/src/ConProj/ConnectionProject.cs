@@ -75,20 +75,22 @@ namespace PrideZa.ConnectionChecks.ConProj
 					throw new KeyNotFoundException($"The project holds no connection {connectionId}.");
 				}
 
-				var dataContract = new ConnectionDataContract
-				{
-					HeaderData = data.Header,
-					Beams = data.Beams,
-					Forces = data.Forces,
-					OpCommands = data.OpCommands,
-					Loads = data.Loads,
-				};
-				connection = connInProjectFactory.Create(blobStorage, dataContract, connectionId);
+				connection = connInProjectFactory.Create(blobStorage, DataContract(data), connectionId);
 				connections[connectionId] = connection;
 			}
 
 			return connection;
 		}
+
+		/// <summary>The connection's data as the connection check takes it.</summary>
+		internal static ConnectionDataContract DataContract(ConnData data) => new ConnectionDataContract
+		{
+			HeaderData = data.Header,
+			Beams = data.Beams,
+			Forces = data.Forces,
+			OpCommands = data.OpCommands,
+			Loads = data.Loads,
+		};
 
 		/// <summary>Puts the connection's data into the project and stores the project's data.</summary>
 		public void UpdateProjectData(IConnectionInProject connectionInProject)

@@ -66,16 +66,7 @@ namespace PrideZa.ConnectionChecks.Service
 				throw new KeyNotFoundException($"The project holds no connection {connectionId}.");
 			}
 
-			var dataContract = new ConnectionDataContract
-			{
-				HeaderData = data.Header,
-				Beams = data.Beams,
-				Forces = data.Forces,
-				OpCommands = data.OpCommands,
-				Loads = data.Loads,
-			};
-
-			return new ConnectionInProject(mprlManager!, blobStorage!, null!, null!, null!, dataContract, connectionId, null!,
+			return new ConnectionInProject(mprlManager!, blobStorage!, null!, null!, null!, ConProj.ConnectionProject.DataContract(data), connectionId, null!,
 				sharedSettingsProvider, generalSettings, seatStatusProvider, data.Header.AnalysisCheck);
 		}
 
