@@ -484,7 +484,7 @@ namespace AnalysisModelCreator
 			iPoint3D = matrix44.TransformToGCS(iPoint3D);
 			return new Cord2R
 			{
-				PointOrigin = matrix44.Origin as Point3D,
+				PointOrigin = new Point3D(matrix44.Origin),
 				PointZ = iPoint3D,
 				PointZX = iPoint3D2,
 				ID = lastCord2RId++
