@@ -1,5 +1,6 @@
 // Stand-in for the connection engine's builder (SyneLin.ConnectionBuilder): the connection model the
-// builder's commands fill, holding the members they add (callers: 129's connection model service).
+// builder's commands fill, holding the members they add (callers: 129's connection model service), and the
+// plates, bolt grids and welds its regeneration gives (202's CBFEM builder).
 using SyneLin.Connections.Model;
 
 namespace SyneLin.ConnectionBuilder
@@ -11,6 +12,8 @@ namespace SyneLin.ConnectionBuilder
 		public IDictionary<int, IFastenerGrid> ConnectorGrids { get; } = new Dictionary<int, IFastenerGrid>();
 
 		public IDictionary<int, IPlate> AllPlates { get; } = new Dictionary<int, IPlate>();
+
+		public IDictionary<int, IWeld> Welds { get; } = new Dictionary<int, IWeld>();
 
 		/// <summary>The member the operation created, or null when no operation of that id made one.</summary>
 		public IConnectedBeam BeamByOperationId(int operationId) => Beams.Values.FirstOrDefault(b => b.OperationId == operationId);

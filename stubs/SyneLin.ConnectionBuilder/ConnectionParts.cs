@@ -88,7 +88,7 @@ namespace SyneLin.ConnectionBuilder
 		public object Assembly { get; init; }
 	}
 
-	public sealed class Weld : IOpenWeld
+	public sealed class Weld : IOpenWeld, IWeld
 	{
 		public int UniqueId { get; init; }
 
@@ -110,6 +110,15 @@ namespace SyneLin.ConnectionBuilder
 		public List<(double Y1, double Z1, double Y2, double Z2)> Lines { get; init; } = new List<(double, double, double, double)>();
 
 		public bool IsConnectingEdgeSusceptibleToLocalBuckling() => false;
+
+		/// <summary>The analysis model ties the weld's plates by its own link (no multi-point constraint).</summary>
+		public bool UseMPC => false;
+
+		public int OperationId { get; init; }
+
+		public bool GetIsEdgeWeld(IConnectedBeam beam) => false;
+
+		public IOpenWeld ToOpenWeld() => this;
 	}
 
 	public sealed class WeldLine(IPoint3D start, IPoint3D end) : IWeldGeometry

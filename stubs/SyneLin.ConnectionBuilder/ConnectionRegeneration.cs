@@ -6,7 +6,9 @@
 // with its bolts and the welds of the member's flanges and web; a stiffener (RegenerateStiffeners) is a
 // plate across the bearing member's web between its flanges, welded to both flanges and the web; their
 // sizes come from the operations' data and the sections' dimensions from the catalogue rows the stand-in
-// holds (RolledSections). Regenerate gives a connection's members and these operations from its data.
+// holds (RolledSections). Regenerate gives a connection's members and these operations from its data, the
+// end plate's welds among the model's welds and the members' supported edges (the far edges of the member's
+// plates, the ends of the bearing member's flange) where 202's CBFEM builder holds them.
 using CI.Geometry3D;
 using ConModeler.ConnectionPlugIn;
 using GALVENO.StructModel.Libraries.CrossSection;
@@ -61,6 +63,8 @@ namespace SyneLin.ConnectionBuilder
 			{
 				result.Model.AllPlates[plate.UniqueId] = plate;
 			}
+
+			result.EndPlate.Welds.ForEach(weld => result.Model.Welds[weld.UniqueId] = weld);
 
 			var stiffeners = connection.OpCommands.Values.Where(o => o.IsActive && o.CommandId == SyneLin.Connections.ConnectionCmdTypes.StiffenerCommandGuid).ToList();
 			result.Stiffeners.AddRange(RegenerateStiffeners(stiffeners, result.EndPlate, bearing, Material));
@@ -187,6 +191,12 @@ namespace SyneLin.ConnectionBuilder
 			var topFlange = Part(3, "tfl", tf, flangeLcs, Outline(At(x, -b / 2, zf), At(end, -b / 2, zf), At(end, b / 2, zf), At(x, b / 2, zf)));
 			var bottomFlange = Part(4, "bfl", tf, flangeLcs, Outline(At(x, -b / 2, -zf), At(end, -b / 2, -zf), At(end, b / 2, -zf), At(x, b / 2, -zf)));
 			var web = Part(5, "w", tw, webLcs, Outline(At(x, 0, -zi), At(end, 0, -zi), At(end, 0, zi), At(x, 0, zi)));
+			// The member is held at the far edges of its plates; the bearing member at its flange's ends.
+			((ConnectedBeam)member).SupportedEdges = new[] { topFlange, bottomFlange, web }.Select(p => new SupportedEdge { Position = 1, Plate = p, Segment = p.Geometry.Outline.Segments[1] }).ToList();
+			((ConnectedBeam)bearing).SupportedEdges = new[] { 0, 2 }.Select(i => flange.Geometry.Outline.Segments[i]).Select(e => new SupportedEdge
+			{
+				Plate = flange, Segment = e, Position = GeomOperation.Distance(e.StartPoint, bearing.ReferenceLine.Segments[0].StartPoint) < GeomOperation.Distance(e.StartPoint, bearing.ReferenceLine.Segments[0].EndPoint) ? 0 : 1,
+			}).ToList();
 			Weld AddWeld(int key, int id, Plate part, params (double Y1, double Z1, double Y2, double Z2)[] lines)
 			{
 				var weld = NewWeld(data.ReadObject<ConModeler.ConnectionPlugIn.WeldDataCmdProp>(key), id, $"{operation.Name} / {part.Name}", plate, part,
