@@ -277,9 +277,9 @@ namespace ConModeler.DataProviderService
 		}
 
 		/// <summary>
-		/// The FE solver's input of the connection, as the connection builder regenerates it: the end plate's
-		/// bolts, welds and plate and the member's end forces of each active load case. The solver solves it
-		/// by plain statics, so no CBFEM analysis model (202) or deck (154) is written for it.
+		/// The FE solver's input of the connection, as the connection builder regenerates it: the deck of its
+		/// CBFEM analysis model, the end plate's bolts, welds and plate and the member's end forces of each
+		/// active load case.
 		/// </summary>
 		public Task<IEnumerable<CalculationInput>> CreateNasFilesAsync(Guid connectionId, CancellationToken cancellationToken)
 		{

@@ -18,13 +18,15 @@ using SyneLin.Connections;
 using SyneLin.Connections.Data;
 using SyneLin.Connections.Model;
 using SyneLin.WsLibCssService;
+using AnalysisModel;
 using AnalysisModelCreatorConnection;
+using AnalysisModelCreator;
 
 namespace ConModeler.DataProviderService
 {
 	/// <summary>
-	/// The connection check (CBFEM): the connection builder regenerates the connection's end plate and stiffeners, the FE
-	/// solver takes their input and gives the bolt forces, weld stresses and plate stresses of each load case,
+	/// The connection check (CBFEM): the connection builder regenerates the connection's end plate and stiffeners, 202's
+	/// CBFEM entry builds its analysis model and 154 writes its deck, the FE solver takes the deck with their input and gives the bolt forces, weld stresses and plate stresses of each load case,
 	/// and the code's check calculator checks the bolts and welds on them; the plates are checked on their
 	/// stress against the design yield strength. The EN (123) and IS (191) calculators are wired here.
 	/// </summary>
@@ -89,18 +91,40 @@ namespace ConModeler.DataProviderService
 		}
 
 		/// <summary>
-		/// The solver's input: the end plate's bolts, welds and plate in its plane, the stiffeners with their welds in theirs,
+		/// The solver's input: the deck of the connection's CBFEM analysis model (202's entry builds it, 154 writes it) with each
+		/// bolt's element in it, the end plate's plane, its welds and plate in that plane, the stiffeners with their welds in theirs,
 		/// and the member's end forces of each active load case.
 		/// </summary>
 		public static ConFemSolverInput SolverInput(ConnectionDataContract connection, RegeneratedConnection regenerated)
 		{
 			var endPlate = regenerated.EndPlate;
 			int memberId = endPlate.Member.Id;
+			var plane = endPlate.Bolts.Grids.First().LCS;
 			var input = new ConFemSolverInput
 			{
-				Bolts = endPlate.Bolts.Grids.SelectMany(g => g.Fasteners).Select(b => new StaticsBolt { Id = b.UniqueId, Y = b.PositionInGrid.X, Z = b.PositionInGrid.Y }).ToList(),
+				Plane = new StaticsPlane
+				{
+					Origin = new[] { plane.Origin.X, plane.Origin.Y, plane.Origin.Z },
+					AxisY = new[] { plane.AxisX.DirectionX, plane.AxisX.DirectionY, plane.AxisX.DirectionZ },
+					AxisZ = new[] { plane.AxisY.DirectionX, plane.AxisY.DirectionY, plane.AxisY.DirectionZ },
+				},
 				Welds = endPlate.Welds.Select(w => new StaticsWeld { Id = w.UniqueId, Throat = w.Size, Lines = w.Lines.Select(Line).ToList() }).ToList(),
 			};
+			string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "cbfem-" + Guid.NewGuid().ToString("N"))).FullName;
+			var analysisModel = AnalysisModelK2.GetInstance(folder);
+			try
+			{
+				var dispatch = new ConnectionAnalysisDispatch(CodeBridge(connection, out _, out _));
+				dispatch.SetMeshSetup(analysisModel.MeshSetupData);
+				input.Deck = File.ReadAllText(dispatch.CreateAnalysisModel(analysisModel, regenerated.Model, connection));
+				input.Bolts = endPlate.Bolts.Grids.SelectMany(g => g.Fasteners).Select(b => new StaticsBolt { Id = b.UniqueId, Element = dispatch.BoltElements[b.UniqueId] }).ToList();
+			}
+			finally
+			{
+				analysisModel.Dispose();
+				Directory.Delete(folder, true);
+			}
+
 			var bounds = endPlate.Welds.SelectMany(w => w.Lines).ToList();
 			input.Plates.Add(new StaticsPlate
 			{
@@ -131,10 +155,7 @@ namespace ConModeler.DataProviderService
 			var plates = regenerated.Stiffeners.Select(s => s.Plate).Append(endPlate.Plate).ToDictionary(p => p.UniqueId);
 			var allWelds = endPlate.Welds.Concat(regenerated.Stiffeners.SelectMany(s => s.Welds)).ToList();
 			CodeType code = connection.HeaderData.DesignCode;
-			var settings = new SteelSettingsProvider(SteelSettingsHelper.BuildDefaultSteelSharedSettingsProviderForApi());
-			settings.Initialize(code);
-			var edition = new CodeEditionData { SteelEdition = SteelCodeEdition.EN_1993_1_8_2005 };
-			var codeBridge = CodeBridgeFactory.CreateCodeBridge(code, settings, edition, 0);
+			var codeBridge = CodeBridge(connection, out var settings, out var edition);
 			var constraints = DetailingFactory.CreateConstraints(code, settings);
 			(ICheckCalculator calculator, double gammaM0) = code switch
 			{
@@ -228,6 +249,15 @@ namespace ConModeler.DataProviderService
 			Summary(data, 2, SummaryCheckResData.Context.Bolts, "Bolts", data.Bolts.Values);
 			Summary(data, 3, SummaryCheckResData.Context.Welds, "Welds", data.Welds.Values);
 			return data;
+		}
+
+		/// <summary>The code bridge of the connection's design code, with its steel settings and edition.</summary>
+		private static ICodeBridge CodeBridge(ConnectionDataContract connection, out SteelSettingsProvider settings, out CodeEditionData edition)
+		{
+			settings = new SteelSettingsProvider(SteelSettingsHelper.BuildDefaultSteelSharedSettingsProviderForApi());
+			settings.Initialize(connection.HeaderData.DesignCode);
+			edition = new CodeEditionData { SteelEdition = SteelCodeEdition.EN_1993_1_8_2005 };
+			return CodeBridgeFactory.CreateCodeBridge(connection.HeaderData.DesignCode, settings, edition, 0);
 		}
 
 		/// <summary>A summary row of the items: the highest utilisation (%) and whether every item passed.</summary>

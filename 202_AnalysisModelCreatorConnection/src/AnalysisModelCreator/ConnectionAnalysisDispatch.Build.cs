@@ -113,6 +113,8 @@ namespace AnalysisModelCreator
 		{
 			BoltElements.Clear();
 			lastPropertyId = Math.Max(lastPropertyId, analysisModel.Pshells.Select(p => p.ID).DefaultIfEmpty(0).Max() + 1);
+			// The bolts' and welds' elements are numbered after the plates' shells: an element id is one in the deck.
+			lastElemen1DId = Math.Max(lastElemen1DId, analysisModel.FemElements2D.Select(e => e.ID).DefaultIfEmpty(0).Max() + 1);
 			foreach (var grid in connectionModel.ConnectorGrids.Values)
 			{
 				var parts = grid.ConnectedParts.Select(p => p.Plate).ToList();

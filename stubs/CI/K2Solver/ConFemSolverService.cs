@@ -1,6 +1,10 @@
 // Stand-in for the CI engine's finite element solver (no mesh, no FE analysis): it solves a connection
-// by plain statics. Everything is given in the plane of the connected plate (y across, z up, x normal
-// to it; m, N, Pa); a load case is the connected member's end forces at the origin of that plane.
+// by plain statics. It is handed the deck of the connection's CBFEM analysis model (202 builds it, 154
+// writes it) and reads from it where the bolts stand: each bolt's CBUSH element joins the node at the
+// bolt's centre on the connected plate (its first grid) to the one on the other part. Everything else
+// is given in the plane of the connected plate (y across, z up, x normal to it; m, N, Pa), and a bolt's
+// centre is taken into that plane; a load case is the connected member's end forces at the origin of
+// that plane.
 // - bolts: the elastic bolt-group method (shear evenly plus the torsion about the group's centroid;
 //   tension from N and the moments about the centroid, compression left to the contact);
 // - welds: the elastic weld group of all throats (areas and second moments of the weld lines), the
@@ -26,6 +30,13 @@ namespace CI.K2Solver
 		public ConFemSolverOutput Solve(ConFemSolverInput input)
 		{
 			var output = new ConFemSolverOutput();
+			var grids = SolverDeck.Grids(input.Deck);
+			var elements = SolverDeck.Cards(input.Deck, "CBUSH").ToDictionary(c => SolverDeck.Integer(c[1]), c => SolverDeck.Integer(c[3]));
+			foreach (var bolt in input.Bolts)
+			{
+				(bolt.Y, bolt.Z) = input.Plane.Coordinates(grids[elements[bolt.Element]]);
+			}
+
 			foreach (var load in input.LoadCases)
 			{
 				var bolts = SolveBolts(input.Bolts, load);
@@ -138,7 +149,7 @@ namespace CI.K2Solver
 				}
 
 				double lever = plate.Supports.Min(s => s.Distance(bolt.Y, bolt.Z));
-				double width = plate.Width / bolts.Count(b => Math.Abs(b.Z - bolt.Z) < 1e-6);
+				double width = plate.Width / bolts.Count(b => Math.Abs(b.Z - bolt.Z) < 1e-4);
 				stress = Math.Max(stress, 6 * (tension * lever / 2) / (width * plate.Thickness * plate.Thickness));
 			}
 
@@ -150,9 +161,15 @@ namespace CI.K2Solver
 		private static double Sq(double v) => v * v;
 	}
 
-	/// <summary>The solver's input: the plane of a connected plate with its bolts, welds and plates, and the load cases.</summary>
+	/// <summary>The solver's input: the deck, the plane of a connected plate with its bolts, welds and plates, and the load cases.</summary>
 	public class ConFemSolverInput
 	{
+		/// <summary>The text of the CBFEM analysis model's deck.</summary>
+		public string Deck { get; set; }
+
+		/// <summary>The connected plate's plane in global axes.</summary>
+		public StaticsPlane Plane { get; set; }
+
 		public List<StaticsLoadCase> LoadCases { get; set; } = new List<StaticsLoadCase>();
 
 		public List<StaticsBolt> Bolts { get; set; } = new List<StaticsBolt>();
@@ -187,13 +204,86 @@ namespace CI.K2Solver
 		public double Mz { get; set; }
 	}
 
+	/// <summary>A bolt: its id and its CBUSH element in the deck; the solver takes its centre in the plate's plane from there.</summary>
 	public class StaticsBolt
 	{
 		public int Id { get; set; }
 
+		public int Element { get; set; }
+
+		[XmlIgnore]
 		public double Y { get; set; }
 
+		[XmlIgnore]
 		public double Z { get; set; }
+	}
+
+	/// <summary>A plane: its origin and its y and z axes (unit vectors), in global axes.</summary>
+	public class StaticsPlane
+	{
+		public double[] Origin { get; set; }
+
+		public double[] AxisY { get; set; }
+
+		public double[] AxisZ { get; set; }
+
+		/// <summary>A point's coordinates along the plane's axes from its origin.</summary>
+		public (double Y, double Z) Coordinates(double[] point)
+		{
+			double Along(double[] axis) => Enumerable.Range(0, 3).Sum(i => (point[i] - Origin[i]) * axis[i]);
+			return (Along(AxisY), Along(AxisZ));
+		}
+	}
+
+	/// <summary>Reads the cards of a deck in the fixed fields it is written in (8 characters; 16 in a large-field card, marked by *).</summary>
+	internal static class SolverDeck
+	{
+		/// <summary>The fields of each card of the name (the card's lines joined, each continuation's marker dropped).</summary>
+		public static IEnumerable<List<string>> Cards(string deck, string name)
+		{
+			var lines = deck.Split('\n').Select(l => l.TrimEnd('\r')).ToList();
+			for (int i = 0; i < lines.Count; i++)
+			{
+				string head = Field(lines[i], 0, 8);
+				if (head != name && head != name + "*")
+				{
+					continue;
+				}
+
+				int width = head.EndsWith("*") ? 16 : 8;
+				var fields = new List<string> { head };
+				for (int line = i; line < lines.Count && (line == i || lines[line].StartsWith("+") || lines[line].StartsWith("*")); line++)
+				{
+					fields.AddRange(Enumerable.Range(0, (72 - 8) / width).Select(k => Field(lines[line], 8 + (k * width), width)));
+					if (lines[line].Length > 72 && Field(lines[line], 72, 8) is var last && last != "+" && last != "*")
+					{
+						fields.Add(last);
+					}
+				}
+
+				yield return fields;
+			}
+		}
+
+		/// <summary>The position of each grid by its id.</summary>
+		public static Dictionary<int, double[]> Grids(string deck)
+			=> Cards(deck, "GRID").ToDictionary(c => Integer(c[1]), c => new[] { Real(c[3]), Real(c[4]), Real(c[5]) });
+
+		public static int Integer(string field) => int.Parse(field, System.Globalization.CultureInfo.InvariantCulture);
+
+		/// <summary>A real field; its exponent may be written without the E (1.5-3).</summary>
+		public static double Real(string field)
+		{
+			int sign = field.LastIndexOfAny(new[] { '+', '-' });
+			if (sign > 0 && char.IsDigit(field[sign - 1]))
+			{
+				field = field.Insert(sign, "E");
+			}
+
+			return double.Parse(field, System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		private static string Field(string line, int start, int width) => start >= line.Length ? string.Empty : line.Substring(start, Math.Min(width, line.Length - start)).Trim();
 	}
 
 	public class StaticsWeld
