@@ -7,8 +7,9 @@
 // plate across the bearing member's web between its flanges, welded to both flanges and the web; their
 // sizes come from the operations' data and the sections' dimensions from the catalogue rows the stand-in
 // holds (RolledSections). Regenerate gives a connection's members and these operations from its data, the
-// end plate's welds among the model's welds and the members' supported edges (the far edges of the member's
-// plates, the ends of the bearing member's flange) where 202's CBFEM builder holds them.
+// end plate's and stiffeners' welds and the plates they join among the model's, and the members' supported
+// edges (the far edges of the member's plates, the ends of the bearing member's flange) where 202's CBFEM
+// builder reads them.
 using CI.Geometry3D;
 using ConModeler.ConnectionPlugIn;
 using GALVENO.StructModel.Libraries.CrossSection;
@@ -68,6 +69,12 @@ namespace SyneLin.ConnectionBuilder
 
 			var stiffeners = connection.OpCommands.Values.Where(o => o.IsActive && o.CommandId == SyneLin.Connections.ConnectionCmdTypes.StiffenerCommandGuid).ToList();
 			result.Stiffeners.AddRange(RegenerateStiffeners(stiffeners, result.EndPlate, bearing, Material));
+			foreach (var weld in result.Stiffeners.SelectMany(s => s.Welds))
+			{
+				result.Model.Welds[weld.UniqueId] = weld;
+				Array.ForEach(weld.ConnectedParts, part => result.Model.AllPlates[((IPlate)part).UniqueId] = (IPlate)part);
+			}
+
 			return result;
 		}
 
