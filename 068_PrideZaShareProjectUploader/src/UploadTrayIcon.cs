@@ -67,6 +67,9 @@ internal sealed class UploadTrayIcon : IDisposable
             _exitTimer.Tick += (_, _) =>
             {
                 _exitTimer.Stop();
+                // The pump ends here and Dispose's work, posted later, is dropped: the icon goes now.
+                _notifyIcon.Visible = false;
+                _notifyIcon.Dispose();
                 Application.ExitThread();
             };
 
