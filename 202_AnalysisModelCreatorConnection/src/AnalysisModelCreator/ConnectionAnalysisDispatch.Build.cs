@@ -134,9 +134,8 @@ namespace AnalysisModelCreator
 					var nodeB = AddBoltNode(analysisModel, parts[1], GeomOperation.Add(centre, axis * along), bolt);
 
 					var properties = bolt.Properties;
-					double length = bolt.Length > 0 ? bolt.Length : GeomOperation.Distance(nodeA, nodeB);
-					double e = properties.E > 0 ? properties.E : 210e9;
-					var pbush = new PBush20 { ID = lastPropertyId++, KT = e * properties.ConnectorTensileArea / length, KS = e / (2.0 * (1 + 0.3)) * properties.ConnectorGrossArea / length };
+					double length = bolt.Length;
+					var pbush = new PBush20 { ID = lastPropertyId++, KT = properties.E * properties.ConnectorTensileArea / length, KS = properties.E / (2.0 * (1 + 0.3)) * properties.ConnectorGrossArea / length };
 					analysisModel.PBushs20.Add(pbush);
 					var cbush = new CBush
 					{
