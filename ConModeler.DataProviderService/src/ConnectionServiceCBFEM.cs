@@ -26,7 +26,8 @@ namespace ConModeler.DataProviderService
 {
 	/// <summary>
 	/// The connection check (CBFEM): the connection builder regenerates the connection's end plate and stiffeners, 202's
-	/// CBFEM entry builds its analysis model and 154 writes its deck, the FE solver takes the deck with their input and gives the bolt forces, weld stresses and plate stresses of each load case,
+	/// CBFEM entry builds its analysis model and 154 writes its deck, the FE solver takes the deck with their input and
+	/// gives the bolt forces, weld stresses and plate stresses of each load case,
 	/// and the code's check calculator checks the bolts and welds on them; the plates are checked on their
 	/// stress against the design yield strength. The EN (123) and IS (191) calculators are wired here.
 	/// </summary>

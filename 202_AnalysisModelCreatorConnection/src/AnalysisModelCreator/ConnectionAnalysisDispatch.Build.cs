@@ -62,9 +62,7 @@ namespace AnalysisModelCreator
 					int divisions = Math.Max(1, (int)Math.Ceiling((GeomOperation.GetLength(segment) / elementSize) - 1e-9));
 					for (int i = 0; i < divisions; i++)
 					{
-						var point = GeomOperation.GetLinearPoint(segment.StartPoint, segment.EndPoint, (double)i / divisions);
-						AddNodeGenerated(new Point3D(point.X, point.Y, point.Z), analysisModel.Nodes);
-						outline.Add(analysisModel.Nodes[analysisModel.Nodes.Count - 1]);
+						outline.Add(AddNodeGeneratedReturned(GeomOperation.GetLinearPoint(segment.StartPoint, segment.EndPoint, (double)i / divisions), analysisModel.Nodes));
 					}
 				}
 
@@ -159,8 +157,8 @@ namespace AnalysisModelCreator
 			{
 				// No mesh node within the head's reach: the corners of the element nearest the bolt.
 				var byId = nodes.ToDictionary(n => n.Id);
-				var nearest = elements.MinBy(el => GeomOperation.Distance(point, Centroid(Corners(el).Select(id => byId[id]).ToList())));
-				near = Corners(nearest).Select(id => byId[id]).ToList();
+				var nearest = elements.MinBy(el => GeomOperation.Distance(point, Centroid(el.Nodes.Select(id => byId[id]).ToList())));
+				near = nearest.Nodes.Select(id => byId[id]).ToList();
 			}
 
 			var rbe3 = new Rbe3 { ID = lastElemen1DId++, GridNode = node.Id, ComponentNumbers = "123" };
@@ -245,12 +243,9 @@ namespace AnalysisModelCreator
 				return new List<Node>();
 			}
 
-			var ids = elements.SelectMany(Corners).ToHashSet();
+			var ids = elements.SelectMany(e => e.Nodes).ToHashSet();
 			return analysisModel.Nodes.OfType<Node>().Where(n => ids.Contains(n.Id)).ToList();
 		}
-
-		private static IEnumerable<int> Corners(IFemElement2D element)
-			=> element.IsQuad4 ? new[] { element.IdNode0, element.IdNode1, element.IdNode2, element.IdNode3 } : new[] { element.IdNode0, element.IdNode1, element.IdNode2 };
 
 		private static IPoint3D Centroid(IList<Node> nodes) => new Point3D(nodes.Average(n => n.X), nodes.Average(n => n.Y), nodes.Average(n => n.Z));
 	}
