@@ -118,13 +118,23 @@ public class SciaLinkTests : IDisposable
 	}
 
 	[Fact]
-	public async Task CheckbotPath_StartsTheCheckingApplication_OnTheChosenProject()
+	public void CheckbotPath_StartsTheCheckingApplication_OnTheChosenProject()
 	{
-		var (api, _) = Scia(Configure(Column, Beam));
-		// as Application.RunCheckbotAsync does with the launcher's answer
-		var hosting = new GrpcBimHostingFactory();
-		var factory = new PluginFactory(Logger, api, BackupFolder, hosting.InitGrpcClient(Logger, null), true, "-create:new");
-		await hosting.Create(factory, Logger).RunAsync(Environment.ProcessId.ToString(), BackupFolder);
+		string config = Configure(Column, Beam);
+		// the launcher SCIA's link asks: the user picks Checkbot on the project
+		string launcher = Path.Combine(Directory.CreateDirectory(Path.Combine(_folder, "launcher")).FullName, "IdeaBimLinkWizard.exe");
+		File.WriteAllText(launcher, "#!/bin/sh\nwhile [ \"$1\" != -result ]; do shift; done\n" +
+			$"printf 'destination=Checkbot\\nprojectPath={BackupFolder}\\ncreateArguments=-create:new\\n' > \"$2\"\n");
+		File.SetUnixFileMode(launcher, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+
+		// SCIA starts the built link on its configuration file
+		var baseDir = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
+		string root = baseDir.Parent!.Parent!.Parent!.Parent!.Parent!.FullName;
+		var psi = new ProcessStartInfo("dotnet") { UseShellExecute = false, ArgumentList = { Path.Combine(root, "093_ZalbeTia", "bin", baseDir.Parent!.Name, "net10.0-windows", "ZalbeTia.dll"), config } };
+		psi.Environment["IDEA_HUB_BIN"] = Path.GetDirectoryName(launcher);
+		using var link = Process.Start(psi)!;
+		Assert.True(link.WaitForExit(Wait), "the link kept running");
+		Assert.Equal(0, link.ExitCode);
 
 		// the checking application found beside the link (stubs/Checkbot) pulled the model into the project folder
 		Assert.NotEmpty(((ModelBIM)new XmlSerializer(typeof(ModelBIM)).Deserialize(new StringReader(File.ReadAllText(Path.Combine(BackupFolder, "model.xml"))))!).Model!.Member1D);
