@@ -83,10 +83,12 @@ namespace ConModeler.DataProviderService
 			return checks;
 		}
 
-		/// <summary>The connection's end plate and stiffeners as the connection builder regenerates them.</summary>
+		/// <summary>The connection's end plate and stiffeners as the connection builder regenerates them; a code the runner holds no calculator of is refused first.</summary>
 		public static RegeneratedConnection Regenerate(ConnectionDataContract connection)
 		{
-			var regenerated = ConnectionRegeneration.Regenerate(connection);
+			CodeType code = connection.HeaderData.DesignCode;
+			var regenerated = code is CodeType.ECEN or CodeType.India ? ConnectionRegeneration.Regenerate(connection)
+				: throw new NotSupportedException($"The check runner holds the EN and IS calculators only; the connection '{connection.HeaderData.Name}' is of {code}.");
 			return regenerated.EndPlate != null ? regenerated
 				: throw new NotSupportedException($"The connection '{connection.HeaderData.Name}' holds no end plate, the operation the connection builder stand-in regenerates the others on.");
 		}
@@ -161,8 +163,7 @@ namespace ConModeler.DataProviderService
 			(ICheckCalculator calculator, double gammaM0) = code switch
 			{
 				CodeType.ECEN => ((ICheckCalculator)new CheckCalculatorEN(codeBridge, edition, settings, constraints), settings.Get<SteelEN>().Calculation.Analysis.CodeFactors.GammaM0),
-				CodeType.India => (new CheckCalculatorIS(codeBridge, edition, settings, constraints), settings.Get<SteelIND>().Calculation.Analysis.CodeFactors.GammaM0),
-				_ => throw new NotSupportedException($"The check runner holds the EN and IS calculators only; the connection '{connection.HeaderData.Name}' is of {code}."),
+				_ => (new CheckCalculatorIS(codeBridge, edition, settings, constraints), settings.Get<SteelIND>().Calculation.Analysis.CodeFactors.GammaM0),
 			};
 
 			var grids = endPlate.Bolts.Grids.ToList();

@@ -84,6 +84,19 @@ public class ConnectionJobTests
 	}
 
 	[Fact]
+	public void ChineseCodeConnectionIsRefusedWithTheCheckRunnersMessage()
+	{
+		var data = ConnectionServices.Tests.EndPlateConnection.Create();
+		data.HeaderData.DesignCode = CodeType.CHN;
+		data.Materials[1].IdMprl = new MaterialMprlData { Name = "Q355", CountryCode = CodeType.CHN, MaterialType = MaterialType.Steel };
+		using var srv = new ConnectionSrv();
+		srv.OpenConData(ConnectionServices.Tests.EndPlateConnection.InProject(data), 0);
+
+		var error = Assert.Throws<AggregateException>(() => srv.Calculation());
+		Assert.Equal("The check runner holds the EN and IS calculators only; the connection 'CON1' is of CHN.", Assert.IsType<NotSupportedException>(error.InnerException).Message);
+	}
+
+	[Fact]
 	public void StiffenersOfTheColumnAreCheckedWithTheirWelds()
 	{
 		var project = EndPlateConnection.InProject(EndPlateConnection.Create().WithStiffeners());
