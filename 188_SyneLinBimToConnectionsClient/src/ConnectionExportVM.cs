@@ -676,6 +676,6 @@ namespace SyneLin.BimToConnections.Client
 		}
 
 		public CombiSettingsWr CombiSettingsWrapper { get => (Wrapper as ConnectionExportWrapper).CombiSettings.GetAt(1); }
-		public string TaskIdentString(string name) => global::PlugIn.SteelService.TaskTable.TransactionID(global::PlugIn.SteelService.TaskIdent.MemberColor, name);
+		public string TaskIdentString(string name) => TaskTable.TransactionID(TaskIdent.steelResults, name);
 	}
 }

@@ -148,7 +148,7 @@ namespace BimToConnectionsClient.Tests
 			vm.ActionCommand.Execute("EditCheckClassULS");
 
 			Assert.Equal(5, vm.CombiSettingsWrapper.ActualCheckClassULS);
-			Assert.Equal("MemberColor|EditCheckClassULS", host.Undo.ActualNameAction);
+			Assert.Equal("steelResults|EditCheckClassULS", host.Undo.ActualNameAction);
 			host.Undo.GoUndo();
 			Assert.Equal(0, vm.ResultClassVM.ActualCheckClassULS);
 		}

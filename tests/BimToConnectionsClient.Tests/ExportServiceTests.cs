@@ -1,5 +1,6 @@
 using CI.SceneDrw2D;
 using ConModeler.Data;
+using GALVENO.StructModel.Loading;
 using PrideZa.IoC;
 using SyneLin.BimToConnections.Client;
 using SyneLin.BimToConnections.Service;
@@ -10,8 +11,8 @@ using SyneLin.WsLib;
 namespace BimToConnectionsClient.Tests
 {
 	/// <summary>
-	/// The client's project request answered by 129's export service, as its module registers it, on the
-	/// two-member model of the connection export (Store.Tests' TwoMemberModel).
+	/// The client's project request and result-class edit answered by 129's export service, as its module
+	/// registers it, on the two-member model of the connection export (Store.Tests' TwoMemberModel).
 	/// </summary>
 	public sealed class ExportServiceTests : IDisposable
 	{
@@ -25,14 +26,7 @@ namespace BimToConnectionsClient.Tests
 		[Fact]
 		public async Task TheProjectOfTheSelectedJointHoldsItsMembersAndTheirForcesAtTheNode()
 		{
-			var service = new IdeaContainer();
-			service.RegisterInstance(typeof(IIdeaContainer), null, service);
-			service.RegisterInstance(typeof(GALVENO.Services.Common.IServiceInputParam), null, Store.Tests.TwoMemberModel.Create(dir));
-			new ConnectionModule().Registre(new WsServiceContainer(service));
-			var access = new ServiceAccess((IConnectionExport)service.Resolve(typeof(IConnectionExport)));
-			var host = new Host();
-			host.Container.RegisterInstance(typeof(ConnectionExportDal), null, access);
-			var vm = host.Start();
+			(Host _, ConnectionExportVM vm, ServiceAccess access, _) = Start();
 
 			Assert.Equal("CP1", Assert.Single(vm.ConnectionDescriptors.List).ConnectionName);
 			vm.ConnectionDescriptors.List[0].IsSelected = true;
@@ -49,9 +43,41 @@ namespace BimToConnectionsClient.Tests
 			Assert.Equal([(1, false, -1000d, 20000d), (2, true, 8000d, 20000d), (2, false, -4000d, 0d)], forces);
 		}
 
+		[Fact]
+		public void AUlsResultClassEditOfTheClientSetsTheClassTheServiceKeeps()
+		{
+			(Host host, ConnectionExportVM vm, ServiceAccess access, Store.Tests.TestServiceInput model) = Start();
+			vm.ResultClassVM.EditResultClassRequested += (_, _, choose) => choose(1);
+			var kept = new GALVENO.Common.ResultClassProviderData(model.StructuralModel);
+			Assert.Null(kept.GetResultsClass(TypeResultsClass.ULS));
+
+			vm.ActionCommand.Execute("EditCheckClassULS");
+			// The host carries the saved transaction, with the client's combination settings, to the service.
+			access.Service.Write(host.Undo.ActualNameAction, WsDataRecorder_WriteType.write,
+				[new WsDataRecord { Id = 1, Action = WsDataRecordAction.Modify, Value = vm.CombiSettingsWrapper.Value }]);
+
+			Assert.Equal(1, kept.GetResultsClass(TypeResultsClass.ULS).Id);
+		}
+
+		/// <summary>The client opened on 129's export service, as its module registers it, on the two-member model.</summary>
+		private (Host, ConnectionExportVM, ServiceAccess, Store.Tests.TestServiceInput) Start()
+		{
+			var service = new IdeaContainer();
+			var model = Store.Tests.TwoMemberModel.Create(dir);
+			service.RegisterInstance(typeof(IIdeaContainer), null, service);
+			service.RegisterInstance(typeof(GALVENO.Services.Common.IServiceInputParam), null, model);
+			new ConnectionModule().Registre(new WsServiceContainer(service));
+			var access = new ServiceAccess((IConnectionExport)service.Resolve(typeof(IConnectionExport)));
+			var host = new Host();
+			host.Container.RegisterInstance(typeof(ConnectionExportDal), null, access);
+			return (host, host.Start(), access, model);
+		}
+
 		/// <summary>The host's access to the plug-in's service: each call answered by the service itself.</summary>
 		private sealed class ServiceAccess(IConnectionExport service) : ConnectionExportDal
 		{
+			public IConnectionExport Service => service;
+
 			/// <summary>The projects made (the client's callback saves them through a WPF dialog, so it is not called).</summary>
 			public List<byte[]> Projects { get; } = new List<byte[]>();
 

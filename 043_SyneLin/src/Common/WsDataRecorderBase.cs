@@ -8,6 +8,8 @@ namespace SyneLin.Common
 	public abstract class WsDataRecorderBase<TTypeTable> : IWsDataRecorder where TTypeTable : WsDataRecorderTypeTable
 	{
 		protected abstract void WriteData(string idContract, WsDataRecorder_WriteType type, List<WsDataRecord> data);
+
+		void IWsDataRecorder.Write(string idContract, WsDataRecorder_WriteType type, List<WsDataRecord> data) => WriteData(idContract, type, data);
 	}
 
 	/// <summary>One record of a transaction: the item's id, what happens to it and its data.</summary>
