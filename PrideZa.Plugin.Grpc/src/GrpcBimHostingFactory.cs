@@ -112,6 +112,13 @@ namespace PrideZa.Plugin
 					logger.LogInformation($"'{checkbotExe}' ended with {process.ExitCode}");
 					AppStatusChanged?.Invoke(this, new ISEventArgs(AppStatus.NotStarted));
 				}
+				catch (Exception ex)
+				{
+					// a start that fails is reported as an exit is, so that the link's client lets the run go
+					logger.LogError("The checking application did not start", ex);
+					AppStatusChanged?.Invoke(this, new ISEventArgs(AppStatus.NotStarted));
+					throw;
+				}
 				finally
 				{
 					await server.StopAsync();

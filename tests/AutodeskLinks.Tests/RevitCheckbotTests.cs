@@ -62,8 +62,9 @@ public class RevitCheckbotTests : IDisposable
             Assert.False(File.Exists(PrideZa.RevitBIMApiLinkPlugin.Hub.RevitHubLink.ResolveWizardExe()));
         }
 
+        // a new model: its project folder does not exist yet
         var (revit, connection) = FrameWithAJoint();
-        string projectFolder = Directory.CreateDirectory(Path.Combine(_folder, "Frame")).FullName;
+        string projectFolder = Path.Combine(_folder, "Frame");
         revit.ActiveUIDocument.Selection.ToPick.Enqueue(connection);
         IExternalCommand command = linkCommand ? new RevitLinkCommand() : new ProjectManager();
         string message = null;
@@ -108,7 +109,7 @@ public class RevitCheckbotTests : IDisposable
         Document frame = RevitModels.Frame();
         frame.PathName = Path.Combine(_folder, "Frame.rvt");
         UIApplication revit = RevitModels.RevitWith(frame);
-        string projectFolder = Directory.CreateDirectory(Path.Combine(_folder, "Frame")).FullName;
+        string projectFolder = Path.Combine(_folder, "Frame");
         string message = null;
         new ProjectManager().Execute(new ExternalCommandData(revit), ref message, new ElementSet());
 
@@ -120,6 +121,29 @@ public class RevitCheckbotTests : IDisposable
         Assert.Equal(Result.Succeeded, link);
         Assert.Contains(TaskDialog.Shown, d => d.Instruction.Contains("Checkbot is already running"));
         Assert.Equal(string.Empty, CheckbotsModel(revit, projectFolder));
+    }
+
+    [Fact]
+    public void WhenCheckbotDoesNotStart_TheButtonIsFreeAgain()
+    {
+        // Checkbot is missing beside the add-in: its start fails, and the link ends as at Checkbot's exit.
+        Document frame = RevitModels.Frame();
+        frame.PathName = Path.Combine(_folder, "Frame.rvt");
+        UIApplication revit = RevitModels.RevitWith(frame);
+        string checkbot = Path.Combine(AppContext.BaseDirectory, "IdeaCheckbot.exe");
+        File.Move(checkbot, checkbot + ".away");
+        try
+        {
+            string message = null;
+            new ProjectManager().Execute(new ExternalCommandData(revit), ref message, new ElementSet());
+
+            // not running again, and no model
+            Assert.Throws<FileNotFoundException>(() => CheckbotsModel(revit, Path.Combine(_folder, "Frame")));
+        }
+        finally
+        {
+            File.Move(checkbot + ".away", checkbot);
+        }
     }
 
     /// <summary>

@@ -103,8 +103,8 @@ namespace PrideZa.Revit
 
 				// Without an explicit project path, the path is built from the project file folder
 				// plus the model file name without extension, for example "C:\p\Model.rvt" gives
-				// "C:\p\Model".
-				RunTask = this.feaAppHosting.RunAsync(hostProcessId, projectPath??Path.Combine(Path.GetDirectoryName(RevitPrideZa.GetProjetFilePath(commandData)), Path.GetFileNameWithoutExtension(commandData.Application.ActiveUIDocument.Document.PathName)));
+				// "C:\p\Model"; the folder is made when the model has none yet.
+				RunTask = this.feaAppHosting.RunAsync(hostProcessId, Directory.CreateDirectory(projectPath??Path.Combine(Path.GetDirectoryName(RevitPrideZa.GetProjetFilePath(commandData)), Path.GetFileNameWithoutExtension(commandData.Application.ActiveUIDocument.Document.PathName))).FullName);
 			}
 			catch (Exception ex)
 			{
