@@ -90,7 +90,7 @@ public class RevitCheckbotTests : IDisposable
         string launcherFolder = Directory.CreateDirectory(Path.Combine(_folder, "launcher")).FullName;
         string launcher = Path.Combine(launcherFolder, "IdeaBimLinkWizard.exe");
         File.WriteAllText(launcher, "#!/bin/sh\nwhile [ \"$1\" != -result ]; do shift; done\n" +
-            $"mkdir -p '{project}'\nprintf 'destination=CheckbotOnly\\nprojectPath={project}\\ncreateArguments=-newProject\\n' > \"$2\"\n");
+            $"printf 'destination=CheckbotOnly\\nprojectPath={project}\\ncreateArguments=-newProject\\n' > \"$2\"\n");
         File.SetUnixFileMode(launcher, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
         Environment.SetEnvironmentVariable("IDEA_HUB_BIN", launcherFolder);
         string message = null;
