@@ -1,14 +1,7 @@
 namespace PlugIn.SteelService
 {
-	/// <summary>The steel plug-ins' tasks, which name their undo transactions.</summary>
-	public enum TaskIdent
-	{
-		MemberColor
-	}
-
+	/// <summary>The steel plug-ins' task table, which 129's export service imports statically.</summary>
 	public static class TaskTable
 	{
-		/// <summary>The transaction's id, "task|name".</summary>
-		public static string TransactionID(TaskIdent task, string name) => task.ToString() + '|' + name;
 	}
 }
