@@ -346,13 +346,13 @@ internal sealed class WordDomStyler
         replacement.Add(new Text(value.Substring(start)) { Space = SpaceProcessingModeValues.Preserve });
       }
 
-      // The pieces are appended to the end of the run, so they come after any other run content
-      // such as tabs or breaks.
-      text.Remove();
+      // The pieces take the place of the original Text, so other run content such as tabs or
+      // breaks keeps its order.
       foreach (OpenXmlElement item in replacement)
       {
-        run.AppendChild(item);
+        run.InsertBefore(item, text);
       }
+      text.Remove();
     }
   }
 
@@ -957,8 +957,8 @@ internal sealed class WordDomStyler
   }
 
   // Column widths (twips) that sum to the table width. Declared columns keep their width and
-  // the undeclared ones share what is left. When every column is declared, or the declared
-  // widths do not fit, the width is split evenly.
+  // the undeclared ones share what is left. When the declared widths do not fit, the width
+  // is split evenly.
   private static int[] ComputeGrid(int[] declared, int columnCount, int availableTwips)
   {
     if (columnCount <= 0)
@@ -981,7 +981,7 @@ internal sealed class WordDomStyler
 
     // When the declared widths fill or go over the page, they are ignored and the width is split
     // evenly.
-    if (undeclared == 0 || declaredTotal >= availableTwips)
+    if (declaredTotal >= availableTwips)
     {
       int even = availableTwips / columnCount;
       for (int c = 0; c < columnCount; c++)
@@ -991,6 +991,11 @@ internal sealed class WordDomStyler
         grid[c] = even + (c < availableTwips % columnCount ? 1 : 0);
       }
 
+      return grid;
+    }
+
+    if (undeclared == 0)
+    {
       return grid;
     }
 

@@ -126,4 +126,19 @@ public class ReportingOpenXmlTests
         Assert.DoesNotContain(body.Descendants<Text>(), t => t.Text.Contains('\u2060'));
         Assert.IsType<Paragraph>(body.LastChild);
     }
+
+    [Fact]
+    public void A_negative_number_keeps_its_place_before_a_line_break_of_its_run()
+    {
+        using var stream = new MemoryStream();
+        using var word = WordprocessingDocument.Create(stream, WordprocessingDocumentType.Document);
+        MainDocumentPart main = word.AddMainDocumentPart();
+        main.Document = new Document(new Body(new Paragraph(new Run(new Text("N = -5 kN"), new Break(), new Text("total")))));
+
+        new WordDomStyler().Apply(main, new ReportStyleOptions());
+
+        Run run = main.Document.Body!.Descendants<Run>().Single();
+        Assert.Equal(["N = ", nameof(NoBreakHyphen), "5 kN", nameof(Break), "total"],
+            run.ChildElements.Where(e => e is not RunProperties).Select(e => e is Text t ? t.Text : e.GetType().Name));
+    }
 }
