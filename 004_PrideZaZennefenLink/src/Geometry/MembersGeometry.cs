@@ -62,8 +62,7 @@ internal class MembersGeometry : BimLinkObject
     /// </summary>
     public IEnumerable<int> GetConnectedMembers(int nodeNo)
     {
-        return _nodeMember.GetRights(nodeNo)
-            .SelectMany(x => _nodeMember.GetLefts(x));
+        return _nodeMember.GetRights(nodeNo);
     }
     
     /// <summary>
