@@ -87,6 +87,26 @@ public class ZennefenLinkTests : IDisposable
     }
 
     [Fact]
+    public async Task AColumnRotatedByAPlane_TakesItsZAxisTowardsTheHelpNode()
+    {
+        RfemModel frame = RfemModels.Frame(_folder);
+        // 1 m up the column and 1 m aside along -X: the column's xz plane faces global -X
+        frame.nodes.Add(new node { no = 6, coordinate_1 = -1, coordinate_3 = -1 });
+        member column = frame.members[0];
+        column.rotation_specification_type = member_rotation_specification_type.PLANE;
+        column.rotation_plane_type = member_rotation_plane_type.XZ;
+        column.rotation_help_node = 6;
+
+        ModelBIM bim = await Export(frame);
+
+        var segment = (SyneLin.OpenModel.Geometry3D.LineSegment3D)((Element1D)bim.Model!.Member1D[0].Elements1D[0].Element!).Segment!.Element!;
+        var axes = Assert.IsType<SyneLin.OpenModel.Geometry3D.CoordSystemByVector>(segment.LocalCoordinateSystem);
+        Assert.Equal(-1, axes.VecZ!.X, 9);
+        Assert.Equal(0, axes.VecZ.Y, 9);
+        Assert.Equal(0, axes.VecZ.Z, 9);
+    }
+
+    [Fact]
     public async Task WithoutDetailedResults_TheRowsOfTheMembersSectionByNumberAreRead()
     {
         RfemModel frame = RfemModels.Frame(_folder);

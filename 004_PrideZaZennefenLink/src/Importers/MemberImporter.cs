@@ -240,17 +240,18 @@ internal class MemberImporter : BaseImporter<IIdeaMember1D>
         var helpNoId = member.rotation_help_node;
         var helpNodeVec = GetNode(helpNoId).GetVector();
         var vecDir = GetDirVector(startNodeNo, endNodeNo);
+        var startNode = GetNode(startNodeNo);
+        var helpDir = helpNodeVec - startNode.GetVector();
 
-        // When the direction is parallel to the help node's position vector (dot product 1), the
-        // plane is undefined and the caller falls back to the default member LCS with the member's
-        // rotation angle.
-        if (vecDir.DotProduct(helpNodeVec).AlmostEqual(1, 1e-6))
+        // When the help node lies on the member line (direction parallel to the vector from the
+        // start node to the help node), the plane is undefined and the caller falls back to the
+        // default member LCS with the member's rotation angle.
+        if (Math.Abs(vecDir.DotProduct(helpDir)).AlmostEqual(helpDir.Length, 1e-6))
         {
             // give default LCS when directions are the same
             return null;
         }
 
-        var startNode = GetNode(startNodeNo);
         UnitVector3D vecY;
         UnitVector3D vecZ;
         // XY plane: the help node gives a provisional y; z = x × y, then y is rebuilt as -(x × z)
@@ -576,9 +577,9 @@ internal class MemberImporter : BaseImporter<IIdeaMember1D>
             case LocalAxesOrientation.YUpZDirection:
                 return new CoordSystemByVector
                 {
-                    VecX = axisZ.ToIOM(),
-                    VecY = axisX.ToIOM(),
-                    VecZ = axisY.ToIOM()
+                    VecX = axisX.ToIOM(),
+                    VecY = axisZ.ToIOM(),
+                    VecZ = axisY.Negate().ToIOM()
                 };
 
             default:
