@@ -204,19 +204,20 @@ public sealed class Collector
             throw new ArgumentNullException(nameof(lost));
         }
         string entityKey = EntityKey(lost.EntityType, lost.EntityId);
-        // Removing only the matching key-value pair leaves a newer operation for the entity in
-        // place if one replaced it concurrently.
-        if (_pendingByEntity.TryGetValue(entityKey, out SyncOperation? pending) && IsSameOp(pending!, lost))
+        // Runs in the current owner, because the state moves there on hand-over.
+        InOwner(owner =>
         {
-            _pendingByEntity.TryRemove(new KeyValuePair<string, SyncOperation>(entityKey, pending!));
-        }
-        lock (_unechoedSends)
-        {
+            // Removing only the matching key-value pair leaves a newer operation for the entity in
+            // place if one replaced it concurrently.
+            if (owner._pendingByEntity.TryGetValue(entityKey, out SyncOperation? pending) && IsSameOp(pending!, lost))
+            {
+                owner._pendingByEntity.TryRemove(new KeyValuePair<string, SyncOperation>(entityKey, pending!));
+            }
             // All waiting sends are dropped at once, so later echoes of the lost operation are no
             // longer recognised as own echoes.
-            _unechoedSends.Remove(lost.OperationId ?? string.Empty);
-            _unsent.RemoveAll(op => IsSameOp(op, lost));
-        }
+            owner._unechoedSends.Remove(lost.OperationId ?? string.Empty);
+            owner._unsent.RemoveAll(op => IsSameOp(op, lost));
+        });
     }
 
     /// <summary>
