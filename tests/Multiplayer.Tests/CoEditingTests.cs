@@ -76,4 +76,25 @@ public sealed class CoEditingTests
             Assert.True((await b.Transport.AcquireLockAsync(MultiplayerEntityTypes.Member, "m1", "b", "B")).Acquired);
         }
     }
+
+    [Fact]
+    public async Task A_client_on_its_invitation_channel_opens_a_project_on_the_same_connection()
+    {
+        SyncServerProcess server = await SyncServerProcess.StartAsync(SyncServerProcess.LocalDev());
+        await Peer.ShareAsync(server, "p-invited");
+        var a = new Peer(server, "client-a", await server.TokenForAsync("a"));
+        var b = new Peer(server, "client-b", await server.TokenForAsync("b"));
+        await using (server)
+        await using (a)
+        await using (b)
+        {
+            await a.Client.ConnectAsync("p-invited");
+            await b.Transport.ConnectForUserChannelAsync("b@local.dev");
+
+            await b.Client.ConnectAsync("p-invited");
+
+            await a.Client.SubmitLocalAsync(a.Op("op1", MultiplayerEntityTypes.Member, "m1", "{}"));
+            Assert.Equal("op1", b.NextApplied().OperationId);
+        }
+    }
 }

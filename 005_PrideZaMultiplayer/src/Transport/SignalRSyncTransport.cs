@@ -286,10 +286,13 @@ public sealed class SignalRSyncTransport : ISyncTransport, IAsyncDisposable
         var started = false;
         try
         {
-            await _connection.StartAsync(cancellationToken).ConfigureAwait(false);
-            // Records that StartAsync succeeded, so the catch only stops a connection that
-            // actually started.
-            started = true;
+            if (_connection.State == HubConnectionState.Disconnected)
+            {
+                await _connection.StartAsync(cancellationToken).ConfigureAwait(false);
+                // Records that StartAsync succeeded, so the catch only stops a connection that
+                // actually started.
+                started = true;
+            }
 
             try
             {
