@@ -255,7 +255,7 @@ public sealed class AnchorRenderer : RendererEyeshotBase<AnchorViewModel3D>
             updateItem: updateItem,
             coordinateSystem: cs,
             layer: ViewModel.Layer.Name,
-            visible: true,
+            visible: GetVisibility(),
             showEdges: GetVisibility(),
             edgeWidth: 0.5f,
             xScale: 1.0,
