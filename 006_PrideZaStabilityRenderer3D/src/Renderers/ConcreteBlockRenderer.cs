@@ -117,9 +117,14 @@ public sealed class ConcreteBlockRenderer : RendererEyeshotBase<ConcreteBlockVie
         // Thickness keeps five decimals, but outline points keep only three. Outlines that differ
         // below 0.001 therefore share a cached block.
         sb.Append(ViewModel.Thickness.ToString("0.#####", CultureInfo.InvariantCulture));
+        if (ViewModel.Geometry == null)
+        {
+            return sb.ToString();
+        }
+
         foreach (var segment in ViewModel.Geometry.Outline.Segments)
         {
-            sb.Append("_O(")
+            sb.Append("_O").Append(segment.GetType().Name).Append('(')
               .Append(segment.StartPoint.X.ToString("0.###", CultureInfo.InvariantCulture))
               .Append(',')
               .Append(segment.StartPoint.Y.ToString("0.###", CultureInfo.InvariantCulture))
@@ -128,8 +133,16 @@ public sealed class ConcreteBlockRenderer : RendererEyeshotBase<ConcreteBlockVie
 
         foreach (var opening in ViewModel.Geometry.Openings)
         {
-            // Openings contribute only their segment count to the key, not their coordinates.
+            // Openings contribute their segment count, segment types and start points to the key.
             sb.Append("_H").Append(opening.Segments.Count);
+            foreach (var segment in opening.Segments)
+            {
+                sb.Append("_P").Append(segment.GetType().Name).Append('(')
+                  .Append(segment.StartPoint.X.ToString("0.###", CultureInfo.InvariantCulture))
+                  .Append(',')
+                  .Append(segment.StartPoint.Y.ToString("0.###", CultureInfo.InvariantCulture))
+                  .Append(')');
+            }
         }
 
         return sb.ToString();
