@@ -206,6 +206,7 @@ public class Member1DRenderer : RendererEyeshotBase<Member1DViewModel3D>
 			fullReference = UpdateMemberEntityForLod(updateItem, fullReference, Common.Presentation3D.ViewModels.LevelOfDetail.Full);
 			simplifiedReference = UpdateMemberEntityForLod(updateItem, simplifiedReference, Common.Presentation3D.ViewModels.LevelOfDetail.Simplified);
 			inDistanceReference = UpdateMemberEntityForLod(updateItem, inDistanceReference, Common.Presentation3D.ViewModels.LevelOfDetail.InDistance);
+			UpdateMembersVisibility(false);
 		});
 		// Geometry changes also move the reference line, so its key and entity are rebuilt too.
 		UpdateRefLine();
@@ -459,12 +460,12 @@ public class Member1DRenderer : RendererEyeshotBase<Member1DViewModel3D>
 		var segment = element.Segment;
 		if (segment != null)
 		{
-			// Coordinates use at most five decimals with no separators between X, Y and Z, so
+			// Coordinates use at most five invariant decimals separated by commas, so
 			// values differing below that precision map to the same reference line key; a null
 			// segment contributes only the line type.
 			key +=
-				$"LS{segment.StartPoint.X:0.#####}{segment.StartPoint.Y:0.#####}{segment.StartPoint.Z:0.#####}" +
-				$"E{segment.EndPoint.X:0.#####}{segment.EndPoint.Y:0.#####}{segment.EndPoint.Z:0.#####}_";
+				System.FormattableString.Invariant($"LS{segment.StartPoint.X:0.#####},{segment.StartPoint.Y:0.#####},{segment.StartPoint.Z:0.#####}") +
+				System.FormattableString.Invariant($"E{segment.EndPoint.X:0.#####},{segment.EndPoint.Y:0.#####},{segment.EndPoint.Z:0.#####}_");
 		}
 
 		return key;
