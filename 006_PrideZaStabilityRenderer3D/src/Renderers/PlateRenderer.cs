@@ -152,16 +152,20 @@ public sealed class PlateRenderer : RendererEyeshotBase<PlateViewModel3D>
 
         foreach (var seg in ViewModel.Geometry.Outline.Segments)
         {
-            // Outline points are rounded to 3 decimals (mm for metres). Start points alone are
-            // enough for a closed chain.
-            sb.Append("_O(").Append(seg.StartPoint.X.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture));
+            // Outline points are rounded to 3 decimals (mm for metres). Start points and segment
+            // types describe a closed chain.
+            sb.Append("_O").Append(seg.GetType().Name).Append('(').Append(seg.StartPoint.X.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(',').Append(seg.StartPoint.Y.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture)).Append(')');
         }
         foreach (var op in ViewModel.Geometry.Openings)
         {
-            // An opening adds only its segment count to the key. Two plates with the same outline
-            // whose openings differ only in position share a cached mesh.
+            // An opening adds its segment count, segment types and start points to the key.
             sb.Append("_H").Append(op.Segments.Count);
+            foreach (var hs in op.Segments)
+            {
+                sb.Append("_P").Append(hs.GetType().Name).Append('(').Append(hs.StartPoint.X.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture));
+                sb.Append(',').Append(hs.StartPoint.Y.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture)).Append(')');
+            }
         }
 
         return sb.ToString();

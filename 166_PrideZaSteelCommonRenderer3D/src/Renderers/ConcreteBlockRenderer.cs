@@ -120,11 +120,11 @@ namespace PrideZa.SteelCommon.Renderer3D.Renderers
 			// only beyond that share one cached mesh.
 			StringBuilder sb = new StringBuilder("STEELCONCRETE_T");
 			sb.Append(base.ViewModel.Thickness.ToString("0.#####", System.Globalization.CultureInfo.InvariantCulture));
-			// Only segment start points go into the key. On a closed chain of segments they give
-			// every vertex.
+			// Segment types and start points go into the key. On a closed chain of segments they
+			// give every vertex and edge shape.
 			foreach (Segment2D segment in base.ViewModel.Geometry.Outline.Segments)
 			{
-				sb.Append("_O(");
+				sb.Append("_O").Append(segment.GetType().Name).Append('(');
 				sb.Append(segment.StartPoint.X.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture));
 				sb.Append(',');
 				sb.Append(segment.StartPoint.Y.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture)).Append(')');
@@ -138,7 +138,7 @@ namespace PrideZa.SteelCommon.Renderer3D.Renderers
 				sb.Append("_H");
 				foreach (Segment2D segment in opening.Segments)
 				{
-					sb.Append('(');
+					sb.Append(segment.GetType().Name).Append('(');
 					sb.Append(segment.StartPoint.X.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture));
 					sb.Append(',');
 					sb.Append(segment.StartPoint.Y.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture)).Append(')');

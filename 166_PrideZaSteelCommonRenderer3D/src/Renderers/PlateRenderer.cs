@@ -117,7 +117,7 @@ namespace PrideZa.SteelCommon.Renderer3D.Renderers
 		}
 
 		/// <summary>
-		/// Only segment start points enter the key, rounded to three decimals, while thickness
+		/// Only segment types and start points enter the key, rounded to three decimals, while thickness
 		/// keeps five. Plates differing below 0.001 in outline share a cached mesh.
 		/// </summary>
 		private string GetCacheKey()
@@ -127,7 +127,7 @@ namespace PrideZa.SteelCommon.Renderer3D.Renderers
 
 			foreach (var seg in ViewModel.Geometry.Outline.Segments)
 			{
-				sb.Append("_O(");
+				sb.Append("_O").Append(seg.GetType().Name).Append('(');
 				sb.Append(seg.StartPoint.X.ToString("0.###", CultureInfo.InvariantCulture));
 				sb.Append(',');
 				sb.Append(seg.StartPoint.Y.ToString("0.###", CultureInfo.InvariantCulture)).Append(')');
@@ -138,7 +138,7 @@ namespace PrideZa.SteelCommon.Renderer3D.Renderers
 				sb.Append("_H");
 				foreach (var seg in pline.Segments)
 				{
-					sb.Append('(');
+					sb.Append(seg.GetType().Name).Append('(');
 					sb.Append(seg.StartPoint.X.ToString("0.###", CultureInfo.InvariantCulture));
 					sb.Append(',');
 					sb.Append(seg.StartPoint.Y.ToString("0.###", CultureInfo.InvariantCulture)).Append(')');
