@@ -133,8 +133,8 @@ public sealed class DeformedMember1DRenderer : RendererEyeshotBase<DeformedMembe
         // An empty segment list yields a key of prefix and id only.
         foreach (Geometry.Segment3D segment in this.ViewModel.Geometry.Segments)
         {
-            key.Append($"_S{segment.StartPoint.X:0.#####},{segment.StartPoint.Y:0.#####},{segment.StartPoint.Z:0.#####}");
-            key.Append($"E{segment.EndPoint.X:0.#####},{segment.EndPoint.Y:0.#####},{segment.EndPoint.Z:0.#####}");
+            key.Append(System.FormattableString.Invariant($"_S{segment.StartPoint.X:0.#####},{segment.StartPoint.Y:0.#####},{segment.StartPoint.Z:0.#####}"));
+            key.Append(System.FormattableString.Invariant($"E{segment.EndPoint.X:0.#####},{segment.EndPoint.Y:0.#####},{segment.EndPoint.Z:0.#####}"));
         }
 
         return key.ToString();

@@ -271,9 +271,9 @@ public sealed class MemberLineRenderer : RendererEyeshotBase<MemberLineViewModel
         foreach (var seg in ViewModel.Geometry.Segments)
         {
             // Coordinates are rounded to 5 decimals. Geometries that differ by less than this
-            // share one cached block. The format follows the current culture.
-            sb.Append($"_S{seg.StartPoint.X:0.#####},{seg.StartPoint.Y:0.#####},{seg.StartPoint.Z:0.#####}");
-            sb.Append($"E{seg.EndPoint.X:0.#####},{seg.EndPoint.Y:0.#####},{seg.EndPoint.Z:0.#####}");
+            // share one cached block.
+            sb.Append(System.FormattableString.Invariant($"_S{seg.StartPoint.X:0.#####},{seg.StartPoint.Y:0.#####},{seg.StartPoint.Z:0.#####}"));
+            sb.Append(System.FormattableString.Invariant($"E{seg.EndPoint.X:0.#####},{seg.EndPoint.Y:0.#####},{seg.EndPoint.Z:0.#####}"));
         }
         return sb.ToString();
     }

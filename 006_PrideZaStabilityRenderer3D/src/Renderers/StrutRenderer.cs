@@ -202,8 +202,8 @@ namespace PrideZa.Stability.Renderer3D.Renderers
 			var builder = new StringBuilder("STABSTRUT");
 			foreach (var segment in ViewModel.Geometry.Segments)
 			{
-				builder.Append($"_S{segment.StartPoint.X:0.#####},{segment.StartPoint.Y:0.#####},{segment.StartPoint.Z:0.#####}");
-				builder.Append($"E{segment.EndPoint.X:0.#####},{segment.EndPoint.Y:0.#####},{segment.EndPoint.Z:0.#####}");
+				builder.Append(System.FormattableString.Invariant($"_S{segment.StartPoint.X:0.#####},{segment.StartPoint.Y:0.#####},{segment.StartPoint.Z:0.#####}"));
+				builder.Append(System.FormattableString.Invariant($"E{segment.EndPoint.X:0.#####},{segment.EndPoint.Y:0.#####},{segment.EndPoint.Z:0.#####}"));
 			}
 
 			return builder.ToString();

@@ -109,10 +109,8 @@ namespace PrideZa.SteelCommon.Renderer3D.Renderers
 			StringBuilder sb = new StringBuilder("STEELMEMBERLINE"); 
 			foreach (var seg in ViewModel.Geometry.Segments)
 			{
-				// Interpolation uses the current culture, so the same geometry can produce a
-				// different key under a culture with a comma decimal separator.
-				sb.Append($"_S{seg.StartPoint.X:0.#####},{seg.StartPoint.Y:0.#####},{seg.StartPoint.Z:0.#####}");
-				sb.Append($"E{seg.EndPoint.X:0.#####},{seg.EndPoint.Y:0.#####},{seg.EndPoint.Z:0.#####}");
+				sb.Append(System.FormattableString.Invariant($"_S{seg.StartPoint.X:0.#####},{seg.StartPoint.Y:0.#####},{seg.StartPoint.Z:0.#####}"));
+				sb.Append(System.FormattableString.Invariant($"E{seg.EndPoint.X:0.#####},{seg.EndPoint.Y:0.#####},{seg.EndPoint.Z:0.#####}"));
 			}
 
 			return sb.ToString();
