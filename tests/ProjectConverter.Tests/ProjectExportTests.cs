@@ -1,3 +1,4 @@
+using System.Collections.Immutable;
 using IdeaCheckbotProjectConverter.Diagnostics;
 using PrideZa.ConnectionChecks.Service;
 using PrideZa.DataModel.Converters.StructuralModel;
@@ -38,6 +39,33 @@ public class ProjectExportTests
 		Assert.Contains("RolledIpar", failure.Message);
 	}
 
-	private static IdeaProjectToCheckModelExporter Exporter()
-		=> new(new ConnectionChecksFactory(null!, null!, null!), new ConverterLogger(), new SyneLin.MprlManager.MprlManager(StorageType.Xaml), new InternalForcesReader());
+	/// <summary>The solver gave the beam's forces for LC2 only: they are read under LC2, and LC1 has none on the beam.</summary>
+	[Fact]
+	public async Task ForcesGivenForOneOfTwoLoadCases_BelongToThatLoadCase()
+	{
+		using var project = SmallProject.ColumnAndBeam(Directory.CreateTempSubdirectory("small-project").FullName);
+		SmallProject.AddTwoLoadCases(project);
+		FemElement1dSectionForces At(float position, float n) => new() { RelativePosition = position, N = n, Vy = 0, Vz = 0, Mx = 0, My = 0, Mz = 0 };
+		var beamForces = new FemElement1dForces
+		{
+			NumberOfSections = 2,
+			LoadCases = ImmutableDictionary<int, FemElement1dLoadCaseForces>.Empty.Add(2, new() { LoadCaseId = 2, Sections = [At(0, -10), At(1, -20)] }),
+		};
+		var results = new InternalForcesReadResult { Elements = ImmutableDictionary<int, FemElement1dForces>.Empty.Add(2, beamForces) };
+
+		var model = await Exporter(new SolverResults(results)).ConvertAsync(project);
+
+		var loadCases = model.AnalyticalSource.LoadCases.Values.ToDictionary(c => c.Name, c => c.Id);
+		var onBeam = model.AnalyticalSource.Elements1D[2].ResultsOnElement!;
+		Assert.Equal(new[] { -10f, -20f }, onBeam.GetInternalForces(loadCases["LC2"]).Select(f => f.N));
+		Assert.Null(onBeam.GetInternalForces(loadCases["LC1"]));
+	}
+
+	private sealed class SolverResults(InternalForcesReadResult results) : IInternalForcesReader
+	{
+		public InternalForcesReadResult ReadForces(string folderPath) => results;
+	}
+
+	private static IdeaProjectToCheckModelExporter Exporter(IInternalForcesReader? results = null)
+		=> new(new ConnectionChecksFactory(null!, null!, null!), new ConverterLogger(), new SyneLin.MprlManager.MprlManager(StorageType.Xaml), results ?? new InternalForcesReader());
 }

@@ -6,6 +6,7 @@ using GALVENO.Services.Common;
 using GALVENO.StructModel;
 using GALVENO.StructModel.Libraries.CrossSection;
 using GALVENO.StructModel.Libraries.Material;
+using GALVENO.StructModel.Loading;
 using GALVENO.StructModel.Structure;
 using SyneLin.IdeaProject;
 
@@ -44,6 +45,18 @@ internal static class SmallProject
 		var project = new IdeaProject(null) { ServiceInputParam = new Input(workingDirectory, new Model(storage, workingDirectory)) };
 		project.ProjectLocation.Root = workingDirectory;
 		return project;
+	}
+
+	/// <summary>Adds the load cases LC1 and LC2 (ids 1 and 2) of one permanent load group.</summary>
+	public static void AddTwoLoadCases(IdeaProject project)
+	{
+		var storage = (Storage)project.ServiceInputParam.StructuralModel.ContainerStorage;
+		var group = new LoadGroup { Id = 1, Name = "LG1" };
+		storage.Add<ILoadGroup>(group.Id, group);
+		foreach (int id in new[] { 1, 2 })
+		{
+			storage.Add<ILoadCase>(id, new LoadCase { Id = id, Name = "LC" + id, LoadGroup = group });
+		}
 	}
 
 	private static void AddMember(Storage storage, int id, string name, ICrossSection css, Point3D start, Point3D end)
@@ -97,6 +110,31 @@ internal static class SmallProject
 		public bool IsTapered => false;
 		public IMemberTapered MemberTapered => null!;
 		public SyneLin.OpenModel.Model.Alignment Alignment { get; set; } = SyneLin.OpenModel.Model.Alignment.Axis;
+	}
+
+	private sealed class LoadGroup : ILoadGroup
+	{
+		public int Id { get; set; }
+		public string Name { get; set; } = string.Empty;
+		public LoadGroupType GroupType => LoadGroupType.Permanent;
+		public Relation Relation => Relation.Standard;
+		public double Dzeta => 0.85;
+		public double GammaGInf => 1;
+		public double GammaGSup => 1.35;
+		public double GammaQ => 1.5;
+	}
+
+	private sealed class LoadCase : ILoadCase
+	{
+		public int Id { get; set; }
+		public string Name { get; set; } = string.Empty;
+		public string Description => string.Empty;
+		public LoadCaseSubType Type => LoadCaseSubType.PermanentStandard;
+		public LoadCaseType LoadType => LoadCaseType.Owned;
+		public VariableType Variable => VariableType.Permanent;
+		public ILoadGroup LoadGroup { get; set; } = null!;
+		public IList<ILoadInPoint> LoadsInPoint { get; } = new List<ILoadInPoint>();
+		public IList<ILoadOnSurface> LoadsOnSurface { get; } = new List<ILoadOnSurface>();
 	}
 
 	private sealed class DesignMember : IDesignMember

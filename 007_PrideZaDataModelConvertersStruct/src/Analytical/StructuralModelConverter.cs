@@ -205,6 +205,7 @@ public class StructuralModelConverter
         }
 
         List<InternalForces> resultsValues = new();
+        List<DataModel.Source.Analytical.Entities.Loading> loadingsWithResults = new();
         List<double> sections = new();
 
         // Ordering by load case id fixes the layout of Values: one block per loading in this
@@ -241,11 +242,13 @@ public class StructuralModelConverter
         {
             if (!elementResults.LoadCases.TryGetValue(loadCaseId, out FemElement1dLoadCaseForces? loadCaseForces))
             {
-                // Load cases with no results on this element are skipped, so Loadings can list
-                // more entries than Values has blocks: with 3 loadings, 2 of them with results and
-                // 5 sections, Values holds 10 entries, not 15.
+                // Load cases with no results on this element are skipped, both in Loadings and in
+                // Values: with 3 loadings, 2 of them with results and 5 sections, Loadings holds 2
+                // entries and Values holds 10.
                 continue;
             }
+
+            loadingsWithResults.Add(loading);
 
             foreach (FemElement1dSectionForces section in loadCaseForces.Sections)
             {
@@ -261,7 +264,7 @@ public class StructuralModelConverter
 
         return new ResultsOnElement
         {
-            Loadings = orderedLoadings.Select(x => x.Value).ToEntityList(),
+            Loadings = loadingsWithResults.ToEntityList(),
             PositionsOnElement = sections,
             SectionCount = sections.Count,
             Values = resultsValues
