@@ -18,6 +18,7 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Common
 		{
 			return source switch
 			{
+				Alignment.TopCenter => Schema.Enums.Alignment.TopCenter,
 				Alignment.Bottom => Schema.Enums.Alignment.Bottom,
 				Alignment.Center => Schema.Enums.Alignment.Center,
 				Alignment.Left => Schema.Enums.Alignment.Left,
