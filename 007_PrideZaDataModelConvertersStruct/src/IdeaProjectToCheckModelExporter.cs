@@ -158,11 +158,10 @@ _detectionService = new ConnectionDetectionService(new AttachmentGraphConnection
 				repository.Update(checkModel);
 				await transaction.CommitAsync();
 
-				// Connection designs run only after the check model is committed, because
-				// ConvertConnectionDesign reloads the mapping and geometric model from the
-				// repository by id and replaces each connection there.
-				await ConvertConnectionDesign(ideaProject, targetDataModel, geometricToPhysicalMapping?.Id,
-					geometricModel.Id, importPhysicalContext);
+				// Connections and their mapping entries are held by value, so the connection point ids
+				// and designs are written into copies of the mapping and geometric model that the
+				// returned check model takes.
+				checkModel = await ConvertConnectionDesign(ideaProject, targetDataModel, checkModel, importPhysicalContext);
 			}
 
 			_exporterLogger.ExportSucceeded(checkModel.CheckGeometry.Members.Count, checkModel.CheckGeometry.Connections.Count);
@@ -178,28 +177,20 @@ _detectionService = new ConnectionDetectionService(new AttachmentGraphConnection
 		}
 	}
 
-	private async Task ConvertConnectionDesign(
+	private async Task<CheckModel> ConvertConnectionDesign(
 		IIdeaProject ideaProject,
 		DataModelRoot targetDataModel,
-		Guid? geometricToPhysicalMappingId,
-		Guid geometricModelId,
+		CheckModel checkModel,
 		ConverterContext<IModelItem, Entity, ItemKey, object> importPhysicalContext)
 	{
-		var repository = targetDataModel.GetRepository();
+		var geometricToPhysicalMapping = checkModel.GeometricToPhysicalMap;
+		var geometricModel = checkModel.CheckGeometry;
 		// Without a geometric-to-physical mapping there is no way to link members to stored
 		// designs, so no connection gets a design.
-		if (!geometricToPhysicalMappingId.HasValue)
+		if (geometricToPhysicalMapping == null)
 		{
-			return;
+			return checkModel;
 		}
-
-		var geometricToPhysicalMapping = repository.GetById<EntitiesMapping>(geometricToPhysicalMappingId.Value);
-		var geometricModel = repository.GetById<GeometricModel>(geometricModelId);
-
-		// Both entities were just committed under these ids, so a null here means the repository
-		// no longer holds them.
-		ArgumentNullException.ThrowIfNull(geometricToPhysicalMapping, nameof(geometricToPhysicalMapping));
-		ArgumentNullException.ThrowIfNull(geometricModel, nameof(geometricModel));
 
 		var libraryEntityRepository = (WsLibEntityRepository)ideaProject.LibraryEntityRepository;
 		var analyticalCons = ideaProject.ServiceInputParam.StructuralModel.ContainerStorage.GetContainer<IConnectionPoint>();
@@ -221,9 +212,12 @@ _detectionService = new ConnectionDetectionService(new AttachmentGraphConnection
 
 			if (geometricToPhysicalMapping.Connections.TryGetValue(connection, out var value))
 			{
-				// The entity is replaced with a copy that carries the connection point id, because
+				// The entry is replaced with a copy that carries the connection point id, because
 				// entities are updated through with-expressions rather than in place.
-				repository.Update(value with { OriginalConnectionPointId = analyticalCon.Id });
+				geometricToPhysicalMapping = geometricToPhysicalMapping with
+				{
+					Connections = geometricToPhysicalMapping.Connections.SetItem(connection, value with { OriginalConnectionPointId = analyticalCon.Id })
+				};
 			}
 
 			// Extraction of a connection project
@@ -247,12 +241,15 @@ _detectionService = new ConnectionDetectionService(new AttachmentGraphConnection
 				geometricToPhysicalMapping
 			);
 
-			await ExtractConnectionDesign(
+			var designedConnection = await ExtractConnectionDesign(
 				dataWS,
 				connection,
 				targetDataModel,
 				memberToDataContractMap);
+			geometricModel = geometricModel with { Connections = geometricModel.Connections.Replace(connection, designedConnection, null) };
 		}
+
+		return checkModel with { GeometricToPhysicalMap = geometricToPhysicalMapping, CheckGeometry = geometricModel };
 	}
 
 	/// <summary>
@@ -283,6 +280,7 @@ _detectionService = new ConnectionDetectionService(new AttachmentGraphConnection
 		// Build geometric member to DataContract ID lookup
 		// This maps geometric members back to their original DataContract IDs
 		var geometricMemberIdList = physicalMemberToDataContractIdList
+			.Where(kvp => physicalToGeometricMembers.ContainsKey(kvp.Member))
 			.Select(kvp => new
 			{
 				Member = physicalToGeometricMembers[kvp.Member],
@@ -290,27 +288,27 @@ _detectionService = new ConnectionDetectionService(new AttachmentGraphConnection
 			})
 			.ToList();
 
-		// This throws if two physical members with different source ids merge into one geometric
-		// member.
-		var geometricMemberIdLookup = geometricMemberIdList.ToDictionary(
+		// A geometric member may carry several source ids when physical members merge into it.
+		var geometricMemberIdLookup = geometricMemberIdList.ToLookup(
 			x => x.Member,
 			x => x.DataContractId);
 
 		// Create the final mapping from DataContract IDs to connected members
 		var memberToDataContractMap = connection.Members
-			.Where(connectedMember => geometricMemberIdLookup.ContainsKey(connectedMember.Member))
+			.SelectMany(connectedMember => geometricMemberIdLookup[connectedMember.Member]
+				.Select(id => (Id: id, Member: (MemberBase)connectedMember)))
 			.ToDictionary(
-				connectedMember => geometricMemberIdLookup[connectedMember.Member],
-				connectedMember => (MemberBase)connectedMember);
+				x => x.Id,
+				x => x.Member);
 
 		return memberToDataContractMap;
 	}
 
 	/// <summary>
 	/// Converts the stored design operations into this model's operations, in the same order, and
-	/// replaces the connection's design with them in its own transaction.
+	/// replaces the connection's design with them in its own transaction; returns the designed connection.
 	/// </summary>
-	private async Task ExtractConnectionDesign(ConnectionDataContract dataWs, GeometricConnection connection,
+	private async Task<GeometricConnection> ExtractConnectionDesign(ConnectionDataContract dataWs, GeometricConnection connection,
 		DataModelRoot dataModel, IDictionary<int, MemberBase> memberToDataContractMap)
 	{
 		var libraryData = new LibraryDataMock();
@@ -321,7 +319,7 @@ _detectionService = new ConnectionDetectionService(new AttachmentGraphConnection
 
 		// Create design with operations
 		using var transaction = dataModel.BeginTransaction();
-		dataModel.GetRepository().Update(connection with
+		var designedConnection = connection with
 		{
 			Design = new()
 			{
@@ -331,9 +329,11 @@ _detectionService = new ConnectionDetectionService(new AttachmentGraphConnection
 						Operation = operation
 					}))
 			}
-		});
+		};
+		dataModel.GetRepository().Update(designedConnection);
 
 		await transaction.CommitAsync();
+		return designedConnection;
 	}
 
 

@@ -27,6 +27,21 @@ public class ProjectExportTests
 		Assert.Equal(2, model.PhysicalSource.Members.Count);
 	}
 
+	/// <summary>A connection point at the node where the two meet: the returned model's mapping of that connection carries its id.</summary>
+	[Fact]
+	public async Task ConnectionPointAtTheNode_ItsIdIsInTheReturnedMapping()
+	{
+		using var project = SmallProject.ColumnAndBeam(Directory.CreateTempSubdirectory("small-project").FullName);
+		var structuralModel = project.ServiceInputParam.StructuralModel;
+		var connectionPoint = structuralModel.StructureItemFactory.CreateConnection(7);
+		connectionPoint.Node = structuralModel.ContainerStorage.GetContainer<CI.Geometry3D.IPoint3D>().GetValue(2);
+		connectionPoint.Modify();
+
+		var model = await Exporter().ConvertAsync(project);
+
+		Assert.Equal(7, Assert.Single(model.GeometricToPhysicalMap.Connections.Values).OriginalConnectionPointId);
+	}
+
 	/// <summary>A section of two components that are no pair has no conversion: the export fails with it.</summary>
 	[Fact]
 	public async Task SectionOfTwoUnpairedComponents_FailsTheExport()
