@@ -13,6 +13,8 @@ namespace GALVENO.StructModel.Libraries.Material
 
 	public partial interface IMaterial
 	{
+		ThermalState StateOfThermalConductivity => ThermalState.None;
+
 		ThermalState StateOfThermalSpecificHeat => ThermalState.None;
 
 		ThermalState StateOfThermalStrain => ThermalState.None;

@@ -6,15 +6,14 @@ using PrideZa.DataModel.Materials.ThermalStates;
 public class ThermalStatesConverter
 {
     /// <summary>
-    /// Conductivity and expansion need explicit casts into state types, while the other three
-    /// states are assigned directly. A null material throws.
+    /// Each state of the material is cast into the data model's state type. A null material throws.
     /// </summary>
     public ThermalMaterialStates Convert(IMaterial material)
     {
         return new ThermalMaterialStates
         {
-            Conductivity = (ThermalConductivityState)material.ThermalConductivity,
-            Expansion = (ThermalExpansionState)material.ThermalExpansion,
+            Conductivity = (ThermalConductivityState)material.StateOfThermalConductivity,
+            Expansion = (ThermalExpansionState)material.StateOfThermalExpansion,
             SpecificHeat = (PrideZa.DataModel.Materials.ThermalStates.ThermalSpecificHeatState)material.StateOfThermalSpecificHeat,
             Strain = (PrideZa.DataModel.Materials.ThermalStates.ThermalStrainState)material.StateOfThermalStrain,
             StressStrain = (PrideZa.DataModel.Materials.ThermalStates.ThermalStressStrainState)material.StateOfThermalStressStrain

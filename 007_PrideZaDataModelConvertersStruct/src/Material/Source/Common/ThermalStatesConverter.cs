@@ -15,14 +15,12 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.Common
         /// <param name="material">Source object.</param>
         public ThermalMaterialStates Convert(IMaterial material)
         {
-            // Conductivity and expansion are cast through int, so the two enums must keep matching
-            // numeric values. A source value with no matching member passes through as an
-            // undefined enum value rather than failing. The other three states are assigned
-            // directly. A null material throws NullReferenceException here.
+            // A source value with no matching member passes through as an undefined enum value
+            // rather than failing. A null material throws NullReferenceException here.
             return  new ThermalMaterialStates()
             {
-                Conductivity = (ThermalConductivityState)(int)material.ThermalConductivity,
-                Expansion = (ThermalExpansionState)(int)material.ThermalExpansion,
+                Conductivity = (ThermalConductivityState)material.StateOfThermalConductivity,
+                Expansion = (ThermalExpansionState)material.StateOfThermalExpansion,
                 SpecificHeat = (PrideZa.DataModel.Source.Materials.ThermalStates.ThermalSpecificHeatState)material.StateOfThermalSpecificHeat,
                 Strain = (PrideZa.DataModel.Source.Materials.ThermalStates.ThermalStrainState)material.StateOfThermalStrain,
                 StressStrain = (PrideZa.DataModel.Source.Materials.ThermalStates.ThermalStressStrainState)material.StateOfThermalStressStrain
