@@ -60,9 +60,9 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.HeadedStu
                 case GALVENO.CountryCode.USA:
                     convertedEntity = _usaConverter.Convert(ctx, obj, additionalData);
                     break;
-                // SPAIN is routed to the USA converter and yields a MaterialHeadedStudGradeUSA.
+                // SPAIN is routed to the EN converter and yields a MaterialHeadedStudGradeEN.
                 case GALVENO.CountryCode.SPAIN:
-                    convertedEntity = _usaConverter.Convert(ctx, obj, additionalData);
+                    convertedEntity = _enConverter.Convert(ctx, obj, additionalData);
                     break;
                 case GALVENO.CountryCode.AUSTRALIA:
                     convertedEntity = _ausConverter.Convert(ctx, obj, additionalData);

@@ -47,8 +47,6 @@ namespace PrideZa.DataModel.Converters.StructuralModel.Material.Source.HeadedStu
 
             // Started is written before mapping. If mapping throws, no Succeeded entry follows.
             logger.MaterialStarted(mat.Id);
-            // The dispatcher routes both USA and SPAIN items here, so the result type does not
-            // reveal which of those two codes the source had.
             var matIdea = new MaterialHeadedStudGradeUSA
             {
                 // MaterialBase
