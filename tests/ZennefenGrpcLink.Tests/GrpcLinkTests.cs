@@ -41,7 +41,7 @@ public class GrpcLinkTests : IClassFixture<ApiServerFixture>, IDisposable
     /// A frame opened in the program: column 1-2, beam 2-3 (4 m) with node 4 half-way, Z down, with
     /// its self weight's forces on the beam.
     /// </summary>
-    private string OpenFrame()
+    private string OpenFrame(LocalAxesOrientation localAxes = LocalAxesOrientation.ZDown)
     {
         string path = Path.Combine(_folder, "Frame.rf6");
         var client = new Application.ApplicationClient(GrpcChannel.ForAddress($"http://127.0.0.1:{_server.Port}"));
@@ -49,7 +49,7 @@ public class GrpcLinkTests : IClassFixture<ApiServerFixture>, IDisposable
         client.set_base_data(new BaseDataRequest
         {
             ModelId = model,
-            BaseData = new BaseData { GeneralSettings = new() { GlobalAxesOrientation = GlobalAxesOrientation.ZDown, LocalAxesOrientation = LocalAxesOrientation.ZDown } },
+            BaseData = new BaseData { GeneralSettings = new() { GlobalAxesOrientation = GlobalAxesOrientation.ZDown, LocalAxesOrientation = localAxes } },
         });
         var objects = new List<IMessage>
         {
@@ -128,6 +128,20 @@ public class GrpcLinkTests : IClassFixture<ApiServerFixture>, IDisposable
         Assert.Equal(new[] { 0, 0.5, 1 }, sections.Select(s => s.Position));
         // My changes sign with the local axes
         Assert.Equal(new[] { 0.0, -20000, 0 }, sections.Select(s => s.Results.Cast<ResultOfInternalForces>().Single().My));
+    }
+
+    [Fact]
+    public async Task WithLocalAxesYUpZDirection_TheMembersXAxis_StillRunsAlongTheMember()
+    {
+        OpenFrame(LocalAxesOrientation.YUpZDirection);
+        IApplicationBimRunnable link = new PrideZaClient(ZennefenProduct.Rfem, new ApplicationRfem(port: _server.Port)).CreateBimLink();
+
+        OpenModel model = Exports.Read(await link.GetActiveSelectionModelXMLAsync(CountryCode.ECEN, RequestedItemsType.Entire)).Model!;
+
+        // the beam runs along global X
+        var segment = (SyneLin.OpenModel.Geometry3D.LineSegment3D)((SyneLin.OpenModel.Model.Element1D)model.Member1D[1].Elements1D[0].Element!).Segment!.Element!;
+        var axes = Assert.IsType<SyneLin.OpenModel.Geometry3D.CoordSystemByVector>(segment.LocalCoordinateSystem);
+        Assert.Equal((1.0, 0.0, 0.0), (axes.VecX!.X, axes.VecX.Y, axes.VecX.Z));
     }
 
     [Fact]

@@ -269,9 +269,9 @@ namespace PrideZa.ZennefenGrpcLink.Importers
 				case LocalAxesOrientation.YUpZDirection:
 					return new SyneLin.OpenModel.Geometry3D.CoordSystemByVector
 					{
-						VecX = axisZ.ToIOM(),
-						VecY = axisX.ToIOM(),
-						VecZ = axisY.ToIOM(),
+						VecX = axisX.ToIOM(),
+						VecY = axisZ.ToIOM(),
+						VecZ = axisY.Negate().ToIOM(),
 					};
 
 				default:
