@@ -26,7 +26,7 @@ internal class ResultCombinationImporter : StringIdentifierImporter<IIdeaLoadCas
             Name = id,
             Description = id,
             LoadType = LoadCaseType.Combination,
-            Type = LoadCaseSubType.PermanentPrestress,
+            Type = LoadCaseSubType.SuperimposedPermanentActions,
             LoadGroup = Get<IIdeaLoadGroup>("ungrouped")
         };
         return loadCase;
