@@ -58,6 +58,8 @@ namespace PrideZa.PropertyGrid.UI.Controls
             // The field is set directly so that incoming state is not dispatched back as a user
             // edit.
             _date = state.PropertyValue.SingleValue;
+            NotifyPropertyChanged(nameof(Date));
+            NotifyPropertyChanged(nameof(DateAsString));
         }
 
         private void PGButton_Click(object sender, RoutedEventArgs e)
