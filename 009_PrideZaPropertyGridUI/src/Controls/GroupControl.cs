@@ -17,6 +17,7 @@ namespace PrideZa.PropertyGrid.UI.Controls
             _tbDiplayName = new TextBlock();
             // Clicking the group's name is what collapses or expands the group.
             _tbDiplayName.MouseLeftButtonUp += _tbDiplayName_MouseLeftButtonUp;
+            Children.Add(_tbDiplayName);
         }
 
         private void _tbDiplayName_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
@@ -36,9 +37,10 @@ namespace PrideZa.PropertyGrid.UI.Controls
 
         protected override void SetChildren(IEnumerable<PGContainerItem> items)
         {
-            // Children are replaced wholesale on every call, so the order of the input becomes the
-            // display order.
+            // Children are replaced wholesale on every call; the caption stays first and the order of
+            // the input becomes the display order of the rest.
             Children.Clear();
+            Children.Add(_tbDiplayName);
 
             foreach (var item in items)
             {
