@@ -94,6 +94,7 @@ public class ComboboxInnerViewModel<TValueType> : InnerPGControlViewModelBase<Co
 		}
 		else
 		{
+			IsMixedValues = false;
 			if (!(state.PropertyValue.SingleValue is ComboboxPropertyValue<TValueType> single))
 			{
 				return;

@@ -95,6 +95,8 @@ namespace PrideZa.PropertyGrid.UI.Controls.ViewModels
 				return;
 	        }
 
+			IsMixedValues = false;
+
             // When the incoming value equals the cached one, selection is cleared and then
             // restored, which forces the combobox to redisplay the current option.
             if (EqualityComparer<ComboboxPropertyValue<TValueType, TDisplayValue>>.Default.Equals(_lastValue, state.PropertyValue.SingleValue))
