@@ -53,10 +53,12 @@ public class GeometrySelectorViewModel : PropertyPresenterViewModel<string>
 		else if (((PropertyValue)propertyValue).IsMixedValues)
 		{
 			DisplayName = Resources.MultipleValues;
+			HasData = true;
 		}
 		else
 		{
 			DisplayName = propertyValue.SingleValue;
+			HasData = true;
 		}
 	}
 
