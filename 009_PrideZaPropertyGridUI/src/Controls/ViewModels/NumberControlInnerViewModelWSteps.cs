@@ -178,9 +178,9 @@ namespace PrideZa.PropertyGrid.UI.Controls.ViewModels
 			{
 			case PrideZa.PropertyGrid.UI.BuildingBlocks.StepsAction.Increase:
 			{
-				// Stepping up from mixed values starts at their minimum, so every selected value
+				// Stepping up from mixed values starts at their maximum, so every selected value
 				// ends up at one shared result.
-				T2 initialValue3 = (base._isMixedValues && _mixedMinValue.HasValue) ? _mixedMinValue.Value : base.PreviewValue;
+				T2 initialValue3 = (base._isMixedValues && _mixedMaxValue.HasValue) ? _mixedMaxValue.Value : base.PreviewValue;
 				if (!IncreaseEnabled)
 				{
 					break;
