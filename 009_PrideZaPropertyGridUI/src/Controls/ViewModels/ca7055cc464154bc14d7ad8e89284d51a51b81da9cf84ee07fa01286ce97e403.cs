@@ -57,6 +57,7 @@ namespace PrideZa.PropertyGrid.UI.Controls.ViewModels
 					return;
 				}
 				options = value;
+				RaisePropertyChanged("Options");
 			}
 		}
 
