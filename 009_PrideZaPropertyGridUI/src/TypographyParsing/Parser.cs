@@ -68,11 +68,12 @@ internal class Parser
 
 		foreach (var token in tokens)
 		{
-			// The token after a backslash is dropped entirely and the state before the backslash
-			// is restored.
+			// The token after a backslash is emitted as literal text and the state before the
+			// backslash is restored.
 			if (state == State.Skip)
 			{
-				state = skipState;
+				state = skipState == State.Begin ? State.ShortForm : skipState;
+				yield return (currentTypeSetting, token.Value);
 				continue;
 			}
 
