@@ -81,10 +81,10 @@ namespace StaadProLinkPluginInstaller
             var iniService = new IniService(iniFilePath);
             // This is a lazy query, so the later Any reads the ini data again after the removals.
             IEnumerable<Plugin> plugins = iniService.GetIdeaPlugins();
-            // Command is lower-cased but the text it is compared with holds a capital E, so this
-            // match depends on that casing.
+            // Command and the text it is compared with are both lower-cased, so this match
+            // ignores casing; highest numbers go first, as each removal renumbers the later entries.
             foreach (Plugin plugin in plugins.Where(c =>
-                c.Command.ToLowerInvariant().Contains($"TorneRa {ideaVersion.Major}.{ideaVersion.Minor}")))
+                c.Command.ToLowerInvariant().Contains($"TorneRa {ideaVersion.Major}.{ideaVersion.Minor}".ToLowerInvariant())).OrderByDescending(c => c.No))
             {
                 logger.LogInformation(
                     $"Remove plugin {plugin.Name}: {plugin.Command}");
