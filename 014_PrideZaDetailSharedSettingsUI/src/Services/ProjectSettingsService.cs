@@ -205,6 +205,7 @@ namespace PrideZa.DetailSharedSettings.UI.Services
 		{
 			// The flag is set before subscribing, so if the design code is unsupported the
 			// exception leaves caching enabled without an invalidation subscription.
+			OnSettingsChanged();
 			cachingEnabled = true;
 			CacheSubscribe(designCode);
 		}
