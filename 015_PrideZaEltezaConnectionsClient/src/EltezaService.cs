@@ -631,24 +631,31 @@ internal sealed class EltezaService : IEltezaService
     // on a fresh session scope; no-op once the same anchor is already selected. First-for-
     // connection calls dedupe through ensureInFlight so prefetch and on-demand access share one
     // materialization.
-    private Task EnsureDesignAsync(Guid connectionId, EltezaDesignSpec spec, CancellationToken cancellationToken = default)
+    private async Task EnsureDesignAsync(Guid connectionId, EltezaDesignSpec spec, CancellationToken cancellationToken = default)
     {
         if (!IsEnabled() || !spec.IsComplete)
         {
-            return Task.CompletedTask;
+            return;
         }
 
         EltezaDesignContext? ctx = store.GetContext(connectionId);
         if (ctx != null && HasAnchorSelected(ctx, spec))
         {
-            return Task.CompletedTask;
+            return;
         }
 
         // GetOrAdd may run the factory more than once under contention, but only one Lazy is
         // stored and its Value starts the work once, so concurrent callers for the same connection
-        // await the same materialization task. The cancellation token captured is the first
+        // await the same materialization task; a caller that awaited another caller's task checks
+        // its own anchor again afterwards. The cancellation token captured is the first
         // caller's, so a later caller sharing the task cannot cancel it independently.
-        return ensureInFlight.GetOrAdd(connectionId, id => new Lazy<Task>(() => MaterializeDesignAsync(id, spec, cancellationToken))).Value;
+        var own = new Lazy<Task>(() => MaterializeDesignAsync(connectionId, spec, cancellationToken));
+        Lazy<Task> inFlight = ensureInFlight.GetOrAdd(connectionId, own);
+        await inFlight.Value.ConfigureAwait(false);
+        if (!ReferenceEquals(inFlight, own))
+        {
+            await EnsureDesignAsync(connectionId, spec, cancellationToken).ConfigureAwait(false);
+        }
     }
 
     private async Task MaterializeDesignAsync(Guid connectionId, EltezaDesignSpec spec, CancellationToken cancellationToken)
