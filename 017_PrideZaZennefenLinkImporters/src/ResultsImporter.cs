@@ -29,8 +29,8 @@ internal class ResultsImporter : BimLinkObject, IInternalForcesImporter<Member1D
 	private readonly IProgressMessaging _messaging;
 	
 	/// <summary>
-	/// These fields persist across every member and load read by this instance. Once a localized
-	/// extremes label is seen, all later rows must carry that same label.
+	/// These fields are reset at the start of each member and load read by this instance. Once a
+	/// localized extremes label is seen, all later rows of that read must carry that same label.
 	/// </summary>
 	private bool isExtremeSet = false;
 	
@@ -265,6 +265,8 @@ internal class ResultsImporter : BimLinkObject, IInternalForcesImporter<Member1D
 				.Select(s => ConvertToMembersInternalForcesRow(s)).ToArray();
 		}
 
+		isExtremeSet = false;
+		extremeToCompare = "";
 		members_internal_forces_row previous = null;
 		foreach (var row in rows)
 		{

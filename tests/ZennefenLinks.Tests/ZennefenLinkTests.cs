@@ -130,6 +130,25 @@ public class ZennefenLinkTests : IDisposable
     }
 
     [Fact]
+    public async Task AnExtremesRow_OfOneLoad_LeavesTheRowsOfTheLoadsReadAfterIt()
+    {
+        RfemModel frame = RfemModels.Frame(_folder);
+        // the self weight's table ends with its extremes, under RFEM's label
+        frame.results[0].rows.Add(new members_internal_forces_row
+        {
+            no = 4, description = "Extremes",
+            row = new members_internal_forces { member_no = 2, location = 2, locationSpecified = true, location_flags = "M", internal_force_n = -1000, internal_force_my = 20000 },
+        });
+
+        ModelBIM bim = await Export(frame);
+
+        ResultOnMember beam = bim.Results!.ResultOnMembers.Single().Members.Single(r => r.Member!.Id == bim.Model!.Member1D[1].Id);
+        var combination = beam.Results.Cast<ResultOnSection>()
+            .Select(s => s.Results.Cast<ResultOfInternalForces>().Single(r => r.Loading!.Id == bim.Model!.LoadCase[2].Id)).ToList();
+        Assert.Equal(new[] { -6000.0, -27000, 0 }, combination.Select(f => f.My));
+    }
+
+    [Fact]
     public void TheProgramsPort_IsTakenFromTheLinksConfigFile_AndABadOneFallsBackTo8081()
     {
         string? dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
