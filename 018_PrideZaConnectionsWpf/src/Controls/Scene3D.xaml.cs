@@ -170,6 +170,7 @@ namespace PrideZa.Connections.Wpf.Controls
                 {
                     if (disposing)
                     {
+                        Dispatcher.ShutdownStarted -= OnShutdownStarted;
                         SafeDispose();
                     }
 
