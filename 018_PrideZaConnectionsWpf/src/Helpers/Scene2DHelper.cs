@@ -302,6 +302,11 @@ namespace PrideZa.Connections.Wpf.Helpers
 									paletteSettingData);
 							}
 
+							if (isobandElement == null)
+							{
+								continue;
+							}
+
 							// The view LCS is set after the presenter is chosen so that it applies
 							// to whichever presenter is in use.
 							isobandElement.ViewLCS = matrix;
@@ -772,7 +777,8 @@ namespace PrideZa.Connections.Wpf.Helpers
 
 						scene2DCon.AddBlockInsert(scenePart, 1, 0, new Point(scenes[i].Item2.X, offsetYStructCoord));
 
-						foreach (var possiblePart in SplitedParts(scenes, tuple, i))
+						foreach (var possiblePart in scenes.Take(i).Reverse().Where(p => p.Item2.Y.IsEqual(tuple.Item2.Y, 1e-06) &&
+							p.Item2.Z.IsEqual(tuple.Item2.Z, 1e-06)).ToList())
 						{
 							// The offset lines up the companion's bottom edge with the row part's
 							// bottom edge. For example, bottoms of 0.05 and 0.03 give 0.02.
