@@ -117,12 +117,12 @@ namespace PrideZa.Connections.PresentationLogic.PropertyGridResources
         public static ComboboxPropertyValue<object, string> CreateConnReportSettingsLanguageCombobox(string selectedLanguage)
         {
             var items = InitializeLanguages().Select(lang => new ComboboxPropertyOption<object, string>(lang, lang.Name));
-            // First throws InvalidOperationException when no language entry matches
-            // selectedLanguage, for example a stored code that is no longer offered. The empty
+            // When no language entry matches selectedLanguage, for example a stored code that is no
+            // longer offered, the first entry is selected. The empty
             // string always matches, because the first entry is the application-language item. The
             // items query is lazy, so First and the combobox each enumerate it again and build new
             // option objects.
-            return new ComboboxPropertyValue<object, string>(items.First(x => ((LangRec)x.Value).Lang == selectedLanguage), items);
+            return new ComboboxPropertyValue<object, string>(items.FirstOrDefault(x => ((LangRec)x.Value).Lang == selectedLanguage) ?? items.First(), items);
         }
 
         /// <summary>
