@@ -197,7 +197,7 @@ public static class RegionExtensions
             if ((largeArc && sweep < System.Math.PI) || (!largeArc && sweep > System.Math.PI))
             {
                 sweep = 2 * System.Math.PI - sweep;
-                midAngle = endAngle + sweep / 2;
+                midAngle = startAngle + sweep / 2;
             }
             else
             {
