@@ -36,8 +36,8 @@ namespace PrideZa.Models.Section.Reinforcement.Stirrups.Polygon
         {
             FirstComponentIndex = compInxA;
             SecondComponentIndex = compInxB;
-            FirstEdgeIndex = 0;
-            SecondEdgeIndex = 0;
+            FirstEdgeIndex = inxEdgeA;
+            SecondEdgeIndex = inxEdgeB;
             IntersectInfo = info;
         }
 
