@@ -82,6 +82,18 @@ public class SectionCheckResultsTests
     }
 
     [Fact]
+    public void Shear_without_stirrups_fails_when_its_only_route_is_overloaded()
+    {
+        // Only the resistance without shear reinforcement is given, at 1.3; crushing is at 0.4.
+        var shear = new ShearCheckResult(CombinationType.Undefined, new InternalForce(), new InternalForce(), null, null,
+            new ShearResistanceWithoutReinforcement { Utilization = 1.3 }, null,
+            new ShearResistanceOfCompressionField { Utilization = 0.4 }, null, Guid.Empty);
+
+        Assert.Equal(1.3, shear.CheckValue, 9);
+        Assert.Equal(CheckResult.Failed, shear.Result);
+    }
+
+    [Fact]
     public void An_extreme_without_checks_is_not_calculated_and_issues_of_all_checks_are_gathered()
     {
         var empty = new SectionExtremeResult();

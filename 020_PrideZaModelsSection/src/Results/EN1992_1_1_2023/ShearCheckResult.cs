@@ -79,10 +79,11 @@ public class ShearCheckResult : IResultCheckBase
             // utilizations is taken, while compression field crushing always applies and is
             // combined with Max. Example: compression field 0.4 and routes 1.3, 0.8, 1.1 give
             // max(0.4, 0.8) = 0.8.
+            var routes = Math.Min(ShearResistanceWithoutReinforcement?.Utilization ?? double.PositiveInfinity,
+                        Math.Min(MinimumShearResistance?.Utilization ?? double.PositiveInfinity, ShearResistanceOfReinforcement?.Utilization ?? double.PositiveInfinity));
             return Math.Max(
                 ShearResistanceOfCompressionField?.Utilization ?? 0,
-                Math.Min(ShearResistanceWithoutReinforcement?.Utilization ?? 1,
-                        Math.Min(MinimumShearResistance?.Utilization ?? 1, ShearResistanceOfReinforcement?.Utilization ?? 1)));
+                double.IsPositiveInfinity(routes) ? 1 : routes);
         }
     }
 
