@@ -49,6 +49,10 @@ namespace Elteza.PE.Checkbot.Plugin
         /// </summary>
         internal LoginResponse? loginResponse;
         /// <summary>
+        /// Set when the auth handler reports a login without a token, which ends the wait.
+        /// </summary>
+        private bool _loginFailed;
+        /// <summary>
         /// Cleared only after a successful post, so a failed post keeps the delay for the next
         /// event.
         /// </summary>
@@ -194,6 +198,7 @@ namespace Elteza.PE.Checkbot.Plugin
         {
             await Log($"Login response recieved: \n{e.loginResponse?.ToString()}");
             loginResponse = e.loginResponse;
+            _loginFailed = e.loginResponse == null;
         }
 
         private async Task HandleApiResponse(HttpResponseMessage response)
@@ -257,11 +262,12 @@ namespace Elteza.PE.Checkbot.Plugin
             return new CheckbotDesign { DesignDetails = base64  };
         }
         /// <summary>
-        /// Polls every 50 ms until the auth handler supplies a login response.
+        /// Polls every 50 ms until the auth handler supplies a login response or reports a failed
+        /// login, after which the post goes without a token.
         /// </summary>
         internal async Task WaitForLoginResponse()
         {
-            while (loginResponse == null)
+            while (loginResponse == null && !_loginFailed)
             {
                 await Task.Delay(50);
             }

@@ -55,7 +55,16 @@ internal class AuthenticateHandler
             // FrameLoadEnd. The event is raised on that worker thread.
             Task.Run(async () =>
             {
-                string serializedLoginResponse = await tokenExtractor.GetTokenAsync();
+                string serializedLoginResponse;
+                try
+                {
+                    serializedLoginResponse = await tokenExtractor.GetTokenAsync();
+                }
+                catch (Exception)
+                {
+                    this.LoginResponseRecieved(this, new LoginResponseEventArgs(null));
+                    return;
+                }
                 // GetTokenAsync throws after its retries, so a null result here raises no event at
                 // all.
                 if (serializedLoginResponse is not null)
