@@ -42,7 +42,7 @@ internal class LocalStorageProxy
     public async Task<JavascriptResponse> RemoveItem(string key)
     {
         var response =
-            await browser.GetBrowser().MainFrame.EvaluateScriptAsync($"localStorage.removeItem({JsonConvert.ToString(key)})");
+            await browser.GetBrowser().MainFrame.EvaluateScriptAsync($"sessionStorage.removeItem({JsonConvert.ToString(key)})");
 
         return response;
     }
