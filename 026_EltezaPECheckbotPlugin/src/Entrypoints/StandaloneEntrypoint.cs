@@ -1,5 +1,6 @@
 using Elteza.PE.Checkbot.Plugin.Models;
 using System.Diagnostics.CodeAnalysis;
+using System.Threading;
 
 namespace Elteza.PE.Checkbot.Plugin.Entrypoints;
 
@@ -11,7 +12,7 @@ public class StandaloneEntrypoint
     {
         // Runs on a worker thread and waits on it. Application.Run there takes over that thread
         // for the form's message loop.
-        Task.Run(() =>
+        var thread = new Thread(() =>
         {
             // CEF must be initialized before the Plugin and the BrowserForm are created.
             Program.CefCommonInit();
@@ -27,6 +28,9 @@ public class StandaloneEntrypoint
             Application.SetHighDpiMode(HighDpiMode.SystemAware);
 #endif
             Application.Run(new BrowserForm(plugin));
-        }).Wait();
+        });
+        thread.SetApartmentState(ApartmentState.STA);
+        thread.Start();
+        thread.Join();
     }
 }
