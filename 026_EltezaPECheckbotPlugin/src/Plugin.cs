@@ -237,9 +237,17 @@ namespace Elteza.PE.Checkbot.Plugin
         {
             // Shows the "Message" property of the JSON error body, or a generic text when it is
             // absent.
-            dynamic obj = Newtonsoft.Json.JsonConvert.DeserializeObject(await response.Content.ReadAsStringAsync());
-            var message = obj?.Message ?? "An unexpected error occurred. Please close the window and login again to proceed.";
-            MessageBox.Show((string)message, "Error");
+            string message = "An unexpected error occurred. Please close the window and login again to proceed.";
+            try
+            {
+                dynamic obj = Newtonsoft.Json.JsonConvert.DeserializeObject(await response.Content.ReadAsStringAsync());
+                message = (string)(obj?.Message ?? message);
+            }
+            catch (Exception)
+            {
+                // Body is not a JSON object with a readable Message: keep the generic text.
+            }
+            MessageBox.Show(message, "Error");
             await Log($"Checkbot design post request failed");
         }
 
