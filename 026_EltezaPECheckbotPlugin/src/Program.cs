@@ -3,6 +3,7 @@ using CefSharp.WinForms;
 using System;
 using System.IO;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace Elteza.PE.Checkbot.Plugin
@@ -22,6 +23,12 @@ namespace Elteza.PE.Checkbot.Plugin
         }
         public static void CefCommonInit()
         {
+            AppDomain.CurrentDomain.AssemblyResolve += OnAssemblyResolve;
+            InitializeCef();
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void InitializeCef()
+        {
             // Cache and session cookies persist under LocalAppData, so the browser sign-in can
             // survive restarts.
             var cefSettings = new CefSettings
@@ -35,7 +42,6 @@ namespace Elteza.PE.Checkbot.Plugin
             {
                 Cef.Initialize(cefSettings, performDependencyCheck: true, browserProcessHandler: null);
             }
-            AppDomain.CurrentDomain.AssemblyResolve += OnAssemblyResolve;
 
             Cef.GetGlobalCookieManager().VisitAllCookies(new TaskCookieVisitor());
         }
