@@ -84,9 +84,9 @@ namespace PrideZa.Common.PresentationLogic.Progress
 
             _logger.LogDebug("The progress dialog has terminated with result {Result}", result != null ? (object)result : "null");
 
-            // Only a true result awaits the operation, so exceptions surface to the caller only
-            // then; on any other result the operation keeps running unobserved.
-            if (result == true)
+            // Only a true or null result awaits the operation, so exceptions surface to the caller only
+            // then; on a false result the operation keeps running unobserved.
+            if (result != false)
             {
                 await operation.ConfigureAwait(false);
             }
