@@ -266,9 +266,8 @@ public class EntityDictionary<TKey, TValue>
             return this;
         }
 
-        // The accessor is kept, but the new maps are the plain Empty instances, so a custom key
-        // comparer is not carried over.
-        return new(_entityAccessor, ImmutableHashMap<TKey, Guid>.Empty, ImmutableHashMap<Guid, TValue>.Empty, ImmutableHashMap<Guid, TKey>.Empty);
+        // The accessor and the key comparer are kept; the maps start empty.
+        return new(_entityAccessor, ImmutableHashMap<TKey, Guid>.Create(_items.Comparer), ImmutableHashMap<Guid, TValue>.Empty, ImmutableHashMap<Guid, TKey>.Empty);
     }
 
     /// <summary>
