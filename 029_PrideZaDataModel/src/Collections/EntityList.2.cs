@@ -34,7 +34,7 @@ public static class EntityListExtensions
     {
         // An empty list returns -1 before the range overload is called with a count of 0.
         if (list.Count == 0) return -1;
-        return list.LastIndexOf(item, 0, list.Count, null);
+        return list.LastIndexOf(item, list.Count - 1, list.Count, null);
     }
 
     public static int FindIndex<T>(this EntityList<T> list, Predicate<T> match)
