@@ -182,18 +182,18 @@ namespace PrideZa.DataModel.Collections
 
 		/// <summary>
 		/// Returns the index of the last element equal to <paramref name="item"/> within
-		/// the range <c>[<paramref name="index"/>, <paramref name="index"/> + <paramref name="count"/> - 1]</c>.
+		/// the range <c>[<paramref name="index"/> - <paramref name="count"/> + 1, <paramref name="index"/>]</c>, searching backward.
 		/// </summary>
 		public int LastIndexOf(T item, int index, int count, IEqualityComparer<T>? equalityComparer)
 		{
 			// Unlike IndexOf, an empty list throws here because no index is below zero Count.
 			if (index < 0 || index >= _items.Count)
 				ThrowHelpers.ThrowArgumentOutOfRange(nameof(index));
-			int max = index + count - 1;
-			if (count < 0 || max >= _items.Count)
+			int min = index - count + 1;
+			if (count < 0 || min < 0)
 				ThrowHelpers.ThrowArgumentOutOfRange(nameof(count));
 			equalityComparer ??= EqualityComparer<T>.Default;
-			for (int i = max; i >= index; i--)
+			for (int i = index; i >= min; i--)
 			{
 				if (equalityComparer.Equals(this[i], item))
 					return i;
