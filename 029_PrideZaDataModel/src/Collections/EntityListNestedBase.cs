@@ -123,14 +123,14 @@ namespace PrideZa.DataModel.Collections
 			if ((uint)index >= (uint)_items.Count)
 				ThrowHelpers.ThrowArgumentOutOfRange(nameof(index));
 
-			// The search runs backward from max down to index; with index 2 and count 3 it visits
+			// The search runs backward from index down to min; with index 4 and count 3 it visits
 			// 4, 3, 2.
-			int max = index + count - 1;
-			if (count < 0 || max >= _items.Count)
+			int min = index - count + 1;
+			if (count < 0 || min < 0)
 				ThrowHelpers.ThrowArgumentOutOfRange(nameof(count));
 
 			equalityComparer ??= EqualityComparer<TItem>.Default;
-			for (int i = max; i >= index; i--)
+			for (int i = index; i >= min; i--)
 			{
 				if (equalityComparer.Equals(_items[i], item))
 					return i;
