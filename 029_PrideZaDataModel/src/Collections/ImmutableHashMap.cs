@@ -46,9 +46,14 @@ internal sealed partial class ImmutableHashMap<TKey, TValue> : IEnumerable<KeyVa
     public ImmutableHashMap<TKey, TValue> WithComparer(IEqualityComparer<TKey> comparer)
     {
         if (ReferenceEquals(comparer, KeyComparer)) return this;
-        // Reuses the existing tree under the new comparer, so entries placed by the old comparer's
-        // hashes may not be found unless both comparers hash the same way.
-        return new ImmutableHashMap<TKey, TValue>(_root, _count, comparer);
+        // Rebuilds the tree under the new comparer so every entry is placed by the new hashes;
+        // keys the new comparer treats as equal collapse into one entry.
+        ImmutableHashMap<TKey, TValue> result = Create(comparer);
+        foreach (KeyValuePair<TKey, TValue> pair in this)
+        {
+            result = result.Add(pair.Key, pair.Value);
+        }
+        return result;
     }
 
     public ImmutableHashMap<TKey, TValue> Add(in TKey key, in TValue value)
