@@ -12,7 +12,7 @@ namespace PrideZa.DataModel.Internal;
 /// </summary>
 internal static class PropertyDescriptionCache
 {
-	private const BindingFlags DeclaredOnlyProperties = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public;
+	private const BindingFlags DeclaredOnlyProperties = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public;
 
 	private static readonly Type EntityType = typeof(Entity);
 	private static readonly Dictionary<Type, EntityDescriptor> _entities = new();
@@ -72,7 +72,7 @@ internal static class PropertyDescriptionCache
 
 		// GetProperties returns overrides once, so a repeated name here means the derived type
 		// redeclares it with another signature.
-		foreach (var property in type.GetProperties())
+		foreach (var property in type.GetProperties(BindingFlags.Instance | BindingFlags.Public))
 		{
 			if (IsEntityId(property))
 			{
