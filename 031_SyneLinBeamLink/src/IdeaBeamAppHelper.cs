@@ -270,9 +270,8 @@ namespace SyneLin.BeamLink
 					GALVENO.Services.Common.IServiceInputParam param = GenerateStructureModel(mprl, newTempProject, openModel, result);
 					newTempProject.ServiceInputParam = param;
 
-					// importSettings is dereferenced here even though earlier lines allow it to be
-					// null.
-					if (importSettings.UseWizard)
+					// Missing import settings fall back to the default settings.
+					if ((importSettings ?? new SyneLin.OpenModel.Beam.IdeaBeamImportSettings()).UseWizard)
 					{
 						data = new SyneLin.Wizard.BIMWizardVMWsBeam(param);
 						var controler = new SyneLin.Wizard.BeamWizardController(data, GALVENO.IDEAStructureType.Beam, null);

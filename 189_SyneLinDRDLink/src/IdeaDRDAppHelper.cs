@@ -119,7 +119,7 @@ namespace SyneLin.DRDLink
           IServiceInputParam input = GenerateStructureModel(mprl, newTempProject, openModel, result);
           newTempProject.ServiceInputParam = input;
 
-          if (importSettings.UseWizard)
+          if ((importSettings ?? new IdeaBeamImportSettings()).UseWizard)
           {           
             ISettings<GeneralSettings> settings = GetGeneralSettings();
             Wizard.BIMWizardVM data = new BIMWizardVMDRDesign(input, settings, "");
