@@ -38,7 +38,11 @@ namespace SyneLin.Controls.Behaviors
                 // Marking the event handled stops Enter from reaching the focused control, so that
                 // control does not act on it as well.
                 e.Handled = true;
-                elementWithFocus.MoveFocus(new TraversalRequest(FocusNavigationDirection.Next));
+                var request = new TraversalRequest(FocusNavigationDirection.Next);
+                if (elementWithFocus != null)
+                    elementWithFocus.MoveFocus(request);
+                else if (e.OriginalSource is ContentElement)
+                    ((ContentElement)e.OriginalSource).MoveFocus(request);
             }
         }
 
