@@ -374,7 +374,7 @@ namespace SyneLin.Controls.Behaviors
                 // replaced.
                 var rect = _textBox.GetRectFromCharacterIndex(charIndex);
                 _popup.HorizontalOffset = rect.Left;
-                _popup.VerticalOffset = rect.Bottom + 2;
+                _popup.VerticalOffset = rect.Bottom + 2 - _textBox.ActualHeight;
                 _popup.IsOpen = true;
             }
 
