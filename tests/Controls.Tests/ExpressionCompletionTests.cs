@@ -82,6 +82,19 @@ public class ExpressionCompletionTests
 	}
 
 	[Fact]
+	public void ApplyWithoutAClosingDelimiterKeepsTheTextAfterTheCaret()
+	{
+		var parameter = new ExpressionCompletionItem("Length", null, null, "Length]");
+		var (result, caret) = ExpressionCompletionEngine.Apply("Sum([Len + [Width])", 5, 8, parameter);
+		Assert.Equal("Sum([Length] + [Width])", result);
+		Assert.Equal(12, caret);
+
+		var literal = new ExpressionCompletionItem("face", null, null, "face'");
+		(result, _) = ExpressionCompletionEngine.Apply("GetCog(a, 'fa, 'b')", 11, 13, literal);
+		Assert.Equal("GetCog(a, 'face', 'b')", result);
+	}
+
+	[Fact]
 	public void SignatureIsSplitAroundItsParameters()
 	{
 		var parts = ExpressionCompletionEngine.SplitSignature("GetCog(elementReference, face)");

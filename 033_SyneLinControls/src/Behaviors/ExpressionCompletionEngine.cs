@@ -291,9 +291,13 @@ namespace SyneLin.Controls.Behaviors
             }
             else if (lastChar == '\'' || lastChar == ']')
             {
-                // String literal or parameter reference: skip till the closing delimiter.
-                while (end < text.Length && text[end] != lastChar)
-                    end++;
+                // String literal or parameter reference: skip till the closing delimiter, but only
+                // across the rest of the token; otherwise stop at the caret.
+                int scan = end;
+                while (scan < text.Length && text[scan] != lastChar && (IsIdentifierChar(text[scan]) || text[scan] == ' '))
+                    scan++;
+                if (scan < text.Length && text[scan] == lastChar)
+                    end = scan;
             }
 
             // Example: text "GeCog(x)", replaceStart 0, caret 2, insert "GetCog(". The end moves
