@@ -109,7 +109,9 @@ namespace SyneLin.Controls
 
         private static void OnMySelectedIndexChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            (d as Carousel).ChangeSelectedItem((int)e.NewValue);
+            // A cleared selection (-1) has no item to show.
+            if ((int)e.NewValue >= 0)
+                (d as Carousel).ChangeSelectedItem((int)e.NewValue);
         }
         private void Animate(UIElement oldElement, UIElement newElement)
         {
@@ -139,8 +141,9 @@ namespace SyneLin.Controls
             }
             else
             {
-                // With no previous element, SelectedItem is not changed here; only the fade-in
+                // With no previous element, SelectedItem is set at once and only the fade-in
                 // runs.
+                this.SelectedItem = newElement;
                 newElement.Opacity = 0;
                 newElement.BeginAnimation(OpacityProperty, fadeInAnimation);
             }
