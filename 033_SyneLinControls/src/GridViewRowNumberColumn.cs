@@ -62,6 +62,10 @@ namespace SyneLin.Controls
 					}
 				}; }
 			}
+			else
+			{
+				editElement.DataContext = dataItem;
+			}
 			return editElement;
 		}
 
@@ -78,6 +82,13 @@ namespace SyneLin.Controls
 			{
 				ParentControl = parentControl;
 				SetText(dataItem);
+				DataContextChanged += (sender, e) =>
+				{
+					if (e.NewValue != null)
+					{
+						SetText(e.NewValue);
+					}
+				};
 			}
 
 			public GridViewDataControl ParentControl
@@ -87,12 +98,12 @@ namespace SyneLin.Controls
 				{
 					                  if (parentControl != null)
 					{
-						parentControl.Items.CollectionChanged -= Items_CollectionChanged;
+						CollectionChangedEventManager.RemoveHandler(parentControl.Items, Items_CollectionChanged);
 				}
 					parentControl = value;
 					if (parentControl != null)
 					{
-						parentControl.Items.CollectionChanged += Items_CollectionChanged;
+						CollectionChangedEventManager.AddHandler(parentControl.Items, Items_CollectionChanged);
 					}
 				}
 			}
