@@ -168,12 +168,12 @@ namespace SyneLin.Controls
             // completely.
             if (intersectRect != Rect.Empty)
             {
-                // These offsets are in WPF units and dpiScale is never applied. SetWindowRgn
-                // expects device pixels, so the two only agree at 96 DPI.
-                topLeftX = (int)((intersectRect.TopLeft.X - formsHostBound.TopLeft.X) );
-                topLeftY = (int)((intersectRect.TopLeft.Y - formsHostBound.TopLeft.Y) );
-                bottomRightX = (int)((intersectRect.BottomRight.X - formsHostBound.TopLeft.X) );
-                bottomRightY = (int)((intersectRect.BottomRight.Y - formsHostBound.TopLeft.Y) );
+                // These offsets are in WPF units and are scaled by dpiScale, because SetWindowRgn
+                // expects device pixels.
+                topLeftX = (int)((intersectRect.TopLeft.X - formsHostBound.TopLeft.X) * dpiScale);
+                topLeftY = (int)((intersectRect.TopLeft.Y - formsHostBound.TopLeft.Y) * dpiScale);
+                bottomRightX = (int)((intersectRect.BottomRight.X - formsHostBound.TopLeft.X) * dpiScale);
+                bottomRightY = (int)((intersectRect.BottomRight.Y - formsHostBound.TopLeft.Y) * dpiScale);
             }
 
             // recalculate only if the area dimension change
@@ -217,9 +217,9 @@ namespace SyneLin.Controls
                 }
                 else
                 {
-                    // Uses the logical tree, so a scroll viewer that is only a visual ancestor is
-                    // not found. Returns null when there is none.
-                    parent = LogicalTreeHelper.GetParent(parent);
+                    // Uses the visual tree for visuals and the logical tree otherwise. Returns
+                    // null when there is none.
+                    parent = parent is Visual ? VisualTreeHelper.GetParent(parent) : LogicalTreeHelper.GetParent(parent);
                 }
             }
 
