@@ -191,6 +191,7 @@ namespace SyneLin.Controls
 							this.myWindow.DialogResult = this.myWindow.IsResult.Value;
 						}
 						myWindow.Visibility = Visibility.Hidden;
+						DialogDisplayed = false;
 						// The sender is the inner window, not this MessageDialog.
 						this.OnResult(myWindow, eventArgs);
 					}
