@@ -99,7 +99,7 @@ namespace SyneLin.Controls
                             PublishDate = item.PublishDate.Date,
 
                             Title = WebUtility.HtmlDecode(item.Title.Text),
-                            Summary = WebUtility.HtmlDecode(item.Summary.Text)
+                            Summary = WebUtility.HtmlDecode(item.Summary?.Text ?? string.Empty)
                         };
 
                         // The full title goes to the tooltip, and the shown text keeps its length
@@ -189,7 +189,7 @@ namespace SyneLin.Controls
             var iaha = s.IndexOf("<a href", StringComparison.Ordinal);
             if (iaha > -1)
             {
-                var iaha2 = s.IndexOf("</a>", StringComparison.Ordinal);
+                var iaha2 = s.IndexOf("</a>", iaha, StringComparison.Ordinal);
 
                 // iaha2 is moved past "</a>" (4 characters), so it marks where the kept tail
                 // starts.
@@ -228,14 +228,18 @@ namespace SyneLin.Controls
         {
             try
             {
-                // The list is cleared before the wait, so the old entries vanish at once. It is
-                // cleared again after the wait because the URL may have changed while the load was
-                // running.
+                // The list is cleared before the wait, so the old entries vanish at once. If the
+                // URL changed while the load was running, the results are dropped; otherwise the
+                // list is cleared again and refilled.
                 news.Clear();
                 IWebProxy webProxy = null;
                 // Runs off the UI thread. The results are added back on the UI thread after the
                 // await, because the ObservableCollection is bound to the UI.
                 IEnumerable<NewsViewModel> newsList = await Task.Run(() => CreateNews(webProxy, url, 5, 55, 1000));
+                if (url != RssFeedUrl)
+                {
+                    return;
+                }
                 news.Clear();
                 foreach (var newsItem in newsList)
                 {
