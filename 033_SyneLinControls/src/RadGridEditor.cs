@@ -64,8 +64,8 @@ namespace SyneLin.Controls
 		}
 
 		/// <summary>
-		/// Never assigned here, so it stays null unless set elsewhere; RemoveFilterOperators would
-		/// then throw when it enumerates it.
+		/// Never assigned here, so it stays null unless set elsewhere; no filter operator is then
+		/// removed.
 		/// </summary>
 		private static IEnumerable<FilterOperator> defaultOperatorsToRemove;
 
@@ -98,7 +98,8 @@ namespace SyneLin.Controls
 
 		protected override void OnFilterOperatorsLoading(FilterOperatorsLoadingEventArgs e)
 		{
-			RemoveFilterOperators(DefaultOperatorsToRemove, e.AvailableOperators);
+			if (DefaultOperatorsToRemove != null)
+				RemoveFilterOperators(DefaultOperatorsToRemove, e.AvailableOperators);
 		}
 
 		protected override void OnKeyDown(KeyEventArgs e)
@@ -108,10 +109,10 @@ namespace SyneLin.Controls
 			switch (e.Key)
 			{
 				case Key.Space:
-					if (shiftPressed)
+					if (shiftPressed && CurrentCell != null)
 					{
-						// Assumes a current cell exists; with no current cell this dereference
-						// throws.
+						// Acts only when a current cell exists, so its parent row can be
+						// selected.
 						CurrentCell.ParentRow.IsSelected = true;
 						e.Handled = true;
 					}
@@ -133,7 +134,7 @@ namespace SyneLin.Controls
 					break;
 
 				case Key.Add:
-					if (controlPressed)
+					if (controlPressed && CurrentCell != null)
 					{
 						int currentRowIdx = GetCurrentRowIndex();
 						// Ctrl+Plus inserts above the current row; at row 0 this is allowed only
@@ -148,7 +149,7 @@ namespace SyneLin.Controls
 					break;
 
 				case Key.Subtract:
-					if (controlPressed)
+					if (controlPressed && CurrentCell != null)
 						Items.Remove(CurrentCell.ParentRow.Item);
 
 					break;
