@@ -19,6 +19,7 @@ namespace SyneLin.Controls
 		private Button cancelButton = null;
 		private bool contentLoaded;
 		private bool bRestoreDefaultOwner = false;
+		private bool resultClicked;
 		ContentControl defaultOwnerBeforeShowing;
 
 		/// <summary>
@@ -99,8 +100,8 @@ namespace SyneLin.Controls
 		protected override void OnClosed(EventArgs e)
 		{
 			// Closing through the title bar or by code leaves DialogResult null, so listeners
-			// still get a result of null.
-			if (DialogResult == null)
+			// still get a result of null; an OK or Cancel click has already given its result.
+			if (DialogResult == null && !resultClicked)
 			{
 				NotifyResultClick(null);
 			}
@@ -169,7 +170,12 @@ namespace SyneLin.Controls
 			// A ResultClick handler can set CloseWindow to false to keep the window open after OK.
 			if (NotifyResultClick(true))
 			{
-				DialogResult = true;
+				resultClicked = true;
+				// DialogResult may only be set on a window shown through ShowDialog.
+				if (bRestoreDefaultOwner)
+				{
+					DialogResult = true;
+				}
 				Close();
 			}
 			e.Handled = true;
@@ -179,7 +185,11 @@ namespace SyneLin.Controls
 		{
 			if (NotifyResultClick(false))
 			{
-				DialogResult = false;
+				resultClicked = true;
+				if (bRestoreDefaultOwner)
+				{
+					DialogResult = false;
+				}
 				Close();
 			}
 			e.Handled = true;
