@@ -47,12 +47,12 @@ namespace SyneLin.Controls
                 left.Name = "twoColLeftContentControl";
                 right.Name = "twoColRightContentControl";
 
-                this.leftRow.Content = left;
-                this.rightRow.Content = right;
                 if (Content != LayoutRoot)
                 {
                     this.Content = this.LayoutRoot;
                 }
+                this.leftRow.Content = left;
+                this.rightRow.Content = right;
                 this.IsTwo = true;
             }
             else
@@ -64,8 +64,10 @@ namespace SyneLin.Controls
 
                 left.Name = "oneColContentControl";
 
-                // Replacing Content detaches LayoutRoot, but the pane controls inside it keep
-                // their previous children until Release or the next two-pane call.
+                // Replacing Content detaches LayoutRoot; the pane controls inside it are
+                // emptied first so their previous children can be placed elsewhere.
+                this.leftRow.Content = null;
+                this.rightRow.Content = null;
                 this.Content = left;
                 this.IsTwo = false;
             }
