@@ -49,12 +49,12 @@ namespace SyneLin.Controls
                 top.Name = "twoRowTopContentControl";
                 bottom.Name = "twoRowBottomContentControl";
 
-                this.topRow.Content = top;
-                this.bottomRow.Content = bottom;
                 if (Content != LayoutRoot)
                 {
                     this.Content = this.LayoutRoot;
                 }
+                this.topRow.Content = top;
+                this.bottomRow.Content = bottom;
                 this.IsTwo = true;
             }
             else
@@ -66,6 +66,8 @@ namespace SyneLin.Controls
 
                 bottom.Name = "oneRowContentControl";
 
+                this.topRow.Content = null;
+                this.bottomRow.Content = null;
                 this.Content = bottom;
                 this.IsTwo = false;
             }
