@@ -78,7 +78,8 @@ namespace PrideZa.PropertyGrid.Controls.Controls
 			DisplayName = state.DisplayName;
 			LabelTooltip = state.Tooltip ?? "";
 
-			ItemColor = state.PropertyValue.SingleValue;
+			// The field is set, not ItemColor, so the incoming state is not sent back as an edit.
+			SetProperty(ref _itemColor, state.PropertyValue.SingleValue, nameof(ItemColor));
 		}
 
 		private void OpenEditColorsDialog()
