@@ -133,8 +133,9 @@ namespace PrideZa.PropertyGrid.Controls.Controls
             base.OnStateChanged(state);
 
 			// Assigned to the field, not the property, so loading state does not write a value
-			// back. IsReportParagraphEmpty is not re-notified here.
+			// back. IsReportParagraphEmpty is re-notified here.
 			reportNotesContent = state.PropertyValue.SingleValue.ReportNotes;
+			NotifyPropertyChanged(nameof(IsReportParagraphEmpty));
 			this.AddButtonTooltip = state.PropertyValue.SingleValue.AddButtonTooltip;
 			this.EditButtonTooltip = state.PropertyValue.SingleValue.EditButtonTooltip;
 			this.DeleteButtonTooltip = state.PropertyValue.SingleValue.DeleteButtonTooltip;
