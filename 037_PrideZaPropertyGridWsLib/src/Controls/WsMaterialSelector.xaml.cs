@@ -123,7 +123,7 @@ public partial class WsMaterialSelector : StandardPGControl<DataRec>, IObserver<
 	/// </summary>
 	private MaterialData GetActualMprlId()
 	{
-		return _materialList.FirstOrDefault(o => o.IdMprl.Id == _actualMaterialId);
+		return _materialList?.FirstOrDefault(o => o.IdMprl.Id == _actualMaterialId);
 	}
 
 	private IReadOnlyList<MaterialData> _materialList;
