@@ -91,7 +91,7 @@ public partial class WsMaterialSelector : StandardPGControl<DataRec>, IObserver<
 
 		// When the data has no material name yet, the resolved material is stored quietly.
 		// SetValue gets false flags here, unlike a user selection.
-		if (dataWrapper.Value.Name == null)
+		if (dataWrapper.Value.Name == null && _value != null)
 		{
 			dataWrapper.Value = _value.IdMprl;
 			dataWrapper.UpdateData();
