@@ -124,11 +124,11 @@ namespace SyneLin.DRDWizard
             if (IdeaProject.ServiceInputParam.StructuralModel.ContainerStorage.TryGetContainer<GALVENO.ProjectData.IProjectData>(out container2 ) && container2.Any())
             {
                 projectDataTo = container2.First();
+                mainDataContract.ProjectData.Author = projectDataTo.Author;
+                mainDataContract.ProjectData.Description = projectDataTo.Description;
+                mainDataContract.ProjectData.Number = projectDataTo.ProjectNo;
+                mainDataContract.ProjectData.Name = projectDataTo.Name;
             }
-            mainDataContract.ProjectData.Author = projectDataTo.Author;
-            mainDataContract.ProjectData.Description = projectDataTo.Description;
-            mainDataContract.ProjectData.Number = projectDataTo.ProjectNo;
-            mainDataContract.ProjectData.Name = projectDataTo.Name;
 
             // Member data must exist before AddDetail, which takes the first member data key as
             // the detail's MemberDataId and uses 0 if there is none.
@@ -165,7 +165,7 @@ namespace SyneLin.DRDWizard
 
             // The design code used to convert the materials follows the project's country code.
             // Countries that are not listed fall back to the library's default code type.
-            WsLibCssService.CodeType codeType = projectDataTo.Code switch
+            WsLibCssService.CodeType codeType = projectDataTo?.Code switch
             {
                 GALVENO.CountryCode.CEN => WsLibCssService.CodeType.EN1992_1,
                 GALVENO.CountryCode.Switzerland => WsLibCssService.CodeType.NORMLC240101,
@@ -190,10 +190,10 @@ namespace SyneLin.DRDWizard
                 };
                 // The library item for the default steel is the SIA one for Swiss projects and the
                 // EN one for all others.
-                Guid id = (projectDataTo.Code == GALVENO.CountryCode.Switzerland) ? MaterialItem_GUID.SteelSIA : MaterialItem_GUID.SteelECEN;
+                Guid id = (projectDataTo?.Code == GALVENO.CountryCode.Switzerland) ? MaterialItem_GUID.SteelSIA : MaterialItem_GUID.SteelECEN;
                 WsLib.LibItemData initData = MaterialItemFactory.Create(materialMprlData, id).Define().InitData;
                 materialData.WriteData(initData);
-                int num = mainData.Material.Values.Max((m) => m.Id);
+                int num = mainData.Material.Values.Select((m) => m.Id).DefaultIfEmpty(0).Max();
                 materialData.IdMprl.Id = ++num;
                 mainData.Material.Add(materialData.IdMprl.Id, materialData);
             }
@@ -247,7 +247,7 @@ namespace SyneLin.DRDWizard
                 {
                     operationID++;
                     wallData.ShapeCode = 1;
-                    wallData.OperationId = element2D.Id;
+                    wallData.OperationId = operationID;
                     wallData.Thickness = element2D.Thickness;
                     GALVENO.Geometry2D.IRegion2D iRegion2D = ConvertTo2DMoje(element2D.GeometricRegion);
                     wallData.GeneralShape = Geometry2DConvertor.Convert(iRegion2D.Outline, null);
@@ -358,7 +358,11 @@ namespace SyneLin.DRDWizard
         /// </summary>
         private GALVENO.Geometry3D.IPoint3D ConvertTo2D(GALVENO.Geometry3D.Vector3D normal, GALVENO.Geometry3D.IPoint3D pointSupport)
         {
-            return GALVENO.Geometry3D.GeomOperation.GetLCSMatrix(normal).TransformToLCS(pointSupport);
+            GALVENO.Geometry3D.Matrix44 lCSMatrix = GALVENO.Geometry3D.GeomOperation.GetLCSMatrix(normal);
+            lCSMatrix.AxisX = GetPositiveVector(lCSMatrix.AxisX);
+            lCSMatrix.AxisY = GetPositiveVector(lCSMatrix.AxisY);
+            lCSMatrix.AxisZ = GetPositiveVector(lCSMatrix.AxisZ);
+            return lCSMatrix.TransformToLCS(pointSupport);
         }
 
         /// <summary>
@@ -420,8 +424,8 @@ namespace SyneLin.DRDWizard
 
         /// <summary>
         /// Projects a 3D region into its own plane. Curved segments are first linearised within a
-        /// 0.3 tolerance. The local axes are replaced by their absolute values, so the 2D
-        /// coordinates do not change sign with the orientation of the outline's normal.
+        /// 0.3 tolerance. Each local axis is reversed if needed so its first non-zero component is
+        /// positive, so the 2D coordinates do not change sign with the orientation of the outline's normal.
         /// </summary>
         private GALVENO.Geometry2D.IRegion2D ConvertTo2DMoje(GALVENO.Geometry3D.IRegion3D region3D)
         {
@@ -474,7 +478,7 @@ namespace SyneLin.DRDWizard
             DRDModeler.DRDPlugIn.ILibDataItem libDataItem = container.Resolve<DRDModeler.DRDPlugIn.LibDataFactory>().CreateType(DRDesignCmdTypes.CreatePointSupportCommandGuid);
             if (libDataItem.GetDefaultDRDesignData() is PointSupportData pointSupportData)
             {
-                pointSupportData.OperationId = 100;
+                pointSupportData.OperationId = operationID;
 
                 // Structural directions map to the wall plane as follows: global X becomes local
                 // X, global Z (vertical) becomes local Y, and rotation about global Y becomes
@@ -544,12 +548,13 @@ namespace SyneLin.DRDWizard
         }
 
         /// <summary>
-        /// Takes the absolute value of each component. This is used to fix the signs of the
-        /// projection axes.
+        /// Reverses the whole vector when its first non-zero component is negative. This is used
+        /// to fix the signs of the projection axes.
         /// </summary>
         private GALVENO.Geometry3D.Vector3D GetPositiveVector(GALVENO.Geometry3D.Vector3D vector3D)
         {
-            return new GALVENO.Geometry3D.Vector3D(Math.Abs(vector3D.DirectionX), Math.Abs(vector3D.DirectionY), Math.Abs(vector3D.DirectionZ));
+            double lead = !GALVENO.Extension.IsZero(vector3D.DirectionX) ? vector3D.DirectionX : (!GALVENO.Extension.IsZero(vector3D.DirectionY) ? vector3D.DirectionY : vector3D.DirectionZ);
+            return lead < 0 ? new GALVENO.Geometry3D.Vector3D(-vector3D.DirectionX, -vector3D.DirectionY, -vector3D.DirectionZ) : vector3D;
         }
 
         #endregion Private Methods
