@@ -314,9 +314,9 @@ namespace SyneLin.DRDWizard.Services
                         // imported case under the same key exists.
                         if (lcWithLoadImp.Value is not null && importedItem.Loads is not null &&
                             importedItem.Loads.TryGetValue(lcWithLoadImp.Key, out var importedCalcCase) &&
-                            !importedCalcCase.LoadImpulses.Contains(oldLoadImpulses.Key))
+                            importedCalcCase.LoadImpulses?.Contains(oldLoadImpulses.Key) != true)
                         {
-                            importedCalcCase.LoadImpulses.Add(oldLoadImpulses.Key);
+                            (importedCalcCase.LoadImpulses ??= []).Add(oldLoadImpulses.Key);
                         }
                     }
                 }
