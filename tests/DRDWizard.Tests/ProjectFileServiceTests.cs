@@ -45,7 +45,7 @@ public class ProjectFileServiceTests
 	}
 
 	[Fact]
-	public async Task ProjectSavedWithoutSyncDataFailsToLoad()
+	public async Task ProjectSavedWithoutSyncDataLoadsWithNoSyncData()
 	{
 		var service = new ProjectFileService();
 		string root = Path.Combine(Path.GetTempPath(), "drdwizard-" + Guid.NewGuid());
@@ -55,7 +55,10 @@ public class ProjectFileServiceTests
 		{
 			await service.SaveDrdProjectWithMainDataOnlyAsync(new MainDataContract(), projectFile, Path.Combine(root, "save"));
 
-			await Assert.ThrowsAsync<FileNotFoundException>(() => service.ExtractAndLoadDrdProjectAsync(projectFile, Path.Combine(root, "load")));
+			var (loaded, loadedSync) = await service.ExtractAndLoadDrdProjectAsync(projectFile, Path.Combine(root, "load"));
+
+			Assert.NotNull(loaded);
+			Assert.Null(loadedSync);
 		}
 		finally
 		{

@@ -67,8 +67,8 @@ namespace SyneLin.DRDWizard.Services
             // Extract to temporary directory
             await new ProjectExtractor().ExtractAsync(tempFileName, projTempDir);
             
-            // Both files are read from the extracted folder. A missing sync file is not skipped
-            // here and fails just as a missing main file would.
+            // Both files are read from the extracted folder. A missing sync file gives null sync
+            // data, while a missing main file still fails.
             var mainDataContract = DeserializeMainData(projTempDir);
             var syncDataContract = DeserializeSyncData(projTempDir);
 
@@ -261,7 +261,12 @@ namespace SyneLin.DRDWizard.Services
         private static SynchronizationDataContract DeserializeSyncData(string projTempDir)
         {
             string modelerDataDirectory = Path.Combine(projTempDir, DefaultFileNames.ModelerDataDirectory);
-            return DataSerializer<SynchronizationDataContract>.ReadXML(Path.Combine(modelerDataDirectory, DrdFileNames.SyncData));
+            string syncDataPath = Path.Combine(modelerDataDirectory, DrdFileNames.SyncData);
+            if (!File.Exists(syncDataPath))
+            {
+                return null;
+            }
+            return DataSerializer<SynchronizationDataContract>.ReadXML(syncDataPath);
         }
         #endregion
 
