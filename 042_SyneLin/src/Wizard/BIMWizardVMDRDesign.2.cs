@@ -327,6 +327,11 @@ namespace SyneLin.Wizard
         /// </summary>
         private List<double> GetSectionsForCombinations(double start, double end)
         {
+            if (!this.FrameData.UserDefinedForcesPositions.Any())
+            {
+                return null;
+            }
+
             int lcID = this.FrameData.UserDefinedForcesPositions.FirstOrDefault().Value.UserDefForceLoadCaseId;
             IEnumerable<UserDefForcesPosition> onlyRightDefinedList = this.FrameData.UserDefinedForcesPositions.Values.Where(p => p.UserDefForceLoadCaseId == lcID && p.Dx.IsGreater(start, 1e-10) && p.Dx.IsLesser(end, 1e-10));
 
@@ -547,7 +552,7 @@ namespace SyneLin.Wizard
 
             // The new id is one above the highest existing id. For example, ids 1, 2 and 5 give 6.
             // The same value is both the material id and its key in FrameData.
-            int matDataId = this.FrameData.Material.Values.Max(m => m.Id);
+            int matDataId = this.FrameData.Material.Values.Select(m => m.Id).DefaultIfEmpty(0).Max();
             matData.IdMprl.Id = matDataId = matDataId + 1;
             this.FrameData.Material.Add(matData.IdMprl.Id, matData);
         }
