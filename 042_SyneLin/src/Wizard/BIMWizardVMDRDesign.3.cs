@@ -86,9 +86,13 @@ namespace SyneLin.Wizard
                         foreach (var combi in combination.CombiRule)
                         {
                             // Frame load cases carry an offset of 10000 over the ids used in
-                            // combination rules, so 10012 matches rule id 12. This lookup is not
-                            // null-checked, unlike the one in GetCombiItem.
+                            // combination rules, so 10012 matches rule id 12. As in GetCombiItem,
+                            // a rule item without user-defined forces is skipped.
                             var ufd = FrameData.UserDefinedForces.Values.FirstOrDefault(c => c.LoadCase - 10000 == combi.Item2);
+                            if (ufd == null)
+                            {
+                                continue;
+                            }
                             this.FrameData.LoadCase.TryGetValue(ufd.LoadCase, out LoadCaseData loadCase);
 
                             // Rheologic cases contribute neither a combination item nor forces to
