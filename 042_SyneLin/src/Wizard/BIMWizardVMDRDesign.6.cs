@@ -173,6 +173,7 @@ namespace SyneLin.Wizard
 			DRDModeler.DRDPlugIn.CalcCaseData calcCaseData = CreateCalcCaseData(container, ++lcId, lc, lcType, loadCaseName, combiName);
 			if (calcCaseData != null)
 			{
+				calcCaseData.IsActive = isActive;
 				LoadCaseType loadCaseType = lc != null ? GetLoadCaseType(lc) : LoadCaseType.PermanentStandard;
 				if (IsLoadCaseAvailable(loadCaseType))
 				{
