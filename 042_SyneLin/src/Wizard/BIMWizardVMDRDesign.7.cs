@@ -130,7 +130,7 @@ namespace SyneLin.Wizard
                 var member1 = container.Resolve<LibDataFactory>().CreateType(SyneLin.DRDesign.DRDesignCmdTypes.CreateMember1DCommandGuid)
                 .ToDRD(drMember.Value.Data, null) as SyneLin.DRDesign.Data.Member1DData;
 
-                if (member1 != null && member1.TrimMember == SyneLin.DRDesign.Data.TrimMemberType.Start && member1.TrimMember == SyneLin.DRDesign.Data.TrimMemberType.To_Support)
+                if (member1 != null && (member1.TrimMember == SyneLin.DRDesign.Data.TrimMemberType.Start || member1.TrimMember == SyneLin.DRDesign.Data.TrimMemberType.Both || member1.TrimMember == SyneLin.DRDesign.Data.TrimMemberType.To_Support))
                 {
                     if (Extension.IsEqual(load.Position, startPoint))
                     {
@@ -143,12 +143,12 @@ namespace SyneLin.Wizard
             var lastMember = frameDataDetail.Beam.Values.LastOrDefault();
             if (lastMember != null)
             {
-                var drMember = detailData.Geometry.FirstOrDefault(g => g.Value.Id == startMember.Id);
+                var drMember = detailData.Geometry.FirstOrDefault(g => g.Value.Id == lastMember.Id);
 
                 var member1 = container.Resolve<LibDataFactory>().CreateType(SyneLin.DRDesign.DRDesignCmdTypes.CreateMember1DCommandGuid)
                 .ToDRD(drMember.Value.Data, null) as SyneLin.DRDesign.Data.Member1DData;
 
-                if (member1 != null && member1.TrimMember == SyneLin.DRDesign.Data.TrimMemberType.Start && member1.TrimMember == SyneLin.DRDesign.Data.TrimMemberType.To_Support)
+                if (member1 != null && (member1.TrimMember == SyneLin.DRDesign.Data.TrimMemberType.End || member1.TrimMember == SyneLin.DRDesign.Data.TrimMemberType.Both || member1.TrimMember == SyneLin.DRDesign.Data.TrimMemberType.To_Support))
                 {
                     if (Extension.IsEqual(load.Position, endPoint))
                     {
