@@ -210,7 +210,7 @@ namespace SyneLin.Wizard
 					Tuple<ICrossSection, ICrossSection> mapResults = null;
 					if (mapCss.TryGetValue(beam.CssBegin, out mapResults))
 					{
-						originalEcc.Add(beam.Id, new Tuple<Vector3D, Vector3D>(new Vector3D(0, hd.EccBeginY, hd.EccBeginZ), new Vector3D(0, hd.EccBeginY, hd.EccBeginZ)));
+						originalEcc.Add(beam.Id, new Tuple<Vector3D, Vector3D>(new Vector3D(0, hd.EccBeginY, hd.EccBeginZ), new Vector3D(0, hd.EccEndY, hd.EccEndZ)));
 
 						hd.EccBeginZ += mapResults.Item2.CssCharact.Cgy;
 						hd.EccEndZ += mapResults.Item2.CssCharact.Cgy;
@@ -226,7 +226,7 @@ namespace SyneLin.Wizard
 					// A haunched beam is shifted only when both its end sections are mapped.
 					if (mapCss.TryGetValue(hd.CssBegin, out mapResultsBegin) && mapCss.TryGetValue(hd.CssEnd, out mapResultsEnd))
 					{
-						originalEcc.Add(beam.Id, new Tuple<Vector3D, Vector3D>(new Vector3D(0, hd.EccBeginY, hd.EccBeginZ), new Vector3D(0, hd.EccBeginY, hd.EccBeginZ)));
+						originalEcc.Add(beam.Id, new Tuple<Vector3D, Vector3D>(new Vector3D(0, hd.EccBeginY, hd.EccBeginZ), new Vector3D(0, hd.EccEndY, hd.EccEndZ)));
 						hd.EccBeginZ += mapResultsBegin.Item2.CssCharact.Cgy;
 						hd.EccEndZ += mapResultsEnd.Item2.CssCharact.Cgy;
 						hd.EccBeginY += mapResultsBegin.Item2.CssCharact.Cgx;
@@ -375,9 +375,9 @@ namespace SyneLin.Wizard
 		{
 			Dictionary<int, IDictionary<IMaterial, double>> frameDataGeneralCssMat = new Dictionary<int, IDictionary<IMaterial, double>>();
 			Dictionary<int, IDictionary<ICrossSection, IList<double>>> frameDataGeneralCssTrans = new Dictionary<int, IDictionary<ICrossSection, IList<double>>>(); //dictionary css id, transition points of css exceeded before point, dictionary css => css css, numer in list of parts inversed
-			// Max throws on an empty material container. The value is passed by ref, so ids keep
+			// Max throws on an empty cross-section container. The value is passed by ref, so ids keep
 			// rising across members.
-			int lastCssSMId = IdeaProject.ServiceInputParam.StructuralModel.ContainerStorage.GetContainer<IMaterial>().Max(i => i.Id);
+			int lastCssSMId = IdeaProject.ServiceInputParam.StructuralModel.ContainerStorage.GetContainer<ICrossSection>().Max(i => i.Id);
 
 			foreach (var member in listMmeber1D)
 			{
