@@ -78,6 +78,9 @@ namespace SyneLin.Wizard
 						// The frame data has to exist before the select page is built, because
 						// that page receives dataWizardVM.
 						DRDesignPageControl();
+                        // This does nothing once frameData is set. It covers the case where
+                        // DRDesignPageControl returned early because CreateIOMAsyncImpl was null.
+                        CreateFrameData(null);
 						page = DRDPageControl();
 						if (page != null)
 						{
@@ -90,9 +93,6 @@ namespace SyneLin.Wizard
 						ActPage.PageLayout = myPageLayout;
 						(ActPage as System.Windows.Controls.UserControl).Width = pagewdth;
 						(ActPage as System.Windows.Controls.UserControl).Height = pageheight;
-                        // This does nothing once frameData is set. It covers the case where
-                        // DRDesignPageControl returned early because CreateIOMAsyncImpl was null.
-                        CreateFrameData(null);
                         return Task.FromResult(page);
 					case "DRDesignPageControlWall":
 						page = new DRDesignFirstPageBIMWizardWall(myData);
@@ -274,7 +274,7 @@ namespace SyneLin.Wizard
 					case "DRDesignPageControl":
 						return await GetPageAsync("DesignCodePageControl");
 					case "DRDesignDRSelectPageControl":
-						return await GetPageAsync("DRDesignPageControl");
+						return await GetPageAsync("DesignCodePageControl");
 					case "DRDesignReinforcementControl":
 						return await GetPageAsync("DRDesignDRSelectPageControl");
 					case "DRDUserResultsSelection":
