@@ -59,7 +59,8 @@ namespace SyneLin.Wizard
         /// </summary>
         private void AddReinforcement(IIdeaContainer container, DRDModeler.Data.MainDataContract mainData, DRDModeler.Data.MainData detailData, ReinforcementVM reinforcementPageVM, DRegionConversion frameDataDetail, IMaterialContainerConversionTable convTable)
         {
-            new DesignMemberWrapper(((IDesignGroup)(IdeaProject.ServiceInputParam.StructuralModel.ContainerStorage.GetContainer<ICheckMember>().GetElements().FirstOrDefault().Value as GALVENO.StructModel.Structure.ICompoundCheckMember1D)).Validator.LeadingMember as IDesignMember);
+            if (IdeaProject.ServiceInputParam.StructuralModel.ContainerStorage.GetContainer<ICheckMember>().GetElements().Select(e => e.Value).FirstOrDefault() is GALVENO.StructModel.Structure.ICompoundCheckMember1D compoundMember)
+                new DesignMemberWrapper(((IDesignGroup)compoundMember).Validator.LeadingMember as IDesignMember);
 
             // New items are numbered from the current highest key, so they never collide with
             // items already in the dictionary. An empty dictionary starts the numbering at 1.
