@@ -9,7 +9,7 @@ namespace SyneLin.Common
 	public static class DataContractUtil
 	{
 		/// <summary>
-		/// Nulls compare equal only to nulls. Otherwise equality uses, in order: the int value for
+		/// Nulls compare equal only to nulls. Otherwise equality uses, in order: the value for
 		/// enums, then IEquatable, then a recursive compare of readable [DataMember] properties.
 		/// </summary>
 		public static bool ValueEquals(System.Type t, object o1, object o2)
@@ -19,9 +19,8 @@ namespace SyneLin.Common
 
 			if (t.BaseType == typeof(System.Enum))
 			{
-				// Unboxing to int throws InvalidCastException for enums whose underlying type is
-				// not int.
-				return (int)o1 == (int)o2;
+				// Boxed Equals compares the value for any underlying type.
+				return o1.Equals(o2);
 			}
 
 			System.Type iequatable = t.GetInterface("IEquatable`1", false);
@@ -85,7 +84,7 @@ namespace SyneLin.Common
 
 			if (t.BaseType == typeof(System.Enum))
 			{
-				if ((int)master == (int)slave) return null;
+				if (master.Equals(slave)) return null;
 				else return string.Format("({0}) --> '{1}' != '{2}'", name, master.ToString(), slave.ToString());
 			}
 
