@@ -13,6 +13,13 @@ public class ViewSettings : ApplicationSettingsBase
 	public string Theme { get => (string)this["Theme"]; set => this["Theme"] = value; }
 }
 
+[SettingsProvider(typeof(SharedSettingsProvider))]
+public class NoteSettings : ApplicationSettingsBase
+{
+	[UserScopedSetting, SettingsManageability(SettingsManageability.Roaming)]
+	public string Note { get => (string)this["Note"]; set => this["Note"] = value; }
+}
+
 [Collection("settings files")]
 public class SharedSettingsProviderTests
 {
@@ -43,6 +50,35 @@ public class SharedSettingsProviderTests
 			var again = new ViewSettings();
 			Assert.Equal(42, again.Zoom);
 			Assert.Equal("dark", again.Theme);
+		}
+		finally
+		{
+			Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
+			if (Directory.Exists(root)) Directory.Delete(root, true);
+		}
+	}
+
+	[Fact]
+	public void SettingsWithoutAValueAreSaved()
+	{
+		var root = Path.Combine(Path.GetTempPath(), "synelin-shared-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(Path.Combine(root, "local"));
+		Directory.CreateDirectory(Path.Combine(root, "roaming"));
+		Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(root, "local"));
+		Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(root, "roaming"));
+		try
+		{
+			// A new roaming setting with no value, then a stored one set back to none.
+			var settings = new NoteSettings();
+			Assert.Null(settings.Note);
+			settings.Save();
+			settings.Note = "first";
+			settings.Save();
+			settings.Note = null;
+			settings.Save();
+
+			Assert.True(string.IsNullOrEmpty(new NoteSettings().Note));
 		}
 		finally
 		{

@@ -903,9 +903,8 @@ namespace SyneLin.Common
             // If these is an existing node for the value - just overwrite the value
             if (writeNode != null)
             {
-                // SerializedValue is dereferenced without a null check when the node already
-                // exists.
-                writeNode.InnerText = propVal.SerializedValue.ToString();
+                // A null SerializedValue is written as empty text when the node already exists.
+                writeNode.InnerText = propVal.SerializedValue?.ToString() ?? string.Empty;
             }
             // Else create a new one
             else
@@ -922,9 +921,12 @@ namespace SyneLin.Common
                         RoamingSettingsXML.SelectSingleNode(ROOT).AppendChild(sectionNode);
                     }
                     // create node for the setting
-                    writeNode = RoamingSettingsXML.CreateElement(propVal.Name);
-                    writeNode.InnerText = propVal.SerializedValue.ToString();
-                    sectionNode.AppendChild(writeNode);
+                    if (propVal.SerializedValue != null)
+                    {
+                        writeNode = RoamingSettingsXML.CreateElement(propVal.Name);
+                        writeNode.InnerText = propVal.SerializedValue.ToString();
+                        sectionNode.AppendChild(writeNode);
+                    }
                 }
                 else
                 {
