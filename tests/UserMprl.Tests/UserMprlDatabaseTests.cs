@@ -90,6 +90,19 @@ public sealed class UserMprlDatabaseTests : IDisposable
     }
 
     [Fact]
+    public async Task Repository_RemovingASectionNotInTheDatabase_ReturnsFalseAndLaterSavesWork()
+    {
+        using var service = new AppDataUserMprlDatabaseService();
+        var (table, _) = await FillAsync(service);
+
+        Assert.False(await service.CssRepository.Remove(new CrossSection { Id = Guid.NewGuid(), Name = "Never stored" }));
+        await service.CssRepository.Add(new CrossSection { Id = Guid.NewGuid(), Name = "HEA 100 user", Table = table, Shape = new Shape { TypeId = ShapeA, Data = "<c/>" } });
+
+        using var reopened = new AppDataUserMprlDatabaseService(new UserMprlContextFactory().CreateDbContext(), true);
+        Assert.Equal(3, (await reopened.CssRepository.GetAll()).Count);
+    }
+
+    [Fact]
     public async Task GeneralSections_AreReadWithPartsAndStressPoints()
     {
         var table = new Table { Id = Guid.NewGuid(), Name = "General", ShapeId = ShapeA };

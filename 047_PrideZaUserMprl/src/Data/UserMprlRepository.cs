@@ -46,8 +46,8 @@ internal class UserMprlRepository<T> : IUserMprlRepository<T>
     }
 
     /// <summary>
-    /// Returns false when the entity ends up untracked after Remove, so nothing is saved in that
-    /// case.
+    /// Returns false when the entity ends up untracked after Remove, or is not in the database, so
+    /// nothing is deleted in that case.
     /// </summary>
     public async Task<bool> Remove(T entity, CancellationToken cancellationToken = default)
     {
@@ -59,7 +59,15 @@ internal class UserMprlRepository<T> : IUserMprlRepository<T>
             return false;
         }
 
-        var removed = await _context.SaveChangesAsync(cancellationToken);
+        try
+        {
+            var removed = await _context.SaveChangesAsync(cancellationToken);
+        }
+        catch (DbUpdateConcurrencyException)
+        {
+            _context.Entry(entity).State = EntityState.Detached;
+            return false;
+        }
         return true;
     }
 
