@@ -386,8 +386,9 @@ namespace PrideZa.ConnectionRestApi.Services
 			using var projectIdContext = ideaLogger.PushProperty("ProjectId", projectId);
 
 			ideaLogger.LogDebug("Releasing project {ProjectId}", projectId);
-			// Unknown or already released ids are a no-op, so Release may be called repeatedly.
-			if (!temporaryProjects.TryGetValue(projectId, out var projectDataOnDisk))
+			// Unknown, already released or not owned ids are a no-op, so Release may be called repeatedly.
+			if (!(_clientProjects.TryGetValue(clientId, out var ownedProjects) && ownedProjects.Contains(projectId))
+				|| !temporaryProjects.TryGetValue(projectId, out var projectDataOnDisk))
 			{
 				ideaLogger.LogDebug("Project was not found in cache, skipping the release");
 				return;
