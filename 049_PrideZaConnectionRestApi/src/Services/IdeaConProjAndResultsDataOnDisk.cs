@@ -174,8 +174,8 @@ namespace PrideZa.ConnectionRestApi.Services
 		{
 			using var projectIdStack = ideaLogger.PushProperty("ProjectId", projectId);
 
-			// Only the first call opens and updates the project. Later calls return the same
-			// instance.
+			// Only the first successful call opens and updates the project. Later calls return
+			// the same instance.
 			if (connectionProject != null)
 			{
 				ideaLogger.LogDebug("GetProjectAsync: Providing already opened and updated project");
@@ -190,13 +190,32 @@ namespace PrideZa.ConnectionRestApi.Services
 			var imporFactory = new ConnInProjectFactory(this.mprlManager, sharedSettingsProvider, this.generalSettings, this.seatStatusProvider, this.solverCallback);
 
 			// This needs OpenAsync to have set the blob storage. The field is assigned before
-			// opening, so Dispose still disposes the project if OpenAndUpdateAsync throws.
-			this.connectionProject = new ConnectionProject(projectBlobStorage, imporFactory, projectWorkingDirectory);
+			// opening, so Dispose can reach the project while it opens. If opening fails, the
+			// project is disposed and the field cleared so that a later call opens it again.
+			IConnectionProject project = new ConnectionProject(projectBlobStorage, imporFactory, projectWorkingDirectory);
+			this.connectionProject = project;
 
-			await this.connectionProject.OpenAndUpdateAsync();
+			try
+			{
+				await project.OpenAndUpdateAsync();
 
-			// Propagates settings from project
-			sharedSettingsProvider.ConnectProjectSettings(this.connectionProject.GetDataContract());
+				// Propagates settings from project
+				sharedSettingsProvider.ConnectProjectSettings(project.GetDataContract());
+			}
+			catch
+			{
+				this.connectionProject = null;
+				try
+				{
+					project.Dispose();
+				}
+				catch (Exception ex)
+				{
+					ideaLogger.LogWarning("Disposing connection project failed", ex);
+				}
+
+				throw;
+			}
 			
 			return this.connectionProject;
 		}
