@@ -302,10 +302,10 @@ namespace AdvanceDesignPlugIn_IDEA_Connection
             // For "C:\p\Bridge.IdeaCon" this gives "C:\p\Bridge.xml". SaveToFiles adds "R" and "E"
             // to it for the results file and the messages file.
             string saveFileDialog = sourceProjectPath + @"\" + projectName + ".xml";
-            SaveToFiles(openModel, openModelResult, openMessages, saveFileDialog);
+            bool saved = SaveToFiles(openModel, openModelResult, openMessages, saveFileDialog);
 
 
-            structuralSettings.CreatedSuccessfully = true;
+            structuralSettings.CreatedSuccessfully = saved;
             return Task.CompletedTask;
         }
 
@@ -347,10 +347,10 @@ namespace AdvanceDesignPlugIn_IDEA_Connection
 
             string saveFileDialog = sourceProjectPath + @"\" + projectName + ".xml";
             ideaLogger?.Info("IOM saveFileDialog: {0}", saveFileDialog);
-            SaveToFiles(openModel, openModelResult, openMessages, saveFileDialog);
+            bool saved = SaveToFiles(openModel, openModelResult, openMessages, saveFileDialog);
 
 
-            structuralSettings.CreatedSuccessfully = true;
+            structuralSettings.CreatedSuccessfully = saved;
             return Task.CompletedTask;
         }
 
