@@ -57,6 +57,11 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
         private readonly object _syncLock = new object();
 
         /// <summary>
+        /// Serializes entity rebuilds between the timer thread and the UI thread
+        /// </summary>
+        private readonly object _updateLock = new object();
+
+        /// <summary>
         /// Array of vertices for loads (reused to avoid allocations)
         /// </summary>
         private readonly List<float> _pointArray = new List<float>();
@@ -150,6 +155,14 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
         /// the member set is collected again, and new entities are queued in one SceneUpdateItem.
         /// </summary>
         private void UpdateEntity()
+        {
+            lock (_updateLock)
+            {
+                UpdateEntityCore();
+            }
+        }
+
+        private void UpdateEntityCore()
         {
             var updateItem = new SceneUpdateItem();
 
