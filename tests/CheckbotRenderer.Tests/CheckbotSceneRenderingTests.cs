@@ -181,6 +181,25 @@ public class CheckbotSceneRenderingTests
 	}
 
 	[Fact]
+	public async Task A_member_rebuilt_for_a_new_cross_section_stays_hidden_while_members_are_switched_off()
+	{
+		var m = BuildModel();
+		await using var host = new CheckbotSceneHost();
+		await host.ShowAsync(m.Scene);
+		int before = host.AddedReferences.Count;
+
+		m.Scene.Members1DVisible = false;
+		var section = new CrossSectionViewModel(Logger) { CrossSectionId = 2, Name = "SHS200" };
+		section.AddRegion(Square(0.2));
+		m.Beam.CrossSection = section;
+		await host.SettleAsync();
+
+		var rebuilt = host.AddedReferences.Skip(before).Where(r => r.Entity.ViewModel == m.Beam && r.Entity is BlockWithEdgeReference).ToList();
+		Assert.NotEmpty(rebuilt);
+		Assert.All(rebuilt, r => Assert.False(r.Entity.Visible));
+	}
+
+	[Fact]
 	public void Isolating_a_member_keeps_its_nodes_and_the_connections_of_its_design_member()
 	{
 		var m = BuildModel();

@@ -209,6 +209,7 @@ namespace PrideZa.Checkbot.Renderer3D.Renderers
 				_fullReference = UpdateMemberEntityForLod(updateItem, _fullReference, LevelOfDetail.Full);
 				_simplifiedReference = UpdateMemberEntityForLod(updateItem, _simplifiedReference, LevelOfDetail.Simplified);
 				_inDistanceReference = UpdateMemberEntityForLod(updateItem, _inDistanceReference, LevelOfDetail.InDistance);
+				UpdateMembersVisibility(false);
 			});
 
 			UpdateRefLine();
