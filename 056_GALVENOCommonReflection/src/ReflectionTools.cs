@@ -129,8 +129,13 @@ namespace GALVENO.Common.Reflection
         /// <returns>List of tuples (property info, object)</returns>
         public static IList<Tuple<PropertyInfo, object>> GetAllPublicPropertiesOfType<T>(object instance)
         {
+            return GetAllPublicPropertiesOfType<T>(instance, new HashSet<object>(new ReferenceEqualityComparer()));
+        }
+
+        private static IList<Tuple<PropertyInfo, object>> GetAllPublicPropertiesOfType<T>(object instance, HashSet<object> visited)
+        {
             var properties = new List<Tuple<PropertyInfo, object>>();
-            if (instance == null)
+            if (instance == null || !visited.Add(instance))
                 return properties;
 
             foreach (var pi in instance.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public))
@@ -141,13 +146,15 @@ namespace GALVENO.Common.Reflection
                     properties.Add(new Tuple<PropertyInfo, object>(pi, instance));
                     continue;
                 }
+                if (pi.GetIndexParameters().Length > 0)
+                    continue;
                 var compositeValue = pi.GetValue(instance);
                 // Collections are not reported themselves; each item is searched in turn.
                 if (compositeValue is IEnumerable enumerable)
                 {
                     foreach (var item in enumerable)
                     {
-                        properties.AddRange(GetAllPublicPropertiesOfType<T>(item));
+                        properties.AddRange(GetAllPublicPropertiesOfType<T>(item, visited));
                     }
                     continue;
                 }
@@ -155,10 +162,11 @@ namespace GALVENO.Common.Reflection
                 // returned object. A null value yields nothing.
                 if (pi.PropertyType.IsClass || pi.PropertyType.IsInterface)
                 {
-                    properties.AddRange(GetAllPublicPropertiesOfType<T>(compositeValue));
+                    properties.AddRange(GetAllPublicPropertiesOfType<T>(compositeValue, visited));
                     continue;
                 }
             }
+            visited.Remove(instance);
             return properties;
         }
 
@@ -339,6 +347,9 @@ namespace GALVENO.Common.Reflection
             // MemberwiseClone copies every field shallowly, so primitive and string fields are
             // already correct; CopyFields only replaces the reference-bearing ones.
             var cloneObject = CloneMethod.Invoke(originalObject, null);
+            // Registering before the elements and fields are copied makes any reference back to
+            // this object resolve to the clone instead of recursing without end.
+            visited.Add(originalObject, cloneObject);
             if (typeToReflect.IsArray && !IsPrimitive(typeToReflect.GetElementType()))
             {
                 Array clonedArray = (Array)cloneObject;
@@ -346,9 +357,6 @@ namespace GALVENO.Common.Reflection
                 // after MemberwiseClone, so each slot is overwritten with its own deep copy.
                 clonedArray.ForEach((array, indices) => array.SetValue(InternalCopy(clonedArray.GetValue(indices), visited), indices));
             }
-            // Registering before the fields are copied makes any reference back to this object
-            // resolve to the clone instead of recursing without end.
-            visited.Add(originalObject, cloneObject);
             CopyFields(originalObject, visited, cloneObject, typeToReflect);
             // GetFields on a derived type does not return private fields declared in base types,
             // so each base level is walked for its private fields.

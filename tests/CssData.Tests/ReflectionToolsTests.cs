@@ -43,6 +43,45 @@ public class ReflectionToolsTests
         Assert.NotSame(first.Grid, copy.Grid);
     }
 
+    public class Part
+    {
+        public string Name { get; set; } = "";
+        public Truss? Owner { get; set; }
+    }
+
+    public class Truss
+    {
+        public string Name { get; set; } = "";
+        public List<Part> Parts { get; set; } = new();
+        public Part this[int index] => Parts[index];
+    }
+
+    [Fact]
+    public void GetAllPublicPropertiesOfType_FindsEachStringOnceInAGraphWithBackReferencesAndAnIndexer()
+    {
+        var frame = new Truss { Name = "frame" };
+        frame.Parts.Add(new Part { Name = "beam", Owner = frame });
+        frame.Parts.Add(new Part { Name = "column", Owner = frame });
+
+        var found = ReflectionTools.GetAllPublicPropertiesOfType<string>(frame);
+
+        Assert.Equal(new[] { "frame", "beam", "column" }, found.Select(f => (string)f.Item1.GetValue(f.Item2)!));
+    }
+
+    [Fact]
+    public void DeepCopy_ClonesAnArrayWhoseElementRefersBackToIt()
+    {
+        var parts = new object[1];
+        parts[0] = new object[] { "beam", parts };
+
+        var copy = ReflectionTools.DeepCopy(parts);
+
+        var element = (object[])copy[0];
+        Assert.NotSame(parts[0], element);
+        Assert.Equal("beam", element[0]);
+        Assert.Same(copy, element[1]);
+    }
+
     [Fact]
     public void Interpolate_BlendsOnlyInterpolableDoubles()
     {
