@@ -49,9 +49,8 @@ namespace RevitYjkND
         /*柱数据*/
         public unsafe Hi_CYjkDataDef_Col AddEntityColdef(Hi_CYjkDataDef_Col pGlobal)
         {
-            // The pointer from Module1.biba is written into pGlobal. The object returned is a
-            // newly created wrapper that is never given that pointer, so a caller wanting the
-            // stored definition reads it from pGlobal.
+            // The pointer from Module1.biba is written into pGlobal and also into the newly
+            // created wrapper that is returned.
             CYjkDataDef_Col* pColDef;
             Hi_CYjkDataDef_Col pColHi = null;
             
@@ -70,6 +69,7 @@ namespace RevitYjkND
             // From here on pGlobal refers to what biba returned, not to the pointer it came in
             // with.
             pGlobal.Setvalue(pColDef);
+            pColHi.Setvalue(pColDef);
             // 一些操作
             if (Module1.biwe())
                 StoreColDefSTL(pColDef);
