@@ -27,8 +27,9 @@ namespace AnalysisModelCreator
 		}
 
 		/// <summary>
-		/// Each index is the first vertex whose stress is within 0.1 of the given yield stress, or
-		/// -1 if none matches; -1 makes the getters compute it later.
+		/// The tension index is the first vertex and the compression index the last vertex whose
+		/// stress is within 0.1 of the given yield stress, or -1 if none matches; -1 makes the
+		/// getters compute it later.
 		/// </summary>
 		public static ReinforcementDiagram CreateReinforcementDiagram(IPolygon2D diagram, Point yieldPointTension, Point yieldPointCompression)
 		{
@@ -45,9 +46,9 @@ namespace AnalysisModelCreator
 				}
 				if (yieldPointCompressionInx < 0)
 				{
-					if (yieldPointCompression.Y.IsEqual(diagram[a].Y, 0.1))
+					if (yieldPointCompression.Y.IsEqual(diagram[diagram.Count - 1 - a].Y, 0.1))
 					{
-						yieldPointCompressionInx = a;
+						yieldPointCompressionInx = diagram.Count - 1 - a;
 					}
 				}
 			}
@@ -310,6 +311,18 @@ namespace AnalysisModelCreator
 						// The new point goes between index and index+1, so it takes index+1.
 						this.diagram.Insert(index + 1, pnt);
 						compressionInx = index + 1;
+						if (tensionInx > index)
+						{
+							tensionInx++;
+						}
+						if (this.yieldPointTensionInx > index)
+						{
+							this.yieldPointTensionInx++;
+						}
+						if (this.yieldPointCompressionInx > index)
+						{
+							this.yieldPointCompressionInx++;
+						}
 						break;
 					}
 				}
