@@ -513,8 +513,10 @@ namespace AnalysisModelCreator
             // finished mesh.
             analysisModel.Commit();
 
+            Vector3D beamUpAxis = upAxis;
             foreach (var info in analysisModelInfos)
             {
+                upAxis = beamUpAxis;
                 var infoModel = info.AnalysisModel as AnalysisModelK2;
                 // The base instance is never copied onto itself.
                 if (info.AnalysisModel != analysisModel)
