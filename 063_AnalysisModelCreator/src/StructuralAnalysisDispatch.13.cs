@@ -33,7 +33,7 @@ namespace AnalysisModelCreator
         /// <summary>
         /// Builds the nodal forces, nodal moments and prestress initial strains for one solver
         /// subcase from the combination rule in am.CombiDescription. Every ForceInNode,
-        /// MomentInNode and the first tendon-point strain is tagged with subcaseId, and results are
+        /// MomentInNode and tendon-point strain is tagged with subcaseId, and results are
         /// appended to solverLoadCase, so calling twice for the same subcase duplicates loads.
         /// subcaseCoeffs returns (load factor, prestress factor) for one combination item; either
         /// may be zero to switch that part off.
@@ -121,10 +121,9 @@ namespace AnalysisModelCreator
                             Vector3D move = move1 + move2;
                             if (!move.Magnitude.IsZero())
                             {
-                                // The moment is scaled by LcCoeff and dynamicFactor rather than
-                                // pw, and the rotation applied to the force is not applied to this
-                                // moment.
-                                move = move * item.LcCoeff * dynamicFactor * 9.81;
+                                // The moment is scaled by pw like the force, and the rotation
+                                // applied to the force is not applied to this moment.
+                                move = move * pw * 9.81;
 
                                 LoadImpulse loadMoment = new LoadImpulse()
                                 {
@@ -265,9 +264,8 @@ namespace AnalysisModelCreator
                                     Ltb.RbeKey rbeKey = new Ltb.RbeKey() { NodeId = item2.Key, Ecc = item4.Item2 };
                                     int currNode = GetLoadNodeIdRbe(analysisModel, rbeKey, currMapDependentNodes, currMapNodes, currMapRbeLoadNodes); 
 
-                                    // Line loads are scaled by LcCoeff and dynamicFactor, not by
-                                    // pw, unlike the point loads above.
-                                    LoadImpulse impulse = item4.Item1 * (item.LcCoeff * dynamicFactor);
+                                    // Line loads are scaled by pw, like the point loads above.
+                                    LoadImpulse impulse = item4.Item1 * pw;
                                     if (rotate)
                                     {
                                         Matrix44 matrix44 = new Matrix44(analysisModel.MapedNodes[item2.Key], new Vector3D(1, 0, 0), new Vector3D(0, 1, 0), new Vector3D(0, 0, 1));
@@ -403,9 +401,9 @@ namespace AnalysisModelCreator
                                 if (losses != null && losses.Length > 0 && currNode1 != currNode2)
                                 {
                                     InitialStrainNode initialStrainNode1 = new InitialStrainNode();
-                                    // This strain is tagged with solverLoadCase.ID, while the
-                                    // first point's strain uses subcaseId.
-                                    initialStrainNode1.ID = solverLoadCase.ID;// this means loadcase
+                                    // This strain is tagged with subcaseId, like the first
+                                    // point's strain.
+                                    initialStrainNode1.ID = subcaseId;// this means loadcase
                                     initialStrainNode1.NodeId = currNode2;
                                     if (losses.Length > 1)
                                     {

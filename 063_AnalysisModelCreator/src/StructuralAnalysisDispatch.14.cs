@@ -120,10 +120,9 @@ namespace AnalysisModelCreator
 							Vector3D vector3D3 = vector3D + vector3D2;
 							if (!GALVENO.Extension.IsZero(vector3D3.Magnitude))
 							{
-								// This moment is scaled by LcCoeff*dynamicFactor, not by num, so
-								// it does not subtract the unit case the way the forces do in
-								// later subcases.
-								vector3D3 = vector3D3 * (double)item.LcCoeff * dynamicFactor * 9.81;
+								// This moment is scaled by num like the forces, so it subtracts
+								// the unit case in later subcases.
+								vector3D3 = vector3D3 * num * 9.81;
 								LoadImpulse item4 = default(LoadImpulse);
 								item4.X = vector3D3.DirectionX;
 								item4.Y = vector3D3.DirectionY;
