@@ -249,9 +249,9 @@ namespace AnalysisModelCreator
 									Ecc = item11.Item2
 								};
 								int loadNodeIdRbe3 = GetLoadNodeIdRbe(analysisModel, currentPos, currMapDependentNodes, currMapNodes, currMapRbeLoadNodes);
-								// Line loads are scaled by LcCoeff*dynamicFactor, not by num, so
-								// the unit case is not subtracted from them in later subcases.
-								LoadImpulse loadImpulse = item11.Item1 * (item.LcCoeff * dynamicFactor);
+								// Line loads are scaled by num, so the unit case is subtracted
+								// from them in later subcases like the point loads.
+								LoadImpulse loadImpulse = item11.Item1 * num;
 								if (rotate)
 								{
 									Matrix44 matrix2 = new Matrix44(analysisModel.MapedNodes[item10.Key], new Vector3D(1, 0, 0), new Vector3D(0, 1, 0), new Vector3D(0, 0, 1));
@@ -371,9 +371,8 @@ namespace AnalysisModelCreator
 						if (lossesByTendonPosition2 != null && lossesByTendonPosition2.Length != 0 && num3 != num4)
 						{
 							InitialStrainNode initialStrainNode2 = new InitialStrainNode();
-							// The end point takes solverLoadCase.ID, while the start point uses
-							// subcaseId.
-							initialStrainNode2.ID = solverLoadCase.ID;
+							// The end point takes subcaseId, like the start point.
+							initialStrainNode2.ID = subcaseId;
 							initialStrainNode2.NodeId = num4;
 							if (lossesByTendonPosition2.Length > 1)
 							{
