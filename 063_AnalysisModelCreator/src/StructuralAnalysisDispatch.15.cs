@@ -58,12 +58,12 @@ namespace AnalysisModelCreator
 				}
 				newElement.SetEccentricityReference(EccentricityReference.ProfilePositions_SS);
 
-				var eccBegin = originalElement.GetEccentricity(posBegin.ElementLeftRelPosition, false);
+				var eccBegin = originalElement.GetEccentricity(posBegin.ElementRightRelPosition, false);
 				newElement.EccentricityBegin.X = eccBegin.DirectionX;
 				newElement.EccentricityBegin.Y = eccBegin.DirectionY;
 				newElement.EccentricityBegin.Z = eccBegin.DirectionZ;
 
-				var eccEnd = originalElement.GetEccentricity(posEnd.ElementRightRelPosition, false);
+				var eccEnd = originalElement.GetEccentricity(posEnd.ElementLeftRelPosition, false);
 				newElement.EccentricityEnd.X = eccEnd.DirectionX;
 				newElement.EccentricityEnd.Y = eccEnd.DirectionY;
 				newElement.EccentricityEnd.Z = eccEnd.DirectionZ;
