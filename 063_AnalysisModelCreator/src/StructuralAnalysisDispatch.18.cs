@@ -636,7 +636,7 @@ namespace AnalysisModelCreator
                 // Fibres picked by this test hand their area to their neighbours and leave the
                 // list. Each pass removes at least one fibre, so the loop ends. The picked fibres
                 // stay in comp.Components with area 0.
-                List<Physical1DComp> comps = structuralComponentsLocal.Where(c => c.Area.IsLesser(0, 1e10)).ToList();
+                List<Physical1DComp> comps = structuralComponentsLocal.Where(c => c.Area.IsLesser(0, 1e-10)).ToList();
 
                 if (comps.Count == 0)
                 {
