@@ -104,10 +104,10 @@ namespace AnalysisModelCreator
                 // x0<->x3 jsou delky celych elementu, x0<->x2 delka prvniho a posledniho x1<->x2 delka QS
                 // y0..y1 jsou hodnoty pozice u prvku
                 // y0 = 0, y1 = x1/x3, y2=x2/x3, y3=1
-                double y1 = (end - beg) * 0.2;
-                // The 0.2 and 0.8 split points are scaled by the interval length but not offset by
-                // beg, so they match the interval bounds only when beg is 0.
-                double y2 = (end - beg) * 0.8;
+                double y1 = beg + (end - beg) * 0.2;
+                // The 0.2 and 0.8 split points are scaled by the interval length and offset by
+                // beg, so they lie within the interval bounds.
+                double y2 = beg + (end - beg) * 0.8;
 
                 // Coarse, fine, coarse, in order, so the positions appended to the shared output
                 // list stay ascending.
@@ -120,10 +120,10 @@ namespace AnalysisModelCreator
 
             // discretized segment with big and small elements
             // on the end of the segment is small elements
-            double limitSize = (end - beg) * 0.6;
+            double limitSize = beg + (end - beg) * 0.6;
 
             // small elements on the start point of the segment
-            double quasi_uniform_limit = 1 - limitSize;
+            double quasi_uniform_limit = end - (end - beg) * 0.6;
 
             // The fine part is placed at whichever end lies nearer to negative local X; with beg 0
             // and end 1 the split is at 0.6 for fine-first and at 0.4 for coarse-first.
@@ -303,7 +303,7 @@ namespace AnalysisModelCreator
             foreach (var (pMList, index, nodeAm) in deferredFreeNodes)
             {
                 Node existingFreeNode = null;
-                if (FindNode(analysisNodes, nodeAm, ref existingFreeNode, nodesAfterStructural))
+                if (FindNodeFrom(analysisNodes, nodeAm, ref existingFreeNode, nodesAfterStructural))
                 {
                     pMList[index] = existingFreeNode;
                 }
@@ -356,6 +356,21 @@ namespace AnalysisModelCreator
         private bool FindNode(IList<IPoint3D> analysisNodes, IPoint3D thisNode, ref Node nodeAm, int searchCount)
         {
             for (int j = 0; j < searchCount; j++)
+            {
+                var node = (Node)analysisNodes[j];
+                if (node.IsEqualWithTolerance(thisNode, NodeMergeTolerance))
+                {
+                    nodeAm = node;
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
+        private bool FindNodeFrom(IList<IPoint3D> analysisNodes, IPoint3D thisNode, ref Node nodeAm, int startIndex)
+        {
+            for (int j = startIndex; j < analysisNodes.Count; j++)
             {
                 var node = (Node)analysisNodes[j];
                 if (node.IsEqualWithTolerance(thisNode, NodeMergeTolerance))
