@@ -213,7 +213,7 @@ namespace AnalysisModelCreator
 						var pos = 0.0;
 
 						// add all non terp part with reference thermal state
-						foreach (var thPart in sortedCstPos)
+						foreach (var thPart in sortedCstPos.Select(p => (Begin: p.Begin, End: p.End)).Concat(new[] { (Begin: 1.0, End: 1.0) }.Where(_ => sortedCstPos.Count > 0)))
 						{
 							// A thermal part that does not start at pos leaves a gap before it.
 							// The gap gets a part at the 20 °C reference state with no temperature
@@ -254,6 +254,8 @@ namespace AnalysisModelCreator
 								var elPart = new ElementPart(el, null, pos, thPart.Begin, refThermalCss);
 								elCssParts.Add(elPart);
 							}
+
+							pos = thPart.End;
 						}
 					}
 				}
