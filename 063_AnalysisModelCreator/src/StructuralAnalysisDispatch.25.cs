@@ -22,9 +22,9 @@ namespace AnalysisModelCreator
         {
             if (calculateWithTensionStiffening)
             {
-                // Returns early when a diagram already has this material ID, so a repeated call
-                // adds no second diagram. The check compares diagram IDs against matID.
-                if (analysisModel.MaterialsDiagram.Select(it => it.ID).Contains(matID)) return;
+                // Returns early when a nonlinearity entry already has this material ID, so a repeated call
+                // adds no second diagram. The check compares nonlinearity IDs against matID.
+                if (analysisModel.MaterialsNel.Select(it => it.ID).Contains(matID)) return;
 
                 // CI.Services.Common.TensionStiffeningDiagrams
                 TensionStiffeningInputParametrContainer pContainerTension = new TensionStiffeningInputParametrContainer();                
