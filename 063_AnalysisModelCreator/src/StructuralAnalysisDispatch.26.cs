@@ -89,9 +89,9 @@ namespace AnalysisModelCreator
 
             IReinforcedSection reinforcedSection = null;
             GALVENO.StructModel.Libraries.CrossSection.ICrossSection css = cssObj as GALVENO.StructModel.Libraries.CrossSection.ICrossSection;
-            if (css != null && masterCss == null)
+            if (css != null)
             {
-                masterCss = css;
+                masterCss = masterCss ?? css;
             }
             else if (cssObj is IReinforcedSection)
             {
@@ -761,7 +761,7 @@ namespace AnalysisModelCreator
                 // Subtracting bars can leave points with negative area. Such points hand their
                 // area to neighbours and drop out. The loop repeats because a hand-off can push a
                 // neighbour below zero in turn.
-                var pcRemove = lstPoint1DComp.Where(c => GALVENO.Extension.IsLesser(c.Area, 0, 1e+10)).ToList();
+                var pcRemove = lstPoint1DComp.Where(c => GALVENO.Extension.IsLesser(c.Area, 0)).ToList();
                 if (pcRemove.Count == 0)
                 {
                     break;
