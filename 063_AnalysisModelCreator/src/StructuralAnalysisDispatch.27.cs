@@ -535,7 +535,7 @@ namespace AnalysisModelCreator
       if (matRf.DiagramType == ReinfDiagramType.BiLinear)
       {
         var es = matRf.E * 0.00001;
-        var funcD = matRf.Epsuk * es / ((es - matRf.E) * fyd);
+        var funcD = (matRf.Epsuk * matRf.E * es - fyd * matRf.E) / (es - matRf.E);
         points.Add(new Point(-matRf.Epsuk, -fyd));
         points.Add(new Point(-funcD / matRf.E, -funcD));
         points.Add(new Point(0, 0));
@@ -565,7 +565,7 @@ namespace AnalysisModelCreator
       var fs = (epsuk - eps0) * e2 + matSt.fy40;
       points.Add(new Point(-epsuk - 0.00002, 0));
       points.Add(new Point(-epsuk - 0.00001, 0));
-      points.Add(new Point(-epsuk, fs));
+      points.Add(new Point(-epsuk, -fs));
       points.Add(new Point(-matSt.fy40 / matSt.E, -matSt.fy40));
       points.Add(new Point(0, 0));
       points.Add(new Point(matSt.fy40 / matSt.E, matSt.fy40));
@@ -583,7 +583,7 @@ namespace AnalysisModelCreator
       var epsuk = 0.025;
       var eps0 = matSt.fy40 / matSt.E;
       var fs = (epsuk - eps0) * e2 + matSt.fy40;
-      points.Add(new Point(-epsuk, fs));
+      points.Add(new Point(-epsuk, -fs));
       points.Add(new Point(-matSt.fy40 / matSt.E, -matSt.fy40));
       points.Add(new Point(0, 0));
       points.Add(new Point(matSt.fy40 / matSt.E, matSt.fy40));
