@@ -561,6 +561,7 @@ public partial class StructuralAnalysisDispatch
                 
                 if (matMap is CreepMaterial cm)
                 {
+                    IPolygon2D creepPolygon = polygon;
                     // A creep entry with its own age, modulus or strength gets a diagram rebuilt
                     // from those values, but only for concrete without a user diagram; otherwise
                     // the shared polygon is used.
@@ -569,23 +570,23 @@ public partial class StructuralAnalysisDispatch
                         && (material is IMatConcreteEN2004 concreteEn2004) 
                         && concreteEn2004.DiagramType != ConcDiagramType.UserDiagram)
                     {
-                        polygon = new Polygon2D();
+                        creepPolygon = new Polygon2D();
                         if (withoutDescendingBranch)
                         {
-                            FillDiagramPointsCrtEcWithoutDescendingBranch(concreteEn2004 , polygon,
+                            FillDiagramPointsCrtEcWithoutDescendingBranch(concreteEn2004 , creepPolygon,
                                 concreteSettings, cm.Age, cm.Fck, cm.E);
-                            PatchDiagramNoZeroInclinedBranch(polygon);
+                            PatchDiagramNoZeroInclinedBranch(creepPolygon);
                         }
                         else
                         {
-                            FillDiagramPointsCrtEc(concreteEn2004, polygon,
+                            FillDiagramPointsCrtEc(concreteEn2004, creepPolygon,
                                 concreteSettings, cm.Age, cm.Fck, cm.E);
                         }
                         
                       
                     }
                   
-                    foreach (var p in polygon)
+                    foreach (var p in creepPolygon)
                     {
                         // Strain is scaled by 1 + beta * creep coefficient and stress is kept, for
                         // example beta 1 and coefficient 2 turn 0.002 into 0.006; a coefficient
