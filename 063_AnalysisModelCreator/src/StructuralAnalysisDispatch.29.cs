@@ -70,6 +70,8 @@ namespace AnalysisModelCreator
                 IMaterial mat = itMat.Key.Material;
                 MaterialTemperatureDependentDiagram materialTemperatureDependentDiagram = null;
                 MaterialDiagram materialDiagram = null;
+                double epmax = double.MinValue;
+                double epmin = double.MaxValue;
 
                 foreach (ThermalMaterial thermalMat in itMat.Value)
                 {
@@ -181,12 +183,9 @@ namespace AnalysisModelCreator
 
 
                     // Stiffness constraint
-                    double epmax = double.MinValue;
-                    double epmin = double.MaxValue;
 
                     // The temperature diagram set is built once per material, so later thermal
-                    // variants reuse it and keep the starting limits, which the clamping below
-                    // turns into ±1e-14.
+                    // variants reuse it together with the strain limits found while building it.
                     if (materialTemperatureDependentDiagram == null)
                     {
                         // materials temperature dependent
@@ -495,6 +494,10 @@ namespace AnalysisModelCreator
                             }
                             else
                             {
+                                if (dataItem.UserCreepCoeeficient.Count == 1)
+                                {
+                                    result = dataItem.UserCreepCoeeficient[i].Y;
+                                }
                                 continue;
                             }
 
