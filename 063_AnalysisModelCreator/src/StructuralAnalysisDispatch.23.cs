@@ -69,7 +69,7 @@ namespace AnalysisModelCreator
 					// lineNodes.
 					if (analysisModel.MapLineNodes.TryGetValue(element.LineSegment, out var existingNodes))
 					{
-						lineNodes = existingNodes;
+						lineNodes = new List<IPoint3D>(existingNodes);
 					}
 					else
 					{
@@ -186,9 +186,8 @@ namespace AnalysisModelCreator
 					}
 					int elementId = (element as IModelItem).Id;
 					analysisModel.MapStructuralElem1D.Add(elementId, femElements);
-					// The list is cleared for the next element. When existing nodes were reused,
-					// lineNodes refers to the list in MapLineNodes, so that stored list is emptied
-					// too.
+					// The list is cleared for the next element. Reused nodes are a copy, so the
+					// list stored in MapLineNodes keeps them.
 					lineNodes.Clear();
 				}
 			}

@@ -459,7 +459,7 @@ namespace AnalysisModelCreator
                         // each segment starts from an empty list.
                         if (analysisModel.MapLineNodes.TryGetValue(lineOrElemnet.LineSegment, out var nodes))
                         {
-                            gridsOnLind = nodes;
+                            gridsOnLind = new List<IPoint3D>(nodes);
                         }
                         else
                         {

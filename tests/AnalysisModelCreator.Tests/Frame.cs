@@ -14,7 +14,8 @@ namespace AnalysisModelCreator.Tests;
 /// <summary>A two-member frame, and a plate, on the structural model's stand-ins.</summary>
 internal static class Frame
 {
-	public static IStructuralModel ColumnAndBeam()
+	/// <param name="beamOnLineSupport">Holds the beam along its length in Z by a line support.</param>
+	public static IStructuralModel ColumnAndBeam(bool beamOnLineSupport = false)
 	{
 		var storage = new Storage();
 		var steel = new Steel { Id = 1, Name = "S355" };
@@ -40,6 +41,11 @@ internal static class Frame
 
 		storage.Add<IPointSupportNode>(1, new Support { Id = 1, GeoPoint = foot });
 		storage.Add<IPointSupportNode>(2, new Support { Id = 2, GeoPoint = end, SupportTypeX = SupportTypeInDirrection.Free, SupportTypeRX = SupportTypeInDirrection.Free, SupportTypeRY = SupportTypeInDirrection.Free, SupportTypeRZ = SupportTypeInDirrection.Free });
+		if (beamOnLineSupport)
+		{
+			var beam = storage.GetContainer<IElement1D>().GetElements()[2].LineSegment;
+			storage.Add<ILineSupportSegment>(1, new Support { Id = 3, GeoSegment = beam, SupportTypeX = SupportTypeInDirrection.Free, SupportTypeY = SupportTypeInDirrection.Free, SupportTypeRX = SupportTypeInDirrection.Free, SupportTypeRY = SupportTypeInDirrection.Free, SupportTypeRZ = SupportTypeInDirrection.Free });
+		}
 
 		var loadCase = new LoadCase { Id = 1 };
 		loadCase.LoadsInPoint.Add(new PointLoad { Id = 1, Geometry = corner, Fx = 10e3, Fz = -50e3 });
@@ -99,11 +105,12 @@ internal static class Frame
 		public IAnalysisModelSetupNLA SetupNLA => null!;
 	}
 
-	/// <summary>A point support: rigid in every direction unless a caller frees some.</summary>
-	private sealed class Support : IPointSupportNode, ISupportGeneral
+	/// <summary>A point or line support: rigid in every direction unless a caller frees some.</summary>
+	private sealed class Support : IPointSupportNode, ILineSupportSegment, ISupportGeneral
 	{
 		public int Id { get; set; }
 		public IPoint3D GeoPoint { get; set; } = null!;
+		public ISegment3D GeoSegment { get; set; } = null!;
 		public ICoordSystem LocalCoordinateSystem => null!;
 		public SupportTypeInDirrection SupportTypeX { get; set; } = SupportTypeInDirrection.Rigid;
 		public SupportTypeInDirrection SupportTypeY { get; set; } = SupportTypeInDirrection.Rigid;
@@ -118,6 +125,7 @@ internal static class Frame
 		public double FlexibleStiffnessRY { get; set; }
 		public double FlexibleStiffnessRZ { get; set; }
 		public IMatrix44 GetCoordinateSystemMatrix() => new Matrix44();
+		public IMatrix44 GetCoordinateSystemMatrix(double relativePosition) => new Matrix44();
 		public bool IsFreeAll() => false;
 		public void Modify() { }
 	}

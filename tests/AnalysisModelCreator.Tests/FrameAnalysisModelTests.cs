@@ -47,4 +47,32 @@ public class FrameAnalysisModelTests
 			Directory.Delete(dir, true);
 		}
 	}
+
+	/// <summary>
+	/// The same frame with its beam held in Z along its length by a line support: the beam's elements
+	/// are built from the nodes meshed on its line, and the line support still finds those nodes
+	/// afterwards, so each node of the beam gets a constraint in Z.
+	/// </summary>
+	[Fact]
+	public void LineSupportOfABeamHoldsEveryNodeOfTheBeam()
+	{
+		string dir = Path.Combine(Path.GetTempPath(), "am-frame-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(dir);
+		var analysisModel = AnalysisModelK2.GetInstance(dir);
+		try
+		{
+			new StructuralAnalysisDispatch().GenerateAnalysisModel(analysisModel, Frame.ColumnAndBeam(beamOnLineSupport: true), new Frame.Setup { ElementSize = 1.0, NumFemElem1D = 1, NumFemElem1DVariable = 1 });
+
+			// The beam runs 2-4-5-6-3 (nodes every metre); the point supports come first.
+			Assert.Equal(
+				new[] { "1:1,1,1,1,1,1", "3:0,1,1,0,0,0", "2:0,0,1,0,0,0", "4:0,0,1,0,0,0", "5:0,0,1,0,0,0", "6:0,0,1,0,0,0", "3:0,0,1,0,0,0" },
+				analysisModel.SinglePointsConstraint.Cast<SinglePointConstraint>()
+					.Select(c => $"{c.IdNode}:" + string.Join(",", Enumerable.Range(0, 6).Select(c.GetConstraintInDirrection))));
+		}
+		finally
+		{
+			analysisModel.Dispose();
+			Directory.Delete(dir, true);
+		}
+	}
 }
