@@ -105,9 +105,8 @@ namespace AnalysisModelCreator {
                     double modulusE = material.Emodulus;
                     double modulusG = material.Gmodulus;
                     double areaA = modulusE * physType.AreaCrosssection;
-                    // Torsion is scaled by 1, not by the shear modulus, so modulusG is not used
-                    // here.
-                    double stiffIx = 1 * physType.Ixx;
+                    // Torsion is scaled by the shear modulus.
+                    double stiffIx = modulusG * physType.Ixx;
                     double stiffIy = modulusE * physType.LocalAxisIy;
                     // The negative sign flips bending about the local z-axis to match the sign
                     // convention of PhiY.
