@@ -166,7 +166,7 @@ namespace AnalysisModelCreator
       ISolverLoadCase lc = analysisModel.LoadCases.FirstOrDefault(lcx => lcx.ID == loadCaseID);
       if (lc == null)
       {
-        lc = new SolverLoadCase();
+        lc = new SolverLoadCase { ID = loadCaseID };
         analysisModel.LoadCases.Add(lc);
       }
       Tload1 tload1 = new Tload1();
@@ -345,7 +345,7 @@ namespace AnalysisModelCreator
         foreach (var tendonItem in tendonContainer.GetElements())
         {
           var tendonStructural = tendonItem.Value as ITendonSolverData;
-          if (tendonStructural.Allocation.Count > 0 && tendonStructural.Allocation[0] is IMember2D)
+          if (tendonStructural != null && tendonStructural.Allocation != null && tendonStructural.Allocation.Count > 0 && tendonStructural.Allocation[0] is IMember2D)
           {
             return true;
           }
