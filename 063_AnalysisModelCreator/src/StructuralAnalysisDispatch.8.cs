@@ -65,7 +65,7 @@ namespace AnalysisModelCreator
                     // shared list.
                     if (analysisModel.MapLineNodes.TryGetValue(element1D.LineSegment, out var lineNode))
                     {
-                        generatedNodes = lineNode;
+                        generatedNodes = new List<IPoint3D>(lineNode);
                     }
                     else
                     {
