@@ -330,8 +330,8 @@ namespace AnalysisModelCreator
                         // Each component is paired with the matching axis of matLoad: the identity
                         // axes for a global load, or the region's axes for a local one.
                         AddImpuls(loadSurface.Fx, matLoad.AxisX, oneLoadSurface, analysisLoadCase);
-                        AddImpuls(loadSurface.Fy, matLoad.AxisY, oneLoadSurface, analysisLoadCase);
-                        AddImpuls(loadSurface.Fz, matLoad.AxisZ, oneLoadSurface, analysisLoadCase);
+                        AddImpuls(loadSurface.Fy, matLoad.AxisY, CopyLoadSurfaceHeader(oneLoadSurface), analysisLoadCase);
+                        AddImpuls(loadSurface.Fz, matLoad.AxisZ, CopyLoadSurfaceHeader(oneLoadSurface), analysisLoadCase);
 
                     }
                 }
@@ -403,6 +403,15 @@ namespace AnalysisModelCreator
                             IList<AnalysisModel.ForceInNode> nodalForces = analysForOneRegion.GetAnalysedLoad(0, 0.01);
                             IList<AnalysisModel.ForceInNode> nodalForces2 = analysForOneRegion.GetAnalysedLoad(1, 0.01);
                             IList<AnalysisModel.ForceInNode> nodalForces3 = analysForOneRegion.GetAnalysedLoad(2, 0.01);
+
+                            if (element1.Direction == LoadDirection.Local)
+                            {
+                                IMatrix44 matrixPC = element1.Geometry.LCS.GetCoordinateSystemMatrix(element1.Geometry.Outline[0].StartPoint);
+
+                                TranformImpulsToGlobal(matrixPC, nodalForces);
+                                TranformImpulsToGlobal(matrixPC, nodalForces2);
+                                TranformImpulsToGlobal(matrixPC, nodalForces3);
+                            }
 
                             this.AddIntoLoadCase(analysisLoadCase, nodalForces);
                             this.AddIntoLoadCase(analysisLoadCase, nodalForces2);
@@ -642,11 +651,19 @@ namespace AnalysisModelCreator
                 loadSurface.LoadN1 = (loadVector.DirectionX);
                 loadSurface.LoadN2 = (loadVector.DirectionY);
                 loadSurface.LoadN3 = (loadVector.DirectionZ);
-                // The same LoadSurface instance is passed for Fx, Fy and Fz, so when two or more
-                // components are non-zero the list holds that one object several times and it ends
-                // with the values of the last non-zero component.
+                // Each of Fx, Fy and Fz is passed its own LoadSurface instance, so every non-zero
+                // component keeps its own values in the list.
                 analysisLoadCase.LoadsSurface.Add(loadSurface);
             }
+        }
+
+        private static AnalysisModel.LoadSurface CopyLoadSurfaceHeader(AnalysisModel.LoadSurface source)
+        {
+            AnalysisModel.LoadSurface copy = new AnalysisModel.LoadSurface();
+            copy.ID = source.ID;
+            copy.IdElement = source.IdElement;
+            copy.Sorl = source.Sorl;
+            return copy;
         }
     }
 }

@@ -54,8 +54,11 @@ internal static class Frame
 		return new Model(storage);
 	}
 
-	/// <summary>A 10 mm steel plate (2D member) in the XY plane, its outline and one opening given as corners.</summary>
-	public static IStructuralModel Plate(IPoint3D[] outline, IPoint3D[] opening)
+	/// <summary>
+	/// A 10 mm steel plate (2D member) in the XY plane, its outline and one opening given as corners; a
+	/// load of <paramref name="loadY"/> and <paramref name="loadZ"/> per m² over it when either is given.
+	/// </summary>
+	public static IStructuralModel Plate(IPoint3D[] outline, IPoint3D[] opening, double loadY = 0, double loadZ = 0)
 	{
 		var storage = new Storage();
 		var steel = new Steel { Id = 1, Name = "S355" };
@@ -63,8 +66,17 @@ internal static class Frame
 		var region = new Region3D { Outline = Polygon(outline) };
 		region.Openings.Add(Polygon(opening));
 		var member = new Member2D { Id = 1, Name = "P1" };
-		member.Elements2D.Add(new PlateElement { Id = 1, GeometricRegion = region, Material = steel, Thickness = 0.01 });
+		var plate = new PlateElement { Id = 1, GeometricRegion = region, Material = steel, Thickness = 0.01 };
+		member.Elements2D.Add(plate);
 		storage.Add<IMember2D>(1, member);
+		if (loadY != 0 || loadZ != 0)
+		{
+			storage.Add<IElement2D>(1, plate);
+			var loadCase = new LoadCase { Id = 1 };
+			loadCase.LoadsOnSurface.Add(new SurfaceLoad { Id = 1, Geometry = region, Fy = loadY, Fz = loadZ });
+			storage.Add<ILoadCase>(1, loadCase);
+		}
+
 		return new Model(storage);
 	}
 
@@ -153,6 +165,17 @@ internal static class Frame
 		public double Mz { get; set; }
 		public IPoint3D Geometry { get; set; } = null!;
 		public LoadDirection Direction => LoadDirection.Global;
+	}
+
+	private sealed class SurfaceLoad : ILoadOnSurface
+	{
+		public int Id { get; set; }
+		public IRegion3D Geometry { get; set; } = null!;
+		public IRegion3D ReferencedGeometry => null!;
+		public LoadDirection Direction => LoadDirection.Global;
+		public double Fx => 0;
+		public double Fy { get; set; }
+		public double Fz { get; set; }
 	}
 
 	private sealed class Steel : IMatSteel

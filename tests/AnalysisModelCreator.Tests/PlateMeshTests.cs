@@ -53,6 +53,34 @@ public class PlateMeshTests
 		}
 	}
 
+	/// <summary>
+	/// The plate under a surface load with two components (2 kN/m² along Y, -5 kN/m² along Z): every
+	/// element carries both, each as a pressure of its own along its own axis.
+	/// </summary>
+	[Fact]
+	public void SurfaceLoadOfTwoComponentsLoadsEachElementWithBoth()
+	{
+		string dir = Path.Combine(Path.GetTempPath(), "am-plate-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(dir);
+		var analysisModel = AnalysisModelK2.GetInstance(dir);
+		IPoint3D[] opening = [new Point3D(0.1, 0.07, 0), new Point3D(0.2, 0.07, 0), new Point3D(0.2, 0.13, 0), new Point3D(0.1, 0.13, 0)];
+		try
+		{
+			new StructuralAnalysisDispatch().GenerateAnalysisModel(analysisModel, Frame.Plate(Outline, opening, loadY: 2e3, loadZ: -5e3), new Frame.Setup { ElementSize = 0.02, NumFemElem1D = 1, NumFemElem1DVariable = 1 });
+
+			var loads = Assert.IsType<SolverLoadCase>(Assert.Single(analysisModel.LoadCases)).LoadsSurface;
+			var elements = analysisModel.FemElements2D.Select(e => e.ID).Order().ToList();
+			Assert.Equal(elements, loads.Where(l => (l.LoadN1, l.LoadN2, l.LoadN3, l.LoadP1) == (0, 1, 0, 2e3)).Select(l => l.IdElement).Order());
+			Assert.Equal(elements, loads.Where(l => (l.LoadN1, l.LoadN2, l.LoadN3, l.LoadP1) == (0, 0, 1, -5e3)).Select(l => l.IdElement).Order());
+			Assert.Equal(2 * elements.Count, loads.Count);
+		}
+		finally
+		{
+			analysisModel.Dispose();
+			Directory.Delete(dir, true);
+		}
+	}
+
 	/// <summary>A plate whose opening runs across its outline cannot be meshed (the opening's edges cross the outline's): the dispatch stops with the mesh error naming the member.</summary>
 	[Fact]
 	public void PlateWithOpeningAcrossItsOutlineStopsWithTheMeshError()
