@@ -210,6 +210,7 @@ namespace AnalysisModelCreator
 					innerNodesAdded.Add(idNode);
 				}
 			}
+			maxId = Math.Max(maxId, innerNodesIds.DefaultIfEmpty(maxId).Max());
 
 			// With no local coordinate system given, a default Matrix44 is used as the region
 			// frame.
