@@ -58,7 +58,7 @@ namespace AnalysisModelCreator
             {
                 // The highest id in each list is kept, so the new ids never collide with existing
                 // ones. For example, lists with top ids 7 and 12 give a start of 13.
-                maxElement1DId = System.Math.Max(element1D.Value.OrderByDescending(s => s.ID).FirstOrDefault().ID, maxElement1DId);
+                maxElement1DId = System.Math.Max(element1D.Value.Select(s => s.ID).DefaultIfEmpty(0).Max(), maxElement1DId);
             }
             // With an empty target the start is 1, since the running maximum begins at 0.
             maxElement1DId++;
