@@ -9,6 +9,7 @@ using PrideZa.DataModel.CrossSections;
 using PrideZa.DataModel.CrossSections.Shapes.SteelRolled;
 using PrideZa.DataModel.Materials.BoltGrade;
 using PrideZa.DataModel.Materials.Steel;
+using PrideZa.DataModel.Materials.Welding;
 using PrideZa.DataModel.Serialization;
 using PrideZa.DataModel.Serialization.Json;
 using PrideZa.DataModel.Serialization.Host;
@@ -26,6 +27,19 @@ public class ConnectionRoundTripTests
 
     static GridPositions Layers(params double[] values) =>
         new() { Values = ImmutableList.Create(values.Select(v => new RepeatedValue { Value = v }).ToImmutableList()) };
+
+    /// <summary>The entities as a saved project file holds them, read back.</summary>
+    static async Task<List<Entity>> SavedAndReadBack(params Entity[] entities)
+    {
+        using var root = new DataModelRoot();
+        var repository = root.GetRepository();
+        await root.ExecuteInTransactionAsync(() => { foreach (var e in entities) repository.Update(e); });
+        var codec = new JsonDtoDocumentCodec(Types);
+        using var stream = new MemoryStream();
+        await codec.EncodeAsync(stream, repository.GetAll().Select(Mappers.Capture).ToList());
+        stream.Position = 0;
+        return Mappers.RestoreAll(await codec.DecodeAsync(stream)).ToList();
+    }
 
     [Fact]
     public async Task ProjectWithMemberPlateAndBoltGridIsReadBackEqual()
@@ -81,5 +95,25 @@ public class ConnectionRoundTripTests
         Assert.Equal(back.Id, loadedGrid.Geometry.Id);
         Assert.Equal(grade.Id, loadedGrid.BoltAssembly.BoltGrade.Id);
         Assert.Equal("IPE400", loadedRepository.GetAll().OfType<Conn.Project>().Single().Connections.Single().Members.Single().CrossSection.UserName);
+    }
+
+    [Fact]
+    public async Task ShearPlateWithoutBoltGridIsSavedAndReadBackWithoutIt()
+    {
+        var steel = new MaterialSteelEN { Name = "S355", Fy = 355e6, Fu = 490e6, E = 210e9 };
+        var plate = new Plate { Thickness = 0.01, Material = steel };
+        WeldData plateWeld = WeldData.NoWeld(), memberWeld = WeldData.NoWeld();
+        var shearPlate = new Conn.Operations.ShearPlateOperation
+        {
+            Name = "SP1", IsActive = true,
+            Member = null, RelatedMember = null, MemberPlateIndex = 0, PlateData = plate,
+            ConnectionType = default, Position = default, Gap = 0.01, Overlap = 0, OffsetTop = 0.05, OffsetBottom = 0.05,
+            Notch = false, NotchOffset = 0, OriginDimensions = default, Height = 0.2,
+            BoltGrid = null, PlateWeld = plateWeld, MemberWeld = memberWeld,
+        };
+
+        var restored = await SavedAndReadBack(steel, plate, plateWeld, memberWeld, shearPlate);
+
+        Assert.Null(restored.OfType<Conn.Operations.ShearPlateOperation>().Single(e => e.Id == shearPlate.Id).BoltGrid);
     }
 }

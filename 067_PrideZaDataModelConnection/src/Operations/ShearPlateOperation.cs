@@ -103,7 +103,7 @@ public record ShearPlateOperation : Operation
 	[Aggregate]
 	public required BoltGrid? BoltGrid
 	{
-		get => GetRef<BoltGrid>();
+		get => GetRefNullable<BoltGrid>();
 		init => SetRef<BoltGrid>(value);
 	}
 
