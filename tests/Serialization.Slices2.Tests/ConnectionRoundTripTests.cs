@@ -116,4 +116,19 @@ public class ConnectionRoundTripTests
 
         Assert.Null(restored.OfType<Conn.Operations.ShearPlateOperation>().Single(e => e.Id == shearPlate.Id).BoltGrid);
     }
+
+    [Fact]
+    public async Task SpliceWithoutNewPlateOrBoltHolesIsSavedAndReadBackWithoutThem()
+    {
+        WeldData longitudinal = WeldData.NoWeld(), transversal = WeldData.NoWeld();
+        var splice = new Conn.Operations.SpliceOperation
+        {
+            Name = "S1", IsActive = true, ConnectedTo = Conn.Operations.ConnectedToType.ExistingSplicePlate,
+            B1 = 0.1, B2 = 0.1, Height = 0.2, LongitudinalWeld = longitudinal, TransversalWeld = transversal,
+        };
+
+        var back = (await SavedAndReadBack(longitudinal, transversal, splice)).OfType<Conn.Operations.SpliceOperation>().Single();
+
+        Assert.Equal((splice.Id, null, null), (back.Id, back.PlateData, back.BoltGrid));
+    }
 }

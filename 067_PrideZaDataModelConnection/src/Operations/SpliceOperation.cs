@@ -65,9 +65,9 @@ namespace PrideZa.DataModel.Connection.Operations
         [Aggregate]
         public Plate PlateData
         {
-            // This uses GetRef rather than GetRefNullable, unlike the member and existing-plate
-            // references. The two getters differ in how they treat a missing value.
-            get => GetRef<Plate>();
+            // This uses GetRefNullable, like the member and existing-plate references.
+            // It may be null when an existing splice plate is used instead.
+            get => GetRefNullable<Plate>();
             init => SetRef(value);
         }
 
@@ -142,7 +142,7 @@ namespace PrideZa.DataModel.Connection.Operations
         [Aggregate]
         public WeldData LongitudinalWeld
         {
-            // It is read through GetRef, as TransversalWeld and BoltGrid are.
+            // It is read through GetRef, as TransversalWeld is.
             get => GetRef<WeldData>();
             init => SetRef(value);
         }
@@ -163,9 +163,9 @@ namespace PrideZa.DataModel.Connection.Operations
         [Aggregate]
         public BoltGrid BoltGrid
         {
-            // The summary calls the bolt grid optional, yet it is read through GetRef, like the
-            // required references.
-            get => GetRef<BoltGrid>();
+            // The summary calls the bolt grid optional, so it is read through GetRefNullable,
+            // like the other optional references.
+            get => GetRefNullable<BoltGrid>();
             init => SetRef(value);
         }
 
