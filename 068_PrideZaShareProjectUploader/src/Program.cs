@@ -134,9 +134,10 @@ internal class Program
                 // Keep console window open so developers can read logs
                 Console.WriteLine();
                 Console.WriteLine("Press any key to exit...");
-                // Blocks until a key press, so the process does not exit on its own after the tray
-                // closes.
-                Console.ReadKey(true);
+                // With a console attached, blocks until a key press, so the process does not exit on
+                // its own after the tray closes.
+                if (!Console.IsInputRedirected)
+                    Console.ReadKey(true);
             }
         }
     }
