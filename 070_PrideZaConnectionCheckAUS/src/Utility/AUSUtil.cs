@@ -43,7 +43,7 @@ namespace PrideZa.ConnectionCheckAUS.Utility
 		public static MaterialStrength GetPlateMaterialStrength(IOpenPlate plate)
 		{
 			var mat = ((IWeldable) plate).Material as IMatSteelAUS;
-			if (mat.MaterialStrength != null)
+			if (mat != null && mat.MaterialStrength != null)
 			{
 				// Uses the first entry whose MaxThickness is strictly above the plate thickness,
 				// so the list is expected in ascending thickness order; returns null when no entry
