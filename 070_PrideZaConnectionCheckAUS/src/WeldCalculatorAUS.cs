@@ -64,6 +64,8 @@ namespace PrideZa.ConnectionCheckAUS
 
         private void SetWeldUnitForce()
         {
+            ctx.Fn = double.MinValue;
+
             foreach (var elem in WeldStressElems.Values)
             {
                 Vector3D weldForceVector = WeldCalculatorHelper.GetWeldElementForceVector(elem);
