@@ -57,8 +57,10 @@ public static class PGBuilderProperties
 		{
 			config.WithSetter((instance, value) =>
 			{
-				property.SetValue(instance, value);
-				return instance;
+				// A struct is boxed once, so the copy that is set is the one returned.
+				object boxed = instance!;
+				property.SetValue(boxed, value);
+				return (TType)boxed;
 			});
 		}
 		return config;
@@ -99,9 +101,9 @@ public static class PGBuilderProperties
 		if (memberExpression.Member is PropertyInfo propertyInfo)
 		{
 			isWriteable = propertyInfo.CanWrite;
-		} else if (memberExpression.Member is FieldInfo)
+		} else if (memberExpression.Member is FieldInfo fieldInfo)
 		{
-			isWriteable = true;
+			isWriteable = !fieldInfo.IsInitOnly && !fieldInfo.IsLiteral;
 		}
 		else
 		{
@@ -123,14 +125,14 @@ public static class PGBuilderProperties
 			// body is reused as the target.
 			var assignExpression = Expression.Assign(expression.Body, valueParameter);
 			
-			var assign = Expression.Lambda<Action<TType, TProperty>>(assignExpression, instanceParameter, valueParameter)
+			var assign = Expression.Lambda<Func<TType, TProperty, TType>>(
+					Expression.Block(assignExpression, instanceParameter), instanceParameter, valueParameter)
 				.Compile();
             
 			return builder.AddProperty(id, compiler, 
 				(TType instance, TProperty value) =>
 			{
-				assign(instance, value);
-				return instance;
+				return assign(instance, value);
 			});
 		}
 		
