@@ -70,12 +70,13 @@ internal class PGBuilderScopedDataAccessAdapter<TFrom, TTo> : AbstractDataAccess
 		return (IDataAccessContext context, TFrom instance, object value) =>
 		{
 			// The child setter receives the value produced by the set path, not the parent.
-			SetResult result = setter(context, _scopeForwardsSet.Invoke(instance), value);
+			TTo child = _scopeForwardsSet.Invoke(instance);
+			SetResult result = setter(context, child, value);
 			if (_scopeBackwards != null)
 			{
-				// The child result, or the parent if the child returned none, is written back
+				// The child result, or the scoped child value if the child returned none, is written back
 				// through the backward function.
-				var back = _scopeBackwards.Invoke(instance, (TTo)(result.Instance ?? instance));
+				var back = _scopeBackwards.Invoke(instance, (TTo)(result.Instance ?? child));
 				// A non-null override replaces the child's refresh-all flag in both branches.
 				return new SetResult(back, result.SideEffects, _overrideRefreshAll ?? result.RefreshAll);
 			}
