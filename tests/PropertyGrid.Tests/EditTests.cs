@@ -1,6 +1,8 @@
 using PrideZa.PropertyGrid.Builder;
+using PrideZa.PropertyGrid.Common;
 using PrideZa.PropertyGrid.Core;
 using PrideZa.PropertyGrid.Creator;
+using PrideZa.PropertyGrid.DataAccess;
 using PrideZa.PropertyGrid.Events;
 using PrideZa.PropertyGrid.Presentation.Properties;
 
@@ -91,5 +93,35 @@ public class EditTests
 		Assert.Equal(new Plate("P1", 0.02), grid.Store.State.Objects.Single());
 		Assert.Equal((plate, grid.Store.State.Objects.Single()), (changed!.Old, changed.New));
 		Assert.Equal(0.01, plate.Thickness);
+	}
+
+	public sealed class Beam
+	{
+		public double Length { get; set; } = 6;
+	}
+
+	/// <summary>The length setter also names the beam's weight, a row another grid shows, as changed.</summary>
+	private sealed class BeamResource : AbstractResource<Beam>
+	{
+		public override void Setup(PGBuilder<Beam> builder, IPropertyGridRepository repository) =>
+			builder.AddProperty(x => x.Length, "").WithName("L")
+				.WithSetter((Beam x, double v) => { x.Length = v; return new SetResult(x, [new Property("beam_weight", typeof(double))]); });
+	}
+
+	[Fact]
+	public void Edit_whose_setter_names_a_row_the_grid_lacks_still_shows_the_value_and_reports_the_change()
+	{
+		var creator = new PropertyGridCreator { SynchronizationContext = new InlineSynchronizationContext() };
+		creator.Add<Beam>(new BeamResource());
+		var grid = (PropertyGridService)creator.Create();
+		grid.SetObjects(new Beam());
+		DataChangedArgs? changed = null;
+		grid.DataChanged += x => changed = x;
+		var length = grid.Row<double>("L");
+
+		length.Dispatch(new PropertyValueChangedAction<double>(7.5));
+
+		Assert.Equal(7.5, length.State.PropertyValue.SingleValue);
+		Assert.NotNull(changed);
 	}
 }

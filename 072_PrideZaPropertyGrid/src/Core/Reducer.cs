@@ -518,12 +518,10 @@ internal partial class Reducer
 		var propertiesNew = state.Properties;
 		foreach (var p in propertiesChanged)
 		{
-			// A changed or side-effect property missing from the state stops the update and
-			// returns the state with the new objects but without refreshed values, mutators or
-			// events.
+			// A changed or side-effect property missing from the state is skipped.
 			if (!TryGetProperty(state, p, out var propertyState))
 			{
-				return state;
+				continue;
 			}
 
 			var descriptor = _metainfoManager.GetDescriptor(p);
