@@ -19,9 +19,9 @@ namespace PrideZa.PropertyGrid.Toolkit.ConditionalEditability
                     return true;
                 }
 
-                // This is equivalent to All(predicate). An empty Values gives true. Example:
-                // values {1, 2} with x > 0 gives true, and values {1, -1} gives false.
-                return !propertyValue.ToTyped<TTargetType>().Values.Any(x => !predicate(x));
+                // This is equivalent to !All(predicate). An empty Values gives false. Example:
+                // values {1, 2} with x > 0 gives false, and values {1, -1} gives true.
+                return propertyValue.ToTyped<TTargetType>().Values.Any(x => !predicate(x));
             }));
 
             return configuration;
