@@ -16,7 +16,7 @@ public static class PropertyConfigurationExtension
 			() =>
 				new ConditionalVisibilityPropertyPayload(
 					target.GetProperty(),
-					propertyValue => propertyValue.DataType != typeof(TTargetType) || !propertyValue.ToTyped<TTargetType>().Values.Any(x => !predicate(x))));
+					propertyValue => propertyValue.DataType != typeof(TTargetType) || propertyValue.ToTyped<TTargetType>().Values.Any(x => !predicate(x))));
 
 		return configuration;
 	}
