@@ -135,7 +135,8 @@ public class CrossSectionViewModel(IIdeaStructuredLogger logger) : NotifyWithTra
 
 		// Only segment end points are used, so a curved segment that bulges past its end points is
 		// not counted in the size.
-		Width = maxX - minX;
-		Height = maxY - minY;
+		bool noPoints = minX > maxX;
+		Width = noPoints ? 0 : maxX - minX;
+		Height = noPoints ? 0 : maxY - minY;
 	}
 }
