@@ -4,7 +4,7 @@ using PrideZa.SteelCommon.Presentation3D.ViewModels;
 
 namespace PrideZa.Stability.Presentation3D.ViewModels;
 
-public sealed class StabilityWeldViewModel3D : WeldViewModel3D
+public sealed class StabilityWeldViewModel3D : PrideZa.SteelCommon.Presentation3D.ViewModels.WeldViewModel3D
 {
 	/// <summary>
 	/// -1 marks a weld not tied to a design member; any real id is expected to be non-negative.
