@@ -166,9 +166,13 @@ namespace SyneLin.PluginReg
 
             integration.ReturnAPS = "{\"Key\": \"APS\", \"Value\": 1}";
 
-            // Unregistration dispatches only 2021 to 2027. Any other version falls through to the
+            // Unregistration dispatches only 2020 to 2027. Any other version falls through to the
             // "not installed" message and returns 0.
-            if (version.Equals("2021"))
+            if (version.Equals("2020"))
+            {
+                return UnRegisterASPlugin(version, integration, netAddonKeyNameFormat2020);
+            }
+            else if (version.Equals("2021"))
             {
                 return UnRegisterASPlugin(version, integration, netAddonKeyNameFormat2021);
             }
