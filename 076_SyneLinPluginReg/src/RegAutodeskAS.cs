@@ -373,7 +373,7 @@ namespace SyneLin.PluginReg
             string addonConfigXXXPath = Path.Combine(addonFolderPath, addonXmlName);
 
             // create it
-            if (!integration.IsCheckLS)
+            if (!integration.IsCheckLS && !integration.IsCheckAPS)
             {
                 if (!Directory.Exists(addonFolderPath))
                 {
@@ -485,7 +485,7 @@ namespace SyneLin.PluginReg
             string addonConfigXXXPath = Path.Combine(addonFolderPath, addonXmlName);
 
             // create it
-            if (!integration.IsCheckLS)
+            if (!integration.IsCheckLS && !integration.IsCheckAPS)
             {
                 if (!Directory.Exists(addonFolderPath))
                 {

@@ -169,6 +169,11 @@ namespace SyneLin.PluginReg
                         return 0;
                     }
 
+                    if (integration.IsCheckAPS)
+                    {
+                        return 0;
+                    }
+
                     Autodesk.RevitAddIns.RevitAddInManifest manifest;
                     if (File.Exists(addinFileAppDataPath))
                     {
@@ -405,9 +410,9 @@ namespace SyneLin.PluginReg
             if (checkRevitUninstApp == null)
             {
                 ideaLogger.LogInformation($"Revit {version} registry key not found: {uninstallRevitString}. Maybe Revit of that version is not installed ?");
-                // A missing uninstall entry throws rather than returning empty, so callers'
-                // empty-path checks only catch an entry whose InstallLocation is empty or absent.
-                throw new KeyNotFoundException(uninstallRevitString);
+                // A missing uninstall entry returns empty, so callers' empty-path checks catch it
+                // as well as an entry whose InstallLocation is empty or absent.
+                return string.Empty;
             }
 
             string? InstallLocationValue = (string?)checkRevitUninstApp.GetValue(InstallLocValName, string.Empty);

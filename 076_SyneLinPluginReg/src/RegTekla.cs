@@ -99,6 +99,10 @@ namespace SyneLin.PluginReg
                 }
             }
 
+            if (integration.IsCheckAPS)
+            {
+                return 1;
+            }
 
             string stagingDir = null;
 

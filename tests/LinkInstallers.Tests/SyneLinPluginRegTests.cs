@@ -73,6 +73,13 @@ public sealed class SyneLinPluginRegTests : IDisposable
 
         var (code, output) = _machine.Run("-REVIT", "-VER:2026", "ls");
         Assert.Equal(1, code);
-        Assert.Contains("{7346B4A0-2600-0510-0000-705C0D862004}", output);
+        Assert.Contains("Revit 2026 was not found in registry", output);
+    }
+
+    [Fact]
+    public void Revit_ProgramCheck_ReportsRevit_AndWritesNoManifest()
+    {
+        Assert.Equal((0, "[{\"Key\": \"APS\", \"Value\": 1}]"), _machine.Run("-REVIT", "-VER:2027", "aps"));
+        Assert.False(File.Exists(_manifest));
     }
 }
