@@ -329,7 +329,7 @@ namespace SyneLin.PluginReg
 
                 return 0;
             }
-            else
+            else if (!integration.IsCheckAPS)
             {
                 // creating links to all the SDS/2 plugins folders
                 foreach (var sds2PluginsPath in sds2PluginsPaths)
@@ -514,9 +514,17 @@ namespace SyneLin.PluginReg
             string projFoldepath = Path.Combine(sds2PluginsPath, PluginProjectName);
             if (Directory.Exists(projFoldepath))
             {
-                if (!EraseDirectory(projFoldepath, true))
+                try
                 {
-                    ideaLogger.LogError("SDS2 clean idea plugin folder failed" + sds2PluginsPath);
+                    if (!EraseDirectory(projFoldepath, true))
+                    {
+                        ideaLogger.LogError("SDS2 clean idea plugin folder failed" + sds2PluginsPath);
+                        Console.Error.WriteLine("SDS2 clean idea plugin folder failed");
+                    }
+                }
+                catch (Exception ex)
+                {
+                    ideaLogger.LogError("SDS2 clean idea plugin folder failed" + sds2PluginsPath, ex);
                     Console.Error.WriteLine("SDS2 clean idea plugin folder failed");
                 }
             }
@@ -561,8 +569,8 @@ namespace SyneLin.PluginReg
             foreach (string file in Directory.GetFiles(folderPath))
             {
                 ideaLogger.LogDebug("EraseDirectory delete file " + file);
-                // File.Delete throws on a read-only or locked file, and nothing here catches the
-                // exception.
+                // File.Delete throws on a read-only or locked file; RemovePluginsFromFolder catches
+                // the exception.
                 File.Delete(file);
             }
 
