@@ -98,18 +98,21 @@ namespace SyneLin.TemplateFileManagerUI.Commands
                     manager.RemoveTemplate(item.ID);
                 }
                 //after that folders - only empty because can not delete root folder
+                int topLevelCount = context.Tree[0].Children.Count;
                 foreach (TreeItem item in itemsToDelete)
                 {
                     if (item.ItemType == TfmItemType.Folder)
                     {
                         // The last top-level folder is kept, and a message is shown instead.
-                        if(item.ParentNodeID == Guid.Empty && context.Tree[0].Children.Count <=1)
+                        if(item.ParentNodeID == Guid.Empty && topLevelCount <=1)
                         {
                             MessageBox.Show(windowOwner, Resources.OneFolderMustExist);
                         }
                         else
                         {
                             manager.RemoveTreeItem(item.ID);
+                            if (item.ParentNodeID == Guid.Empty)
+                                topLevelCount--;
                         }
                     }
                 }
