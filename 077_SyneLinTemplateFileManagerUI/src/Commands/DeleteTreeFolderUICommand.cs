@@ -130,6 +130,7 @@ namespace SyneLin.TemplateFileManagerUI.Commands
                     manager.RemoveTemplate(item.ID);
                 }
                 //after that folders - only empty 
+                int topFoldersLeft = vm.Tree[0].Children.Count;
                 foreach (VM.TreeItem item in itemsToDelete)
                 {
                     if (item.ItemType == VM.TfmItemType.Folder)
@@ -137,12 +138,15 @@ namespace SyneLin.TemplateFileManagerUI.Commands
                         // Read before the root check so that only folders with no templates left
                         // are removed.
                         var templatesInFolder = manager.GetTemplatesInFolder(item.ID);//check that folder selected is top and it is last folder
-                        if(item.ParentNodeID== Guid.Empty && vm.Tree[0].Children.Count <= 1)
+                        if(item.ParentNodeID== Guid.Empty && topFoldersLeft <= 1)
                         {
                             MessageBox.Show(windowOwner, Resources.OneFolderMustExist);
                         }
                         else if(!templatesInFolder.Any())// ignore not empty folders
-                            manager.RemoveTreeItem(item.ID);
+                        {
+                            if (manager.RemoveTreeItem(item.ID) && item.ParentNodeID == Guid.Empty)
+                                topFoldersLeft--;
+                        }
                     }
                 }
             }
