@@ -153,12 +153,13 @@ public static class FastenerSceneGeometryFactory
 		bool drawWasherPlate = hasWasherOrPlate;
 
 		// Headed studs and head washers store half the size, base plate washers the full size;
-		// rectangular washers fall to 0 here even though a washer plate is drawn.
+		// rectangular base plate washers also use the full size.
 		double washerPlateDim = anchorType switch
 		{
 			AnchorType.HeadedStud => 0.5 * grid.HeadedStudHeadDiameter,
 			AnchorType.WasherAtHead => 0.5 * grid.AnchorWasherPlateSize,
 			AnchorType.WasherAtBaseplate => grid.AnchorWasherPlateSize,
+			AnchorType.RectangularWasherAtBasePlate => grid.AnchorWasherPlateSize,
 			_ => 0,
 		};
 
