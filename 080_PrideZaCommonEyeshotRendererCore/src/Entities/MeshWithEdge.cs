@@ -118,6 +118,7 @@ public class MeshWithEdge : IdeaMesh
                     GdiColor diffuse = material.Diffuse;
                     GdiColor ambient = material.Ambient;
                     GdiColor specular = material.Specular;
+                    GdiColor emission = material.Emission;
                     float shininess = material.Shininess;
 
                     data.RenderContext.SetMaterial(GdiColor.Black, GdiColor.Empty, bwe.EdgeColor, GdiColor.Empty, 1.0f, false);
@@ -125,7 +126,7 @@ public class MeshWithEdge : IdeaMesh
 
                     // Puts the saved material back afterwards so the edge color does not spill
                     // into later draws.
-                    data.RenderContext.SetMaterial(diffuse, diffuse, ambient, specular, shininess, false);
+                    data.RenderContext.SetMaterial(ambient, diffuse, specular, emission, shininess, false);
                 }
             }
         }

@@ -159,6 +159,7 @@ namespace devDept.Graphics
 		public Color Diffuse { get; set; }
 		public Color Ambient { get; set; }
 		public Color Specular { get; set; }
+		public Color Emission { get; set; }
 		public float Shininess { get; set; }
 	}
 
