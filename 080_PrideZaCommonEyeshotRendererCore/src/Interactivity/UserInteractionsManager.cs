@@ -709,6 +709,11 @@ namespace PrideZa.Common.EyeshotRenderer.Core.Interactivity
 			_model.IdeaMouseDoubleClick -= OnMouseDoubleClick;
 			_model.IdeaCameraMoveBegin -= OnCameraMoveBegin;
 			_model.IdeaCameraMoveEnd -= OnCameraMoveEnd;
+
+			if (_scene is not null)
+			{
+				_scene.PropertyChanged -= ScenePropertyChanged;
+			}
 		}
 	}
 }
