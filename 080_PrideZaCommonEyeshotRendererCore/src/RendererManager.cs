@@ -44,6 +44,11 @@ public class RendererManager : IRendererManager
             Scene.EntitiesAdded -= Scene_EntitiesAdded;
             Scene.EntitiesRemoved -= Scene_EntitiesRemoved;
 
+            foreach (LayerViewModel3D layer in Scene.Layers)
+            {
+                RemoveLayer(layer);
+            }
+
             foreach (IRenderer3D renderer in _renderers.Values)
             {
                 renderer.Cleanup();
@@ -58,14 +63,14 @@ public class RendererManager : IRendererManager
 
         if (scene != null)
         {
+            // Level of detail is initialised before any model is added, because AddItems hands
+            // each model to it.
+            await _levelOfDetailManager.Init(scene);
+
             scene.LayerAdded += Scene_LayerAdded;
             scene.LayerRemoved += Scene_LayerRemoved;
             scene.EntitiesAdded += Scene_EntitiesAdded;
             scene.EntitiesRemoved += Scene_EntitiesRemoved;
-
-            // Level of detail is initialised before any model is added, because AddItems hands
-            // each model to it.
-            await _levelOfDetailManager.Init(scene);
 
             foreach (LayerViewModel3D layer in scene.Layers)
             {
@@ -79,7 +84,7 @@ public class RendererManager : IRendererManager
         }
 
         // Scene is assigned only after the await, so while Init is pending it still reports the
-        // previous scene (or null) even though the new scene's events are already subscribed.
+        // previous scene (or null).
         Scene = scene;
     }
 
