@@ -63,7 +63,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
             if (rotation is not null)
                 arrow.TransformBy(rotation);
 
-            arrow.ColorMethod = colorMethodType.byLayer;
+            arrow.ColorMethod = colorMethodType.byEntity;
             arrow.Color = color;
             arrow.LineWeight = lineThickness;
             arrow.LineWeightMethod = colorMethodType.byLayer;
