@@ -154,8 +154,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core
 		}
 
 		/// <summary>
-		/// Only the Refreshed handler is detached here; the handler on the debug settings stays
-		/// attached.
+		/// Detaches the Refreshed handler and the handler on the debug settings.
 		/// </summary>
 		protected virtual void Dispose(bool disposing)
 		{
@@ -164,6 +163,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core
 				if (disposing)
 				{
 					this._model.Refreshed -= this.Model_Refreshed;
+					this._presentationSettings.DebugSettings.PropertyChanged -= this.DebugSettings_PropertyChanged;
 					this._logger.DisposedStatisticsRenderer();
 				}
 				this._disposedValue = true;
