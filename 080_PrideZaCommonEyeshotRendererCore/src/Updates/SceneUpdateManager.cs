@@ -147,9 +147,12 @@ namespace PrideZa.Common.EyeshotRenderer.Core.Updates
 
 			// Releasing a count that is already 1 would throw SemaphoreFullException, because the
 			// semaphore's maximum is 1.
-			if (this._workWaitEvent.CurrentCount == 0)
+			lock (this._syncLock)
 			{
-				this._workWaitEvent.Release();
+				if (this._workWaitEvent.CurrentCount == 0)
+				{
+					this._workWaitEvent.Release();
+				}
 			}
 		}
 
