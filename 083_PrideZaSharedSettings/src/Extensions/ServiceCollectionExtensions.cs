@@ -226,11 +226,12 @@ public static class ServiceCollectionExtensions
         where TImperialFactoryProvider : UnitSystemFactoryProvider<TRoot>
         where TFactoryProvider : FactoryProvider<TRoot>
     {
-        // WindowsUserProvider is registered only as IProvider here, yet the accessor resolves it
-        // by concrete type, so that registration must come from elsewhere.
+        // WindowsUserProvider is registered both as IProvider and as its concrete type, since the
+        // accessor resolves it by concrete type.
         return container
             .AddSingleton<InMemoryProvider>()
             .AddTransient<IProvider, WindowsUserProvider>()
+            .AddTransient<WindowsUserProvider>()
             .AddUnitSystemFactoryProvider<TRoot, TMetricFactoryProvider>()
             .AddUnitSystemFactoryProvider<TRoot, TImperialFactoryProvider>()
             .AddTransient<TFactoryProvider>()
