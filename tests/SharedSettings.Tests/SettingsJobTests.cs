@@ -47,4 +47,20 @@ public class SettingsJobTests
             Assert.Equal(UnitFormat.Imperial, general.PresentationUnits.Main.PlateOrWeldThickness.Format);
         }
     }
+
+    [Fact]
+    public async Task ACancelledFetchOrWriteKeepsTheUserSettingsFile()
+    {
+        using var folder = new UserSettingsDirectory();
+        using var store = NewStore();
+        var settings = store.GetRequiredSettingsAccessor<GeneralSettings, WindowsUserProvider, GeneralSettingsFactoryProvider>();
+        var user = store.GetRequiredService<WindowsUserProvider>();
+        settings.Write(root => root.Customization.Localization.DefaultUnitSystem, EUnitSystem.Imperial, user);
+        var cancelled = new CancellationToken(true);
+
+        await Assert.ThrowsAnyAsync<OperationCanceledException>(() => settings.FetchAsync(root => root.Customization.Localization.DefaultUnitSystem, cancelled));
+        await Assert.ThrowsAnyAsync<OperationCanceledException>(() => settings.WriteAsync(root => root.Customization.Localization.Language, "de", user, cancelled));
+
+        Assert.Contains("\"Customization/Localization/DefaultUnitSystem@01\": \"Imperial\"", File.ReadAllText(folder.UserSettingsFile));
+    }
 }

@@ -49,7 +49,7 @@ namespace PrideZa.SharedSettings.Providers
 
         /// <summary>
         /// Async twin of Fetch with the same fallback rules. A cancellation surfaces as an
-        /// exception and lands in the general catch, so it also triggers a backup.
+        /// exception and is passed to the caller without triggering a backup.
         /// </summary>
         public async Task<List<object>> FetchAsync(
             SortedSet<KeyWithType> keys,
@@ -73,7 +73,7 @@ namespace PrideZa.SharedSettings.Providers
                 ideaLogger.LogInformation("Cannot find settings file, returning empty list");
                 return Enumerable.Repeat((object)null, keys.Count).ToList();
             }
-            catch (Exception ex)
+            catch (Exception ex) when (!(ex is OperationCanceledException))
             {
                 ideaLogger.LogInformation("Failed to read the settings from the file, backup is performed, return empty list", ex);
                 PerformBackup(ex);
@@ -128,7 +128,7 @@ namespace PrideZa.SharedSettings.Providers
                 ideaLogger.LogInformation("File or directory wasn't found from which the settings should be read, return empty list", ex);
                 return new SortedDictionary<Key, object>();
             }
-            catch (Exception ex)
+            catch (Exception ex) when (!(ex is OperationCanceledException))
             {
 				ideaLogger.LogError("Failed to read the settings from the file, backup is performed, return empty list", ex);
                 PerformBackup(ex);
@@ -200,7 +200,7 @@ namespace PrideZa.SharedSettings.Providers
                 ideaLogger.LogInformation("File or directory wasn't found into which the settings should be written", ex);
                 jsonContent = serializerService.Serialize(items);
             }
-            catch (Exception ex)
+            catch (Exception ex) when (!(ex is OperationCanceledException))
             {
                 ideaLogger.LogInformation("Failed to read the settings from the file or serialized content with new settings items, backup is performed, return serialized list of new setting items", ex);
                 PerformBackup(ex);
