@@ -72,6 +72,7 @@ namespace PrideZa.ConnectionDesign.PresentationLogic.ViewModels
             // Selecting a connection before a project model is set throws.
             ArgumentNullException.ThrowIfNull(this.ideaProjectModel, nameof(this.ideaProjectModel));
             this.Operations.Clear();
+            this.SelectedOperation = null;
             // An empty Guid, as when the project has no connections, leaves the operation list
             // empty.
             if (projectItem == Guid.Empty)
