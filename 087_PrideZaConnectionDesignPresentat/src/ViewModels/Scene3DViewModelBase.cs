@@ -56,8 +56,8 @@ namespace PrideZa.ConnectionDesign.PresentationLogic.ViewModels
         protected IScene3DRenderer Scene3DRenderer => this.scene3DRenderer;
 
         /// <summary>
-        /// The renderer is initialized and the subclass notified before the property changes, so
-        /// the field still holds the old viewport during OnViewportInitialized. Setting null skips
+        /// The renderer is initialized before the property changes and the subclass is notified after,
+        /// so the field already holds the new viewport during OnViewportInitialized. Setting null skips
         /// initialization and only clears the field.
         /// </summary>
         public IViewport Viewport
@@ -68,10 +68,14 @@ namespace PrideZa.ConnectionDesign.PresentationLogic.ViewModels
                 if (value != null)
                 {
                     this.scene3DRenderer.InitializeViewport(value, this.settingColors, this.scene3d);
-                    this.OnViewportInitialized();
                 }
 
                 this.SetProperty(ref this.viewport, value);
+
+                if (value != null)
+                {
+                    this.OnViewportInitialized();
+                }
             }
         }
 
