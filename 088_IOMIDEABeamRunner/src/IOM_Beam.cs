@@ -145,6 +145,7 @@ namespace IOM_IDEABeamRunner
 			if (!File.Exists(text))
 			{
 				Console.WriteLine("The filename " + text + "  is ivalid!");
+				return;
 			}
 			FileStream fileStream = new FileStream(text, FileMode.Open, FileAccess.Read);
 			FileStream fileStreamR = null;

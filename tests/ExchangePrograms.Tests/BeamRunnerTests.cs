@@ -96,6 +96,18 @@ public class BeamRunnerTests : IDisposable
 	}
 
 	[Fact]
+	public async Task Ini_ModelFileMissing_TheRunEndsWithoutAProject()
+	{
+		string output = Path.Combine(folder, "Frame.ideaBeam");
+		string ini = Path.Combine(folder, "run.ini");
+		File.WriteAllLines(ini, new[] { "IOM;" + Path.Combine(folder, "missing.xml"), "OUTPUTFILE;" + output, "SETTINGS;NewProject" });
+
+		await new IOM_Beam(ini).StartBeamAsync();
+
+		Assert.False(File.Exists(output));
+	}
+
+	[Fact]
 	public async Task RecognisedKeyWithoutValue_Throws()
 	{
 		string ini = WriteModelAndIni("WAITFOREXIT");
