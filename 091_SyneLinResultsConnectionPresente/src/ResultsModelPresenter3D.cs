@@ -2,6 +2,7 @@ namespace SyneLin.ResultsConnectionPresenter
 {
     using System;
     using System.Collections.Generic;
+    using System.Linq;
 
     using CI.DataModel;
     using CI.GraphicModel;
@@ -65,10 +66,12 @@ namespace SyneLin.ResultsConnectionPresenter
                             drawEntity.Entities[k].GroupIndex = (dataElement as GroupElement).Id;
                         }
 
-                        // The data element becomes a two-item list holding the group first and the
-                        // original item second; a nested group therefore wraps an earlier list as
-                        // its second item.
-                        drawEntity.DataElement = new List<IModelItem>() { dataElement, drawEntity.DataElement as IModelItem };
+                        // The data element becomes a list holding the group first and the
+                        // original item second; a nested group puts itself before the items of the
+                        // earlier list.
+                        drawEntity.DataElement = drawEntity.DataElement is IList<IModelItem> inner
+                            ? new List<IModelItem>() { dataElement }.Concat(inner).ToList()
+                            : new List<IModelItem>() { dataElement, drawEntity.DataElement as IModelItem };
                         drawEntities.Add(drawEntity);
                     }
                 }
