@@ -136,16 +136,16 @@ namespace SyneLin.ResultsConnectionPresenter
                 if (resultsData.ResultsSettings.ActResultsProp.magnitude == ResultMagnitude.Stress)
                 {
                     isobands.PrepareCheckIsobandsStress(checkValues);
-                    value = (double)converter.Convert(resultsData.MaxValue, typeof(double), "double", null);
-                    limit = (double)converter.Convert(resultsData.LimitStress100Per, typeof(double), "double", null);
+                    value = converter != null ? (double)converter.Convert(resultsData.MaxValue, typeof(double), "double", null) : resultsData.MaxValue;
+                    limit = converter != null ? (double)converter.Convert(resultsData.LimitStress100Per, typeof(double), "double", null) : resultsData.LimitStress100Per;
                     ok = resultsData.LimitEqStress;
                     warn = resultsData.LimitEqStress;
                 }
                 if (resultsData.ResultsSettings.ActResultsProp.magnitude == ResultMagnitude.Strain)
                 {
                     isobands.PrepareCheckIsobandsStrain(checkValues);
-                    value = (double)converter.Convert(resultsData.MaxValue, typeof(double), "double", null);
-                    limit = (double)converter.Convert(resultsData.LimitPlasticStrain, typeof(double), "double", null);
+                    value = converter != null ? (double)converter.Convert(resultsData.MaxValue, typeof(double), "double", null) : resultsData.MaxValue;
+                    limit = converter != null ? (double)converter.Convert(resultsData.LimitPlasticStrain, typeof(double), "double", null) : resultsData.LimitPlasticStrain;
                     // The warning fraction is the warning strain over the limit strain, capped at
                     // 1. For example, 0.04 / 0.05 gives 0.8.
                     warn = Math.Min(1, resultsData.WarnPlasticStrain / resultsData.LimitPlasticStrain);
