@@ -96,7 +96,7 @@ namespace ZalbeTia
             {
                 Progress?.SendMessage(MessageSeverity.Error, "ImportSelectionAsync failed");
                 ideaLogger.LogError("ImportSelectionAsync failed", ex);
-                return new System.Collections.Generic.List<ModelBIM>();
+                throw;
             }
         }
     }
