@@ -67,7 +67,7 @@ namespace ZalbeTia
                     if (m != null) m.Results = null;
             // When a list is returned, results are stripped from every model in it, not only the
             // cached one.
-            return models == null ? string.Empty : Tools.ModelToXml(models);
+            return first == null ? string.Empty : Tools.ModelToXml(models);
         }
 
         public override async Task GetMember1DResultsTyped(
