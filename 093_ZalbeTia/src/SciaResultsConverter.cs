@@ -226,9 +226,11 @@ internal static class SciaResultsConverter
         }
 
         foreach (double p in sortedPositions.Where(p => !atNodes.Contains(p))) {
-            // The first span whose end reaches p takes it; a position above every end finds no
-            // span and idx is -1.
+            // The first span whose end reaches p takes it; a position above every end goes to the
+            // last span.
             int idx = spans.FindIndex(span => p <= span.end);
+            if (idx < 0)
+                idx = spans.Count - 1;
             var (start, end) = spans[idx];
             // E.g. p 0.6 in span (0.5, 1.0) maps to 0.2 on that element.
             assigned[idx].Add((p, (p - start) / (end - start)));
