@@ -39,20 +39,31 @@ public static class VersionChecker
         _logger.LogDebug("VersionChecker: found process '{ProcessName}' PID={Pid}", processName, process.Id);
 
         // Reading MainModule may also throw, for example when access to another process is denied;
-        // such an exception is not caught here.
-        if (process.MainModule == null)
+        // such an exception is turned into a failure result.
+        ProcessModule? mainModule;
+        try
+        {
+            mainModule = process.MainModule;
+        }
+        catch (Exception e)
+        {
+            _logger.LogWarning("VersionChecker: cannot read MainModule for process '{ProcessName}' PID={Pid} — {ExMessage}", processName, process.Id, e.Message);
+            return OperationResult<ZennefenProgramVersion>.Failure($"Cannot access the MainModule for {processName}: {e.Message}");
+        }
+
+        if (mainModule == null)
         {
             _logger.LogWarning("VersionChecker: MainModule is null for process '{ProcessName}' PID={Pid}", processName, process.Id);
             return OperationResult<ZennefenProgramVersion>.Failure($"Cannot find the MainModule for {processName}");
         }
 
-        _logger.LogDebug("VersionChecker: MainModule path = {ModulePath}", process.MainModule.FileName);
+        _logger.LogDebug("VersionChecker: MainModule path = {ModulePath}", mainModule.FileName);
 
         try
         {
             // A missing file name or product version becomes an empty string, which Parse rejects,
             // so the result is a failure rather than a crash.
-            var productVersionString = FileVersionInfo.GetVersionInfo(process.MainModule.FileName ?? "").ProductVersion ?? "";
+            var productVersionString = FileVersionInfo.GetVersionInfo(mainModule.FileName ?? "").ProductVersion ?? "";
             var version = ZennefenProgramVersion.Parse(productVersionString);
             _logger.LogDebug("VersionChecker: parsed version = {Version}", version);
             return OperationResult<ZennefenProgramVersion>.Success(version);
