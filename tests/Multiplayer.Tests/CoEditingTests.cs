@@ -97,4 +97,25 @@ public sealed class CoEditingTests
             Assert.Equal("op1", b.NextApplied().OperationId);
         }
     }
+
+    [Fact]
+    public async Task A_client_that_moves_to_another_project_is_no_longer_present_in_the_first()
+    {
+        var (server, a, b) = await TwoPeersAsync("p-first");
+        await using (server)
+        await using (a)
+        await using (b)
+        {
+            await Peer.ShareAsync(server, "p-second");
+            string userA = JsonSerializer.Serialize(new ShareUser { Id = "a", Email = "a@local.dev" });
+            await a.Transport.AnnouncePresenceAsync(userA);
+            await a.Client.ConnectAsync("p-second");
+            await a.Transport.AnnouncePresenceAsync(userA);
+
+            var roster = new TaskCompletionSource<string>(TaskCreationOptions.RunContinuationsAsynchronously);
+            b.Transport.PresenceReceived += json => { if (json.Contains("b@local.dev")) roster.TrySetResult(json); };
+            await b.Transport.AnnouncePresenceAsync(JsonSerializer.Serialize(new ShareUser { Id = "b", Email = "b@local.dev" }));
+            Assert.DoesNotContain("a@local.dev", await roster.Task.WaitAsync(TimeSpan.FromSeconds(15)));
+        }
+    }
 }

@@ -26,8 +26,12 @@ public sealed class PresenceRegistry
                 _byProject[projectId] = users;
             }
             users[connectionId] = user;
-            // A second Join for the same connection overwrites the reverse map but leaves its
-            // entry in the earlier project's user map.
+            // A second Join for the same connection overwrites the reverse map and drops its
+            // entry from the earlier project's user map.
+            if (_projectByConnection.TryGetValue(connectionId, out var previousProjectId)
+                && !string.Equals(previousProjectId, projectId, StringComparison.Ordinal)
+                && _byProject.TryGetValue(previousProjectId, out var previousUsers))
+                previousUsers.Remove(connectionId);
             _projectByConnection[connectionId] = projectId;
             return Distinct(users.Values);
         }
