@@ -303,7 +303,7 @@ namespace AnalysisModelCreator
             foreach (var (pMList, index, nodeAm) in deferredFreeNodes)
             {
                 Node existingFreeNode = null;
-                if (FindNodeFrom(analysisNodes, nodeAm, ref existingFreeNode, nodesAfterStructural))
+                if (FindNode(analysisNodes, nodeAm, ref existingFreeNode, nodesAfterStructural))
                 {
                     pMList[index] = existingFreeNode;
                 }
@@ -345,30 +345,14 @@ namespace AnalysisModelCreator
 
         private bool FindNode(IList<IPoint3D> analysisNodes, IPoint3D thisNode, ref Node nodeAm)
         {
-            return FindNode(analysisNodes, thisNode, ref nodeAm, analysisNodes.Count);
+            return FindNode(analysisNodes, thisNode, ref nodeAm, 0);
         }
 
         /// <summary>
-        /// Returns the first node within NodeMergeTolerance among the first searchCount entries, or
-        /// the first one from startIndex onward in the overload used for free nodes; the order of
-        /// the list decides which duplicate wins.
+        /// Returns the first node within NodeMergeTolerance from startIndex onward (the free nodes
+        /// start after the structural ones); the order of the list decides which duplicate wins.
         /// </summary>
-        private bool FindNode(IList<IPoint3D> analysisNodes, IPoint3D thisNode, ref Node nodeAm, int searchCount)
-        {
-            for (int j = 0; j < searchCount; j++)
-            {
-                var node = (Node)analysisNodes[j];
-                if (node.IsEqualWithTolerance(thisNode, NodeMergeTolerance))
-                {
-                    nodeAm = node;
-                    return true;
-                }
-            }
-
-            return false;
-        }
-
-        private bool FindNodeFrom(IList<IPoint3D> analysisNodes, IPoint3D thisNode, ref Node nodeAm, int startIndex)
+        private bool FindNode(IList<IPoint3D> analysisNodes, IPoint3D thisNode, ref Node nodeAm, int startIndex)
         {
             for (int j = startIndex; j < analysisNodes.Count; j++)
             {
