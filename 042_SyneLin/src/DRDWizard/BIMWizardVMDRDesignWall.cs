@@ -358,11 +358,20 @@ namespace SyneLin.DRDWizard
         /// </summary>
         private GALVENO.Geometry3D.IPoint3D ConvertTo2D(GALVENO.Geometry3D.Vector3D normal, GALVENO.Geometry3D.IPoint3D pointSupport)
         {
+            return GetPositiveLCSMatrix(normal).TransformToLCS(pointSupport);
+        }
+
+        /// <summary>
+        /// The local axes of a plane with the given normal, each reversed if needed so its first
+        /// non-zero component is positive.
+        /// </summary>
+        private GALVENO.Geometry3D.Matrix44 GetPositiveLCSMatrix(GALVENO.Geometry3D.Vector3D normal)
+        {
             GALVENO.Geometry3D.Matrix44 lCSMatrix = GALVENO.Geometry3D.GeomOperation.GetLCSMatrix(normal);
             lCSMatrix.AxisX = GetPositiveVector(lCSMatrix.AxisX);
             lCSMatrix.AxisY = GetPositiveVector(lCSMatrix.AxisY);
             lCSMatrix.AxisZ = GetPositiveVector(lCSMatrix.AxisZ);
-            return lCSMatrix.TransformToLCS(pointSupport);
+            return lCSMatrix;
         }
 
         /// <summary>
@@ -432,10 +441,7 @@ namespace SyneLin.DRDWizard
             GALVENO.Geometry2D.IRegion2D cIRegion2D = new GALVENO.Geometry2D.Region2D();
             GALVENO.Geometry3D.Vector3D result = default(GALVENO.Geometry3D.Vector3D);
             GALVENO.Geometry3D.GeomOperation.GetAreaVector(region3D.Outline, ref result);
-            GALVENO.Geometry3D.Matrix44 lCSMatrix = GALVENO.Geometry3D.GeomOperation.GetLCSMatrix(result);
-            lCSMatrix.AxisX = GetPositiveVector(lCSMatrix.AxisX);
-            lCSMatrix.AxisY = GetPositiveVector(lCSMatrix.AxisY);
-            lCSMatrix.AxisZ = GetPositiveVector(lCSMatrix.AxisZ);
+            GALVENO.Geometry3D.Matrix44 lCSMatrix = GetPositiveLCSMatrix(result);
             double tolerance = 0.3;
             GALVENO.Geometry2D.IPolyLine2D polyLine2D = new GALVENO.Geometry2D.PolyLine2D();
             GALVENO.Geometry2D.LineSegment2D lineSeg2D = null!;
