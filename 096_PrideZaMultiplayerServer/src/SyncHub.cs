@@ -58,13 +58,10 @@ namespace PrideZa.Multiplayer.Server
             (_auth.Mode == Auth.MultiplayerAuthMode.Disabled && _sharing.GetSharing(projectId).Access.Count == 0);
 
         /// <summary>
-        /// Client → server: subscribe this connection to a project group so it receives its broadcasts
-        /// (and the currently-held locks).
         /// When auth is enforced, only a current member — by id or by email — or a member of one of the
-        /// recipient's companies may join; otherwise the connection is refused with a hub exception.
-        /// Open servers keep letting anyone join.
+        /// recipient's companies may act on a project; anyone else is refused with a hub exception.
         /// </summary>
-        public async Task JoinProject(string projectId)
+        private void RequireProjectAccess(string projectId, string hubMethod, string refusal)
         {
             if (_auth.Mode != Auth.MultiplayerAuthMode.Disabled)
             {
@@ -74,11 +71,23 @@ namespace PrideZa.Multiplayer.Server
                 bool isCompanyMember = email != null && _sharing.CanAccessCompany(projectId, email);
                 if (userId == null || (!isMember && !isCompanyMember))
                 {
-                    _logger.LogWarning("[MP-SRV] Rejected JoinProject {ProjectId}: {User} (email {Email}) is not a member and has no company access.",
-                        projectId, userId ?? "<unauthenticated>", email ?? "<null>");
-                    throw new HubException("Not authorized to join this project.");
+                    _logger.LogWarning("[MP-SRV] Rejected {HubMethod} {ProjectId}: {User} (email {Email}) is not a member and has no company access.",
+                        hubMethod, projectId, userId ?? "<unauthenticated>", email ?? "<null>");
+                    throw new HubException(refusal);
                 }
             }
+        }
+
+        /// <summary>
+        /// Client → server: subscribe this connection to a project group so it receives its broadcasts
+        /// (and the currently-held locks).
+        /// When auth is enforced, only a current member — by id or by email — or a member of one of the
+        /// recipient's companies may join; otherwise the connection is refused with a hub exception.
+        /// Open servers keep letting anyone join.
+        /// </summary>
+        public async Task JoinProject(string projectId)
+        {
+            RequireProjectAccess(projectId, "JoinProject", "Not authorized to join this project.");
 
             await Groups.AddToGroupAsync(Context.ConnectionId, projectId).ConfigureAwait(false);
             IReadOnlyList<EntityLock> heldNow = _locks.GetLocks(projectId);
@@ -140,6 +149,7 @@ namespace PrideZa.Multiplayer.Server
         /// </summary>
         public async Task AnnouncePresence(string projectId, string userJson)
         {
+            RequireProjectAccess(projectId, "AnnouncePresence", "Not authorized to announce presence in this project.");
             ShareUser user = JsonSerializer.Deserialize<ShareUser>(userJson, JsonOptions) ?? new ShareUser();
             IReadOnlyList<ShareUser> users = _presence.Join(projectId, Context.ConnectionId, user);
             if (_logger.IsEnabled(LogLevel.Information))
@@ -158,6 +168,7 @@ namespace PrideZa.Multiplayer.Server
         /// </summary>
         public async Task NotifySnapshotUpdated(string projectId)
         {
+            RequireProjectAccess(projectId, "NotifySnapshotUpdated", "Not authorized to notify this project.");
             _logger.LogInformation("[MP-SRV] NotifySnapshotUpdated: project {ProjectId} re-published by connection {ConnectionId}; notifying peers to re-download baseline.",
                 projectId, Context.ConnectionId);
             await Clients.OthersInGroup(projectId).SendAsync("SnapshotUpdated", projectId).ConfigureAwait(false);
