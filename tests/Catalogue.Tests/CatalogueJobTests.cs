@@ -39,6 +39,7 @@ namespace Catalogue.Tests
             var steel = Assert.IsAssignableFrom<IMprlMaterialSteelECEN>(manager.GetMprlElement("S355", steelTable));
             Assert.Equal(355e6, steel.fy);
             Assert.Null(manager.GetMprlElement("S999", steelTable));
+            Assert.Null(manager.GetMprlElement(Guid.NewGuid(), ((IMprlElement)steel).UniqueElementId));
 
             // The same catalogue ships as SQLite for the default (Entity Framework) storage.
             var fromSqlite = new MprlManager(StorageType.EntityFramework).GetMprlElement("S355", Guid.Empty);

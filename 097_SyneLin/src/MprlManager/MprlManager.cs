@@ -21,6 +21,8 @@ public class MprlManager : IMprlManager, IGetMprlElement
 
     private readonly object _initLock = new object();
 
+    private volatile bool _initialized;
+
     public MprlManager()
     {
         TypeOfMprlStorage = StorageManager.DefaultStorageType;
@@ -41,14 +43,14 @@ public class MprlManager : IMprlManager, IGetMprlElement
     {
         // Double-checked initialization. The check outside the lock keeps later calls from taking
         // the lock, and the check inside stops two threads from both creating the storage.
-        if (_storage != null)
+        if (_initialized)
         {
             return;
         }
 
         lock (_initLock)
         {
-            if (_storage != null)
+            if (_initialized)
             {
                 return;
             }
@@ -58,11 +60,13 @@ public class MprlManager : IMprlManager, IGetMprlElement
                 // The aggregate of several storage types returns before AssignUserTables, so user
                 // tables are assigned only for a single storage type.
                 _storage = StorageManager.Instance.GetMprlStoragesAggregate(_typeOfStorages);
+                _initialized = true;
                 return;
             }
 
             _storage = StorageManager.Instance.GetStorageByType(TypeOfMprlStorage);
             AssignUserTables();
+            _initialized = true;
         }
     }
 
@@ -128,9 +132,9 @@ public class MprlManager : IMprlManager, IGetMprlElement
     public IMprlElement GetMprlElement(Guid tableId, Guid elementId)
     {
         AssureStorageInitialized();
-        // If no header has the given id, a null header is passed to GetElement.
-        IMprlElementHeader matchingHeader = _storage.GetTable(tableId).FirstOrDefault(x => x.UniqueElementId.Equals(elementId));
-        return _storage.GetElement(matchingHeader);
+        // If no table or header has the given id, no element is returned.
+        IMprlElementHeader matchingHeader = _storage.GetTable(tableId)?.FirstOrDefault(x => x.UniqueElementId.Equals(elementId));
+        return matchingHeader == null ? null : _storage.GetElement(matchingHeader);
     }
 
     public string Ident => "MPRL";
