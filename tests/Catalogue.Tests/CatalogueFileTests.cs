@@ -34,5 +34,17 @@ namespace Catalogue.Tests
             var ex = Assert.Throws<Exception>(() => new XamlStorage { Path = file }.Load(false));
             Assert.IsType<MprlXamlSubsetException>(ex.InnerException);
         }
+
+        [Fact]
+        public void A_generic_list_over_a_xaml_language_type_is_read()
+        {
+            object list = MprlXamlSubsetReader.Load(System.Xml.Linq.XDocument.Parse("""
+                <scg:List x:TypeArguments="x:String" xmlns:scg="clr-namespace:System.Collections.Generic;assembly=System.Private.CoreLib"
+                    xmlns:x="http://schemas.microsoft.com/winfx/2006/xaml">
+                  <x:String>IPE</x:String>
+                </scg:List>
+                """));
+            Assert.Equal(["IPE"], Assert.IsType<List<string>>(list));
+        }
     }
 }

@@ -626,8 +626,19 @@ namespace SyneLin.MprlModel.StorageManager
 		{
 			if (namespaceName == XamlNamespace)
 			{
+				switch (localName)
+				{
+					case "Double": return typeof(double);
+					case "Single": return typeof(float);
+					case "Int32": return typeof(int);
+					case "Int64": return typeof(long);
+					case "Decimal": return typeof(decimal);
+					case "Boolean": return typeof(bool);
+					case "String": return typeof(string);
+				}
+
 				throw Unsupported(element, "x:" + localName + " element",
-					"the MPRL XAML subset implements no x: elements.");
+					"the MPRL XAML subset implements no x:" + localName + " type.");
 			}
 
 			if (!namespaceName.StartsWith(ClrNamespacePrefix, StringComparison.Ordinal))
