@@ -38,7 +38,7 @@ namespace SyneLin.MprlService.Commands
             if (string.IsNullOrWhiteSpace(inputParams.TableName))
             {
                 var propCC = inputParams.MprlElement.Data.FirstOrDefault(x => x.Name == "IMprlMaterial.CountryCode");
-                inputParams.TableName = propCC.Value as string;
+                inputParams.TableName = propCC?.Value as string;
             }
 
             var storage = StorageManager.Instance.GetStorageByType(StorageType.XamlUserTables, null, null);
