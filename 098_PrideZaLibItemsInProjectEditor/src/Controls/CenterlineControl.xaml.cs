@@ -27,6 +27,7 @@ public partial class CenterlineControl : StandardPGControl<ColdFormedCenterline>
         base.OnStateChanged(state);
         this._data = state.PropertyValue.SingleValue;
         base.NotifyPropertyChanged("EditCommandCanExecute");
+        this.EditButtonCommand.NotifyCanExecuteChanged();
     }
     public bool EditCommandCanExecute => !base.IsReadOnly;
 
