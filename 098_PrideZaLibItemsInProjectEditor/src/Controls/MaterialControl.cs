@@ -57,7 +57,7 @@ namespace PrideZa.LibItemsInProjectEditor.Controls
 			get
 			{
 				bool canEditByParameter;
-				// With no MaterialCanEdit parameter, editing depends only on the material; when
+				// With no MaterialCanEdit parameter, editing depends on the material and read-only state; when
 				// present and false, editing is off even if not read-only.
 				if (_materialCanEditParamPresent)
 				{
@@ -72,7 +72,7 @@ namespace PrideZa.LibItemsInProjectEditor.Controls
 				}
 				else
 				{
-					canEditByParameter = true;
+					canEditByParameter = !IsReadOnly;
 				}
 				MaterialView materialView = Enumerable.FirstOrDefault(this.MaterialList, (MaterialView m) => m.Id == SelectedId);
 				if (canEditByParameter)
