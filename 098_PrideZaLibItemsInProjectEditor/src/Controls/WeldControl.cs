@@ -300,9 +300,8 @@ namespace PrideZa.LibItemsInProjectEditor.Controls
             _materialList.Clear();
             _materialList.AddRange(materials);
             var materialOptions = _materialList.Select(e => new ComboboxPropertyOption<int, string>(e.Id, e.Name)).ToList();
-            // This reads SingleValue directly, unlike the null-tolerant CurrentValue used
-            // elsewhere.
-            int? selectedId = Store.State.PropertyValue.SingleValue.MaterialId;
+            // This reads the null-tolerant CurrentValue, so a mixed selection gives no id.
+            int? selectedId = CurrentValue?.MaterialId;
             // An unknown or missing material id falls back to the first option. With an empty list
             // the option is null.
             var selectedOption = materialOptions.Find(e => e.Value == selectedId) ?? materialOptions.FirstOrDefault();
@@ -384,7 +383,7 @@ namespace PrideZa.LibItemsInProjectEditor.Controls
                     // Looks up the id reported by the add command in the current feed list,
                     // falling back to the first material if it is absent.
                     var newMaterial = _materialList.Find(e => id == e?.Id) ?? _materialList.FirstOrDefault();
-                    if (Store.State.PropertyValue.SingleValue.MaterialId == newMaterial?.Id)
+                    if (CurrentValue != null && CurrentValue.MaterialId == newMaterial?.Id)
                         return;
 
                     SetValues(v =>
@@ -452,7 +451,7 @@ namespace PrideZa.LibItemsInProjectEditor.Controls
             }, true, true);
             // The model has already been updated, so the box is set without raising its preview
             // path again.
-            SizeViewModel.SetValueWithoutPreviewIfChanged(newSize);
+            SizeViewModel.SetValueWithoutPreviewIfChanged((double)WeldSizeConverter.Convert(newSize, typeof(double), null, CultureInfo.InvariantCulture));
         }
 
         private void SetValues(Action<WeldModel> f, bool forceAnnounce, bool updateValue)
