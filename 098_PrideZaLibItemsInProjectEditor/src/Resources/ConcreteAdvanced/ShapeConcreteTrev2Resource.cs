@@ -23,9 +23,9 @@ internal class ShapeConcreteTrev2Resource : ICssShapeResource<ShapeConcreteTrev2
 			.WithTestCssDimensions();
 		builder.AddProperty((ShapeConcreteTrev2 x) => x.B, "").WithGroup(SharedCssModelResource.GeometryGroup).WithName(Properties.Resources.BottomFlangeWidth)!.WithTooltip(Properties.Resources.BottomFlangeWidth)!.WithUnit(PGUnitType.SectionDimensions)
 			.WithTestCssDimensions();
-		builder.AddProperty((ShapeConcreteTrev2 x) => x.Hf, "").WithGroup(SharedCssModelResource.GeometryGroup).WithName(Properties.Resources.WallThickness)!.WithTooltip(Properties.Resources.WallThickness)!.WithUnit(PGUnitType.SectionDimensions)
+		builder.AddProperty((ShapeConcreteTrev2 x) => x.Hf, "").WithGroup(SharedCssModelResource.GeometryGroup).WithName(Properties.Resources.BottomFlangeThickness)!.WithTooltip(Properties.Resources.BottomFlangeThickness)!.WithUnit(PGUnitType.SectionDimensions)
 			.WithTestCssDimensions();
-		builder.AddProperty((ShapeConcreteTrev2 x) => x.Bw, "").WithGroup(SharedCssModelResource.GeometryGroup).WithName(Properties.Resources.BottomFlangeThickness)!.WithTooltip(Properties.Resources.BottomFlangeThickness)!.WithUnit(PGUnitType.SectionDimensions)
+		builder.AddProperty((ShapeConcreteTrev2 x) => x.Bw, "").WithGroup(SharedCssModelResource.GeometryGroup).WithName(Properties.Resources.WallThickness)!.WithTooltip(Properties.Resources.WallThickness)!.WithUnit(PGUnitType.SectionDimensions)
 			.WithTestCssDimensions();
 		// Bwh1 is the only web haunch registered for this shape.
 		builder.AddProperty((ShapeConcreteTrev2 x) => x.Bwh1, "").WithGroup(SharedCssModelResource.GeometryGroup).WithName(Properties.Resources.WebHaunch)!.WithTooltip(Properties.Resources.WebHaunch)!.WithUnit(PGUnitType.SectionDimensions)
