@@ -18,6 +18,7 @@ namespace PrideZa.LibItemsInProjectEditor.Resources
 		{
 			builder.AddProperty(x => x.Height, "").
 				WithUnit(PGUnitType.LengthLarge).
+				WithCssMinValueValidation(0.001).
 				WithGroup(SharedCssModelResource.GeometryGroup).
 				WithName(() => Resources.Height).
 				WithTooltip(() => Resources.Height);
