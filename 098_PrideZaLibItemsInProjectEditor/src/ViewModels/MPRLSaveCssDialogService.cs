@@ -17,6 +17,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Threading.Tasks;
 using Utils2D = CI.Geometry2D.Utils;
 
@@ -262,21 +263,38 @@ namespace PrideZa.LibItemsInProjectEditor.ViewModels
 
             using IDalMprl service = new DalMprl();
 
-            // Catalogue names are gathered through callbacks; only names already delivered when
-            // the method returns are in the list.
+            // Catalogue names are gathered through callbacks; the method waits until every table
+            // has delivered its names.
+            var completed = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
             service.GetCssTables($"|{type}", (tables) =>
             {
-                if (tables != null)
+                var tableList = tables?.Cast<SyneLin.WsLibCssService.MprlTableInfo>().ToList();
+                if (tableList == null || tableList.Count == 0)
                 {
-                    foreach (SyneLin.WsLibCssService.MprlTableInfo item in tables)
+                    completed.TrySetResult(true);
+                    return;
+                }
+
+                int pending = tableList.Count;
+                foreach (SyneLin.WsLibCssService.MprlTableInfo item in tableList)
+                {
+                    service.GetElements2(item.Id, (elements) =>
                     {
-                        service.GetElements2(item.Id, (elements) =>
+                        try
                         {
-                            mprlNames.AddRange(elements.Select((e) => e.Item1));
-                        });
-                    }
+                            lock (mprlNames)
+                                mprlNames.AddRange(elements.Select((e) => e.Item1));
+                        }
+                        finally
+                        {
+                            if (Interlocked.Decrement(ref pending) == 0)
+                                completed.TrySetResult(true);
+                        }
+                    });
                 }
             });
+
+            await completed.Task;
 
             // The name parameter is unused; the list depends only on the shape type.
             return mprlNames;
