@@ -339,10 +339,34 @@ namespace PrideZa.WebBrowser.Html
                 {
                     // Header is visible - switch to report for export
                     originalUrl = ReportWithHeaderUrl;
-                    Url = new Uri(ReportUrl);
-                    // The short delay lets the URL change start before the page HTML is read. The
-                    // export does not wait for navigation to complete.
-                    await System.Threading.Tasks.Task.Delay(100);
+                    var reportUri = new Uri(ReportUrl);
+                    if (Url != reportUri)
+                    {
+                        // The page HTML is read only after the navigation to the report completes.
+                        var navigated = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+                        ulong reportNavigationId = 0;
+                        EventHandler<CoreWebView2NavigationStartingEventArgs> onStarting = (s, e) =>
+                        {
+                            if (reportNavigationId == 0) reportNavigationId = e.NavigationId;
+                        };
+                        EventHandler<CoreWebView2NavigationCompletedEventArgs> onCompleted = (s, e) =>
+                        {
+                            if (reportNavigationId != 0 && e.NavigationId == reportNavigationId) navigated.TrySetResult(e.IsSuccess);
+                        };
+                        var core = webView.CoreWebView2;
+                        core.NavigationStarting += onStarting;
+                        core.NavigationCompleted += onCompleted;
+                        try
+                        {
+                            Url = reportUri;
+                            await navigated.Task;
+                        }
+                        finally
+                        {
+                            core.NavigationStarting -= onStarting;
+                            core.NavigationCompleted -= onCompleted;
+                        }
+                    }
                 }
 
                 if (subApp != "beam" && subApp != "base")
@@ -1729,7 +1753,7 @@ namespace PrideZa.WebBrowser.Html
                     // Navigate after the handlers are attached so a fast DOMContentLoaded
                     // cannot fire before they subscribe and leave the task hanging until
                     // the timeout.
-                    helperView.CoreWebView2.Navigate(combinedPath);
+                    helperView.CoreWebView2.Navigate(new Uri(combinedPath).AbsoluteUri);
 
                     // Without a reply the task fails after 10 minutes. Disposing the registration
                     // on return stops the timer from faulting a task that has already completed.
