@@ -115,9 +115,9 @@ public class CrossSectionViewModel : NotifyWithTracingBase
 				}
 			}
 		}
-		// With no regions or segments the starting values stay in place, so this subtraction
-		// overflows to negative infinity.
-		Width = num3 - num;
-		Height = num4 - num2;
+		// With no regions or segments the starting values stay in place, so the extents are
+		// reported as zero.
+		Width = num3 >= num ? num3 - num : 0.0;
+		Height = num4 >= num2 ? num4 - num2 : 0.0;
 	}
 }
