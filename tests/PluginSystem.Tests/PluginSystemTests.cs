@@ -80,6 +80,25 @@ public class PluginSystemTests
     }
 
     [Fact]
+    public async Task A_caller_waiting_for_another_callers_start_gets_its_failure()
+    {
+        var sessions = new PrideZa.PluginSystem.Internals.SessionManager();
+        var control = new PrideZa.PluginSystem.Internals.PluginControl(
+            new PrideZa.PluginSystem.Internals.PluginStarter(new PrideZa.PluginSystem.Internals.Configuration()),
+            new PrideZa.PluginSystem.Internals.EventManager(sessions), sessions);
+        var plugin = new Plugin("MissingPlugin", new DriverDescriptor(Path.Combine(BaseDir, "missing.dll"), RunnerPath: RunnerExe));
+
+        // The second call finds the first one's start under way and waits for it; the runner ends at once (no plug-in file).
+        Task first = control.EnsureRunning(plugin, CancellationToken.None);
+        Task second = control.EnsureRunning(plugin, CancellationToken.None);
+
+        await Assert.ThrowsAsync<PrideZa.PluginSystem.Exceptions.PluginCrashedException>(() => first.WaitAsync(TimeSpan.FromSeconds(60)));
+        Exception? waiting = await Record.ExceptionAsync(() => second.WaitAsync(TimeSpan.FromSeconds(60)));
+        Assert.NotNull(waiting);
+        Assert.IsNotType<TimeoutException>(waiting);
+    }
+
+    [Fact]
     public async Task Grpc_server_refuses_calls_without_session_header()
     {
         var host = new FakeHost();

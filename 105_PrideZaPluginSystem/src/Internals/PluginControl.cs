@@ -218,12 +218,13 @@ internal class PluginControl
 		if (state.Status == PluginStatus.Starting)
 		{
 			_logger.LogDebug("EnsureRunning: waiting for plugin to start: {Plugin}", [plugin]);
-			await state.StartTcs.Task.ConfigureAwait(continueOnCapturedContext: false);
+			await state.StartTcs.Task.WaitAsync(cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
 		}
 		else if (state.Status == PluginStatus.Stopping)
 		{
 			_logger.LogDebug("EnsureRunning: plugin stopping, will restart: {Plugin}", [plugin]);
 			await state.ShutdownTcs.Task.ConfigureAwait(continueOnCapturedContext: false);
+			state = CreateOrGet(plugin);
 			await StartInternal(state, cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
 		}
 		else if (state.Status == PluginStatus.Stopped)
@@ -364,6 +365,12 @@ internal class PluginControl
 			Task task = await Task.WhenAny(instance.Exited, state.BootstrapTcs.Task).ConfigureAwait(continueOnCapturedContext: false);
 			_logger.LogDebug("StartInternal: wait completed for {Plugin}, bootstrapped={Bootstrapped}", [state.Plugin, task == state.BootstrapTcs.Task]);
 			ThrowIfProcessExited(instance);
+			// A faulted bootstrap leaves the process running; it is ended before the state goes.
+			if (task.IsFaulted)
+			{
+				await instance.Terminate().ConfigureAwait(continueOnCapturedContext: false);
+			}
+			await task.ConfigureAwait(continueOnCapturedContext: false);
 			state.Status = PluginStatus.Started;
 			state.StartTcs.TrySetResult();
 			_logger.LogDebug("StartInternal: process started for {Plugin}, session={SessionId}", [state.Plugin, state.SessionId]);
@@ -429,6 +436,7 @@ internal class PluginControl
 		state.Status = PluginStatus.Stopped;
 		state.Instance = null;
 		state.Dispose();
+		state.StartTcs.TrySetException(new InvalidOperationException($"Plugin '{state.Plugin}' stopped before it finished starting"));
 		// Completed last so that waiters in EnsureRunning see the state already gone from the
 		// list.
 		state.ShutdownTcs.TrySetResult();
