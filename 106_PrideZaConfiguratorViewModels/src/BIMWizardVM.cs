@@ -733,7 +733,7 @@ namespace PrideZa.Configurator.ViewModels
 								
 								}
 
-								FileStream file = new FileStream(file7z, FileMode.Open, FileAccess.Read);
+								FileStream file = new FileStream(file7z, FileMode.Open, FileAccess.Read, FileShare.Read | FileShare.Delete);
 
 								ideaLogger.LogError("FinalData() failed with error :", e, appendAttachments =>
 									appendAttachments.AppendAttachment("SM.data", "application/x-7z-compressed", file));
@@ -908,7 +908,7 @@ namespace PrideZa.Configurator.ViewModels
                     // On an unexpected failure the working directory is packed as a 7z, attached
                     // to the log and shown through the error handler, and the archive is then
                     // deleted. The method returns false.
-                    FileStream file = new FileStream(file7z, FileMode.Open, FileAccess.Read);
+                    FileStream file = new FileStream(file7z, FileMode.Open, FileAccess.Read, FileShare.Read | FileShare.Delete);
 
                     ideaLogger.LogError("FinalData() failed with error :", e, appendAttachments =>
                         appendAttachments.AppendAttachment("SM.data", "application/x-7z-compressed", file));
@@ -987,7 +987,7 @@ namespace PrideZa.Configurator.ViewModels
 
 							foreach (var mbSort in mbSortList)
 							{
-								if (dm.Members.FirstOrDefault(c => c.Id == mbSort.Id) == null)
+								if (dm != null && dm.Members.FirstOrDefault(c => c.Id == mbSort.Id) == null)
 								{
 									// Failing to join members into one design member aborts the
 									// whole step with an IdeaException, which FinishAsync shows as
