@@ -29,7 +29,14 @@ public static class DialogResultBehavior
 		{
 			// Setting DialogResult closes a modally shown window; the explicit Close also ends a
 			// non-modal one.
-			window.DialogResult = result;
+			try
+			{
+				window.DialogResult = result;
+			}
+			catch (System.InvalidOperationException)
+			{
+				// DialogResult can only be set on a window shown with ShowDialog.
+			}
 			window.Close();
 		}
 	}
