@@ -13,9 +13,11 @@ namespace MelvaNia.LibraryBrowserUI.View;
 /// </summary>
 public partial class SectionPublisherDlg : MetroWindow
 {
+    private bool _isClosed;
     public SectionPublisherDlg()
     {
         InitializeComponent();
+        this.Closed += (_, _) => _isClosed = true;
         this.DataContextChanged += OnDataContextChanged;
         this.Loaded += OnLoaded;
     }
@@ -52,6 +54,11 @@ public partial class SectionPublisherDlg : MetroWindow
     private async void OnPublishCompleted(object sender, EventArgs e)
     {
         await Task.Delay(TimeSpan.FromMilliseconds(900)).ConfigureAwait(true);
+        if (_isClosed)
+        {
+            return;
+        }
+
         this.DialogResult = true;
         this.Close();
     }
