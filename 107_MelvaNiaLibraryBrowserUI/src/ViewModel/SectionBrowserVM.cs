@@ -36,6 +36,8 @@ public sealed class SectionBrowserVM : INotifyPropertyChanged
     private string errorMessage;
     private string searchText = string.Empty;
     private bool isResultApply;
+    private bool setsLoadFailed;
+    private int reloadVersion;
 
     /// <summary>
     /// Creates a new instance of the view model.
@@ -274,6 +276,7 @@ public sealed class SectionBrowserVM : INotifyPropertyChanged
         // Old sets are cleared first, so after a failure the list is empty and the error message
         // is shown.
         this.designSets.Clear();
+        this.setsLoadFailed = false;
 
         try
         {
@@ -285,6 +288,7 @@ public sealed class SectionBrowserVM : INotifyPropertyChanged
         catch (Exception e)
         {
             ideaLogger.LogError("Failed to load Section Library design sets", e);
+            this.setsLoadFailed = true;
             this.ErrorMessage = Resources.SectionBrowser_unavailable_Text;
         }
     }
@@ -292,10 +296,11 @@ public sealed class SectionBrowserVM : INotifyPropertyChanged
     /// <summary>Reloads the template list applying current shape filter.</summary>
     public async Task ReloadAsync()
     {
-        // The list, the selection and any earlier error are reset before browsing, so a failed
-        // reload never shows items from the last run.
+        // The list, the selection and any earlier browse error are reset before browsing, so a
+        // failed reload never shows items from the last run.
+        int version = ++this.reloadVersion;
         this.IsLoading = true;
-        this.ErrorMessage = null;
+        this.ErrorMessage = this.setsLoadFailed ? Resources.SectionBrowser_unavailable_Text : null;
         this.allItems.Clear();
         this.Items.Clear();
         this.SelectedItem = null;
@@ -313,6 +318,11 @@ public sealed class SectionBrowserVM : INotifyPropertyChanged
                     this.SelectedShape.ShapeName,
                     CancellationToken.None).ConfigureAwait(true);
 
+                if (version != this.reloadVersion)
+                {
+                    return;
+                }
+
                 foreach (ISectionDesignItem item in items)
                 {
                     this.allItems.Add(new SectionTemplateItemVM(item, set.Type));
@@ -322,13 +332,24 @@ public sealed class SectionBrowserVM : INotifyPropertyChanged
         catch (Exception e)
         {
             ideaLogger.LogError("Section Library browse failed", e);
-            this.ErrorMessage = Resources.SectionBrowser_unavailable_Text;
+            if (version == this.reloadVersion)
+            {
+                this.ErrorMessage = Resources.SectionBrowser_unavailable_Text;
+            }
         }
         finally
         {
-            this.IsLoading = false;
-            // The filter runs in finally, so Items is rebuilt after both success and failure.
-            this.ApplyFilter();
+            if (version == this.reloadVersion)
+            {
+                this.IsLoading = false;
+                // The filter runs in finally, so Items is rebuilt after both success and failure.
+                this.ApplyFilter();
+            }
+        }
+
+        if (version != this.reloadVersion)
+        {
+            return;
         }
 
         // Pictures are fetched after the list is visible, so the list does not wait for thumbnails
