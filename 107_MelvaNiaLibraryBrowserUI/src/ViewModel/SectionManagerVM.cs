@@ -293,7 +293,7 @@ namespace MelvaNia.LibraryBrowserUI.ViewModel
 		/// </summary>
 		private async Task LoadPicturesAsync(CancellationToken cancellationToken)
 		{
-			foreach (var row in allItems)
+			foreach (var row in allItems.ToList())
 			{
 				if (cancellationToken.IsCancellationRequested)
 				{
