@@ -254,9 +254,10 @@ namespace ConDesignBrowserUI.ViewModel
         /// </summary>
         public async Task ReloadProposedItemsAsync()
         {
-            // The new token source must exist before any await, because every later step reads
-            // reloadCts.Token.
+            // The new token source must exist before any await; every later step takes this
+            // reload's token, so a newer reload cancels it.
             CancelPreviousReload();
+            var cancellationToken = reloadCts.Token;
 
             var sw = Stopwatch.StartNew();
             ideaLogger.LogDebug("ReloadProposedItemsAsync start.");
@@ -270,9 +271,9 @@ namespace ConDesignBrowserUI.ViewModel
 
                 // Synchronisation runs before proposing, so the proposer works on the freshly
                 // pulled sets.
-                await PullAllDataFromCloudAsync(reloadCts.Token);
+                await PullAllDataFromCloudAsync(cancellationToken);
 
-                proposedDesignItems = ProposeItemsAndLog(requiredTopology, proposeOptions, reloadCts.Token);
+                proposedDesignItems = ProposeItemsAndLog(requiredTopology, proposeOptions, cancellationToken);
                 // With nothing proposed, the tip is shown and the sort and picture steps are
                 // skipped.
                 if (!proposedDesignItems.Any())
@@ -300,10 +301,10 @@ namespace ConDesignBrowserUI.ViewModel
                 var gate = new SemaphoreSlim(maxParallel);
 
                 // --- Start all batch fetches concurrently (bounded by gate) ---
-                var pending = StartBatchTasks(batches, gate, reloadCts.Token);
+                var pending = StartBatchTasks(batches, gate, cancellationToken);
 
                 // --- Consume results as they arrive; add to UI progressively ---
-                var firstAdded = await AddBatchesProgressivelyToUiAsync(pending, ordered, cdsCache, reloadCts.Token);
+                var firstAdded = await AddBatchesProgressivelyToUiAsync(pending, ordered, cdsCache, cancellationToken);
 
                 ideaLogger.LogEventInformation(
                     new ProposeEvent(ordered.Count, ideaSet, companySet, privateSet));
@@ -579,6 +580,7 @@ namespace ConDesignBrowserUI.ViewModel
                 // WhenAny needs a non-empty list; the loop condition guarantees that. Removing the
                 // finished task keeps it from being returned again.
                 var finished = await Task.WhenAny(pending);
+                cancellationToken.ThrowIfCancellationRequested();
                 pending.Remove(finished);
 
                 IReadOnlyList<Guid> batchIds;
