@@ -95,15 +95,13 @@ namespace ConDesignBrowserUI.ViewModel
         public SolutionListItemVM SelectedItem
         {
             get => selectedItem;
-            // A null value is ignored, so once an item is selected SelectedItem never returns to
-            // null through this setter.
+            // A null value clears the selection, e.g. when the filter hides every item.
             set
             {
-                if (value != null
-                    && selectedItem != value)
+                if (selectedItem != value)
                 {
                     selectedItem = value;
-                    SelectedItem.SetPropertyGrid();
+                    SelectedItem?.SetPropertyGrid();
                     RaisePropertyChanged("SelectedItem");
                     ApplyDesignSolutionCmd.RaiseCanExecuteChanged();
                 }
@@ -228,9 +226,6 @@ namespace ConDesignBrowserUI.ViewModel
                 FilterBar?.Parametric,
                 FilterBar?.FullText);
 
-            // The tip is shown while nothing is selected.
-            IsTipVisible = SelectedItem == null;
-
             ideaLogger.LogDebug("Refreshing the items view using the filter '{Filter}'...", FilterBar?.GetFilteringOptions());
             if (ItemsSource != null)
             {
@@ -238,10 +233,12 @@ namespace ConDesignBrowserUI.ViewModel
 
                 ideaLogger.LogTrace("Moving to the first item");
                 ItemsSource.MoveCurrentToFirst();
-                // SelectedItem ignores null, so when the filter hides every item the previous
-                // selection stays.
+                // When the filter hides every item, nothing stays selected.
                 SelectedItem = ItemsSource.CurrentItem as SolutionListItemVM;
             }
+
+            // The tip is shown while nothing is selected.
+            IsTipVisible = SelectedItem == null;
 
             ApplyDesignSolutionCmd.RaiseCanExecuteChanged();
         }

@@ -122,16 +122,15 @@ namespace ConDesignBrowserUI.ViewModel
                 ideaLogger.LogDebug("Selected item set to null.");
             }
 
-            // A null value is only logged and never clears the selection, and re-assigning the
-            // current item does nothing. So a refilter that yields no items leaves the previous
-            // selection in place.
-            if (value != null && !ReferenceEquals(selectedDesignItem, value))
+            // A null value clears the selection, and re-assigning the current item does nothing.
+            // So a refilter that yields no items leaves nothing selected.
+            if (!ReferenceEquals(selectedDesignItem, value))
             {
                 selectedDesignItem = value;
                 // Publishing for ML training is offered only when the developer-mode feature is
                 // reserved and the selected template is parametric.
-                IsTrainMlButtonEnabled = isDeveloperModeEnabled && SelectedDesignItem.IsParametric;
-                SelectedDesignItem.SetPropertyGrid();
+                IsTrainMlButtonEnabled = isDeveloperModeEnabled && SelectedDesignItem != null && SelectedDesignItem.IsParametric;
+                SelectedDesignItem?.SetPropertyGrid();
                 RaisePropertyChanged(nameof(SelectedDesignItem));
                 EditCommand.RaiseCanExecuteChanged();
                 DeleteCommand.RaiseCanExecuteChanged();
@@ -377,8 +376,15 @@ namespace ConDesignBrowserUI.ViewModel
     private async void OnTrainMlCommandAsync()
     {
         ideaLogger.LogEventInformation(new NavigationClickEvent("Train ML", "button"), screenName);
-        await client.PublishDesignItemForTrainingAsync(SelectedDesignItem.DesignItem.ConDesignItemId, CancellationToken.None);
-        MessageBox.Show(Resources.ParametricTemplateSuccessfullyPublished, Resources.Success, MessageBoxButton.OK);
+        try
+        {
+            await client.PublishDesignItemForTrainingAsync(SelectedDesignItem.DesignItem.ConDesignItemId, CancellationToken.None);
+            MessageBox.Show(Resources.ParametricTemplateSuccessfullyPublished, Resources.Success, MessageBoxButton.OK);
+        }
+        catch (Exception ex)
+        {
+            ideaLogger.LogError("Failed to publish the design item for ML training", ex);
+        }
     }
 
     private void OnEditCommand()
@@ -396,6 +402,11 @@ namespace ConDesignBrowserUI.ViewModel
     {
         ideaLogger.LogInformation("Clicked Cancel.");
         ideaLogger.LogEventInformation(new NavigationClickEvent("Cancel", "button"), screenName);
+
+        if (SelectedDesignItem == null)
+        {
+            return;
+        }
 
         if (SelectedDesignItem.IsDirty)
         {
