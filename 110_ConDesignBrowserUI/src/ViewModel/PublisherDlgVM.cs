@@ -254,7 +254,9 @@ public class PublisherDlgVM : BindableBase
     /// </summary>
     public void OnInit()
     {
+        var currentName = this.Name;
         this.MementoService?.LoadValues(this);
+        this.Name = currentName;
         // Runs on a worker thread and is not awaited, so the selection and property grid appear
         // some time after OnInit returns.
         this.ReadDesignSets(myRepository);
