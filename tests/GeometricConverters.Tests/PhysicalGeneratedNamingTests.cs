@@ -29,6 +29,9 @@ public class PhysicalGeneratedNamingTests
     /// <summary>A weld as the converters make one: its connected parts are always set.</summary>
     private static Weld W(string name) => new() { Name = name, ConnectedParts = EntityList<Entity>.Empty };
 
+    /// <summary>A plate whose shape the numbering does not read.</summary>
+    private static Plate P(string name) => new() { Name = name, Thickness = 0.01, Geometry = null!, LCS = null! };
+
     private static string NameIn(SourceModelPhysical model, Weld weld) => ((Weld)model.ManufacturingComponents[weld.Id]).Name;
 
     [Fact]
@@ -81,6 +84,20 @@ public class PhysicalGeneratedNamingTests
 
         Weld connected = Assert.IsType<Weld>(Assert.Single(((Weld)result.ManufacturingComponents[holder.Id]).ConnectedParts!));
         Assert.Equal("Weld1", connected.Name);
+    }
+
+    [Fact]
+    public void RenamedPlates_AreRepointedInTheWeldHeldByACut()
+    {
+        Plate cut = P(""), cutting = P("");
+        Weld weld = new() { Name = "Bead", ConnectedParts = EntityList.Create<Entity>(cut, cutting) };
+        var notch = new CutByPlate { Name = "Notch", ModifiedObject = cut, CuttingObject = cutting, Weld = weld };
+
+        SourceModelPhysical result = PhysicalGeneratedNaming.Apply(Model(cut, cutting, notch));
+
+        Weld held = ((CutByPlate)result.ManufacturingComponents[notch.Id]).Weld!;
+        Assert.Equal("Bead", held.Name);
+        Assert.Equal(["Plate1", "Plate2"], held.ConnectedParts!.Cast<Plate>().Select(p => p.Name));
     }
 
     [Fact]

@@ -514,15 +514,15 @@ public static class PhysicalGeneratedNaming
             {
                 ModifiedObject = Current(c.ModifiedObject),
                 CuttingObject = (Member)Current(c.CuttingObject),
-                Weld = (Weld?)Current(c.Weld),
-                FlangeWeld = (Weld?)Current(c.FlangeWeld),
+                Weld = c.Weld is null ? null : (Weld)Repoint(Current(c.Weld), renamed),
+                FlangeWeld = c.FlangeWeld is null ? null : (Weld)Repoint(Current(c.FlangeWeld), renamed),
             },
             CutByPlate c => c with
             {
                 ModifiedObject = Current(c.ModifiedObject),
                 CuttingObject = (Plate)Current(c.CuttingObject),
-                Weld = (Weld?)Current(c.Weld),
-                FlangeWeld = (Weld?)Current(c.FlangeWeld),
+                Weld = c.Weld is null ? null : (Weld)Repoint(Current(c.Weld), renamed),
+                FlangeWeld = c.FlangeWeld is null ? null : (Weld)Repoint(Current(c.FlangeWeld), renamed),
             },
             CutByWorkPlane c => c with
             {
