@@ -286,7 +286,7 @@ namespace PrideZa.ConnectionCheckCanada.Calculators.Anchors
                         // The smaller of the two basic shear breakout values governs.
                         double vbrResult = Math.Min(vbr1, vbr2);
 
-                        double concreteConeBreakoutResistance = avcArea / avc0Anchor * psiEdv * ctx.PsiCv * psiHv * vbrResult;
+                        double concreteConeBreakoutResistance = avcArea / avc0Anchor * psiEcv * psiEdv * ctx.PsiCv * psiHv * vbrResult;
                         double unityCheckCrtShearBreakoutResMaxCheckInTheLoop = extractedForceAbsValue / concreteConeBreakoutResistance;
 
                         // Strict comparison means that on equal ratios the first segment met keeps
