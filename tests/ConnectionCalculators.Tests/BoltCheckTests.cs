@@ -3,6 +3,7 @@ using CI.Geometry3D;
 using PrideZa.ConnectionBasicTypes;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings;
 using PrideZa.ConnectionCheck;
+using PrideZa.ConnectionCheckCanada.Calculators;
 using PrideZa.ConnectionCheckIS.Calculators;
 using SyneLin.Connections.Model;
 
@@ -105,5 +106,30 @@ public class BoltCheckTests(ITestOutputHelper output)
         Assert.Equal(0.2906, result.InteractionTensionShear, 3);
         Assert.Equal(60e3 / 141.12e3, result.MaxUnityCheck, 4);
         Assert.True(result.CheckStatus);
+    }
+
+    [Fact]
+    public void CSA_bolt_bearing_is_governed_by_the_plate_with_the_lowest_scaled_resistance()
+    {
+        // The bolt sits in a round hole of the 20 mm end plate and in a slotted hole of a 22 mm cleat.
+        var cleat = new Plate { UniqueId = 30, Name = "CL1", Thickness = 0.022, Material = S355 };
+        var bolt = new Bolt(1, BoltAssembly.M20("A325", 825e6, 635e6), 0, 0) { Slots = new Dictionary<int, ISlottedHole> { [cleat.UniqueId] = new SlottedHole(2.5) } };
+        var grid = new BoltGrid { Id = 1, Fasteners = [bolt], ConnectedParts = [new GridPart(EndPlate), new GridPart(cleat)] };
+        var steel = new FactorySettingsSteelCAN().Metric;
+        var result = new BoltCheckResDataExt();
+        var calculator = new BoltCalculatorCAN(result, steel);
+
+        calculator.Initialize(bolt, grid.ConnectedParts, new KeyValuePair<int, string>(1, "LC1"), Plane(0, 100e3), new Matrix44(), grid, [0.040, 0.040],
+            new ConnectorData { Grids = [grid] });
+        calculator.ExecuteChecks();
+
+        // B_r = 3 phi_br t d F_u for a round hole, 2.4 phi_br t d F_u for a slotted one:
+        // end plate 3 * 0.020 = 0.060, cleat 2.4 * 0.022 = 0.0528 (times phi_br d F_u), so the cleat governs.
+        double phi = steel.Calculation.Analysis.CodeFactors.BoltsPhib;
+        output.WriteLine($"CSA bolt bearing: plate={result.BearingPlateName}, B_r={result.BoltBearingResistance / 1e3:F1} kN, Ut={result.UnityCheckBearing:F4}");
+        Assert.Equal("CL1", result.BearingPlateName);
+        Assert.True(result.IsHoleInDecisivePlateSlotted);
+        Assert.Equal(2.4 * phi * 0.022 * 0.020 * 490e6, result.BoltBearingResistance, 3);
+        Assert.Equal(100e3 / (2.4 * phi * 0.022 * 0.020 * 490e6), result.UnityCheckBearing, 6);
     }
 }

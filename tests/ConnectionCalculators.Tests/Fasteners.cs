@@ -35,11 +35,15 @@ internal sealed class Bolt(int id, IConnectorProperties properties, double x, do
     public IConnectorProperties Properties => properties;
     public System.Windows.Point PositionInGrid => new(x, y);
     public double Length { get; init; } = 0.06;
-    public ISlottedHole GetSlottedHoleByPlateId(int plateId) => null!;
-    public bool IsAnySlottedHole() => false;
-    public double GetMaxSlottedHoleSizeFactor() => 1.0;
-    public IConnector Clone() => new Bolt(id, properties, x, y) { Length = Length };
+    /// <summary>The slotted holes by the id of the plate they are in; the other holes are round.</summary>
+    public IReadOnlyDictionary<int, ISlottedHole> Slots { get; init; } = new Dictionary<int, ISlottedHole>();
+    public ISlottedHole GetSlottedHoleByPlateId(int plateId) => Slots.GetValueOrDefault(plateId)!;
+    public bool IsAnySlottedHole() => Slots.Count > 0;
+    public double GetMaxSlottedHoleSizeFactor() => Slots.Values.Select(s => s.SizeFactor).Append(1.0).Max();
+    public IConnector Clone() => new Bolt(id, properties, x, y) { Length = Length, Slots = Slots };
 }
+
+internal sealed record SlottedHole(double SizeFactor, double Angle = 0) : ISlottedHole;
 
 internal sealed class GridPart(IOpenPlate plate) : IOpenConnectorGridPart
 {

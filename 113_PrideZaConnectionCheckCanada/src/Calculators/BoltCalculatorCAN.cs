@@ -145,12 +145,12 @@ namespace PrideZa.ConnectionCheckCanada.Calculators
                 // dictionary must be empty when this runs.
                 ctx.BoltBearingResistancesByPlateID.Add(plate.UniqueId, CalculateDesignBearingStrength(isHoleSlotted));
 
-                // The ratio uses the unscaled base term while the stored resistance is scaled; a
+                // The ratio uses the scaled resistance, the same value that is stored; a
                 // zero bearing force gives an infinite ratio, so that plate is only picked if
                 // nothing else is.
-                if ((bearingResistanceTemp / ctx.BoltBearForces[i]) < bearRatio)
+                if ((CalculateDesignBearingStrength(isHoleSlotted) / ctx.BoltBearForces[i]) < bearRatio)
                 {
-                    bearRatio = bearingResistanceTemp / ctx.BoltBearForces[i];
+                    bearRatio = CalculateDesignBearingStrength(isHoleSlotted) / ctx.BoltBearForces[i];
                     ctx.BoltBearingForce = ctx.BoltBearForces[i];
                     ctx.BoltBearingResistance = CalculateDesignBearingStrength(isHoleSlotted);
                     ctx.CriticalPlateThickness = plate.Thickness;
