@@ -105,11 +105,11 @@ namespace PrideZa.ConnectionCheckCanada.Calculators
 
 		private static double CalculateEquivalentStress(double sigmaPerpendicular, double taux, double tauy)
 		{
-			// Uses absolute values, so the result does not depend on the sign of any stress
+			// Uses squared components, so the result does not depend on the sign of any stress
 			// component.
-			return Math.Sqrt((Math.Pow(Math.Abs(sigmaPerpendicular) - Math.Abs(taux), 2) + 
-				Math.Pow(Math.Abs(sigmaPerpendicular) - Math.Abs(tauy), 2) + 
-				Math.Pow(Math.Abs(taux) - Math.Abs(tauy), 2)) / 2);
+			return Math.Sqrt(Math.Pow(sigmaPerpendicular, 2) + 
+				3 * (Math.Pow(taux, 2) + 
+				Math.Pow(tauy, 2)));
 		}
 
 		/// <summary>
