@@ -158,6 +158,8 @@ namespace SyneLin.MprlModel.Mat.Concrete
         {
             if (obj == null)
                 return 1;
+            if (obj is MprlMaterialConcreteSIA other)
+                return this.orderInCode.CompareTo(other.orderInCode);
             return this.orderInCode.CompareTo(obj);
         }
 
