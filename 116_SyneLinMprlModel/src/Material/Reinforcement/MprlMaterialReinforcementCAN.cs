@@ -118,10 +118,9 @@ namespace SyneLin.MprlModel.Material.Reinforcement
 
 		public List<string> PrepareProperty()
 		{
-			// The list names Fy and Fu, but the properties here are called Fsy and Fsu, and
-			// GradeType is not listed.
+			// The list names the strength properties Fsy and Fsu, and includes GradeType.
 			return new List<string> { "Name", "E", "G", "Poisson", "UnitMass", "SpecificHeat", "ThermalExpansion", "ThermalConductivity",
-					   "Fy", "Fu", "Epssu" };
+					   "Fsy", "Fsu", "Epssu", "GradeType" };
 		}
 		/// <summary>
 		/// Rebuilds the values of properties that depend on other part of the ProMaterial class
