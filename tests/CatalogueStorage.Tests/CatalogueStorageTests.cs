@@ -152,4 +152,15 @@ public class CatalogueStorageTests : IDisposable
 
         Assert.Null(MprlElementDataConverter.Convert(SteelRecord(("fy", 355e6), ("fu", 490e6), ("fy40", 335e6)), TableContainerType.Material));
     }
+
+    [Fact]
+    public void TableMovedToAGroupThatIsNotThereStaysInItsGroup()
+    {
+        var tableId = MprlDBFactory.CreateElementHeaderTable(root, TableContainerType.Material, "Group", "EN 10025-2", Guid.Empty);
+
+        QueryTools.MoveTable(root, tableId, Guid.NewGuid());
+
+        var group = root.TableTypeContainerList.SelectMany(c => c.Groups).Single(g => g.Name == "Group");
+        Assert.Equal(tableId, Assert.Single(group.Tables).UniqueTableID);
+    }
 }

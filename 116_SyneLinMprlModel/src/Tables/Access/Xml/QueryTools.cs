@@ -649,6 +649,10 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
         {
             // The table is first detached from its source group, then attached to the target; the
             // two searches are separate.
+            if (!root.TableTypeContainerList.Any(c => c.Groups.Any(g => g.GroupID == targetGroupID)))
+            {
+                return;
+            }
             IMprlElementHeaderTable tableMoved = null;
             foreach (MprlTableTypeContainer container in root.TableTypeContainerList)
             {
@@ -673,17 +677,20 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                 if (tableMoved != null)
                     break;
             }
+            if (tableMoved == null)
+            {
+                return;
+            }
             // The target group may be in any container, so a table can end up in a container of
-            // another type. If the table id is unknown, tableMoved is null and null is added to
-            // the target group.
+            // another type. If the table id is unknown, nothing is changed.
             foreach (MprlTableTypeContainer container in root.TableTypeContainerList)
             {
                 var targetGroup = container.Groups.FirstOrDefault(x => x.GroupID == targetGroupID);
                 if (targetGroup != null)
                 {
                     targetGroup.Tables.Add(tableMoved);
-                    // If no group has targetGroupID, the table has already been removed from its
-                    // source and is dropped from the tree.
+                    // The target group was checked to exist before the table was removed from its
+                    // source.
                     return;
                 }
             }
@@ -940,7 +947,7 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                                     var convertedElem = SyneLin.MprlModel.Tables.MprlElementDataConverter.Convert(element as MprlElementData, TableContainerType.Material);
                                     (table as MprlMaterialElementHeaderTable).MaterialType = (convertedElem as MprlMaterialBase).MaterialType;
                                     (table as MprlMaterialElementHeaderTable).CountryCode = (convertedElem as MprlMaterialBase).CountryCode;
-                                    (table as MprlMaterialElementHeaderTable).CodeEdition = ReadCodeEdition(element);
+                                    (table as MprlMaterialElementHeaderTable).CodeEdition = ReadCodeEdition(convertedElem);
                                 }
                                 else
                                 {
