@@ -154,6 +154,21 @@ public class CatalogueStorageTests : IDisposable
     }
 
     [Fact]
+    public void WeldingRecordConvertsWithItsThermalValues()
+    {
+        var data = new MprlElementData { Name = "E70", UniqueElementId = Guid.NewGuid() };
+        data.Data.Add(new PropertyDescriptor { Name = "IMprlMaterial.MaterialType", Value = "WeldingMaterial" });
+        data.Data.Add(new PropertyDescriptor { Name = "IMprlMaterial.CountryCode", Value = "American" });
+        data.Data.Add(new PropertyDescriptor { Name = "IMprlWeldingMaterial.Fu", Value = 480e6 });
+        foreach (var (name, value) in new[] { ("E", 200e9), ("G", 77e9), ("Poisson", 0.3), ("SpecificHeat", 600.0), ("ThermalConductivity", 45.0), ("ThermalExpansion", 1.2e-5), ("UnitMass", 7850.0) })
+            data.Data.Add(new PropertyDescriptor { Name = "IMprlMaterial." + name, Value = value });
+
+        var weld = Assert.IsType<MprlWeldingMaterialAISC>(MprlElementDataConverter.Convert(data, TableContainerType.Material));
+
+        Assert.Equal((480e6, 600.0, 45.0, 1.2e-5), (weld.Fu, weld.SpecificHeat, weld.ThermalConductivity, weld.ThermalExpansion));
+    }
+
+    [Fact]
     public void TableMovedToAGroupThatIsNotThereStaysInItsGroup()
     {
         var tableId = MprlDBFactory.CreateElementHeaderTable(root, TableContainerType.Material, "Group", "EN 10025-2", Guid.Empty);

@@ -164,7 +164,7 @@ namespace SyneLin.MprlModel.Tables
 				PropertyDescriptor propertyDescriptor23 = source.Data.FirstOrDefault((PropertyDescriptor x) => x.Name == "IMprlMaterial.ThermalExpansion");
 				PropertyDescriptor propertyDescriptor24 = source.Data.FirstOrDefault((PropertyDescriptor x) => x.Name == "IMprlMaterial.UnitMass");
 				// SpecificHeat, ThermalConductivity and ThermalExpansion must be present for the
-				// conversion to succeed, yet their values are never copied onto the material.
+				// conversion to succeed, and their values are copied onto the material below.
 				if (propertyDescriptor2 == null || propertyDescriptor3 == null || propertyDescriptor4 == null || propertyDescriptor5 == null || propertyDescriptor22 == null || propertyDescriptor23 == null || propertyDescriptor24 == null)
 				{
 					return null;
@@ -176,6 +176,9 @@ namespace SyneLin.MprlModel.Tables
 				material9.E = (double)propertyDescriptor2.Value;
 				material9.G = (double)propertyDescriptor3.Value;
 				material9.Poisson = (double)propertyDescriptor4.Value;
+				material9.SpecificHeat = (double)propertyDescriptor5.Value;
+				material9.ThermalConductivity = (double)propertyDescriptor22.Value;
+				material9.ThermalExpansion = (double)propertyDescriptor23.Value;
 				material9.UnitMass = (double)propertyDescriptor24.Value;
 				// A stored empty id is replaced with a fresh one, so every converted element
 				// leaves with a non-empty identifier; a non-empty stored id is kept as is.
