@@ -204,8 +204,8 @@ public static partial class MprlElementDataConverter
 
                     PropertyDescriptor? fuPd = source.Data.FirstOrDefault(x => x.Name == $"{nameof(IMprlMaterialSteelCHN)}.{nameof(IMprlMaterialSteelCHN.fu)}");
                     PropertyDescriptor? fyPd = source.Data.FirstOrDefault(x => x.Name == $"{nameof(IMprlMaterialSteelCHN)}.{nameof(IMprlMaterialSteelCHN.fy)}");
-                    // For CHN, f is not part of the required check below, yet it is dereferenced
-                    // unconditionally when it is assigned.
+                    // For CHN, f is not part of the required check below; when it is absent, f
+                    // stays 0.
                     PropertyDescriptor? fPd = source.Data.FirstOrDefault(x => x.Name == $"{nameof(IMprlMaterialSteelCHN)}.{nameof(IMprlMaterialSteelCHN.f)}");
                     PropertyDescriptor? materialStrengthListpPd = source.Data.FirstOrDefault(x => x.Name == $"{nameof(IMprlMaterialSteelCHN)}.{nameof(IMprlMaterialSteelCHN.MaterialStrengthList)}");
                     PropertyDescriptor? phiOMFuPd = source.Data.FirstOrDefault(x => x.Name == $"{nameof(IMprlMaterialSteelCHN)}.{nameof(IMprlMaterialSteelCHN.PhiOMFu)}");
@@ -217,7 +217,7 @@ public static partial class MprlElementDataConverter
                     }
                     steelCHN.fu = (double)fuPd.Value!;
                     steelCHN.fy = (double)fyPd.Value!;
-                    steelCHN.f = (double)fPd!.Value!;
+                    steelCHN.f = fPd is not null ? (double)fPd.Value! : steelCHN.f;
                     steelCHN.PhiOMFu = phiOMFuPd is not null ? (double)phiOMFuPd.Value! : 1.30;
                     steelCHN.PhiOMFy = phiOMFyPd is not null ? (double)phiOMFyPd.Value! : 1.30;
                     steelCHN.MaterialStrengthList = materialStrengthListpPd is null ? string.Empty : (string)materialStrengthListpPd.Value!;
