@@ -56,7 +56,7 @@ public class ApplicationRfem
         }
         else
         {
-            _channel = GrpcChannel.ForAddress($"http://{url}:{port}", options);
+            _channel = GrpcChannel.ForAddress(useSsl ? $"https://{url}:{port}" : $"http://{url}:{port}", options);
         }
 
         Console.WriteLine(IsSsl ? "Running with SSL" : "Running without SSL");

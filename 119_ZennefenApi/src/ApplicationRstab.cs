@@ -49,7 +49,7 @@ public class ApplicationRstab
         apiKeyValue = config.ResolveApiKey(apiKeyValue, apiKeyName);
 
         // Certificate pinning is used only when SSL is requested and a certificate file is given;
-        // every other combination builds a plain http channel.
+        // SSL without a certificate file uses https with default validation, otherwise plain http.
         if (useSsl && !string.IsNullOrEmpty(sslFile))
         {
              // Load the expected certificate
@@ -82,7 +82,7 @@ public class ApplicationRstab
         else
         {
             _channel = GrpcChannel.ForAddress(
-                $"http://{url}:{port}",
+                useSsl ? $"https://{url}:{port}" : $"http://{url}:{port}",
                 new GrpcChannelOptions {
                     MaxReceiveMessageSize = 1024 * 1024 * 1024, //1GB
                     MaxSendMessageSize = 1024 * 1024 * 1024 //1GB

@@ -76,6 +76,14 @@ public class SampleProgramTests : IClassFixture<ApiServerFixture>
     }
 
     [Fact]
+    public void SslWithoutCertificateFileIsNotSentAsPlainHttp()
+    {
+        // The stand-in serves plain http/2, so a client that keeps to SSL cannot reach it.
+        var ex = Assert.Throws<Exception>(() => new ApplicationRstab(port: _server.Port, useSsl: true));
+        Assert.StartsWith("gRPC Connection error", ex.Message);
+    }
+
+    [Fact]
     public void WithoutServerTheSampleEndsWithTheConnectionError()
     {
         Environment.SetEnvironmentVariable(RstabService.PortVariable, ApiServerFixture.FreePort().ToString());
