@@ -193,7 +193,7 @@ public partial class Connection
     public string LoadApiKey(string apiKeyName)
     {
         // Unlike the other readers, this does not create the file, and it matches any line
-        // starting with the name in any section. It returns the text after the first '=', so
+        // whose name before the first '=' equals the given name, in any section. It returns the text after the first '=', so
         // "default = abc" gives "abc".
         if (File.Exists(configFilePath))
         {
@@ -202,7 +202,7 @@ public partial class Connection
                 if (line.Trim().StartsWith(apiKeyName))
                 {
                     var parts = line.Split(new[] { '=' }, 2);
-                    if (parts.Length == 2)
+                    if (parts.Length == 2 && parts[0].Trim() == apiKeyName)
                     {
                         return parts[1].Trim();
                     }

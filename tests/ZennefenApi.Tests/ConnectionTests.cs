@@ -49,4 +49,14 @@ public class ConnectionTests : IDisposable
         Assert.Equal("other", config.ResolveApiKey("other", "office"));
         Assert.Equal("given", config.GetApiKey("office"));
     }
+
+    [Fact]
+    public void ResolveStoresAKeyWhoseNameBeginsAnotherKeysName()
+    {
+        File.WriteAllLines(_path, new[] { "[api_keys]", "office2 = other" });
+        var config = new Connection(_path);
+
+        config.ResolveApiKey("given", "office");
+        Assert.Equal("given", config.ResolveApiKey("", "office"));
+    }
 }
