@@ -268,6 +268,10 @@ class Program
                 createSets
             });
         }
-        catch (RpcException ex) { }
+        catch (RpcException ex)
+        {
+            System.Console.Error.WriteLine(ex.Message);
+            System.Environment.ExitCode = 1;
+        }
     }
 }

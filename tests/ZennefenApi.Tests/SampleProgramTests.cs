@@ -90,7 +90,7 @@ public class SampleProgramTests : IClassFixture<ApiServerFixture>
         try
         {
             // The connection is checked when the service is built, before the sample's try block,
-            // so the failure is not the RpcException its catch swallows.
+            // so the failure is not the RpcException its catch reports.
             var ex = Assert.Throws<Exception>(() => ApiServerFixture.RunSample("GridMemberSetsSample"));
             Assert.StartsWith("gRPC Connection error: Unavailable", ex.Message);
         }
