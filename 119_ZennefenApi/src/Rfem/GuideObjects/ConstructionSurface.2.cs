@@ -68,10 +68,10 @@ namespace Zennefen.Api.Rfem.GuideObjects {
         size += 1 + 8;
       }
       if (HasCenterOfGravityY) {
-        size += 1 + 8;
+        size += 2 + 8;
       }
       if (HasCenterOfGravityZ) {
-        size += 1 + 8;
+        size += 2 + 8;
       }
       // A tag is encoded as (field number << 3) | wire type in a varint. From here the tags are
       // 128 or higher (146 is field 18, length-delimited), so each tag takes 2 bytes.
