@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 namespace Zennefen.Api.Rfem.GuideObjects {
   #region Messages
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-  public sealed class Guideline : pb::IMessage<Guideline> {
+  public sealed class Guideline : pb::IMessage<Guideline>, pb::IBufferMessage {
     /// <summary>
     /// The parser builds a fresh instance for each parse with the parameterless constructor, so
     /// parsed messages never share state.
