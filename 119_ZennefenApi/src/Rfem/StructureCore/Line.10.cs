@@ -191,9 +191,9 @@ namespace Zennefen.Api.Rfem.StructureCore {
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          // The descriptor is looked up by position in the parent's nested types, so that index
-          // must match where this row sits in the parent's descriptor.
-          get { return global::Zennefen.Api.Rfem.StructureCore.Line.Descriptor.NestedTypes[global::Zennefen.Api.Rfem.StructureCore.Line.ArcControlPointObjectFieldNumber]; }
+          // The descriptor is looked up by name among the parent's nested types, so that name
+          // must match this row's message name in the parent's descriptor.
+          get { return global::Zennefen.Api.Rfem.StructureCore.Line.Descriptor.FindDescriptor<pbr::MessageDescriptor>("LineReleasesAssignmentRow"); }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
