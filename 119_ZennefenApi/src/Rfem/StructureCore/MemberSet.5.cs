@@ -34,7 +34,7 @@ namespace Zennefen.Api.Rfem.StructureCore {
       private static readonly pb::FieldCodec<global::Zennefen.Api.Rfem.StructureCore.MemberSet.Types.ConcreteShearReinforcementSpansRow.Types.StirrupDiameterAutoBarSizes> _repeated_stirrupDiameterAutoBarSizes_codec
           = pb::FieldCodec.ForEnum(64, x => (int) x, x => (global::Zennefen.Api.Rfem.StructureCore.MemberSet.Types.ConcreteShearReinforcementSpansRow.Types.StirrupDiameterAutoBarSizes) x);
       private static readonly pb::FieldCodec<double> _repeated_stirrupDiameterAutoDiameters_codec
-          = pb::FieldCodec.ForDouble(75);
+          = pb::FieldCodec.ForDouble(73);
       /// <summary>
       /// No.
       /// </summary>
