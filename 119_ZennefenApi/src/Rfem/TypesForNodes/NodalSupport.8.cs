@@ -260,7 +260,12 @@ namespace Zennefen.Api.Rfem.TypesForNodes {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Zennefen.Api.Rfem.TypesForNodes.NodalSupport.Descriptor.NestedTypes[PartialActivityAroundYPositiveTypeFieldNumber]; }
+          get {
+            foreach (var nested in global::Zennefen.Api.Rfem.TypesForNodes.NodalSupport.Descriptor.NestedTypes) {
+              if (nested.ClrType == typeof(StiffnessDiagramAroundZTableRow)) return nested;
+            }
+            return null;
+          }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
