@@ -526,10 +526,10 @@ namespace Zennefen.Api.Rstab.Loading {
 
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public Types.IndividualFactorsOfSelectedObjectsTableRow Clone() {
+        public IndividualFactorsOfSelectedObjectsTableRow Clone() {
           // Clone runs the copy constructor, giving a row whose object list is independent of this
           // one.
-          return new Types.IndividualFactorsOfSelectedObjectsTableRow(this);
+          return new IndividualFactorsOfSelectedObjectsTableRow(this);
         }
       }
 
