@@ -10,7 +10,7 @@ namespace Zennefen.Api.Rstab.Loading {
   /// <summary>Holder for reflection information generated from zennefen/api/rstab/loading/wind_simulation_analysis_settings.proto</summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-  [global::System.Runtime.CompilerServices.SuppressMessage("CodeQuality", "IDE0079:Zbytečné potlačení", Justification = "auto-generated code")]
+  [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Zbytečné potlačení", Justification = "auto-generated code")]
   public static partial class WindSimulationAnalysisSettingsReflection {
 
     #region Descriptor
