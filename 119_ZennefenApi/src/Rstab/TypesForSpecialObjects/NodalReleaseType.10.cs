@@ -179,10 +179,14 @@ public sealed partial class NodalReleaseType : pb::IMessage<NodalReleaseType>
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static pbr::MessageDescriptor Descriptor {
-              // Looks up this row type's descriptor by index among the NodalReleaseType nested
-              // types, so the index must match the position of the row message in the schema's
-              // nested-type order.
-              get { return global::Zennefen.Api.Rstab.TypesForSpecialObjects.NodalReleaseType.Descriptor.NestedTypes[PartialActivityAlongXPositiveForceFieldNumber]; }
+              // Looks up this row type's descriptor among the NodalReleaseType nested types by
+              // matching its CLR type, so it does not depend on the schema's nested-type order.
+              get {
+                foreach (var nestedType in global::Zennefen.Api.Rstab.TypesForSpecialObjects.NodalReleaseType.Descriptor.NestedTypes) {
+                  if (nestedType.ClrType == typeof(global::Zennefen.Api.Rstab.TypesForSpecialObjects.NodalReleaseType.Types.PlasticDiagramAroundZColorTableRow)) return nestedType;
+                }
+                return null;
+              }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
