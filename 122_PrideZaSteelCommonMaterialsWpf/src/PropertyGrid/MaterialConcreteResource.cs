@@ -427,7 +427,7 @@ public sealed partial class MaterialConcreteResource : AbstractResource<Material
         builder.AddProperty(x => GetSiaNfc(x), "")
             .WithName("η_(fc)")
             .WithGroup(siaProperties)
-            .WithUnit(PGUnitType.StressMaterial)
+            .WithUnit(PGUnitType.Coefficient)
             .WithControlId("number_control_w_spinner")
             .WithSetter((x, v) => SetSiaNfc(x, v))
             .MakeHiddenWhen(x => !IsCustomMaterial(x));
