@@ -85,6 +85,33 @@ public class BoltCheckTests(ITestOutputHelper output)
     }
 
     [Fact]
+    public void EN_bolt_through_a_thin_sheet_without_bearing_geometry_is_checked()
+    {
+        // A 2 mm sheet (thin, below 3 mm) that the analysis gives no bearing geometry: its bearing is
+        // skipped, its thin-plate validity keeps thickness and strength only.
+        var sheet = new Plate { UniqueId = 30, Name = "SH1", Thickness = 0.002, Material = S355 };
+        var bolt = new Bolt(1, BoltAssembly.M20("8.8", 800e6, 640e6), 0, 0);
+        var grid = new BoltGrid { Id = 1, Fasteners = [bolt], ConnectedParts = [new GridPart(EndPlate), new GridPart(sheet)], ShearPlaneThread = true };
+        var data = new ConnectorData { Grids = [grid], BoltsLCS = new Dictionary<int, IMatrix44> { [1] = new Matrix44() } };
+        var forces = new BoltInternalForces();
+        forces.BoltsForces[1] = Plane(0, 10e3);
+        var loads = new ConnectorLoadData
+        {
+            LoadCases = { [1] = "LC1" },
+            BoltInternalForcesLoadCases = { [1] = forces },
+            BearingGeometryDataByLoadCaseID = { [1] = new BearingGeometryData() },
+            BearingGeometryDataENByLoadCaseID = { [1] = new Dictionary<int, IList<BearingGeometryDataEN>> { [1] = [Bearing(EndPlate)] } },
+        };
+
+        var result = (BoltCheckResDataExt)Calculators.EN(Calculators.SettingsEN()).CheckBolts(data, loads, null!)[1];
+
+        var validity = Assert.Single(result.ThinPlatesValidityEN);
+        Assert.Equal("SH1", validity.PlateName);
+        Assert.Equal(["t", "f_u"], validity.Criteria.Select(c => c.Name));
+        Assert.Equal(94.08e3, result.BoltShearResistance, 0);
+    }
+
+    [Fact]
     public void IS_bolt_in_shear_and_tension_follows_IS800_10_3()
     {
         var (data, loads) = BoltGroup(BoltAssembly.M20("8.8", 800e6, 640e6), threadInShearPlane: true, (60e3, 30e3));

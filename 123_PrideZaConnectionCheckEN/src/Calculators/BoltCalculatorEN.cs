@@ -321,13 +321,17 @@ public class BoltCalculatorEN
                 continue;
             }
 
-            // Unlike the bearing check, a thin plate with no geometry data is not skipped here.
+            // Unlike the bearing check, a thin plate with no geometry data is not skipped here, but
+            // its distance criteria are left out.
             BearingGeometryDataEN? bearingGeometryDataEN = bearingGeometryDatas.FirstOrDefault((BearingGeometryDataEN x) => x.RelatedPlate.UniqueId == allConnectedPlate.Plate.UniqueId);
             ThinPlateValidity thinPlateValidity = new ThinPlateValidity(allConnectedPlate.Plate.Name);
-            thinPlateValidity.AddValidityCriterion(new ThinPlateValidityDistance("e_1", "1.0 \\cdot d_0", bearingGeometryDataEN.BoltEdgeDist_e1, 1.0 * ctx.BoreHoleDiameter));
-            thinPlateValidity.AddValidityCriterion(new ThinPlateValidityDistance("e_2", "1.5 \\cdot d_0", bearingGeometryDataEN.BoltEdgeDist_e2, 1.5 * ctx.BoreHoleDiameter));
-            thinPlateValidity.AddValidityCriterion(new ThinPlateValidityDistance("p_1", "3.0 \\cdot d_0", bearingGeometryDataEN.BoltInterDist_p1, 3.0 * ctx.BoreHoleDiameter));
-            thinPlateValidity.AddValidityCriterion(new ThinPlateValidityDistance("p_2", "3.0 \\cdot d_0", bearingGeometryDataEN.BoltInterDist_p2, 3.0 * ctx.BoreHoleDiameter));
+            if (bearingGeometryDataEN != null)
+            {
+                thinPlateValidity.AddValidityCriterion(new ThinPlateValidityDistance("e_1", "1.0 \\cdot d_0", bearingGeometryDataEN.BoltEdgeDist_e1, 1.0 * ctx.BoreHoleDiameter));
+                thinPlateValidity.AddValidityCriterion(new ThinPlateValidityDistance("e_2", "1.5 \\cdot d_0", bearingGeometryDataEN.BoltEdgeDist_e2, 1.5 * ctx.BoreHoleDiameter));
+                thinPlateValidity.AddValidityCriterion(new ThinPlateValidityDistance("p_1", "3.0 \\cdot d_0", bearingGeometryDataEN.BoltInterDist_p1, 3.0 * ctx.BoreHoleDiameter));
+                thinPlateValidity.AddValidityCriterion(new ThinPlateValidityDistance("p_2", "3.0 \\cdot d_0", bearingGeometryDataEN.BoltInterDist_p2, 3.0 * ctx.BoreHoleDiameter));
+            }
             thinPlateValidity.AddValidityCriterion(new ThinPlateValidityThickness("t", allConnectedPlate.Plate.Thickness, 0.00075));
             thinPlateValidity.AddValidityCriterion(new ThinPlateValidityStrength("f_u", allConnectedPlate.Plate.Material!.AsSteel().fu, 5.5e8));
             ctx.ThinPlatesValidityEN.Add(thinPlateValidity);
