@@ -108,7 +108,7 @@ namespace SyneLin.MprlClient.Client.View.CustomViews
 
                 // In Simple or Table mode the class is not stored from here; only the Rho1000
                 // display is refreshed.
-                if (materialAUS.RelaxationTableType == RelaxationTableTypeAUS.User && value.HasValue)
+                if (materialAUS.RelaxationTableType == RelaxationTableTypeAUS.User && value.HasValue && materialAUS.RelaxationUser != null)
                 {
                     materialAUS.RelaxationUser.RelaxationClass = value.Value;
                 }
@@ -143,7 +143,7 @@ namespace SyneLin.MprlClient.Client.View.CustomViews
                     return;
                 }
 
-                if (materialAUS.RelaxationTableType == RelaxationTableTypeAUS.User && value.HasValue)
+                if (materialAUS.RelaxationTableType == RelaxationTableTypeAUS.User && value.HasValue && materialAUS.RelaxationUser != null)
                 {
                     materialAUS.RelaxationUser.Rho1000 = value.Value;
                 }

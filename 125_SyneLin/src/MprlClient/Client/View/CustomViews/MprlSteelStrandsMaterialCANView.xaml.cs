@@ -118,7 +118,7 @@ namespace SyneLin.MprlClient.Client.View.CustomViews
 				}
 
 				// save the value into user relaxation
-				if (material.RelaxationTableType == RelaxationTableTypeCAN.User && value.HasValue)
+				if (material.RelaxationTableType == RelaxationTableTypeCAN.User && value.HasValue && material.RelaxationUser != null)
 				{
 					// Only user data is editable; in table mode the value is dropped and the
 					// refresh below shows the derived value again.
@@ -157,7 +157,7 @@ namespace SyneLin.MprlClient.Client.View.CustomViews
 				}
 
 				// save the value into user relaxation
-				if (material.RelaxationTableType == RelaxationTableTypeCAN.User && value.HasValue)
+				if (material.RelaxationTableType == RelaxationTableTypeCAN.User && value.HasValue && material.RelaxationUser != null)
 				{
 					// Relaxation capacity and class are refreshed afterwards because the shown
 					// values depend on Ro1000.
