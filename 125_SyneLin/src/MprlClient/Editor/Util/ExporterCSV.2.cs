@@ -127,7 +127,7 @@ namespace SyneLin.MprlClient.Editor.Util
 				case CssType.Concrete_Rectangle_Uniaxial:
 				{
 					table.Add(new List<string>() { "\"Header\"", "\"ElementID\"", "\"B\"", "\"D\"", "\"t\"", "\"rw\"", "\"rf\"" });
-					table.Add(new List<string>() { "\"Unit\"", "", "\"mm\"", "\"mm\"", "\"mm\"", "\"mm\"", "\"mm\"", "\"mm\"" });
+					table.Add(new List<string>() { "\"Unit\"", "", "\"mm\"", "\"mm\"", "\"mm\"", "\"mm\"", "\"mm\"" });
 					table.Add(new List<string>() { "\"UnitCoeff\"", "", Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001) });
 
 					table.Add(new List<string>() { "\"Data\"" });
