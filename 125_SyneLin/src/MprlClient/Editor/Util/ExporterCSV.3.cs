@@ -50,11 +50,16 @@ namespace SyneLin.MprlClient.Editor.Util
             if (element is MprlElementData)
             {
                 // Both reads go through the property bag only when the first element is the
-                // generic data form; typed elements keep the initial values. When Enum.TryParse
+                // generic data form; typed elements keep the initial values, except that a typed
+                // EN2023 element sets the edition below. When Enum.TryParse
                 // fails, its out variable becomes the enum's default value, not the UnknownCode or
                 // UndefinedEdition set just above.
                 Enum.TryParse(ReadProperty((element as MprlElementData).Data, "IMprlMaterial.CountryCode").ToString(), out countryCode);
                 Enum.TryParse(ReadProperty((element as MprlElementData).Data, "MprlMaterialConcrete.CodeEdition").ToString(), out concreteCodeEdition);
+            }
+            else if (element is IMprlMatConcreteEN2023)
+            {
+                concreteCodeEdition = GALVENO.StructModel.CodeEditions.ConcreteCodeEdition.EN1992_1_1_2023;
             }
 
             // && binds tighter than ||, so each MprlElementData clause pairs only with its own
@@ -65,8 +70,8 @@ namespace SyneLin.MprlClient.Editor.Util
                 (element is MprlElementData && (countryCode == GALVENO.CountryCode.Euro) ||
                 (element is MprlElementData && (countryCode == GALVENO.CountryCode.ESP))))
             {
-                // The edition is read only from the property bag, so it stays UndefinedEdition for
-                // a typed first element. The 2004-style column set is then used.
+                // A typed first element sets the edition only if it implements the EN2023
+                // interface; otherwise it stays UndefinedEdition and the 2004-style column set is used.
                 if (concreteCodeEdition == GALVENO.StructModel.CodeEditions.ConcreteCodeEdition.EN1992_1_1_2023)
                 {
                     // The first cell of each header row names the row kind: Header, Unit or
@@ -316,7 +321,6 @@ namespace SyneLin.MprlClient.Editor.Util
             "\"-\"",
             "\"-\"",
             "\"boolean\"",
-            "\"boolean\"",
         });
                 csv.Add(new List<string>
         {
@@ -344,7 +348,6 @@ namespace SyneLin.MprlClient.Editor.Util
             "", // "-"
             "", // "-"
             "", // "-"
-            "", // "boolean"
             "", // "boolean"
         });
             }
@@ -1121,7 +1124,6 @@ namespace SyneLin.MprlClient.Editor.Util
                         row.Add(Quotation(ReadProperty(mat.Data, "IMprlMaterialConcreteSIA.AggregateType").ToString()));
                         row.Add(Quotation(ReadProperty(mat.Data, "IMprlMaterialConcreteSIA.DiagramType").ToString()));
                         row.Add(Quotation(ReadProperty(mat.Data, "IMprlMaterialConcreteSIA.PlainConcreteDiagram").ToString()));
-                        row.Add(Quotation(ReadProperty(mat.Data, "IMprlMaterialConcreteSIA.SilicaFume").ToString()));
                         row.Add(Quotation(ReadProperty(mat.Data, "IMprlMaterialConcreteSIA.CalculateDependentValues").ToString()));
                         csv.Add(row);
                     }
@@ -1138,7 +1140,7 @@ namespace SyneLin.MprlClient.Editor.Util
                         row.Add(((double)ReadProperty(mat.Data, "IMprlMaterial.ThermalExpansion") / 1.0).ToString("G", nfi));
                         row.Add(((double)ReadProperty(mat.Data, "IMprlMaterial.ThermalConductivity") / 1e-6).ToString("G", nfi));
                         row.Add(((double)ReadProperty(mat.Data, "IMprlMatConcreteACI.Fc") / 1e6).ToString("G", nfi));
-                        row.Add(((double)ReadProperty(mat.Data, "IMprlMatConcreteACI.Epsc3") / 1e-4).ToString("G", nfi));
+                        row.Add(((double)ReadProperty(mat.Data, "IMprlMatConcreteACI.Eps_0") / 1.0).ToString("G", nfi));
                         csv.Add(row);
                     }
                     else if (countryCode == CountryCode.AASHTO)
@@ -1154,7 +1156,7 @@ namespace SyneLin.MprlClient.Editor.Util
                         row.Add(((double)ReadProperty(mat.Data, "IMprlMaterial.ThermalExpansion") / 1.0).ToString("G", nfi));
                         row.Add(((double)ReadProperty(mat.Data, "IMprlMaterial.ThermalConductivity") / 1e-6).ToString("G", nfi));
                         row.Add(((double)ReadProperty(mat.Data, "IMprlMatConcreteAASHTO.Fc") / 1e6).ToString("G", nfi));
-                        row.Add(((double)ReadProperty(mat.Data, "IMprlMatConcreteAASHTO.Epsc3") / 1e-4).ToString("G", nfi));
+                        row.Add(((double)ReadProperty(mat.Data, "IMprlMatConcreteAASHTO.Eps_0") / 1.0).ToString("G", nfi));
                         csv.Add(row);
                     }
                     else if (countryCode == CountryCode.CAN)
@@ -1214,10 +1216,10 @@ namespace SyneLin.MprlClient.Editor.Util
                         row.Add(((double)ReadProperty(mat.Data, "IMprlMaterial.SpecificHeat") / 1.0).ToString("G", nfi));
                         row.Add(((double)ReadProperty(mat.Data, "IMprlMaterial.ThermalExpansion") / 1.0).ToString("G", nfi));
                         row.Add(((double)ReadProperty(mat.Data, "IMprlMaterial.ThermalConductivity") / 1e-6).ToString("G", nfi));
+                        row.Add(((double)ReadProperty(mat.Data, "IMprlMaterialConcreteIND.Ecm") / 1e6).ToString("G", nfi));
                         row.Add(((double)ReadProperty(mat.Data, "IMprlMaterialConcreteIND.Fck") / 1e6).ToString("G", nfi));
-                        row.Add(((double)ReadProperty(mat.Data, "IMprlMatConcreteGFRP.Ecm") / 1e6).ToString("G", nfi));
-                        row.Add(((double)ReadProperty(mat.Data, "IMprlMatConcreteGFRP.Epsc2") / 1e-4).ToString("G", nfi));
-                        row.Add(((double)ReadProperty(mat.Data, "IMprlMatConcreteGFRP.Epscu2") / 1e-4).ToString("G", nfi));
+                        row.Add(((double)ReadProperty(mat.Data, "IMprlMaterialConcreteIND.Epsc2") / 1.0).ToString("G", nfi));
+                        row.Add(((double)ReadProperty(mat.Data, "IMprlMaterialConcreteIND.Epscu2") / 1.0).ToString("G", nfi));
                         csv.Add(row);
                     }
                     else if (countryCode == CountryCode.ESP)
