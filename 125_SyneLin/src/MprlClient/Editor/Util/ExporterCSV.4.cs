@@ -582,6 +582,64 @@ namespace SyneLin.MprlClient.Editor.Util
 					};
 					result.Add(row3);
 				}
+				else if (element2 is IMprlSteelStrandsAASHTO)
+				{
+					var material4 = (element2 as IMprlMaterial)!;
+					var element7 = (element2 as IMprlSteelStrandsAASHTO)!;
+					var row9 = new List<string>
+					{
+						Quotation(@group.Name),
+						Quotation(@group.UniqueElementId.ToString("B")),
+						(material4.E / 1e6).ToString("G", nfi),
+						(material4.G / 1e6).ToString("G", nfi),
+						(material4.Poisson / 1.0).ToString("G", nfi),
+						(material4.UnitMass / 1.0).ToString("G", nfi),
+						(material4.SpecificHeat / 1.0).ToString("G", nfi),
+						(material4.ThermalExpansion / 1.0).ToString("G", nfi),
+						(material4.ThermalConductivity / 1e-6).ToString("G", nfi),
+						(element7.Diameter / 0.001).ToString("G", nfi),
+						(element7.Area / 1e-6).ToString("G", nfi),
+						(element7.Fpy / 1e6).ToString("G", nfi),
+						(element7.Fpu / 1e6).ToString("G", nfi),
+						(element7.Epspu / 0.0001).ToString("G", nfi),
+						((int)element7.Type).ToString(),
+						((int)element7.SurfaceCharacteristic).ToString(),
+						((int)element7.Production).ToString(),
+						((int)element7.DiagramType).ToString(),
+						((int)element7.RelaxationTableType).ToString(),
+						element7.NumberOfWires.ToString()
+					};
+					result.Add(row9);
+				}
+				else if (element2 is IMprlSteelStrandsCAN)
+				{
+					var material5 = (element2 as IMprlMaterial)!;
+					var element8 = (element2 as IMprlSteelStrandsCAN)!;
+					var row10 = new List<string>
+					{
+						Quotation(@group.Name),
+						Quotation(@group.UniqueElementId.ToString("B")),
+						(material5.E / 1e6).ToString("G", nfi),
+						(material5.G / 1e6).ToString("G", nfi),
+						(material5.Poisson / 1.0).ToString("G", nfi),
+						(material5.UnitMass / 1.0).ToString("G", nfi),
+						(material5.SpecificHeat / 1.0).ToString("G", nfi),
+						(material5.ThermalExpansion / 1.0).ToString("G", nfi),
+						(material5.ThermalConductivity / 1e-6).ToString("G", nfi),
+						(element8.Diameter / 0.001).ToString("G", nfi),
+						(element8.Area / 1e-6).ToString("G", nfi),
+						(element8.Fpy / 1e6).ToString("G", nfi),
+						(element8.Fpu / 1e6).ToString("G", nfi),
+						(element8.Epspu / 0.0001).ToString("G", nfi),
+						((int)element8.Type).ToString(),
+						((int)element8.SurfaceCharacteristic).ToString(),
+						((int)element8.Production).ToString(),
+						((int)element8.DiagramType).ToString(),
+						((int)element8.RelaxationTableType).ToString(),
+						element8.NumberOfWires.ToString()
+					};
+					result.Add(row10);
+				}
 				else if (element2 is MprlElementData)
 				{
 					var element6 = (element2 as MprlElementData)!;
