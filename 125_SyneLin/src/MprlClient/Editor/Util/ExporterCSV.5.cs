@@ -289,6 +289,52 @@ namespace SyneLin.MprlClient.Editor.Util
 
                     exportCollection.Add(list);
                 }
+                else if (elem is IMprlMaterialReinforcementAASHTO)
+                {
+                    IMprlMaterial mat = elem as IMprlMaterial;
+                    IMprlMaterialReinforcementAASHTO par = elem as IMprlMaterialReinforcementAASHTO;
+
+                    List<string> list = new List<string>
+                    {
+                        Quotation(header.Name),
+                        Quotation(header.UniqueElementId.ToString("B")),
+                        (mat.E / 1e6).ToString("G", nfi),
+                        (mat.G / 1e6).ToString("G", nfi),
+                        (mat.Poisson / 1.0).ToString("G", nfi),
+                        (mat.UnitMass / 1.0).ToString("G", nfi),
+                        (mat.SpecificHeat / 1.0).ToString("G", nfi),
+                        (mat.ThermalExpansion / 1.0).ToString("G", nfi),
+                        (mat.ThermalConductivity / 1e-6).ToString("G", nfi),
+                        (par.Fy / 1e6).ToString("G", nfi),
+                        (par.Fu / 1e6).ToString("G", nfi),
+                        (par.Epssu / 1e-4).ToString("G", nfi),
+                    };
+
+                    exportCollection.Add(list);
+                }
+                else if (elem is IMprlMaterialReinforcementCAN)
+                {
+                    IMprlMaterial mat = elem as IMprlMaterial;
+                    IMprlMaterialReinforcementCAN par = elem as IMprlMaterialReinforcementCAN;
+
+                    List<string> list = new List<string>
+                    {
+                        Quotation(header.Name),
+                        Quotation(header.UniqueElementId.ToString("B")),
+                        (mat.E / 1e6).ToString("G", nfi),
+                        (mat.G / 1e6).ToString("G", nfi),
+                        (mat.Poisson / 1.0).ToString("G", nfi),
+                        (mat.UnitMass / 1.0).ToString("G", nfi),
+                        (mat.SpecificHeat / 1.0).ToString("G", nfi),
+                        (mat.ThermalExpansion / 1.0).ToString("G", nfi),
+                        (mat.ThermalConductivity / 1e-6).ToString("G", nfi),
+                        (par.Fsy / 1e6).ToString("G", nfi),
+                        (par.Fsu / 1e6).ToString("G", nfi),
+                        (par.Epssu / 1e-4).ToString("G", nfi),
+                    };
+
+                    exportCollection.Add(list);
+                }
                 else if (elem is MprlElementData)
                 {
                     // This element's values are read one by one from Data under
