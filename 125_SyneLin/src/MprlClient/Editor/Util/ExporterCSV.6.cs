@@ -868,7 +868,7 @@ namespace SyneLin.MprlClient.Editor.Util
 							((double)ReadProperty(mprlElementData.Data, "IMprlMaterial.ThermalConductivity") / 1E-06).ToString("G", nfi),
 							((double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelASTM.fu") / 1000000.0).ToString("G", nfi),
 							((double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelASTM.fy") / 1000000.0).ToString("G", nfi),
-							((double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelASTM.Ru") / 1.0).ToString("G", nfi),
+							((double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelASTM.Ry") / 1.0).ToString("G", nfi),
 							((double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelASTM.Rt") / 1.0).ToString("G", nfi)
 						};
 						list.Add(item13);
@@ -888,7 +888,7 @@ namespace SyneLin.MprlClient.Editor.Util
 							((double)ReadProperty(mprlElementData.Data, "IMprlMaterial.ThermalConductivity") / 1E-06).ToString("G", nfi),
 							((double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelAASHTO.fu") / 1000000.0).ToString("G", nfi),
 							((double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelAASHTO.fy") / 1000000.0).ToString("G", nfi),
-							((double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelAASHTO.Ru") / 1.0).ToString("G", nfi),
+							((double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelAASHTO.Ry") / 1.0).ToString("G", nfi),
 							((double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelAASHTO.Rt") / 1.0).ToString("G", nfi)
 						};
 						list.Add(item14);
@@ -921,7 +921,7 @@ namespace SyneLin.MprlClient.Editor.Util
 						list2.Add(val.ToString("G", nfi));
 						val = (double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelCAN.fy") / 1000000.0;
 						list2.Add(val.ToString("G", nfi));
-						val = (double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelCAN.Ru") / 1.0;
+						val = (double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelCAN.Ry") / 1.0;
 						list2.Add(val.ToString("G", nfi));
 						List<string> item15 = list2;
 						item15.Add(((double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelCAN.Rt") / 1.0).ToString("G", nfi));
@@ -1022,11 +1022,9 @@ namespace SyneLin.MprlClient.Editor.Util
 						list5.Add(val4.ToString("G", nfi));
 						val4 = (double)ReadProperty(mprlElementData.Data, "IMprlMaterial.ThermalConductivity") / 1E-06;
 						list5.Add(val4.ToString("G", nfi));
-						val4 = (double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelIND.Run") / 1000000.0;
+						val4 = (double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelIND.fu") / 1000000.0;
 						list5.Add(val4.ToString("G", nfi));
-						val4 = (double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelIND.Ryn") / 1000000.0;
-						list5.Add(val4.ToString("G", nfi));
-						val4 = (double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelIND.GammaM") / 1.0;
+						val4 = (double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelIND.fy") / 1000000.0;
 						list5.Add(val4.ToString("G", nfi));
 						list5.Add((string)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelIND.MaterialStrengthList"));
 						val4 = (double)ReadProperty(mprlElementData.Data, "IMprlMaterialSteelIND.GammaOVfy") / 1.0;
