@@ -91,8 +91,8 @@ public partial class BoldAssemblyVM : BindableBase
             list = StorageManager.Instance.GetStorageByType(StorageType.Web).GetTable(tableID);
         }
 
-        // First throws when no element in the table has a matching elemID.
-        return list.First(x => x.UniqueElementId == elemID);
+        // Yields null when the table is missing or no element in it has a matching elemID.
+        return list?.FirstOrDefault(x => x.UniqueElementId == elemID);
     }
 
     [RelayCommand]
