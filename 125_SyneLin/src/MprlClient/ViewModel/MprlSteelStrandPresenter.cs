@@ -119,7 +119,7 @@ namespace SyneLin.MprlClient.ViewModel
             double distanceX = minMax.Item2 - minMax.Item1;
             double distanceY = minMax.Item4 - minMax.Item3;
             // Makes the Y span comparable to the X span. For example, an X span of 1 and a Y span
-            // of 0.00148 give coef ≈ 676, so the Y scale is about 338 and the curve is about 0.5
+            // of 0.148 give coef ≈ 6.76, so the Y scale is about 3.38 and the curve is about 0.5
             // units tall against 1 unit wide. A flat curve (zero Y span) falls back to 1 so there
             // is no division by zero.
             double coef = distanceY.IsZero() ? 1 : distanceX/distanceY;
@@ -429,9 +429,9 @@ namespace SyneLin.MprlClient.ViewModel
 
         /// <summary>
         /// Gives the final relaxation loss as a fraction at stress ratio σ/fpk. A ratio of zero
-        /// returns 0 exactly. At ratio 1 the 500 power drops out, so Class2 gives
-        /// 0.66·0.025·e^9.1·1e-5 ≈ 0.00148. At ratio 0.7 it gives about 0.0165·584·4.05·1e-5 ≈
-        /// 0.00039.
+        /// returns 0 exactly. ro1000 is passed as a fraction and used in percent. At ratio 1 the
+        /// 500 power drops out, so Class2 gives 0.66·2.5·e^9.1·1e-5 ≈ 0.148. At ratio 0.7 it
+        /// gives about 1.65·584·4.05·1e-5 ≈ 0.039.
         /// </summary>
         private static double CalculateFinalRelaxataion(double ratio, double ro1000, double k1, double k2)
         {
@@ -439,7 +439,7 @@ namespace SyneLin.MprlClient.ViewModel
             {
                 return 0;
             }
-            return k1 * ro1000 * Math.Exp(k2 * ratio) * Math.Pow(500, 0.75 * (1 - ratio)) * 1e-5;
+            return k1 * (ro1000 * 100) * Math.Exp(k2 * ratio) * Math.Pow(500, 0.75 * (1 - ratio)) * 1e-5;
         }
 
         /// <summary>
