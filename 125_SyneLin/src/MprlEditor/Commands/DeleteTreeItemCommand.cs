@@ -65,7 +65,7 @@ namespace SyneLin.MprlEditor.Commands
         }
 
         /// <summary>
-        /// Returns false only when a plain Xaml storage item has no Tag; every other path,
+        /// Returns false only when a Xaml storage item (plain or aggregated) has no Tag; every other path,
         /// including storage types that match no branch, returns true.
         /// </summary>
         internal bool DeleteFromStorage(TreeItemVM item)
@@ -108,6 +108,11 @@ namespace SyneLin.MprlEditor.Commands
             // one holds the item's table.
             if (IsAnyStorageTypeInMultiStorage(new SyneLin.MprlModel.StorageManager.StorageType[] { SyneLin.MprlModel.StorageManager.StorageType.Xaml, SyneLin.MprlModel.StorageManager.StorageType.XamlUserTables }))
             {
+                if (item.Tag == null)
+                {
+                    return false;
+                }
+
                 var xamlStorages = ((storage as GALVENO.MPRL.MprlModel_v2.Storage.MprlStorageAggregate)!.Storages.OfType<XamlStorage>()).ToList();
                 RemoveGroupOrTableFromXaml(xamlStorages, item);
             }
