@@ -76,6 +76,9 @@ namespace SyneLin.MprlEditor.Util
 			{
                 string tableGroupName = ExtractStringValue(lines[lineIdx]);
 
+                if (tableGroupName == null)
+                    continue;
+
                 // A group file sits next to the container file and is named after the quoted group
                 // name plus ".csv".
                 if (!ImportTableGroupFromFile(storage, Path.Combine(rootFolder, tableGroupName) + ".csv"))
