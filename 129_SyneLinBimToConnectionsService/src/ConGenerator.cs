@@ -470,6 +470,7 @@ namespace SyneLin.BimToConnections.Service
 				using (MemoryStream msOriginal = new MemoryStream())
 				{
 					WpfBitmapFactory.WritePNG(sceneControl, msOriginal, (int)pictWidth, (int)pictHeight, 96, 96);
+					msOriginal.Position = 0;
 
 					using (Bitmap bmpOriginal = new Bitmap(msOriginal))
 					using (Bitmap bmpTrimmed = BitmapFactory.CreateTrimmedBitmap(bmpOriginal, 10))
