@@ -657,6 +657,7 @@ namespace SyneLin.BimToConnections.Service
 			// The CSV file is written to the local application data folder and always deleted
 			// after it is read back.
 			string tempFileName = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "SYNELIN"), Guid.NewGuid().ToString() + ".csv");
+			Directory.CreateDirectory(Path.GetDirectoryName(tempFileName));
 			File.WriteAllLines(tempFileName, strings, System.Text.Encoding.UTF8);
 
 			byte[] bytes = null;
@@ -724,6 +725,11 @@ namespace SyneLin.BimToConnections.Service
 			float[] values = null;
 
 			var solverResultManager = this.serviceInputParam.ProjectResultManager.GetFirstSolverResultManager();
+			if (solverResultManager == null)
+			{
+				ideaLogger.LogDebug("GetResultsForConnectionPoint : FEA results don't exist.");
+				return new LoadingInConnectionPoint();
+			}
 			LogResultsSource(nameof(GetResultsForConnectionPoint), solverResultManager, importSettings?.BimAppCode);
 			IFemResultsProviderNew readerFor = solverResultManager.GetResultProviderNew(this.serviceInputParam);
 			IResultsStoragesDict resultsStoragesDict = solverResultManager.GetResultsStoragesDict();
@@ -1419,21 +1425,21 @@ namespace SyneLin.BimToConnections.Service
 			}
 		}
 
-		private static void AddCombiInputToDangerCombiList(ref CombiDescription cd, IDictionary<int, Tuple<int, ILoadCase>> loadCaseMap, ref int maxId, ICombiInput si)
+		private static void AddCombiInputToDangerCombiList(ref CombiDescription cd, IDictionary<int, Tuple<int, ILoadCase>> loadCaseMap, ref int maxId, ICombiInput si, double factor = 1.0)
 		{
 			// Nested combinations are flattened recursively into the same rule. The nested
-			// coefficients are not multiplied by the outer coefficient.
+			// coefficients are multiplied by the outer coefficient.
 			for (int i = 0; i < si.Items.Count; i++)
 			{
 				Tuple<int, ILoadCase> iLoadCase;
 				if (si.Items[i].CombiItemTypeData == CombiItemType.LoadCase && si.Items[i].LoadCase != null && loadCaseMap.TryGetValue(si.Items[i].LoadCase.Id, out iLoadCase))
 				{
-					cd.CombiRule.Add(new CombiCoefficient((float)si.Items[i].Coeff, iLoadCase.Item1, iLoadCase.Item2));
+					cd.CombiRule.Add(new CombiCoefficient((float)(factor * si.Items[i].Coeff), iLoadCase.Item1, iLoadCase.Item2));
 				}
 
 				if (si.Items[i].CombiItemTypeData == CombiItemType.Combi && si.Items[i].Combination != null)
 				{
-					AddCombiInputToDangerCombiList(ref cd, loadCaseMap, ref maxId, si.Items[i].Combination);
+					AddCombiInputToDangerCombiList(ref cd, loadCaseMap, ref maxId, si.Items[i].Combination, factor * si.Items[i].Coeff);
 				}
 			}
 		}
