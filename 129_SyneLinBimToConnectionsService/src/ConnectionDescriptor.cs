@@ -439,13 +439,13 @@ namespace SyneLin.BimToConnections.Service
 				{
 					if (beamDir.Y.IsGreater(0.0, 1e-10))
 					{
-						beta = Math.PI / 2.0;
-						betaFromEnd = Math.PI / 2.0;
+						beta = -Math.PI / 2.0;
+						betaFromEnd = -Math.PI / 2.0;
 					}
 					else
 					{
-						beta = -Math.PI / 2.0;
-						betaFromEnd = -Math.PI / 2.0;
+						beta = Math.PI / 2.0;
+						betaFromEnd = Math.PI / 2.0;
 					}
 				}
 				else
@@ -463,8 +463,16 @@ namespace SyneLin.BimToConnections.Service
 				}
 
 
-				gamma = -Math.Atan2(beamDir.Z, Math.Abs(beamDir.Y));
-				gammaFromEnd = -Math.Atan2(beamDir.Z, Math.Abs(beamDir.Y));
+				if (IsContinuous && !isInside)
+				{
+					gamma = Math.Atan2(beamDir.Z, Math.Abs(beamDir.Y));
+					gammaFromEnd = gamma;
+				}
+				else
+				{
+					gamma = -Math.Atan2(beamDir.Z, Math.Abs(beamDir.Y));
+					gammaFromEnd = -Math.Atan2(beamDir.Z, Math.Abs(beamDir.Y));
+				}
 			}
 			else
 			{
