@@ -205,16 +205,16 @@ namespace SyneLin.BimToConnections.Service
                                 }
                                 else
                                 {
-                                    // An unknown node ends the whole batch, not just this record.
-                                    // Records after it in data are not processed.
-                                    return;
+                                    // An unknown node skips only this record.
+                                    // Records after it in data are still processed.
+                                    continue;
                                 }
                             }
                             else
                             {
                                 if (!serviceInputParam.StructuralModel.ContainerStorage.GetContainer<GALVENO.Geometry3D.IPoint3D>().GetElements().TryGetValue(con.Node.Id, out nodeObject))
                                 {
-                                    return;
+                                    continue;
                                 }
                             }
 
@@ -246,7 +246,10 @@ namespace SyneLin.BimToConnections.Service
 
                     case WsDataRecordAction.Modify:
                         {
-                            connectionPointContainer.GetElements().TryGetValue(item.Id, out var existingCon);
+                            if (!connectionPointContainer.GetElements().TryGetValue(item.Id, out var existingCon) || existingCon == null)
+                            {
+                                continue;
+                            }
 
                             GALVENO.Geometry3D.IPoint3D nodeObject;
                             if (con.Node.ContainerType == "CI.Geometry3D.IPointOnLine, CI.BasicTypes")
@@ -257,14 +260,14 @@ namespace SyneLin.BimToConnections.Service
                                 }
                                 else
                                 {
-                                    return;
+                                    continue;
                                 }
                             }
                             else
                             {
                                 if (!serviceInputParam.StructuralModel.ContainerStorage.GetContainer<GALVENO.Geometry3D.IPoint3D>().GetElements().TryGetValue(con.Node.Id, out nodeObject))
                                 {
-                                    return;
+                                    continue;
                                 }
                             }
 

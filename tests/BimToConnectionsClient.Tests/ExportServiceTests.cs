@@ -59,6 +59,20 @@ namespace BimToConnectionsClient.Tests
 			Assert.Equal(1, kept.GetResultsClass(TypeResultsClass.ULS).Id);
 		}
 
+		[Fact]
+		public void ANewJointOnANodeNoLongerInTheModelSkipsOnlyItsOwnRecordOfTheBatch()
+		{
+			(_, _, ServiceAccess access, Store.Tests.TestServiceInput model) = Start();
+
+			access.Service.Write("Joints|NewConnections", WsDataRecorder_WriteType.write,
+				[new WsDataRecord { Id = 2, Action = WsDataRecordAction.New, Value = Host.Connection(99, "Gone") },
+				 new WsDataRecord { Id = 3, Action = WsDataRecordAction.New, Value = Host.Connection(3, "Head") }]);
+
+			var points = model.StructuralModel.ContainerStorage.GetContainer<GALVENO.StructModel.Structure.IConnectionPoint>().GetElements();
+			Assert.Equal([1, 3], points.Keys.Order());
+			Assert.Equal("Head", points[3].Name);
+		}
+
 		/// <summary>The client opened on 129's export service, as its module registers it, on the two-member model.</summary>
 		private (Host, ConnectionExportVM, ServiceAccess, Store.Tests.TestServiceInput) Start()
 		{
