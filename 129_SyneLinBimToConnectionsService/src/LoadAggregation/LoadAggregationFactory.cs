@@ -93,8 +93,8 @@ namespace SyneLin.BimToConnections.Service.LoadAggregation
                         null, // no need for not displayed members in overview
                         designmemberIds);
                     // Local load case ids start at 1 per point and follow the order of
-                    // pointLoading.Loads. Extremes are later written back by LocalLoadEffect.Id -
-                    // 1, which relies on this numbering.
+                    // pointLoading.Loads. Extremes are later written back by matching the
+                    // LocalLoadEffect.Id of each local load case.
                     var lcId = 1; // extreme for all load cases
                     foreach (var loadCase in pointLoading.Loads)
                     {
@@ -219,7 +219,7 @@ namespace SyneLin.BimToConnections.Service.LoadAggregation
                         // index in LoadMappings. Loads whose Extremes is null or empty are left
                         // without an Extreme.
                         var mapping = groupLoading.LoadMappings[extreme_perLoad.SelectedLoad.Id - 1];
-                        groupLoading.ConnectionPoints[mapping.ConnectionPoint.Id].LoadCases[mapping.LocalLoadEffect.Id - 1].Extreme = extreme_perLoad;
+                        groupLoading.ConnectionPoints[mapping.ConnectionPoint.Id].LoadCases.First(lc => lc.LoadEffect.Id == mapping.LocalLoadEffect.Id).Extreme = extreme_perLoad;
                     }
                 }
             }
