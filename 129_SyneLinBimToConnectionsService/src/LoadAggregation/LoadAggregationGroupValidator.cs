@@ -67,8 +67,13 @@ namespace SyneLin.BimToConnections.Service.LoadAggregation
 		{
 			// 1) cross-section of members
 			var res = new LoadAggregationValidationRes();
-			// Only the reference member count is iterated. A tested point with extra members can
-			// still pass, while a tested point with fewer members fails on the missing one.
+			// Only the reference member count is iterated. A tested point with extra members fails
+			// here, while a tested point with fewer members fails on the missing one.
+			if (validatedConnection.OrderedConnectedDesignMembers.Count > referenceConnection.OrderedConnectedDesignMembers.Count)
+			{
+				res.Invalidate("Number of members is not the same.");
+				return res;
+			}
 			for (int i = 0; i < referenceConnection.OrderedConnectedDesignMembers.Count; i++)
 			{
 				var refCon = referenceConnection.OrderedConnectedDesignMembers[i];
