@@ -600,8 +600,8 @@ namespace PrideZa.Store.Reducers
                         }
 
                         // Results are reloaded after StorageAction, so that the cached records
-                        // refresh the results each state shows. Every record id must have a state
-                        // with project item data.
+                        // refresh the results each state shows. Every record id must have a state;
+                        // states without project item data are skipped.
                         ReloadConnectionsResults(concectionState, updateCache.Connections);
 
                          return concectionState;
@@ -744,11 +744,10 @@ namespace PrideZa.Store.Reducers
                 // Connection points were added or deleted
                 ideaLogger.LogDebug("StorageAction : Container<IConnectionPoint> was modified");
 
-                // This branch runs only when IElement1D did not change. It takes the first changed
-                // container on each side to be the connection point container, which holds only
-                // when that is the only container that changed.
-                IContainer currentCpContainer = storage.GetContainer(changedContainersActual.First());
-                IContainer previousCpContainer = previousStorage.GetContainer(changedContainersPrevious.First());
+                // This branch runs only when IElement1D did not change. It reads the connection
+                // point container on each side, whatever other containers changed with it.
+                IContainer currentCpContainer = storage.GetContainer(typeof(IConnectionPoint).GUID);
+                IContainer previousCpContainer = previousStorage.GetContainer(typeof(IConnectionPoint).GUID);
 
                 foreach (var current in currentCpContainer)
                 {
@@ -799,10 +798,9 @@ namespace PrideZa.Store.Reducers
             var newConnections = new StringBuilder();
             IConnectionDataStore connectionDataStore = newState.ConnectionDataStore;
 
-            // The count comparison only skips the scan when the counts are equal. Equal counts
-            // with different ids, for example one point added and one removed, are not detected
-            // here.
-            if (storage.ConnectionPoints != null && storage.ConnectionPoints.Count != newState.States.Count)
+            // The scan is skipped only when the counts are equal and every point in storage
+            // already has a state.
+            if (storage.ConnectionPoints != null && (storage.ConnectionPoints.Count != newState.States.Count || storage.ConnectionPoints.Any(cp => !newState.States.ContainsKey(cp.Key))))
             {
                 foreach (var item in storage.ConnectionPoints)
                 {
@@ -1053,9 +1051,8 @@ namespace PrideZa.Store.Reducers
                     }
 
                     // connectionPoint can be null here when the state has no point in storage.
-                    // GetConnection and the log append both read connectionPoint.Id, so such a
-                    // state would throw.
-                    ConnectionRecord cpRecord = newState.ConnectionDataStore.GetConnection(connectionPoint.Id);
+                    // GetConnection and the log append therefore use the state key.
+                    ConnectionRecord cpRecord = newState.ConnectionDataStore.GetConnection(conn_state.Key);
                     if (cpRecord != null)
                     {
                         cpRecord.HasResults = false;
@@ -1081,7 +1078,7 @@ namespace PrideZa.Store.Reducers
                         newState.States[conn_state.Key] = newState2;
                     }
 
-                    _ = changedConnectionSb.Append(connectionPoint.Id).Append(" ").Append(connectionPoint.Name).Append("; ");
+                    _ = changedConnectionSb.Append(conn_state.Key).Append(" ").Append(connectionPoint?.Name).Append("; ");
                 }
                 else if (connectionPoint != null)
                 {
@@ -1311,7 +1308,7 @@ namespace PrideZa.Store.Reducers
             {
                 var connectionState = connections.States[connectionRecord.ConnectionPointId];
 
-                connectionState.ProjItemConnectionData.ReloadConnectionResults();
+                connectionState.ProjItemConnectionData?.ReloadConnectionResults();
             }
         }
     }
