@@ -23,7 +23,7 @@ public class ConGroupSortService : IConGroupSortService
 		// branch keeps its state only if it gets the same id again; ids come from counters in
 		// build order, so changing grouping or the set of connections can shift which branch a
 		// saved state applies to.
-		List<SortedConGroup> collapsedGroups = FlattenGroups(state.SortedConGroupsState.MainConnectionGroup, (SortedConGroup e) => e.IsExpanded == false);
+		List<SortedConGroup> collapsedGroups = (state.SortedConGroupsState.MainConnectionGroup == null) ? new List<SortedConGroup>() : FlattenGroups(state.SortedConGroupsState.MainConnectionGroup, (SortedConGroup e) => e.IsExpanded == false);
 		// Only connections with an extended typology code are shown, and a connection is dropped
 		// if any connected member's design member is concrete; a connection without a connection
 		// point entry is kept.
