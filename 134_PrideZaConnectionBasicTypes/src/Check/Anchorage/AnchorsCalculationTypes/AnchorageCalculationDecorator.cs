@@ -97,8 +97,9 @@ namespace PrideZa.ConnectionBasicTypes.Check.Anchorage.AnchorsCalculationTypes
     public IList<string> GetViewProperties()
     {
       // This layer's own properties come first, followed by those of the wrapped calculation.
-      ViewProperties.AddRange(anchorsCalculation.GetViewProperties());
-      return ViewProperties;
+      List<string> result = new List<string>(ViewProperties);
+      result.AddRange(anchorsCalculation.GetViewProperties());
+      return result;
     }
   }
 }
