@@ -162,8 +162,8 @@ namespace TalvoNor.Identifiers
                 return false;
             }
 
-            // Equality compares Id and LoadCaseType only. GetHashCode also includes LoadCombiType.
-            return Id == loadCaseOther.Id && LoadCaseType == loadCaseOther.LoadCaseType;
+            // Equality compares Id, LoadCaseType and LoadCombiType, matching GetHashCode.
+            return Id == loadCaseOther.Id && LoadCaseType == loadCaseOther.LoadCaseType && LoadCombiType == loadCaseOther.LoadCombiType;
         }
 
         public override int GetHashCode()
