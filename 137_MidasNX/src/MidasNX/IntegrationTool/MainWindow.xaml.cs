@@ -204,12 +204,10 @@ namespace MidasNX.IntegrationTool
                 return;
             }
 
-            //If API is not valid we do not know if connect was already clicked
-            if (!await _tokenManagerFactory(productType.Value).ValidateMidasAPIAsync(BaseUrl))
+            try
             {
-                //Token is already valid
-                //We do not need to check server etc..
-                if (await ValidateMapiKey(productType.Value))
+                //If API is not valid we do not know if connect was already clicked
+                if (await _tokenManagerFactory(productType.Value).ValidateMidasAPIAsync(BaseUrl) && await ValidateMapiKey(productType.Value))
                 {
                     // The stored key works, so the user only needs to start the plugin.
                     MAPIKeyTextBox.Text = "Token is already stored and functional.";
@@ -227,6 +225,14 @@ namespace MidasNX.IntegrationTool
                     BaseUrlTextBox.IsEnabled = true;
                     StartCheckbotButton.IsEnabled = false;
                 }
+            }
+            catch (Exception)
+            {
+                MAPIKeyTextBox.IsEnabled = true;
+                ValidateButton.IsEnabled = true;
+                ProductTypeComboBox.IsEnabled = true;
+                BaseUrlTextBox.IsEnabled = true;
+                StartCheckbotButton.IsEnabled = false;
             }
         }
     }
