@@ -205,13 +205,15 @@ namespace SyneLin.ConnectionHelper
                 {
                 }
                 // If no analysis model was attached, it is loaded from the first RAM analysis
-                // descriptor. This assumes such a descriptor exists; with none, descriptor is null
-                // and the path cannot be built.
+                // descriptor. With no such descriptor, the analysis model stays null.
                 if (serviceInputParam.AnalysisModel == null)
                 {
                     IAnalysisModelDescriptor descriptor = serviceInputParam.StructuralModel.AnalysisModelManagerData.GetDescriptors(AnalysisType.RamAnalysis).FirstOrDefault();
-                    string fileName = Path.Combine(serviceInputParam.StructModelWorkingDirectory, GALVENO.Common.DefaultFileNames.AnalysisModelDirectory, descriptor.RelativePath);
-                    serviceInputParam.AnalysisModel = AnalysisModelK2.GetInstance(fileName);
+                    if (descriptor != null)
+                    {
+                        string fileName = Path.Combine(serviceInputParam.StructModelWorkingDirectory, GALVENO.Common.DefaultFileNames.AnalysisModelDirectory, descriptor.RelativePath);
+                        serviceInputParam.AnalysisModel = AnalysisModelK2.GetInstance(fileName);
+                    }
                 }
             }
 
