@@ -98,15 +98,13 @@ namespace PrideZa.SettingsStore.Services
 
             if (concreteFireDesignSettings.GetSettings(true) == null & concreteSetup)
             {
-                // Only concrete fire design receives the caller's fire resistance class. The steel
-                // fire design call below omits it, so it always gets the R60 default from
-                // SetSettings.
+                // Both concrete and steel fire design receive the caller's fire resistance class.
                 SetSettings(persistentAppSettings, SettingsType.ConcreteFireDesign, codeType, unitSystem, fireResistanceClass);
             }
 
             if (steelFireDesignSettings.GetSettings(true) == null && !concreteSetup)
             {
-                SetSettings(persistentAppSettings, SettingsType.SteelFireDesign, codeType, unitSystem);
+                SetSettings(persistentAppSettings, SettingsType.SteelFireDesign, codeType, unitSystem, fireResistanceClass);
             }
             if (loadExtremesSettings.GetSettings(true) == null && !concreteSetup)
             {

@@ -38,14 +38,14 @@ public class ProjectSettingsFactoryTests
         public IEnumerable<string> GetEntries() => Entries.Keys;
     }
 
-    private static GALVENO.ProjectData.IAppSettings Create(MemoryStorage storage)
+    private static GALVENO.ProjectData.IAppSettings Create(MemoryStorage storage, FireResistanceClassType fireResistanceClass = FireResistanceClassType.R60)
     {
         using var store = new ServiceCollection()
             .AddFactoryProvider<GeneralSettings, GeneralSettingsMetricFactoryProvider, GeneralSettingsImperialFactoryProvider, GeneralSettingsFactoryProvider>()
             .AddSharedSettingsAccessor<GeneralSettings, WindowsUserProvider, GeneralSettingsFactoryProvider>()
             .BuildServiceProvider();
         var generalSettings = store.GetRequiredSettingsAccessor<GeneralSettings, WindowsUserProvider, GeneralSettingsFactoryProvider>();
-        return new ProjectSharedSettingsFactory().CreateApplicationSettings(CodeType.ECEN, EUnitSystem.Metric, false, false, storage, generalSettings, FireResistanceClassType.R60);
+        return new ProjectSharedSettingsFactory().CreateApplicationSettings(CodeType.ECEN, EUnitSystem.Metric, false, false, storage, generalSettings, fireResistanceClass);
     }
 
     [Fact]
@@ -61,6 +61,16 @@ public class ProjectSettingsFactoryTests
         var preDesign = (IPDSettings)settings.GetSettings(SettingsType.PreDesign);
         Assert.Equal((0.005, 0.002, 0.005, 0.001), (preDesign.PrecisionRoundingPlate, preDesign.PrecisionRoundingPltThickness, preDesign.PrecisionRoundingBoltGrid, preDesign.PrecisionRoundingWeld));
         Assert.Equal(PreferredRounding.Precise, preDesign.PreferredRounding);
+    }
+
+    [Fact]
+    public void SteelProjectGetsTheFireResistanceClassItIsCreatedWith()
+    {
+        using var folder = new UserSettingsDirectory();
+
+        var settings = Create(new MemoryStorage(), FireResistanceClassType.R90);
+
+        Assert.Equal(FireResistanceClassType.R90, ((GALVENO.ApplicationSettings.FireDesign.SteelFireDesignSettings)settings.GetSettings(SettingsType.SteelFireDesign)).FireResistanceClass);
     }
 
     [Fact]
