@@ -126,6 +126,10 @@ namespace PrideZa.NetSetupHelper
                 realPath = outPath.ToString();
             }
 
+            if (realPath.StartsWith("UNC\\", StringComparison.OrdinalIgnoreCase))
+            {
+                realPath = "\\" + realPath.Substring(3);
+            }
             ideaLogger.LogTrace($"GetRealPath returning '{realPath}'.");
             return realPath;
         }

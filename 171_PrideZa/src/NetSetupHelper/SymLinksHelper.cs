@@ -50,7 +50,7 @@ namespace PrideZa.NetSetupHelper
             // FILE_FLAG_BACKUP_SEMANTICS is required for CreateFile to open a directory handle.
             // Access 0 is enough because the handle is only queried for its path. DirectoryInfo is
             // used for files too, only to get an absolute FullName.
-            var handle = CreateFile(directoryInfo.FullName, 0, 2, IntPtr.Zero, CREATION_DISPOSITION_OPEN_EXISTING, FILE_FLAG_BACKUP_SEMANTICS, IntPtr.Zero);
+            using var handle = CreateFile(directoryInfo.FullName, 0, 2, IntPtr.Zero, CREATION_DISPOSITION_OPEN_EXISTING, FILE_FLAG_BACKUP_SEMANTICS, IntPtr.Zero);
             if (handle.IsInvalid)
                 throw new Win32Exception(Marshal.GetLastWin32Error(), $"CreateFile failed for '{directoryInfo.FullName}'.");
 
@@ -83,6 +83,10 @@ namespace PrideZa.NetSetupHelper
                 realPath = returnBuffer.ToString();
             }
 
+            if (realPath.StartsWith("UNC\\", StringComparison.OrdinalIgnoreCase))
+            {
+                realPath = "\\" + realPath.Substring(3);
+            }
             ideaLogger.LogTrace($"GetRealPath returning '{realPath}'.");
 
             return realPath;

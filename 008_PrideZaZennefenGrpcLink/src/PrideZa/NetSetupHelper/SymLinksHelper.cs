@@ -49,7 +49,7 @@ namespace PrideZa.NetSetupHelper
             // Access 0 only queries metadata. Backup semantics is needed to open a directory
             // handle. Without the open-reparse-point flag, CreateFile follows the link, so the
             // handle refers to its target.
-            var handle = CreateFile(
+            using var handle = CreateFile(
                 di.FullName,
                 0,
                 2,
@@ -94,6 +94,10 @@ namespace PrideZa.NetSetupHelper
                 result = sb.ToString();
             }
 
+            if (result.StartsWith("UNC\\", StringComparison.OrdinalIgnoreCase))
+            {
+                result = "\\" + result.Substring(3);
+            }
             ideaLogger.LogTrace($"GetRealPath returning '{result}'.");
             return result;
         }

@@ -44,7 +44,7 @@ namespace PrideZa.NetSetupHelper
 
             // FILE_FLAG_BACKUP_SEMANTICS lets CreateFile open a directory as well as a file.
             // Access 0 requests a handle for querying only, not for reading contents.
-            SafeFileHandle safeHandle = CreateFile(dir.FullName, 0, 2, IntPtr.Zero,
+            using SafeFileHandle safeHandle = CreateFile(dir.FullName, 0, 2, IntPtr.Zero,
                 CREATION_DISPOSITION_OPEN_EXISTING, FILE_FLAG_BACKUP_SEMANTICS, IntPtr.Zero);
 
             if (safeHandle.IsInvalid)
@@ -78,6 +78,10 @@ namespace PrideZa.NetSetupHelper
             else
             {
                 dirPath = sb.ToString();
+            }
+            if (dirPath.StartsWith("UNC\\", StringComparison.OrdinalIgnoreCase))
+            {
+                dirPath = "\\" + dirPath.Substring(3);
             }
             ideaLogger.LogTrace("GetRealPath returning '" + dirPath + "'.");
             return dirPath;

@@ -52,7 +52,7 @@ namespace PrideZa.NetSetupHelper
             // Access 0 opens the handle only to query it, without read or write rights.
             // DirectoryInfo.FullName turns a relative path into an absolute one, and it works for
             // files too.
-            Microsoft.Win32.SafeHandles.SafeFileHandle safeHandle = CreateFile(diPath.FullName, 0, 2, IntPtr.Zero, CREATION_DISPOSITION_OPEN_EXISTING, FILE_FLAG_BACKUP_SEMANTICS, IntPtr.Zero);
+            using Microsoft.Win32.SafeHandles.SafeFileHandle safeHandle = CreateFile(diPath.FullName, 0, 2, IntPtr.Zero, CREATION_DISPOSITION_OPEN_EXISTING, FILE_FLAG_BACKUP_SEMANTICS, IntPtr.Zero);
             if (safeHandle.IsInvalid)
             {
                 int error = Marshal.GetLastWin32Error();
@@ -95,6 +95,10 @@ namespace PrideZa.NetSetupHelper
                 result = sb.ToString();
             }
 
+            if (result.StartsWith("UNC\\", StringComparison.OrdinalIgnoreCase))
+            {
+                result = "\\" + result.Substring(3);
+            }
             ideaLogger.LogTrace("GetRealPath returning '" + result + "'.");
             return result;
         }

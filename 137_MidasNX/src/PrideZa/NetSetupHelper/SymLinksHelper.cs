@@ -94,6 +94,10 @@ namespace PrideZa.NetSetupHelper
                 ? sb.ToString().Substring(4)
                 : sb.ToString();
 
+            if (returnValue.StartsWith("UNC\\", StringComparison.OrdinalIgnoreCase))
+            {
+                returnValue = "\\" + returnValue.Substring(3);
+            }
             ideaLogger.LogTrace($"GetRealPath returning '{returnValue}'.");
             return returnValue;
         }

@@ -38,7 +38,7 @@ public static class SymLinksHelper
 		DirectoryInfo directoryInfo = new DirectoryInfo(path);
 		// Access 0 opens for metadata only, and disposition 3 opens an existing item without
 		// creating it.
-		SafeFileHandle safeFileHandle = CreateFile(directoryInfo.FullName, 0, 2, IntPtr.Zero, 3, FILE_FLAG_BACKUP_SEMANTICS, IntPtr.Zero);
+		using SafeFileHandle safeFileHandle = CreateFile(directoryInfo.FullName, 0, 2, IntPtr.Zero, 3, FILE_FLAG_BACKUP_SEMANTICS, IntPtr.Zero);
 		if (safeFileHandle.IsInvalid)
 		{
 			throw new Win32Exception(Marshal.GetLastWin32Error(), "CreateFile failed for '" + directoryInfo.FullName + "'.");
@@ -58,6 +58,10 @@ public static class SymLinksHelper
 		ideaLogger.LogTrace($"Real path of '{path}' is '{stringBuilder}'.");
 		// The result has a \\?\ prefix, so \\?\C:\Data becomes C:\Data.
 		string text = ((stringBuilder.Length >= 4 && stringBuilder[0] == '\\' && stringBuilder[1] == '\\' && stringBuilder[2] == '?' && stringBuilder[3] == '\\') ? stringBuilder.ToString().Substring(4) : stringBuilder.ToString());
+		if (text.StartsWith("UNC\\", StringComparison.OrdinalIgnoreCase))
+		{
+			text = "\\" + text.Substring(3);
+		}
 		ideaLogger.LogTrace("GetRealPath returning '" + text + "'.");
 		return text;
 	}

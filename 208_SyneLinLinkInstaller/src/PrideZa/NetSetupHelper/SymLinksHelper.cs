@@ -152,6 +152,10 @@ namespace PrideZa.NetSetupHelper
                 s = buf.ToString();
             }
 
+            if (s.StartsWith("UNC\\", StringComparison.OrdinalIgnoreCase))
+            {
+                s = "\\" + s.Substring(3);
+            }
             ideaLogger.LogTrace($"GetRealPath returning '{s}'.");
 
             return s;
