@@ -117,6 +117,21 @@ public sealed class PluginHostTests : IDisposable
     }
 
     [Fact]
+    public async Task Values_set_at_the_same_time_all_reach_the_project_folder()
+    {
+        var plugin = new Plugin("Notes", new DriverDescriptor("notes.dll"));
+        var storage = await KVStorage.Create(new KVStorageProjectStore(projectDir));
+
+        await Task.WhenAll(Enumerable.Range(0, 20).Select(i => Task.Run(() => storage.Set(plugin, "note" + i, Encoding.UTF8.GetBytes("value " + i)))));
+
+        var stored = await KVStorage.Create(new KVStorageProjectStore(projectDir));
+        for (int i = 0; i < 20; i++)
+        {
+            Assert.Equal("value " + i, Encoding.UTF8.GetString((await stored.Get(plugin, "note" + i))!.Value.Span));
+        }
+    }
+
+    [Fact]
     public async Task Settings_offer_the_language_and_each_unit_under_a_dashed_key()
     {
         var units = GALVENO.Common.UnitConverters.UnitDataControler.Instance;

@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using PrideZa.PluginSystem.Common;
 using PrideZa.Diagnostics;
@@ -98,14 +99,23 @@ namespace PrideZa.PluginSystem.Services.KeyValueStorage
 
 		private readonly KVStorageSerializer _serializer;
 		private readonly ConcurrentDictionary<KVIndex, KVItem> _data;
+		private readonly SemaphoreSlim _storeLock = new SemaphoreSlim(1, 1);
 
 		/// <summary>
 		/// Serialises a snapshot of every entry, so the cost grows with the total size of all
 		/// add-ons' data.
 		/// </summary>
-		private Task Store()
+		private async Task Store()
 		{
-			return _serializer.Store(_data.Select(x => x.Value));
+			await _storeLock.WaitAsync().ConfigureAwait(false);
+			try
+			{
+				await _serializer.Store(_data.Select(x => x.Value)).ConfigureAwait(false);
+			}
+			finally
+			{
+				_storeLock.Release();
+			}
 		}
 
 		/// <summary>
