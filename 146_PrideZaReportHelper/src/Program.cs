@@ -25,8 +25,8 @@ namespace PrideZa.ReportHelper
             // Each run writes to a fixed file name in the destination folder, so it overwrites an
             // earlier output of the same type.
             DocumentConverter documentConverter = new DocumentConverter();
-            // The conversion output is not used here, and the exit code is always 0, so a failed
-            // Word conversion still reports success.
+            // The conversion output is not used here; a failed conversion ends the run with its
+            // exception, so only a finished conversion returns 0.
             byte[] result = reportType switch
             {
                 ReportTypeEnum.pdf => documentConverter.ExecutePdf(new Uri(filePath), Path.Combine(destination, "output.pdf")),

@@ -87,6 +87,16 @@ public class ReportHelperTests : IDisposable
     }
 
     [Fact]
+    public void A_failed_word_conversion_ends_the_run_with_its_error()
+    {
+        // A relative source path cannot be read as a Uri, so the conversion fails.
+        string destination = Path.Combine(folder, "out");
+
+        Assert.Throws<UriFormatException>(() => ReportHelperProgram.Main(["-sourceFile=report.html", $"-destinationFolder={destination}", "-outputType=Word"]));
+        Assert.False(File.Exists(Path.Combine(destination, "output.docx")));
+    }
+
+    [Fact]
     public void Row_and_column_spans_become_merges_on_the_word_grid()
     {
         const string html = """

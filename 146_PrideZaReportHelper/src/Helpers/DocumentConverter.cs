@@ -16,16 +16,15 @@ namespace PrideZa.ReportHelper.Helpers
             ideaLogger.LogDebug("ExecuteWord called with '{FilePath}' and '{Destination}'", source, destination);
             try
             {
-                // The source is also parsed as a Uri, so a relative path throws here and ends in
-                // the empty result.
+                // The source is also parsed as a Uri, so a relative path throws here and is
+                // passed on to the caller.
                 return wordConverter.ConvertHtmlToWord(new ReportConversionRequest() { SourceHtmlPath = source, OriginalFileAddress = new Uri(source).LocalPath, OutputPath = destination });
             }
             catch (Exception ex)
             {
-                // Any failure is swallowed and an empty byte array is returned instead of an
-                // exception.
-                ideaLogger.LogWarning("Word conversion failed. Sending empty document", ex);
-                return [];
+                // Any failure is logged and the exception is passed on to the caller.
+                ideaLogger.LogWarning("Word conversion failed", ex);
+                throw;
             }
         }
 
