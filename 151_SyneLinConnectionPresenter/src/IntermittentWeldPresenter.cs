@@ -69,11 +69,11 @@ namespace SyneLin.ConnectionPresenter
 			if (drawRegionStrategy != null)
 			{
                 DrawEntity drawEntity = new DrawEntity();
-                // Solids are drawn only when enabled and the weld has a relevant placement; this
-                // branch casts to IIntermittentWeld without a check.
+                // Solids are drawn only when enabled and the weld has a relevant placement; only
+                // intermittent welds are split into their segments.
                 if(SolidWeldsPresentationEnabled && Weld.Placement != WeldLinePlacemet.NotRelevant)
                 {
-                    var wg= (Weld as IIntermittentWeld).GetIntermittentSegments();
+                    var wg= Weld.WeldType.HasFlag(WeldTypeCode.CodeWeldIntermittent) ? (Weld as IIntermittentWeld).GetIntermittentSegments() : Weld.Geometry;
                     var numberOfSegments = wg.Line1.Count;
                     for(int i = 0; i < numberOfSegments; i++)
                     {
