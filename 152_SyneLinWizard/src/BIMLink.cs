@@ -17,9 +17,10 @@ namespace SyneLin.Wizard
         {
             myData = data;
             myWindow = new BIMLinkWindow(data, ownerHandle);
-            // The dictionary is created with its source but never merged into any resources here.
+            // The dictionary is created with its source but never merged into any resources here;
+            // its accent colour serves when the host application has none.
             ResourceDictionary r = new ResourceDictionary() { Source = new Uri("pack://application:,,,/SyneLin.Controls;component/ResourceDictionary.xaml") };
-            SyneLin.Controls.PropertyGrid.PropertyGrid.SetNewStyle((System.Windows.Media.Color)Application.Current.Resources["AccentColor"]);
+            SyneLin.Controls.PropertyGrid.PropertyGrid.SetNewStyle(Application.Current?.Resources["AccentColor"] is System.Windows.Media.Color accent ? accent : (System.Windows.Media.Color)r["AccentColor"]);
             // The result hookup happens only when the window content is a WizardBIMPage holding a
             // MainPage; otherwise the callback is never called.
             if (myWindow.Content is WizardBIMPage x && x.Content is MainPage mainPage)
