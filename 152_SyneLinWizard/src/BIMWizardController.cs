@@ -139,7 +139,8 @@ namespace SyneLin.Wizard
 
                          if (myData.IdeaProject == null)
                         {
-                            await this.SMemberPageControlAsync();
+                            if (!await this.SMemberPageControlAsync())
+                                return null;
 						}
                         ideaLogger.LogInformation($"case {id}");
 
@@ -160,7 +161,8 @@ namespace SyneLin.Wizard
 
 						if (myData.IdeaProject == null)
                         {
-							await ConnectionPageControlAsync();
+							if (!await ConnectionPageControlAsync())
+								return null;
 						}
 
                         ideaLogger.LogInformation($"case {id}");
@@ -180,9 +182,11 @@ namespace SyneLin.Wizard
 					// builds it again.
 					case "IVConsultConnectionPageControlAsync":
 
-						// A null page is possible here when project creation fails, and
-						// ActPage.PageLayout then dereferences null.
+						// A null page is possible here when project creation fails; the wizard then
+						// stays on its page.
 						page = await IVConsultConnectionPageControlAsync();
+						if (page == null)
+							return null;
 						this.ActPage = page;
 						CreateFrameData();
 						this.ActPage.PageLayout = myPageLayout;
@@ -670,11 +674,10 @@ namespace SyneLin.Wizard
                             return await GetPageAsync("CombinationControl");
                         case "CombinationControl":
                             return await GetPageAsync("LoadGroupControl");
-                        // The member wizard goes back to the connection page, which runs the
-                        // connection setup rather than the member one.
+                        // The member wizard goes back to the member page.
                         case "LoadGroupControl":
 
-                            return await GetPageAsync("ConnectionPageControl");
+                            return await GetPageAsync("SMemberPageControl");
                         default:
                             return await GetPageAsync("ConnectionPageControl");
                     }

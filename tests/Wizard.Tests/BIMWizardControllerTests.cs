@@ -43,6 +43,27 @@ public class BIMWizardControllerTests
         Assert.Null(wizard.IdeaProject);
     }
 
+    [Fact]
+    public async Task Back_from_the_load_groups_of_the_member_wizard_goes_to_the_member_page()
+    {
+        var controller = new PageRecorder(new BIMWizardVMConnection(null), IDEAStructureType.idsSMember);
+
+        await controller.BackPageAsync("LoadGroupControl");
+
+        Assert.Equal("SMemberPageControl", controller.Requested);
+    }
+
+    private sealed class PageRecorder(BIMWizardVM data, IDEAStructureType type) : BIMWizardController(data, type)
+    {
+        public string? Requested { get; private set; }
+
+        public override Task<SyneLin.Controls.IWizardPage> GetPageAsync(string id)
+        {
+            Requested = id;
+            return Task.FromResult<SyneLin.Controls.IWizardPage>(null!);
+        }
+    }
+
     private sealed class ServiceInput : GALVENO.Services.Common.IServiceInputParam
     {
         public string StructModelWorkingDirectory => string.Empty;
