@@ -118,10 +118,10 @@ namespace SyneLin.Wizard
             {
                 if (bimWizardVM == null || bimWizardVM.OpenMessages == null || 
                     bimWizardVM.OpenMessages.ErrorMessages == null) return Visibility.Hidden;
-                // The match compares the full display name with "(" plus the message description,
+                // The match looks for "(" plus the message description inside the full display name,
                 // so it depends on the exact format built by the Name getter.
                 if (bimWizardVM.OpenMessages.ErrorMessages.FirstOrDefault(bl => bl.Type == ErrorMessage.TypeE.WizardUnrecognizedCSS
-                    && this.Name.Equals("(" + bl.Description)) != null) return Visibility.Visible;
+                    && this.Name.Contains("(" + bl.Description)) != null) return Visibility.Visible;
                 else return Visibility.Hidden;
             }
             // The value is ignored; assigning anything only asks the view to re-read the
