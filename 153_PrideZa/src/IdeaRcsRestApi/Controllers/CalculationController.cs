@@ -157,6 +157,7 @@ namespace IdeaRcsRestApi.Controllers
 
                 await SendProgressUpdate($"Section calculation started for {projectSections.Count()}", 0, token);
 
+				var failedSectionIds = new HashSet<int>();
 				// projectSections is a lazy query when filtered, so every Count() and ElementAt()
 				// re-enumerates it; for n sections each loop does on the order of n*n lookups.
 				for (int i = 0; i < projectSections.Count(); i++)
@@ -164,9 +165,11 @@ namespace IdeaRcsRestApi.Controllers
 					// Sections are calculated one at a time so a progress update can be sent after
 					// each one.
 					int[] idsToProcess = [projectSections.ElementAt(i).Id];
-					// The returned flag is not checked; a failed section still counts toward
-					// progress and its results are still read in the second loop.
+					// A failed section still counts toward progress, but its results are not
+					// read in the second loop.
 					bool calcResult = controller.Calculate(idsToProcess);
+					if (!calcResult)
+						failedSectionIds.Add(idsToProcess[0]);
 					var progressMessage = $"Progress: {(i + 1)}/{projectSections.Count()} sections calculated.";
 					// Worked example: with 4 sections, after the third one (i = 2) progress is 3 /
 					// 4 * 100 = 75.
@@ -188,6 +191,8 @@ namespace IdeaRcsRestApi.Controllers
 				{
 					// get the results for the section
 					var sectionId = projectSections.ElementAt(i).Id;
+					if (failedSectionIds.Contains(sectionId))
+						continue;
 					// The same token is passed on, and First() throws if no result comes back for
 					// the section.
 					var sectionResult = controller.GetResultOnSections(token, new[] { sectionId }).First();
