@@ -70,11 +70,10 @@ namespace PrideZa.RcsRestApi.Controllers
 
                 try
                 {                   
-                    // Opening also makes this project the active one, which the next two calls
-                    // rely on; a concurrent open between them could return another project's
-                    // summary.
+                    // The controller is looked up by the returned id, so the summary belongs to
+                    // the project just opened.
                     var id = await this._cache.OpenProjectMemoryStreamAsync(rcsProjStream, RcsFileExtension);
-                    var activeController = this._cache.GetActiveProjectController();
+                    var activeController = this._cache.GetController(id);
                     var projectSummary = activeController.GetProjectSummary();
                     var rcsProject = new RcsProject
                     {
@@ -82,7 +81,7 @@ namespace PrideZa.RcsRestApi.Controllers
                         CheckMembers = projectSummary.CheckMembers,
                         ReinforcedCrossSections = projectSummary.ReinforcedCrossSections,
                         ProjectData = activeController.GetProjectData(),
-                        ProjectId = this._cache.ActiveProjectId,
+                        ProjectId = id,
                     };
                     sw.Stop();
                     // The log uses the helper's name as the action, so file uploads and raw-stream
@@ -175,7 +174,7 @@ namespace PrideZa.RcsRestApi.Controllers
                 try
                 {
                     var id = await this._cache.OpenProjectMemoryStreamAsync(iomStream, IomFileExtension);
-                    var activeController = this._cache.GetActiveProjectController();
+                    var activeController = this._cache.GetController(id);
                     var projectSummary = activeController.GetProjectSummary();
                     var rcsProject = new RcsProject
                     {
@@ -183,7 +182,7 @@ namespace PrideZa.RcsRestApi.Controllers
                         CheckMembers = projectSummary.CheckMembers,
                         ReinforcedCrossSections = projectSummary.ReinforcedCrossSections,
                         ProjectData = activeController.GetProjectData(),
-                        ProjectId = this._cache.ActiveProjectId
+                        ProjectId = id
                     };
                     sw.Stop();
                     this._ideaLogger.LogInformation("{Action} {ProjectId} {InputType} {Result} {Duration}", nameof(OpenProjectFromMemoryStream), id, IomFileExtension, "OK", sw.ElapsedMilliseconds);
