@@ -23,7 +23,7 @@ namespace AnalysisModel
             }
             catch (Exception)
             {
-               
+                throw;
             }
         }
 
