@@ -208,10 +208,10 @@ namespace AnalysisModel
                        "CBAR*", this.ID, this.IdPhysicalType1D, this.IdBeginNode, this.IdEndNode,
                        "*");
 
-                    // The principal-direction components are written unformatted here, so a long
-                    // double can overflow its 16-character field.
+                    // The principal-direction components are formatted to fit their 16-character
+                    // fields.
                     string NastranFormatSecondLine = String.Format(CultureInfo.InvariantCulture, "{0,-8}{1,-16}{2,-16}{3,-16}{4,-16}{5,-8}",
-                        "*", this.DirectionXPrinciple, this.DirectionYPrinciple, this.DirectionZPrinciple, string.Empty,
+                        "*", NastranFormat.DoubleToAnExtendFormatedString(this.DirectionXPrinciple), NastranFormat.DoubleToAnExtendFormatedString(this.DirectionYPrinciple), NastranFormat.DoubleToAnExtendFormatedString(this.DirectionZPrinciple), string.Empty,
                         "*");
                     // The first two fields are blank. The begin eccentricity X and Y follow. The
                     // remaining eccentricity values spill over into the fourth line, because each
