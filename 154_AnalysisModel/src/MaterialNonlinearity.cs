@@ -233,7 +233,7 @@ namespace AnalysisModel
 					string.Empty, "+");
 				ret = ret + "\n";
 				ret = ret + string.Format(CultureInfo.InvariantCulture, "{0,-8}{1,-8}{2,-8}{3,-8}{4,-8}{5,-8}{6,-8}{7,-8}",
-					"+", sUcrit, sEpmax, string.Empty, sWsmax, sWt, sC1, sC2);
+					"+", sUcrit, sEpmax, NastranFormat.DoubleToStringFormated(double.IsNaN(epmin) ? -epmax : epmin), sWsmax, sWt, sC1, sC2);
 			}
 
 			return ret;
