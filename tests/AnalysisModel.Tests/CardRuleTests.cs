@@ -30,6 +30,19 @@ public class CardRuleTests
     }
 
     [Fact]
+    public void LongGridCardWithoutAnOutputSystemPutsZOnAContinuation()
+    {
+        var node = new Node(1, 2, 3.25) { Id = 5, LongFormat = true };
+
+        string[] lines = node.ToString().Split('\n');
+
+        Assert.Equal(2, lines.Length);
+        Assert.Equal(80, lines[0].Length);
+        Assert.EndsWith("*       ", lines[0]);
+        Assert.StartsWith("*       3.25 ", lines[1]);
+    }
+
+    [Fact]
     public void SettlementFixesOnlyItsOwnDirection()
     {
         var support = new SinglePointConstraint { ID = 1, IdNode = 4 };
