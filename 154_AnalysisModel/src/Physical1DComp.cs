@@ -129,7 +129,7 @@ namespace AnalysisModel
 
 
         /// <summary>
-        /// Copies everything except the interaction type, which keeps its default.
+        /// Copies everything, including the interaction type.
         /// </summary>
         public Physical1DComp(Physical1DComp src)
         {
@@ -138,6 +138,7 @@ namespace AnalysisModel
             this.idMaterial = src.idMaterial;
             this.temperature = src.temperature;
             this.initialStrain = src.initialStrain;
+            this.typeOfInteraction = src.typeOfInteraction;
             this.compType = src.compType;
             this.compId = src.compId;
             this.nodeIds = new List<int>(src.nodeIds);
