@@ -251,17 +251,17 @@ namespace AnalysisModel
                 PhysicalType1DComp ptypeComp = (PhysicalType1DComp)obj;
                 double prec = 1e-9;
 
-                // If the scalar properties match, the sections are equal without comparing parts;
-                // otherwise they are equal when every part matches in order.
-                if (ptypeComp.IdMaterial == IdMaterial && TypeOfFormulation == ptypeComp.TypeOfFormulation &&
+                // The sections are equal when the scalar properties match and every part matches
+                // in order.
+                if (!(ptypeComp.IdMaterial == IdMaterial && TypeOfFormulation == ptypeComp.TypeOfFormulation &&
                     ShearAngleTan.IsEqual(ptypeComp.ShearAngleTan, prec) &&
                     RadiusOfEquivalentCss.IsEqual(ptypeComp.RadiusOfEquivalentCss, prec) &&
                     AreaCrosssection.IsEqual(ptypeComp.AreaCrosssection, prec) &&
                     Ixx.IsEqual(ptypeComp.Ixx, prec) &&
                     Iyy.IsEqual(ptypeComp.Iyy, prec) &&
-                    Izz.IsEqual(ptypeComp.Izz, prec))
+                    Izz.IsEqual(ptypeComp.Izz, prec)))
                 {
-                    return true;
+                    return false;
                 }
                 else
                 {
