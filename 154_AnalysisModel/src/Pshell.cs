@@ -125,7 +125,7 @@ namespace AnalysisModel
         ret += string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0,-8}{1,-8}\n", string.Empty, "+");
         // The foundation material lands in the fifth field of the continuation line, after the "+"
         // and three blank fields.
-        ret += string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0,-8}{1,-8}{2,-8}{3,-8}{4,-8}", "+", string.Empty, string.Empty, string.Empty, midMaterialFoundation);
+        ret += string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0,-8}{1,-8}{2,-8}{3,-8}{4,-8}{5,-8}{6,-8}{7,-8}", "+", string.Empty, string.Empty, string.Empty, midMaterialFoundation, string.Empty, string.Empty, string.Empty);
       }
 
       // The weld line is appended after any foundation line, so with both set the card has two
