@@ -163,7 +163,7 @@ namespace PrideZa.ConnectionCheckAISC
 
 				// A zero bearing force gives an infinite ratio, so that plate is never chosen
 				// unless every plate has zero force.
-				if (resistance / ctx.BoltBearForces[i] < maxInternalForce)
+				if (i == 0 || resistance / ctx.BoltBearForces[i] < maxInternalForce)
 				{
 					maxInternalForce = resistance / ctx.BoltBearForces[i];
 					ctx.BoltBearingResistance = boltSubcodeCalculatorAISC.BoltDesignBearingResistance(ctx, resistance);

@@ -45,6 +45,18 @@ public class BoltRuleTests
     }
 
     [Fact]
+    public void AISC_bolt_in_pure_tension_has_no_bearing_demand()
+    {
+        var (data, loads) = BoltCheckTests.BoltGroup(BoltAssembly.M20("A325M", 825e6, 635e6), threadInShearPlane: true, (60e3, 0));
+        loads.BearingGeometryDataByLoadCaseID[1] = Distances(0.040, 0.070);
+
+        var result = (BoltCheckResDataExt)Calculators.AISC(SteelCodeEdition.AISC_360_16_LRFD).CheckBolts(data, loads, null!)[1];
+
+        Assert.Equal(0, result.UnityCheckBearing);
+        Assert.Equal(0, result.UnityCheckShearMax);
+    }
+
+    [Fact]
     public void CSA_tear_out_over_a_short_edge_distance_governs_the_bolt()
     {
         var (data, loads) = BoltCheckTests.BoltGroup(BoltAssembly.M20("A325M", 825e6, 635e6), threadInShearPlane: false, (0, 50e3));
