@@ -34,9 +34,9 @@ namespace PrideZa.ConnectionCheckAISC.Calculators_Refactored.Anchor
             // Radius of gyration uses the thread-reduced section, the same area as the capacity.
             ctx.r = Math.Sqrt(ctx.Is / ctx.AnchorAreaRedByThread);
             ctx.Fe = Math.Pow(Math.PI, 2) * ctx.ConnectorE / Math.Pow(ctx.LcStandOff / ctx.r, 2);
-            ctx.Fcr = ctx.LcStandOff / ctx.le <= 4.71 * Math.Sqrt(ctx.ConnectorE / ctx.ConnectorFy) ?
+            ctx.Fcr = ctx.LcStandOff / ctx.r <= 4.71 * Math.Sqrt(ctx.ConnectorE / ctx.ConnectorFy) ?
                         Math.Pow(0.658, ctx.ConnectorFy / ctx.Fe) * (ctx.ConnectorFy) :
-                        0.877 * ctx.ConnectorFy;
+                        0.877 * ctx.Fe;
             // Fcr is a stress, so it is scaled back by the reduced area before applying Omega.
             ctx.CompressionResistance = ctx.Fcr * ctx.AnchorAreaRedByThread / ctx.Omega;
         }

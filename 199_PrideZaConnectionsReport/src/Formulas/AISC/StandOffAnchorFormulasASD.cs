@@ -130,7 +130,7 @@ namespace PrideZa.Connections.Report.Formulas.AISC
             }
             else
             {
-                mathBlock.AddNewExplanation("F_{cr} = " + S.ToStr(0.877, true) + @" \cdot F_y =",
+                mathBlock.AddNewExplanation("F_{cr} = " + S.ToStr(0.877, true) + @" \cdot F_e =",
                                     S.ToStr(ctx.Fcr, ConverterType.TimesPressureFormat),
                                     S.StressUnitStr,
                                     _explanationsResourceProvider.GetString("Fcr"));
