@@ -6,6 +6,7 @@ using GALVENO.StructModel.Libraries.Material.ECEN;
 using PrideZa.ConnectionBasicTypes;
 using PrideZa.ConnectionBasicTypes.Data;
 using PrideZa.ConnectionCheck;
+using PrideZa.ConnectionCheckAISC.Calculators_Refactored.Anchor;
 using SyneLin.Connections.Data;
 using SyneLin.Connections.Model;
 
@@ -137,6 +138,27 @@ public class AnchorTests
         double cfd = settings.CalculationCommon.Analysis.ConcreteBlock.FrictionCoefficientConcrete;
         Assert.Equal(cfd * 200e3, result.Vr, 3);
         Assert.Equal(25e3 / (cfd * 200e3), result.MaxUnityCheck, 4);
+    }
+
+    [Fact]
+    public void AISC_slender_stand_off_anchor_buckles_elastically_by_E3_3()
+    {
+        AnchorCheckResDataExt Compress(IStandOffAnchorSubcodeChecksAISC checks)
+        {
+            var ctx = new AnchorCheckResDataExt { BasePlateTh = 0.020, BasePlateContactTh = 0.300, ConnectorDiameter = 0.020, AnchorDiamRedByThread = 0.017, AnchorAreaRedByThread = Math.PI * 0.017 * 0.017 / 4, ConnectorE = 200e9, ConnectorFy = 250e6, PhiLRFD = 0.9, Omega = 1.67 };
+            checks.StandOffCompressionCapacity(ctx);
+            return ctx;
+        }
+
+        // L_c / r = 2 * (10 + 300 + 10) mm / (17 mm / 4) = 150.6 > 4.71 sqrt(E / F_y) = 133.2: F_cr = 0.877 F_e (E3-3).
+        var lrfd = Compress(new StandOffAnchorChecksLRFD());
+        var asd = Compress(new StandOffAnchorChecksASD());
+
+        double fe = Math.PI * Math.PI * 200e9 / Math.Pow(0.640 / 0.00425, 2);
+        Assert.Equal(fe, lrfd.Fe, 0);
+        Assert.False(lrfd.FcrStandOffFstEq);
+        Assert.Equal(0.877 * fe, lrfd.Fcr, 0);
+        Assert.Equal(0.877 * fe, asd.Fcr, 0);
     }
 
     [Fact]

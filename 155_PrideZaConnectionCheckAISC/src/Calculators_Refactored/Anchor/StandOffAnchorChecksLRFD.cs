@@ -36,10 +36,10 @@ namespace PrideZa.ConnectionCheckAISC.Calculators_Refactored.Anchor
             ctx.Fe = Math.Pow(Math.PI, 2) * ctx.ConnectorE / Math.Pow(ctx.LcStandOff / ctx.r, 2);
             // The branch choice is stored on the context so it can be reported; only this variant
             // records it.
-            ctx.FcrStandOffFstEq = ctx.LcStandOff / ctx.le <= 4.71 * Math.Sqrt(ctx.ConnectorE / ctx.ConnectorFy);
+            ctx.FcrStandOffFstEq = ctx.LcStandOff / ctx.r <= 4.71 * Math.Sqrt(ctx.ConnectorE / ctx.ConnectorFy);
             ctx.Fcr = ctx.FcrStandOffFstEq ?
                         Math.Pow(0.658, ctx.ConnectorFy / ctx.Fe) * (ctx.ConnectorFy) :
-                        0.877 * ctx.ConnectorFy;
+                        0.877 * ctx.Fe;
             // Resistance is Phi times Fcr times the reduced area, matching the allowable-stress
             // form with Omega replaced.
             ctx.CompressionResistance = ctx.PhiLRFD * ctx.Fcr * ctx.AnchorAreaRedByThread;

@@ -60,8 +60,8 @@ namespace PrideZa.Connections.Report.Formulas.AISC
 			}
 			else
 			{
-				// Elastic buckling form, where Fcr is a fixed fraction of Fy.
-				formulasBlock.AddNewExplanation("F_{cr} = " + S.ToStr(0.877) + " \\cdot F_y =", S.ToStr(ctx.Fcr, ConverterType.Stress), S.StressUnitStr, explanationsResourceProvider.GetString("Fcr"));
+				// Elastic buckling form, where Fcr is a fixed fraction of Fe.
+				formulasBlock.AddNewExplanation("F_{cr} = " + S.ToStr(0.877) + " \\cdot F_e =", S.ToStr(ctx.Fcr, ConverterType.Stress), S.StressUnitStr, explanationsResourceProvider.GetString("Fcr"));
 			}
 			// The effective length is twice the gap length l, as for a cantilevered stand-off,
 			// matching the L_c line below.
