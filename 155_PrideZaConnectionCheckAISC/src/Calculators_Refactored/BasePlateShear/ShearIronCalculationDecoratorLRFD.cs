@@ -155,10 +155,11 @@ namespace PrideZa.ConnectionCheckAISC.Calculators_Refactored.BasePlateShear
 				foreach (var pnt in points)
 				{
 					var _p = anchorGrid.LCS.TransformToGCS(pnt.ConvertPointToIPoint3D());
+					var _o = anchorGrid.LCS.TransformToGCS(new Point3D(0, 0, 0));
 
 					// The width is twice the largest distance of the bottom corners from the axis
 					// along that direction, which assumes the section is symmetric about it.
-					d = Math.Max(Math.Abs(new Vector3D(_p.X, _p.Y, _p.Z) | p) * 2, d);
+					d = Math.Max(Math.Abs(new Vector3D(_p.X - _o.X, _p.Y - _o.Y, _p.Z - _o.Z) | p) * 2, d);
 				}
 			}
 			else
