@@ -2,6 +2,7 @@ using GALVENO.StructModel.CodeEditions;
 using PrideZa.ConnectionBasicTypes;
 using PrideZa.ConnectionBasicTypes.Data;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings;
+using PrideZa.ConnectionCheckAISC.Calculators_Refactored.SlipResistantBolt;
 
 namespace ConnectionCheck.Tests;
 
@@ -54,6 +55,21 @@ public class BoltRuleTests
 
         Assert.Equal(0, result.UnityCheckBearing);
         Assert.Equal(0, result.UnityCheckShearMax);
+    }
+
+    [Fact]
+    public void AISC_ASD_slip_critical_bolt_under_tension_above_Du_Tb_over_1_5_has_no_slip_resistance()
+    {
+        // J3-5b: k_sc = 1 - 1.5 T_a / (D_u T_b N_b) = 1 - 1.5 * 150 / (1.13 * 142) < 0 is taken as 0.
+        var ctx = new PreloadedBoltCheckResDataExt { BoltTensionForce = 150e3, BoltShearForce = 10e3, ConstDu = 1.13, Tb = 142e3, SlipResistanceCoeff = 0.3, FillersFactorHf = 1, OmegaSlipRes = 1.5 };
+        var asd = new SlipResistantBoltChecksASD();
+
+        asd.GetFactorKsc(ctx);
+        asd.BoltShearResistanceCheck(ctx);
+        asd.UnityCheckShearExt(ctx);
+
+        Assert.Equal(0, ctx.CoeffKsc);
+        Assert.True(ctx.UnityCheckShear > 1);
     }
 
     [Fact]

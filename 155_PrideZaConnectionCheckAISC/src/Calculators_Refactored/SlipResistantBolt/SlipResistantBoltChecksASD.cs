@@ -16,10 +16,9 @@ namespace PrideZa.ConnectionCheckAISC.Calculators_Refactored.SlipResistantBolt
 
 		public void GetFactorKsc(PreloadedBoltCheckResDataExt ctx)
 		{
-			// Allowable-stress form with the 1.5 load factor on tension. Unlike the LRFD form it
-			// is not clamped, so large tension gives a negative Ksc and a negative shear
-			// resistance.
-			ctx.CoeffKsc = 1 - 1.5 * ctx.BoltTensionForce / ctx.ConstDu / ctx.Tb / 1;
+			// Allowable-stress form with the 1.5 load factor on tension. Like the LRFD form it
+			// is clamped at zero, so large tension gives no shear resistance.
+			ctx.CoeffKsc = System.Math.Max(0, 1 - 1.5 * ctx.BoltTensionForce / ctx.ConstDu / ctx.Tb / 1);
 		}
 
 		public void BoltTensionResistanceCheck(PreloadedBoltCheckResDataExt ctx)
