@@ -117,4 +117,26 @@ public class CssDataTests
         Assert.Equal(0.01, read.Characteristics.Cgx);
         Assert.Equal("Corner", Assert.Single(read.StressPoints).Value.PointType);
     }
+
+    public static TheoryData<ICssShape> ConcreteComposites => new()
+    {
+        new ShapeConcreteCompositeRT(0.3, 0.5, 0.1, 0.15, 0.4, 0.4, 0.3),
+        new ShapeConcreteCompositeIT(0.4, 0.1, 0.05, 0.15, 0.8, 0.05, 0.1, 0.5, 0.05, 0.1, 0.15, 0.4, 0.4, 0.3),
+        new ShapeConcreteCompositeChamf(0.4, 0.1, 0.05, 0.15, 0.8, 0.05, 0.1, 0.5, 0.05, 0.15, 0.4, 0.4),
+        new ShapeConcreteCompositeTrapezoid(0.4, 0.2, 0.6, 0.15, 0.5, 0.5),
+        new ShapeConcreteCompositeTresT(1.2, 0.6, 0.1, 0.2, 0.05, 0.05, 0.15),
+    };
+
+    [Theory]
+    [MemberData(nameof(ConcreteComposites))]
+    public void ConcreteComposite_CastPartLiesOnTheBaseTopCentredOverIt(ICssShape shape)
+    {
+        var regions = CssShapeGeometryConverter.CreateGeometry(shape);
+
+        Assert.Equal(2, regions.Length);
+        Assert.True(CssShapeDimensionProvider.TryGetBounds([regions[0]], out var baseMinX, out _, out var baseMaxX, out var baseMaxY));
+        Assert.True(CssShapeDimensionProvider.TryGetBounds([regions[1]], out var castMinX, out var castMinY, out var castMaxX, out _));
+        Assert.Equal(baseMaxY, castMinY, 9);
+        Assert.Equal((baseMinX + baseMaxX) / 2, (castMinX + castMaxX) / 2, 9);
+    }
 }

@@ -1350,6 +1350,7 @@ public static class CssShapeGeometryConverter
         var baseSection = CreateRectangle(s.Bw, s.H2);
         // Both flanges take the cast thickness Hc, and the total cast height is Hn + Hc.
         var castPart = BuildA_TAssym(s.Hn + s.Hc, s.L, s.R, s.Hc, s.Hc, s.Bn, 0, 0);
+        castPart = Translate(castPart, -(BuildA_StartX(castPart) + s.Bn / 2), BuildA_MaxY(baseSection) - BuildA_MinY(castPart));
 
         return CenterRegionsOnCentroid(baseSection, castPart);
     }
@@ -1397,7 +1398,7 @@ public static class CssShapeGeometryConverter
         var concrete = BuildA_TAssym(s.Hn + s.Hc, s.L, s.R, s.Hc, s.Hc, s.Bn, s.Btf / 2, s.Btf / 2);
 
         var offsetY = BuildA_MaxY(baseSection) - BuildA_MinY(concrete);
-        var offsetX = -(BuildA_StartX(concrete) + s.Bn / 2);
+        var offsetX = s.Btf / 2 - (BuildA_StartX(concrete) + s.Bn / 2);
         concrete = Translate(concrete, offsetX, offsetY);
 
         return CenterRegionsOnCentroid(baseSection, concrete);
@@ -1431,7 +1432,7 @@ public static class CssShapeGeometryConverter
     internal static Region2D[] CreateConcreteCompositeChamf(ShapeConcreteCompositeChamf s)
     {
         var baseSection = BuildA_IHaunchChamfer(s.Bbf, s.Hbf, s.Hbfh, s.Bw, s.H2, s.Htfh, s.Htf, s.Btf, s.Bwh);
-        var offsetX = (s.R - s.L) / 2;
+        var offsetX = (s.R - s.L) / 2 + s.Btf / 2;
         var castPart = Translate(CreateRectangle(s.L + s.R + s.Btf, s.Hc), offsetX, s.Hc / 2 + BuildA_MaxY(baseSection));
 
         return CenterRegionsOnCentroid(baseSection, castPart);
@@ -1466,27 +1467,27 @@ public static class CssShapeGeometryConverter
     }
 
     /// <summary>
-    /// Trapezoidal base with a rectangular slab of width Bt + L + R placed at the base's lowest level.
+    /// Trapezoidal base with a rectangular slab of width Bt + L + R placed on the base's top.
     /// </summary>
     internal static Region2D[] CreateConcreteCompositeTrapezoid(ShapeConcreteCompositeTrapezoid s)
     {
         var baseSection = CreateTrapezoid(s.Bt, s.Bb, s.H2);
         var castW = s.Bt + s.L + s.R;
         var offsetX = (s.R - s.L) / 2;
-        // The slab's centre is lifted by half its height from the base's lowest y, so its bottom
+        // The slab's centre is lifted by half its height from the base's highest y, so its bottom
         // edge lies on that level.
-        var castPart = Translate(CreateRectangle(castW, s.Hc), offsetX, s.Hc / 2 + OutlineBottom(baseSection));
+        var castPart = Translate(CreateRectangle(castW, s.Hc), offsetX, s.Hc / 2 + BuildA_MaxY(baseSection));
 
         return CenterRegionsOnCentroid(baseSection, castPart);
     }
 
     /// <summary>
-    /// T base with a rectangular slab of width Bc placed at the base's lowest level.
+    /// T base with a rectangular slab of width Bc placed on the base's top.
     /// </summary>
     internal static Region2D[] CreateConcreteCompositeTresT(ShapeConcreteCompositeTresT s)
     {
         var baseSection = CreateT(s.H2, s.Hf, s.Bc, s.Bw, s.Htf, s.Bwh);
-        var castPart = Translate(CreateRectangle(s.Bc, s.Hc), 0, s.Hc / 2 + OutlineBottom(baseSection));
+        var castPart = Translate(CreateRectangle(s.Bc, s.Hc), 0, s.Hc / 2 + BuildA_MaxY(baseSection));
         return CenterRegionsOnCentroid(baseSection, castPart);
     }
 
