@@ -27,7 +27,7 @@ namespace PrideZa.CssData.Serialization
                 string assemblyName = assemblyTypeSplit[0];
                 string typeByName = assemblyTypeSplit[1];
 
-                var assembly = ReflectionTools.LoadAssemblyByName(assemblyName);
+                var assembly = Array.Find(AppDomain.CurrentDomain.GetAssemblies(), a => a.GetName().Name == assemblyName);
                 if (assembly is null)
                 {
                     return null;
