@@ -28,7 +28,7 @@ namespace PrideZa.CssData.Serialization
 
         public string Write(Type superType, object value)
         {
-            if (Nullable.GetUnderlyingType(superType) is not null)
+            if (Nullable.GetUnderlyingType(superType) is not null && value is null)
             {
                 return null;
             }
