@@ -139,4 +139,22 @@ public class CssDataTests
         Assert.Equal(baseMaxY, castMinY, 9);
         Assert.Equal((baseMinX + baseMaxX) / 2, (castMinX + castMaxX) / 2, 9);
     }
+
+    [Fact]
+    public void CssObjectData_FollowedByAnotherInOneDocument_BothAreRead()
+    {
+        var serializer = new XmlSerializer(typeof(CssObjectData[]));
+        var text = new StringWriter();
+        serializer.Serialize(text, new[]
+        {
+            new CssObjectData(new ShapeSteelRectangle(0.2, 0.1)),
+            new CssObjectData(new ShapeSteelRectangle(0.3, 0.05)) { Rotation = 0.5 },
+        });
+        using var reader = XmlReader.Create(new StringReader(text.ToString()));
+
+        var read = (CssObjectData[])serializer.Deserialize(reader)!;
+
+        Assert.Equal([new ShapeSteelRectangle(0.2, 0.1), new ShapeSteelRectangle(0.3, 0.05)], read.Select(x => x.Shape));
+        Assert.Equal([0, 0.5], read.Select(x => x.Rotation));
+    }
 }

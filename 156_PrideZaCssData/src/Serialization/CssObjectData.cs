@@ -77,6 +77,8 @@ public class CssObjectData : IXmlSerializable
             Rotation = reader.ReadContentAsDouble();
             reader.ReadEndElement();
         }
+
+        reader.ReadEndElement();
     }
 
     public void WriteXml(XmlWriter writer)
