@@ -27,5 +27,5 @@ public sealed record ShapeNull : ICssShape
     /// For example ShapeSteelCompact has 2 material slots, one for steel and one for concrete.
     /// This mechanism is necessary for defining shape materials.
     /// </summary>
-    public static readonly MaterialSlotType[] MaterialSlots = new MaterialSlotType[1];
+    public static readonly MaterialSlotType[] MaterialSlots = new MaterialSlotType[0];
 }
