@@ -58,4 +58,13 @@ public class WsMaterialStoreTests
 		// The automatic weld does not use up an id.
 		Assert.Equal(6, store.AddOrReuse(Mprl("S 355", MaterialType.Steel)).Id);
 	}
+
+	[Fact]
+	public void Reloading_a_library_saved_with_the_codes_weld_adds_no_second_weld()
+	{
+		var reloaded = new WsMaterialStore(Library().AllWs, CodeType.ECEN);
+
+		Assert.Equal(3, reloaded.Materials.Single(m => m.Type == MaterialSlotType.Weld).Id);
+		Assert.Empty(reloaded.GetChangesWs());
+	}
 }

@@ -81,7 +81,7 @@ namespace PrideZa.UserMprl.StructModelAdapter.Materials
 				}
 				else
 				{
-					AddMaterial(MaterialMprlData.DefaultWeldingMaterial(codeType));
+					ResolveOrAdd(MaterialMprlData.DefaultWeldingMaterial(codeType));
 				}
 			}
 		}
