@@ -108,6 +108,8 @@ namespace PrideZa.ConnectionSharedSettings.UI.Controls
 
 			weightUnitSign = UnitConverter.GetSymbol(PrideZa.PropertyGrid.Common.PGUnitType.Mass);
 			currencyUnitSign = state.Parameters.Get<string>(CostParameters.CurrencyUnitSymbol);
+			SetUnitCosts(values);
+			NotifyPropertyChanged(nameof(UnitCostSign));
 		}
 
 		protected override void OnStateChanged(PropertyPresenterState<PlateThicknessWeldUnitCosts> state)
