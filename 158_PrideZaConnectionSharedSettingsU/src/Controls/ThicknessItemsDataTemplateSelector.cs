@@ -21,8 +21,8 @@ public class ThicknessItemsDataTemplateSelector : DataTemplateSelector
 	/// <inheritdoc />
 	public override DataTemplate SelectTemplate(object item, DependencyObject container)
 	{
-		// Any item that is not a PlateThicknessWeldCostVM, including null, throws here.
-		var plateThickness = (item as PlateThicknessWeldCostVM)!.PlateThickness;
+		// Any item that is not a PlateThicknessWeldCostVM, including null, gets the first item template.
+		var plateThickness = (item as PlateThicknessWeldCostVM)?.PlateThickness;
 
 		// ComboBox label is item of comboBox. Editable not for first item, but is editable for others.
 		if (plateThickness != null)
