@@ -51,7 +51,7 @@ namespace PrideZa.ConnectionSharedSettings.UI.ViewModels
                 { ProjectSettingsItems.CategoryProject, () => ExportSpecificSettingsSubtree<Project>(root => root.Project) },
                 { ProjectSettingsItems.CategoryCalculation, () => ExportSpecificSettingsSubtree<CalculationUS, Calculation>(root => root.Calculation, root => root.CalculationCommon) },
                 { ProjectSettingsItems.CategoryCost, () => ExportSpecificSettingsSubtree<Cost>(root => root.Cost) },
-                { ProjectSettingsItems.CategoryDesign, () => ExportSpecificSettingsSubtree<Design>(root => root.Design) },
+                { ProjectSettingsItems.CategoryDesign, () => ExportSpecificSettingsSubtree(root => root.Design, root => root.Seismicity) },
                 { ProjectSettingsItems.CategoryMaterials, () => ExportSpecificSettingsSubtree<Materials>(root => root.Materials) },
                 { ProjectSettingsItems.CategoryLoads, () => ExportSpecificSettingsSubtree<Loads>(root => root.Loads) },
                 { ProjectSettingsItems.CategoryOutputs, () => ExportSpecificSettingsSubtree<Outputs>(root => root.Outputs) },
