@@ -1,5 +1,6 @@
 using System.Xml.Linq;
 using CI.DataModel;
+using CI.Geometry3D;
 using GALVENO.StructModel.Loading;
 using PrideZa.SMemberModel;
 
@@ -119,5 +120,18 @@ public class MemberModelStorageTests
 		Assert.False(storage.TryGetContainer<string>(out var none));
 		Assert.Null(none);
 		Assert.True(storage.TryGetContainer<ILoadCase>(out _));
+	}
+
+	[Fact]
+	public void A_coordinate_system_added_is_kept_in_its_container()
+	{
+		var storage = new ContainerStorageImmutable();
+		var system = new CoordSystemByZup();
+
+		int id = storage.GetContainer<ICoordSystem>().Add(system);
+
+		Assert.True(storage.TryGetContainer<ICoordSystem>(out var container));
+		Assert.Same(system, container.GetElements()[id]);
+		Assert.Same(system, storage.CoordSystems[id]);
 	}
 }
