@@ -126,7 +126,7 @@ namespace SyneLin.PluginReg
                 // Only the first registry key is used to locate the builder, so regKeys must not
                 // be empty here; First() throws otherwise. The exception is caught below and the
                 // registration is reported as failed.
-                var tekla2026BuilderPath = regKeys.First().Item1?.TrimEnd('\\', '/') + "\\" + version + "\\bin\\TeklaExtensionPackage.BatchBuilder.exe";
+                var tekla2026BuilderPath = regKeys.First().Item1?.TrimEnd('\\', '/') + "\\" + version.Replace("Partner ", string.Empty) + "\\bin\\TeklaExtensionPackage.BatchBuilder.exe";
                 if (File.Exists(tekla2026BuilderPath))
                 {
                     using (Process process = new Process())
@@ -191,7 +191,7 @@ namespace SyneLin.PluginReg
                 // key, overwriting any existing copy.
                 foreach (var key in regKeys)
                 {
-                    var packageDir = TeklaLinkRegistration.BuildStagedPackageDirectory(key.Item2, version);
+                    var packageDir = TeklaLinkRegistration.BuildStagedPackageDirectory(key.Item2, version.Replace("Partner ", string.Empty));
                     Directory.CreateDirectory(packageDir);
 
                     var clonedName = Path.Combine(packageDir, Path.GetFileName(tsepPath));
@@ -304,7 +304,7 @@ namespace SyneLin.PluginReg
         {
             foreach (var key in regKeys)
             {
-                var extensionsInstalledDir = Path.Combine(key.InstallationDir, teklaVersion, "Extensions", "Installed");
+                var extensionsInstalledDir = Path.Combine(key.InstallationDir, teklaVersion.Replace("Partner ", string.Empty), "Extensions", "Installed");
 
                 if (!Directory.Exists(extensionsInstalledDir))
                 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text.RegularExpressions;
 using PrideZa.Diagnostics;
 using Microsoft.Win32;
 
@@ -46,7 +47,7 @@ namespace PrideZa.TeklaStructures.LinkRegistration
 
             var stagingDirs = new List<string>();
             foreach (var (mainDir, envDir) in GetRegistryKeys(version))
-                stagingDirs.Add(BuildStagedPackageDirectory(envDir, version));
+                stagingDirs.Add(BuildStagedPackageDirectory(envDir, version.Replace("Partner ", string.Empty)));
 
             // The install dir is only looked up for versions whose config is checked; for all
             // others it stays null and is ignored.
@@ -310,7 +311,8 @@ namespace PrideZa.TeklaStructures.LinkRegistration
             if (string.IsNullOrWhiteSpace(scriptText))
                 return null;
 
-            int exeIdx = scriptText.IndexOf(IdeaPluginExeNameFormat, StringComparison.OrdinalIgnoreCase);
+            var exeMatch = Regex.Match(scriptText, Regex.Escape(IdeaPluginExeNameFormat).Replace(@"\{0}", @"[^\\/""']*"), RegexOptions.IgnoreCase);
+            int exeIdx = exeMatch.Success ? exeMatch.Index : -1;
             if (exeIdx < 0)
                 return null;
 
