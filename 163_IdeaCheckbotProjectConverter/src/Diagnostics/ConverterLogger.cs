@@ -2621,7 +2621,7 @@ public class ConverterLogger
         );
 
     // Project-level events are logged at information on the cross-platform channel, so they appear
-    // at default verbosity.
+    // at default verbosity; a failure is logged as an error.
     void IIdeaProjConverterLogger.ConvertingStarted() =>
         _ideaProjConverterLoggerCrossPlatform.LogInformation(
             "{LogEventName}",
@@ -2666,7 +2666,7 @@ public class ConverterLogger
         TimeSpan elapsed,
         Exception ex
     ) =>
-        _ideaProjConverterLoggerCrossPlatform.LogInformation(
+        _ideaProjConverterLoggerCrossPlatform.LogError(
             "{LogEventName} ProjectId={projectId} CountryCode={countryCode} Origin={origin} SourceAppName={sourceAppName} Elapsed={elapsed}",
             ex,
             nameof(IIdeaProjConverterLogger.ConvertingFailed),

@@ -26,7 +26,7 @@ namespace IdeaCheckbotProjectConverter.Diagnostics
 		/// Records the same project id, country code, origin, source application and elapsed time
 		/// as the success event, so both outcomes of a conversion can be compared.
 		/// </summary>
-		[IdeaLog(LogLevel.Information)]
+		[IdeaLog(LogLevel.Error)]
 		void ConvertingFailed(Guid projectId, CountryCode countryCode, OriginType origin, string sourceAppName, TimeSpan elapsed, Exception ex);
 	}
 }
