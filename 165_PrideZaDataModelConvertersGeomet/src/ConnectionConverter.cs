@@ -53,7 +53,14 @@ public class ConnectionConverter
         {
             if (manufacturingComponent is Plate plate)
             {
-                ctx.Import<Operation>(plate, subCtx);
+                try
+                {
+                    ctx.Import<Operation>(plate, subCtx);
+                }
+                catch (Exception)
+                {
+                    // Convert imports a failing plate again and logs it there.
+                }
             }
         }
     }
@@ -157,8 +164,15 @@ public class ConnectionConverter
         {
             if (component is Plate plate)
             {
-                Operation plateOperation = ctx.Import<Operation>(plate, subCtx);
-                operations.Add(WithSourceIdentity(plateOperation, plate));
+                try
+                {
+                    Operation plateOperation = ctx.Import<Operation>(plate, subCtx);
+                    operations.Add(WithSourceIdentity(plateOperation, plate));
+                }
+                catch (Exception ex)
+                {
+                    _logger.OperationConversionThrew(detectedConnection.Name, nameof(Plate), $"componentId={plate.Id}", ex);
+                }
             }
         }
 

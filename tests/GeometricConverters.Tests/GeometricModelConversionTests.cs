@@ -1,10 +1,13 @@
 using PrideZa.DataModel;
+using PrideZa.DataModel.Common.Geometry2D;
 using PrideZa.DataModel.Common.Geometry3D;
 using PrideZa.DataModel.Converters.Geometric;
+using PrideZa.DataModel.Converters.Geometric.ConnectionDetection;
 using PrideZa.DataModel.CrossSections;
 using PrideZa.DataModel.CrossSections.Shapes.SteelRolled;
 using PrideZa.DataModel.Geometric;
 using PrideZa.DataModel.Materials.Steel;
+using PrideZa.DataModel.Source.Physical.Entities;
 
 namespace GeometricConverters.Tests;
 
@@ -47,5 +50,52 @@ public class GeometricModelConversionTests
         Assert.Equal(new[] { geomColumn.Id, geometric.Members.Single(m => m.Name == "B1").Id }.OrderBy(i => i),
             connection.Members.Select(m => m.Member.Id).OrderBy(i => i));
         Assert.Equal(geometric, repository.GetById<GeometricModel>(geometric.Id));
+    }
+
+    /// <summary>
+    /// A plate whose conversion throws (here: it has no material) is logged and left out; the
+    /// connection keeps its other plates.
+    /// </summary>
+    [Fact]
+    public async Task FailingPlateIsLoggedAndTheConnectionKeepsTheOthers()
+    {
+        var steel = ModelBuilder.Steel();
+        var css = ModelBuilder.ISection(steel);
+        var node = new Point3D(0, 0, 3);
+        var column = ModelBuilder.Member(1, "C1", css, new Point3D(0, 0, 0), node);
+        var square = new Region2D
+        {
+            Outline = new PolyLine2D
+            {
+                StartPoint = new Point2D(0, 0),
+                Segments = new Segment2D[]
+                {
+                    new LineSegment2D { EndPoint = new Point2D(0.2, 0) }, new LineSegment2D { EndPoint = new Point2D(0.2, 0.2) },
+                    new LineSegment2D { EndPoint = new Point2D(0, 0.2) }, new LineSegment2D { EndPoint = new Point2D(0, 0) },
+                },
+            },
+            Openings = Array.Empty<PolyLine2D>(),
+        };
+        var lcs = new LocalCoordinateSystem { Origin = node, XAxis = new Vector3D(1, 0, 0), YAxis = new Vector3D(0, 1, 0), ZAxis = new Vector3D(0, 0, 1) };
+        var good = new Plate { Name = "P1", Thickness = 0.02, Geometry = square, LCS = lcs, Material = steel };
+        var bad = new Plate { Name = "P2", Thickness = 0.02, Geometry = square, LCS = lcs };
+        var detected = new DetectedConnection
+        {
+            ConnectionPoint = node,
+            Name = "CON1",
+            ConnectedMembers = new[] { new DetectedMember { Member = column, Role = ConnectedElementRole.Connected, IsContinuous = false, IsBearing = true } },
+            ManufacturingComponents = new Entity[] { bad, good },
+        };
+        (var loggers, var record) = RecordingLoggers.Create();
+        var exporter = new SourceModelPhysicalToGeometricModelExporter(loggers, mprlManager: null!);
+
+        using var root = new DataModelRoot();
+        var repository = root.GetRepository();
+        PrideZa.DataModel.Geometric.Entities.Connection connection = null!;
+        await root.ExecuteInTransactionAsync(() => connection = exporter.ConvertSingleConnection(detected, repository));
+
+        Assert.Contains(connection.Design!.Operations, o => o.Operation.Name == "P1");
+        Assert.DoesNotContain(connection.Design!.Operations, o => o.Operation.Name == "P2");
+        Assert.Contains(record.Entries, e => e.Entry == "OperationConversionThrew" && (string?)e.Args[1] == "Plate");
     }
 }
