@@ -98,4 +98,28 @@ public class GeometricModelConversionTests
         Assert.DoesNotContain(connection.Design!.Operations, o => o.Operation.Name == "P2");
         Assert.Contains(record.Entries, e => e.Entry == "OperationConversionThrew" && (string?)e.Args[1] == "Plate");
     }
+
+    /// <summary>An unmoved member end that sticks out past the connection point is trimmed back.</summary>
+    [Fact]
+    public async Task ProtrudingEndIsTrimmed()
+    {
+        var steel = ModelBuilder.Steel();
+        var node = new Point3D(0, 0, 3);
+        var column = ModelBuilder.Member(1, "C1", ModelBuilder.ISection(steel), new Point3D(0, 0, 0), new Point3D(0, 0, 3.2));
+        var detected = new DetectedConnection
+        {
+            ConnectionPoint = node,
+            Name = "CON1",
+            ConnectedMembers = new[] { new DetectedMember { Member = column, Role = ConnectedElementRole.Connected, IsContinuous = false, IsBearing = true } },
+            ManufacturingComponents = Array.Empty<Entity>(),
+        };
+        (var loggers, var record) = RecordingLoggers.Create();
+        var exporter = new SourceModelPhysicalToGeometricModelExporter(loggers, mprlManager: null!);
+
+        using var root = new DataModelRoot();
+        await root.ExecuteInTransactionAsync(() => exporter.ConvertSingleConnection(detected, root.GetRepository()));
+
+        var restored = Assert.Single(record.Entries, e => e.Entry == "MemberEndBodyRestored");
+        Assert.Equal(new object?[] { "C1", "end", true }, restored.Args.Take(3));
+    }
 }

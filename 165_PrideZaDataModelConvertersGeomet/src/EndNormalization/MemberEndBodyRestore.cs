@@ -104,7 +104,7 @@ public static class MemberEndBodyRestore
             return null;
         }
 
-        return new Needed(atStart, modelledEnd, outward, protrusion < 0, offBy, true);
+        return new Needed(atStart, modelledEnd, outward, protrusion > 0, offBy, true);
     }
 
     /// <summary>
