@@ -37,12 +37,12 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.HeadedStudGrade
         }
 
         /// <summary>
-        /// Converts a HeadedStudGradeCANMaterialByName object to a MaterialHeadedStudGradeAUS object.
+        /// Converts a HeadedStudGradeCANMaterialByName object to a MaterialHeadedStudGradeCAN object.
         /// </summary>
         /// <param name="ctx">The converter context.</param>
         /// <param name="obj">The HeadedStudGradeCANMaterialByName object to convert.</param>
         /// <param name="additionalData">Additional data (not used).</param>
-        /// <returns>The converted MaterialHeadedStudGradeAUS object.</returns>
+        /// <returns>The converted MaterialHeadedStudGradeCAN object.</returns>
         /// <exception cref="System.ArgumentNullException">Thrown when <paramref name="obj"/> is null.</exception>
         /// <exception cref="System.InvalidOperationException">Thrown when the material is not found in the MPRL database.</exception>
         protected override Entity ConvertInternal(IConverterContext<Entity, Entity> ctx, Entity obj, object additionalData = null)
@@ -65,7 +65,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.HeadedStudGrade
             {
                 ContainerType = TableContainerType.Material,
                 MaterialFilter = MaterialType.HeadedStudGrade,
-                CountryCodeFilter = GALVENO.CountryCode.AUS,
+                CountryCodeFilter = GALVENO.CountryCode.Canada,
             };
             // Only user library entries of the headed stud grade type that pass the country filter
             // above can match the name.
@@ -81,7 +81,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.HeadedStudGrade
             if (mprlBase != null && mprlType != null && mprlFamily != null)
             {
                 // IsDefaultMaterial is always false here, whatever the library entry holds.
-                MaterialHeadedStudGradeAUS diResult = new MaterialHeadedStudGradeAUS()
+                MaterialHeadedStudGradeCAN diResult = new MaterialHeadedStudGradeCAN()
                 {
                     Name = mprlBase.Name,
 
@@ -104,7 +104,7 @@ namespace PrideZa.DataModel.Converters.Geometric.Material.HeadedStudGrade
                 return diResult;
             }
 
-            var exception = new System.InvalidOperationException($"Material with name '{source.Name}' and type 'HeadedStudGrade AUS' not found in MPRL database.");
+            var exception = new System.InvalidOperationException($"Material with name '{source.Name}' and type 'HeadedStudGrade CAN' not found in MPRL database.");
             // Logged before throwing so the failure is recorded even when a caller catches it.
             _logger.MaterialFailed(exception);
             throw exception;
