@@ -288,10 +288,13 @@ namespace PrideZa.DataModel.Converters.Geometric.Operations.Common
 			double secondBest = double.MaxValue;
 
 			if (!TryProjectWeldOntoCrossSection(sourceMember, weld, cssGeometryFactory,
-				out plates, out cssX, out cssY, out _))
+				out plates, out cssX, out cssY, out var centroidOffset))
 			{
 				return -1;
 			}
+			// Plate mid-lines are expressed relative to the eccentric member axis.
+			cssX -= centroidOffset.Item1;
+			cssY -= centroidOffset.Item2;
 
 			// The plate whose mid-line is nearest to the weld wins.
 			foreach (CrossSectionPlate plate in plates)
@@ -348,6 +351,9 @@ namespace PrideZa.DataModel.Converters.Geometric.Operations.Common
 			{
 				return unknown;
 			}
+			// Plate mid-lines are expressed relative to the eccentric member axis.
+			cssX -= centroidOffset.Item1;
+			cssY -= centroidOffset.Item2;
 
 			CrossSectionPlate plate = plates.FirstOrDefault(p => p.PlateIndex == plateIndex);
 			if (plate is null || plate.Thickness <= 0.0)
