@@ -1,3 +1,4 @@
+using PrideZa.DataModel.Collections;
 using PrideZa.DataModel;
 using PrideZa.DataModel.Common.Geometry2D;
 using PrideZa.DataModel.Common.Geometry3D;
@@ -97,6 +98,54 @@ public class GeometricModelConversionTests
         Assert.Contains(connection.Design!.Operations, o => o.Operation.Name == "P1");
         Assert.DoesNotContain(connection.Design!.Operations, o => o.Operation.Name == "P2");
         Assert.Contains(record.Entries, e => e.Entry == "OperationConversionThrew" && (string?)e.Args[1] == "Plate");
+    }
+
+    /// <summary>
+    /// A weld between a plate it lies on and a plate far from it keeps the far plate as its other
+    /// operand rather than taking the first plate twice.
+    /// </summary>
+    [Fact]
+    public async Task WeldKeepsItsOtherPlateWhenNoOtherPlateTouchesIt()
+    {
+        var steel = ModelBuilder.Steel();
+        var node = new Point3D(0, 0, 3);
+        var column = ModelBuilder.Member(1, "C1", ModelBuilder.ISection(steel), new Point3D(0, 0, 0), node);
+        Plate PlateAt(string name, Point3D origin) => new()
+        {
+            Name = name, Thickness = 0.02, Material = steel,
+            LCS = new LocalCoordinateSystem { Origin = origin, XAxis = new Vector3D(1, 0, 0), YAxis = new Vector3D(0, 1, 0), ZAxis = new Vector3D(0, 0, 1) },
+            Geometry = new Region2D
+            {
+                Outline = new PolyLine2D
+                {
+                    StartPoint = new Point2D(0, 0),
+                    Segments = new Segment2D[]
+                    {
+                        new LineSegment2D { EndPoint = new Point2D(0.2, 0) }, new LineSegment2D { EndPoint = new Point2D(0.2, 0.2) },
+                        new LineSegment2D { EndPoint = new Point2D(0, 0.2) }, new LineSegment2D { EndPoint = new Point2D(0, 0) },
+                    },
+                },
+                Openings = Array.Empty<PolyLine2D>(),
+            },
+        };
+        var near = PlateAt("P1", node);
+        var far = PlateAt("P2", new Point3D(1, 1, 4));
+        var weld = new Weld { Name = "W1", Thickness = 0.005, Start = new Point3D(0.05, 0.05, 3), End = new Point3D(0.15, 0.05, 3), ConnectedParts = EntityList.Create<Entity>(near, far) };
+        var detected = new DetectedConnection
+        {
+            ConnectionPoint = node,
+            Name = "CON1",
+            ConnectedMembers = new[] { new DetectedMember { Member = column, Role = ConnectedElementRole.Connected, IsContinuous = false, IsBearing = true } },
+            ManufacturingComponents = new Entity[] { near, far, weld },
+        };
+        (var loggers, var record) = RecordingLoggers.Create();
+        var exporter = new SourceModelPhysicalToGeometricModelExporter(loggers, mprlManager: null!);
+
+        using var root = new DataModelRoot();
+        await root.ExecuteInTransactionAsync(() => exporter.ConvertSingleConnection(detected, root.GetRepository()));
+
+        var built = Assert.Single(record.Entries, e => e.Entry == "WeldOperandsBuilt");
+        Assert.Equal(new[] { "Plate:P1", "Plate:P2" }, new[] { (string)built.Args[2]!, (string)built.Args[3]! }.OrderBy(p => p));
     }
 
     /// <summary>An unmoved member end that sticks out past the connection point is trimmed back.</summary>

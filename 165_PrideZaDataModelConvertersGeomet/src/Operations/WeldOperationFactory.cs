@@ -39,8 +39,9 @@ public static class WeldOperationFactory
 	{
 		// Correction runs before ordering so that edge/surface roles are judged on a plate that
 		// actually touches the weld; a missing part stays null and is passed through.
-		Entity? first = CorrectPlateOperandByGeometry(weld.ConnectedParts.ElementAtOrDefault(0), weld, connectionPlates, logger, connectionName);
-		Entity? second = CorrectPlateOperandByGeometry(weld.ConnectedParts.ElementAtOrDefault(1), weld, connectionPlates, logger, connectionName);
+		Entity? declaredSecond = weld.ConnectedParts.ElementAtOrDefault(1);
+		Entity? first = CorrectPlateOperandByGeometry(weld.ConnectedParts.ElementAtOrDefault(0), weld, connectionPlates?.Where(p => declaredSecond is not Plate sp || p.Id != sp.Id).ToList(), logger, connectionName);
+		Entity? second = CorrectPlateOperandByGeometry(declaredSecond, weld, connectionPlates?.Where(p => first is not Plate fp || p.Id != fp.Id).ToList(), logger, connectionName);
 		Entity? edgePart, surfacePart;
 		try
 		{
