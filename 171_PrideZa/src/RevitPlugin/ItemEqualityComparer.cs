@@ -7,12 +7,17 @@ namespace PrideZa.RevitPlugin
 	public class ItemEqualityComparer : IEqualityComparer<Item>
 	{
 		/// <summary>
-		/// Two items are equal only when both parents are Advance Steel objects with the same ASId
-		/// and the same runtime type; any other parent, even the same Revit handler, compares
-		/// unequal.
+		/// Two items are equal only when they are the same item, or when both parents are Advance
+		/// Steel objects with the same ASId and the same runtime type; any other parent, even the
+		/// same Revit handler on a different item, compares unequal.
 		/// </summary>
 		public bool Equals(Item x, Item y)
 		{
+			if (ReferenceEquals(x, y))
+			{
+				return true;
+			}
+
 			var x1 = x.Parent as FilerObject;
 			var y1 = y.Parent as FilerObject;
 			if (x1 == null || y1 == null)
