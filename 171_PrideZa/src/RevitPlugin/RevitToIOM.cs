@@ -1318,8 +1318,8 @@ namespace PrideZa.RevitPlugin
 			double unitMass = 0.0;
 
 			youngsMod = (materialRevit.E ?? 210) * 1E6;
-			fu = (materialRevit.Fy.HasValue ? materialRevit.Fu.Value : 430) * 1E6;
-			fy = (materialRevit.Fu.HasValue ? materialRevit.Fy.Value : 275) * 1E6;
+			fu = (materialRevit.Fu.HasValue ? materialRevit.Fu.Value : 430) * 1E6;
+			fy = (materialRevit.Fy.HasValue ? materialRevit.Fy.Value : 275) * 1E6;
 			unitMass = (materialRevit.weight > 0) ? (double)materialRevit.weight * 1E9 : 7850;
 
 			switch (countryCode)
@@ -1380,6 +1380,10 @@ namespace PrideZa.RevitPlugin
 		protected SyneLin.OpenModel.Material.Material GetConceteMaterial(OpenModel openStructModel, string concreteMaterial)
 		{
 			Material matAS = GetRevitMaterial2(concreteMaterial);
+			if (matAS == null)
+			{
+				return null;
+			}
 
 			if (!dictMaterial.TryGetValue(matAS.RunName, out var OpenModelMat))
 			{
@@ -1496,8 +1500,8 @@ namespace PrideZa.RevitPlugin
 			double unitMass = 0.0;
 
 			youngsMod = (materialRevit.E ?? 210) * 1E6;
-			fu = (materialRevit.Fy.HasValue ? materialRevit.Fu.Value : 430) * 1E6;
-			fy = (materialRevit.Fu.HasValue ? materialRevit.Fy.Value : 275) * 1E6;
+			fu = (materialRevit.Fu.HasValue ? materialRevit.Fu.Value : 430) * 1E6;
+			fy = (materialRevit.Fy.HasValue ? materialRevit.Fy.Value : 275) * 1E6;
 			unitMass = (materialRevit.weight > 0) ? (double)materialRevit.weight * 1E9 : 7850;
 
 			return FillMatSteel(openStructModel, materialRevit.RunName, matOM, youngsMod, fu, fy, unitMass, 0.3);
