@@ -671,6 +671,8 @@ namespace PrideZa.RevitPlugin
                 catch (ApplicationException)
                 {
                 }
+
+                fabricationTransaction.Commit();
             }
 
             return outputSelection;
