@@ -180,9 +180,12 @@ namespace RobotConfigPatcher
             while (true)
             {
                 Console.Write("Select a Robot version to patch: ");
-                string choice = (Console.ReadLine() ?? "").Trim();
+                string line = Console.ReadLine();
+                // End of input cancels the selection, as Q does.
+                if (line == null) return null;
+                string choice = line.Trim();
 
-                // An empty line just re-prompts. Only Q, M or a valid number leave this loop.
+                // An empty line just re-prompts. Only end of input, Q, M or a valid number leave this loop.
                 if (choice.Length == 0) continue;
                 if (choice.Equals("Q", StringComparison.OrdinalIgnoreCase)) return null;
 
@@ -220,11 +223,13 @@ namespace RobotConfigPatcher
             Console.WriteLine("  " + RobotConfigDeployer.GetBackupPath(configPath));
             Console.WriteLine();
 
-            // Any answer other than Y or N, including an empty line, asks again.
+            // Any answer other than Y or N, including an empty line, asks again. End of input declines.
             while (true)
             {
                 Console.Write("Replace the existing config? [Y/N]: ");
-                string answer = (Console.ReadLine() ?? "").Trim();
+                string line = Console.ReadLine();
+                if (line == null) return false;
+                string answer = line.Trim();
                 if (answer.Equals("Y", StringComparison.OrdinalIgnoreCase)) return true;
                 if (answer.Equals("N", StringComparison.OrdinalIgnoreCase)) return false;
             }

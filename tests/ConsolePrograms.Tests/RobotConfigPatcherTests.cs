@@ -71,4 +71,26 @@ public sealed class RobotConfigPatcherTests : IDisposable
         Assert.Contains("Other.Lib", config);
         Assert.Contains("NEWTONSOFT.JSON", File.ReadAllText(ConfigPath + ".ideabak"));
     }
+
+    [Fact]
+    public void InputEndingBeforeASelection_Cancels()
+    {
+        var (code, output) = MonoProgram.Run(_exe, "", _env);
+
+        Assert.Equal(0, code);
+        Assert.Contains("Cancelled.", output);
+        Assert.False(File.Exists(ConfigPath));
+    }
+
+    [Fact]
+    public void InputEndingBeforeTheReplaceAnswer_LeavesTheExistingConfig()
+    {
+        File.WriteAllText(ConfigPath, "<configuration />");
+
+        var (code, output) = MonoProgram.Run(_exe, $"M\n{_robotExeDir}\n", _env);
+
+        Assert.Equal(0, code);
+        Assert.Contains("the existing config was left untouched", output);
+        Assert.Equal("<configuration />", File.ReadAllText(ConfigPath));
+    }
 }
