@@ -26,11 +26,12 @@ public class LoadEffectMappingProfile : IMappingProfile
 		});
 
 		// Only a Position of exactly 0 maps back to the begin end; any other value, including
-		// fractions, becomes the far end. Mx is not copied in this direction.
+		// fractions, becomes the far end.
 		mapper.AddMapping<InternalForceOnSegmentData, Con.InternalForcesData>(src => new Con.InternalForcesData()
 		{
 			BeamId = src.BeamSegmentId,
 			IsBegin = src.Position == 0,
+			Mx = src.Mx,
 			My = src.My,
 			Mz = src.Mz,
 			N = src.N,
@@ -63,12 +64,12 @@ public class LoadEffectMappingProfile : IMappingProfile
 			}
 		});
 
-		// Mx of the section load is not carried over, and SectionLoad must be non-null or the
-		// mapping throws.
+		// SectionLoad must be non-null or the mapping throws.
 		mapper.AddMapping<Api.ConLoadEffectMemberLoad, Con.InternalForcesData>(src => new Con.InternalForcesData()
 		{
 			BeamId = src.MemberId,
 			IsBegin = src.Position == Api.ConLoadEffectPositionEnum.Start,
+			Mx = src.SectionLoad.Mx,
 			My = src.SectionLoad.My,
 			Mz = src.SectionLoad.Mz,
 			N = src.SectionLoad.N,
