@@ -18,7 +18,8 @@ public class FunctionLocationRulesTests
 		Assert.Equal("Positioning.OnMember: location 'Top' is not valid for function 'Stiffener'. Allowed locations: External, Internal.", wrong.Message);
 
 		// A pair with no row (a sidewalk plate on a plate) allows nothing, and names no list.
-		Assert.Throws<KeyNotFoundException>(() =>
+		var none = Assert.Throws<ArgumentException>(() =>
 			FunctionLocationRules.Validate(ConPlateFunction.Sidewalk, ConLocation.Sidewalk, Scope.OnPlate, "Positioning.OnPlate"));
+		Assert.Equal("Positioning.OnPlate: location 'Sidewalk' is not valid for function 'Sidewalk'. Allowed locations: .", none.Message);
 	}
 }

@@ -72,10 +72,10 @@ internal static class FunctionLocationRules
         if (IsAllowed(function, location, scope))
             return;
 
-        // This indexer throws KeyNotFoundException instead of the ArgumentException below when the
-        // (scope, function) pair has no entry, because IsAllowed returned false without a table
-        // row to list.
-        var allowed = Allowed[(scope, function)];
+        // A (scope, function) pair with no entry allows no location, so the message lists none.
+        var allowed = Allowed.TryGetValue((scope, function), out var listed)
+            ? listed
+            : Array.Empty<Api.Operations.ConLocation>();
         throw new ArgumentException(
             $"{positioningPath}: location '{location}' is not valid for function '{function}'. " +
             $"Allowed locations: {string.Join(", ", allowed)}.");
