@@ -8,7 +8,7 @@ namespace PrideZa.DataModel.Converters.Source.Analytical;
 /// Builds a load group, copying its partial-factor values (Dzeta, GammaGInf, GammaGSup, GammaQ)
 /// straight from the source without changes.
 /// </summary>
-public class LoadGroupConverter : ModelItemConverter<SyneLin.OpenModel.Loading.LoadGroup, OpenElementId, DataModel.Source.Analytical.LoadCase, Entity>
+public class LoadGroupConverter : ModelItemConverter<SyneLin.OpenModel.Loading.LoadGroup, OpenElementId, DataModel.Source.Analytical.LoadGroup, Entity>
 {
 	private readonly LoadGroupTypeConverter _loadGroupTypeConverter;
 	private readonly LoadGroupRelationConverter _loadGroupRelationConverter;
