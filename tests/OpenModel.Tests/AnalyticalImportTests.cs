@@ -100,6 +100,31 @@ public class AnalyticalImportTests
 	}
 
 	[Fact]
+	public async Task ACombinationWithALoadCasesIdLeavesThatLoadCasesResults()
+	{
+		using var root = new DataModelRoot();
+		var logger = RecordingLogger.Create<IAnalyticalImportLoggers>();
+		var (model, _, _) = await ImportAsync(SampleModel.Create(), root);
+		var onMember = new ResultOnMember(new SyneLin.OpenModel.Result.Member(MemberType.Member1D, 1), ResultType.InternalForces);
+		onMember.Results.Add(new ResultOnSection
+		{
+			AbsoluteRelative = AbsoluteRelative.Relative,
+			Position = 0,
+			Results =
+			{
+				new ResultOfInternalForces { Loading = new SyneLin.OpenModel.Result.Loading(SyneLin.OpenModel.Result.LoadingType.LoadCase, 1), N = -10 },
+				new ResultOfInternalForces { Loading = new SyneLin.OpenModel.Result.Loading(SyneLin.OpenModel.Result.LoadingType.Combination, 1), N = -99 },
+			},
+		});
+		var results = new OpenModelResult { ResultOnMembers = { new ResultOnMembers { Members = { onMember } } } };
+
+		SourceModelAnalytical withResults = new SourceModelAnalyticalConverter(logger).ConvertResults(model, results);
+
+		ResultsOnElement onElement = Assert.Single(withResults.Members1D[1].Elements).ResultsOnElement!;
+		Assert.Equal(new[] { -10f }, onElement.Values.Select(v => v.N));
+	}
+
+	[Fact]
 	public async Task MemberWithoutAnySectionIsRejected()
 	{
 		var openModel = SampleModel.Create();

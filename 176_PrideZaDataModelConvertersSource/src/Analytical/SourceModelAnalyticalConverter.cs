@@ -156,7 +156,7 @@ namespace PrideZa.DataModel.Converters.Source.Analytical
                     bool memberWasUpdated = false;
                     // The copy starts from the member's current elements, so only the elements
                     // that received results are replaced.
-                    List<Element1D> updatedElementsInMember = member.Elements.ToList();
+                    List<Element1D> updatedElementsInMember = (updatedMembers1D.TryGetValue(memberServiceId, out Member1D updatedMember) ? updatedMember : member).Elements.ToList();
 
                     for (int elementIndex = 0; elementIndex < member.Elements.Count; elementIndex++)
                     {
@@ -199,10 +199,9 @@ namespace PrideZa.DataModel.Converters.Source.Analytical
 
                     if (memberWasUpdated)
                     {
-                        // Each ResultOnMember bucket rebuilds the member from
-                        // sourceModelWithoutResults. A later bucket for the same member therefore
-                        // replaces the member-level update from an earlier one, while
-                        // updatedElements1D keeps both.
+                        // Each ResultOnMember bucket rebuilds the member from the element list
+                        // of any earlier bucket for the same member, so member-level updates
+                        // accumulate in step with updatedElements1D.
                         updatedMembers1D[memberServiceId] = member with
                         {
                             Elements = updatedElementsInMember.ToEntityList()
@@ -429,6 +428,7 @@ namespace PrideZa.DataModel.Converters.Source.Analytical
                 {
                     if (sectionResult is not ResultOfInternalForces item ||
                         item.Loading == null ||
+                        item.Loading.LoadingType != LoadingType.LoadCase ||
                         !loadingIndices.TryGetValue(item.Loading.Id, out int loadingIndex))
                     {
                         continue;
