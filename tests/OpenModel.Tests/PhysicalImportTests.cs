@@ -59,4 +59,35 @@ public class PhysicalImportTests
 		Assert.Equal("S 355", joinedPlate.Material.Name);
 		Assert.Same(physical.Members[1], Assert.Single(grid.ConnectedParts.OfType<Member>()));
 	}
+
+	[Fact]
+	public async Task BoltGridsRepeatedWithNoiseAroundZeroImportAsOne()
+	{
+		var openModel = SampleModel.Create();
+		var point = new ConnectionPoint { Name = "C1", Node = new ReferenceElement(openModel.Point3D[1]), ConnectedMembers = { new ConnectedMember { MemberId = new ReferenceElement(openModel.Member1D[0]) }, new ConnectedMember { MemberId = new ReferenceElement(openModel.Member1D[1]) } } };
+		openModel.AddObject(point);
+		var grade = new MaterialBoltGradeEc2 { Name = "8.8", fyb = 640e6, fub = 800e6 };
+		openModel.AddObject(grade);
+		var assembly = new BoltAssembly { Name = "M16 8.8", Diameter = 0.016, Borehole = 0.018, HeadDiameter = 0.024, HeadHeight = 0.01, NutThickness = 0.013, BoltGrade = new ReferenceElement(grade) };
+		openModel.AddObject(assembly);
+		var beam1 = new BeamData { Id = openModel.Member1D[0].Id, Name = "M1" };
+		var beam2 = new BeamData { Id = openModel.Member1D[1].Id, Name = "M2" };
+		// The same grid listed twice, its origin's y once a hair above zero and once a hair below.
+		SyneLin.OpenModel.Connection.BoltGrid Grid(int id, double y) => new()
+		{
+			Id = id, Name = "B" + id, Origin = new Point3D(5, y, 0), AxisX = new Vector3D(0, 1, 0), AxisY = new Vector3D(0, 0, 1), AxisZ = new Vector3D(1, 0, 0),
+			Positions = { new Point3D(5, 0, 0.1) }, Length = 0.04, BoltAssembly = new ReferenceElement(assembly), ConnectedParts = { new ReferenceElement(beam1), new ReferenceElement(beam2) },
+		};
+		openModel.Connections.Add(new ConnectionData(point) { Beams = [beam1, beam2], BoltGrids = [Grid(1, 1e-9), Grid(2, -1e-9)] });
+
+		using var root = new DataModelRoot();
+		var logger = RecordingLogger.Create<IPhysicalImportLoggers>();
+		var set = IomToPhysicalConvProviderFactory.Create(logger);
+		var context = new ConverterContext<OpenElementId, Entity, ItemKey, SyneLin.OpenModel.OpenModel>(
+			set.Provider, root.GetRepository(), item => new ItemKey(item.GetType(), item.Id), openModel);
+		SourceModelPhysical physical = null!;
+		await root.ExecuteInTransactionAsync(() => physical = new SourceModelPhysicalConverter(logger, set.WeldConverter, set.CutConverter).Convert(context, openModel));
+
+		Assert.Single(physical.ManufacturingComponents.Values.OfType<PrideZa.DataModel.Source.Physical.Entities.BoltGrid>());
+	}
 }

@@ -110,7 +110,7 @@ namespace PrideZa.DataModel.Converters.Source.Physical
 			// Rounding to 6 decimals lets coordinates that differ only in floating-point noise
 			// give equal keys, for example 1.0000000004 and 0.9999999997 both become "1". Values
 			// just either side of a rounding boundary can still differ.
-			return Math.Round(value, 6).ToString("R", CultureInfo.InvariantCulture);
+			return (Math.Round(value, 6) + 0.0).ToString("R", CultureInfo.InvariantCulture);
 		}
 
 		private static string Place(SyneLin.OpenModel.Geometry3D.Point3D? p)
