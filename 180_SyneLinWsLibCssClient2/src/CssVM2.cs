@@ -110,6 +110,7 @@ namespace SyneLin.WsLibCssClient2
             // picture size and drawing flag.
             myLibItem = Wrapper.CreateLibItem(PictureSize, myIsDrawing);
 
+            cssChars = null;
             myCharsPG.SetObjects(CssChars);
 			RaisePropertyChanged(nameof(CharsController));
             RaisePropertyChanged(nameof(LibItem));
