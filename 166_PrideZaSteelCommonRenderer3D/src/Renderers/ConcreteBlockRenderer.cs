@@ -120,6 +120,10 @@ namespace PrideZa.SteelCommon.Renderer3D.Renderers
 			// only beyond that share one cached mesh.
 			StringBuilder sb = new StringBuilder("STEELCONCRETE_T");
 			sb.Append(base.ViewModel.Thickness.ToString("0.#####", System.Globalization.CultureInfo.InvariantCulture));
+			if (base.ViewModel.Geometry == null)
+			{
+				return sb.ToString();
+			}
 			// Segment types and start points go into the key. On a closed chain of segments they
 			// give every vertex and edge shape.
 			foreach (Segment2D segment in base.ViewModel.Geometry.Outline.Segments)
