@@ -191,7 +191,7 @@ namespace SyneLin.PluginReg
                 // key, overwriting any existing copy.
                 foreach (var key in regKeys)
                 {
-                    var packageDir = TeklaLinkRegistration.BuildStagedPackageDirectory(key.Item2, version.Replace("Partner ", string.Empty));
+                    var packageDir = TeklaLinkRegistration.BuildStagedPackageDirectory(key.Item2, version);
                     Directory.CreateDirectory(packageDir);
 
                     var clonedName = Path.Combine(packageDir, Path.GetFileName(tsepPath));

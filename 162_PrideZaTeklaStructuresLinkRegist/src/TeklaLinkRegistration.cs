@@ -29,10 +29,11 @@ namespace PrideZa.TeklaStructures.LinkRegistration
 
         /// <summary>
         /// Returns path to the Tekla staging directory for the given environment + version:
-        /// <c>%envDir%\%version%\Extensions\To be installed</c>
+        /// <c>%envDir%\%version%\Extensions\To be installed</c>, the "Partner " prefix dropped from
+        /// the version folder as in the other lookups
         /// </summary>
         public static string BuildStagedPackageDirectory(string envDir, string version) =>
-            Path.Combine(envDir, version, "Extensions", "To be installed");
+            Path.Combine(envDir, version.Replace("Partner ", string.Empty), "Extensions", "To be installed");
 
         public static bool IsLinkRegistered(string version, string ideaPluginExePath, string tsepFileName)
         {
@@ -47,7 +48,7 @@ namespace PrideZa.TeklaStructures.LinkRegistration
 
             var stagingDirs = new List<string>();
             foreach (var (mainDir, envDir) in GetRegistryKeys(version))
-                stagingDirs.Add(BuildStagedPackageDirectory(envDir, version.Replace("Partner ", string.Empty)));
+                stagingDirs.Add(BuildStagedPackageDirectory(envDir, version));
 
             // The install dir is only looked up for versions whose config is checked; for all
             // others it stays null and is ignored.
