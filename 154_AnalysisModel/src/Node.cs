@@ -57,12 +57,8 @@ namespace AnalysisModel
 				string p3 = NastranFormat.DoubleToAnExtendFormatedString(base.Z);
 				// In long form, five 16-character fields do not fit on one line. Z always goes
 				// onto a "*" continuation line, followed by McID when it is set.
-				if (McID < 1)
-				{
-					return string.Format(CultureInfo.InvariantCulture, "{0,-8}{1,-16}{2,-16}{3,-16}{4,-16}{5,-8}", "GRID*", base.Id, "0", p, p2, "*") + "\n" + string.Format(CultureInfo.InvariantCulture, "{0,-8}{1,-16}{2,-16}{3,-16}{4,-16}{5,-8}", "*", p3, string.Empty, string.Empty, string.Empty, string.Empty);
-				}
 				string text = string.Format(CultureInfo.InvariantCulture, "{0,-8}{1,-16}{2,-16}{3,-16}{4,-16}{5,-8}", "GRID*", base.Id, "0", p, p2, "*");
-				string text2 = string.Format(CultureInfo.InvariantCulture, "{0,-8}{1,-16}{2,-16}{3,-16}{4,-16}{5,-8}", "*", p3, McID, string.Empty, string.Empty, string.Empty);
+				string text2 = string.Format(CultureInfo.InvariantCulture, "{0,-8}{1,-16}{2,-16}{3,-16}{4,-16}{5,-8}", "*", p3, McID < 1 ? string.Empty : McID, string.Empty, string.Empty, string.Empty);
 				return text + "\n" + text2;
 			}
 			if (McID < 1)
