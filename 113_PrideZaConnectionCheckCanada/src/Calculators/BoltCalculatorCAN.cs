@@ -143,16 +143,17 @@ namespace PrideZa.ConnectionCheckCanada.Calculators
 
                 // Add throws on a repeated plate id, so each plate may appear only once, and the
                 // dictionary must be empty when this runs.
-                ctx.BoltBearingResistancesByPlateID.Add(plate.UniqueId, CalculateDesignBearingStrength(isHoleSlotted));
+                double bearingResistance = CalculateDesignBearingStrength(isHoleSlotted);
+                ctx.BoltBearingResistancesByPlateID.Add(plate.UniqueId, bearingResistance);
 
                 // The ratio uses the scaled resistance, the same value that is stored; a
                 // zero bearing force gives an infinite ratio, so that plate is only picked if
                 // nothing else is.
-                if ((CalculateDesignBearingStrength(isHoleSlotted) / ctx.BoltBearForces[i]) < bearRatio)
+                if ((bearingResistance / ctx.BoltBearForces[i]) < bearRatio)
                 {
-                    bearRatio = CalculateDesignBearingStrength(isHoleSlotted) / ctx.BoltBearForces[i];
+                    bearRatio = bearingResistance / ctx.BoltBearForces[i];
                     ctx.BoltBearingForce = ctx.BoltBearForces[i];
-                    ctx.BoltBearingResistance = CalculateDesignBearingStrength(isHoleSlotted);
+                    ctx.BoltBearingResistance = bearingResistance;
                     ctx.CriticalPlateThickness = plate.Thickness;
                     ctx.CriticalPlateTensileStrength = steelMat.fu;
                     ctx.IsHoleInDecisivePlateSlotted = isHoleSlotted;
