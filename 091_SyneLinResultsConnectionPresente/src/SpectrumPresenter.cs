@@ -130,22 +130,24 @@ namespace SyneLin.ResultsConnectionPresenter
                 double limit = 0;
                 double ok = 0;
                 double warn = 0;
+                // Without a unit converter the values are shown as they are.
+                double InUnit(double v) => converter != null ? (double)converter.Convert(v, typeof(double), "double", null) : v;
 
                 // For stress, the optimal and warning marks both come from the same LimitEqStress
                 // value.
                 if (resultsData.ResultsSettings.ActResultsProp.magnitude == ResultMagnitude.Stress)
                 {
                     isobands.PrepareCheckIsobandsStress(checkValues);
-                    value = converter != null ? (double)converter.Convert(resultsData.MaxValue, typeof(double), "double", null) : resultsData.MaxValue;
-                    limit = converter != null ? (double)converter.Convert(resultsData.LimitStress100Per, typeof(double), "double", null) : resultsData.LimitStress100Per;
+                    value = InUnit(resultsData.MaxValue);
+                    limit = InUnit(resultsData.LimitStress100Per);
                     ok = resultsData.LimitEqStress;
                     warn = resultsData.LimitEqStress;
                 }
                 if (resultsData.ResultsSettings.ActResultsProp.magnitude == ResultMagnitude.Strain)
                 {
                     isobands.PrepareCheckIsobandsStrain(checkValues);
-                    value = converter != null ? (double)converter.Convert(resultsData.MaxValue, typeof(double), "double", null) : resultsData.MaxValue;
-                    limit = converter != null ? (double)converter.Convert(resultsData.LimitPlasticStrain, typeof(double), "double", null) : resultsData.LimitPlasticStrain;
+                    value = InUnit(resultsData.MaxValue);
+                    limit = InUnit(resultsData.LimitPlasticStrain);
                     // The warning fraction is the warning strain over the limit strain, capped at
                     // 1. For example, 0.04 / 0.05 gives 0.8.
                     warn = Math.Min(1, resultsData.WarnPlasticStrain / resultsData.LimitPlasticStrain);
