@@ -61,39 +61,12 @@ public class GeometricModelConversionTests
     public async Task FailingPlateIsLoggedAndTheConnectionKeepsTheOthers()
     {
         var steel = ModelBuilder.Steel();
-        var css = ModelBuilder.ISection(steel);
         var node = new Point3D(0, 0, 3);
-        var column = ModelBuilder.Member(1, "C1", css, new Point3D(0, 0, 0), node);
-        var square = new Region2D
-        {
-            Outline = new PolyLine2D
-            {
-                StartPoint = new Point2D(0, 0),
-                Segments = new Segment2D[]
-                {
-                    new LineSegment2D { EndPoint = new Point2D(0.2, 0) }, new LineSegment2D { EndPoint = new Point2D(0.2, 0.2) },
-                    new LineSegment2D { EndPoint = new Point2D(0, 0.2) }, new LineSegment2D { EndPoint = new Point2D(0, 0) },
-                },
-            },
-            Openings = Array.Empty<PolyLine2D>(),
-        };
-        var lcs = new LocalCoordinateSystem { Origin = node, XAxis = new Vector3D(1, 0, 0), YAxis = new Vector3D(0, 1, 0), ZAxis = new Vector3D(0, 0, 1) };
-        var good = new Plate { Name = "P1", Thickness = 0.02, Geometry = square, LCS = lcs, Material = steel };
-        var bad = new Plate { Name = "P2", Thickness = 0.02, Geometry = square, LCS = lcs };
-        var detected = new DetectedConnection
-        {
-            ConnectionPoint = node,
-            Name = "CON1",
-            ConnectedMembers = new[] { new DetectedMember { Member = column, Role = ConnectedElementRole.Connected, IsContinuous = false, IsBearing = true } },
-            ManufacturingComponents = new Entity[] { bad, good },
-        };
-        (var loggers, var record) = RecordingLoggers.Create();
-        var exporter = new SourceModelPhysicalToGeometricModelExporter(loggers, mprlManager: null!);
+        var column = ModelBuilder.Member(1, "C1", ModelBuilder.ISection(steel), new Point3D(0, 0, 0), node);
+        var good = SquarePlate("P1", node) with { Material = steel };
+        var bad = SquarePlate("P2", node);
 
-        using var root = new DataModelRoot();
-        var repository = root.GetRepository();
-        PrideZa.DataModel.Geometric.Entities.Connection connection = null!;
-        await root.ExecuteInTransactionAsync(() => connection = exporter.ConvertSingleConnection(detected, repository));
+        var (connection, record) = await ConvertAsync(ColumnConnection(node, column, bad, good));
 
         Assert.Contains(connection.Design!.Operations, o => o.Operation.Name == "P1");
         Assert.DoesNotContain(connection.Design!.Operations, o => o.Operation.Name == "P2");
@@ -110,39 +83,11 @@ public class GeometricModelConversionTests
         var steel = ModelBuilder.Steel();
         var node = new Point3D(0, 0, 3);
         var column = ModelBuilder.Member(1, "C1", ModelBuilder.ISection(steel), new Point3D(0, 0, 0), node);
-        Plate PlateAt(string name, Point3D origin) => new()
-        {
-            Name = name, Thickness = 0.02, Material = steel,
-            LCS = new LocalCoordinateSystem { Origin = origin, XAxis = new Vector3D(1, 0, 0), YAxis = new Vector3D(0, 1, 0), ZAxis = new Vector3D(0, 0, 1) },
-            Geometry = new Region2D
-            {
-                Outline = new PolyLine2D
-                {
-                    StartPoint = new Point2D(0, 0),
-                    Segments = new Segment2D[]
-                    {
-                        new LineSegment2D { EndPoint = new Point2D(0.2, 0) }, new LineSegment2D { EndPoint = new Point2D(0.2, 0.2) },
-                        new LineSegment2D { EndPoint = new Point2D(0, 0.2) }, new LineSegment2D { EndPoint = new Point2D(0, 0) },
-                    },
-                },
-                Openings = Array.Empty<PolyLine2D>(),
-            },
-        };
-        var near = PlateAt("P1", node);
-        var far = PlateAt("P2", new Point3D(1, 1, 4));
+        var near = SquarePlate("P1", node) with { Material = steel };
+        var far = SquarePlate("P2", new Point3D(1, 1, 4)) with { Material = steel };
         var weld = new Weld { Name = "W1", Thickness = 0.005, Start = new Point3D(0.05, 0.05, 3), End = new Point3D(0.15, 0.05, 3), ConnectedParts = EntityList.Create<Entity>(near, far) };
-        var detected = new DetectedConnection
-        {
-            ConnectionPoint = node,
-            Name = "CON1",
-            ConnectedMembers = new[] { new DetectedMember { Member = column, Role = ConnectedElementRole.Connected, IsContinuous = false, IsBearing = true } },
-            ManufacturingComponents = new Entity[] { near, far, weld },
-        };
-        (var loggers, var record) = RecordingLoggers.Create();
-        var exporter = new SourceModelPhysicalToGeometricModelExporter(loggers, mprlManager: null!);
 
-        using var root = new DataModelRoot();
-        await root.ExecuteInTransactionAsync(() => exporter.ConvertSingleConnection(detected, root.GetRepository()));
+        var (_, record) = await ConvertAsync(ColumnConnection(node, column, near, far, weld));
 
         var built = Assert.Single(record.Entries, e => e.Entry == "WeldOperandsBuilt");
         Assert.Equal(new[] { "Plate:P1", "Plate:P2" }, new[] { (string)built.Args[2]!, (string)built.Args[3]! }.OrderBy(p => p));
@@ -155,20 +100,52 @@ public class GeometricModelConversionTests
         var steel = ModelBuilder.Steel();
         var node = new Point3D(0, 0, 3);
         var column = ModelBuilder.Member(1, "C1", ModelBuilder.ISection(steel), new Point3D(0, 0, 0), new Point3D(0, 0, 3.2));
-        var detected = new DetectedConnection
+
+        var (_, record) = await ConvertAsync(ColumnConnection(node, column));
+
+        var restored = Assert.Single(record.Entries, e => e.Entry == "MemberEndBodyRestored");
+        Assert.Equal(new object?[] { "C1", "end", true }, restored.Args.Take(3));
+    }
+
+    /// <summary>A 20 mm plate, 0.2 m square, in the global XY plane from <paramref name="origin"/>, with no material.</summary>
+    private static Plate SquarePlate(string name, Point3D origin) => new()
+    {
+        Name = name,
+        Thickness = 0.02,
+        LCS = new LocalCoordinateSystem { Origin = origin, XAxis = new Vector3D(1, 0, 0), YAxis = new Vector3D(0, 1, 0), ZAxis = new Vector3D(0, 0, 1) },
+        Geometry = new Region2D
         {
-            ConnectionPoint = node,
-            Name = "CON1",
-            ConnectedMembers = new[] { new DetectedMember { Member = column, Role = ConnectedElementRole.Connected, IsContinuous = false, IsBearing = true } },
-            ManufacturingComponents = Array.Empty<Entity>(),
-        };
+            Outline = new PolyLine2D
+            {
+                StartPoint = new Point2D(0, 0),
+                Segments = new Segment2D[]
+                {
+                    new LineSegment2D { EndPoint = new Point2D(0.2, 0) }, new LineSegment2D { EndPoint = new Point2D(0.2, 0.2) },
+                    new LineSegment2D { EndPoint = new Point2D(0, 0.2) }, new LineSegment2D { EndPoint = new Point2D(0, 0) },
+                },
+            },
+            Openings = Array.Empty<PolyLine2D>(),
+        },
+    };
+
+    /// <summary>The connection at <paramref name="node"/> of one bearing column, with its plates and welds.</summary>
+    private static DetectedConnection ColumnConnection(Point3D node, Member column, params Entity[] components) => new()
+    {
+        ConnectionPoint = node,
+        Name = "CON1",
+        ConnectedMembers = new[] { new DetectedMember { Member = column, Role = ConnectedElementRole.Connected, IsContinuous = false, IsBearing = true } },
+        ManufacturingComponents = components,
+    };
+
+    /// <summary>Converts the one connection in a transaction, recording what the converters log.</summary>
+    private static async Task<(PrideZa.DataModel.Geometric.Entities.Connection Connection, RecordingLoggers Record)> ConvertAsync(DetectedConnection detected)
+    {
         (var loggers, var record) = RecordingLoggers.Create();
         var exporter = new SourceModelPhysicalToGeometricModelExporter(loggers, mprlManager: null!);
 
         using var root = new DataModelRoot();
-        await root.ExecuteInTransactionAsync(() => exporter.ConvertSingleConnection(detected, root.GetRepository()));
-
-        var restored = Assert.Single(record.Entries, e => e.Entry == "MemberEndBodyRestored");
-        Assert.Equal(new object?[] { "C1", "end", true }, restored.Args.Take(3));
+        PrideZa.DataModel.Geometric.Entities.Connection connection = null!;
+        await root.ExecuteInTransactionAsync(() => connection = exporter.ConvertSingleConnection(detected, root.GetRepository()));
+        return (connection, record);
     }
 }
