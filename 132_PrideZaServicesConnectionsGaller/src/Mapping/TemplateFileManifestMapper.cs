@@ -49,8 +49,8 @@ internal static class TemplateFileManifestMapper
         }
 
         // The first keyword that parses as a Guid, in any standard format, becomes the ID; with
-        // none the ID is Guid.Empty, never null.
-        Guid id = Guid.Empty;
+        // none the ID is null.
+        Guid? id = null;
         foreach (string keyword in keywords)
         {
             if (Guid.TryParse(keyword, out Guid parsed)

@@ -32,7 +32,7 @@ internal static class TemplateFileManifestMapper
 
         // The first keyword parsing as a GUID wins; format "N" is 32 hex digits without dashes,
         // the form ToDto writes.
-        Guid fileId = Guid.Empty;
+        Guid? fileId = null;
         foreach (var kw in keywordValues)
         {
             if (Guid.TryParse(kw, out var parsed) || Guid.TryParseExact(kw, "N", out parsed))

@@ -3,8 +3,7 @@ using System;
 namespace PrideZa.Services.GalleryProvider.Models;
 
 /// <summary>
-/// Id is null only when built directly; the mapper from stored form always sets it, using
-/// Guid.Empty when no keyword parses.
+/// Id is null when no keyword of the stored form parses as a GUID.
 /// </summary>
 internal record TemplateFileManifest(
     string Name,
