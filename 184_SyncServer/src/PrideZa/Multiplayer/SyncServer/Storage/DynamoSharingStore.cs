@@ -93,10 +93,10 @@ namespace PrideZa.Multiplayer.SyncServer.Storage
         public bool TryClaimOwnership(string projectId, ShareUser owner)
         {
             var sharing = LoadProject(projectId);
+            var expected = JsonSerializer.Serialize(sharing, Json);
             if (!EnsureOwnerIn(sharing, owner))
                 return false;
-            SaveProject(sharing);
-            return true;
+            return SaveProject(sharing, null, expected);
         }
 
         /// <summary>
@@ -497,7 +497,9 @@ namespace PrideZa.Multiplayer.SyncServer.Storage
         /// PutItem replaces the whole row, so every attribute the row should keep must be rebuilt
         /// here; that is why the stored project name is re-read when none is supplied.
         /// </summary>
-        private void SaveProject(ProjectSharing sharing, string? projectName = null)
+        private void SaveProject(ProjectSharing sharing, string? projectName = null) => SaveProject(sharing, projectName, null);
+
+        private bool SaveProject(ProjectSharing sharing, string? projectName, string? expectedSharing)
         {
             var owner = OwnerOf(sharing);
             var domain = owner == null ? string.Empty : DomainOf(owner.Email).ToLowerInvariant();
@@ -524,7 +526,18 @@ namespace PrideZa.Multiplayer.SyncServer.Storage
 
             try
             {
-                _dynamo.PutItemAsync(new PutItemRequest { TableName = _table, Item = item }).GetAwaiter().GetResult();
+                var put = new PutItemRequest { TableName = _table, Item = item };
+                if (expectedSharing != null)
+                {
+                    put.ConditionExpression = "attribute_not_exists(#s) OR #s = :prev";
+                    put.ExpressionAttributeNames = new Dictionary<string, string> { ["#s"] = AttrSharing };
+                    put.ExpressionAttributeValues = new Dictionary<string, AttributeValue> { [":prev"] = new AttributeValue { S = expectedSharing } };
+                }
+                _dynamo.PutItemAsync(put).GetAwaiter().GetResult();
+            }
+            catch (ConditionalCheckFailedException)
+            {
+                return false;
             }
             catch (System.Exception ex)
             {
@@ -532,6 +545,7 @@ namespace PrideZa.Multiplayer.SyncServer.Storage
                     $"Dynamo SaveProject failed: PutItem on table {_table} project {sharing.ProjectId}.",
                     ex);
             }
+            return true;
         }
 
         private string? ReadProjectName(string projectId)
