@@ -217,6 +217,7 @@ namespace SyneLin.UserDefinedForces.Client
     public override void CloseData(Action callback)
     {
       Wrapper.CleanData();
+      callback?.Invoke();
     }
     #endregion CloseData
 

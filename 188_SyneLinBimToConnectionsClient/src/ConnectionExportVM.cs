@@ -287,6 +287,7 @@ namespace SyneLin.BimToConnections.Client
 		public override void CloseData(Action callback)
 		{
 			Wrapper.CleanData();
+			callback?.Invoke();
 		}
 
 		protected override IWrController<ConnectionExportData> CreateDataWrapper(IIdeaContainer container, IUrService ur)

@@ -152,5 +152,16 @@ namespace BimToConnectionsClient.Tests
 			host.Undo.GoUndo();
 			Assert.Equal(0, vm.ResultClassVM.ActualCheckClassULS);
 		}
+
+		[Fact]
+		public void ClosingTheDataCallsTheHostBack()
+		{
+			var vm = new Host((10, "C10")).Start();
+			bool closed = false;
+
+			vm.CloseData(() => closed = true);
+
+			Assert.True(closed);
+		}
 	}
 }
