@@ -188,9 +188,9 @@ namespace PrideZa.ConnectionCheckIS.Calculators
                 ctx.BoltBearingResistancesByPlateID.Add(plate.UniqueId, CalculateDesignBearingStrength()); // Repeats, but each result is saved to the dictionary
 
                 // PART 2 - Reserve for only the governing plate
-                if (nominalBearingResistanceTemp / ctx.BoltBearForces[i] < minRatio)
+                if (i == 0 || CalculateDesignBearingStrength() / ctx.BoltBearForces[i] < minRatio)
                 {
-                    minRatio = nominalBearingResistanceTemp / ctx.BoltBearForces[i];
+                    minRatio = CalculateDesignBearingStrength() / ctx.BoltBearForces[i];
                     ctx.Vnpb_IS = nominalBearingResistanceTemp;
                     ctx.BoltBearingResistance = CalculateDesignBearingStrength();
                     ctx.BoltMinEdgeDist = edgeDist;

@@ -159,4 +159,40 @@ public class BoltCheckTests(ITestOutputHelper output)
         Assert.Equal(2.4 * phi * 0.022 * 0.020 * 490e6, result.BoltBearingResistance, 3);
         Assert.Equal(100e3 / (2.4 * phi * 0.022 * 0.020 * 490e6), result.UnityCheckBearing, 6);
     }
+
+    [Fact]
+    public void IS_bolt_in_tension_only_has_a_zero_bearing_check()
+    {
+        var (data, loads) = BoltGroup(BoltAssembly.M20("8.8", 800e6, 640e6), threadInShearPlane: true, (60e3, 0));
+        var grid = data.Grids.Single();
+        var result = new BoltCheckResDataExt();
+        var calculator = new BoltCalculatorIS(result, new FactorySettingsSteelIND().Metric);
+
+        calculator.Initialize(grid.Fasteners[0], grid.ConnectedParts, new KeyValuePair<int, string>(1, "LC1"), loads.BoltInternalForcesLoadCases[1].BoltsForces[1],
+            new Matrix44(), grid, [0.040, 0.040], [0.070, 0.070], data);
+        calculator.ExecuteChecks();
+
+        Assert.Equal(0, result.UnityCheckBearing);
+        Assert.Equal(Math.Pow(60e3 / 141.12e3, 2), result.InteractionTensionShear, 4);
+    }
+
+    [Fact]
+    public void IS_bolt_bearing_is_governed_by_the_plate_with_the_lowest_reduced_resistance()
+    {
+        // The bolt sits in a standard hole of the 20 mm end plate and in an oversized hole (23.1 mm) of a 22 mm cleat.
+        var cleat = new Plate { UniqueId = 30, Name = "CL1", Thickness = 0.022, Material = S355 };
+        var bolt = new Bolt(1, BoltAssembly.M20("8.8", 800e6, 640e6), 0, 0) { Slots = new Dictionary<int, ISlottedHole> { [cleat.UniqueId] = new SlottedHole(1.05) } };
+        var grid = new BoltGrid { Id = 1, Fasteners = [bolt], ConnectedParts = [new GridPart(EndPlate), new GridPart(cleat)] };
+        var result = new BoltCheckResDataExt();
+        var calculator = new BoltCalculatorIS(result, new FactorySettingsSteelIND().Metric);
+
+        calculator.Initialize(bolt, grid.ConnectedParts, new KeyValuePair<int, string>(1, "LC1"), Plane(0, 100e3), new Matrix44(), grid, [0.040, 0.040], [0.070, 0.070],
+            new ConnectorData { Grids = [grid] });
+        calculator.ExecuteChecks();
+
+        // The cleat's nominal resistance is the larger (22 mm against 20 mm), but its oversized-hole factor (0.5) makes its design resistance the smaller.
+        output.WriteLine($"IS bolt bearing: plate={result.BearingPlateName}, k={result.BoltHoleBearResRedFactor}, V_dpb={result.BoltBearingResistance / 1e3:F1} kN");
+        Assert.Equal("CL1", result.BearingPlateName);
+        Assert.Equal(result.BoltBearingResistancesByPlateID.Values.Min(), result.BoltBearingResistance);
+    }
 }

@@ -149,7 +149,7 @@ namespace PrideZa.ConnectionCheckCanada.Calculators
                 // The ratio uses the scaled resistance, the same value that is stored; a
                 // zero bearing force gives an infinite ratio, so that plate is only picked if
                 // nothing else is.
-                if ((bearingResistance / ctx.BoltBearForces[i]) < bearRatio)
+                if (i == 0 || (bearingResistance / ctx.BoltBearForces[i]) < bearRatio)
                 {
                     bearRatio = bearingResistance / ctx.BoltBearForces[i];
                     ctx.BoltBearingForce = ctx.BoltBearForces[i];
@@ -178,7 +178,7 @@ namespace PrideZa.ConnectionCheckCanada.Calculators
 
                 double resTemp = ctx.PhiU * 0.6 * At * Fy;
 
-                if (resTemp / ctx.BoltBearForces[i] < tearOutRatio)
+                if (i == 0 || resTemp / ctx.BoltBearForces[i] < tearOutRatio)
                 {
                     tearOutRatio = resTemp / ctx.BoltBearForces[i];
                     ctx.TearOutForce = ctx.BoltBearForces[i];

@@ -178,9 +178,9 @@ public class BoltCalculatorEN
                 // Add throws if two connected plates share the same UniqueId.
                 ctx.BoltBearingResistancesByPlateID.Add(currentPlate.UniqueId, num3);
                 // BoltBearForces is indexed by plate position, so it must line up with
-                // allConnectedPlates. A zero force gives an infinite ratio, so that plate never
-                // governs.
-                if (num3 / ctx.BoltBearForces[i] < num)
+                // allConnectedPlates. A zero force gives an infinite ratio, so that plate governs
+                // only when no other does.
+                if (num == double.MaxValue || num3 / ctx.BoltBearForces[i] < num)
                 {
                     num = num3 / ctx.BoltBearForces[i];
                     ctx.BoltBearingResistance = num3;
