@@ -61,7 +61,7 @@ namespace PrideZa.ConnectionCheck.CodeSpecificCalculations.CHN
                     // in the grid gives -1. The distance lists must follow the ConnectorGridParts
                     // order.
                     int indexOfPlate = BoltDetailingData.ConnectorGridParts.Select(p => p.Plate).ToList().IndexOf(plate);
-                    if (indexOfPlate < boltEdgeDistances.Count)
+                    if (indexOfPlate >= 0 && indexOfPlate < boltEdgeDistances.Count)
                     {
                         bolt2EdgeDistance = boltEdgeDistances[indexOfPlate];
                     }
