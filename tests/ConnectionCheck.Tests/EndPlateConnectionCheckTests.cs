@@ -1,14 +1,17 @@
 using AnalysisModelCreatorConnection;
 using CI.Analysis;
+using CI.Connections.Data.Detailing;
 using CI.Geometry3D;
 using GALVENO.StructModel.CodeEditions;
 using PrideZa.ConnectionBasicTypes;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings;
 using PrideZa.ConnectionCheck;
+using PrideZa.ConnectionCheck.CodeSpecificCalculations.EN;
 using PrideZa.ConnectionCheck.CodeSpecificCalculations.EN.BearingGeometryCalculation;
 using ConModeler.ConnectionPlugIn;
 using PrideZa.ConnectionCheck.Detailing;
+using PrideZa.ConnectionCheck.Detailing.Data;
 using PrideZa.ConnectionCheckEN;
 using SyneLin.Connections.Data;
 using SyneLin.Connections.Model;
@@ -112,6 +115,26 @@ public class EndPlateConnectionCheckTests(ITestOutputHelper output)
         // The weld: sigma_eq = 2 * 265.2 = 530.3 MPa over f_u / (beta_w gamma_M2) = 435.6 MPa.
         Assert.Equal(530.33 / 435.56, weldResult.MaxUnityCheck, 3);
         Assert.False(weldResult.CheckStatus);
+    }
+
+    [Fact]
+    public void EN_detailing_of_a_bolt_in_tension_reports_the_plate_over_its_ductility_limit()
+    {
+        // An M20 8.8 bolt through a 12 mm end plate and an 8 mm flange (S355): t_max = 0.36 d sqrt(f_ub / f_y) = 10.8 mm,
+        // which the end plate exceeds and the flange does not.
+        var endPlate = new Plate { UniqueId = 10, Name = "EP1", Thickness = 0.012, Material = S355, Geometry = Plate.Rectangle(0.150, 0.150) };
+        var flange = new Plate { UniqueId = 20, Name = "C1-fl", Thickness = 0.008, Material = S355, Geometry = Plate.Rectangle(0.150, 0.150) };
+        var bolt = new Bolt(1, BoltAssembly.M20("8.8", 800e6, 640e6), 0, 0);
+        var grid = new BoltGrid { Id = 1, Fasteners = [bolt], ConnectedParts = [new GridPart(endPlate), new GridPart(flange)], LCS = new Matrix44(new Point3D(0.075, 0.075, 0), new Vector3D(1, 0, 0), new Vector3D(0, 1, 0)) };
+        var connectorData = new ConnectorData { Grids = [grid], BoltsAndPreloadedBoltsGrids = [grid] };
+        var checkedBolt = new BoltCheckResDataExt { BoltTensionForce = 60e3, BoltTensionResistance = 141.12e3, BoltShearForce = 10e3, BoltShearResistance = 94.08e3 };
+        var checks = new DetailingChecksBolt(bolt);
+        var settings = new SteelSettings(new FactorySettingsSteelEN().Metric);
+
+        new BoltDetailingCalculatorEN(bolt, new BoltDetailingData(bolt, [bolt], grid.ConnectedParts, CalculatorUtil.ConnectorsGridsLCS(connectorData.Grids), connectorData),
+            DetailingFactory.CreateConstraints(CodeType.ECEN, settings), checkedBolt, checks).ExecuteChecks();
+
+        Assert.Single(checks.Checks, c => c.Name == nameof(DetailingCheckHelper.CreateCheckMaximumPlateThicknessForBoltsConsideringDuctility));
     }
 
     private sealed class TupleTolerance(double tolerance) : IEqualityComparer<(double, double)>

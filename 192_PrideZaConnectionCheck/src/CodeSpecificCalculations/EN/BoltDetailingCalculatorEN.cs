@@ -160,7 +160,7 @@ namespace PrideZa.ConnectionCheck.CodeSpecificCalculations.EN
 				// The critical plate is the one with the highest thickness-to-limit ratio, which
 				// is the lowest limit/thickness. Only that plate can raise a finding.
 				var mostCriticalPlate = plateThicknesses
-					.MinByCustom(x => x.Item1.Plate.Thickness / x.Item2);
+					.MinByCustom(x => x.Item2 / x.Item1.Plate.Thickness);
 
 				if (mostCriticalPlate.Item1.Plate.Thickness.IsGreater(mostCriticalPlate.Item2))
 				{
