@@ -1,10 +1,13 @@
 using CI.Analysis;
+using CI.Connections.Data.Detailing;
 using CI.Geometry3D;
 using PrideZa.ConnectionBasicTypes;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models;
 using PrideZa.ConnectionBasicTypes.SharedSettings.Models.FactorySettings;
 using PrideZa.ConnectionCheck;
+using PrideZa.ConnectionCheck.CodeSpecificCalculations.EN;
 using PrideZa.ConnectionCheck.Detailing;
+using PrideZa.ConnectionCheck.Detailing.Data;
 using SyneLin.Connections.Data;
 using SyneLin.Connections.Model;
 using SyneLin.WsLibCssService;
@@ -76,5 +79,22 @@ public class ConnectionCheckRunTests
 
         Assert.Equal((35e3, 2e3, 4e3), (sum.N, sum.Qy, sum.Qz));
         Assert.Throws<InvalidOperationException>(() => CalculatorUtil.GetTensionForce(new BoltInternalForcesShearPlanes()));
+    }
+
+    [Fact]
+    public void PinDetailingChecksThePlatesWithBearingGeometryAndPassesOverTheOthers()
+    {
+        // A 30 mm pin through an end plate whose hole lies 10 mm from its edge and end, and through a
+        // column flange that the analysis gives no bearing geometry.
+        var endPlate = new Plate { UniqueId = 10, Name = "EP1", Thickness = 0.020, Material = S355 };
+        var flange = new Plate { UniqueId = 20, Name = "C1-fl", Thickness = 0.020, Material = S355 };
+        var pin = new Bolt(1, new BoltAssembly("Pin 30", "S355", 0.030, 0.031, 707e-6, 707e-6, 490e6, 355e6, 0.046, 0.053), 0, 0);
+        var checks = new DetailingChecksPin();
+        var data = new PinDetailingData(pin, [new GridPart(endPlate), new GridPart(flange)], new PinCheckResDataExt());
+
+        new PinDetailingCalculatorEN(data, checks, [new BearingGeometryDataEN(endPlate) { BoltEdgeDist_e1 = 0.010, BoltEdgeDist_e2 = 0.010 }], new FactorySettingsSteelEN().Metric)
+            .ExecuteChecks();
+
+        Assert.Equal(2, checks.Checks.Count);
     }
 }

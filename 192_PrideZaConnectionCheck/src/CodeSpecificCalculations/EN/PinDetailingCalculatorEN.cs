@@ -26,9 +26,13 @@ namespace PrideZa.ConnectionCheck.CodeSpecificCalculations.EN
 		{
 			foreach (var gridPart in PinDetailingData.ConnectorGridParts)
 			{
-				// This can be null when a plate has no bearing geometry. The checks below then
-				// throw on access.
+				// This can be null when a plate has no bearing geometry. Such a plate is then
+				// skipped by the checks below.
 				var bearingPlateData = bearingGeometryData.FirstOrDefault(x => x.RelatedPlate.UniqueId == gridPart.Plate.UniqueId);
+				if (bearingPlateData == null)
+				{
+					continue;
+				}
 				CheckMinimumEdgeDistance(gridPart.Plate, bearingPlateData);
 				CheckMinimumEndDistance(gridPart.Plate, bearingPlateData);
 			}
