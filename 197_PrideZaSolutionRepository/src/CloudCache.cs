@@ -209,15 +209,17 @@ public class CloudCache : ICloudCache
             {
                 Dictionary<Guid, string> templates = await DownloadTemplatesAsync(designItemsWithoutTemplate, cancellationToken);
 
-                // An id the download did not return throws KeyNotFoundException, so a batch that
-                // failed and was skipped surfaces here.
+                // An id the download did not return is skipped, so an item from a batch that
+                // failed keeps no template and is not cached.
                 foreach (var designItem in designItems.Where(x => x.DesignData.Manufacture.ConnectionTemplate == null))
                 {
+                    if (!templates.TryGetValue(designItem.ConDesignItemId, out var template))
+                        continue;
                     //Initialize if not initialized yet
-                    designItem.DesignData.Manufacture.ConnectionTemplate = templates[designItem.ConDesignItemId];
-                    if (!cachedTemplates.TryAdd(designItem.ConDesignItemId, templates[designItem.ConDesignItemId]))
+                    designItem.DesignData.Manufacture.ConnectionTemplate = template;
+                    if (!cachedTemplates.TryAdd(designItem.ConDesignItemId, template))
                     {
-                        cachedTemplates[designItem.ConDesignItemId] = templates[designItem.ConDesignItemId];
+                        cachedTemplates[designItem.ConDesignItemId] = template;
                     }
                 }
 

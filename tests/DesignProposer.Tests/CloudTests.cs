@@ -76,6 +76,28 @@ public class CloudTests : IDisposable
     }
 
     [Fact]
+    public async Task ItemsWhoseTemplateTheCloudLeavesOutAreListedWithoutOne()
+    {
+        var set = Data.Set(Guid.NewGuid(), "Company set", ConDesignSetType.Company);
+        var item = Data.Item("with template", set.Id, FormCode.I);
+        var bare = Data.Item("without template", set.Id, FormCode.I);
+        using var server = new TestServer(r => r.PathAndQuery switch
+        {
+            "/api/9.0/design-sets" => Json(new[] { set }),
+            "/api/9.0/design-items/templates" => Json(new Dictionary<Guid, string> { [item.ConDesignItemId] = "<template/>" }),
+            var path when path == $"/api/9.0/design-sets/{set.Id}/design-items?version=8" => Json(new[] { item, bare }),
+            _ => new Reply(404),
+        });
+        var repository = Repository(server.BaseUrl);
+        await repository.InitializeIdeaSetAsync();
+
+        await repository.PullAllDataFromCloudAsync(CancellationToken.None);
+
+        Assert.Equal("<template/>", repository.ConDesignItems.Single(i => i.Name == "with template").DesignData.Manufacture.ConnectionTemplate);
+        Assert.Null(repository.ConDesignItems.Single(i => i.Name == "without template").DesignData.Manufacture.ConnectionTemplate);
+    }
+
+    [Fact]
     public async Task ServiceIsAvailableOnlyWhileItAnswersHealth()
     {
         var server = new TestServer(r => new Reply(r.PathAndQuery == "/health/ready" ? 200 : 404));
