@@ -127,9 +127,9 @@ public class CloudCacheStorageFile : ICloudCacheStorageFile, IDisposable
 			// Earlier reads or writes leave the position at the end, so rewind before reading the
 			// whole file.
 			exclusiveFileStream.Seek(offset: 0, origin: SeekOrigin.Begin);
-			// Disposing this reader also closes the exclusive stream, so this instance cannot read
-			// or write the file again afterwards.
-			using (var reader = new StreamReader(stream: exclusiveFileStream, encoding: Encoding.UTF8))
+			// The reader leaves the exclusive stream open, so this instance can still read or write
+			// the file afterwards.
+			using (var reader = new StreamReader(stream: exclusiveFileStream, encoding: Encoding.UTF8, leaveOpen: true))
 			{
 				List<ConDesignSet> designSets = JsonConvert.DeserializeObject<List<ConDesignSet>>(reader.ReadToEnd());
 				ideaLogger.LogDebug($"Loaded {designSets.Count} design sets from cache file storage '{cacheFilePath}'.");
