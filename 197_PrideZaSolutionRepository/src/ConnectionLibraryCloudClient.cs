@@ -180,7 +180,7 @@ namespace PrideZa.SolutionRepository
         public async Task<IConDesignItem> GetDesignItem(Guid designItemId, System.Threading.CancellationToken cancellationToken)
         {
             ideaLogger.LogDebug("Getting CB design item with id '{ConBrowser_DesignItemId}'...", designItemId);
-            var response = await client.GetAsync($"api/9.0/design-items", cancellationToken);
+            var response = await client.GetAsync($"api/{ConnDesignProposerVersionAPI}/design-items/{designItemId}", cancellationToken);
             await PrideZa.Common.HttpCorrelationId.CorrelationIdExtensions.EnsureSuccessStatusCodeEnrichedWithCorrelationId(response);
             // Newtonsoft returns null for a JSON null body, and the logging on the next line then
             // throws NullReferenceException.
