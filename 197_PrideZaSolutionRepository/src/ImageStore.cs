@@ -76,7 +76,17 @@ public class ImageStore : IImageStore
     {
         // Throws KeyNotFoundException when the key is not in the index. The bulk loader relies on
         // this and skips such keys.
-        var (offset, length) = index[key];
+        long offset;
+        int length;
+        rwLock.EnterReadLock();
+        try
+        {
+            (offset, length) = index[key];
+        }
+        finally
+        {
+            rwLock.ExitReadLock();
+        }
         var buffer = new byte[length];
 
         // FileShare.ReadWrite lets this read run while AddImage holds the file open for appending.
