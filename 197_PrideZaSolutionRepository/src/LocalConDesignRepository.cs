@@ -152,12 +152,11 @@ public class LocalConDesignRepository : IConDesignRepository, IDesignSetSynchron
             {
                 ideaLogger.LogTrace($"Combining IDEA set and cloud data...");
                 // The Concat is lazy and reads the snapshot lists at enumeration time. If cloud
-                // data arrives before the local set loads, ideaSetDataSnapshot is null here and
-                // this throws.
-                designSets = ideaSetDataSnapshot.DesignSets.Concat(cloudDataSnapshot.DesignSets);
-                designItems = ideaSetDataSnapshot.DesignItems.Concat(cloudDataSnapshot.DesignItems);
+                // data arrives before the local set loads, an empty local part is used until then.
+                designSets = (ideaSetDataSnapshot?.DesignSets ?? Enumerable.Empty<ConDesignSet>()).Concat(cloudDataSnapshot.DesignSets);
+                designItems = (ideaSetDataSnapshot?.DesignItems ?? Enumerable.Empty<ConDesignItem>()).Concat(cloudDataSnapshot.DesignItems);
                 // Materialized, so LocalConDesignItems stays a fixed copy.
-                localDesignItems = this.ideaSetDataSnapshot.DesignItems.ToList();
+                localDesignItems = (this.ideaSetDataSnapshot?.DesignItems ?? Enumerable.Empty<ConDesignItem>()).ToList();
             }
             else
             {

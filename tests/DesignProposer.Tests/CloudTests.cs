@@ -97,6 +97,41 @@ public class CloudTests : IDisposable
         Assert.Null(repository.ConDesignItems.Single(i => i.Name == "without template").DesignData.Manufacture.ConnectionTemplate);
     }
 
+    /// <summary>A built-in set whose loading ends only when the test says so.</summary>
+    private sealed class SlowIdeaSet(ConDesignSet set) : ILocalDataSource, IConDesignDataSnapshot
+    {
+        public readonly TaskCompletionSource<IConDesignDataSnapshot> Loaded = new();
+        public IList<ConDesignSet> DesignSets { get; } = [set];
+        public IList<ConDesignItem> DesignItems { get; } = [];
+        public Task<IConDesignDataSnapshot> GetDataSnapshotAsync(bool refreshData) => Loaded.Task;
+        public Task<byte[]?> GetPictureFromPredefinedSetAsync(Guid pictureId) => Task.FromResult<byte[]?>(null);
+        public Task<IDictionary<Guid, byte[]>> GetPicturesFromPredefinedSetAsync(IEnumerable<Guid> pictureIds, CancellationToken cancellationToken) => Task.FromResult<IDictionary<Guid, byte[]>>(new Dictionary<Guid, byte[]>());
+        public bool CanGetPictureFromPredefienedSet(Guid pictureId) => false;
+    }
+
+    [Fact]
+    public async Task CloudSetsPulledBeforeTheBuiltInSetLoadsAreListedAndJoinedByItLater()
+    {
+        var set = Data.Set(Guid.NewGuid(), "Company set", ConDesignSetType.Company);
+        using var server = new TestServer(r => r.PathAndQuery switch
+        {
+            "/api/9.0/design-sets" => Json(new[] { set }),
+            var path when path == $"/api/9.0/design-sets/{set.Id}/design-items?version=8" => Json(Array.Empty<object>()),
+            _ => new Reply(404),
+        });
+        var client = Client(server.BaseUrl);
+        var ideaSet = new SlowIdeaSet(Data.Set(Data.IdeaSetId, "IDEA set", ConDesignSetType.Idea));
+        var repository = new LocalConDesignRepository(ideaSet,
+            new CloudDataSource(new ImageStore(cacheFolder), client, new CloudCache(new CloudCacheStorage(cacheFolder), client)), cacheFolder);
+
+        await repository.PullAllDataFromCloudAsync(CancellationToken.None);
+        Assert.Equal("Company set", Assert.Single(repository.ConDesignSets).Name);
+
+        ideaSet.Loaded.SetResult(ideaSet);
+        await repository.InitializeIdeaSetAsync();
+        Assert.Equal(new[] { "IDEA set", "Company set" }, repository.ConDesignSets.Select(s => s.Name));
+    }
+
     [Fact]
     public async Task ServiceIsAvailableOnlyWhileItAnswersHealth()
     {
