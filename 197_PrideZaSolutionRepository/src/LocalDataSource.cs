@@ -120,11 +120,11 @@ public class LocalDataSource : ILocalDataSource
             foreach (var f in Directory.EnumerateFiles(ideaDSFolderPath, "*.png", SearchOption.TopDirectoryOnly))
             {
                 // the file name should be in form {guid}.png
-                var f2 = f.Substring(ideaDSFolderPath.Length + 1, f.Length - ideaDSFolderPath.Length - 5);
+                var f2 = Path.GetFileNameWithoutExtension(f);
                 
                 // Keeps the file name without folder and extension. For example, "C:\d\abc.png"
-                // with folder "C:\d" gives "abc". This assumes the folder path has no trailing
-                // separator.
+                // with folder "C:\d" gives "abc". A trailing separator on the folder path does not
+                // change the result.
                 this.knownPictures.Add(f2);
                 ideaLogger.LogTrace($"Picture '{f2}' is available in the IDEA data set.");
             }
