@@ -613,8 +613,8 @@ namespace PrideZa.Connections.Report.Formulas.AISC
 				// When c_a1 was reduced in the A_Vc calculation, the constrained form is shown
 				// with the limit max(h_a/1.5, c_a2,max/1.5, s/3), and c_a2,max and s are listed so
 				// that limit can be followed.
-				string expressionCa1Constrain = ctx.IsCa1ReducedInAvcCalculation ? FormulasBlock.GetNewConstrainedExplanation("c_{a1,0}=", ToStr(ctx.CaNorm, ConverterType.LENGTH), LengthUnitStr, "\\le \\text{max} \\left( \\frac{h_a}{" + ToStr(1.5, true) + "}, \\frac{c_{a2,max}}{" + ToStr(1.5, true) + "}, \\frac{s}{3} \\right)", explanationsResourceProvider.GetString("ca1LoadDirection"), null, " ") :
-					FormulasBlock.GetNewExplanation("c_{a1,0}=", ToStr(ctx.CaNorm, ConverterType.LENGTH), LengthUnitStr, explanationsResourceProvider.GetString("ca1LoadDirection"), divider: " ");
+				string expressionCa1Constrain = ctx.IsCa1ReducedInAvcCalculation ? FormulasBlock.GetNewConstrainedExplanation("c_{a1,0}=", ToStr(ctx.CaNorm + ctx.CaReduction, ConverterType.LENGTH), LengthUnitStr, "\\le \\text{max} \\left( \\frac{h_a}{" + ToStr(1.5, true) + "}, \\frac{c_{a2,max}}{" + ToStr(1.5, true) + "}, \\frac{s}{3} \\right)", explanationsResourceProvider.GetString("ca1LoadDirection"), null, " ") :
+					FormulasBlock.GetNewExplanation("c_{a1,0}=", ToStr(ctx.CaNorm + ctx.CaReduction, ConverterType.LENGTH), LengthUnitStr, explanationsResourceProvider.GetString("ca1LoadDirection"), divider: " ");
 
 				string expressionCaRed = FormulasBlock.GetNewExplanation("c_{a,red} =", ToStr(ctx.CaReduction, ConverterType.LENGTH), LengthUnitStr, explanationsResourceProvider.GetString("ca1Reduction"), divider: " ");
 				string expressionCaMaxConstrain2 = ctx.IsCa1ReducedInAvcCalculation ? FormulasBlock.GetNewExplanation("c_{a2,max}=", ToStr(ctx.CaPerpMax, ConverterType.LENGTH), LengthUnitStr, explanationsResourceProvider.GetString("c2max"), divider: " ") : string.Empty;
