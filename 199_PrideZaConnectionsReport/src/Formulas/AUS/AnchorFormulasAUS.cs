@@ -797,8 +797,8 @@ namespace PrideZa.Connections.Report.Formulas.AUS
             {
                 stepS = FormulasBlock.GetNewExplanation(@"S = \frac{d_s^3}{6} =", this.ToStr(ctx.S, ConverterType.Length3Converter), Length3UnitStr, this._rp.GetString("Smodulus"));
                 stepZ = FormulasBlock.GetNewExplanation(@"Z = \frac{\pi \space \cdot \space d_s^3}{32} =", this.ToStr(ctx.Z, ConverterType.Length3Converter), Length3UnitStr, this._rp.GetString("Z"));
-                // The d_s row prints ConnectorDiameter, not ds.
-                stepd = FormulasBlock.GetNewExplanation(@"d_s = ", this.ToStr(ctx.ConnectorDiameter, ConverterType.ThicknessConverter), ThicknessUnitStr, this._rp.GetString("ds"));
+                // The d_s row prints ds, the thread diameter.
+                stepd = FormulasBlock.GetNewExplanation(@"d_s = ", this.ToStr(ctx.ds, ConverterType.ThicknessConverter), ThicknessUnitStr, this._rp.GetString("ds"));
             }
 
             string stepZeModulus = this._rp.GetString("ZeModulus") + FormulasBlock.UlWrapper(stepZe + FormulasBlock.LiWrapper(FormulasBlock.UlWrapper(stepS + stepZ + stepd)));
