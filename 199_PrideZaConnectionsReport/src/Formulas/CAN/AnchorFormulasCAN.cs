@@ -373,7 +373,7 @@ namespace PrideZa.Connections.Report.Formulas.CAN
 			// Zero leaves c_a1 as a single value.
 			if (ctx.CaReduction != 0)
 			{
-				// The headline value is CaNorm, which is the same value printed for c_a1,0 below.
+				// The headline value is CaNorm, the reduced c_a1; c_a1,0 below adds c_a,red back.
 				string ca1pr1helper = FormulasBlock.GetNewExplanation(
 					"c_{a1} = c_{a1,0} - c_{a,red} =",
 					base.ToStr(ctx.CaNorm, ConverterType.Length),
@@ -384,8 +384,8 @@ namespace PrideZa.Connections.Report.Formulas.CAN
 				// to the value, and the c_a2,max and s lines below are added so every symbol in
 				// the cap is explained.
 				string ca1pr1 = ctx.IsCa1ReducedInAvcCalculation
-					? FormulasBlock.GetNewConstrainedExplanation("c_{a1,0}=", base.ToStr(ctx.CaNorm, ConverterType.Length), base.LengthUnitStr, "\\le \\text{max} \\left( \\frac{h_a}{" + base.ToStr(1.5, true) + "}, \\frac{c_{a2,max}}{" + base.ToStr(1.5, true) + "}, \\frac{s}{3} \\right)", this.explanationsProvider.GetString("ca1LoadDirection"))
-					: FormulasBlock.GetNewExplanation("c_{a1,0}=", base.ToStr(ctx.CaNorm, ConverterType.Length), base.LengthUnitStr, this.explanationsProvider.GetString("ca1LoadDirection"));
+					? FormulasBlock.GetNewConstrainedExplanation("c_{a1,0}=", base.ToStr(ctx.CaNorm + ctx.CaReduction, ConverterType.Length), base.LengthUnitStr, "\\le \\text{max} \\left( \\frac{h_a}{" + base.ToStr(1.5, true) + "}, \\frac{c_{a2,max}}{" + base.ToStr(1.5, true) + "}, \\frac{s}{3} \\right)", this.explanationsProvider.GetString("ca1LoadDirection"))
+					: FormulasBlock.GetNewExplanation("c_{a1,0}=", base.ToStr(ctx.CaNorm + ctx.CaReduction, ConverterType.Length), base.LengthUnitStr, this.explanationsProvider.GetString("ca1LoadDirection"));
 				string ca1pr2 = FormulasBlock.GetNewExplanation("c_{a,red} =", base.ToStr(ctx.CaReduction, ConverterType.Length), base.LengthUnitStr, this.explanationsProvider.GetString("ca1Reduction"));
 				// These two lines appear only when the cap is shown, because c_a2,max and s take
 				// part in no other formula of this section.
