@@ -42,11 +42,11 @@ namespace PrideZa.Connections.Report.Formulas.CAN
 
             // Resistance is zero when there is no compression. For example, phi 0.65, mu 0.4 and C
             // 100 kN give Vr = 26 kN.
-            formulasBlock.NewEquation($"V_r = \\phi_c \\cdot \\mu \\cdot C =", ToStr(ctx.Vr, ConverterType.ForcePerAreaInMm), ForceUnitStr, conditionMark, $"V =", ToStr(ctx.V, ConverterType.ForcePerAreaInMm), ForceUnitStr);
+            formulasBlock.NewEquation($"V_r = \\phi_c \\cdot \\mu \\cdot C =", ToStr(ctx.Vr, ConverterType.Force), ForceUnitStr, conditionMark, $"V =", ToStr(ctx.V, ConverterType.Force), ForceUnitStr);
             formulasBlock.NewPlainHtml(this.explanationsResourceProvider.GetString(nameof(ExplanationsResource.Where)));
             formulasBlock.AddNewExplanation("\\phi_c =", ToStr(ctx.PhiC, ConverterType.Ratio), null, this.explanationsResourceProvider.GetString(nameof(ExplanationsResource.PhiC)));
             formulasBlock.AddNewExplanation("\\mu =", ToStr(ctx.FrictionCoefficient, ConverterType.Ratio), null, this.explanationsResourceProvider.GetString(nameof(ExplanationsResource.FrictionCoeff)));
-            formulasBlock.AddNewExplanation("C =", ToStr(ctx.CompForce, ConverterType.ForcePerAreaInMm), ForceUnitStr, this.explanationsResourceProvider.GetString(nameof(ExplanationsResource.CompressiveForce)));
+            formulasBlock.AddNewExplanation("C =", ToStr(ctx.CompForce, ConverterType.Force), ForceUnitStr, this.explanationsResourceProvider.GetString(nameof(ExplanationsResource.CompressiveForce)));
 
             formulasBlock.GetExplanations();
 
