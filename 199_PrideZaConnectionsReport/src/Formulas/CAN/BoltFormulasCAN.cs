@@ -174,9 +174,9 @@ namespace PrideZa.Connections.Report.Formulas.CAN
             // The factor 2 counts two shear planes, one on each side of the bolt, over the
             // tear-out length l.
             var formulaAgv = FormulasBlock.GetNewFormula("A_{gv} = 2 \\cdot l \\cdot t", this.explanationsResourceProvider.GetString(nameof(ExplanationsResource.Where)).ToLower());
-            // The length is formatted with the Decimeters converter while t uses Milimeters; the
+            // The length is formatted with the Milimeters converter, the same as t; the
             // printed unit follows whatever that converter produces.
-            var formulaAgvExplanation = FormulasBlock.GetNewExplanation("l =", this.ToStr(ctx.TearOutDistance, ConverterType.Decimeters), LengthUnitStr, this.explanationsResourceProvider.GetString(nameof(ExplanationsResource.HoleD)));
+            var formulaAgvExplanation = FormulasBlock.GetNewExplanation("l =", this.ToStr(ctx.TearOutDistance, ConverterType.Milimeters), ThicknessUnitStr, this.explanationsResourceProvider.GetString(nameof(ExplanationsResource.HoleD)));
             var formulaAgvTExplanation = FormulasBlock.GetNewExplanation("t =", ToStr(ctx.CriticalPlateThicknessTearOut, ConverterType.Milimeters), ThicknessUnitStr, this.explanationsResourceProvider.GetString(nameof(ExplanationsResource.t)));
             string formulaAgvWrapped = this.explanationsResourceProvider.GetString(nameof(ExplanationsResource.AgvHeader)) + FormulasBlock.UlWrapper(formulaAgv + FormulasBlock.LiWrapper(FormulasBlock.UlWrapper(formulaAgvExplanation + formulaAgvTExplanation)));
             formulasBlock.AddNewExplanation("A_{gv} =", ToStr(ctx.ShearAreaTearOut, ConverterType.MilimetersSquared), AreaUnitStr, formulaAgvWrapped, true);
