@@ -280,9 +280,9 @@ public class AnchorFormulasEN : AnchorageFormulasGenerator
 	private string GetConcretePulloutResistanceForHookOrReinforcement(BoltCheckResData ctx)
 	{
         string rel = ctx.UnityCheckConcretePullOutRes > 1 ? FormulasBlock.GetHTMLRel("<") : FormulasBlock.GetHTMLRel(">=");
-        // The length relation is chosen from the ratio AnchorageLengthMinimum /
-        // AnchorageLengthRequired, not from the design length printed beside it.
-        string relLength = (ctx.AnchorageLengthMinimum / ctx.AnchorageLengthRequired) > 1 ? FormulasBlock.GetHTMLRel("<") : FormulasBlock.GetHTMLRel(">=");
+        // The length relation compares the design length l_bd with l_b,min, the two values
+        // printed on either side of it.
+        string relLength = ctx.AnchorageLengthDesign < ctx.AnchorageLengthMinimum ? FormulasBlock.GetHTMLRel("<") : FormulasBlock.GetHTMLRel(">=");
 
 		FormulasBlock fb = new(asListOfLines: true);
         fb.NewHeader(explanationsResourceProvider.GetString(nameof(IExplanations.PulloutRes)), CodeReferenceProvider.GetConcrete(ReferenceConcrete.AnchorageOfHookedBars));
