@@ -69,7 +69,7 @@ public class BasePlateShearFormulasEN : FormulasGenerator
     {
         // Here the utilization stands on the left and 1.0 on the right, so the symbols are not
         // swapped. A value of 1 or less prints "<=" and anything else prints ">".
-        string htmlRel = ((!(ctx.UnityCheck <= 1.0)) ? FormulasBlock.GetHTMLRel(">") : FormulasBlock.GetHTMLRel("<="));
+        string htmlRel = ((!(ctx.MaxUnityCheck <= 1.0)) ? FormulasBlock.GetHTMLRel(">") : FormulasBlock.GetHTMLRel("<="));
         FormulasBlock formulasBlock = new FormulasBlock(NewPageBeforeExplanations: true);
         formulasBlock.NewHeader(explanations.GetString("UtilizationInShear"));
         if (GALVENO.Connections.Data.ShearForceTransferMethodsExtensions.IsShearForceTransferedByShearLug(ctx.ShearForceTransferMethod))
