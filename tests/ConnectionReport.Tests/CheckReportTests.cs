@@ -243,12 +243,13 @@ public class CheckReportTests(ITestOutputHelper output)
     }
 
     /// <summary>
-    /// The EN code as these tests check by it: the factory's metric steel settings, EN 1993-1-8:2005 and
+    /// The EN code as these tests check by it: the factory's metric steel settings, EN 1993-1-8:2005 (or the edition given) and
     /// its clause references.
     /// </summary>
-    private static (SteelEN Steel, CodeEditionData Edition, PrideZa.SteelCommon.PresentationLogic.CodeReferences.Providers.ICodeReferenceProvider CodeReferences) CodeEN()
+    private static (SteelEN Steel, CodeEditionData Edition, PrideZa.SteelCommon.PresentationLogic.CodeReferences.Providers.ICodeReferenceProvider CodeReferences) CodeEN(
+        SteelCodeEdition steelEdition = SteelCodeEdition.EN_1993_1_8_2005)
     {
-        var edition = new CodeEditionData { SteelEdition = SteelCodeEdition.EN_1993_1_8_2005 };
+        var edition = new CodeEditionData { SteelEdition = steelEdition };
         return (new FactorySettingsSteelEN().Metric, edition, new PrideZa.SteelCommon.PresentationLogic.CodeReferences.Factory.CodeReferenceFactory(
             new PrideZa.SteelCommon.PresentationLogic.CodeReferences.Loader.CodeReferenceLoader()).GetCodeReferenceProvider(CodeType.ECEN, edition, Culture));
     }
@@ -361,6 +362,22 @@ public class CheckReportTests(ITestOutputHelper output)
         Assert.Contains("\\(F_{b,Rd} = \\frac{ k_1 \\space \\alpha_b \\space f_u \\space d \\space t}{ \\gamma_{M2}} = \\) 237.6 kN", html);
         // The interaction 30 / 94.1 + 60 / (1.4 x 141.1) = 0.62.
         Assert.Contains("\\frac{F_{t,Ed}}{1.4 \\space F_{t,Rd}} = \\) 0.62 &le; 1.0", html);
+    }
+
+    [Fact]
+    public async Task Bolt_bearing_formula_of_the_2024_edition_closes_each_brace_it_opens()
+    {
+        var (bolts, _, _) = CheckEndPlateConnection(SteelCodeEdition.EN_1993_1_8_2024);
+        var governing = ToReported((BoltCheckResDataExt)bolts.Values.MaxBy(b => b.MaxUnityCheck)!);
+        var formulas = FormulasOfEN(SteelCodeEdition.EN_1993_1_8_2024);
+
+        string html = await BuildInCulture(() => new FormulasOnly(() =>
+            formulas.GetFormulasGenerator(PrideZa.ConnectionBasicTypes.Data.ConnOutputType.Bolt).GetFormulas(governing)));
+
+        // EN 1993-1-8:2024 with the factory's limited deformations: alpha_b = e_1 / d_0 = 40 / 22 = 1.82,
+        // alpha_b,red = 0.8 x 1.82 = 1.45, F_b,Rd,red = k_m alpha_b,red f_u d t / gamma_M2 = 1.45 x 490 x 20 x 20 / 1.25 = 228.1 kN,
+        // its fraction closed once before the value.
+        Assert.Contains("\\(F_{b,Rd,red} = \\frac{ k_m \\space \\alpha_{b,red} \\space f_u \\space d \\space t}{ \\gamma_{M2}} = \\) 228.1 kN", html);
     }
 
     [Fact]
@@ -514,9 +531,9 @@ public class CheckReportTests(ITestOutputHelper output)
     }
 
     /// <summary>The EN code's formulas as the report's formulas factory gives them: EN 1993, its clause references.</summary>
-    private static PrideZa.Connections.Report.Formulas.CodeObjFactory FormulasOfEN()
+    private static PrideZa.Connections.Report.Formulas.CodeObjFactory FormulasOfEN(SteelCodeEdition steelEdition = SteelCodeEdition.EN_1993_1_8_2005)
     {
-        var (_, edition, codeReferences) = CodeEN();
+        var (_, edition, codeReferences) = CodeEN(steelEdition);
         return new(CodeType.ECEN, codeReferences, new ExplanationsResourceProvider(Culture), new CheckResultDetailsResourceProvider(Culture),
             new ConnectionChecksResourceProvider(Culture), new SharedSettingsResourceProvider(Culture), edition);
     }
@@ -534,6 +551,10 @@ public class CheckReportTests(ITestOutputHelper output)
     /// case, as tests/ConnectionCheck.Tests sets it up.
     /// </summary>
     private static (IDictionary<int, IBaseCheckResData> Bolts, Dictionary<int, WeldCheckResDataExt> Welds, BoltGrid Grid) CheckEndPlateConnection(params int[] boltsInBending)
+        => CheckEndPlateConnection(SteelCodeEdition.EN_1993_1_8_2005, boltsInBending);
+
+    /// <summary>The same check by the given edition of EN 1993-1-8.</summary>
+    private static (IDictionary<int, IBaseCheckResData> Bolts, Dictionary<int, WeldCheckResDataExt> Welds, BoltGrid Grid) CheckEndPlateConnection(SteelCodeEdition steelEdition, params int[] boltsInBending)
     {
         var s355 = new ConnectionCheck.Tests.Steel("S355", 355e6, 490e6);
         var endPlate = new Plate { UniqueId = 10, Name = "EP1", Thickness = 0.020, Material = s355, Geometry = Plate.Rectangle(0.150, 0.150) };
@@ -588,7 +609,7 @@ public class CheckReportTests(ITestOutputHelper output)
 
         SteelEN steel = new FactorySettingsSteelEN().Metric;
         var settings = new SteelSettings(steel);
-        var edition = new CodeEditionData { SteelEdition = SteelCodeEdition.EN_1993_1_8_2005 };
+        var edition = new CodeEditionData { SteelEdition = steelEdition };
         ICheckCalculator check = new CheckCalculatorEN(
             CodeBridgeFactory.CreateCodeBridge(CodeType.ECEN, settings, edition, 0), edition, settings, DetailingFactory.CreateConstraints(CodeType.ECEN, settings));
 

@@ -350,13 +350,13 @@ namespace PrideZa.Connections.Report.Formulas.EN
             }
             else if (isThinPlate)
             {
-                fb.NewEquation($@"{bearingResistanceSymbol} = \frac{{ {k_b}k_m \space {alphaSymbol} \space k_t \space f_u \space d \space t}}{{ "+ safetyFactor + @"}} = ",
+                fb.NewEquation($@"{bearingResistanceSymbol} = \frac{{ {k_b}k_m \space {alphaSymbol} \space k_t \space f_u \space d \space t}}{{ "+ safetyFactor + @"} = ",
                 ToStr(ctx.BoltBearingResistance, ConverterType.ForceConverter), ForceUnitStr, relation,
                 @"F_{b,Ed} = ", ToStr(ctx.BoltBearingForce, ConverterType.ForceConverter), ForceUnitStr);
             }
             else
             {
-                fb.NewEquation($@"{bearingResistanceSymbol} = \frac{{ {k_b}k_m \space {alphaSymbol} \space f_u \space d \space t}}{{ " + safetyFactor + @"}} = ",
+                fb.NewEquation($@"{bearingResistanceSymbol} = \frac{{ {k_b}k_m \space {alphaSymbol} \space f_u \space d \space t}}{{ " + safetyFactor + @"} = ",
                 ToStr(ctx.BoltBearingResistance, ConverterType.ForceConverter), ForceUnitStr, relation,
                 @"F_{b,Ed} = ", ToStr(ctx.BoltBearingForce, ConverterType.ForceConverter), ForceUnitStr);
             }
