@@ -33,9 +33,9 @@ namespace PrideZa.Connections.Report.Formulas.HK
         /// </summary>
         private string GetConcreteBlockCompressiveResistanceFormula(ConcreteBlockCheckResData ctx)
         {
-            // A stress unity check up to and including 1.00 prints resistance ">=" stress; above
-            // it "<".
-            string rel = ctx.UnityCheckStress <= 1.00 ? FormulasBlock.GetHTMLRel(">=") : FormulasBlock.GetHTMLRel("<");
+            // A stress unity check up to and including 1.00 prints stress "<=" resistance; above
+            // it ">".
+            string rel = ctx.UnityCheckStress <= 1.00 ? FormulasBlock.GetHTMLRel("<=") : FormulasBlock.GetHTMLRel(">");
             FormulasBlock fb = new FormulasBlock(true);
             fb.NewHeader(resFormulaProvider.GetString("ConcreteBlockBearingRes"), CodeReferences.HK.CrtBlockCompRes);
 
