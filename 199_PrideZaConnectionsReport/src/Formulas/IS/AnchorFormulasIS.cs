@@ -167,9 +167,9 @@ public class AnchorFormulasIS : AnchorageFormulasGenerator
 			}
 			else
 			{
-				// ψ_M,N = 2 − z/h_ef with a floor of 1. With z = 60 and h_ef = 100 it is 1.4, and
-				// with z ≥ h_ef it is 1.
-				string newFormula10 = FormulasBlock.GetNewFormula("\\psi_{M,N} = 2 - \\frac{z}{h_{ef}} \\ge 1", ((IResourceProvider)explanations).GetString("Where").ToLower());
+				// ψ_M,N = 2 − z/(1.5·h_ef) with a floor of 1. With z = 60 and h_ef = 100 it is 1.6, and
+				// with z ≥ 1.5·h_ef it is 1.
+				string newFormula10 = FormulasBlock.GetNewFormula("\\psi_{M,N} = 2 - \\frac{z}{" + ToStr(1.5, encode: true) + " \\cdot h_{ef}} \\ge 1", ((IResourceProvider)explanations).GetString("Where").ToLower());
 				string newExplanation15 = FormulasBlock.GetNewExplanation("z =", ToStr(ctx.LeverArm, ConverterType.Mm_rounded), LengthUnitStr, ((IResourceProvider)explanations).GetString("leverArm"));
 				text9 = ((IResourceProvider)explanations).GetString("psiMNExplanation") + FormulasBlock.UlWrapper(newFormula10 + FormulasBlock.LiWrapper(FormulasBlock.UlWrapper(newExplanation15 + newExplanation7)));
 			}
@@ -203,9 +203,9 @@ public class AnchorFormulasIS : AnchorageFormulasGenerator
 
 	public override string GetAnchorSteelShearResistanceFormula(ConnectionPlugIn.BoltCheckResData ctx)
 	{
-		// Only the GapNoMortar contact type uses the lever-arm formula. Every other contact type,
-		// including mortar with grout, is treated as shear without a lever arm.
-		if (ctx.BasePlateContactType != BasePlateContactType.GapNoMortar)
+		// The GapNoMortar contact type and mortar contact with a non-zero grout thickness use the
+		// lever-arm formula. Every other contact type is treated as shear without a lever arm.
+		if (ctx.BasePlateContactType != BasePlateContactType.GapNoMortar && !ctx.BasePlateContactType.IsMortarContactTypeWithNonZeroGrout(ctx.GroutTh))
 		{
 			return GetAnchorSteelShearResistanceFormulaWithoutLeverArm(ctx);
 		}
