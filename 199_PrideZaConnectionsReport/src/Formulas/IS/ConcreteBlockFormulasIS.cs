@@ -37,7 +37,7 @@ namespace PrideZa.Connections.Report.Formulas.IS
 		{
 			// The relation sign depends only on the unity check. A value of exactly 1.0 counts as
 			// passing and gets the same sign as any lower value.
-			string hTMLRel = ((ctx.UnityCheckStress <= 1.0) ? FormulasBlock.GetHTMLRel(">=") : FormulasBlock.GetHTMLRel("<"));
+			string hTMLRel = ((ctx.UnityCheckStress <= 1.0) ? FormulasBlock.GetHTMLRel("<=") : FormulasBlock.GetHTMLRel(">"));
 			FormulasBlock formulasBlock = new FormulasBlock();
 			formulasBlock.NewHeader(_explanationsResourceProvider.GetString("ConcreteBlockBearingRes"), PrideZa.SteelCommon.Translations.CodeReferences.IS.CrtBlockCompRes_IS456_Cl7_34_4);
 			// When zero-stress areas are present, the block returns with only the header and a
@@ -72,7 +72,7 @@ namespace PrideZa.Connections.Report.Formulas.IS
 		/// </summary>
 		private string GetConcreteBlockCompressiveResistanceFormula_IS800_Cl7_4(ConcreteBlockCheckResData ctx)
 		{
-			string hTMLRel = ((ctx.UnityCheckStress <= 1.0) ? FormulasBlock.GetHTMLRel(">=") : FormulasBlock.GetHTMLRel("<"));
+			string hTMLRel = ((ctx.UnityCheckStress <= 1.0) ? FormulasBlock.GetHTMLRel("<=") : FormulasBlock.GetHTMLRel(">"));
 			FormulasBlock formulasBlock = new FormulasBlock();
 			formulasBlock.NewHeader(_explanationsResourceProvider.GetString("ConcreteBlockBearingRes"), PrideZa.SteelCommon.Translations.CodeReferences.IS.CrtBlockCompRes_IS800_Cl7_4);
 			// The check is the same as in the IS 456 variant, but the note used here refers to
