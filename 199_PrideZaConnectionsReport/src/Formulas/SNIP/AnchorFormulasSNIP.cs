@@ -208,9 +208,9 @@ namespace PrideZa.Connections.Report.Formulas.SNIP
 			string npPsicrFormula = FormulasBlock.GetNewFormula("N_{n,p} \\cdot \\psi_c = k_2 \\cdot A_h \\cdot R_{bn}");
 			string npPsicrExp = this.explanationsResourceProvider.GetString("NnpPsiC_SNIP") + FormulasBlock.UlWrapper(npPsicrFormula);
 
-			// The value printed for N_{n,p}·psi_c is the same ConcretePullOutResistance as
-			// N_{ult,p} in the main equation above. No separate field is read for the product.
-			formulaBuilder.AddNewExplanation("N_{n,p} \\cdot \\psi_c = ", this.ToStr(ctx.ConcretePullOutResistance, ConverterType.Force), ForceUnitStr, npPsicrExp, true);
+			// The value printed for N_{n,p}·psi_c is N_{ult,p} from the main equation above
+			// multiplied back by gamma_bt and gamma_Np. No separate field is read for the product.
+			formulaBuilder.AddNewExplanation("N_{n,p} \\cdot \\psi_c = ", this.ToStr(ctx.ConcretePullOutResistance * ctx.GammaBt_SNIP * ctx.GammaNp_SNIP, ConverterType.Force), ForceUnitStr, npPsicrExp, true);
 			formulaBuilder.AddNewExplanation("k_2 =", this.ToStr(ctx.CoeffK2PullOut, ConverterType.Coeff), null, this.explanationsResourceProvider.GetString("CoeffK2PullOut_SNIP"));
 
 			// The washer size is printed with the constraint d_h ≤ 6·t_h + d. The t_h line that
