@@ -864,11 +864,11 @@ public class CodeSettingsProvider : ICodeSettingsProvider
 			string.Empty,
 			CodeReferences.SNIP.Detailing));
 
-		// The slip-resistance label here shows the concrete block friction coefficient, not the
-		// bolt slip-resistance field used by the other codes.
+		// The slip-resistance label here shows the bolt slip-resistance field used by the other
+		// codes.
 		viewModel.Add(new CodeSettingsTableRow(
 			connectionChecksResourceProvider.GetString("FrictionCoefficientPboltSNIP"),
-			Convert(ccConverter, calculation.Analysis.ConcreteBlock.FrictionCoefficientConcrete),
+			Convert(ccConverter, calculation.Analysis.AnalysisGeneral.FrictionCoefficientInSlipResistance),
 			ccUnitSign,
 			CodeReferences.SNIP.PreBoltFrictionCoeff));
 
