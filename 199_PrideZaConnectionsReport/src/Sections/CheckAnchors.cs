@@ -148,8 +148,8 @@ public class CheckAnchors : IReportSection
 		{
 			new TableColumnDefinition("Name", "Anchor", null),
 			new TableColumnDefinition("N", "N", forceUnitConverter),
-			new TableColumnDefinition("N", "Vx", forceUnitConverter),
-			new TableColumnDefinition("N", "Vy", forceUnitConverter)
+			new TableColumnDefinition("Vx", "Vx", forceUnitConverter),
+			new TableColumnDefinition("Vy", "Vy", forceUnitConverter)
 		};
 		SimpleTable table = new SimpleTable(anchorLoads, columnDefinitions);
 		return ProtocolHelpers.WriteSimpleTable(table, cultureInfo);
