@@ -78,8 +78,8 @@ namespace PrideZa.Connections.Report.Sections.CostEstimationReport.CostEstimatio
 
         private IList<CostEstimationReportItemWeld> GroupPJPWeldResultsByThroatThickness(IList<CostEstimationItemWeld> costEstimationItems)
         {
-            // Grouped by throat thickness, yet the row shows leg size under the plate thickness
-            // column, so items sharing a throat but not a leg size still collapse to one row.
+            // Grouped by throat thickness; the row shows that throat under the plate thickness
+            // column, so items sharing a throat collapse to one row.
             var groupedCostItems = costEstimationItems.GroupBy(c => c.ThroatThickness);
             IList<CostEstimationReportItemWeld> reportItems = new List<CostEstimationReportItemWeld>();
             foreach (var item in groupedCostItems)
@@ -89,7 +89,7 @@ namespace PrideZa.Connections.Report.Sections.CostEstimationReport.CostEstimatio
                     Name = this.connectionChecksResourceProvider.GetString("PJPButtWeld"),
                     ThroatThickness = double.NaN,
                     LegSize = double.NaN,
-                    PlateThickness = item.First(c => c.ThroatThickness == item.Key).LegSize,
+                    PlateThickness = item.Key,
                     TotalWeight = item.Where(c => c.ThroatThickness == item.Key).Sum(c => c.TotalWeight) * this.reportData.MassConversionFactor,
                     UnitCost = item.First(c => c.ThroatThickness == item.Key).UnitCost / this.reportData.MassConversionFactor,
                     Cost = item.Sum(c => c.Cost),
