@@ -136,9 +136,9 @@ public sealed class FireDesignSettings : IReportSection
 			// This row restarts the 250 width because the "Applied" row above it used the standard
 			// width.
 			ConnReportHelper.AppendTableLine_SetColumnsWidth(stringBuilder, 250, Resources.Encasement, GetFireProtectionEncasementDescription(fireDesignSettings.FireProtection.Encasement));
-			// Unlike its neighbours, cp is written as stored, without passing through
-			// specificHeatConverter. Only its header label takes its unit from that converter.
-			ConnReportHelper.AppendTableLine_EnforceStandardColumnWidth(stringBuilder, string.Join(" ", Resources.SpecificHeat, ProtocolHelpers.WriteSubscriptValue("c", "p"), $"[{GetHtmlUnit(specificHeatConverter)}]"), fireDesignSettings.FireProtection.SpecificHeatCp);
+			// Like its neighbours, cp passes through specificHeatConverter, the same converter its
+			// header label takes its unit from.
+			ConnReportHelper.AppendTableLine_EnforceStandardColumnWidth(stringBuilder, string.Join(" ", Resources.SpecificHeat, ProtocolHelpers.WriteSubscriptValue("c", "p"), $"[{GetHtmlUnit(specificHeatConverter)}]"), ValueConverter(fireDesignSettings.FireProtection.SpecificHeatCp, specificHeatConverter));
 			ConnReportHelper.AppendTableLine_EnforceStandardColumnWidth(stringBuilder, string.Join(" ", Resources.Thickness, ProtocolHelpers.WriteSubscriptValue("d", "p"), $"[{GetHtmlUnit(thicknessConverter)}]"), ValueConverter(fireDesignSettings.FireProtection.ThicknessDp, thicknessConverter));
 			ConnReportHelper.AppendTableLine_EnforceStandardColumnWidth(stringBuilder, string.Join(" ", Resources.ThermalConductivity, ProtocolHelpers.WriteSubscriptValue("λ", "p"), $"[{GetHtmlUnit(thermalConductivityConverter)}]"), ValueConverter(fireDesignSettings.FireProtection.ThermalConductivityLambdaP, thermalConductivityConverter));
 			ConnReportHelper.AppendTableLine_EnforceStandardColumnWidth(stringBuilder, string.Join(" ", Resources.UnitMass, ProtocolHelpers.WriteSubscriptValue("ρ", "p"), $"[{GetHtmlUnit(massToVolumeConverter)}]"), ValueConverter(fireDesignSettings.FireProtection.UnitMassRhoP, massToVolumeConverter));
