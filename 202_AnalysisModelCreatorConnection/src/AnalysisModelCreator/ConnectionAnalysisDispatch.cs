@@ -59,7 +59,7 @@ namespace AnalysisModelCreator
 			if (connectorGrossArea < 1e-08) // Essentially zero
 			{
 				double diameter = defaultDiameter;
-				connectorGrossArea = Math.PI * diameter * diameter;
+				connectorGrossArea = Math.PI * diameter * diameter / 4.0;
 				fu = defaultFu;
 			}
 
