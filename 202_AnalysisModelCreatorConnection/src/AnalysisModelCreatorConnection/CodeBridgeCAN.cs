@@ -293,8 +293,8 @@ public class CodeBridgeCAN : ICodeBridge
 
     public double AnchorShearResistance(SyneLin.ConnectionCalculator.BoltData boltData, SyneLin.Connections.Model.IConnector connector, IOpenAnchorGrid anchorGrid)
     {
-        // Tensile area times fu is returned without any phi factor.
-        return connector.Properties.ConnectorTensileArea * connector.Properties.fu;
+        // Tensile area times fu, scaled by 0.6 and the bolt phi factor.
+        return 0.6 * steelSettings.Calculation.Analysis.CodeFactors.BoltsPhib * connector.Properties.ConnectorTensileArea * connector.Properties.fu;
     }
 
     public bool IsQuadLinearMaterialModel()
