@@ -61,6 +61,24 @@ public class WeldRuleTests
     }
 
     [Fact]
+    public void CSA_fillet_weld_of_a_plate_on_a_member_is_checked()
+    {
+        var onPlate = WeldCheckTests.FilletOnEndPlate(0.005);
+        var flange = (Plate)onPlate.ConnectedParts[1];
+        var onMember = new Weld
+        {
+            UniqueId = 1, Name = "W1", WeldType = WeldTypeCode.Fillet, Size = 0.005, Material = onPlate.Material, Placement = onPlate.Placement, Geometry = onPlate.Geometry,
+            ConnectedParts = [onPlate.ConnectedParts[0], new SyneLin.Connections.Model.ConnectedBeam { UniqueId = 11, Name = "B1", Thickness = flange.Thickness, Material = flange.Material }],
+        };
+
+        var result = Check(Calculators.CAN(new FactorySettingsSteelCAN().Metric), onMember, WeldCheckTests.TransverseForce(300e3, 0.005));
+
+        // Not two plates at an angle, so V_r keeps the factor 1.5 for a transverse load.
+        Assert.True(result.UseDirectionalStrengthIncrease);
+        Assert.Equal(0.67 * 0.67 * 1e-4 * 560e6 * 1.5, result.WeldResistance, 0);
+    }
+
+    [Fact]
     public void AISC_fillet_weld_follows_J2_4_in_LRFD_and_ASD()
     {
         var welds = new WeldStructData { ConnectionWelds = { [1] = WeldCheckTests.FilletOnEndPlate(0.005, WeldTypeCode.DoubleFillet) } };

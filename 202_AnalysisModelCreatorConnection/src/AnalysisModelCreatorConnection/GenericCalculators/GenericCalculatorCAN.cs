@@ -7,8 +7,8 @@ namespace AnalysisModelCreatorConnection.GenericCalculators;
 public static class GenericCalculatorCAN
 {
 	/// <summary>
-	/// Both connected parts are assumed to be plates, otherwise the null-forgiving dereference
-	/// throws. Plates count as parallel within 1 degree (π/180 rad).
+	/// Returns false unless both connected parts are plates.
+	/// Plates count as parallel within 1 degree (π/180 rad).
 	/// </summary>
 	private static bool IsSingleSidedFilletWeldAndNotParrallelConnectedPlates(IOpenWeld weld)
 	{
@@ -18,6 +18,10 @@ public static class GenericCalculatorCAN
 		var firstPlate = weld.ConnectedParts[1] is IPlate plateBtr
 			? plateBtr
 			: null;
+		if (secondPlate == null || firstPlate == null)
+		{
+			return false;
+		}
 		return !secondPlate!.IsParallelTo(firstPlate!,
 			Math.PI / 180)
 			&& weld.WeldType.IsOneSideFillet();
