@@ -136,6 +136,24 @@ public class BoltCheckTests(ITestOutputHelper output)
     }
 
     [Fact]
+    public void IS_bolt_through_a_6_mm_packing_keeps_its_full_shear_resistance()
+    {
+        var packing = new Plate { UniqueId = 30, Name = "PK1", Thickness = 0.006, Material = S355 };
+        var bolt = new Bolt(1, BoltAssembly.M20("8.8", 800e6, 640e6), 0, 0);
+        var grid = new BoltGrid { Id = 1, Fasteners = [bolt], ConnectedParts = [new GridPart(EndPlate), new GridPart(packing), new GridPart(Flange)], ShearPlaneThread = true };
+        var planes = new BoltInternalForcesShearPlanes { new InternalForce(0, 30e3, 0, 0, 0, 0), new InternalForce(0, 30e3, 0, 0, 0, 0) };
+        var result = new BoltCheckResDataExt();
+        var calculator = new BoltCalculatorIS(result, new FactorySettingsSteelIND().Metric);
+
+        calculator.Initialize(bolt, grid.ConnectedParts, new KeyValuePair<int, string>(1, "LC1"), planes, new Matrix44(), grid,
+            [0.040, 0.040, 0.040], [0.070, 0.070, 0.070], new ConnectorData { Grids = [grid], FillerPlates = [30] });
+        calculator.ExecuteChecks();
+
+        // IS 800 10.3.3.3: beta_pk = 1 - 0.0125 t_pk only for packing over 6 mm, so V_dsb stays 113.2 / 1.25 = 90.53 kN.
+        Assert.Equal(90.53, result.BoltShearResistance / 1e3, 2);
+    }
+
+    [Fact]
     public void CSA_bolt_bearing_is_governed_by_the_plate_with_the_lowest_scaled_resistance()
     {
         // The bolt sits in a round hole of the 20 mm end plate and in a slotted hole of a 22 mm cleat.

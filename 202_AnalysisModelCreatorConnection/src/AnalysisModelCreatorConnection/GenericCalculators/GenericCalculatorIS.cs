@@ -72,9 +72,9 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
 
         public static bool IsPackingReductionApplicable(double packingThickness)
         {
-            // Thickness is in metres, and exactly 6 mm already triggers the reduction, despite the
+            // Thickness is in metres, and the reduction applies only above 6 mm, as in the
             // comment below.
-            return packingThickness >= 0.006;
+            return packingThickness > 0.006;
         }
 
         public static double GetPackingReductionFactor(double packingThickness)
