@@ -123,9 +123,12 @@ namespace PrideZa.DataModel.Converters
             }
 
             // Check if an object was already converted on a higher level
-            if (_parentContext != null && _parentContext._processedItemsMap.TryGetValue(itemKey, out var parentPair))
+            for (var ancestor = _parentContext; ancestor != null; ancestor = ancestor._parentContext)
             {
-                return parentPair.Target;
+                if (ancestor._processedItemsMap.TryGetValue(itemKey, out var parentPair))
+                {
+                    return parentPair.Target;
+                }
             }
 
             // create and store object in cache
