@@ -208,10 +208,6 @@ public class GcssDxfSelector(IUnitsProvider units) : SyneLin.DxfSelector.DxfSele
 				// re-picking an area replaces the earlier entry instead of stacking on it.
 				for (int k = 0; k < items.Count(); k++)
 				{
-					if (j == k)
-					{
-						continue;
-					}
 					clipperController.Clear();
 					clipperController.Add(new Region2D(selection[j].Polyline), new Region2D(items.ElementAt(k)));
 					if (clipperController.Intersection().Count() != 0 && !list6.Contains(selection[j]))
