@@ -68,4 +68,17 @@ public class GcssEditorTests
 		editor.RaiseChangeData(new List<StringParam> { new StringParam { Value = "Materials" } });
 		Assert.Equal(0.02, editor.GetCrossSectionCharacteristics(read, new GcssDrawingSetup()).A, 12);
 	}
+
+	[Fact]
+	public void Fibres_calculated_right_after_reading_use_the_built_section()
+	{
+		var data = new GcssData();
+		data.CssComponents[1] = Component(1, L);
+		var editor = Editor(data);
+		GcssData read = editor.ReadData();
+
+		editor.CalculateFibres(read);
+
+		Assert.Equal(0.0066, editor.GetCrossSectionCharacteristics(read, new GcssDrawingSetup()).A, 12);
+	}
 }

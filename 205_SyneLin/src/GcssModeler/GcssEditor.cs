@@ -175,9 +175,9 @@ namespace SyneLin.GcssModeler
                     case TaskID.CleanData:
                         // Clears only the mesh and results fields. The results local declared in
                         // the DesignData case shares this switch scope and shadows the field, so
-                        // this line assigns the local and the cached results stay in place.
+                        // the field is named through this.
                         mesh = null;
-                        results = null;
+                        this.results = null;
                         break;
                 }
             }
@@ -278,13 +278,14 @@ namespace SyneLin.GcssModeler
         }
 
         /// <summary>
-        /// Uses the cached css and mesh fields as they are, without building them. If no section or
-        /// mesh has been made since the last clean, they may be null.
+        /// Uses the cached section and mesh, building them first if they have not been made since
+        /// the last clean.
         /// </summary>
         public GcssFibresMessenger CalculateFibres(GcssData data)
         {
             IMaterialContainerConversionTable convTable = new ConversionTableAdapter(data.Materials);
-            GALVENO.Services.Common.ICrossSectionFResults cssResults = GetResults(css, mesh);
+            GALVENO.StructModel.Libraries.CrossSection.ICrossSection builtCss = GetCrossSection(data.CssComponents, data.StressPoints, convTable);
+            GALVENO.Services.Common.ICrossSectionFResults cssResults = GetResults(builtCss, GetMesh(builtCss));
             if (cssResults.Status != GALVENO.Services.Common.CrossSectionFStatus.OK)
             {
                 // When the solver status is not OK, old values are removed from every stress point
