@@ -48,7 +48,7 @@ namespace SyneLin.GcssModeler
 		{
 			get
 			{
-				return (Rect2D)rect;
+				return (Rect2D)Rect.Transform(rect, transformation);
 			}
 		}
 
