@@ -234,11 +234,11 @@ namespace SyneLin.SlabModeler.DxfSelector
             Discretize(discretizeAngle, array2, out polylines2);
             Discretize(discretizeAngle, array3, out innerLines);
 			// Regions are built only when there is exactly one outline. Any other count gives
-			// null, and ResultData and DrawRegions then enumerate that null. Discretizing runs
+			// an empty list, so ResultData and DrawRegions enumerate no regions. Discretizing runs
 			// first so innerLines is always set on return.
 			if (array.Count() != 1)
 			{
-				return null;
+				return new List<IRegion2D>();
 			}
 			// The outline vertex list drops a closing point that repeats the start within 1e-4. A
 			// closed square of 5 points becomes 4 for the inside test.
