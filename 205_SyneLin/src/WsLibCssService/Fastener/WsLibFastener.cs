@@ -46,6 +46,7 @@ namespace SyneLin.WsLibCssService.Fastener
             {
                 mprlElem = boltAssembly.CreateMprlElementData(data, convTable);
                 fastenerType = FastenerType.BoltAssemblyMaterial;
+                if (mprlElem == null) return new ObjectParam { Value = null };
                 // For bolts the country code is read from the record's own
                 // "IMprlMaterial.CountryCode" property. If that property is absent, ctryCode stays
                 // null and the Enum.Parse below throws.
