@@ -573,11 +573,11 @@ namespace SyneLin.WsLibCssService.Grcs
                     scene.AddBlockInsert(stirrupScene, 1, rotationAngle * 180 / Math.PI);
                 }
             }
-            // Vertex marks and the chosen outline are drawn only for the Auto method.
-            if (effTorsionCssData.TorsionCssMethod != GrcsTorsionMethod.Auto)
+            // Vertex marks and the chosen outline are not drawn for the Auto method.
+            if (effTorsionCssData.TorsionCssMethod == GrcsTorsionMethod.Auto)
             {
                 return;
-            }// Auto - set vertex marks
+            }// not Auto - set vertex marks
             Matrix m = new Matrix();
             m.Rotate(rotationAngle * 180 / Math.PI);// rotation angle in degree
 
