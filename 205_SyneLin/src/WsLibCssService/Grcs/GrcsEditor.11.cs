@@ -596,6 +596,9 @@ namespace SyneLin.WsLibCssService.Grcs
                 List<int> stirrupsRecordsPoint2;
 
                 WriteData_ReinforcementAction(idContract, type, newReinfRecords, out newReinfRecords2, out stirrupsRecords2, out stirrupsRecordsPoint2);
+
+                stirrupsRecords = stirrupsRecords.Union(stirrupsRecords2).ToList();
+                stirrupsRecordsPoint = stirrupsRecordsPoint.Union(stirrupsRecordsPoint2).ToList();
             }
 
             // Stirrup vertexes and shapes are rebuilt after both passes, so every referenced bar
