@@ -389,7 +389,7 @@ namespace SyneLin.WsLibCssService.Grcs
 				return false;
 			}
 			// Events are detached while bar count and diameters change and reattached before any
-			// return below, except the early bar-count failure, which leaves them detached.
+			// return below.
 			RemoveReinfLayerEvents(reinfSection, layer);
 			var barsWasChangedTemp = true;
 			var layerTypeChanged = opReinf.ChangeLayerType(true);
@@ -408,6 +408,7 @@ namespace SyneLin.WsLibCssService.Grcs
 						message = NonconformityString();
 						if(string.IsNullOrEmpty(message))
 							message = Resources.NotPossibleChangeNumberBar;
+						AddReinfLayerEvents(reinfSection, layer);
 						return false;
 					}
 				}
