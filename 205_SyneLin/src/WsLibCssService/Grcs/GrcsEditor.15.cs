@@ -347,8 +347,8 @@ namespace SyneLin.WsLibCssService.Grcs
 			}
 			stirrup.InpVertexes.RemoveAt(inx);
 			// After the removal, the first remaining vertex raises the change event so the stirrup
-			// shape is rebuilt. At least two vertices remain here, so it is not null.
-			stirrup.InpVertexes.FirstOrDefault().ActiveEventChangeVertex();
+			// shape is rebuilt. When no vertex remains, no event is raised.
+			stirrup.InpVertexes.FirstOrDefault()?.ActiveEventChangeVertex();
 			return true;
 		}
 
