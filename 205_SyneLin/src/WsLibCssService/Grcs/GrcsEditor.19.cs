@@ -38,6 +38,10 @@ namespace SyneLin.WsLibCssService.Grcs
 					if (dataR.Type == TypeIdent.Material.ToString())
 					{
 						MaterialData dataMat = dataR.Value as MaterialData;
+						if (dataMat?.IdMprl == null)
+						{
+							continue;
+						}
 
 						IStorage storage = StorageManager.Instance.GetStorage();
 						MprlFilter filter = new MprlFilter();
@@ -45,8 +49,7 @@ namespace SyneLin.WsLibCssService.Grcs
 						// up among reinforcement materials. The same Steel test selects the
 						// prestress id map further down.
 						filter.ContainerType = ((dataMat.IdMprl != null && dataMat.IdMprl.Type == MaterialType.Steel) ? TableContainerType.Prestress : TableContainerType.Reinforcement);
-						// IdMprl is read here without a null check, so a record without library
-						// data throws here even though the line above allows for null.
+						// Records without library data were skipped above.
 						filter.CountryCodeFilter = dataMat.IdMprl.CountryCode.GetCountryCode();
 						filter.CodeEditionFilter = GetSMCodeEdition((myDataManager as GrcsDataManagerSM).GetSM());
 
@@ -142,13 +145,29 @@ namespace SyneLin.WsLibCssService.Grcs
 								}
 
 								// With user edits, the editor values and user name are written
-								// onto the freshly created material. This throws if mat2 is null,
-								// and the material is never added to the model.
-								if (dataMat.IdMprl.UserEdit)
+								// onto the freshly created material. The material is then added
+								// to the model and paired with the editor id.
+								if (mat2 != null)
 								{
-									IMaterialItem materialItemFactory = MaterialItemFactory.Create(dataMat.IdMprl, Guid.Empty);
-									materialItemFactory.UpdateToSM(dataMat.ReadData(), mat2);
-									mat2.Name = dataMat.IdMprl.UserName;
+									if (dataMat.IdMprl.UserEdit)
+									{
+										IMaterialItem materialItemFactory = MaterialItemFactory.Create(dataMat.IdMprl, Guid.Empty);
+										materialItemFactory.UpdateToSM(dataMat.ReadData(), mat2);
+										mat2.Name = dataMat.IdMprl.UserName;
+									}
+									IStructuralModel smModel = (myDataManager as GrcsDataManagerSM).GetSM();
+									if (mat2 is IMatPrestressSteel)
+									{
+										smModel.MaterialFactory.AddMatPrestressSteel(mat2 as IMatPrestressSteel);
+									}
+									else if (mat2 is IMatReinforcement)
+									{
+										smModel.MaterialFactory.AddMatReinforcement(mat2 as IMatReinforcement);
+									}
+									mat2.Modify();
+									myMaterialTable.RemoveMaterialPair(dataR.Id);
+									myMaterialTable.AddMaterialPair(mat2, dataR.Id);
+									UpdateMaterialToReinforcedSection(dataR.Id, mat2);
 								}
 							}
 						}
@@ -255,6 +274,10 @@ namespace SyneLin.WsLibCssService.Grcs
 									myMaterialTable.AddMaterialPair(mat2, matId);
 									return true;
 								}
+								if (addInConversionTable && idWsMat == matId)
+								{
+									return true;
+								}
 
 								KeyValuePair<int, MaterialData> exitMatMprl = (from m in myDataContract.Materials
 									where m.Key == idWsMat
@@ -293,6 +316,10 @@ namespace SyneLin.WsLibCssService.Grcs
 								if (!myMaterialTable.TryGetModellerMaterialID(mat, out idWsMat) && addInConversionTable)
 								{
 									myMaterialTable.AddMaterialPair(mat, matId);
+									return true;
+								}
+								if (addInConversionTable && idWsMat == matId)
+								{
 									return true;
 								}
 
