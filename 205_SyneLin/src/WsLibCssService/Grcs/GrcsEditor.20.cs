@@ -72,7 +72,8 @@ namespace SyneLin.WsLibCssService.Grcs
                 filter.ContainerType = (newItem.Value.IdMprl != null && newItem.Value.IdMprl.Type == MaterialType.Bar) 
                     ? SyneLin.MprlModel.TableContainerType.RF_Material 
                     : SyneLin.MprlModel.TableContainerType.Material;
-                filter.CountryCodeFilter = newItem.Value.IdMprl.CountryCode.GetCountryCode();
+                if (newItem.Value.IdMprl != null)
+                    filter.CountryCodeFilter = newItem.Value.IdMprl.CountryCode.GetCountryCode();
 
                 notDeleted.Add(newItem.Key);
                 MaterialData oldItem;
@@ -99,7 +100,7 @@ namespace SyneLin.WsLibCssService.Grcs
                 }
 
                 // ReadData is cached -> for including mat.name we have to recreate the material
-                if (!changedMaterials.Any(m => m == newItem.Key))
+                if (!changedMaterials.Any(m => m == newItem.Key) && newItem.Value.IdMprl != null)
                 {
                     // This runs only for keys not yet marked changed, so a key is never added
                     // twice. An empty user name never triggers a change.
