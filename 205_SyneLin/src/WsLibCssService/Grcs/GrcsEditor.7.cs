@@ -499,7 +499,7 @@ namespace SyneLin.WsLibCssService.Grcs
 
 		private ITemplateProvider GetTemplateProvider()
 		{
-			if (File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SyneLin.TemplateFileManagerUI.dll)")))
+			if (!File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SyneLin.TemplateFileManagerUI.dll")))
 			{
 				return null;
 			}
