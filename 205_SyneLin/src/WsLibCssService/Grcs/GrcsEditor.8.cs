@@ -204,9 +204,8 @@ namespace SyneLin.WsLibCssService.Grcs
 
                     if (!string.IsNullOrEmpty(template))
                     {
-                        // The string is passed to XElement.Load, which reads it as a path or URI,
-                        // not as XML text.
-                        XElement root = string.IsNullOrEmpty(template) ? null : XElement.Load(template);
+                        // The string is passed to XElement.Parse, which reads it as XML text.
+                        XElement root = string.IsNullOrEmpty(template) ? null : XElement.Parse(template);
 
                         if (root != null)
                         {
