@@ -469,11 +469,13 @@ namespace SyneLin.WsLibCssService.Grcs
                         (layer.TypeInputPosition as BarTypePosLayerOnCssEdge).LayerEdgeCover.InpValue = barTypePos.LayerEdgeCover.InpValue;
                     }
                 }
-                // This cast assumes the slab rule is an edge rule; a different rule type would
-                // give null here.
-                if ((layer.TypeInputPosition as BarTypePosLayerOnCssEdge).IndexEdge != barTypePos.IndexEdge)
-                    layer.MinNumBarInLayer = 0;
-                (layer.TypeInputPosition as BarTypePosLayerOnCssEdge).IndexEdge = barTypePos.IndexEdge;
+                // The edge index is written back only when the slab rule is an edge rule.
+                if (layer.TypeInputPosition is BarTypePosLayerOnCssEdge)
+                {
+                    if ((layer.TypeInputPosition as BarTypePosLayerOnCssEdge).IndexEdge != barTypePos.IndexEdge)
+                        layer.MinNumBarInLayer = 0;
+                    (layer.TypeInputPosition as BarTypePosLayerOnCssEdge).IndexEdge = barTypePos.IndexEdge;
+                }
             }
 
         }
