@@ -381,8 +381,8 @@ namespace SyneLin.WsLibCssService.Grcs
             }
             else if (Layer is ReinfBarsGroupNonUniformBase nonUniform && Layer.TypeInputPosition is BarTypePosNonUniformLayerOnCssEdge)
             {
-                // Settings are copied by index; extra entries are appended, but surplus existing
-                // entries beyond the edited count are kept.
+                // Settings are copied by index; extra entries are appended, and surplus existing
+                // entries beyond the edited count are removed.
                 for (int i = 0; i < LayerWs!.LayersSetting!.Count; i++)
                 {
                     if (i >= (Layer as ReinfBarsGroupNonUniformByDiameter)!.LayersSetting.Count)
@@ -393,6 +393,10 @@ namespace SyneLin.WsLibCssService.Grcs
                     {
                         (Layer as ReinfBarsGroupNonUniformByDiameter)!.LayersSetting[i] = LayerWs.LayersSetting[i];
                     }
+                }
+                while ((Layer as ReinfBarsGroupNonUniformByDiameter)!.LayersSetting.Count > LayerWs.LayersSetting.Count)
+                {
+                    (Layer as ReinfBarsGroupNonUniformByDiameter)!.LayersSetting.RemoveAt(LayerWs.LayersSetting.Count);
                 }
                 (Layer as ReinfBarsGroupNonUniformByDiameter)!.TypeLayerDistance = (BarDistanceType)LayerWs.TypeLayerDistance;
                 (Layer as ReinfBarsGroupNonUniformByDiameter)!.UserLayerDistance = LayerWs.UserLayerDistance;
