@@ -36,6 +36,7 @@ namespace SyneLin.WsLibCssService.UI
             // Any item opened earlier is replaced. The return value is false when the factory does
             // not recognise the id.
             this.myCssItem = CssItemFactory.Create(idItem);
+            this.myReport = null;
             return this.myCssItem != null;
         }
 
