@@ -115,6 +115,30 @@ public class TemplateIndexTests : IDisposable
     }
 
     [Fact]
+    public void A_template_replaced_by_a_package_file_named_as_another_template_keeps_its_numbered_files()
+    {
+        Guid beam = Guid.NewGuid();
+        manager.InsertTeplateFile(Template("Beam.contemp", "beam", "Steel"), Guid.Empty, beam);
+        manager.InsertTeplateFile(Template("Column.contemp", "column", "Steel"), Guid.Empty, Guid.Empty);
+
+        // The package replaces the beam template with one whose file is named as the column's.
+        Template("Column.contemp", "new beam", "Steel");
+        var package = new IdeaTemplatesInstallFile();
+        package.Template.Add(new ExpTemplate { ID = beam, FileName = "Column.contemp" });
+        string xml = Path.Combine(import, "package.xml");
+        using (var writer = new StreamWriter(xml))
+        {
+            new XmlSerializer(typeof(IdeaTemplatesInstallFile)).Serialize(writer, package);
+        }
+
+        Assert.True(manager.Import(xml, null), manager.GetLastErrorMsg());
+
+        Assert.Equal("Column(1).contemp", manager.GetTemplate(beam).FileName);
+        Assert.Equal("template new beam", File.ReadAllText(Path.Combine(manager.DbDirectory, "Column(1).contemp")));
+        Assert.Equal("template column", File.ReadAllText(Path.Combine(manager.DbDirectory, "Column.contemp")));
+    }
+
+    [Fact]
     public void A_manifest_naming_a_file_outside_the_database_folder_is_refused()
     {
         string manifest = Template("Evil.contemp", "evil", "Steel");

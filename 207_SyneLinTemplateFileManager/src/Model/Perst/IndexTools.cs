@@ -417,7 +417,10 @@ namespace SyneLin.TemplateFileManager.Model.Perst
 			// still be restored by hand.
 			FileOperationAPIWrapper.MoveToRecycleBin(xmlItemPath);
 			FileOperationAPIWrapper.MoveToRecycleBin(xmlTemplatePath);
-			FileOperationAPIWrapper.MoveToRecycleBin(pathtumb);
+			if (!string.IsNullOrEmpty(item.Thumbnail))
+			{
+				FileOperationAPIWrapper.MoveToRecycleBin(pathtumb);
+			}
 		}
 
 		/// <summary>
@@ -739,7 +742,7 @@ namespace SyneLin.TemplateFileManager.Model.Perst
 			XmlSerializer serializer = new XmlSerializer(typeof(IdeaTemplatesInstallFile));
 			// The package is read before the storage is opened, so a malformed file fails without
 			// touching the database.
-			using (FileStream readFileStream = new FileStream(filename, FileMode.Open))
+			using (FileStream readFileStream = new FileStream(filename, FileMode.Open, FileAccess.Read))
 			{
 				try
 				{
@@ -821,10 +824,6 @@ namespace SyneLin.TemplateFileManager.Model.Perst
                     xmlTemplatePath = Path.Combine(dbDir, ir.FileName);
                     var pathtumb = Path.Combine(dbDir, ir.Thumbnail);
 
-                    FileOperationAPIWrapper.MoveToRecycleBin(xmlItemPath);
-                    FileOperationAPIWrapper.MoveToRecycleBin(xmlTemplatePath);
-                    FileOperationAPIWrapper.MoveToRecycleBin(pathtumb);
-
                     string manifestFile = Path.Combine(basicTemplatesDirectory, template.FileName + ".manifest");
                     TemplateFileManifest manifest;
                     if (!DeserializeManifest(manifestFile, out manifest))
@@ -844,6 +843,14 @@ namespace SyneLin.TemplateFileManager.Model.Perst
                         return false;
                     }
 
+                    FileOperationAPIWrapper.MoveToRecycleBin(xmlItemPath);
+                    FileOperationAPIWrapper.MoveToRecycleBin(xmlTemplatePath);
+                    if (!string.IsNullOrEmpty(ir.Thumbnail))
+                    {
+                        FileOperationAPIWrapper.MoveToRecycleBin(pathtumb);
+                    }
+
+                    string updateManifestFile = manifestFile;
                     string tmpDir = Path.GetDirectoryName(manifestFile);
                     string tmpFileName = Path.GetFileName(manifestFile);
                     
@@ -869,6 +876,7 @@ namespace SyneLin.TemplateFileManager.Model.Perst
                         newManifest.ThumbnailFileName = string.Format("{0}({1}){2}", Path.GetFileNameWithoutExtension(manifest.ThumbnailFileName), count, Path.GetExtension(manifest.ThumbnailFileName));
 
                         SerializeManifest(string.Format("{0}({1}){2}{3}", filenameBase, count, templateFileExt, manifestFileExt), newManifest);
+                        updateManifestFile = string.Format("{0}({1}){2}{3}", filenameBase, count, templateFileExt, manifestFileExt);
                         CopyFile(Path.Combine(dbDir, newManifest.TemplateFileName), Path.Combine(tmpDir, oldTemplateFileName));
                         CopyFile(Path.Combine(dbDir, newManifest.ThumbnailFileName), Path.Combine(tmpDir, oldThumbnailFileName));
                     }
@@ -879,11 +887,11 @@ namespace SyneLin.TemplateFileManager.Model.Perst
                         CopyFile(Path.Combine(dbDir, manifest.ThumbnailFileName), Path.Combine(tmpDir, manifest.ThumbnailFileName));
                     }
 
-                    // UpdateTemplate re-reads the package manifest, so the stored record keeps the
-                    // package's file names even when the copies above were numbered.
+                    // UpdateTemplate reads the numbered manifest when the copies above were
+                    // numbered, so the stored record matches the files written.
                     success = UpdateTemplate(
                         template.ID,
-                        Path.Combine(basicTemplatesDirectory, template.FileName + ".manifest"),
+                        updateManifestFile,
                         treeItemID) ? success : false;
                 }
 			}
