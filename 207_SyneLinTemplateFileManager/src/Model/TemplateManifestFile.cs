@@ -14,7 +14,7 @@ namespace SyneLin.TemplateFileManager.Model
 
             // Opening the file sits outside the try, so a missing or locked file throws. Only read
             // or parse failures return false with a message.
-            using (FileStream fs = new FileStream(templateManifestFileName, FileMode.Open))
+            using (FileStream fs = new FileStream(templateManifestFileName, FileMode.Open, FileAccess.Read))
             {
                 try
                 {
