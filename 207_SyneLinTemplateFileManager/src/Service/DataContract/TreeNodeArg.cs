@@ -42,7 +42,15 @@ namespace SyneLin.TemplateFileManager.Service.DataContract
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + ID.GetHashCode();
+                hash = hash * 23 + ParentNodeID.GetHashCode();
+                hash = hash * 23 + (Name != null ? Name.GetHashCode() : 0);
+                hash = hash * 23 + IsReadOnly.GetHashCode();
+                return hash;
+            }
         }
         #endregion
     }
