@@ -67,6 +67,7 @@ namespace SyneLin.Scene2DToSvg
 		public ISceneDC OpenSceneBlockDC(IBlockInsert insert)
 		{
 			SvgHostBlock blockhost = new SvgHostBlock(this, lineScale);
+			blockhost.myDataItem = insert;
 			this.Add(blockhost);
 			return blockhost;
 		}
