@@ -34,7 +34,7 @@ namespace SyneLin.Scene2DToSvg
         /// Starts as an empty Rect, so the first Union call sets the bounds to that point; every
         /// Draw method that emits geometry must union its extreme points here.
         /// </summary>
-        private Rect actualBounds;
+        private Rect actualBounds = Rect.Empty;
         protected ISceneItem myItem;
         protected double lineScale;
 
@@ -209,7 +209,7 @@ namespace SyneLin.Scene2DToSvg
                     break;
                 case TextAlign.Right:
                     {
-                        if (beginPoint == null)
+                        if (beginPoint == null || beginPoint.Attribute("x2") == null)
                             break;
 
                         position.X = Convert.ToDouble(beginPoint.Attributes("x2").FirstOrDefault().Value, format);
@@ -217,7 +217,7 @@ namespace SyneLin.Scene2DToSvg
                     break;
                 case TextAlign.Left:
                     {
-                        if (endPoint == null)
+                        if (endPoint == null || beginPoint.Attribute("x1") == null)
                             break;
 
                         // Checks endPoint but reads beginPoint; both come from the same child

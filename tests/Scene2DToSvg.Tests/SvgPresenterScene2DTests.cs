@@ -52,6 +52,15 @@ public class SvgPresenterScene2DTests
         scene.SceneItems.Add(new Scene2D.Text { Value = value, Position = new Point(50, 20), Height = 5, Rotation = rotation });
     }
 
+    /// <summary>An outline polyline, then a right-aligned label.</summary>
+    private static void LabelAfterOutline(Scene2D scene)
+    {
+        var outline = new Scene2D.PolyLine();
+        outline.Points.AddRange(new[] { new Point(0, 0), new Point(0, 50), new Point(100, 50) });
+        scene.SceneItems.Add(outline);
+        scene.SceneItems.Add(new Scene2D.Text { Value = "HEA 200", Position = new Point(50, 25), Height = 5, Align = Scene2D.TextAlignHor.right });
+    }
+
     [SkippableFact]
     public void Present_WritesLinesPolylineTextAndDimensionAsSvg()
     {
@@ -70,6 +79,15 @@ public class SvgPresenterScene2DTests
         Assert.Equal("matrix(1, 0, 0, -1, 0, 0)", (string)main.Attribute("transform"));
         Assert.Single(main.Elements(Svg + "g"));
         Assert.NotNull(svg.Attribute("viewBox"));
+    }
+
+    [SkippableFact]
+    public void Present_WritesARightAlignedLabelAfterAPolyline()
+    {
+        SkipOffWindows();
+        var svg = Present(800, 600, LabelAfterOutline);
+
+        Assert.Equal("HEA 200", svg.Descendants(Svg + "text").Single().Value);
     }
 
     [SkippableFact]
