@@ -128,7 +128,7 @@ namespace SyneLin.Scene2DToSvg
 
         private Rect getBounds(Scene2D scene, SvgHostBlock block, double textHeight)
         {
-            Rect bounds = new Rect();
+            Rect bounds = Rect.Empty;
 
             // BlockInsert будем при вставки блока
             var blockItems = (scene.SceneItems?.FirstOrDefault() as IBlockInsert)?.Block.SceneItems;
@@ -157,6 +157,10 @@ namespace SyneLin.Scene2DToSvg
                 {
                     bounds.Union(item.Boundary);
                 }
+            }
+            if (bounds.IsEmpty)
+            {
+                bounds = new Rect();
             }
             // Grows the bounds by 1% of each side, e.g. a 200 by 50 box gains 2 and 0.5 on each
             // side.
