@@ -169,6 +169,33 @@ public sealed class DetailProjectServiceTests : IDisposable
 		Assert.False(File.Exists(archive));
 	}
 
+	private sealed class CombiItem(ILoadCase loadCase) : ICombiItem
+	{
+		public int Id => 1;
+		public double Coeff => 1.35;
+		public ILoadCase LoadCase => loadCase;
+		public ICombiInput Combination => null!;
+	}
+
+	/// <summary>A wall with no result class takes the model's combinations into its detail.</summary>
+	[Fact]
+	public void Wall_without_result_class_gets_the_model_combinations()
+	{
+		var project = NewProject();
+		var storage = project.ServiceInputParam.StructuralModel.ContainerStorage;
+		storage.GetContainer<ICombiInput>().Add(new CombiInput { Name = "ULS", Items = [new CombiItem(storage.GetContainer<ILoadCase>().Single())] });
+		var service = new DetailProjectService(new ConcreteWallCreator());
+
+		string folder = service.Initialize(project, [new Wall(9)], NewValidator(error: false));
+		MainDataContract data;
+		using (var stream = File.OpenRead(DataFile(folder)))
+		{
+			data = (MainDataContract)new DataContractSerializer(typeof(MainDataContract)).ReadObject(stream)!;
+		}
+
+		Assert.Equal(["Dead", "ULS"], Assert.Single(data.Items.Values).Loads.Values.Select(l => l.Name));
+	}
+
 	/// <summary>An existing archive is unpacked over the folder; the wall is not built again.</summary>
 	[Fact]
 	public async Task Existing_archive_wins_over_building_the_wall()

@@ -455,7 +455,7 @@ namespace PrideZa.DRDStructuralModel
 							GeomTools2D.CorrectPolyline(mergedRegion.Outline, 1e-06);
 
 							concreteWallDescriptor.Region2D = mergedRegion;
-							concreteWallDescriptor.Regions = g.Regions;
+							concreteWallDescriptor.Regions = g.Regions.Where(reg => Clip(reg.Region2D, [mergedRegion], ClipType.ctIntersection).Any()).ToList();
 
 							Rect2D region2DBoundary = concreteWallDescriptor.Region2D.Outline.Boundary();
 
@@ -516,9 +516,9 @@ namespace PrideZa.DRDStructuralModel
 								// this element.
 								concreteWallDescriptor.Lcs = GetElementsMatrix(member2D.Elements2D, getFullLcsMatrix: true);
 								concreteWallDescriptor.DetailGcs = matrix44;
-								// Material is taken from the first element of the wall for every
-								// element, and the first material id is used when no name matches.
-								concreteWallDescriptor.MaterialId = GetConcreteWallId(materials, wall!);
+								// Material is taken from this element, and the first material id
+								// is used when no name matches.
+								concreteWallDescriptor.MaterialId = GetConcreteWallId(materials, element);
 								concreteWallDescriptor.ResultClass = wall.ResultClasses.FirstOrDefault();
 								concreteWallDescriptor.Region2D = regionOnDetailPlane;
 								RegionInDetail region = new RegionInDetail();
@@ -902,12 +902,12 @@ namespace PrideZa.DRDStructuralModel
 				drdData.Name = combination.Name;
 
 				// First throws when the combination is not an item of the result class; with no
-				// result class the combinations come from the whole model, and ResultClass.Items
-				// is then read on null.
-				var loadItem = concreteWallDescriptor.ResultClass.Items.Select(x => new { x, itemArg = x.LoadItem as ICombiInput })
+				// result class the combinations come from the whole model and the limit state
+				// falls back to ULS.
+				var loadItem = concreteWallDescriptor.ResultClass?.Items.Select(x => new { x, itemArg = x.LoadItem as ICombiInput })
 					.First(x => x.itemArg is not null && x.itemArg.Id == combination.Id).x;
 
-				drdData.PredefinedCheckCombination = (int)SetCombiLimitState(loadItem.TypeOfLoad, detailData.Header.DesignCode);
+				drdData.PredefinedCheckCombination = (int)SetCombiLimitState(loadItem?.TypeOfLoad, detailData.Header.DesignCode);
 				// Only ULS combinations check capacity; every SLS type checks crack width and
 				// deflection instead.
 				drdData.UlsCapacity = drdData.PredefinedCheckCombination == (int)PredefinedCheckCombination.ULS;
@@ -1007,7 +1007,7 @@ namespace PrideZa.DRDStructuralModel
 				Matrix44 transfomatrixWithOrigoIn0 = new Matrix44(concreteWallDescriptor.DetailGcs);
 				transfomatrixWithOrigoIn0.Origin = new Point3D();
 				GeomData wall = detailData.Geometry[concreteWallDescriptor.WallIOperationId];
-				int masterWallID = concreteWallDescriptor.WallId;
+				int masterWallID = concreteWallDescriptor.WallIOperationId;
 
 				// Create surface loading
 				// Uniform loading on wall
