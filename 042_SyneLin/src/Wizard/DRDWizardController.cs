@@ -366,7 +366,7 @@ namespace SyneLin.Wizard
             var container = SharedAppData.Container;
             // Registration is done once per shared container. The factory must be registered
             // before LibDataFactory, which resolves it.
-            if (!container.IsRegistered<DRDesignCommandFactory>())
+            if (!container.IsRegistered<IDRDesignCommandFactory>())
             {
                 container.RegisterInstance<IDRDesignCommandFactory>(
                     new DRDesignCommandFactory(container));

@@ -52,7 +52,7 @@ public static class CreatorTools
 		Vector3D areaVector = new();
 		GeomOperation.GetAreaVector(region3D.Outline, ref areaVector);
 		IMatrix44 matrix = GeomOperation.GetLCSMatrix(areaVector);
-		// Each axis is replaced by its absolute components, so the matrix is no longer built from
+		// Each axis is reversed when its largest component is negative, so the matrix is no longer built from
 		// the area vector alone; e.g. an X axis of (-1, 0, 0) becomes (1, 0, 0).
 		matrix.AxisX = GetPositiveVector(matrix.AxisX);
 		matrix.AxisY = GetPositiveVector(matrix.AxisY);
@@ -110,9 +110,11 @@ public static class CreatorTools
 	/// <returns>Vector3D.</returns>
 	private static Vector3D GetPositiveVector(Vector3D vector3D)
 	{
-		// Taking absolute values can flip an axis, so the resulting frame may be mirrored and need
+		// Reversing an axis can flip it, so the resulting frame may be mirrored and need
 		// not stay right-handed.
-		return new Vector3D(Math.Abs(vector3D.DirectionX), Math.Abs(vector3D.DirectionY), Math.Abs(vector3D.DirectionZ));
+		double x = vector3D.DirectionX, y = vector3D.DirectionY, z = vector3D.DirectionZ;
+		double dominant = Math.Abs(x) >= Math.Abs(y) ? (Math.Abs(x) >= Math.Abs(z) ? x : z) : (Math.Abs(y) >= Math.Abs(z) ? y : z);
+		return dominant < 0 ? new Vector3D(-x, -y, -z) : new Vector3D(x, y, z);
 	}
 
 	/// <summary>
@@ -167,7 +169,7 @@ public static class CreatorTools
 
 		// The command factory and the design registrations are set up only once per shared
 		// container, so repeated calls don't register them again.
-		if (!container.IsRegistered<DRDesignCommandFactory>())
+		if (!container.IsRegistered<IDRDesignCommandFactory>())
         {
 			var commandFactory = new DRDesignCommandFactory(container);
 			container.RegisterInstance<IDRDesignCommandFactory>(commandFactory);
