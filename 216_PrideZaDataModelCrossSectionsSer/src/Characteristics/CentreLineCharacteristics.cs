@@ -95,7 +95,7 @@ namespace PrideZa.DataModel.CrossSections.Services.Characteristics
 			double wpl2 = 0;
 			double wel1 = 0;
 
-			Vector2D firstPoint = centreOfGravity;
+			Vector2D firstPoint = new Vector2D(0, 0);
 			for (int i = p.Length - 2; i >= 0; i--)
 			{
 				Point2D p1 = p[i + 1];
