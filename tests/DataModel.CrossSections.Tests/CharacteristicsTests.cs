@@ -28,6 +28,18 @@ public class CharacteristicsTests
 	}
 
 	[Fact]
+	public void RolledRectangle_PlasticModuli()
+	{
+		// 100 x 200 mm solid rectangle: Wpl = b h^2 / 4 about each axis.
+		var shape = new SteelRolledRectangle { Width = 0.1, Height = 0.2 };
+
+		var c = Calculator.Calculate(shape);
+
+		Assert.Equal(0.1 * 0.2 * 0.2 / 4, c.Wpl1, 10);
+		Assert.Equal(0.2 * 0.1 * 0.1 / 4, c.Wpl2, 10);
+	}
+
+	[Fact]
 	public void WeldedBox_AreaAndSecondMoments()
 	{
 		// Flanges 300 x 20 mm, webs 260 x 10 mm with 200 mm clear between them.

@@ -226,17 +226,15 @@ internal static class ShapeCharacteristics
 			{
 				chars.Wel1 = Math.Abs(chars.Ix / (steelRolledRectangle.Height / 2.0));
 				chars.Wel2 = Math.Abs(chars.Iy / (steelRolledRectangle.Width / 2.0));
-				chars.Wpl1 = Math.Abs(steelRolledRectangle.Width * steelRolledRectangle.Height * 0.5 * (steelRolledRectangle.Height * 0.25));
-				// Plastic modulus of a solid rectangle, b*h^2/4: half the area times the
+				chars.Wpl1 = Math.Abs(2.0 * (steelRolledRectangle.Width * steelRolledRectangle.Height * 0.5) * (steelRolledRectangle.Height * 0.25));
+				// Plastic modulus of a solid rectangle, b*h^2/4: each half of the area times its
 				// quarter-height lever arm.
-				chars.Wpl2 = Math.Abs(steelRolledRectangle.Height * steelRolledRectangle.Width * 0.5 * (steelRolledRectangle.Width * 0.25));
+				chars.Wpl2 = Math.Abs(2.0 * (steelRolledRectangle.Height * steelRolledRectangle.Width * 0.5) * (steelRolledRectangle.Width * 0.25));
 			}
 			else
 			{
 				chars.Wel2 = Math.Abs(chars.Ix / (steelRolledRectangle.Height / 2.0));
 				chars.Wel1 = Math.Abs(chars.Iy / (steelRolledRectangle.Width / 2.0));
-				// In the rotated case each term carries an extra factor of 2, unlike the unrotated
-				// branch.
 				chars.Wpl2 = Math.Abs(2.0 * (steelRolledRectangle.Width * steelRolledRectangle.Height * 0.5) * (steelRolledRectangle.Height * 0.25));
 				chars.Wpl1 = Math.Abs(2.0 * (steelRolledRectangle.Height * steelRolledRectangle.Width * 0.5) * (steelRolledRectangle.Width * 0.25));
 			}
@@ -590,8 +588,8 @@ internal static class ShapeCharacteristics
 				chars.Wpl2 = wplOfCombined;
 				chars.Wel1 = num5;
 				chars.Wel2 = num6;
-				chars.Av1 = num4 * 2.0;
-				chars.Av2 = val3 * 2.0;
+				chars.Av1 = val3 * 2.0;
+				chars.Av2 = num4 * 2.0;
 			}
 			else
 			{
@@ -599,8 +597,8 @@ internal static class ShapeCharacteristics
 				chars.Wpl1 = wplOfCombined;
 				chars.Wel2 = num5;
 				chars.Wel1 = num6;
-				chars.Av1 = val3 * 2.0;
-				chars.Av2 = num4 * 2.0;
+				chars.Av1 = num4 * 2.0;
+				chars.Av2 = val3 * 2.0;
 			}
 		}
 		else if (shape is SteelRolledTICut steelRolledTICut)
