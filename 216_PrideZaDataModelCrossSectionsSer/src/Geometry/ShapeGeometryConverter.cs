@@ -2655,9 +2655,11 @@ namespace PrideZa.DataModel.CrossSections.Services.Geometry
 				Point2D corner=ring[i];
 				Point2D next=ring[(i+1)%n];
 				double r=CornerRadius(prev, corner, next, innerRadius, outerRadius);
-				// Only the length of the incoming edge is passed. The outgoing edge is limited
-				// inside TryFilletTangents by lv.
-				if(r>0 && TryFilletTangents(prev, corner, next, r, Distance(prev, corner), out Point2D t1, out Point2D t2))
+				// The part of the incoming edge left by the previous fillet is passed. The last
+				// corner's outgoing edge must also stop at the start of the first corner's fillet.
+				double available=i==0 ? Distance(prev, corner) : Distance(end[i-1], corner);
+				if(r>0 && TryFilletTangents(prev, corner, next, r, available, out Point2D t1, out Point2D t2)
+					&& (i<n-1 || Distance(corner, t2)<=Distance(corner, start[0])))
 				{
 					start[i]=t1;
 					end[i]=t2;
