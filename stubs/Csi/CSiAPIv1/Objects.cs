@@ -191,7 +191,7 @@ namespace CSiAPIv1
 			numberItems = loads.Count;
 			areaName = loads.Select(l => l.Area).ToArray();
 			loadPat = loads.Select(l => l.Pattern).ToArray();
-			cSys = loads.Select(l => l.Direction is >= 4 and <= 6 ? "Local" : "Global").ToArray();
+			cSys = loads.Select(l => l.Direction is >= 1 and <= 3 ? "Local" : "Global").ToArray();
 			dir = loads.Select(l => l.Direction).ToArray();
 			value = loads.Select(l => l.Value).ToArray();
 			return 0;

@@ -183,7 +183,7 @@ namespace CSiAPIv1
 		public double Thickness { get; set; }
 	}
 
-	/// <summary>A uniform load on an area; direction 1..3 global, 4..6 local, 10 gravity.</summary>
+	/// <summary>A uniform load on an area; direction 1..3 local, 4..6 global, 10 gravity.</summary>
 	public class SapAreaLoad
 	{
 		public string Area { get; set; } = string.Empty;

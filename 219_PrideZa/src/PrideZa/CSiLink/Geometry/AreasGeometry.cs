@@ -10,7 +10,7 @@ namespace PrideZa.CSiLink.Geometry
 		SolidShell
 	}
 
-	/// <summary>A uniform load on an area in a load pattern, in the model's units; direction 1..3 global, 4..6 local, 10 gravity.</summary>
+	/// <summary>A uniform load on an area in a load pattern, in the model's units; direction 1..3 local, 4..6 global, 10 gravity.</summary>
 	internal sealed record AreaLoad(string NameOfArea, string LoadPattern, int Direction, double ValueOfLoad);
 
 	/// <summary>The model's areas (shells) and the uniform loads on them.</summary>

@@ -95,10 +95,10 @@ namespace PrideZa.CSiLink.Importers
 							IIdeaMember2D member = Get<IIdeaMember2D>(new StringIdentifier<IIdeaMember2D>(areaProp.Key));
 							var loadOnSurface = new IdeaLoadOnSurface(areaProp.Key + "-" + loadCase + "-" + patterns[i] + "-selfweight");
 							loadOnSurface.Name = areaProp.Key + "-" + loadCase + "-" + patterns[i] + "-selfweight";
-							loadOnSurface.Direction = LoadDirection.LocalAxes;
+							loadOnSurface.Direction = LoadDirection.Global;
 							loadOnSurface.Fx= 0.0;
 							loadOnSurface.Fy = 0.0;
-							// Negated along local z, so a positive weight points downward. For
+							// Negated along global z, so a positive weight points downward. For
 							// example, a unit weight of 25 kN/m³, a thickness of 0.2 m, a
 							// multiplier of 1 and a coefficient of 1.35 give Fz = -6.75 kN/m².
 							loadOnSurface.Fz = -CalculateSelfWeight( areaProp.Value.MaterialName, areaProp.Value.Thickness) * multiplayerSelfWTLoadPattern * coeffs[i];
@@ -147,10 +147,10 @@ namespace PrideZa.CSiLink.Importers
 					var surfaceProps = GetSurfaceLoadProperties(areaLoad);
 					IIdeaMember2D member = Get<IIdeaMember2D>(new StringIdentifier<IIdeaMember2D>(areaLoad.NameOfArea));
 					
-					// The id is built from area, pattern, direction and value. Two identical loads
+					// The id is built from area, case, pattern, direction and value. Two identical loads
 					// on one area in one pattern therefore get the same id.
-					var loadOnSurface = new IdeaLoadOnSurface(areaLoad.NameOfArea + "-" + areaLoad.LoadPattern + "-" + areaLoad.Direction + "-"  + areaLoad.ValueOfLoad);
-					loadOnSurface.Name = areaLoad.NameOfArea + "-" + areaLoad.LoadPattern + "-" + areaLoad.Direction + "-"  + areaLoad.ValueOfLoad ;
+					var loadOnSurface = new IdeaLoadOnSurface(areaLoad.NameOfArea + "-" + loadCase + "-" + areaLoad.LoadPattern + "-" + areaLoad.Direction + "-"  + areaLoad.ValueOfLoad);
+					loadOnSurface.Name = areaLoad.NameOfArea + "-" + loadCase + "-" + areaLoad.LoadPattern + "-" + areaLoad.Direction + "-"  + areaLoad.ValueOfLoad ;
 					loadOnSurface.Direction = surfaceProps.Direction;
 					loadOnSurface.Fx = surfaceProps.Fx * coeff;
 					loadOnSurface.Fy = surfaceProps.Fy * coeff;
@@ -187,20 +187,20 @@ namespace PrideZa.CSiLink.Importers
 			switch (areaLoad.Direction)
 			{
 				case 1:
-					return (value, 0,0,  LoadDirection.Global);
+					return (value, 0,0,  LoadDirection.LocalAxes);
 				case 2:
-					return (0, value, 0, LoadDirection.Global);
-				case 3:
-					return (0, 0, value, LoadDirection.Global);
-				case 4:
-					return (value, 0, 0, LoadDirection.LocalAxes);
-				case 5:
 					return (0, value, 0, LoadDirection.LocalAxes);
-				case 6:
+				case 3:
 					return (0, 0, value, LoadDirection.LocalAxes);
+				case 4:
+					return (value, 0, 0, LoadDirection.Global);
+				case 5:
+					return (0, value, 0, LoadDirection.Global);
+				case 6:
+					return (0, 0, value, LoadDirection.Global);
 				case 10:
-					// Direction 10 is gravity, applied as negative local z.
-					return (0, 0, -1 * value, LoadDirection.LocalAxes); // gravity direction
+					// Direction 10 is gravity, applied as negative global z.
+					return (0, 0, -1 * value, LoadDirection.Global); // gravity direction
 				default:
 					throw new System.NotImplementedException();
 			}
@@ -237,7 +237,7 @@ namespace PrideZa.CSiLink.Importers
 
 		/// <summary>
 		/// Reads every case's analysis status into shared static state. AllLoadCasesAreCalculated
-		/// is only ever cleared here and never set back to true.
+		/// reflects the statuses read by the latest refresh.
 		/// </summary>
 		internal static void RefreshLoadCasesCalculationStatus(cSapModel model)
 		{
@@ -245,6 +245,7 @@ namespace PrideZa.CSiLink.Importers
 			int numberResults = 1;
 			string[] loadCaseNames = new string[1];
 			var calcStat = new Dictionary<string, int>();
+			bool allCalculated = true;
 
 			model.Analyze.GetCaseStatus(ref numberResults, ref loadCaseNames, ref StatusInfo);
 			for (int i = 0; i < numberResults; i++)
@@ -254,9 +255,10 @@ namespace PrideZa.CSiLink.Importers
 				// 4 means finished
 				if (StatusInfo[i] != 4)
 				{
-					AllLoadCasesAreCalculated =  false;
+					allCalculated =  false;
 				}
 			}
+			AllLoadCasesAreCalculated = allCalculated;
 			CalculationStatuses = calcStat;
 		}
 		
