@@ -103,8 +103,8 @@ namespace PrideZa.CSiLink.Importers
 
                 //Offset from start node
                 double offset = endLengthOffsets.offset.start;
-                // Length left between the start and end length offsets, in converted units; every
-                // span fraction is measured against this, while the start offset shifts the first
+                // Length left between the start and end length offsets, in converted units; the
+                // relative step lengths are scaled to this, while the start offset shifts the first
                 // span.
                 double cutLength = totalLength - offset - endLengthOffsets.offset.end;
 
@@ -172,7 +172,7 @@ namespace PrideZa.CSiLink.Importers
                 }
                 
 
-                // Fractions are relative to cutLength and start after the start offset, so spans
+                // Fractions are relative to totalLength and start after the start offset, so spans
                 // are contiguous: each one starts where the previous ended.
                 double startFraction = offsetEnd;
                 double endFraction = startFraction;
@@ -184,7 +184,7 @@ namespace PrideZa.CSiLink.Importers
                     startFraction = endFraction;
                     // Dictionary order decides span order here, and the key maps each span back to
                     // its row in the section arrays.
-                    endFraction = startFraction + trapezoids.ElementAt(i).Value.length/cutLength;
+                    endFraction = startFraction + trapezoids.ElementAt(i).Value.length/totalLength;
 
                     //cross sections must match, prev end and new start
                     Span split = new Span($"{label}-{i + 1}")
