@@ -867,6 +867,7 @@ namespace SyneLin.ConnectionService.Service
 			var tempFileName = Path.Combine(SharedAppData.AppProjectTempDir, Guid.NewGuid() + ".ideaCon");
 			var tempArchivFileName = tempFileName + ".Archiv";
 			var calcProtocolFileName = Path.ChangeExtension(tempFileName, ".html");
+			var allConnections = service.Model.Data.Connections;
 
 			ideaLogger.LogInformation("ConnectionSrv.CreateReport starting");
 
@@ -923,6 +924,8 @@ namespace SyneLin.ConnectionService.Service
 				// The generated html is deleted here, after it has been read into memory.
 				if (File.Exists(calcProtocolFileName))
 					File.Delete(calcProtocolFileName);
+
+				service.Model.Data.Connections = allConnections;
 			}
 
 			return htmlResult;
@@ -2035,8 +2038,8 @@ namespace SyneLin.ConnectionService.Service
 						{
 							MatAnchorProperties anchorProp = (param.AnchorProperties != null && param.AnchorProperties.ContainsKey(bolt.Key) ? param.AnchorProperties[bolt.Key] : null);
 							var newBolt = CreateBoltAssemblyData(bolt.Value, anchorProp);
-							// Every bolt is stored under key 1 of the bolt assembly table.
-							connectionDataContract.BoltAssembly.Add(1, newBolt);
+							// Each bolt is stored under its input key in the bolt assembly table.
+							connectionDataContract.BoltAssembly.Add(bolt.Key, newBolt);
 						}
 					}
 					else
@@ -2488,8 +2491,6 @@ namespace SyneLin.ConnectionService.Service
 
 			ReadLoadAndBeamDefinitons(existingDataContract, ref loadCases, ref beamDefinitions);
 
-			ConDataContract project = ConDataContract.CreateDefault(openModel.OriginSettings.CountryCode.GetCodeType());
-
 			// Update the current CBFEM model in the current service
 			var olm = new OpenModelLink(sharedSettingsProvider, generalSettings);
 			var data = await olm.ImportAsync(openModel, openModelResult, 0, null, null, null, existingDataContract, null);
@@ -2499,8 +2500,8 @@ namespace SyneLin.ConnectionService.Service
 			// Existing user operations are carried over only when both projects hold exactly one
 			// connection.
 			if (existingDataContract != null &&
-				project.Connections.Count == existingDataContract.Connections.Count &&
-				project.Connections.Count == 1)
+				data2.Connections.Count == existingDataContract.Connections.Count &&
+				data2.Connections.Count == 1)
 			{
 				// We have an updated project and the .currentDataContract contains a chache of the projects previous state
 				// We need to check if the updated project contain operations imported from IOM.
@@ -2509,7 +2510,7 @@ namespace SyneLin.ConnectionService.Service
 				// For that the original CBFEM project GID are needed however that will not be known in the API level
 				// For now we assume that the imported opertions have a description beginning with "Imported"
 				var oldCon = existingDataContract.Connections.First().Value;
-				var newCon = project.Connections.First().Value;
+				var newCon = data2.Connections.First().Value;
 
 				AddUserOperationsToConnection(oldCon, newCon);
 			}
@@ -3166,8 +3167,8 @@ namespace SyneLin.ConnectionService.Service
 
 					WyTop = Ix / Math.Abs(bounds.Top - CgY);
 					WyBottom = Ix / Math.Abs(bounds.Bottom + CgY);
-					WzRight = Ix / Math.Abs(bounds.Right - CgX);
-					WzLeft = Ix / Math.Abs(bounds.Left + CgX);
+					WzRight = Iy / Math.Abs(bounds.Right - CgX);
+					WzLeft = Iy / Math.Abs(bounds.Left + CgX);
 
 					// buckling load
 					if (cSec.Components.Items.Count == 1)
@@ -3756,7 +3757,7 @@ namespace SyneLin.ConnectionService.Service
 			{
 				Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
 				ideaLogger.LogInformation("Calling service.CalculateAll()");
-				service.CalculatePlasticAnalysisAsync(connectionId);
+				service.CalculatePlasticAnalysisAsync(connectionId).GetAwaiter().GetResult();
 
 				ideaLogger.LogInformation("service.CalculateAll() is done");
 
