@@ -174,6 +174,26 @@ public class ConnectionStoreTests : IDisposable
 	}
 
 	[Fact]
+	public void DisconnectedStoresAreSavedToTheProject()
+	{
+		var project = new Project();
+		project.ProjectLocation.ConnectionsDir = Directory.CreateDirectory(Path.Combine(dir, "proj", "Connections")).FullName;
+		project.ProjectLocation.ConnectionsTempDir = Directory.CreateDirectory(Path.Combine(dir, "temp")).FullName;
+
+		using IConnectionDataStore store = new StoreFactoryLiteDb().GetStore(project);
+		using IMember2DReactionsStore reactions = new Mem2DReactStoreFactoryLiteDb().GetStore(project);
+		store.Store(new Point { Id = 3, Name = "CON3" }, Overview(Guid.NewGuid(), 0.5, true), Typology());
+		reactions.Store(new List<Member2DReactions<float>> { new() { MemberId = 1 } });
+		store.Disconnect();
+		reactions.Disconnect();
+
+		store.SaveDbToProject(project);
+		reactions.SaveDbToProject(project);
+		Assert.True(File.Exists(Path.Combine(dir, "proj", "Connections", ConnDataStoreLiteDB.StoreFileName)));
+		Assert.True(File.Exists(Path.Combine(dir, "proj", "Member2DReactions.db")));
+	}
+
+	[Fact]
 	public void AnInvalidDatabaseFileIsMovedAsideAndStartedAfresh()
 	{
 		File.WriteAllBytes(Path.Combine(dir, ConnDataStoreLiteDB.StoreFileName), new byte[3 * 8192]);

@@ -221,15 +221,25 @@ namespace PrideZa.ConnectionDataStore
 		}
 
 		/// <summary>
-		/// No lock is taken here, but CopyDbFilesSafe takes dbInitLock, and if the store is
-		/// disconnected its reconnect fails.
+		/// Takes dbInitLock. An open store is closed, copied and reopened; when the store is
+		/// disconnected the file is copied directly.
 		/// </summary>
 		public void SaveDbToProject(SyneLin.IIdeaProject project)
 		{
 			ideaLogger.LogDebug("SaveDbToProject", (Action<IIdeaAttachmentAppender>)null);
 			string projDir = project.ProjectLocation.ConnectionsDir;
 			string tmpDir = project.ProjectLocation.ConnectionsTempDir;
-			CopyDbFilesSafe(tmpDir, projDir);
+			lock (dbInitLock)
+			{
+				if (Db != null)
+				{
+					CopyDbFilesSafe(tmpDir, projDir);
+				}
+				else
+				{
+					CopyDbFilesForCloseDb(tmpDir, projDir);
+				}
+			}
 		}
 
 		public DbInfo GetDbInfo()

@@ -242,9 +242,20 @@ namespace PrideZa.Member2DReactionsStore
 			string destDir = Directory.GetParent(project.ProjectLocation.ConnectionsDir).FullName;
 			string srcDir = project.ProjectLocation.ConnectionsTempDir;
 
-			CopyDbFilesSafe(
-				srcDir: srcDir,
-				destDir: destDir);
+			lock (dbInitLock)
+			{
+				// A disconnected store is copied directly, as in LoadDbFromProject.
+				if (Db is not null)
+				{
+					CopyDbFilesSafe(
+						srcDir: srcDir,
+						destDir: destDir);
+				}
+				else
+				{
+					CopyDbFilesForCloseDb(srcDir, destDir);
+				}
+			}
 		}
 
 		public void LoadDbFromProject(IIdeaProject project)
