@@ -63,6 +63,22 @@ public class CssModelTests
     }
 
     [Fact]
+    public void GeneralSection_WithoutAUserName_FollowsItsRenamedParentAfterSaveAndReload()
+    {
+        var parentId = Guid.NewGuid();
+        var shape = new ShapeSteelGcss(new GeneralCrossSectionShapeData([], new GeneralCrossSectionShapeData.GcssCharacteristics(), []));
+        var info = new CssInfoGeneral(shape, [], null, new CssRef.Custom(parentId));
+        var model = new CssModelFactory(new ListResolver(new() { [parentId] = "My section" }), () => Millimetres).Create(info, _ => 1);
+        Assert.Equal("My section", model.Name);
+
+        var saved = model.ToCssInfo();
+        var reloaded = new CssModelFactory(new ListResolver(new() { [parentId] = "Renamed" }), () => Millimetres).Create(saved, _ => 1);
+
+        Assert.Null(saved.UserName);
+        Assert.Equal("Renamed", reloaded.Name);
+    }
+
+    [Fact]
     public void DefaultComposedSection_TakesItsPartFromTheCodeDefaultAndBuildsAComposedModel()
     {
         var info = new CssInfoFactory2(new Defaults()).CreateDefault(ShapeSteelTICut.Id, CountryCode.ECEN);

@@ -30,7 +30,7 @@ namespace PrideZa.CssShapes.Models
 				return new CssInfoGeneral(
 					general.Shape,
 					materialSlots,
-					general.Name,
+					cssModel.UserName,
 					general.Parent?.Ref,
 					general.Rotation
 					);
