@@ -14,9 +14,9 @@ public class ConnectionDrawingSetupFactory : IConnectionDrawingSetupFactory
 	{
 		ConnectionDrawingSetup connectionDrawingSetup = new ConnectionDrawingSetup();
 		connectionDrawingSetup.ActualTaskID = pictureGallery.GetSetup("DrawingSetup.ActualTaskID", connectionDrawingSetup.ActualTaskID);
-		// The fallback here is ActualTaskID, not ActualViewType, so a missing view type takes the
-		// task ID's default.
-		connectionDrawingSetup.ActualViewType = pictureGallery.GetSetup("DrawingSetup.ActualViewType", connectionDrawingSetup.ActualTaskID);
+		// The fallback here is ActualViewType, so a missing view type keeps its own
+		// default.
+		connectionDrawingSetup.ActualViewType = pictureGallery.GetSetup("DrawingSetup.ActualViewType", connectionDrawingSetup.ActualViewType);
 		connectionDrawingSetup.AnalysisModelDeformed = pictureGallery.GetSetup("DrawingSetup.AnalysisModelDeformed", connectionDrawingSetup.AnalysisModelDeformed);
 		connectionDrawingSetup.DisplayLoad = pictureGallery.GetSetup("DrawingSetup.DisplayLoad", connectionDrawingSetup.DisplayLoad);
 		connectionDrawingSetup.DisplayMemberLabel = pictureGallery.GetSetup("DrawingSetup.DisplayMemberLabel", connectionDrawingSetup.DisplayMemberLabel);
