@@ -259,10 +259,10 @@ public class NewItemWizardViewModelFactory : INewItemWizardViewModelFactory, ICo
 
         foreach (var typologyGroup in typologyGroups)
         {
-            // Each list already holds a single column, so this regrouping yields one group per
-            // list, and its factory calls run concurrently.
+            // Each list already holds a single column, so grouping by row yields one group per
+            // cell, and its factory calls run concurrently.
             var groupsViewModel = typologyGroup
-                .GroupBy(d => d.Column)
+                .GroupBy(d => d.Row)
                 .Select(geometryDefinitionViewModelFactory.CreateForTypologyGroupAsync);
 
             groupViewModels.Add(await Task.WhenAll(groupsViewModel));
