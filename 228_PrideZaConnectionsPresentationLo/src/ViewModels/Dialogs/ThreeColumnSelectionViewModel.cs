@@ -124,7 +124,7 @@ public class ThreeColumnSelectionViewModel : BindableBase, IThreeColumnSelection
         if (token.IsCancellationRequested) return;
         Preselect(FirstColumn, pendingFirstId);
         pendingFirstId = null;
-        SelectDefault(FirstColumn);
+        ApplySearch();
     }
 
     private async Task OnFirstSelected()
