@@ -79,6 +79,18 @@ public class ViewerLinkShareTests
 		Assert.Empty(dialog.Items);
 	}
 
+	[Fact]
+	public void AnAddressWithCapitalLettersIsAccepted()
+	{
+		var dialog = CreateDialog();
+
+		dialog.NewItemText = "Anna.Novak@Example.com";
+		dialog.AddItemCommand.Execute(null);
+
+		Assert.False(dialog.EmailValidationFailed);
+		Assert.Equal(new[] { "Anna.Novak@Example.com" }, dialog.Items);
+	}
+
 	/// <summary>The viewer's cloud service: hands out one link per upload.</summary>
 	private sealed class ViewerService : IConnectionToViewerService
 	{

@@ -144,7 +144,8 @@ public class ViewerLinkShareDialogViewModel : BindableBase, IViewerLinkShareDial
     {
         var regex =
             new Regex(
-                @"^(?("")("".+?(?<!\\)""@)|(([0-9a-z]((\.(?!\.))|[-!#\$%&'\*\+/=\?\^`\{\}\|~\w])*)(?<=[0-9a-z])@))(?(\[)(\[(\d{1,3}\.){3}\d{1,3}\])|(([0-9a-z][-\w]*[0-9a-z]*\.)+[a-z0-9][\-a-z0-9]{0,22}[a-z0-9]))$");
+                @"^(?("")("".+?(?<!\\)""@)|(([0-9a-z]((\.(?!\.))|[-!#\$%&'\*\+/=\?\^`\{\}\|~\w])*)(?<=[0-9a-z])@))(?(\[)(\[(\d{1,3}\.){3}\d{1,3}\])|(([0-9a-z][-\w]*[0-9a-z]*\.)+[a-z0-9][\-a-z0-9]{0,22}[a-z0-9]))$",
+                RegexOptions.IgnoreCase);
         // Empty or whitespace input is always rejected.
         if (!regex.IsMatch(NewItemText) || string.IsNullOrWhiteSpace(NewItemText))
         {
@@ -182,6 +183,10 @@ public class ViewerLinkShareDialogViewModel : BindableBase, IViewerLinkShareDial
         if (linkRegenerate)
         {
             await RegenerateLinkAsync();
+            if (linkRegenerate)
+            {
+                return;
+            }
         }
 
         ideaLogger.LogEventInformation(new NavigationClickEvent("Share - Send", "button"));
@@ -230,6 +235,8 @@ public class ViewerLinkShareDialogViewModel : BindableBase, IViewerLinkShareDial
             await errorHandler.HandleErrorAsync(ideaLogger, ex, "Failed to send email",
                 errorHandlingParameters: new ErrorHandlingParameters()
                 { DialogMessage = Properties.Resources.FailedToSendEmail });
+            LoadStatus = LoadState.Failed;
+            return;
         }
 
         ViewerLink = connectionToViewerDto.ProjectUri!;
@@ -242,6 +249,10 @@ public class ViewerLinkShareDialogViewModel : BindableBase, IViewerLinkShareDial
         if (linkRegenerate)
         {
             await RegenerateLinkAsync();
+            if (linkRegenerate)
+            {
+                return;
+            }
         }
 
         ideaLogger.LogEventInformation(new NavigationClickEvent("Share - Copy link", "button"));
@@ -275,6 +286,10 @@ public class ViewerLinkShareDialogViewModel : BindableBase, IViewerLinkShareDial
         if (linkRegenerate)
         {
             await RegenerateLinkAsync();
+            if (linkRegenerate)
+            {
+                return;
+            }
         }
 
         ideaLogger.LogEventInformation(new NavigationClickEvent("Share - Open in Viewer", "button"));
