@@ -251,21 +251,27 @@ namespace PrideZa.Connections.PresentationLogic.ViewModels.Wizard
         }
 
         /// <summary>
-        /// No try/catch here, unlike the other async handlers, so an exception from the redraw
-        /// escapes this async void handler.
+        /// Async void event handler, so exceptions are caught here, as in the other async handlers.
         /// </summary>
         private async void OnDesignItemsChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (e.PropertyName != nameof(DesignItems.SelectedItem))
-                return;
+            try
+            {
+                if (e.PropertyName != nameof(DesignItems.SelectedItem))
+                    return;
 
-            // Every selection change is counted, including ones caused by filtering or restoring
-            // state.
-            selectionCounter++;
-            SpecifyProperties.SelectDesignItem(DesignItems.SelectedItem?.ConnectionDesignItem);
+                // Every selection change is counted, including ones caused by filtering or restoring
+                // state.
+                selectionCounter++;
+                SpecifyProperties.SelectDesignItem(DesignItems.SelectedItem?.ConnectionDesignItem);
 
-            var settingsFor3D = GetSettingsFor3D();
-            await Scene3D.RedrawSceneAsync(DesignItems.SelectedItem?.ConnectionDesignItem, settingsFor3D);
+                var settingsFor3D = GetSettingsFor3D();
+                await Scene3D.RedrawSceneAsync(DesignItems.SelectedItem?.ConnectionDesignItem, settingsFor3D);
+            }
+            catch (Exception ex)
+            {
+                ideaLogger.LogWarning("Wizard failed on design items change", ex);
+            }
         }
 
         private async void SpecifyPropertiesChanged(object sender, PropertyChangedEventArgs e)
