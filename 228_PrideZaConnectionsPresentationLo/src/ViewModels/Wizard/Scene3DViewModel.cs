@@ -136,8 +136,8 @@ public class Scene3DViewModel : BindableBase, IScene3DViewModel
 
         try
         {
-            // This assigns the field, so no change notification is raised for IsRedrawing.
-            isRedrawing = true;
+            // This goes through the property, so a change notification is raised for IsRedrawing.
+            IsRedrawing = true;
             RedrawingFailed = false;
             // A null item clears the scene rather than building anything.
             if (conDesignItem == null)
@@ -157,7 +157,7 @@ public class Scene3DViewModel : BindableBase, IScene3DViewModel
         }
         finally
         {
-            isRedrawing = false;
+            IsRedrawing = false;
         }
     }
 
