@@ -57,6 +57,21 @@ public class ConnectionRoundTripTests
 	}
 
 	[Fact]
+	public void ToModel_OblongHoleInThePlateEditor_StaysASlottedHole()
+	{
+		var library = new LibraryDataMock();
+		ConnectionDataContract legacy = LegacyConnection(library);
+		var hole = new SyneLin.Connections.Data.PlateEditor.HoleOpPe { TypeShape = SyneLin.Connections.Data.PlateEditor.HoleOpPe.Type.OBLONG, Points = [new(0.05, 0.1), new(0.04, 0)] };
+		legacy.OpCommands.Values.First().Data.WriteObject((int)LibData.Enums.PLATE_EDITOR, new SyneLin.Connections.Data.PlateEditor.PlateEditorData { Operations = [hole] });
+
+		Connection model = new ContractToModel(library, library, library, new LibraryDataMock()).CreateConnectionConverter().Convert(legacy);
+
+		var plate = Assert.IsType<StiffeningPlateOperation>(model.Operations[0]);
+		var slot = Assert.IsType<PrideZa.DataModel.Connection.PlateEditor.HoleOperation>(Assert.Single(plate.PlateData.ShapeOperations!));
+		Assert.Equal(PrideZa.DataModel.Connection.PlateEditor.HoleShape.Elongated, slot.Shape);
+	}
+
+	[Fact]
 	public void ToLegacy_OperationsTheUserAdded_AreNotMarkedImported()
 	{
 		var library = new LibraryDataMock();

@@ -168,7 +168,7 @@ internal static class PlateConverter
 			},
 			HoleOpPe.Type.OBLONG => new HoleOperation
 			{
-				Shape = HoleShape.Rectangular,
+				Shape = HoleShape.Elongated,
 				CenterX = hole.Points[0].X,
 				CenterY = hole.Points[0].Y,
 				Width = hole.Points.Count > 1 ? hole.Points[1].X : 0,
