@@ -154,6 +154,20 @@ public class ConnectionRoundTripTests
 		Assert.Equal(SyneLin.OpenModel.Parameters.PositionRelatedTo.BottomRightCorner, libData.ReadEnum<SyneLin.OpenModel.Parameters.PositionRelatedTo>((int)GridPropId.PositionRelatedToHor));
 	}
 
+	[Fact]
+	public void ToLegacy_BasePlateOfSharedSize_HandsThePlateEdgeOriginOnToItsAnchorGrid()
+	{
+		var library = new LibraryDataMock();
+		// Plane is the code the anchor grid knows as PlateEdgeEdge; PlateEdgePitch goes to the top-left corner too.
+		Connection connection = BasePlateConnection(library);
+		var basePlate = (BasePlateOperation)connection.Operations.Single() with { OriginDimensions = OriginDimensions.Plane };
+
+		ConnData data = ToLegacy(library, connection with { Operations = EntityList.CreateRange<Operation>([basePlate]) });
+
+		var libData = data.OpCommands.Values.Single().Data;
+		Assert.Equal(SyneLin.OpenModel.Parameters.PositionRelatedTo.TopLeftCorner, libData.ReadEnum<SyneLin.OpenModel.Parameters.PositionRelatedTo>((int)GridPropId.PositionRelatedToHor));
+	}
+
 	/// <summary>
 	/// A base plate written by the program reads back with its sizing, orientation, plate,
 	/// foundation block and anchor grid, for anchors of each installation kind and both grid layouts.

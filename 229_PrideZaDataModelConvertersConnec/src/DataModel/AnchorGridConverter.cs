@@ -215,7 +215,7 @@ internal static class AnchorGridConverter
             OriginDimensions.TopLeftHolesEdge => PositionRelatedTo.BottomRightCorner,
             OriginDimensions.CenterHolesPitch => PositionRelatedTo.CenterOfTheAssembly,
             OriginDimensions.CenterHolesEdge => PositionRelatedTo.CenterOfTheAssembly,
-            OriginDimensions.PlateEdgeEdge => PositionRelatedTo.CenterOfTheAssembly,
+            OriginDimensions.PlateEdgeEdge => PositionRelatedTo.TopLeftCorner,
             OriginDimensions.PlateEdgePitch => PositionRelatedTo.TopLeftCorner,
             _ => throw new SwitchExpressionException(nameof(originDimensions))
         };
