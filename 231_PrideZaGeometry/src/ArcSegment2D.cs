@@ -23,6 +23,12 @@ public sealed record ArcSegment2D : Segment2D
 	    // radius makes them take their degenerate paths.
 	    CircumRadius = ComputeCircumRadius(startPoint, intermedPoint, endPoint);
 		CentralAngle = ComputeCentralAngle(startPoint, endPoint, CircumRadius);
+		double toStart = Point2D.Distance(startPoint, intermedPoint);
+		double toEnd = Point2D.Distance(intermedPoint, endPoint);
+		double chord = Point2D.Distance(startPoint, endPoint);
+		// An acute angle at the intermediate point means it lies on the major arc.
+		if (CircumRadius >= 1e-14 && toStart * toStart + toEnd * toEnd > chord * chord)
+			CentralAngle = 2.0 * System.Math.PI - CentralAngle;
 		// For a near-collinear triple the radius is 0, so the angle is 0 and the length falls back
 		// to the straight start-to-end distance.
 		Length = ComputeLength(startPoint, endPoint, CircumRadius, CentralAngle);
@@ -84,8 +90,9 @@ public sealed record ArcSegment2D : Segment2D
         // Clamp to [-1, 1] to guard against floating-point overshoot near 1.0
         halfChord = System.Math.Clamp(halfChord, -1.0, 1.0);
 
-        // Asin returns at most π/2, so this angle is never above π even for an arc that sweeps
-        // more than half the circle. Example: chord 2 with R = 1 gives 2·asin(1) = π.
+        // Asin returns at most π/2, so this gives the minor arc angle; the constructor widens it
+        // when the intermediate point lies on the major arc. Example: chord 2 with R = 1 gives
+        // 2·asin(1) = π.
         return 2.0 * System.Math.Asin(halfChord);
     }
 

@@ -1,0 +1,16 @@
+using PrideZa.Geometry;
+
+namespace DataModel.Tests;
+
+public class PrideZaGeometryTests
+{
+    [Fact]
+    public void AnArcThroughAPointOnTheMajorSideIsThreeQuartersOfTheCircleLong()
+    {
+        // Unit circle from (1,0) to (0,1) through (-1,0): the long way round, 3/4 of the circle.
+        var arc = new ArcSegment2D(new Point2D(1, 0), new Point2D(-1, 0), new Point2D(0, 1));
+
+        Assert.Equal(1.5 * Math.PI, arc.CentralAngle, 9);
+        Assert.Equal(1.5 * Math.PI, arc.Length, 9);
+    }
+}
