@@ -27,11 +27,19 @@ public sealed record ArcSegment3D : Segment3D
 	{
 		IntermedPoint = intermedPoint;
 		// The derived values depend on one another, so this order must be kept: the radius feeds
-		// the angle and the length, and then the radius and centre together feed the midpoint.
+		// the centre, both feed the angle and the length, and then the radius and centre together
+		// feed the midpoint.
 		CircumRadius = ComputeCircumRadius(startPoint, intermedPoint, endPoint);
-		CentralAngle = ComputeCentralAngle(startPoint, endPoint, CircumRadius);
-		Length = ComputeLength(startPoint, endPoint, CircumRadius, CentralAngle);
 		Center = ComputeCenter(startPoint, intermedPoint, endPoint, CircumRadius);
+		CentralAngle = ComputeCentralAngle(startPoint, endPoint, CircumRadius);
+		var chordCenter = startPoint + (endPoint - startPoint) * 0.5;
+		// When the intermediate point and the centre lie on the same side of the chord, the arc is
+		// the major one.
+		if (CircumRadius >= 1e-14 && ((intermedPoint - chordCenter) | (Center - chordCenter)) > 0.0)
+		{
+			CentralAngle = 2.0 * Math.PI - CentralAngle;
+		}
+		Length = ComputeLength(startPoint, endPoint, CircumRadius, CentralAngle);
 		MidPoint = ComputeMidPoint(startPoint, intermedPoint, endPoint, Center, CircumRadius);
 	}
 
@@ -129,8 +137,8 @@ public sealed record ArcSegment3D : Segment3D
 
 		double chord = Point3D.Distance(start, end);
 		// Clamped because rounding can push the chord slightly past the diameter. Asin limits the
-		// half-angle to π/2, so the central angle never exceeds π, even when the intermediate
-		// point lies on the major arc.
+		// half-angle to π/2, so this gives the minor arc angle; the constructor widens it when the
+		// intermediate point lies on the major arc.
 		double sineHalfAngle = Math.Clamp(chord / (2.0 * circumRadius), -1.0, 1.0);
 		return 2.0 * Math.Asin(sineHalfAngle);
 	}

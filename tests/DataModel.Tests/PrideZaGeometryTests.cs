@@ -13,4 +13,12 @@ public class PrideZaGeometryTests
         Assert.Equal(1.5 * Math.PI, arc.CentralAngle, 9);
         Assert.Equal(1.5 * Math.PI, arc.Length, 9);
     }
+
+    [Fact]
+    public void A3DArcThroughAPointOnTheMajorSideIsThreeQuartersOfTheCircleLong()
+    {
+        var arc = new ArcSegment3D(new Point3D(1, 0, 0), new Point3D(-1, 0, 0), new Point3D(0, 1, 0));
+
+        Assert.Equal(1.5 * Math.PI, arc.Length, 9);
+    }
 }
