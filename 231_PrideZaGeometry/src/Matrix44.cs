@@ -372,9 +372,10 @@ public readonly struct Matrix44 : IEquatable<Matrix44>
         var toOrigin = Translation(-rotationPoint.X, -rotationPoint.Y, -rotationPoint.Z);
         var rot = Rotation(axis, angleRad);
         var backFrom = Translation(rotationPoint.X, rotationPoint.Y, rotationPoint.Z);
-        // The order is right to left: translate to the origin, rotate, then translate back.
-        // Swapping the factors would rotate about the global origin.
-        return backFrom * rot * toOrigin;
+        // The axes come from rot. The origin comes from translating to the origin, applying the
+        // transposed rotation (matching how the point operator combines the axis rows), then
+        // translating back.
+        return rot.WithOrigin((backFrom * rot.Transpose * toOrigin).Origin);
     }
 
     #endregion
@@ -426,7 +427,11 @@ public readonly struct Matrix44 : IEquatable<Matrix44>
 
     public Matrix44 Scaled(Vector3D scaleVector) => this * Scale(scaleVector);
 
-    public Matrix44 Translated(Vector3D v) => this * Translation(v);
+    public Matrix44 Translated(Vector3D v)
+    {
+        var d = this * v;
+        return WithOrigin(new Point3D(_r0[3] + d.DirectionX, _r1[3] + d.DirectionY, _r2[3] + d.DirectionZ));
+    }
 
     public double GetRotation(Matrix44 reference, Axis axis)
     {

@@ -21,4 +21,21 @@ public class PrideZaGeometryTests
 
         Assert.Equal(1.5 * Math.PI, arc.Length, 9);
     }
+
+    [Fact]
+    public void ARotationAboutAPointLeavesThatPointWhereItIs()
+    {
+        var rotation = Matrix44.RotationAround(Math.PI / 2, new Vector3D(0, 0, 1), new Point3D(1, 0, 0));
+
+        Assert.True((rotation * new Point3D(1, 0, 0)).IsEqualTo(new Point3D(1, 0, 0), 1e-9));
+    }
+
+    [Fact]
+    public void ATranslationAlongTheLocalXAxisMovesTheOriginAlongTheFramesXAxis()
+    {
+        // Turned 90 degrees about Z, the frame's X axis points along global Y.
+        var frame = Matrix44.RotationZ(Math.PI / 2);
+
+        Assert.True(frame.Translated(new Vector3D(1, 0, 0)).Origin.IsEqualTo(new Point3D(0, 1, 0), 1e-9));
+    }
 }
