@@ -86,4 +86,11 @@ public sealed record Region2D
         // openings.
         return new Region2D(_outline, newOpenings);
     }
+
+    // The openings are compared element by element, so regions built separately from the same
+    // outline and openings are equal; only their count enters the hash.
+    public bool Equals(Region2D? other)
+        => other is not null && _outline == other._outline && _openings.SequenceEqual(other._openings);
+
+    public override int GetHashCode() => HashCode.Combine(_outline, _openings.Length);
 }

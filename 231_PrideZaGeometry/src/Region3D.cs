@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Runtime.Intrinsics;
@@ -115,14 +116,13 @@ namespace PrideZa.Geometry;
 
 	public override int GetHashCode()
 	{
-		// Openings are hashed by array reference, so separately built regions rarely compare or
-		// hash equal even with identical contents.
-		return ((EqualityComparer<Type>.Default.GetHashCode(EqualityContract) * -1521134295 + EqualityComparer<PolyLine3D[]>.Default.GetHashCode(_openings)) * -1521134295 + EqualityComparer<PolyLine3D>.Default.GetHashCode(_outline)) * -1521134295 + EqualityComparer<Point3D>.Default.GetHashCode(_centerPoint);
+		// Openings contribute only their count to the hash; Equals compares them element by element.
+		return ((EqualityComparer<Type>.Default.GetHashCode(EqualityContract) * -1521134295 + _openings.Length) * -1521134295 + EqualityComparer<PolyLine3D>.Default.GetHashCode(_outline)) * -1521134295 + EqualityComparer<Point3D>.Default.GetHashCode(_centerPoint);
 	}
 
 	public bool Equals(Region3D other)
 	{
-		return (object)this == other || ((object)other != null && EqualityContract == other.EqualityContract && EqualityComparer<PolyLine3D[]>.Default.Equals(_openings, other._openings) && EqualityComparer<PolyLine3D>.Default.Equals(_outline, other._outline) && EqualityComparer<Point3D>.Default.Equals(_centerPoint, other._centerPoint));
+		return (object)this == other || ((object)other != null && EqualityContract == other.EqualityContract && Enumerable.SequenceEqual(_openings, other._openings, EqualityComparer<PolyLine3D>.Default) && EqualityComparer<PolyLine3D>.Default.Equals(_outline, other._outline) && EqualityComparer<Point3D>.Default.Equals(_centerPoint, other._centerPoint));
 	}
 
 	private Region3D(Region3D original)

@@ -38,4 +38,19 @@ public class PrideZaGeometryTests
 
         Assert.True(frame.Translated(new Vector3D(1, 0, 0)).Origin.IsEqualTo(new Point3D(0, 1, 0), 1e-9));
     }
+
+    [Fact]
+    public void RegionsBuiltSeparatelyFromTheSameOutlineAndOpeningsAreEqual()
+    {
+        // A 4 x 4 square with a 1 x 1 hole, in 3D and in 2D.
+        PolyLine3D Square3D(double a, double b) => new PolyLine3DBuilder()
+            .AddLine(a, a, 0, b, a, 0).AddLine(b, a, 0, b, b, 0).AddLine(b, b, 0, a, b, 0).AddLine(a, b, 0, a, a, 0).Build();
+        PolyLine2D Square2D(double a, double b) => new PolyLine2DBuilder()
+            .AddLine(a, a, b, a).AddLine(b, a, b, b).AddLine(b, b, a, b).AddLine(a, b, a, a).Build();
+        PolyLine3D outline = Square3D(0, 4), hole = Square3D(1, 2);
+        PolyLine2D flatOutline = Square2D(0, 4), flatHole = Square2D(1, 2);
+
+        Assert.Single(new HashSet<Region3D> { new(outline, [hole]), new(outline, [hole]) });
+        Assert.Single(new HashSet<Region2D> { new(flatOutline, [flatHole]), new(flatOutline, [flatHole]) });
+    }
 }
