@@ -74,7 +74,7 @@ internal class MaterialConcreteSiaResource : IPropertyGridResource<IM.IMatConcre
             .WithTooltip(() => PGD.Localization.ConcreteDescription_ExpEpscu2_Design_value_of_ultimate_compressive_strain_of_concrete)
             .WithUnit(PGUnitType.RelativeDeformation)
             .ShouldBePositive();
-        // η_(fc) and τ_(ck) below also use the relative deformation unit and a positivity check,
+        // η_(fc) below also uses the relative deformation unit and a positivity check,
         // like the strains.
         builder.AddProperty(x => x.Nfc)
             .WithGroup(siaGroup)
@@ -86,7 +86,7 @@ internal class MaterialConcreteSiaResource : IPropertyGridResource<IM.IMatConcre
             .WithGroup(siaGroup)
             .WithName("τ_(ck)")
             .WithTooltip(() => PGD.Localization.ConcreteDescription_ExpEpscu3_Characteristic_value_of_shear_stress_limit)
-            .WithUnit(PGUnitType.RelativeDeformation)
+            .WithUnit(PGUnitType.Pressure)
             .ShouldBePositive();
         // Aggregate size is a length, so it is converted with the user's length unit; zero or
         // negative sizes are rejected.
