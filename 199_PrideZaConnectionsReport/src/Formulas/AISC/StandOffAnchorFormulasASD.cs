@@ -118,12 +118,12 @@ namespace PrideZa.Connections.Report.Formulas.AISC
                                         null,
                                         _explanationsResourceProvider.GetString("Omega"));
 
-            // FcrStandOffFstEq picks only which F_cr expression is printed: the exponential 0.685
+            // FcrStandOffFstEq picks only which F_cr expression is printed: the exponential 0.658
             // form or the 0.877 form. The F_cr value always comes from ctx.Fcr, so the flag and
             // the value must come from the same calculation.
             if (ctx.FcrStandOffFstEq)
             {
-                mathBlock.AddNewExplanation("F_{cr} = " + S.ToStr(0.685, true) + @" ^{\frac{F_y}{F_e}} \cdot F_y =",
+                mathBlock.AddNewExplanation("F_{cr} = " + S.ToStr(0.658, true) + @" ^{\frac{F_y}{F_e}} \cdot F_y =",
                                      S.ToStr(ctx.Fcr, ConverterType.TimesPressureFormat),
                                      S.StressUnitStr,
                                      _explanationsResourceProvider.GetString("Fcr"));
