@@ -56,7 +56,7 @@ namespace PrideZa.Connections.Report.Formulas.AISC
 			if (ctx.FcrStandOffFstEq)
 			{
 				// Inelastic buckling form, with the exponent written as Fy/Fe.
-				formulasBlock.AddNewExplanation("F_{cr} = " + S.ToStr(0.685) + " ^{\\frac{F_y}{F_e}} \\cdot F_y =", S.ToStr(ctx.Fcr, ConverterType.Stress), S.StressUnitStr, explanationsResourceProvider.GetString("Fcr"));
+				formulasBlock.AddNewExplanation("F_{cr} = " + S.ToStr(0.658) + " ^{\\frac{F_y}{F_e}} \\cdot F_y =", S.ToStr(ctx.Fcr, ConverterType.Stress), S.StressUnitStr, explanationsResourceProvider.GetString("Fcr"));
 			}
 			else
 			{
