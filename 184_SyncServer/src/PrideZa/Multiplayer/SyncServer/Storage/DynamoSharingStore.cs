@@ -96,7 +96,7 @@ namespace PrideZa.Multiplayer.SyncServer.Storage
             var expected = JsonSerializer.Serialize(sharing, Json);
             if (!EnsureOwnerIn(sharing, owner))
                 return false;
-            return SaveProject(sharing, null, expected);
+            return SaveProject(sharing, expectedSharing: expected);
         }
 
         /// <summary>
@@ -495,11 +495,10 @@ namespace PrideZa.Multiplayer.SyncServer.Storage
 
         /// <summary>
         /// PutItem replaces the whole row, so every attribute the row should keep must be rebuilt
-        /// here; that is why the stored project name is re-read when none is supplied.
+        /// here; that is why the stored project name is re-read when none is supplied. With
+        /// expectedSharing the row is written only while its stored sharing still equals it; else false.
         /// </summary>
-        private void SaveProject(ProjectSharing sharing, string? projectName = null) => SaveProject(sharing, projectName, null);
-
-        private bool SaveProject(ProjectSharing sharing, string? projectName, string? expectedSharing)
+        private bool SaveProject(ProjectSharing sharing, string? projectName = null, string? expectedSharing = null)
         {
             var owner = OwnerOf(sharing);
             var domain = owner == null ? string.Empty : DomainOf(owner.Email).ToLowerInvariant();
