@@ -875,8 +875,8 @@ namespace SyneLin.TemplateFileManager.Model.Perst
                         newManifest.TemplateFileName = string.Format("{0}({1}){2}", Path.GetFileNameWithoutExtension(manifest.TemplateFileName), count, Path.GetExtension(manifest.TemplateFileName));
                         newManifest.ThumbnailFileName = string.Format("{0}({1}){2}", Path.GetFileNameWithoutExtension(manifest.ThumbnailFileName), count, Path.GetExtension(manifest.ThumbnailFileName));
 
-                        SerializeManifest(string.Format("{0}({1}){2}{3}", filenameBase, count, templateFileExt, manifestFileExt), newManifest);
                         updateManifestFile = string.Format("{0}({1}){2}{3}", filenameBase, count, templateFileExt, manifestFileExt);
+                        SerializeManifest(updateManifestFile, newManifest);
                         CopyFile(Path.Combine(dbDir, newManifest.TemplateFileName), Path.Combine(tmpDir, oldTemplateFileName));
                         CopyFile(Path.Combine(dbDir, newManifest.ThumbnailFileName), Path.Combine(tmpDir, oldThumbnailFileName));
                     }
