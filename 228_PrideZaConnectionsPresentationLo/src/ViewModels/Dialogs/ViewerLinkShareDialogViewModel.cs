@@ -180,13 +180,9 @@ public class ViewerLinkShareDialogViewModel : BindableBase, IViewerLinkShareDial
 
     private async Task SendEmailInvitation()
     {
-        if (linkRegenerate)
+        if (!await EnsureLinkAsync())
         {
-            await RegenerateLinkAsync();
-            if (linkRegenerate)
-            {
-                return;
-            }
+            return;
         }
 
         ideaLogger.LogEventInformation(new NavigationClickEvent("Share - Send", "button"));
@@ -211,6 +207,19 @@ public class ViewerLinkShareDialogViewModel : BindableBase, IViewerLinkShareDial
             messageDialogService.Error(string.Format(Properties.Resources.EmailNotSent, limitEx.Response.Limit));
             ideaLogger.LogDebug("Share - Send email limit reached");
         }
+    }
+
+    /// <summary>
+    /// Creates the viewer link when none is current. False when that failed, so the calling action
+    /// stops instead of using a missing or stale link.
+    /// </summary>
+    private async Task<bool> EnsureLinkAsync()
+    {
+        if (linkRegenerate)
+        {
+            await RegenerateLinkAsync();
+        }
+        return !linkRegenerate;
     }
 
     private async Task RegenerateLinkAsync()
@@ -246,13 +255,9 @@ public class ViewerLinkShareDialogViewModel : BindableBase, IViewerLinkShareDial
 
     private async Task CopyViewerLinkAsync()
     {
-        if (linkRegenerate)
+        if (!await EnsureLinkAsync())
         {
-            await RegenerateLinkAsync();
-            if (linkRegenerate)
-            {
-                return;
-            }
+            return;
         }
 
         ideaLogger.LogEventInformation(new NavigationClickEvent("Share - Copy link", "button"));
@@ -283,13 +288,9 @@ public class ViewerLinkShareDialogViewModel : BindableBase, IViewerLinkShareDial
 
     private async Task OpenInBrowserAsync()
     {
-        if (linkRegenerate)
+        if (!await EnsureLinkAsync())
         {
-            await RegenerateLinkAsync();
-            if (linkRegenerate)
-            {
-                return;
-            }
+            return;
         }
 
         ideaLogger.LogEventInformation(new NavigationClickEvent("Share - Open in Viewer", "button"));
