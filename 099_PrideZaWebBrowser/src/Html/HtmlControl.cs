@@ -343,29 +343,7 @@ namespace PrideZa.WebBrowser.Html
                     if (Url != reportUri)
                     {
                         // The page HTML is read only after the navigation to the report completes.
-                        var navigated = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
-                        ulong reportNavigationId = 0;
-                        EventHandler<CoreWebView2NavigationStartingEventArgs> onStarting = (s, e) =>
-                        {
-                            if (reportNavigationId == 0) reportNavigationId = e.NavigationId;
-                        };
-                        EventHandler<CoreWebView2NavigationCompletedEventArgs> onCompleted = (s, e) =>
-                        {
-                            if (reportNavigationId != 0 && e.NavigationId == reportNavigationId) navigated.TrySetResult(e.IsSuccess);
-                        };
-                        var core = webView.CoreWebView2;
-                        core.NavigationStarting += onStarting;
-                        core.NavigationCompleted += onCompleted;
-                        try
-                        {
-                            Url = reportUri;
-                            await navigated.Task;
-                        }
-                        finally
-                        {
-                            core.NavigationStarting -= onStarting;
-                            core.NavigationCompleted -= onCompleted;
-                        }
+                        await NavigateAndWaitAsync(webView.CoreWebView2, () => Url = reportUri);
                     }
                 }
 
@@ -2040,12 +2018,30 @@ namespace PrideZa.WebBrowser.Html
         {
             using var helper = await OffScreenWebView.CreateAsync();
             var view = helper.View.CoreWebView2;
+            using var navigationTimeoutCts = new CancellationTokenSource(TimeSpan.FromMinutes(2));
+            if (!await NavigateAndWaitAsync(view, () => view.Navigate(new Uri(sourceFile).AbsoluteUri), navigationTimeoutCts.Token))
+            {
+                ideaLogger.LogWarning($"PrintFileToPdf: navigation to '{sourceFile}' failed or timed out");
+                return false;
+            }
+            // The page fires NavigationCompleted before web fonts and embedded images are
+            // decoded, which would print blank/missing characters; wait until they are ready.
+            await WaitForRenderSettledAsync(view);
+            return await view.PrintToPdfAsync(outputFileName, CreatePdfPrintSettings(view.Environment));
+        }
+
+        /// <summary>
+        /// Starts a navigation with <paramref name="navigate"/> and returns whether it succeeded once it
+        /// completes. Only the first navigation to something other than about:blank is tracked, so a
+        /// blank load by a new view cannot complete the wait with the wrong result. When
+        /// <paramref name="timeout"/> is cancelled first, the result is false.
+        /// </summary>
+        private static async Task<bool> NavigateAndWaitAsync(CoreWebView2 view, Action navigate, CancellationToken timeout = default)
+        {
             var navigationTcs = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
             ulong navigationId = 0;
             EventHandler<CoreWebView2NavigationStartingEventArgs> starting = (s, e) =>
             {
-                // Only the first navigation to something other than about:blank is tracked. A
-                // blank load by the new view cannot complete the wait with the wrong result.
                 if (navigationId == 0 && !string.Equals(e.Uri, "about:blank", StringComparison.OrdinalIgnoreCase))
                 {
                     navigationId = e.NavigationId;
@@ -2062,19 +2058,9 @@ namespace PrideZa.WebBrowser.Html
             {
                 view.NavigationStarting += starting;
                 view.NavigationCompleted += nav;
-                view.Navigate(new Uri(sourceFile).AbsoluteUri);
-                using var navigationTimeoutCts = new CancellationTokenSource(TimeSpan.FromMinutes(2));
-                using var navigationTimeoutRegistration = navigationTimeoutCts.Token.Register(
-                    () => navigationTcs.TrySetResult(false));
-                if (!await navigationTcs.Task)
-                {
-                    ideaLogger.LogWarning($"PrintFileToPdf: navigation to '{sourceFile}' failed or timed out");
-                    return false;
-                }
-                // The page fires NavigationCompleted before web fonts and embedded images are
-                // decoded, which would print blank/missing characters; wait until they are ready.
-                await WaitForRenderSettledAsync(view);
-                return await view.PrintToPdfAsync(outputFileName, CreatePdfPrintSettings(view.Environment));
+                navigate();
+                using var timeoutRegistration = timeout.Register(() => navigationTcs.TrySetResult(false));
+                return await navigationTcs.Task;
             }
             finally
             {
