@@ -1,5 +1,5 @@
 // Stand-in for the GALVENO engine's section solver under the name 063 uses (GALVENO.K2Solver): the same solver
-// as CI.K2Solver.CrossSectionFService (stubs/GALVENO.Geometry2D/p205), which meshes the regions of a section;
+// as CI.K2Solver.CrossSectionFService (Services/Common/CrossSectionSolver.cs), which meshes the regions of a section;
 // 063 hands it the components' regions as CI regions.
 namespace GALVENO.K2Solver
 {
