@@ -1,6 +1,6 @@
 // Stand-in for the CI engine's region clipping as 215's wall creator uses it: ClipperLib's boolean
 // operations and the ClipperController's single-region add and chosen operation, handed on to
-// Clipper2 like the union and intersection of Windows/p205.
+// Clipper2 like the union and intersection of Clipping.Gcss.cs.
 namespace ClipperLib
 {
     public enum ClipType
