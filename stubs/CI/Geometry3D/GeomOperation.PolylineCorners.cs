@@ -2,7 +2,7 @@
 // builder reads them (a plate's outline corners; the outline points in order with the arcs divided).
 namespace CI.Geometry3D
 {
-	public static class GeomOperationPolylinePointsP202
+	public static class GeomOperationPolylineCorners
 	{
 		/// <summary>Parts an arc is divided into when the caller gives no number.</summary>
 		public const int DefaultArcDivisions = 8;
