@@ -7,7 +7,7 @@ using SyneLin.MprlModel.StorageManager;
 namespace Catalogue.Tests
 {
     /// <summary>
-    /// Job 1: the catalogue shipped beside the program (MprlData.xml, and the same catalogue as
+    /// The catalogue shipped beside the program (MprlData.xml, and the same catalogue as
     /// MprlData.sqlite) opened through the storage manager and the MPRL manager.
     /// </summary>
     [Collection(MprlStorageManagerCollection.Name)]

@@ -8,7 +8,7 @@ using SyneLin.MprlService.Commands;
 namespace Catalogue.Tests
 {
     /// <summary>
-    /// Job 2 (first half): a catalogue element copied into the user tables with
+    /// A catalogue element copied into the user tables with
     /// AddMprlElementIntoUserDBCommand, and read back from the saved file.
     /// </summary>
     [Collection(MprlStorageManagerCollection.Name)]
