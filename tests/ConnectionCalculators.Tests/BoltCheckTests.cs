@@ -12,7 +12,7 @@ using Xunit.Abstractions;
 namespace ConnectionCheck.Tests;
 
 /// <summary>
-/// Job 2: four M20 bolts join an end plate (20 mm) to a column flange (20 mm), both S355; each bolt
+/// Four M20 bolts join an end plate (20 mm) to a column flange (20 mm), both S355; each bolt
 /// carries the tension and the shear of one shear plane the analysis gives.
 /// </summary>
 public class BoltCheckTests(ITestOutputHelper output)

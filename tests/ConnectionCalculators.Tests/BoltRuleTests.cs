@@ -6,7 +6,7 @@ using PrideZa.ConnectionCheckAISC.Calculators_Refactored.SlipResistantBolt;
 
 namespace ConnectionCheck.Tests;
 
-/// <summary>The branches of the per-code bolt checks that the bolt job rests on.</summary>
+/// <summary>The branches of the per-code bolt checks that the bolt check tests rest on.</summary>
 public class BoltRuleTests
 {
     private static BearingGeometryData Distances(double edge, double inter)

@@ -9,7 +9,7 @@ using Xunit.Abstractions;
 namespace ConnectionCheck.Tests;
 
 /// <summary>
-/// Job 1: a fillet weld of a beam flange on an end plate under a transverse force, checked by the
+/// A fillet weld of a beam flange on an end plate under a transverse force, checked by the
 /// per-code calculators on the weld stresses the analysis gives (Pa, one element per 20 mm).
 /// </summary>
 public class WeldCheckTests(ITestOutputHelper output)

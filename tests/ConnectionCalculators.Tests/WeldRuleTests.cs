@@ -7,7 +7,7 @@ using SyneLin.Connections.Data;
 
 namespace ConnectionCheck.Tests;
 
-/// <summary>The branches of the per-code weld checks that the weld job rests on.</summary>
+/// <summary>The branches of the per-code weld checks that the weld check tests rest on.</summary>
 public class WeldRuleTests
 {
     private static WeldLoadData Stresses(double sigmaPerpendicular, double tauPerpendicular, double throat)
