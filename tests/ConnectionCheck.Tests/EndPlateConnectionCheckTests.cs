@@ -22,7 +22,7 @@ using Xunit.Abstractions;
 namespace ConnectionCheck.Tests;
 
 /// <summary>
-/// Job 4: the check of one end-plate connection (plate, four M20 8.8 bolts, a fillet weld) on the
+/// The check of one end-plate connection (plate, four M20 8.8 bolts, a fillet weld) on the
 /// results the analysis gives for one load case: the engine reads the bolt forces back into the
 /// bearing geometry of each plate, then the code's checks give each item its status. The FE solver
 /// is not part of the engine; its results are given here as the engine reads them back.
