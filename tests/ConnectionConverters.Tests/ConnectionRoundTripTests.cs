@@ -21,7 +21,7 @@ namespace ConnectionConverters.Tests;
 public class ConnectionRoundTripTests
 {
 	/// <summary>
-	/// Job: a connection converts from the legacy data contract into the data model and back,
+	/// A connection converts from the legacy data contract into the data model and back,
 	/// keeping its plate, bolts and welds.
 	/// </summary>
 	[Fact]
@@ -98,7 +98,7 @@ public class ConnectionRoundTripTests
 	}
 
 	/// <summary>
-	/// Job: an end plate written by the program converts from the legacy data contract into the
+	/// An end plate written by the program converts from the legacy data contract into the
 	/// data model with its sizing mode, plate, bolts and welds.
 	/// </summary>
 	[Fact]
