@@ -8,7 +8,7 @@ namespace ConnectionParams.Tests;
 public class ParameterSetJobTests
 {
 	/// <summary>
-	/// The job: the connection's visible parameters are picked with their values, each is moved to a random value
+	/// The connection's visible parameters are picked with their values, each is moved to a random value
 	/// within its evaluated limits, the set is made with each type's scale, and after the connection re-evaluates
 	/// its limits the parameter whose bounds moved is named as dependent.
 	/// </summary>
