@@ -8,7 +8,7 @@ using SyneLin.ResultsConnectionPresenter;
 namespace ConnectionPresenter.Tests;
 
 /// <summary>
-/// Job: the results items of a connection (an anchor coloured by its check, the colour spectrum), and
+/// The results items of a connection (an anchor coloured by its check, the colour spectrum), and
 /// where an anchor stands. Anchors stand at WPF points and results are WPF colours: these run on Windows.
 /// </summary>
 public class AnchorAndResultsTests

@@ -6,7 +6,7 @@ using SyneLin.ConnectionPresenter;
 namespace ConnectionPresenter.Tests;
 
 /// <summary>
-/// Job: the scene items of a connection: the connection drawn as a box at its node, sized by the
+/// The scene items of a connection: the connection drawn as a box at its node, sized by the
 /// members' sections and turned to the bearing member, and the members drawn from their spans.
 /// </summary>
 public class ConnectionSceneTests

@@ -9,7 +9,7 @@ using Point2D = PrideZa.Geometry.Point2D;
 namespace ConnectionPresenter.Tests;
 
 /// <summary>
-/// Job (078): the scene geometry of a connection's parts: plates as outlines in their own plane with a
+/// The scene geometry (078) of a connection's parts: plates as outlines in their own plane with a
 /// thickness, concrete blocks and mortar joints, bolt grids.
 /// </summary>
 public class SceneGeometryTests
