@@ -27,7 +27,7 @@ using static ConModeler.ConnectionPlugIn.ConnectionHeaderData;
 namespace ConnectionReport.Tests;
 
 /// <summary>
-/// Job 4: the report of an end-plate connection's checks. The EN check engine checks the bolts and
+/// The report of an end-plate connection's checks. The EN check engine checks the bolts and
 /// the weld of the end plate (on the analysis results given, as tests/ConnectionCheck.Tests does);
 /// the report's check chapter then lists them in its summary table with their values and statuses.
 /// </summary>
