@@ -10,7 +10,7 @@ using SyneLin.Connections;
 namespace ConnectionRestApi.Tests;
 
 /// <summary>
-/// Job 6: a manufacturing operation (a weld) is created, read and updated through the REST
+/// A manufacturing operation (a weld) is created, read and updated through the REST
 /// API's operation service, stored in the connection as the legacy conversion writes it. The service
 /// has no delete: IOperationService holds only get, list, add and update for each kind.
 /// </summary>
@@ -78,7 +78,7 @@ public class OperationServiceTests : IDisposable
 	}
 
 	/// <summary>
-	/// Job 5: the weld is kept in the project's folder. The cache packs the project and opens it again
+	/// The weld is kept in the project's folder. The cache packs the project and opens it again
 	/// in the same folder (as before a calculation), and a new operation service reads the weld from there.
 	/// </summary>
 	[Fact]

@@ -5,7 +5,7 @@ using Xunit.Abstractions;
 
 namespace ConnectionRestApi.Tests;
 
-/// <summary>Job 6, second half: a bad operation request is refused by its validator.</summary>
+/// <summary>A bad operation request is refused by its validator.</summary>
 public class OperationValidatorTests(ITestOutputHelper output)
 {
 	[Fact]
