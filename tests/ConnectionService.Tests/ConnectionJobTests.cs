@@ -10,8 +10,8 @@ using BeamData = ConModeler.ConnectionPlugIn.BeamData;
 namespace ConnectionService.Tests;
 
 /// <summary>
-/// Issue 18, job 1 (221): a connection project with one end-plate connection is opened in the
-/// connection service, checked, and its results read. Initializer.Init hosts a WPF application
+/// A connection project with one end-plate connection is opened in the
+/// connection service (221), checked, and its results read. Initializer.Init hosts a WPF application
 /// (WsAppHost), which does not run off Windows: these tests start at the service.
 /// </summary>
 public class ConnectionJobTests
