@@ -15,7 +15,7 @@ namespace GeometricConverters.Tests;
 public class GeometricModelConversionTests
 {
     /// <summary>
-    /// Job 5: a column and a beam meeting at one node, on one cross-section, go through the
+    /// A column and a beam meeting at one node, on one cross-section, go through the
     /// exporter and the converter provider its factory builds.
     /// </summary>
     [Fact]
