@@ -7,7 +7,7 @@ using SyneLin.MprlModel.StorageManager;
 namespace MprlEditor.Tests
 {
 	/// <summary>
-	/// The catalogue editor's job: a table of steel grades is imported from a table file into a
+	/// In the catalogue editor, a table of steel grades is imported from a table file into a
 	/// user catalogue (MprlTableCsvImporter), saved with the editor's Save command and read back.
 	/// </summary>
 	public class CsvTableImportJobTests : CatalogueTestBase
