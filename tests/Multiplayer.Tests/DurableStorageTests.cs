@@ -9,7 +9,7 @@ using PrideZa.Multiplayer.Models;
 namespace Multiplayer.Tests;
 
 /// <summary>
-/// Job 7: sharing and project data in DynamoDB + S3. The SDK is pointed at a moto server that this
+/// Sharing and project data in DynamoDB + S3. The SDK is pointed at a moto server that this
 /// test starts on a free loopback port (<c>python3 -m moto.server</c>); never at AWS.
 /// </summary>
 public sealed class DurableStorageTests
