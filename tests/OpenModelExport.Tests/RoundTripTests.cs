@@ -12,7 +12,7 @@ namespace OpenModelExport.Tests;
 public class RoundTripTests
 {
 	/// <summary>
-	/// Job 2: the small exchange model goes into the data model through the check-model exporter
+	/// The small exchange model goes into the data model through the check-model exporter
 	/// (176's physical and analytical import, 165's geometric model) and back through 217.
 	/// </summary>
 	[Fact]
