@@ -13,7 +13,7 @@ using DmWeldType = PrideZa.DataModel.Common.Enums.WeldType;
 
 namespace PropertyGrid.Tests;
 
-/// <summary>Job 4: the material editor's slots and the project's material source (024, 169).</summary>
+/// <summary>The material editor's slots and the project's material source (024, 169).</summary>
 public class MaterialEditorTests
 {
 	private static SingleComponentCrossSection WeldedI(MaterialBase material, WeldData? top, WeldData? bottom) => new()

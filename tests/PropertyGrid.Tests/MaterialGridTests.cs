@@ -16,7 +16,7 @@ using Res = PrideZa.SteelCommon.Translations.Materials.Resources;
 namespace PropertyGrid.Tests;
 
 /// <summary>
-/// Job 4 through 122's material resources (their rows carry units through 074's UnitParameters).
+/// The materials' property grid through 122's material resources (their rows carry units through 074's UnitParameters).
 /// </summary>
 public class MaterialGridTests
 {

@@ -12,7 +12,7 @@ using SyneLin.Common;
 
 namespace PropertyGrid.Tests;
 
-/// <summary>Job 3: a length shown in the unit the units settings choose, a typed value written back in SI.</summary>
+/// <summary>A length shown in the unit the units settings choose, a typed value written back in SI.</summary>
 public class UnitTests
 {
 	/// <summary>Units settings that choose millimetres for lengths and hold no other unit.</summary>
