@@ -7,7 +7,7 @@ using PrideZa.SharedSettings.Providers;
 namespace SharedSettings.Tests;
 
 /// <summary>
-/// Issue 11, job 3: general settings read the metric or imperial defaults, a user value written
+/// General settings read the metric or imperial defaults, a user value written
 /// through WindowsUserProvider (FileProvider, JSON) is read back by a new store, and a subscriber
 /// hears of the write.
 /// </summary>

@@ -13,7 +13,7 @@ using Sprache;
 namespace SharedSettings.Tests;
 
 /// <summary>
-/// The rules the settings job rests on: provider precedence, versioned keys, the key parser, the
+/// The rules the settings tests rest on: provider precedence, versioned keys, the key parser, the
 /// settings file's error path and merge, subscriptions and the unit-system switch.
 /// </summary>
 public class SettingsRuleTests
