@@ -11,9 +11,9 @@ namespace Catalogue.Tests
     /// MprlData.sqlite) opened through the storage manager and the MPRL manager.
     /// </summary>
     [Collection(MprlStorageManagerCollection.Name)]
-    public class CatalogueJobTests : IDisposable
+    public class ShippedCatalogueTests : IDisposable
     {
-        public CatalogueJobTests()
+        public ShippedCatalogueTests()
         {
             StorageManager.Instance.CloseAll();
             StorageManager.DefaultStorageType = StorageType.Xaml;

@@ -12,11 +12,11 @@ namespace Catalogue.Tests
     /// AddMprlElementIntoUserDBCommand, and read back from the saved file.
     /// </summary>
     [Collection(MprlStorageManagerCollection.Name)]
-    public class UserTableJobTests : IDisposable
+    public class UserTableTests : IDisposable
     {
         private readonly string userFile = Path.Combine(Path.GetTempPath(), "UserMprl-" + Guid.NewGuid().ToString("N") + ".xml");
 
-        public UserTableJobTests()
+        public UserTableTests()
         {
             StorageManager.Instance.CloseAll();
             // The command opens the user tables by type; the first path asked for is the one kept.
