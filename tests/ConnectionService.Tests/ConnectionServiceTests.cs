@@ -14,7 +14,7 @@ namespace ConnectionService.Tests;
 /// connection service (221), checked, and its results read. Initializer.Init hosts a WPF application
 /// (WsAppHost), which does not run off Windows: these tests start at the service.
 /// </summary>
-public class ConnectionJobTests
+public class ConnectionServiceTests
 {
 	/// <summary>The end-plate connection of the shared tests' data in a project of its own.</summary>
 	internal static ConDataContract EndPlateProject() => ConnectionServices.Tests.EndPlateConnection.InProject(ConnectionServices.Tests.EndPlateConnection.Create());
