@@ -11,7 +11,7 @@ namespace SharedSettings.Tests;
 /// through WindowsUserProvider (FileProvider, JSON) is read back by a new store, and a subscriber
 /// hears of the write.
 /// </summary>
-public class SettingsJobTests
+public class UserSettingsTests
 {
     private static ServiceProvider NewStore() => new ServiceCollection()
         .AddFactoryProvider<GeneralSettings, GeneralSettingsMetricFactoryProvider, GeneralSettingsImperialFactoryProvider, GeneralSettingsFactoryProvider>()
