@@ -5,7 +5,7 @@ using SyneLin.Common.Parameters;
 
 namespace ConnectionParams.Tests;
 
-public class ParameterSetJobTests
+public class ParameterSetTests
 {
 	/// <summary>
 	/// The connection's visible parameters are picked with their values, each is moved to a random value
