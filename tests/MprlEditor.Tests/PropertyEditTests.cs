@@ -13,7 +13,7 @@ namespace MprlEditor.Tests
 	/// fy and fu from the catalogue; an edit of it is written back and saved. The dialog itself is a
 	/// WPF window, so the test runs the steps around it.
 	/// </summary>
-	public class PropertyEditJobTests : CatalogueTestBase
+	public class PropertyEditTests : CatalogueTestBase
 	{
 		[Fact]
 		public void Steel_properties_show_fy_and_fu_and_an_edit_is_saved()

@@ -13,7 +13,7 @@ namespace MprlEditor.Tests
 	/// as the engine's material made from the catalogue's values, and an edit of it is written back,
 	/// saved and read again.
 	/// </summary>
-	public class MaterialEditJobTests : CatalogueTestBase
+	public class MaterialEditTests : CatalogueTestBase
 	{
 		[Fact]
 		public void Steel_grade_is_shown_edited_saved_and_reads_back()

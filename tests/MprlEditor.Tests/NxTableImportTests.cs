@@ -9,7 +9,7 @@ namespace MprlEditor.Tests
 	/// catalogue under the group of its TableParam1; a file that is not of that layout is refused
 	/// and adds nothing.
 	/// </summary>
-	public class NxTableImportJobTests : CatalogueTestBase
+	public class NxTableImportTests : CatalogueTestBase
 	{
 		private string NxTable(string version, params string[] rows)
 			=> WriteTableFile(new[]

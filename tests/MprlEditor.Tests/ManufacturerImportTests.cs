@@ -12,11 +12,11 @@ namespace MprlEditor.Tests
 	/// of the Manufacturers storage (JsonStorage), which then reads it back, and the regenerated
 	/// view chooses its catalogue; a document of another format version is refused.
 	/// </summary>
-	public class ManufacturerImportJobTests : IDisposable
+	public class ManufacturerImportTests : IDisposable
 	{
 		private readonly string dir = Path.Combine(Path.GetTempPath(), "MprlManufacturerTests-" + Guid.NewGuid().ToString("N"));
 
-		public ManufacturerImportJobTests() => Directory.CreateDirectory(Path.Combine(dir, "Vendors"));
+		public ManufacturerImportTests() => Directory.CreateDirectory(Path.Combine(dir, "Vendors"));
 
 		public void Dispose() => Directory.Delete(dir, true);
 

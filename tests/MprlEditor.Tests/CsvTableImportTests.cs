@@ -10,7 +10,7 @@ namespace MprlEditor.Tests
 	/// In the catalogue editor, a table of steel grades is imported from a table file into a
 	/// user catalogue (MprlTableCsvImporter), saved with the editor's Save command and read back.
 	/// </summary>
-	public class CsvTableImportJobTests : CatalogueTestBase
+	public class CsvTableImportTests : CatalogueTestBase
 	{
 		/// <summary>A table file: the 13-line description block, then one row a grade (stresses in MPa).</summary>
 		private string TableFile(string version, Guid tableId, params string[] rows)
