@@ -37,11 +37,10 @@ namespace GALVENO.StructModel.Structure
 		{
 			IPoint3D b = EccentricityBegin;
 			IPoint3D e = EccentricityEnd;
-			var local = new Vector3D(
+			return new Vector3D(
 				b.X + (relativePosition * (e.X - b.X)),
 				b.Y + (relativePosition * (e.Y - b.Y)),
 				b.Z + (relativePosition * (e.Z - b.Z)));
-			return local;
 		}
 	}
 }
