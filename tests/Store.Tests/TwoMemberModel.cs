@@ -50,8 +50,7 @@ internal static class TwoMemberModel
         File.WriteAllBytes(projectFile, file);
         new PrideZa.SevenZipArchive.ProjectExtractor().Extract(projectFile, Path.Combine(dir, "project"));
         using var stream = File.OpenRead(Path.Combine(dir, "project", GALVENO.Common.DefaultFileNames.ModelerDataDirectory, GALVENO.Common.DefaultFileNames.ConnectionWsData));
-        ConDataContract project = DataSerializer<ConDataContract>.ReadXML(stream);
-        return project;
+        return DataSerializer<ConDataContract>.ReadXML(stream);
     }
 
     /// <summary>A point of the model, under both of the engine's names for it.</summary>
