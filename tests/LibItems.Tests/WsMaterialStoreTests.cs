@@ -25,14 +25,14 @@ public class WsMaterialStoreTests
 		store.Changed += () => changes++;
 
 		// A code with a welding material of its own gets the code's weld, issued after the library.
-		Assert.Equal([(1, MaterialSlotType.Steel, (int?)1), (2, MaterialSlotType.Concrete, 2), (3, MaterialSlotType.Weld, null)],
+		Assert.Equal([(1, MaterialSlotType.Steel, 1), (2, MaterialSlotType.Concrete, 2), (3, MaterialSlotType.Weld, null)],
 			store.Materials.Select(m => (m.Id, m.Type, m.OriginalId)));
 		Assert.Equal(1, store.GetDefault(MaterialSlotType.Steel).Id);
 
 		Assert.Equal(1, store.AddOrReuse(Mprl("S 235", MaterialType.Steel)).Id);
 		Assert.Equal(0, changes);
 		var added = store.AddOrReuse(Mprl("S 355", MaterialType.Steel));
-		Assert.Equal((4, "S 355", (int?)null), (added.Id, added.Name, added.OriginalId));
+		Assert.Equal((4, "S 355", null), (added.Id, added.Name, added.OriginalId));
 		Assert.Equal(1, changes);
 	}
 
@@ -42,7 +42,7 @@ public class WsMaterialStoreTests
 		var store = Library();
 		var edited = store.ApplyEdit(1, new MaterialData { IdMprl = Mprl("S 235 mine", MaterialType.Steel) });
 
-		Assert.Equal((1, (int?)null), (edited.Id, edited.OriginalId));
+		Assert.Equal((1, null), (edited.Id, edited.OriginalId));
 		// An edited record is no longer reused for its catalogue name.
 		Assert.NotEqual(1, store.AddOrReuse(Mprl("S 235 mine", MaterialType.Steel)).Id);
 		Assert.Equal([(1, true), (3, false), (4, false)], store.GetChangesWs().Select(c => (c.Data.Id, c.Edited)));
@@ -54,7 +54,7 @@ public class WsMaterialStoreTests
 		var store = new WsMaterialStore([new MaterialData { Id = 5, IdMprl = Mprl("S 235", MaterialType.Steel) }], CodeType.SIA);
 
 		var weld = store.Materials.Single(m => m.Type == MaterialSlotType.Weld);
-		Assert.Equal((-1, (int?)null), (weld.Id, weld.OriginalId));
+		Assert.Equal((-1, null), (weld.Id, weld.OriginalId));
 		// The automatic weld does not use up an id.
 		Assert.Equal(6, store.AddOrReuse(Mprl("S 355", MaterialType.Steel)).Id);
 	}
