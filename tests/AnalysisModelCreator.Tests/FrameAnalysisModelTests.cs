@@ -1,5 +1,4 @@
 using AnalysisModel;
-using CI.DataModel;
 
 namespace AnalysisModelCreator.Tests;
 
@@ -25,7 +24,7 @@ public class FrameAnalysisModelTests
 
 			Assert.Equal(
 				new[] { "1:0,0,0", "2:0,0,3", "3:4,0,3" },
-				analysisModel.Nodes.Select(n => $"{((IModelItem)n).Id}:{n.X},{n.Y},{n.Z}"));
+				analysisModel.Nodes.Select(n => $"{n.Id}:{n.X},{n.Y},{n.Z}"));
 			Assert.Equal(
 				new[] { "1-2 3", "2-3 4" },
 				analysisModel.FemElements1D.Select(e => $"{e.IdBeginNode}-{e.IdEndNode} {e.Length}"));
