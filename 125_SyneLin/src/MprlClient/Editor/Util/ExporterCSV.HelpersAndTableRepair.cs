@@ -28,7 +28,7 @@ using System.Windows;
 
 namespace SyneLin.MprlClient.Editor.Util
 {
-    public class ExporterCSV
+    public partial class ExporterCSV
     {
         /// <summary>
         /// Returns null when no descriptor has that name. With duplicate names the first one wins.
