@@ -1,4 +1,4 @@
-// Markers of the namespaces the CBFEM builder (ConnectionAnalysisDispatch.2.cs, .3.cs) imports and no
+// Markers of the namespaces the CBFEM builder (ConnectionAnalysisDispatch.Materials.cs, .RodsAndSupportMembers.cs) imports and no
 // other part declares. The builder names nothing in them but the alias Region (AnalysisModelCreator.Model).
 namespace AnalysisModelCreator.Actions { internal static class NamespaceMarker { } }
 namespace AnalysisModelCreator.Model { internal static class NamespaceMarker { } internal sealed class Region { } }
