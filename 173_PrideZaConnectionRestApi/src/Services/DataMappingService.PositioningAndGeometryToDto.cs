@@ -34,7 +34,7 @@ namespace PrideZa.ConnectionRestApi.Services
     public partial class DataMappingService : IDataMappingService
     {
         // -------------------------------------------------------------------
-        // Phase B sub-mapper helpers: GridPositions
+        // Sub-mapper helpers: GridPositions
         // -------------------------------------------------------------------
 
         private Api.Operations.ConGridPositions ToDtoPositions(GridPositions positions)
@@ -65,7 +65,7 @@ namespace PrideZa.ConnectionRestApi.Services
         }
 
         // -------------------------------------------------------------------
-        // Phase C sub-mapper helpers: PlatePositioning, WeldData, CoordinateSystem
+        // Sub-mapper helpers: PlatePositioning, WeldData, CoordinateSystem
         // -------------------------------------------------------------------
 
         private Api.Operations.ConPlatePositioning ToDtoPlatePositioning(PlatePositioning positioning,
