@@ -42,10 +42,10 @@ namespace AnalysisModelCreator
 				{
 					continue;
 				}
-				// num scales mechanical loads and num2 scales prestress strain. Both stay 1.0 in
+				// loadFactor scales mechanical loads and strainFactor scales prestress strain. Both stay 1.0 in
 				// subcase 1, where only non-permanent cases get this far.
-				double num = 1.0;
-				double num2 = 1.0;
+				double loadFactor = 1.0;
+				double strainFactor = 1.0;
 				if (subcaseId == 1)
 				{
 					if (lc.Type == LoadCaseSubType.Permanent)
@@ -55,33 +55,33 @@ namespace AnalysisModelCreator
 				}
 				else if (lc.Type == LoadCaseSubType.Permanent)
 				{
-					num = item.LcCoeff * dynamicFactor;
+					loadFactor = item.LcCoeff * dynamicFactor;
 				}
 				else
 				{
 					// Non-permanent cases in later subcases add only the increment over one unit
 					// of the case. For example, coefficient 1.5 with dynamicFactor 1.2 gives
 					// 1.5*1.2-1 = 0.8 for loads and 1.5-1 = 0.5 for strain.
-					num = item.LcCoeff * dynamicFactor - 1.0;
-					num2 = item.LcCoeff - 1.0;
+					loadFactor = item.LcCoeff * dynamicFactor - 1.0;
+					strainFactor = item.LcCoeff - 1.0;
 				}
 
-				IList<Tuple<int, LoadImpulse>> list = new List<Tuple<int, LoadImpulse>>();
-				IList<Tuple<int, LoadImpulse>> list2 = new List<Tuple<int, LoadImpulse>>();
+				IList<Tuple<int, LoadImpulse>> forces = new List<Tuple<int, LoadImpulse>>();
+				IList<Tuple<int, LoadImpulse>> moments = new List<Tuple<int, LoadImpulse>>();
 				// Mass cases are turned into nodal gravity forces from the member weight lumped at
-				// axis points. The force is only built when num is non-zero.
+				// axis points. The force is only built when loadFactor is non-zero.
 				if (lc.Type == LoadCaseSubType.MassSelfWeight || lc.Type == LoadCaseSubType.MassElement1D)
 				{
-					if (!GALVENO.Extension.IsZero(num))
+					if (!GALVENO.Extension.IsZero(loadFactor))
 					{
 						foreach (KeyValuePair<int, Tuple<double, double>> item2 in CalculateAxisPointWeight(members, mapAxisPoint, mapNodes, 1))
 						{
 							LoadImpulse item3 = default(LoadImpulse);
 							// Item1 and Item2 are the weights lumped at the node from the element
-							// ending there and the element starting there. Their sum times num
-							// times 9.81 gives a downward force, so 10 units of mass with num 1
+							// ending there and the element starting there. Their sum times loadFactor
+							// times 9.81 gives a downward force, so 10 units of mass with loadFactor 1
 							// give Z = -98.1.
-							item3.Z = 0.0 - (item2.Value.Item1 + item2.Value.Item2) * num * 9.81;
+							item3.Z = 0.0 - (item2.Value.Item1 + item2.Value.Item2) * loadFactor * 9.81;
 							if (rotate)
 							{
 								// The frame is placed at the mapped node and rotated by rotateLoad
@@ -97,7 +97,7 @@ namespace AnalysisModelCreator
 							}
 							if (!GALVENO.Extension.IsZero(item3.Magnitude))
 							{
-								list.Add(Tuple.Create(item2.Key, item3));
+								forces.Add(Tuple.Create(item2.Key, item3));
 							}
 
 							// An eccentric element end carries its weight off the node axis, so
@@ -105,29 +105,29 @@ namespace AnalysisModelCreator
 							// the downward weight of that end.
 							Vector3D vector3D = default(Vector3D);
 							Vector3D vector3D2 = default(Vector3D);
-							IFemElement1D val = analysisModel.FemElements1D.FirstOrDefault(it => it.IdEndNode == item2.Key);
-							if (val != null && !GALVENO.Extension.IsZero(item2.Value.Item1))
+							IFemElement1D endElement = analysisModel.FemElements1D.FirstOrDefault(it => it.IdEndNode == item2.Key);
+							if (endElement != null && !GALVENO.Extension.IsZero(item2.Value.Item1))
 							{
 								Vector3D value = new Vector3D(0.0, 0.0, 0.0 - item2.Value.Item1);
-								vector3D = val.EccentricityEnd * value;
+								vector3D = endElement.EccentricityEnd * value;
 							}
-							IFemElement1D val2 = analysisModel.FemElements1D.FirstOrDefault(it => it.IdBeginNode == item2.Key);
-							if (val2 != null && !GALVENO.Extension.IsZero(item2.Value.Item2))
+							IFemElement1D beginElement = analysisModel.FemElements1D.FirstOrDefault(it => it.IdBeginNode == item2.Key);
+							if (beginElement != null && !GALVENO.Extension.IsZero(item2.Value.Item2))
 							{
 								Vector3D value2 = new Vector3D(0.0, 0.0, 0.0 - item2.Value.Item2);
-								vector3D2 = val2.EccentricityBegin * value2;
+								vector3D2 = beginElement.EccentricityBegin * value2;
 							}
 							Vector3D vector3D3 = vector3D + vector3D2;
 							if (!GALVENO.Extension.IsZero(vector3D3.Magnitude))
 							{
-								// This moment is scaled by num like the forces, so it subtracts
+								// This moment is scaled by loadFactor like the forces, so it subtracts
 								// the unit case in later subcases.
-								vector3D3 = vector3D3 * num * 9.81;
+								vector3D3 = vector3D3 * loadFactor * 9.81;
 								LoadImpulse item4 = default(LoadImpulse);
 								item4.X = vector3D3.DirectionX;
 								item4.Y = vector3D3.DirectionY;
 								item4.Z = vector3D3.DirectionZ;
-								list2.Add(Tuple.Create(item2.Key, item4));
+								moments.Add(Tuple.Create(item2.Key, item4));
 							}
 						}
 					}
@@ -135,7 +135,7 @@ namespace AnalysisModelCreator
 
 				// Forces and moments from point and line loads are built only for variable and
 				// permanent cases with a non-zero factor.
-				if ((lc.Type == LoadCaseSubType.Variable || lc.Type == LoadCaseSubType.Permanent) && !GALVENO.Extension.IsZero(num))
+				if ((lc.Type == LoadCaseSubType.Variable || lc.Type == LoadCaseSubType.Permanent) && !GALVENO.Extension.IsZero(loadFactor))
 				{
 					foreach (IPointLoadOnLine pointLoadsOnLine in lc.PointLoadsOnLine)
 					{
@@ -150,8 +150,8 @@ namespace AnalysisModelCreator
 							v = matrix2.TransformToGCS(v);
 							v2 = matrix2.TransformToGCS(v2);
 						}
-						v *= num;
-						v2 *= num;
+						v *= loadFactor;
+						v2 *= loadFactor;
 						// The load is spread over nearby axis nodes, with a weight fraction
 						// (Item1) and an eccentricity (Item2) for each node. The eccentricity
 						// Ey/Ez decides which rigid load node receives the share.
@@ -177,12 +177,12 @@ namespace AnalysisModelCreator
 							if (!GALVENO.Extension.IsZero(vector3D4.Magnitude))
 							{
 								LoadImpulse item6 = new LoadImpulse(vector3D4.DirectionX, vector3D4.DirectionY, vector3D4.DirectionZ);
-								list.Add(Tuple.Create(loadNodeIdRbe, item6));
+								forces.Add(Tuple.Create(loadNodeIdRbe, item6));
 							}
 							if (!GALVENO.Extension.IsZero(vector3D5.Magnitude))
 							{
 								LoadImpulse item6 = new LoadImpulse(vector3D5.DirectionX, vector3D5.DirectionY, vector3D5.DirectionZ);
-								list2.Add(Tuple.Create(loadNodeIdRbe, item6));
+								moments.Add(Tuple.Create(loadNodeIdRbe, item6));
 							}
 						}
 					}
@@ -203,8 +203,8 @@ namespace AnalysisModelCreator
 							v3 = lcsOnPosition.TransformToGCS(v3);
 							v4 = lcsOnPosition.TransformToGCS(v4);
 						}
-						v3 *= num;
-						v4 *= num;
+						v3 *= loadFactor;
+						v4 *= loadFactor;
 						// Point loads have no eccentricity of their own, so a zero offset is
 						// passed in.
 						foreach (KeyValuePair<int, Tuple<double, Vector3D>> item7 in CalculatePointLoadWeight(pointOnPolyLine2, default(Vector), mapAxisPoint, mapNodes))
@@ -227,12 +227,12 @@ namespace AnalysisModelCreator
 							if (!GALVENO.Extension.IsZero(vector3D6.Magnitude))
 							{
 								LoadImpulse item8 = new LoadImpulse(vector3D6.DirectionX, vector3D6.DirectionY, vector3D6.DirectionZ);
-								list.Add(Tuple.Create(loadNodeIdRbe2, item8));
+								forces.Add(Tuple.Create(loadNodeIdRbe2, item8));
 							}
 							if (!GALVENO.Extension.IsZero(vector3D7.Magnitude))
 							{
 								LoadImpulse item8 = new LoadImpulse(vector3D7.DirectionX, vector3D7.DirectionY, vector3D7.DirectionZ);
-								list2.Add(Tuple.Create(loadNodeIdRbe2, item8));
+								moments.Add(Tuple.Create(loadNodeIdRbe2, item8));
 							}
 						}
 					}
@@ -249,9 +249,9 @@ namespace AnalysisModelCreator
 									Ecc = item11.Item2
 								};
 								int loadNodeIdRbe3 = GetLoadNodeIdRbe(analysisModel, currentPos, currMapDependentNodes, currMapNodes, currMapRbeLoadNodes);
-								// Line loads are scaled by num, so the unit case is subtracted
+								// Line loads are scaled by loadFactor, so the unit case is subtracted
 								// from them in later subcases like the point loads.
-								LoadImpulse loadImpulse = item11.Item1 * num;
+								LoadImpulse loadImpulse = item11.Item1 * loadFactor;
 								if (rotate)
 								{
 									Matrix44 matrix2 = new Matrix44(analysisModel.MapedNodes[item10.Key], new Vector3D(1, 0, 0), new Vector3D(0, 1, 0), new Vector3D(0, 0, 1));
@@ -266,11 +266,11 @@ namespace AnalysisModelCreator
 									// moment are dropped here.
 									if (item9.Type == LoadType.Force)
 									{
-										list.Add(Tuple.Create(loadNodeIdRbe3, loadImpulse));
+										forces.Add(Tuple.Create(loadNodeIdRbe3, loadImpulse));
 									}
 									else if (item9.Type == LoadType.DistortionalMoment)
 									{
-										list2.Add(Tuple.Create(loadNodeIdRbe3, loadImpulse));
+										moments.Add(Tuple.Create(loadNodeIdRbe3, loadImpulse));
 									}
 								}
 							}
@@ -279,7 +279,7 @@ namespace AnalysisModelCreator
 				}
 				// Forces and moments are added for each combination item, so several cases loading
 				// one node give several records with this subcase ID.
-				foreach (Tuple<int, LoadImpulse> item12 in list)
+				foreach (Tuple<int, LoadImpulse> item12 in forces)
 				{
 					ForceInNode forceInNode = new ForceInNode();
 					forceInNode.ForceX = item12.Item2.X;
@@ -289,7 +289,7 @@ namespace AnalysisModelCreator
 					forceInNode.ID = subcaseId;
 					solverLoadCase.ForcesInNode.Add(forceInNode);
 				}
-				foreach (Tuple<int, LoadImpulse> item13 in list2)
+				foreach (Tuple<int, LoadImpulse> item13 in moments)
 				{
 					MomentInNode momentInNode = new MomentInNode();
 					momentInNode.MomentX = item13.Item2.X;
@@ -299,59 +299,59 @@ namespace AnalysisModelCreator
 					momentInNode.ID = subcaseId;
 					solverLoadCase.MomentsInNode.Add(momentInNode);
 				}
-				// Prestress is applied only when num2 is non-zero. In a later subcase, a variable
+				// Prestress is applied only when strainFactor is non-zero. In a later subcase, a variable
 				// case with coefficient 1 therefore adds no strain.
-				if (GALVENO.Extension.IsZero(num2))
+				if (GALVENO.Extension.IsZero(strainFactor))
 				{
 					continue;
 				}
 				foreach (Tuple<GALVENO.StructModel.Structure.ITendon, ITendonResult> item14 in allTendons.Where((Tuple<GALVENO.StructModel.Structure.ITendon, ITendonResult> t) => t.Item1.LoadCase == lc).ToList())
 				{
-					IList<Tuple<TendonPoint, TendonPoint>> list3 = allTendonPoints[item14.Item1];
-					// flag marks unbonded tendons, but both branches compute the same strain.
-					bool flag = !(item14.Item1 is IBondedTendon);
-					foreach (Tuple<TendonPoint, TendonPoint> item15 in list3)
+					IList<Tuple<TendonPoint, TendonPoint>> tendonPoints = allTendonPoints[item14.Item1];
+					// isUnbonded marks unbonded tendons, but both branches compute the same strain.
+					bool isUnbonded = !(item14.Item1 is IBondedTendon);
+					foreach (Tuple<TendonPoint, TendonPoint> item15 in tendonPoints)
 					{
-						int num3 = -1;
-						int num4 = -1;
+						int startNodeId = -1;
+						int endNodeId = -1;
 						if (item15.Item1 != null)
 						{
-							// num4 is still -1 here, so num3 != num4 always holds for the start
+							// endNodeId is still -1 here, so startNodeId != endNodeId always holds for the start
 							// point.
-							num3 = mapNodes[item15.Item1.TenPoint.Point];
+							startNodeId = mapNodes[item15.Item1.TenPoint.Point];
 							// Losses are looked up at the tendon position with a tolerance of
 							// 0.001. With several matches, the strain is the mean of the negated
-							// transfer strains times num2.
+							// transfer strains times strainFactor.
 							IShortTermLosses[] lossesByTendonPosition = item14.Item2.GetLossesByTendonPosition(item15.Item1.TenPoint.Position, 0.001);
-							if (lossesByTendonPosition != null && lossesByTendonPosition.Length != 0 && num3 != num4)
+							if (lossesByTendonPosition != null && lossesByTendonPosition.Length != 0 && startNodeId != endNodeId)
 							{
 								InitialStrainNode initialStrainNode = new InitialStrainNode();
 								initialStrainNode.ID = subcaseId;
-								initialStrainNode.NodeId = num3;
+								initialStrainNode.NodeId = startNodeId;
 								if (lossesByTendonPosition.Length > 1)
 								{
 									initialStrainNode.Value = 0.0;
 									IShortTermLosses[] array = lossesByTendonPosition;
 									foreach (IShortTermLosses shortTermLosses in array)
 									{
-										if (flag)
+										if (isUnbonded)
 										{
-											initialStrainNode.Value -= shortTermLosses.EpsilonTransfer * num2;
+											initialStrainNode.Value -= shortTermLosses.EpsilonTransfer * strainFactor;
 										}
 										else
 										{
-											initialStrainNode.Value -= shortTermLosses.EpsilonTransfer * num2;
+											initialStrainNode.Value -= shortTermLosses.EpsilonTransfer * strainFactor;
 										}
 									}
 									initialStrainNode.Value /= lossesByTendonPosition.Length;
 								}
-								else if (flag)
+								else if (isUnbonded)
 								{
-									initialStrainNode.Value = (0.0 - lossesByTendonPosition[0].EpsilonTransfer) * num2;
+									initialStrainNode.Value = (0.0 - lossesByTendonPosition[0].EpsilonTransfer) * strainFactor;
 								}
 								else
 								{
-									initialStrainNode.Value = (0.0 - lossesByTendonPosition[0].EpsilonTransfer) * num2;
+									initialStrainNode.Value = (0.0 - lossesByTendonPosition[0].EpsilonTransfer) * strainFactor;
 								}
 								if (!GALVENO.Extension.IsZero(initialStrainNode.Value))
 								{
@@ -366,38 +366,38 @@ namespace AnalysisModelCreator
 						{
 							continue;
 						}
-						num4 = mapNodes[item15.Item2.TenPoint.Point];
+						endNodeId = mapNodes[item15.Item2.TenPoint.Point];
 						IShortTermLosses[] lossesByTendonPosition2 = item14.Item2.GetLossesByTendonPosition(item15.Item2.TenPoint.Position, 0.001);
-						if (lossesByTendonPosition2 != null && lossesByTendonPosition2.Length != 0 && num3 != num4)
+						if (lossesByTendonPosition2 != null && lossesByTendonPosition2.Length != 0 && startNodeId != endNodeId)
 						{
 							InitialStrainNode initialStrainNode2 = new InitialStrainNode();
 							// The end point takes subcaseId, like the start point.
 							initialStrainNode2.ID = subcaseId;
-							initialStrainNode2.NodeId = num4;
+							initialStrainNode2.NodeId = endNodeId;
 							if (lossesByTendonPosition2.Length > 1)
 							{
 								initialStrainNode2.Value = 0.0;
 								IShortTermLosses[] array = lossesByTendonPosition2;
 								foreach (IShortTermLosses shortTermLosses2 in array)
 								{
-									if (flag)
+									if (isUnbonded)
 									{
-										initialStrainNode2.Value -= shortTermLosses2.EpsilonTransfer * num2;
+										initialStrainNode2.Value -= shortTermLosses2.EpsilonTransfer * strainFactor;
 									}
 									else
 									{
-										initialStrainNode2.Value -= shortTermLosses2.EpsilonTransfer * num2;
+										initialStrainNode2.Value -= shortTermLosses2.EpsilonTransfer * strainFactor;
 									}
 								}
 								initialStrainNode2.Value /= lossesByTendonPosition2.Length;
 							}
-							else if (flag)
+							else if (isUnbonded)
 							{
-								initialStrainNode2.Value = (0.0 - lossesByTendonPosition2[0].EpsilonTransfer) * num2;
+								initialStrainNode2.Value = (0.0 - lossesByTendonPosition2[0].EpsilonTransfer) * strainFactor;
 							}
 							else
 							{
-								initialStrainNode2.Value = (0.0 - lossesByTendonPosition2[0].EpsilonTransfer) * num2;
+								initialStrainNode2.Value = (0.0 - lossesByTendonPosition2[0].EpsilonTransfer) * strainFactor;
 							}
 							if (!GALVENO.Extension.IsZero(initialStrainNode2.Value))
 							{
