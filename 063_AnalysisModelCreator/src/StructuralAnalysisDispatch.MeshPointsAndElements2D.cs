@@ -17,10 +17,10 @@ namespace AnalysisModelCreator
 	{
 		public string MeshInfo(IAnalysisModel analysisModel)
 		{
-			string text = string.Format("{0} = {1}", Resources.NumNodes, analysisModel.Nodes.Count);
-			string text2 = string.Format("{0} = {1}", Resources.NumElement1D, analysisModel.FemElements1D.Count);
-			string text3 = string.Format("{0} = {1}", Resources.NumElement2D, analysisModel.FemElements2D.Count);
-			return text + "\n" + text2 + "\n" + text3;
+			string nodesLine = string.Format("{0} = {1}", Resources.NumNodes, analysisModel.Nodes.Count);
+			string elements1DLine = string.Format("{0} = {1}", Resources.NumElement1D, analysisModel.FemElements1D.Count);
+			string elements2DLine = string.Format("{0} = {1}", Resources.NumElement2D, analysisModel.FemElements2D.Count);
+			return nodesLine + "\n" + elements1DLine + "\n" + elements2DLine;
 		}
 
 		/// <summary>
@@ -133,8 +133,8 @@ namespace AnalysisModelCreator
 		/// </summary>
 		private void MergePointSuppLineToMembers1DMesh(IEnumerable<ILineSupportSegment> suppLine, int numFemElement1D, IDictionary<ISegment3D, IList<BindedPointPosition>> relPositions)
 		{
-			int num = 7;
-			double num2 = 1.0 / (double)num;
+			int divisions = 7;
+			double step = 1.0 / (double)divisions;
 			foreach (ILineSupportSegment item in suppLine)
 			{
 				ISegment3D geoSegment = item.GeoSegment;
@@ -144,32 +144,32 @@ namespace AnalysisModelCreator
 				}
 				if (relPositions.TryGetValue(geoSegment, out IList<BindedPointPosition> value))
 				{
-					double num3 = 0.0;
+					double previousPosition = 0.0;
 					// Iterates a copy because AddRelPosition inserts into this same list while it
 					// is walked.
 					foreach (BindedPointPosition item2 in value.ToList())
 					{
-						double num4 = item2.Position - num3;
+						double gap = item2.Position - previousPosition;
 						// A gap is split only when it is at least 1.5 steps long. For example, gap
 						// 0.5 with step 1/7 is 3.5 steps, giving 4 parts of 0.125 and 3 new
 						// points.
-						if (num4 / num2 >= 1.5)
+						if (gap / step >= 1.5)
 						{
-							int num5 = (int)(num4 / num2) + 1;
-							double num6 = num4 / (double)num5;
-							for (int i = 1; i < num5; i++)
+							int parts = (int)(gap / step) + 1;
+							double partLength = gap / (double)parts;
+							for (int i = 1; i < parts; i++)
 							{
-								double relativePositionOnSegment = (double)i * num6 + num3;
+								double relativePositionOnSegment = (double)i * partLength + previousPosition;
 								AddRelPosition(numFemElement1D, geoSegment, relativePositionOnSegment, null, relPositions);
 							}
 						}
-						num3 = item2.Position;
+						previousPosition = item2.Position;
 					}
 					continue;
 				}
-				for (int j = 1; j < num; j++)
+				for (int j = 1; j < divisions; j++)
 				{
-					double relativePositionOnSegment2 = (double)j * num2;
+					double relativePositionOnSegment2 = (double)j * step;
 					AddRelPosition(numFemElement1D, geoSegment, relativePositionOnSegment2, null, relPositions);
 				}
 			}
@@ -283,30 +283,30 @@ namespace AnalysisModelCreator
 			{
 				// Tolerance is 0.0009 in relative terms for segments up to length 1; for longer
 				// segments it becomes an absolute 0.0009 of length, e.g. length 3 gives 0.0003.
-				double num = 0.0009;
-				double num2 = GeomOperation.GetLength(segment);
-				if (num2 > 1.0)
+				double tolerance = 0.0009;
+				double length = GeomOperation.GetLength(segment);
+				if (length > 1.0)
 				{
-					num /= num2;
+					tolerance /= length;
 				}
-				bool flag = false;
+				bool placed = false;
 				for (int i = 0; i < value.Count; i++)
 				{
-					if (relativePositionOnSegment.IsEqual(value[i].Position, num))
+					if (relativePositionOnSegment.IsEqual(value[i].Position, tolerance))
 					{
 						value[i] = new BindedPointPosition(value[i].Position, point);
-						flag = true;
+						placed = true;
 						break;
 					}
 					if (relativePositionOnSegment < value[i].Position)
 					{
 						BindedPointPosition item = new BindedPointPosition(relativePositionOnSegment, point);
 						value.Insert(i, item);
-						flag = true;
+						placed = true;
 						break;
 					}
 				}
-				if (!flag)
+				if (!placed)
 				{
 					BindedPointPosition item2 = new BindedPointPosition(relativePositionOnSegment, point);
 					value.Add(item2);
@@ -317,16 +317,16 @@ namespace AnalysisModelCreator
 			// e.g. 4 gives 0, 0.25, 0.5, 0.75, 1. The bound 1.00001 keeps the end point 1.0
 			// despite floating-point drift in the running sum; numFemElement1D of zero gives an
 			// infinite step and only position 0.
-			List<BindedPointPosition> list = new List<BindedPointPosition>();
-			double num3 = 1.0 / (double)numFemElement1D;
-			double num4 = 0.0;
-			while (num4 <= 1.00001)
+			List<BindedPointPosition> positions = new List<BindedPointPosition>();
+			double step = 1.0 / (double)numFemElement1D;
+			double position = 0.0;
+			while (position <= 1.00001)
 			{
-				BindedPointPosition item3 = new BindedPointPosition(num4);
-				list.Add(item3);
-				num4 += num3;
+				BindedPointPosition item3 = new BindedPointPosition(position);
+				positions.Add(item3);
+				position += step;
 			}
-			relativePositionsBySegment.Add(segment, list);
+			relativePositionsBySegment.Add(segment, positions);
 			// Recursion runs exactly once more, now taking the existing-list branch, so the
 			// requested position is merged into the seeded list.
 			AddRelPosition(numFemElement1D, segment, relativePositionOnSegment, point, relativePositionsBySegment);
@@ -340,56 +340,56 @@ namespace AnalysisModelCreator
 		{
 			foreach (IElement2D elements2D in structElem.Elements2D)
 			{
-				IList<IPoint3D> list = new List<IPoint3D>();
-				AddNodesRegion(elements2D.GeometricRegion.Outline, lineNodes, list);
-				IList<IList<IPoint3D>> list2 = new List<IList<IPoint3D>>();
+				IList<IPoint3D> nodeOutline = new List<IPoint3D>();
+				AddNodesRegion(elements2D.GeometricRegion.Outline, lineNodes, nodeOutline);
+				IList<IList<IPoint3D>> nodeHoles = new List<IList<IPoint3D>>();
 				foreach (IPolyLine3D item2 in elements2D.GeometricRegion.Openings)
 				{
 					IList<IPoint3D> item = new List<IPoint3D>();
 					AddNodesRegion(item2, lineNodes, item);
-					list2.Add(item);
+					nodeHoles.Add(item);
 				}
-				IList<RefinePoint> list3 = null;
+				IList<RefinePoint> refinePoints = null;
 				if (plateAdditionalHoles != null)
 				{
-					list3 = new List<RefinePoint>();
+					refinePoints = new List<RefinePoint>();
 					if (plateAdditionalHoles.TryGetValue(elements2D.GeometricRegion, out IDictionary<RefinePoint, IList<IPoint3D>> value))
 					{
 						foreach (KeyValuePair<RefinePoint, IList<IPoint3D>> item3 in value)
 						{
 							IList<IPoint3D> value2 = item3.Value;
-							list2.Add(value2);
-							list3.Add(item3.Key);
+							nodeHoles.Add(value2);
+							refinePoints.Add(item3.Key);
 						}
 					}
 				}
-				IList<IPolyLine3D> list4 = new List<IPolyLine3D>();
-				IList<IList<IPoint3D>> list5 = new List<IList<IPoint3D>>();
+				IList<IPolyLine3D> meshedInnerLines = new List<IPolyLine3D>();
+				IList<IList<IPoint3D>> nodeLines = new List<IList<IPoint3D>>();
 				// Duplicate inner lines, compared geometrically, are meshed only once.
 				foreach (IPolyLine3D innerLine in elements2D.InnerLines)
 				{
-					if (LineAvailable(innerLine, list4))
+					if (LineAvailable(innerLine, meshedInnerLines))
 					{
-						list4.Add(innerLine);
-						List<IPoint3D> list6 = new List<IPoint3D>();
-						AddNodesRegion(innerLine, lineNodes, list6);
-						list5.Add(list6);
+						meshedInnerLines.Add(innerLine);
+						List<IPoint3D> innerLineNodes = new List<IPoint3D>();
+						AddNodesRegion(innerLine, lineNodes, innerLineNodes);
+						nodeLines.Add(innerLineNodes);
 					}
 				}
-				IList<IPoint3D> list7 = new List<IPoint3D>();
+				IList<IPoint3D> innerNodes = new List<IPoint3D>();
 				foreach (IPoint3D innerPoint in elements2D.InnerPoints)
 				{
 					Node item4 = new Node(innerPoint as Point3D);
-					list7.Add(item4);
+					innerNodes.Add(item4);
 				}
 				// A tolerance passed to the mesher; elements listed in tubeFlags use a larger
 				// value and a slab thickness from the map.
-				double item5 = 0.0001;
+				double tolerance = 0.0001;
 				double tslab = 0.0;
 				if (tubeFlags != null && tubeFlags.TryGetValue(elements2D.Id, out double value3))
 				{
 					tslab = value3;
-					item5 = 0.0005;
+					tolerance = 0.0005;
 				}
 				Pshell element2DPShell = GetElement2DPShell(elements2D, tslab, analysisModel);
 				AdaptPShell(elements2D, element2DPShell, analysisModel);
@@ -399,7 +399,7 @@ namespace AnalysisModelCreator
 				int count = analysisModel.FemElements2D.Count;
 				int idCord2R = AddRegionLCS(elements2D.GeometricRegion, analysisModel);
 				Matrix44 gcs2rcs = GeomOperation.MatrixRegion(elements2D.GeometricRegion);
-				GenerateMeshRegionCM2(analysisModel.Nodes, list, list2, list5, list3, list7, analysisModel.FemElements2D, gcs2rcs, elementSize, structElem.Name, item5);
+				GenerateMeshRegionCM2(analysisModel.Nodes, nodeOutline, nodeHoles, nodeLines, refinePoints, innerNodes, analysisModel.FemElements2D, gcs2rcs, elementSize, structElem.Name, tolerance);
 				SaveFemElemOnStructElements(elements2D.Id, element2DPShell.ID, idCord2R, count, analysisModel);
 			}
 		}
@@ -447,9 +447,9 @@ namespace AnalysisModelCreator
 				materialIso.TRef = value.TRef;
 				materialIso.ID = lastMaterialId++;
 				(analysisModel as AnalysisModelK2).MaterialsIso.Add(materialIso);
-				double num = 1E+05;
-				pshell.BendingMomentInertiaRatio = num;
-				pshell.TransverseInertiaRatio *= num;
+				double inertiaRatio = 1E+05;
+				pshell.BendingMomentInertiaRatio = inertiaRatio;
+				pshell.TransverseInertiaRatio *= inertiaRatio;
 				pshell.IdMaterialBending = materialIso.ID;
 				pshell.IdMaterialMembrane = materialIso.ID;
 			}
