@@ -1881,39 +1881,39 @@ namespace SyneLin.MprlModel.DataContract
                 // changes the keys.
                 for (int i = 0; i < mprlSteelStrandsECEN.RelaxationTable.RatioTable.Count; i++)
                 {
-                    string text = i.ToString();
+                    string ratioKey = i.ToString();
                     IMprlRatioRelaxationTable mprlRatioRelaxationTable = mprlSteelStrandsECEN.RelaxationTable.RatioTable[i];
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsECEN.UserTableRelax." + text + ".Ratio",
+                        Name = "IMprlSteelStrandsECEN.UserTableRelax." + ratioKey + ".Ratio",
                         Value = mprlRatioRelaxationTable.Ratio,
                         Type = typeof(double).ToString()
                     });
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsECEN.UserTableRelax." + text + ".Final",
+                        Name = "IMprlSteelStrandsECEN.UserTableRelax." + ratioKey + ".Final",
                         Value = mprlRatioRelaxationTable.FinalRelaxation,
                         Type = typeof(double).ToString()
                     });
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsECEN.UserTableRelax." + text + ".DeltaCount",
+                        Name = "IMprlSteelStrandsECEN.UserTableRelax." + ratioKey + ".DeltaCount",
                         Value = mprlRatioRelaxationTable.DeltaTable.Count,
                         Type = typeof(int).ToString()
                     });
                     for (int j = 0; j < mprlRatioRelaxationTable.DeltaTable.Count; j++)
                     {
-                        string text2 = j.ToString();
+                        string deltaKey = j.ToString();
                         IMprlRatioDeltaTable mprlRatioDeltaTable = mprlRatioRelaxationTable.DeltaTable[j];
                         List<PropertyDescriptor> list = mprlElementData.Data;
                         PropertyDescriptor propertyDescriptor = new PropertyDescriptor();
-                        propertyDescriptor.Name = "IMprlSteelStrandsECEN.UserTableRelax." + text + ".Delta." + text2 + ".T";
+                        propertyDescriptor.Name = "IMprlSteelStrandsECEN.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".T";
                         propertyDescriptor.Value = mprlRatioDeltaTable.DeltaT;
                         propertyDescriptor.Type = typeof(double).ToString();
                         list.Add(propertyDescriptor);
                         List<PropertyDescriptor> list2 = mprlElementData.Data;
                         propertyDescriptor = new PropertyDescriptor();
-                        propertyDescriptor.Name = "IMprlSteelStrandsECEN.UserTableRelax." + text + ".Delta." + text2 + ".Ratio";
+                        propertyDescriptor.Name = "IMprlSteelStrandsECEN.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".Ratio";
                         propertyDescriptor.Value = mprlRatioDeltaTable.RelativeRelaxation;
                         propertyDescriptor.Type = typeof(double).ToString();
                         list2.Add(propertyDescriptor);
@@ -1930,17 +1930,17 @@ namespace SyneLin.MprlModel.DataContract
                 });
                 for (int k = 0; k < mprlSteelStrandsECEN.RelaxationTable.CommonDeltaTable.Count; k++)
                 {
-                    string text3 = k.ToString();
+                    string commonDeltaKey = k.ToString();
                     IMprlRatioDeltaTable mprlRatioDeltaTable = mprlSteelStrandsECEN.RelaxationTable.CommonDeltaTable[k];
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsECEN.UserTableRelax.DeltaTable." + text3 + ".T",
+                        Name = "IMprlSteelStrandsECEN.UserTableRelax.DeltaTable." + commonDeltaKey + ".T",
                         Value = mprlRatioDeltaTable.DeltaT,
                         Type = typeof(double).ToString()
                     });
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsECEN.UserTableRelax.DeltaTable." + text3 + ".Ratio",
+                        Name = "IMprlSteelStrandsECEN.UserTableRelax.DeltaTable." + commonDeltaKey + ".Ratio",
                         Value = mprlRatioDeltaTable.RelativeRelaxation,
                         Type = typeof(double).ToString()
                     });
@@ -2125,39 +2125,39 @@ namespace SyneLin.MprlModel.DataContract
                 });
                 for (int i = 0; i < mprlSteelStrandsACI.RelaxationTable.RatioTable.Count; i++)
                 {
-                    string text = i.ToString();
+                    string ratioKey = i.ToString();
                     IMprlRatioRelaxationTable mprlRatioRelaxationTable = mprlSteelStrandsACI.RelaxationTable.RatioTable[i];
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsACI.UserTableRelax." + text + ".Ratio",
+                        Name = "IMprlSteelStrandsACI.UserTableRelax." + ratioKey + ".Ratio",
                         Value = mprlRatioRelaxationTable.Ratio,
                         Type = typeof(double).ToString()
                     });
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsACI.UserTableRelax." + text + ".Final",
+                        Name = "IMprlSteelStrandsACI.UserTableRelax." + ratioKey + ".Final",
                         Value = mprlRatioRelaxationTable.FinalRelaxation,
                         Type = typeof(double).ToString()
                     });
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsACI.UserTableRelax." + text + ".DeltaCount",
+                        Name = "IMprlSteelStrandsACI.UserTableRelax." + ratioKey + ".DeltaCount",
                         Value = mprlRatioRelaxationTable.DeltaTable.Count,
                         Type = typeof(int).ToString()
                     });
                     for (int j = 0; j < mprlRatioRelaxationTable.DeltaTable.Count; j++)
                     {
-                        string text2 = j.ToString();
+                        string deltaKey = j.ToString();
                         IMprlRatioDeltaTable mprlRatioDeltaTable = mprlRatioRelaxationTable.DeltaTable[j];
                         List<PropertyDescriptor> list = mprlElementData.Data;
                         PropertyDescriptor propertyDescriptor = new PropertyDescriptor();
-                        propertyDescriptor.Name = "IMprlSteelStrandsACI.UserTableRelax." + text + ".Delta." + text2 + ".T";
+                        propertyDescriptor.Name = "IMprlSteelStrandsACI.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".T";
                         propertyDescriptor.Value = mprlRatioDeltaTable.DeltaT;
                         propertyDescriptor.Type = typeof(double).ToString();
                         list.Add(propertyDescriptor);
                         List<PropertyDescriptor> list2 = mprlElementData.Data;
                         propertyDescriptor = new PropertyDescriptor();
-                        propertyDescriptor.Name = "IMprlSteelStrandsACI.UserTableRelax." + text + ".Delta." + text2 + ".Ratio";
+                        propertyDescriptor.Name = "IMprlSteelStrandsACI.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".Ratio";
                         propertyDescriptor.Value = mprlRatioDeltaTable.RelativeRelaxation;
                         propertyDescriptor.Type = typeof(double).ToString();
                         list2.Add(propertyDescriptor);
@@ -2171,17 +2171,17 @@ namespace SyneLin.MprlModel.DataContract
                 });
                 for (int k = 0; k < mprlSteelStrandsACI.RelaxationTable.CommonDeltaTable.Count; k++)
                 {
-                    string text3 = k.ToString();
+                    string commonDeltaKey = k.ToString();
                     IMprlRatioDeltaTable mprlRatioDeltaTable = mprlSteelStrandsACI.RelaxationTable.CommonDeltaTable[k];
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsACI.UserTableRelax.DeltaTable." + text3 + ".T",
+                        Name = "IMprlSteelStrandsACI.UserTableRelax.DeltaTable." + commonDeltaKey + ".T",
                         Value = mprlRatioDeltaTable.DeltaT,
                         Type = typeof(double).ToString()
                     });
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsACI.UserTableRelax.DeltaTable." + text3 + ".Ratio",
+                        Name = "IMprlSteelStrandsACI.UserTableRelax.DeltaTable." + commonDeltaKey + ".Ratio",
                         Value = mprlRatioDeltaTable.RelativeRelaxation,
                         Type = typeof(double).ToString()
                     });
@@ -2290,39 +2290,39 @@ namespace SyneLin.MprlModel.DataContract
                 });
                 for (int i = 0; i < mprlPrestressingAUS.RelaxationTable.RatioTable.Count; i++)
                 {
-                    string text = i.ToString();
+                    string ratioKey = i.ToString();
                     IMprlRatioRelaxationTable mprlRatioRelaxationTable = mprlPrestressingAUS.RelaxationTable.RatioTable[i];
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlPrestressingAUS.UserTableRelax." + text + ".Ratio",
+                        Name = "IMprlPrestressingAUS.UserTableRelax." + ratioKey + ".Ratio",
                         Value = mprlRatioRelaxationTable.Ratio,
                         Type = typeof(double).ToString()
                     });
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlPrestressingAUS.UserTableRelax." + text + ".Final",
+                        Name = "IMprlPrestressingAUS.UserTableRelax." + ratioKey + ".Final",
                         Value = mprlRatioRelaxationTable.FinalRelaxation,
                         Type = typeof(double).ToString()
                     });
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlPrestressingAUS.UserTableRelax." + text + ".DeltaCount",
+                        Name = "IMprlPrestressingAUS.UserTableRelax." + ratioKey + ".DeltaCount",
                         Value = mprlRatioRelaxationTable.DeltaTable.Count,
                         Type = typeof(int).ToString()
                     });
                     for (int j = 0; j < mprlRatioRelaxationTable.DeltaTable.Count; j++)
                     {
-                        string text2 = j.ToString();
+                        string deltaKey = j.ToString();
                         IMprlRatioDeltaTable mprlRatioDeltaTable = mprlRatioRelaxationTable.DeltaTable[j];
                         List<PropertyDescriptor> list = mprlElementData.Data;
                         PropertyDescriptor propertyDescriptor = new PropertyDescriptor();
-                        propertyDescriptor.Name = "IMprlPrestressingAUS.UserTableRelax." + text + ".Delta." + text2 + ".T";
+                        propertyDescriptor.Name = "IMprlPrestressingAUS.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".T";
                         propertyDescriptor.Value = mprlRatioDeltaTable.DeltaT;
                         propertyDescriptor.Type = typeof(double).ToString();
                         list.Add(propertyDescriptor);
                         List<PropertyDescriptor> list2 = mprlElementData.Data;
                         propertyDescriptor = new PropertyDescriptor();
-                        propertyDescriptor.Name = "IMprlPrestressingAUS.UserTableRelax." + text + ".Delta." + text2 + ".Ratio";
+                        propertyDescriptor.Name = "IMprlPrestressingAUS.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".Ratio";
                         propertyDescriptor.Value = mprlRatioDeltaTable.RelativeRelaxation;
                         propertyDescriptor.Type = typeof(double).ToString();
                         list2.Add(propertyDescriptor);
@@ -2336,17 +2336,17 @@ namespace SyneLin.MprlModel.DataContract
                 });
                 for (int k = 0; k < mprlPrestressingAUS.RelaxationTable.CommonDeltaTable.Count; k++)
                 {
-                    string text3 = k.ToString();
+                    string commonDeltaKey = k.ToString();
                     IMprlRatioDeltaTable mprlRatioDeltaTable = mprlPrestressingAUS.RelaxationTable.CommonDeltaTable[k];
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlPrestressingAUS.UserTableRelax.DeltaTable." + text3 + ".T",
+                        Name = "IMprlPrestressingAUS.UserTableRelax.DeltaTable." + commonDeltaKey + ".T",
                         Value = mprlRatioDeltaTable.DeltaT,
                         Type = typeof(double).ToString()
                     });
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlPrestressingAUS.UserTableRelax.DeltaTable." + text3 + ".Ratio",
+                        Name = "IMprlPrestressingAUS.UserTableRelax.DeltaTable." + commonDeltaKey + ".Ratio",
                         Value = mprlRatioDeltaTable.RelativeRelaxation,
                         Type = typeof(double).ToString()
                     });
@@ -2460,39 +2460,39 @@ namespace SyneLin.MprlModel.DataContract
                 });
                 for (int i = 0; i < mprlSteelStrandsAASHTO.RelaxationTable.RatioTable.Count; i++)
                 {
-                    string text = i.ToString();
+                    string ratioKey = i.ToString();
                     IMprlRatioRelaxationTable mprlRatioRelaxationTable = mprlSteelStrandsAASHTO.RelaxationTable.RatioTable[i];
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsAASHTO.UserTableRelax." + text + ".Ratio",
+                        Name = "IMprlSteelStrandsAASHTO.UserTableRelax." + ratioKey + ".Ratio",
                         Value = mprlRatioRelaxationTable.Ratio,
                         Type = typeof(double).ToString()
                     });
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsAASHTO.UserTableRelax." + text + ".Final",
+                        Name = "IMprlSteelStrandsAASHTO.UserTableRelax." + ratioKey + ".Final",
                         Value = mprlRatioRelaxationTable.FinalRelaxation,
                         Type = typeof(double).ToString()
                     });
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsAASHTO.UserTableRelax." + text + ".DeltaCount",
+                        Name = "IMprlSteelStrandsAASHTO.UserTableRelax." + ratioKey + ".DeltaCount",
                         Value = mprlRatioRelaxationTable.DeltaTable.Count,
                         Type = typeof(int).ToString()
                     });
                     for (int j = 0; j < mprlRatioRelaxationTable.DeltaTable.Count; j++)
                     {
-                        string text2 = j.ToString();
+                        string deltaKey = j.ToString();
                         IMprlRatioDeltaTable mprlRatioDeltaTable = mprlRatioRelaxationTable.DeltaTable[j];
                         List<PropertyDescriptor> list = mprlElementData.Data;
                         PropertyDescriptor propertyDescriptor = new PropertyDescriptor();
-                        propertyDescriptor.Name = "IMprlSteelStrandsAASHTO.UserTableRelax." + text + ".Delta." + text2 + ".T";
+                        propertyDescriptor.Name = "IMprlSteelStrandsAASHTO.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".T";
                         propertyDescriptor.Value = mprlRatioDeltaTable.DeltaT;
                         propertyDescriptor.Type = typeof(double).ToString();
                         list.Add(propertyDescriptor);
                         List<PropertyDescriptor> list2 = mprlElementData.Data;
                         propertyDescriptor = new PropertyDescriptor();
-                        propertyDescriptor.Name = "IMprlSteelStrandsAASHTO.UserTableRelax." + text + ".Delta." + text2 + ".Ratio";
+                        propertyDescriptor.Name = "IMprlSteelStrandsAASHTO.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".Ratio";
                         propertyDescriptor.Value = mprlRatioDeltaTable.RelativeRelaxation;
                         propertyDescriptor.Type = typeof(double).ToString();
                         list2.Add(propertyDescriptor);
@@ -2506,17 +2506,17 @@ namespace SyneLin.MprlModel.DataContract
                 });
                 for (int k = 0; k < mprlSteelStrandsAASHTO.RelaxationTable.CommonDeltaTable.Count; k++)
                 {
-                    string text3 = k.ToString();
+                    string commonDeltaKey = k.ToString();
                     IMprlRatioDeltaTable mprlRatioDeltaTable = mprlSteelStrandsAASHTO.RelaxationTable.CommonDeltaTable[k];
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsAASHTO.UserTableRelax.DeltaTable." + text3 + ".T",
+                        Name = "IMprlSteelStrandsAASHTO.UserTableRelax.DeltaTable." + commonDeltaKey + ".T",
                         Value = mprlRatioDeltaTable.DeltaT,
                         Type = typeof(double).ToString()
                     });
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsAASHTO.UserTableRelax.DeltaTable." + text3 + ".Ratio",
+                        Name = "IMprlSteelStrandsAASHTO.UserTableRelax.DeltaTable." + commonDeltaKey + ".Ratio",
                         Value = mprlRatioDeltaTable.RelativeRelaxation,
                         Type = typeof(double).ToString()
                     });
@@ -2628,39 +2628,39 @@ namespace SyneLin.MprlModel.DataContract
                 });
                 for (int i = 0; i < mprlSteelStrandsCAN.RelaxationTable.RatioTable.Count; i++)
                 {
-                    string text = i.ToString();
+                    string ratioKey = i.ToString();
                     IMprlRatioRelaxationTable mprlRatioRelaxationTable = mprlSteelStrandsCAN.RelaxationTable.RatioTable[i];
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsCAN.UserTableRelax." + text + ".Ratio",
+                        Name = "IMprlSteelStrandsCAN.UserTableRelax." + ratioKey + ".Ratio",
                         Value = mprlRatioRelaxationTable.Ratio,
                         Type = typeof(double).ToString()
                     });
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsCAN.UserTableRelax." + text + ".Final",
+                        Name = "IMprlSteelStrandsCAN.UserTableRelax." + ratioKey + ".Final",
                         Value = mprlRatioRelaxationTable.FinalRelaxation,
                         Type = typeof(double).ToString()
                     });
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsCAN.UserTableRelax." + text + ".DeltaCount",
+                        Name = "IMprlSteelStrandsCAN.UserTableRelax." + ratioKey + ".DeltaCount",
                         Value = mprlRatioRelaxationTable.DeltaTable.Count,
                         Type = typeof(int).ToString()
                     });
                     for (int j = 0; j < mprlRatioRelaxationTable.DeltaTable.Count; j++)
                     {
-                        string text2 = j.ToString();
+                        string deltaKey = j.ToString();
                         IMprlRatioDeltaTable mprlRatioDeltaTable = mprlRatioRelaxationTable.DeltaTable[j];
                         List<PropertyDescriptor> list = mprlElementData.Data;
                         PropertyDescriptor propertyDescriptor = new PropertyDescriptor();
-                        propertyDescriptor.Name = "IMprlSteelStrandsCAN.UserTableRelax." + text + ".Delta." + text2 + ".T";
+                        propertyDescriptor.Name = "IMprlSteelStrandsCAN.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".T";
                         propertyDescriptor.Value = mprlRatioDeltaTable.DeltaT;
                         propertyDescriptor.Type = typeof(double).ToString();
                         list.Add(propertyDescriptor);
                         List<PropertyDescriptor> list2 = mprlElementData.Data;
                         propertyDescriptor = new PropertyDescriptor();
-                        propertyDescriptor.Name = "IMprlSteelStrandsCAN.UserTableRelax." + text + ".Delta." + text2 + ".Ratio";
+                        propertyDescriptor.Name = "IMprlSteelStrandsCAN.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".Ratio";
                         propertyDescriptor.Value = mprlRatioDeltaTable.RelativeRelaxation;
                         propertyDescriptor.Type = typeof(double).ToString();
                         list2.Add(propertyDescriptor);
@@ -2674,17 +2674,17 @@ namespace SyneLin.MprlModel.DataContract
                 });
                 for (int k = 0; k < mprlSteelStrandsCAN.RelaxationTable.CommonDeltaTable.Count; k++)
                 {
-                    string text3 = k.ToString();
+                    string commonDeltaKey = k.ToString();
                     IMprlRatioDeltaTable mprlRatioDeltaTable = mprlSteelStrandsCAN.RelaxationTable.CommonDeltaTable[k];
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsCAN.UserTableRelax.DeltaTable." + text3 + ".T",
+                        Name = "IMprlSteelStrandsCAN.UserTableRelax.DeltaTable." + commonDeltaKey + ".T",
                         Value = mprlRatioDeltaTable.DeltaT,
                         Type = typeof(double).ToString()
                     });
                     mprlElementData.Data.Add(new PropertyDescriptor
                     {
-                        Name = "IMprlSteelStrandsCAN.UserTableRelax.DeltaTable." + text3 + ".Ratio",
+                        Name = "IMprlSteelStrandsCAN.UserTableRelax.DeltaTable." + commonDeltaKey + ".Ratio",
                         Value = mprlRatioDeltaTable.RelativeRelaxation,
                         Type = typeof(double).ToString()
                     });
