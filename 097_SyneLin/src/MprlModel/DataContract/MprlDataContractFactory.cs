@@ -1905,18 +1905,16 @@ namespace SyneLin.MprlModel.DataContract
                     {
                         string deltaKey = j.ToString();
                         IMprlRatioDeltaTable mprlRatioDeltaTable = mprlRatioRelaxationTable.DeltaTable[j];
-                        List<PropertyDescriptor> list = mprlElementData.Data;
                         PropertyDescriptor propertyDescriptor = new PropertyDescriptor();
                         propertyDescriptor.Name = "IMprlSteelStrandsECEN.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".T";
                         propertyDescriptor.Value = mprlRatioDeltaTable.DeltaT;
                         propertyDescriptor.Type = typeof(double).ToString();
-                        list.Add(propertyDescriptor);
-                        List<PropertyDescriptor> list2 = mprlElementData.Data;
+                        mprlElementData.Data.Add(propertyDescriptor);
                         propertyDescriptor = new PropertyDescriptor();
                         propertyDescriptor.Name = "IMprlSteelStrandsECEN.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".Ratio";
                         propertyDescriptor.Value = mprlRatioDeltaTable.RelativeRelaxation;
                         propertyDescriptor.Type = typeof(double).ToString();
-                        list2.Add(propertyDescriptor);
+                        mprlElementData.Data.Add(propertyDescriptor);
                     }
                 }
                 // The common delta table is always written next to the per-ratio tables.
@@ -2149,18 +2147,16 @@ namespace SyneLin.MprlModel.DataContract
                     {
                         string deltaKey = j.ToString();
                         IMprlRatioDeltaTable mprlRatioDeltaTable = mprlRatioRelaxationTable.DeltaTable[j];
-                        List<PropertyDescriptor> list = mprlElementData.Data;
                         PropertyDescriptor propertyDescriptor = new PropertyDescriptor();
                         propertyDescriptor.Name = "IMprlSteelStrandsACI.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".T";
                         propertyDescriptor.Value = mprlRatioDeltaTable.DeltaT;
                         propertyDescriptor.Type = typeof(double).ToString();
-                        list.Add(propertyDescriptor);
-                        List<PropertyDescriptor> list2 = mprlElementData.Data;
+                        mprlElementData.Data.Add(propertyDescriptor);
                         propertyDescriptor = new PropertyDescriptor();
                         propertyDescriptor.Name = "IMprlSteelStrandsACI.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".Ratio";
                         propertyDescriptor.Value = mprlRatioDeltaTable.RelativeRelaxation;
                         propertyDescriptor.Type = typeof(double).ToString();
-                        list2.Add(propertyDescriptor);
+                        mprlElementData.Data.Add(propertyDescriptor);
                     }
                 }
                 mprlElementData.Data.Add(new PropertyDescriptor
@@ -2314,18 +2310,16 @@ namespace SyneLin.MprlModel.DataContract
                     {
                         string deltaKey = j.ToString();
                         IMprlRatioDeltaTable mprlRatioDeltaTable = mprlRatioRelaxationTable.DeltaTable[j];
-                        List<PropertyDescriptor> list = mprlElementData.Data;
                         PropertyDescriptor propertyDescriptor = new PropertyDescriptor();
                         propertyDescriptor.Name = "IMprlPrestressingAUS.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".T";
                         propertyDescriptor.Value = mprlRatioDeltaTable.DeltaT;
                         propertyDescriptor.Type = typeof(double).ToString();
-                        list.Add(propertyDescriptor);
-                        List<PropertyDescriptor> list2 = mprlElementData.Data;
+                        mprlElementData.Data.Add(propertyDescriptor);
                         propertyDescriptor = new PropertyDescriptor();
                         propertyDescriptor.Name = "IMprlPrestressingAUS.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".Ratio";
                         propertyDescriptor.Value = mprlRatioDeltaTable.RelativeRelaxation;
                         propertyDescriptor.Type = typeof(double).ToString();
-                        list2.Add(propertyDescriptor);
+                        mprlElementData.Data.Add(propertyDescriptor);
                     }
                 }
                 mprlElementData.Data.Add(new PropertyDescriptor
@@ -2484,18 +2478,16 @@ namespace SyneLin.MprlModel.DataContract
                     {
                         string deltaKey = j.ToString();
                         IMprlRatioDeltaTable mprlRatioDeltaTable = mprlRatioRelaxationTable.DeltaTable[j];
-                        List<PropertyDescriptor> list = mprlElementData.Data;
                         PropertyDescriptor propertyDescriptor = new PropertyDescriptor();
                         propertyDescriptor.Name = "IMprlSteelStrandsAASHTO.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".T";
                         propertyDescriptor.Value = mprlRatioDeltaTable.DeltaT;
                         propertyDescriptor.Type = typeof(double).ToString();
-                        list.Add(propertyDescriptor);
-                        List<PropertyDescriptor> list2 = mprlElementData.Data;
+                        mprlElementData.Data.Add(propertyDescriptor);
                         propertyDescriptor = new PropertyDescriptor();
                         propertyDescriptor.Name = "IMprlSteelStrandsAASHTO.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".Ratio";
                         propertyDescriptor.Value = mprlRatioDeltaTable.RelativeRelaxation;
                         propertyDescriptor.Type = typeof(double).ToString();
-                        list2.Add(propertyDescriptor);
+                        mprlElementData.Data.Add(propertyDescriptor);
                     }
                 }
                 mprlElementData.Data.Add(new PropertyDescriptor
@@ -2652,18 +2644,16 @@ namespace SyneLin.MprlModel.DataContract
                     {
                         string deltaKey = j.ToString();
                         IMprlRatioDeltaTable mprlRatioDeltaTable = mprlRatioRelaxationTable.DeltaTable[j];
-                        List<PropertyDescriptor> list = mprlElementData.Data;
                         PropertyDescriptor propertyDescriptor = new PropertyDescriptor();
                         propertyDescriptor.Name = "IMprlSteelStrandsCAN.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".T";
                         propertyDescriptor.Value = mprlRatioDeltaTable.DeltaT;
                         propertyDescriptor.Type = typeof(double).ToString();
-                        list.Add(propertyDescriptor);
-                        List<PropertyDescriptor> list2 = mprlElementData.Data;
+                        mprlElementData.Data.Add(propertyDescriptor);
                         propertyDescriptor = new PropertyDescriptor();
                         propertyDescriptor.Name = "IMprlSteelStrandsCAN.UserTableRelax." + ratioKey + ".Delta." + deltaKey + ".Ratio";
                         propertyDescriptor.Value = mprlRatioDeltaTable.RelativeRelaxation;
                         propertyDescriptor.Type = typeof(double).ToString();
-                        list2.Add(propertyDescriptor);
+                        mprlElementData.Data.Add(propertyDescriptor);
                     }
                 }
                 mprlElementData.Data.Add(new PropertyDescriptor
