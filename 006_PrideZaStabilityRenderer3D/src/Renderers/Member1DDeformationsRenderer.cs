@@ -141,7 +141,7 @@ public class Member1DDeformationsRenderer : RendererEyeshotBase<Member1DDeformat
             return null;
         }
         Vector3D diagramDirection = this.GetDiagramDirection();
-        double num = base.ViewModel.Scene.InternalForcesScale;
+        double scale = base.ViewModel.Scene.InternalForcesScale;
         double max = double.NegativeInfinity;
         foreach (Member1DViewModel3D member in members)
         {
@@ -154,19 +154,19 @@ public class Member1DDeformationsRenderer : RendererEyeshotBase<Member1DDeformat
                 }
                 foreach (ForceElementViewModel item in componentByDisplayType.Elements)
                 {
-                    double val = Math.Abs(item.Force);
-                    if (val > max)
+                    double absForce = Math.Abs(item.Force);
+                    if (absForce > max)
                     {
-                        max = val;
+                        max = absForce;
                     }
                 }
             }
         }
         // The floor of 1E-05 keeps the factor finite when no component was found (max stays
         // negative infinity) or every force is zero; in both cases the factor becomes 100000.
-        double num2 = 1.0 / Math.Max(1E-05, Math.Abs(max));
-        num *= num2;
-        int num3 = 0;
+        double inverseMax = 1.0 / Math.Max(1E-05, Math.Abs(max));
+        scale *= inverseMax;
+        int pointCount = 0;
         foreach (Member1DViewModel3D member2 in members)
         {
             foreach (Element1DViewModel3D element2 in member2.Elements)
@@ -176,9 +176,9 @@ public class Member1DDeformationsRenderer : RendererEyeshotBase<Member1DDeformat
                 {
                     continue;
                 }
-                ForceElementViewModel forceElementViewModel = null;
-                ForceElementViewModel forceElementViewModel2 = null;
-                ForceElementViewModel forceElementViewModel3 = null;
+                ForceElementViewModel minForce = null;
+                ForceElementViewModel maxForce = null;
+                ForceElementViewModel previousForce = null;
                 // Samples are walked in order of relative position so the closing segments join
                 // neighbours along the element instead of in arbitrary order.
                 foreach (ForceElementViewModel item2 in from x in componentByDisplayType2.Elements
@@ -187,51 +187,51 @@ public class Member1DDeformationsRenderer : RendererEyeshotBase<Member1DDeformat
                 {
                     // Tracks the most negative value; values within 1E-08 of zero are never taken
                     // as a starting extreme, so an all-zero element gets no extreme labels.
-                    if (forceElementViewModel == null && item2.Force < -1E-08)
+                    if (minForce == null && item2.Force < -1E-08)
                     {
-                        forceElementViewModel = item2;
+                        minForce = item2;
                     }
-                    else if (forceElementViewModel != null && forceElementViewModel.Force.IsGreater(item2.Force, 1E-10))
+                    else if (minForce != null && minForce.Force.IsGreater(item2.Force, 1E-10))
                     {
-                        forceElementViewModel = item2;
+                        minForce = item2;
                     }
                     // Same rule mirrored for the most positive value; an element can have both a
                     // minimum and a maximum label, or neither.
-                    if (forceElementViewModel2 == null && item2.Force > 1E-08)
+                    if (maxForce == null && item2.Force > 1E-08)
                     {
-                        forceElementViewModel2 = item2;
+                        maxForce = item2;
                     }
-                    else if (forceElementViewModel2 != null && forceElementViewModel2.Force.IsLesser(item2.Force, 1E-10))
+                    else if (maxForce != null && maxForce.Force.IsLesser(item2.Force, 1E-10))
                     {
-                        forceElementViewModel2 = item2;
+                        maxForce = item2;
                     }
                     Point3D position = GetPositionOnElement(item2.RelativePosition, element2);
                     Point3D point = member2.LCS.ToGlobal(position, true);
-                    num3 = this.AddPoint(num3, point);
+                    pointCount = this.AddPoint(pointCount, point);
                     // The tip is offset along the diagram direction by Force times the normalised
                     // scale, so the largest absolute value across all shown members reaches
                     // exactly InternalForcesScale. Example: max 0.004, scale 2.0 gives a factor of
                     // 500, and a force of -0.002 is drawn 1.0 units in the negative direction.
-                    Point3D point2 = member2.LCS.ToGlobal(position + diagramDirection * item2.Force * num, true);
-                    num3 = this.AddPoint(num3, point2);
-                    if (forceElementViewModel3 != null)
+                    Point3D point2 = member2.LCS.ToGlobal(position + diagramDirection * item2.Force * scale, true);
+                    pointCount = this.AddPoint(pointCount, point2);
+                    if (previousForce != null)
                     {
                         // Closes the polyline back to the previous sample's tip, so consecutive
                         // tips are joined; the first sample has no predecessor and only gets its
                         // base-to-tip segment.
-                        point = member2.LCS.ToGlobal(GetPositionOnElement(forceElementViewModel3.RelativePosition, element2) + diagramDirection * forceElementViewModel3.Force * num, true);
-                        num3 = this.AddPoint(num3, point);
-                        num3 = this.AddPoint(num3, point2);
+                        point = member2.LCS.ToGlobal(GetPositionOnElement(previousForce.RelativePosition, element2) + diagramDirection * previousForce.Force * scale, true);
+                        pointCount = this.AddPoint(pointCount, point);
+                        pointCount = this.AddPoint(pointCount, point2);
                     }
                     if (base.ViewModel.Scene.InternalForcesLabels == InternalForcesLabels.Section)
                     {
-                        string text = item2.Label ?? "";
+                        string sectionLabel = item2.Label ?? "";
                         Point3D position2 = point2;
                         Color? background = this.labelBackground;
-                        Label3D item = base.AddFastLabel(text, position2, null, background);
+                        Label3D item = base.AddFastLabel(sectionLabel, position2, null, background);
                         this.labels.Add(item);
                     }
-                    forceElementViewModel3 = item2;
+                    previousForce = item2;
                 }
                 // Extreme labels are placed after all samples of an element are seen, one per
                 // element rather than per member.
@@ -239,31 +239,31 @@ public class Member1DDeformationsRenderer : RendererEyeshotBase<Member1DDeformat
                 {
                     continue;
                 }
-                if (forceElementViewModel != null)
+                if (minForce != null)
                 {
-                    Point3D position3 = member2.LCS.ToGlobal(GetPositionOnElement(forceElementViewModel.RelativePosition, element2) + diagramDirection * forceElementViewModel.Force * num, true);
-                    string text2 = forceElementViewModel.Label ?? "";
+                    Point3D position3 = member2.LCS.ToGlobal(GetPositionOnElement(minForce.RelativePosition, element2) + diagramDirection * minForce.Force * scale, true);
+                    string minLabel = minForce.Label ?? "";
                     Point3D position4 = position3;
                     Color? background = this.labelBackground;
-                    Label3D item3 = base.AddFastLabel(text2, position4, null, background);
+                    Label3D item3 = base.AddFastLabel(minLabel, position4, null, background);
                     this.labels.Add(item3);
                 }
-                if (forceElementViewModel2 != null)
+                if (maxForce != null)
                 {
-                    Point3D position5 = member2.LCS.ToGlobal(GetPositionOnElement(forceElementViewModel2.RelativePosition, element2) + diagramDirection * forceElementViewModel2.Force * num, true);
-                    string text3 = forceElementViewModel2.Label ?? "";
+                    Point3D position5 = member2.LCS.ToGlobal(GetPositionOnElement(maxForce.RelativePosition, element2) + diagramDirection * maxForce.Force * scale, true);
+                    string maxLabel = maxForce.Label ?? "";
                     Point3D position6 = position5;
                     Color? background = this.labelBackground;
-                    Label3D item4 = base.AddFastLabel(text3, position6, null, background);
+                    Label3D item4 = base.AddFastLabel(maxLabel, position6, null, background);
                     this.labels.Add(item4);
                 }
             }
         }
-        // pointArray is reused between updates and may hold stale values past num3; only the first
-        // num3 floats, three per point, belong to this cloud.
-        float[] array = new float[num3];
-        this.pointArray.CopyTo(0, array, 0, num3);
-        return new IdeaFastPointCloud(base.ViewModel, array)
+        // pointArray is reused between updates and may hold stale values past pointCount; only the first
+        // pointCount floats, three per point, belong to this cloud.
+        float[] points = new float[pointCount];
+        this.pointArray.CopyTo(0, points, 0, pointCount);
+        return new IdeaFastPointCloud(base.ViewModel, points)
         {
             DrawingStyle = PointCloud.drawingStyleType.Cube,
             Selectable = false

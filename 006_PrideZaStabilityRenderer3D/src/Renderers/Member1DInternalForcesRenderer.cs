@@ -165,8 +165,8 @@ namespace PrideZa.Stability.Renderer3D.Renderers
 					return null;
 				}
 			}
-			double num = base.ViewModel.Scene.InternalForcesScale;
-			double num2 = double.NegativeInfinity;
+			double scale = base.ViewModel.Scene.InternalForcesScale;
+			double max = double.NegativeInfinity;
 			foreach (Member1DViewModel3D member in members)
 			{
 				foreach (Element1DViewModel3D element in member.Elements)
@@ -178,10 +178,10 @@ namespace PrideZa.Stability.Renderer3D.Renderers
 					}
 					foreach (ForceElementViewModel element2 in loadByDisplayType.Elements)
 					{
-						double num3 = Math.Abs(element2.Force);
-						if (num3 > num2)
+						double absForce = Math.Abs(element2.Force);
+						if (absForce > max)
 						{
-							num2 = num3;
+							max = absForce;
 						}
 					}
 				}
@@ -190,9 +190,9 @@ namespace PrideZa.Stability.Renderer3D.Renderers
 			// InternalForcesScale in model units; e.g. peak 250 and scale 2 gives 2/250 = 0.008
 			// per force unit. The 1E-05 floor keeps an all-zero set (or empty set, where the peak
 			// stays negative infinity) from dividing by zero or infinity.
-			double num4 = 1.0 / Math.Max(1E-05, Math.Abs(num2));
-			num *= num4;
-			int num5 = 0;
+			double inverseMax = 1.0 / Math.Max(1E-05, Math.Abs(max));
+			scale *= inverseMax;
+			int pointCount = 0;
 			foreach (Member1DViewModel3D member2 in members)
 			{
 				foreach (Element1DViewModel3D element3 in member2.Elements)
@@ -202,15 +202,15 @@ namespace PrideZa.Stability.Renderer3D.Renderers
 					{
 						continue;
 					}
-					Vector3D vector3D = new Vector3D(0.0, 1.0, 0.0);
+					Vector3D diagramDirection = new Vector3D(0.0, 1.0, 0.0);
 					if (loadByDisplayType2.Axis == LoadAxis.Z)
 					{
-						vector3D = new Vector3D(0.0, 0.0, 1.0);
+						diagramDirection = new Vector3D(0.0, 0.0, 1.0);
 					}
-					ForceElementViewModel forceElementViewModel = null;
-					ForceElementViewModel forceElementViewModel2 = null;
-					ForceElementViewModel forceElementViewModel3 = null;
-					ForceElementViewModel forceElementViewModel4 = null;
+					ForceElementViewModel minForce = null;
+					ForceElementViewModel maxForce = null;
+					ForceElementViewModel previousForce = null;
+					ForceElementViewModel currentForce = null;
 					foreach (IGrouping<double, ForceElementViewModel> item in from x in loadByDisplayType2.Elements
 						group x by x.RelativePosition into x
 						select x)
@@ -218,73 +218,73 @@ namespace PrideZa.Stability.Renderer3D.Renderers
 						double relativePos = item.Key;
 						// Several results can share a relative position; the min curve takes the
 						// smallest force there and the max curve the largest.
-						ForceElementViewModel forceElementViewModel5 = (min ? item.OrderBy((ForceElementViewModel x) => x.Force).First() : item.OrderByDescending((ForceElementViewModel x) => x.Force).First());
-						forceElementViewModel4 = forceElementViewModel5;
+						ForceElementViewModel chosenForce = (min ? item.OrderBy((ForceElementViewModel x) => x.Force).First() : item.OrderByDescending((ForceElementViewModel x) => x.Force).First());
+						currentForce = chosenForce;
 						// Track the most negative and most positive values along the element for
 						// ExtremesMinMax labels; the 1E-08 threshold ignores values that are
 						// practically zero, so a zero-only element gets no min/max label.
-						if (forceElementViewModel == null && forceElementViewModel5.Force < -1E-08)
+						if (minForce == null && chosenForce.Force < -1E-08)
 						{
-							forceElementViewModel = forceElementViewModel5;
+							minForce = chosenForce;
 						}
-						else if (forceElementViewModel != null && forceElementViewModel.Force.IsGreater(forceElementViewModel5.Force, 1E-10))
+						else if (minForce != null && minForce.Force.IsGreater(chosenForce.Force, 1E-10))
 						{
-							forceElementViewModel = forceElementViewModel5;
+							minForce = chosenForce;
 						}
-						if (forceElementViewModel2 == null && forceElementViewModel5.Force > 1E-08)
+						if (maxForce == null && chosenForce.Force > 1E-08)
 						{
-							forceElementViewModel2 = forceElementViewModel5;
+							maxForce = chosenForce;
 						}
-						else if (forceElementViewModel2 != null && forceElementViewModel2.Force.IsLesser(forceElementViewModel5.Force, 1E-10))
+						else if (maxForce != null && maxForce.Force.IsLesser(chosenForce.Force, 1E-10))
 						{
-							forceElementViewModel2 = forceElementViewModel5;
+							maxForce = chosenForce;
 						}
 						Point3D positionOnElement = GetPositionOnElement(relativePos, element3);
 						Point3D globalPoint = member2.LCS.ToGlobal(positionOnElement);
 						// Each position adds two points: the base point on the member axis and the
 						// offset diagram point, giving the vertical hatch of the diagram.
-						num5 = AddPoint(num5, globalPoint);
+						pointCount = AddPoint(pointCount, globalPoint);
 						// The offset is applied in member-local coordinates (local Y, or local Z
 						// for Z-axis loads) before converting to global.
-						Point3D point = member2.LCS.ToGlobal(positionOnElement + vector3D * forceElementViewModel5.Force * num);
-						num5 = AddPoint(num5, point);
+						Point3D point = member2.LCS.ToGlobal(positionOnElement + diagramDirection * chosenForce.Force * scale);
+						pointCount = AddPoint(pointCount, point);
 						// From the second position on, the previous diagram point and the current
 						// one are added as a pair to draw the diagram outline;
-						// forceElementViewModel3 holds the previous position's chosen element.
-						if (forceElementViewModel3 != null && forceElementViewModel4 != null)
+						// previousForce holds the previous position's chosen element.
+						if (previousForce != null && currentForce != null)
 						{
-							globalPoint = member2.LCS.ToGlobal(GetPositionOnElement(forceElementViewModel3.RelativePosition, element3) + vector3D * forceElementViewModel3.Force * num);
-							num5 = AddPoint(num5, globalPoint);
-							num5 = AddPoint(num5, point);
+							globalPoint = member2.LCS.ToGlobal(GetPositionOnElement(previousForce.RelativePosition, element3) + diagramDirection * previousForce.Force * scale);
+							pointCount = AddPoint(pointCount, globalPoint);
+							pointCount = AddPoint(pointCount, point);
 						}
 						if (base.ViewModel.Scene.InternalForcesLabels == InternalForcesLabels.Section)
 						{
-							labels.Add(AddFastLabel(forceElementViewModel5.Label ?? "", point, null, labelBackground));
+							labels.Add(AddFastLabel(chosenForce.Label ?? "", point, null, labelBackground));
 						}
-						forceElementViewModel3 = forceElementViewModel4;
+						previousForce = currentForce;
 					}
 					if (base.ViewModel.Scene.InternalForcesLabels == InternalForcesLabels.Extreme)
 					{
-						if (forceElementViewModel != null)
+						if (minForce != null)
 						{
-							Point3D positionOnElement2 = GetPositionOnElement(forceElementViewModel.RelativePosition, element3);
-							Point3D point2 = member2.LCS.ToGlobal(positionOnElement2 + vector3D * forceElementViewModel.Force * num);
-							labels.Add(AddFastLabel(forceElementViewModel.Label ?? "", point2, null, labelBackground));
+							Point3D positionOnElement2 = GetPositionOnElement(minForce.RelativePosition, element3);
+							Point3D point2 = member2.LCS.ToGlobal(positionOnElement2 + diagramDirection * minForce.Force * scale);
+							labels.Add(AddFastLabel(minForce.Label ?? "", point2, null, labelBackground));
 						}
-						if (forceElementViewModel2 != null)
+						if (maxForce != null)
 						{
-							Point3D positionOnElement3 = GetPositionOnElement(forceElementViewModel2.RelativePosition, element3);
-							Point3D point3 = member2.LCS.ToGlobal(positionOnElement3 + vector3D * forceElementViewModel2.Force * num);
-							labels.Add(AddFastLabel(forceElementViewModel2.Label ?? "", point3, null, labelBackground));
+							Point3D positionOnElement3 = GetPositionOnElement(maxForce.RelativePosition, element3);
+							Point3D point3 = member2.LCS.ToGlobal(positionOnElement3 + diagramDirection * maxForce.Force * scale);
+							labels.Add(AddFastLabel(maxForce.Label ?? "", point3, null, labelBackground));
 						}
 					}
 				}
 			}
-			// pointArray is reused between calls and may hold stale values past num5, so only the
-			// first num5 floats are copied.
-			float[] array = new float[num5];
-			pointArray.CopyTo(0, array, 0, num5);
-			IdeaFastPointCloud ideaFastPointCloud = new IdeaFastPointCloud(base.ViewModel, array)
+			// pointArray is reused between calls and may hold stale values past pointCount, so only the
+			// first pointCount floats are copied.
+			float[] points = new float[pointCount];
+			pointArray.CopyTo(0, points, 0, pointCount);
+			IdeaFastPointCloud ideaFastPointCloud = new IdeaFastPointCloud(base.ViewModel, points)
 			{
 				DrawingStyle = PointCloud.drawingStyleType.Circles
 			};
