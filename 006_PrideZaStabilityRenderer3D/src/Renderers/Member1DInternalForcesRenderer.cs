@@ -159,8 +159,7 @@ namespace PrideZa.Stability.Renderer3D.Renderers
 			// would coincide with the min curve and draw twice.
 			if (!min)
 			{
-				bool flag = HasDistinctExtremes(members, selectedResultClassId.Value);
-				if (!flag)
+				if (!HasDistinctExtremes(members, selectedResultClassId.Value))
 				{
 					return null;
 				}
