@@ -74,64 +74,64 @@ namespace IOM_IDEABeamRunner
 				return;
 			}
 			Path.GetDirectoryName(fileName);
-			string[] array = File.ReadAllLines(fileName);
-			foreach (string text in array)
+			string[] lines = File.ReadAllLines(fileName);
+			foreach (string line in lines)
 			{
 				// Lines shorter than three characters are skipped before splitting, so blank lines
 				// never reach the key lookup.
-				if (text.Length < 3)
+				if (line.Length < 3)
 				{
 					continue;
 				}
-				// Every recognised key reads array2[1], so a recognised key with no semicolon
+				// Every recognised key reads fields[1], so a recognised key with no semicolon
 				// after it throws IndexOutOfRangeException.
-				string[] array2 = text.Split(';');
-				if (array2[0] == "//")
+				string[] fields = line.Split(';');
+				if (fields[0] == "//")
 				{
 					continue;
 				}
 				// Keys match case-insensitively and unknown keys are ignored; a repeated key
 				// overwrites earlier values, except SETTINGS, which accumulates.
-				switch (array2[0].ToUpper())
+				switch (fields[0].ToUpper())
 				{
 				case "SETTINGS":
-					SETTINGS.Add(array2[1].ToUpper());
+					SETTINGS.Add(fields[1].ToUpper());
 					break;
 				case "USEWIZARD":
-					USEWIZARD = Convert.ToBoolean(array2[1]);
+					USEWIZARD = Convert.ToBoolean(fields[1]);
 					break;
 				case "WAITFOREXIT":
-					WAITFOREXIT = Convert.ToBoolean(array2[1]);
+					WAITFOREXIT = Convert.ToBoolean(fields[1]);
 					break;
 				case "OUTPUTFILE":
-					OUTPUTFILE = array2[1];
+					OUTPUTFILE = fields[1];
 					break;
 				case "DESIGNCODE":
-					DESIGNCODE = array2[1];
+					DESIGNCODE = fields[1];
 					break;
 				case "PROJECTNAME":
-					PROJECTNAME = array2[1];
+					PROJECTNAME = fields[1];
 					break;
 				case "AUTHOR":
-					AUTHOR = array2[1];
+					AUTHOR = fields[1];
 					break;
 				case "DATE":
 					// Spaces are stripped, so "1 2 2024" becomes "122024".
-					DATE = array2[1].Replace(" ", "");
+					DATE = fields[1].Replace(" ", "");
 					break;
 				case "IOM":
-					IOM = array2[1];
+					IOM = fields[1];
 					break;
 				case "OVERWRITEEXISTING":
-					OVERWRITEEXISTING = Convert.ToBoolean(array2[1]);
+					OVERWRITEEXISTING = Convert.ToBoolean(fields[1]);
 					break;
 				}
 			}
 			// Connections run one after another, each awaited before the next starts, all with the
 			// same options.
-			foreach (string item2 in SETTINGS)
+			foreach (string setting in SETTINGS)
 			{
-				await StartIDEA_Connection(item2);
+				await StartIDEA_Connection(setting);
 			}
 		}
 
@@ -141,19 +141,19 @@ namespace IOM_IDEABeamRunner
 			// Trailing commas, periods and spaces are trimmed, so "Proj. ,.ias" gives "Proj".
 			projectNameInp = Path.GetFileNameWithoutExtension(OUTPUTFILE).TrimEnd(paramsChars);
 			BeamLink beamLink = new BeamLink();
-			string text = IOM;
-			if (!File.Exists(text))
+			string iomFileName = IOM;
+			if (!File.Exists(iomFileName))
 			{
-				Console.WriteLine("The filename " + text + "  is ivalid!");
+				Console.WriteLine("The filename " + iomFileName + "  is ivalid!");
 				return;
 			}
-			FileStream fileStream = new FileStream(text, FileMode.Open, FileAccess.Read);
+			FileStream fileStream = new FileStream(iomFileName, FileMode.Open, FileAccess.Read);
 			FileStream fileStreamR = null;
 			// The results file is the model path with "R" appended; when it is absent, null is
 			// passed instead.
-			if (File.Exists(text + "R"))
+			if (File.Exists(iomFileName + "R"))
 			{
-				fileStreamR = new FileStream($"{text}R", FileMode.Open, FileAccess.Read);
+				fileStreamR = new FileStream($"{iomFileName}R", FileMode.Open, FileAccess.Read);
 			}
 			// Only a "NEWPROJECT" entry deletes an existing output file; other entries keep it.
 			if (File.Exists(OUTPUTFILE) && set.ToUpper() == "NEWPROJECT")
@@ -161,27 +161,27 @@ namespace IOM_IDEABeamRunner
 				File.Delete(OUTPUTFILE);
 			}
 			MemoryStream memoryStreamSettings = null;
-			string text2 = string.Empty;
-			text2 += "<?xml version=\"1.0\" encoding=\"utf-16\"?>";
-			text2 += "<IdeaBeamImportSettings>";
+			string settingsXml = string.Empty;
+			settingsXml += "<?xml version=\"1.0\" encoding=\"utf-16\"?>";
+			settingsXml += "<IdeaBeamImportSettings>";
 			if (USEWIZARD)
 			{
-				text2 += "<UseWizard>true</UseWizard>";
+				settingsXml += "<UseWizard>true</UseWizard>";
 			}
 			else
 			{
-				text2 += "<UseWizard>false</UseWizard>";
+				settingsXml += "<UseWizard>false</UseWizard>";
 			}
-			text2 = text2 + "<WaitForExit>" + WAITFOREXIT.ToString().ToLower() + "</WaitForExit>";
+			settingsXml = settingsXml + "<WaitForExit>" + WAITFOREXIT.ToString().ToLower() + "</WaitForExit>";
 			// Escaping keeps characters like '&' or '<' in the path from breaking the XML.
-			text2 = text2 + "<BeamFileName>" + SecurityElement.Escape(OUTPUTFILE) + "</BeamFileName>";
-			text2 += "</IdeaBeamImportSettings>";
-			if (!string.IsNullOrEmpty(text2))
+			settingsXml = settingsXml + "<BeamFileName>" + SecurityElement.Escape(OUTPUTFILE) + "</BeamFileName>";
+			settingsXml += "</IdeaBeamImportSettings>";
+			if (!string.IsNullOrEmpty(settingsXml))
 			{
 				memoryStreamSettings = new MemoryStream();
 				// UTF-16 bytes match the encoding declared in the XML header.
 				UnicodeEncoding unicodeEncoding = new UnicodeEncoding();
-				memoryStreamSettings.Write(unicodeEncoding.GetBytes(text2), 0, unicodeEncoding.GetByteCount(text2));
+				memoryStreamSettings.Write(unicodeEncoding.GetBytes(settingsXml), 0, unicodeEncoding.GetByteCount(settingsXml));
 				memoryStreamSettings.Flush();
 				// Rewinding is required so the reader starts at the first byte rather than at the
 				// end.
