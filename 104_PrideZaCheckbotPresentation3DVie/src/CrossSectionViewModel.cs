@@ -73,51 +73,51 @@ public class CrossSectionViewModel : NotifyWithTracingBase
 	{
 		// Minimums start at MaxValue and maximums at MinValue so the first point always replaces
 		// them.
-		double num = double.MaxValue;
-		double num2 = double.MaxValue;
-		double num3 = double.MinValue;
-		double num4 = double.MinValue;
+		double minX = double.MaxValue;
+		double minY = double.MaxValue;
+		double maxX = double.MinValue;
+		double maxY = double.MinValue;
 		foreach (Region2D region in _regions)
 		{
 			foreach (Segment2D segment in region.Outline.Segments)
 			{
-				if (segment.StartPoint.X < num)
+				if (segment.StartPoint.X < minX)
 				{
-					num = segment.StartPoint.X;
+					minX = segment.StartPoint.X;
 				}
-				if (segment.StartPoint.X > num3)
+				if (segment.StartPoint.X > maxX)
 				{
-					num3 = segment.StartPoint.X;
+					maxX = segment.StartPoint.X;
 				}
-				if (segment.StartPoint.Y < num2)
+				if (segment.StartPoint.Y < minY)
 				{
-					num2 = segment.StartPoint.Y;
+					minY = segment.StartPoint.Y;
 				}
-				if (segment.StartPoint.Y > num4)
+				if (segment.StartPoint.Y > maxY)
 				{
-					num4 = segment.StartPoint.Y;
+					maxY = segment.StartPoint.Y;
 				}
-				if (segment.EndPoint.X < num)
+				if (segment.EndPoint.X < minX)
 				{
-					num = segment.EndPoint.X;
+					minX = segment.EndPoint.X;
 				}
-				if (segment.EndPoint.X > num3)
+				if (segment.EndPoint.X > maxX)
 				{
-					num3 = segment.EndPoint.X;
+					maxX = segment.EndPoint.X;
 				}
-				if (segment.EndPoint.Y < num2)
+				if (segment.EndPoint.Y < minY)
 				{
-					num2 = segment.EndPoint.Y;
+					minY = segment.EndPoint.Y;
 				}
-				if (segment.EndPoint.Y > num4)
+				if (segment.EndPoint.Y > maxY)
 				{
-					num4 = segment.EndPoint.Y;
+					maxY = segment.EndPoint.Y;
 				}
 			}
 		}
 		// With no regions or segments the starting values stay in place, so the extents are
 		// reported as zero.
-		Width = num3 >= num ? num3 - num : 0.0;
-		Height = num4 >= num2 ? num4 - num2 : 0.0;
+		Width = maxX >= minX ? maxX - minX : 0.0;
+		Height = maxY >= minY ? maxY - minY : 0.0;
 	}
 }
