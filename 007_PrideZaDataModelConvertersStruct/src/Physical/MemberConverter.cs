@@ -106,10 +106,9 @@ public class MemberConverter : ModelItemConverter<IDesignMember, IModelItem, Mem
 		{
 			if (element != null)
 			{
-				IElement1D val = element;
 				// ctx.Import hands each element to the MemberSegment converter registered with the
 				// context.
-				list.Add(ctx.Import<MemberSegment>((IModelItem)val, (object)null));
+				list.Add(ctx.Import<MemberSegment>((IModelItem)element, (object)null));
 			}
 		}
 		return list;
