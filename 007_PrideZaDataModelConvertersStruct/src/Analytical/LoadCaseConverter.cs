@@ -22,30 +22,30 @@ public class LoadCaseConverter(LoadCaseTypeConverter loadCaseTypeConverter, Load
 	{
 		// The cast runs before the null check, so a null input reaches the check and throws
 		// ArgumentNullException.
-		ILoadCase obj2 = (ILoadCase)(object)obj;
-		if (obj2 == null)
+		ILoadCase sourceLoadCase = (ILoadCase)(object)obj;
+		if (sourceLoadCase == null)
 		{
 			throw new ArgumentNullException("sourceLoadCase");
 		}
-		logger.LoadCaseStarted(((IModelItem)obj2).Name);
+		logger.LoadCaseStarted(((IModelItem)sourceLoadCase).Name);
 		// The lists are materialised here so their counts can be logged after the entity is built
 		// without enumerating the source twice.
-		List<LoadInPoint> list = Enumerable.ToList<LoadInPoint>(Enumerable.Select<ILoadInPoint, LoadInPoint>((IEnumerable<ILoadInPoint>)obj2.LoadsInPoint, (Func<ILoadInPoint, LoadInPoint>)((ILoadInPoint x) => ctx.Import<LoadInPoint>((IModelItem)(object)x, (object)null))));
-		List<LoadOnSurface> list2 = Enumerable.ToList<LoadOnSurface>(Enumerable.Select<ILoadOnSurface, LoadOnSurface>((IEnumerable<ILoadOnSurface>)obj2.LoadsOnSurface, (Func<ILoadOnSurface, LoadOnSurface>)((ILoadOnSurface x) => ctx.Import<LoadOnSurface>((IModelItem)(object)x, (object)null))));
+		List<LoadInPoint> loadsInPoint = Enumerable.ToList<LoadInPoint>(Enumerable.Select<ILoadInPoint, LoadInPoint>((IEnumerable<ILoadInPoint>)sourceLoadCase.LoadsInPoint, (Func<ILoadInPoint, LoadInPoint>)((ILoadInPoint x) => ctx.Import<LoadInPoint>((IModelItem)(object)x, (object)null))));
+		List<LoadOnSurface> loadsOnSurface = Enumerable.ToList<LoadOnSurface>(Enumerable.Select<ILoadOnSurface, LoadOnSurface>((IEnumerable<ILoadOnSurface>)sourceLoadCase.LoadsOnSurface, (Func<ILoadOnSurface, LoadOnSurface>)((ILoadOnSurface x) => ctx.Import<LoadOnSurface>((IModelItem)(object)x, (object)null))));
 		LoadCase loadCase = new LoadCase
 		{
-			Name = ((IModelItem)obj2).Name,
-			Description = obj2.Description,
-			LoadCaseSubType = loadCaseSubTypeConverter.Convert(obj2.Type),
-			LoadCaseType = loadCaseTypeConverter.Convert(obj2.LoadType),
-			LoadGroup = ctx.Import<LoadGroup>((IModelItem)(object)obj2.LoadGroup, (object)null),
-			Variable = variableTypeConverter.Convert(obj2.Variable),
-			LoadsInPoint = EntityList.ToEntityList<LoadInPoint>((IEnumerable<LoadInPoint>)list),
-			LoadsOnSurface = EntityList.ToEntityList<LoadOnSurface>((IEnumerable<LoadOnSurface>)list2)
+			Name = ((IModelItem)sourceLoadCase).Name,
+			Description = sourceLoadCase.Description,
+			LoadCaseSubType = loadCaseSubTypeConverter.Convert(sourceLoadCase.Type),
+			LoadCaseType = loadCaseTypeConverter.Convert(sourceLoadCase.LoadType),
+			LoadGroup = ctx.Import<LoadGroup>((IModelItem)(object)sourceLoadCase.LoadGroup, (object)null),
+			Variable = variableTypeConverter.Convert(sourceLoadCase.Variable),
+			LoadsInPoint = EntityList.ToEntityList<LoadInPoint>((IEnumerable<LoadInPoint>)loadsInPoint),
+			LoadsOnSurface = EntityList.ToEntityList<LoadOnSurface>((IEnumerable<LoadOnSurface>)loadsOnSurface)
 		};
 		// Logging comes only after every import and enum mapping has succeeded; a throw in any of
 		// them skips this line.
-		logger.LoadCaseSucceeded(((Entity)loadCase).Id, ((IModelItem)obj2).Name, loadCase.LoadCaseType.ToString(), loadCase.LoadCaseSubType.ToString(), list.Count, list2.Count);
+		logger.LoadCaseSucceeded(((Entity)loadCase).Id, ((IModelItem)sourceLoadCase).Name, loadCase.LoadCaseType.ToString(), loadCase.LoadCaseSubType.ToString(), loadsInPoint.Count, loadsOnSurface.Count);
 		return loadCase;
 	}
 }

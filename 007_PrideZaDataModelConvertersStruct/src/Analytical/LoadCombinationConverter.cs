@@ -19,39 +19,39 @@ public class LoadCombinationConverter(LoadCombinationTypeConverter loadCombinati
 {
 	protected override PrideZa.DataModel.Entity ConvertInternal(IConverterContext<IModelItem, PrideZa.DataModel.Entity> ctx, IModelItem obj, object additionalData = null)
 	{
-		ICombiInput obj2 = (ICombiInput)(object)obj;
+		ICombiInput sourceCombination = (ICombiInput)(object)obj;
 		// The null check comes after the cast, so a null input throws ArgumentNullException here.
-		if (obj2 == null)
+		if (sourceCombination == null)
 		{
 			throw new ArgumentNullException("source");
 		}
-		logger.LoadCombinationStarted(((IModelItem)obj2).Name);
+		logger.LoadCombinationStarted(((IModelItem)sourceCombination).Name);
 		// Items are converted before the entity is built, so one bad item stops the whole
 		// combination before anything is logged as successful.
-		EntityList<LoadCombiItem> entityList = ConvertLoadCombiItems(ctx, obj2.Items);
+		EntityList<LoadCombiItem> entityList = ConvertLoadCombiItems(ctx, sourceCombination.Items);
 		LoadCombination loadCombination = new LoadCombination
 		{
-			Name = ((IModelItem)obj2).Name,
-			Description = obj2.Description,
-			CombiType = ConvertCombinationType(obj2),
-			CombiCalculationType = ConvertCombinationCalcType(obj2),
+			Name = ((IModelItem)sourceCombination).Name,
+			Description = sourceCombination.Description,
+			CombiType = ConvertCombinationType(sourceCombination),
+			CombiCalculationType = ConvertCombinationCalcType(sourceCombination),
 			LoadCombiItems = entityList
 		};
 		// Logs the item count, which matches the number of source items because each one is either
 		// converted or throws.
-		logger.LoadCombinationSucceeded(((Entity)loadCombination).Id, ((IModelItem)obj2).Name, loadCombination.CombiType.ToString(), loadCombination.CombiCalculationType.ToString(), entityList.Count);
+		logger.LoadCombinationSucceeded(((Entity)loadCombination).Id, ((IModelItem)sourceCombination).Name, loadCombination.CombiType.ToString(), loadCombination.CombiCalculationType.ToString(), entityList.Count);
 		return loadCombination;
 	}
 
 	private EntityList<LoadCombiItem> ConvertLoadCombiItems(IConverterContext<IModelItem, PrideZa.DataModel.Entity> ctx, List<ICombiItem> items)
 	{
-		List<LoadCombiItem> list = new List<LoadCombiItem>();
+		List<LoadCombiItem> loadCombiItems = new List<LoadCombiItem>();
 		// Item order is kept from the source list; a null list throws here.
 		foreach (ICombiItem item in items)
 		{
-			list.Add(loadCombiItemConverter.Convert(ctx, item));
+			loadCombiItems.Add(loadCombiItemConverter.Convert(ctx, item));
 		}
-		return EntityList.ToEntityList<LoadCombiItem>((IEnumerable<LoadCombiItem>)list);
+		return EntityList.ToEntityList<LoadCombiItem>((IEnumerable<LoadCombiItem>)loadCombiItems);
 	}
 
 	private LoadCombinationType ConvertCombinationType(ICombiInput combiInput)

@@ -17,16 +17,16 @@ public class LoadGroupConverter(LoadGroupTypeConverter loadGroupTypeConverter, L
 	{
 		// There is no null check here, unlike the other converters; a null input fails on the
 		// first member access.
-		ILoadGroup obj2 = (ILoadGroup)(object)obj;
+		ILoadGroup sourceLoadGroup = (ILoadGroup)(object)obj;
 		return new LoadGroup
 		{
-			Name = ((IModelItem)obj2).Name,
-			GroupType = loadGroupTypeConverter.Convert(obj2.GroupType),
-			Relation = loadGroupRelationConverter.Convert(obj2.Relation),
-			Dzeta = obj2.Dzeta,
-			GammaGInf = obj2.GammaGInf,
-			GammaGSup = obj2.GammaGSup,
-			GammaQ = obj2.GammaQ
+			Name = ((IModelItem)sourceLoadGroup).Name,
+			GroupType = loadGroupTypeConverter.Convert(sourceLoadGroup.GroupType),
+			Relation = loadGroupRelationConverter.Convert(sourceLoadGroup.Relation),
+			Dzeta = sourceLoadGroup.Dzeta,
+			GammaGInf = sourceLoadGroup.GammaGInf,
+			GammaGSup = sourceLoadGroup.GammaGSup,
+			GammaQ = sourceLoadGroup.GammaQ
 		};
 	}
 }

@@ -29,30 +29,30 @@ public class MemberConverter : ModelItemConverter<IDesignMember, IModelItem, Mem
 	/// </summary>
 	protected override Entity ConvertInternal(IConverterContext<IModelItem, Entity> ctx, IModelItem obj, object additionalData = null)
 	{
-		IDesignMember val = (IDesignMember)obj;
-		if (val == null)
+		IDesignMember sourceDesignMember = (IDesignMember)obj;
+		if (sourceDesignMember == null)
 		{
 			throw new ArgumentNullException("sourceDesignMember");
 		}
-		List<IElement1D> list = new List<IElement1D>();
-		string name = val.Name;
+		List<IElement1D> elements1D = new List<IElement1D>();
+		string name = sourceDesignMember.Name;
 		// Elements from every IMember1D are collected in member order. Items that are not
 		// IMember1D are skipped.
-		foreach (IModelItem member in val.Members)
+		foreach (IModelItem member in sourceDesignMember.Members)
 		{
-			if (member is IMember1D val2)
+			if (member is IMember1D member1D)
 			{
-				list.AddRange(val2.Elements1D);
+				elements1D.AddRange(member1D.Elements1D);
 			}
 		}
 		// Only the first IMember1D supplies the name and MirrorY, even when several members
 		// contribute elements.
-		IMember1D val3 = val.Members.OfType<IMember1D>().FirstOrDefault();
-		if (val3 == null)
+		IMember1D firstMember1D = sourceDesignMember.Members.OfType<IMember1D>().FirstOrDefault();
+		if (firstMember1D == null)
 		{
 			throw new System.InvalidOperationException("Design member '" + (name ?? "Unknown") + "' contains no IMember1D elements.");
 		}
-		return (Entity)(object)Convert(ctx, val3, (IList<IElement1D>)list);
+		return (Entity)(object)Convert(ctx, firstMember1D, (IList<IElement1D>)elements1D);
 	}
 
 	/// <summary>
@@ -101,17 +101,17 @@ public class MemberConverter : ModelItemConverter<IDesignMember, IModelItem, Mem
 	/// </summary>
 	private IReadOnlyList<MemberSegment> GetMemberSegments(IConverterContext<IModelItem, Entity> ctx, IList<IElement1D> elements)
 	{
-		List<MemberSegment> list = new List<MemberSegment>();
+		List<MemberSegment> memberSegments = new List<MemberSegment>();
 		foreach (IElement1D element in elements)
 		{
 			if (element != null)
 			{
 				// ctx.Import hands each element to the MemberSegment converter registered with the
 				// context.
-				list.Add(ctx.Import<MemberSegment>((IModelItem)element, (object)null));
+				memberSegments.Add(ctx.Import<MemberSegment>((IModelItem)element, (object)null));
 			}
 		}
-		return list;
+		return memberSegments;
 	}
 
 	/// <summary>
@@ -120,10 +120,10 @@ public class MemberConverter : ModelItemConverter<IDesignMember, IModelItem, Mem
 	/// </summary>
 	private double GetRotation(IList<IElement1D> elements1D)
 	{
-		IElement1D val = elements1D.First();
-		if (val != null)
+		IElement1D firstElement = elements1D.First();
+		if (firstElement != null)
 		{
-			return val.RotationRx;
+			return firstElement.RotationRx;
 		}
 		throw new System.InvalidCastException("ReferenceElement.Element is not a Element1D but " + (elements1D.First()?.GetType().Name ?? "null") + ".");
 	}

@@ -39,29 +39,29 @@ public class MemberSegmentConverter : ModelItemConverter<GALVENO.StructModel.Str
 
 	protected override Entity ConvertInternal(IConverterContext<IModelItem, Entity> ctx, IModelItem obj, object additionalData = null)
 	{
-		GALVENO.StructModel.Structure.IElement1D val = (GALVENO.StructModel.Structure.IElement1D)obj;
-		if (val == null)
+		GALVENO.StructModel.Structure.IElement1D sourceElement = (GALVENO.StructModel.Structure.IElement1D)obj;
+		if (sourceElement == null)
 		{
 			throw new ArgumentNullException("source");
 		}
-		_logger.MemberSegmentStarted(((IModelItem)val).Name);
+		_logger.MemberSegmentStarted(((IModelItem)sourceElement).Name);
 		PrideZa.DataModel.Common.Geometry3D.LocalCoordinateSystem lcs;
 		// A Z-up coordinate system needs the line segment to orient its axes, so it takes a
 		// separate Convert overload. Any other system is converted on its own.
-		CoordSystemByZup val2 = val.LineSegment.LocalCoordinateSystem as CoordSystemByZup;
-		lcs = ((val2 == null) ? _lcsConverter.Convert(val.LineSegment.LocalCoordinateSystem) : _lcsConverter.Convert(val2, val.LineSegment));
-		MemberSegment val3 = new MemberSegment
+		CoordSystemByZup coordSystemByZup = sourceElement.LineSegment.LocalCoordinateSystem as CoordSystemByZup;
+		lcs = ((coordSystemByZup == null) ? _lcsConverter.Convert(sourceElement.LineSegment.LocalCoordinateSystem) : _lcsConverter.Convert(coordSystemByZup, sourceElement.LineSegment));
+		MemberSegment memberSegment = new MemberSegment
 		{
-			StartCrossSection = ctx.Import<PrideZa.DataModel.Source.CrossSections.CrossSection>((IModelItem)val.CrossSectionBegin, (object)null),
-			EndCrossSection = ctx.Import<PrideZa.DataModel.Source.CrossSections.CrossSection>((IModelItem)val.CrossSectionEnd, (object)null),
+			StartCrossSection = ctx.Import<PrideZa.DataModel.Source.CrossSections.CrossSection>((IModelItem)sourceElement.CrossSectionBegin, (object)null),
+			EndCrossSection = ctx.Import<PrideZa.DataModel.Source.CrossSections.CrossSection>((IModelItem)sourceElement.CrossSectionEnd, (object)null),
 		Lcs = lcs,
-			Segment = _segment3DConverter.Convert(val.LineSegment),
-			InsertionPoint = _insertionPointsConverter.Convert(val.CardinalPoints),
-			EccentricityBegin = _vector3DConverter.Convert(val.EccentricityBegin.Vector),
-			EccentricityEnd = _vector3DConverter.Convert(val.EccentricityEnd.Vector),
-			EccentricityReference = _eccentricityReferenceConverter.Convert(val.EccentricityReference)
+			Segment = _segment3DConverter.Convert(sourceElement.LineSegment),
+			InsertionPoint = _insertionPointsConverter.Convert(sourceElement.CardinalPoints),
+			EccentricityBegin = _vector3DConverter.Convert(sourceElement.EccentricityBegin.Vector),
+			EccentricityEnd = _vector3DConverter.Convert(sourceElement.EccentricityEnd.Vector),
+			EccentricityReference = _eccentricityReferenceConverter.Convert(sourceElement.EccentricityReference)
 		};
-		_logger.MemberSegmentSucceeded(((Entity)val3).Id, ((IModelItem)val).Name, val.CardinalPoints.ToString());
-		return (Entity)(object)val3;
+		_logger.MemberSegmentSucceeded(((Entity)memberSegment).Id, ((IModelItem)sourceElement).Name, sourceElement.CardinalPoints.ToString());
+		return (Entity)(object)memberSegment;
 	}
 }
