@@ -41,13 +41,13 @@ public class SectionLibraryCloudClient : ISectionLibraryCloudClient
 		string path = $"api/{SectionDesignProposerVersionAPI}/section-design-sets";
 		try
 		{
-			HttpResponseMessage obj = await client.GetAsync(path, cancellationToken);
-			ideaLogger.LogTrace("GET {Path} returned status {StatusCode}", path, (int)obj.StatusCode);
-			await obj.EnsureSuccessStatusCodeEnrichedWithCorrelationId();
+			HttpResponseMessage response = await client.GetAsync(path, cancellationToken);
+			ideaLogger.LogTrace("GET {Path} returned status {StatusCode}", path, (int)response.StatusCode);
+			await response.EnsureSuccessStatusCodeEnrichedWithCorrelationId();
 			// A "null" JSON body yields an empty list rather than an error.
-			List<SectionDesignSet> list = (JsonConvert.DeserializeObject<List<SectionDesignSet>>(await obj.Content.ReadAsStringAsync()) ?? new List<SectionDesignSet>());
-			ideaLogger.LogDebug("Listed {Count} section design set(s)", list.Count);
-			return list.ConvertAll<ISectionDesignSet>((x) => x);
+			List<SectionDesignSet> sets = (JsonConvert.DeserializeObject<List<SectionDesignSet>>(await response.Content.ReadAsStringAsync()) ?? new List<SectionDesignSet>());
+			ideaLogger.LogDebug("Listed {Count} section design set(s)", sets.Count);
+			return sets.ConvertAll<ISectionDesignSet>((x) => x);
 		}
 		catch (OperationCanceledException)
 		{
@@ -74,12 +74,12 @@ public class SectionLibraryCloudClient : ISectionLibraryCloudClient
 		}
 		try
 		{
-			HttpResponseMessage obj = await client.GetAsync(path, cancellationToken);
-			ideaLogger.LogTrace("GET {Path} returned status {StatusCode}", path, (int)obj.StatusCode);
-			await obj.EnsureSuccessStatusCodeEnrichedWithCorrelationId();
-			List<SectionDesignItem> list = (JsonConvert.DeserializeObject<List<SectionDesignItem>>(await obj.Content.ReadAsStringAsync()) ?? new List<SectionDesignItem>());
-			ideaLogger.LogDebug("Browsed {Count} item(s) from set {SectionDesignSetId}", list.Count, sectionDesignSetId);
-			return list.ConvertAll<ISectionDesignItem>((x) => x);
+			HttpResponseMessage response = await client.GetAsync(path, cancellationToken);
+			ideaLogger.LogTrace("GET {Path} returned status {StatusCode}", path, (int)response.StatusCode);
+			await response.EnsureSuccessStatusCodeEnrichedWithCorrelationId();
+			List<SectionDesignItem> items = (JsonConvert.DeserializeObject<List<SectionDesignItem>>(await response.Content.ReadAsStringAsync()) ?? new List<SectionDesignItem>());
+			ideaLogger.LogDebug("Browsed {Count} item(s) from set {SectionDesignSetId}", items.Count, sectionDesignSetId);
+			return items.ConvertAll<ISectionDesignItem>((x) => x);
 		}
 		catch (OperationCanceledException)
 		{
@@ -123,22 +123,22 @@ public class SectionLibraryCloudClient : ISectionLibraryCloudClient
 		ideaLogger.LogDebug("Getting picture of section design item {SectionDesignItemId} via GET {Path}", sectionDesignItemId, path);
 		try
 		{
-			HttpResponseMessage obj = await client.GetAsync(path, cancellationToken);
-			ideaLogger.LogDebug("GET {Path} returned status {StatusCode}", path, (int)obj.StatusCode);
-			if (obj.StatusCode == System.Net.HttpStatusCode.NotFound)
+			HttpResponseMessage response = await client.GetAsync(path, cancellationToken);
+			ideaLogger.LogDebug("GET {Path} returned status {StatusCode}", path, (int)response.StatusCode);
+			if (response.StatusCode == System.Net.HttpStatusCode.NotFound)
 			{
 				return null;
 			}
 			// The body is read only to log it; the next call still throws for the failed status.
-			if (!obj.IsSuccessStatusCode)
+			if (!response.IsSuccessStatusCode)
 			{
-				string body = await obj.Content.ReadAsStringAsync();
-				ideaLogger.LogDebug("GET {Path} failed with status {StatusCode}. Response body: {Body}", path, (int)obj.StatusCode, body);
+				string body = await response.Content.ReadAsStringAsync();
+				ideaLogger.LogDebug("GET {Path} failed with status {StatusCode}. Response body: {Body}", path, (int)response.StatusCode, body);
 			}
-			await obj.EnsureSuccessStatusCodeEnrichedWithCorrelationId();
-			byte[] array = await obj.Content.ReadAsByteArrayAsync();
-			ideaLogger.LogDebug("GET {Path} returned {ByteCount} picture byte(s)", path, array.Length);
-			return array;
+			await response.EnsureSuccessStatusCodeEnrichedWithCorrelationId();
+			byte[] bytes = await response.Content.ReadAsByteArrayAsync();
+			ideaLogger.LogDebug("GET {Path} returned {ByteCount} picture byte(s)", path, bytes.Length);
+			return bytes;
 		}
 		catch (OperationCanceledException)
 		{
@@ -157,21 +157,21 @@ public class SectionLibraryCloudClient : ISectionLibraryCloudClient
 		ideaLogger.LogDebug("Getting reinforcement payload of section design item {SectionDesignItemId} via GET {Path}", sectionDesignItemId, path);
 		try
 		{
-			HttpResponseMessage obj = await client.GetAsync(path, cancellationToken);
-			ideaLogger.LogDebug("GET {Path} returned status {StatusCode}", path, (int)obj.StatusCode);
-			if (obj.StatusCode == System.Net.HttpStatusCode.NotFound)
+			HttpResponseMessage response = await client.GetAsync(path, cancellationToken);
+			ideaLogger.LogDebug("GET {Path} returned status {StatusCode}", path, (int)response.StatusCode);
+			if (response.StatusCode == System.Net.HttpStatusCode.NotFound)
 			{
 				return null;
 			}
-			if (!obj.IsSuccessStatusCode)
+			if (!response.IsSuccessStatusCode)
 			{
-				string body = await obj.Content.ReadAsStringAsync();
-				ideaLogger.LogDebug("GET {Path} failed with status {StatusCode}. Response body: {Body}", path, (int)obj.StatusCode, body);
+				string body = await response.Content.ReadAsStringAsync();
+				ideaLogger.LogDebug("GET {Path} failed with status {StatusCode}. Response body: {Body}", path, (int)response.StatusCode, body);
 			}
-			await obj.EnsureSuccessStatusCodeEnrichedWithCorrelationId();
-			byte[] array = await obj.Content.ReadAsByteArrayAsync();
-			ideaLogger.LogDebug("GET {Path} returned {ByteCount} reinforcement byte(s)", path, array.Length);
-			return array;
+			await response.EnsureSuccessStatusCodeEnrichedWithCorrelationId();
+			byte[] bytes = await response.Content.ReadAsByteArrayAsync();
+			ideaLogger.LogDebug("GET {Path} returned {ByteCount} reinforcement byte(s)", path, bytes.Length);
+			return bytes;
 		}
 		catch (OperationCanceledException)
 		{
@@ -194,12 +194,12 @@ public class SectionLibraryCloudClient : ISectionLibraryCloudClient
 		string path = $"api/{SectionDesignProposerVersionAPI}/upload-data/pre-signed-url?count={count}";
 		try
 		{
-			HttpResponseMessage obj = await client.GetAsync(path, cancellationToken);
-			ideaLogger.LogTrace("GET {Path} returned status {StatusCode}", path, (int)obj.StatusCode);
-			await obj.EnsureSuccessStatusCodeEnrichedWithCorrelationId();
-			List<PreSignedUrl> list = (JsonConvert.DeserializeObject<List<PreSignedUrl>>(await obj.Content.ReadAsStringAsync()) ?? new List<PreSignedUrl>());
-			ideaLogger.LogDebug("Received {Count} pre-signed URL(s)", list.Count);
-			return list;
+			HttpResponseMessage response = await client.GetAsync(path, cancellationToken);
+			ideaLogger.LogTrace("GET {Path} returned status {StatusCode}", path, (int)response.StatusCode);
+			await response.EnsureSuccessStatusCodeEnrichedWithCorrelationId();
+			List<PreSignedUrl> urls = (JsonConvert.DeserializeObject<List<PreSignedUrl>>(await response.Content.ReadAsStringAsync()) ?? new List<PreSignedUrl>());
+			ideaLogger.LogDebug("Received {Count} pre-signed URL(s)", urls.Count);
+			return urls;
 		}
 		catch (OperationCanceledException)
 		{
@@ -230,15 +230,15 @@ public class SectionLibraryCloudClient : ISectionLibraryCloudClient
 		{
 			// One URL each for the picture and the reinforcement, consumed in that order: index 0
 			// is the picture and index 1 is the reinforcement.
-			IReadOnlyList<PreSignedUrl> obj = await GetPreSignedUrlsAsync(2, cancellationToken);
-			if (obj.Count < 2)
+			IReadOnlyList<PreSignedUrl> preSignedUrls = await GetPreSignedUrlsAsync(2, cancellationToken);
+			if (preSignedUrls.Count < 2)
 			{
-				throw new SectionLibrarySyncException(new InvalidOperationException($"Expected 2 pre-signed URLs, got {obj.Count}"));
+				throw new SectionLibrarySyncException(new InvalidOperationException($"Expected 2 pre-signed URLs, got {preSignedUrls.Count}"));
 			}
-			Guid pictureUploadId = await UploadStreamAsync(obj[0], picture, cancellationToken);
+			Guid pictureUploadId = await UploadStreamAsync(preSignedUrls[0], picture, cancellationToken);
 			// The uploads run one after another, so if the second fails the first file is already
 			// uploaded but nothing is published.
-			Guid reinforcementUploadId = await UploadStreamAsync(obj[1], reinforcement, cancellationToken);
+			Guid reinforcementUploadId = await UploadStreamAsync(preSignedUrls[1], reinforcement, cancellationToken);
 			SectionCdiPublishData sectionCdiPublishData = new SectionCdiPublishData
 			{
 				SectionDesignItem = (SectionDesignItem)item,
@@ -246,12 +246,12 @@ public class SectionLibraryCloudClient : ISectionLibraryCloudClient
 				ReinforcementUploadId = reinforcementUploadId
 			};
 			string path = $"api/{SectionDesignProposerVersionAPI}/section-design-items/publish";
-			string text = JsonConvert.SerializeObject(sectionCdiPublishData);
-			ideaLogger.LogTrace("POST {Path} payload: {Payload}", path, text);
-			HttpResponseMessage obj2 = await client.PostAsync(path, new StringContent(text, Encoding.UTF8, "application/json"), cancellationToken);
-			ideaLogger.LogTrace("POST {Path} returned status {StatusCode}", path, (int)obj2.StatusCode);
-			await obj2.EnsureSuccessStatusCodeEnrichedWithCorrelationId();
-			return JsonConvert.DeserializeObject<SectionDesignItem>(await obj2.Content.ReadAsStringAsync()) ?? throw new SectionLibrarySyncException(new InvalidOperationException("Publish returned empty body"));
+			string payload = JsonConvert.SerializeObject(sectionCdiPublishData);
+			ideaLogger.LogTrace("POST {Path} payload: {Payload}", path, payload);
+			HttpResponseMessage response = await client.PostAsync(path, new StringContent(payload, Encoding.UTF8, "application/json"), cancellationToken);
+			ideaLogger.LogTrace("POST {Path} returned status {StatusCode}", path, (int)response.StatusCode);
+			await response.EnsureSuccessStatusCodeEnrichedWithCorrelationId();
+			return JsonConvert.DeserializeObject<SectionDesignItem>(await response.Content.ReadAsStringAsync()) ?? throw new SectionLibrarySyncException(new InvalidOperationException("Publish returned empty body"));
 		}
 		catch (OperationCanceledException)
 		{
@@ -276,12 +276,12 @@ public class SectionLibraryCloudClient : ISectionLibraryCloudClient
 		using HttpClient s3Client = httpClientFactory.CreateClient("S3_Presigned");
 		using MemoryStream stream = new MemoryStream(buffer);
 		using StreamContent content = new StreamContent(stream);
-		HttpResponseMessage obj = await s3Client.PutAsync(uploadUrl.Url, content, cancellationToken);
+		HttpResponseMessage response = await s3Client.PutAsync(uploadUrl.Url, content, cancellationToken);
 		// Only 200 counts as success; any other 2xx status is treated as a failure too.
-		if (obj.StatusCode != System.Net.HttpStatusCode.OK)
+		if (response.StatusCode != System.Net.HttpStatusCode.OK)
 		{
-			ideaLogger.LogDebug("S3 upload to {Url} failed with status {StatusCode}", uploadUrl.Url, (int)obj.StatusCode);
-			throw new SectionLibrarySyncException(new InvalidOperationException($"S3 upload failed with status {(int)obj.StatusCode}"));
+			ideaLogger.LogDebug("S3 upload to {Url} failed with status {StatusCode}", uploadUrl.Url, (int)response.StatusCode);
+			throw new SectionLibrarySyncException(new InvalidOperationException($"S3 upload failed with status {(int)response.StatusCode}"));
 		}
 		return uploadUrl.Id;
 	}
@@ -318,9 +318,9 @@ public class SectionLibraryCloudClient : ISectionLibraryCloudClient
 		{
 			string path = $"api/{SectionDesignProposerVersionAPI}/section-design-items/batch-delete";
 			string content = JsonConvert.SerializeObject(readOnlyCollection);
-			HttpResponseMessage obj = await client.PostAsync(path, new StringContent(content, Encoding.UTF8, "application/json"), cancellationToken);
-			ideaLogger.LogTrace("POST {Path} returned status {StatusCode}", path, (int)obj.StatusCode);
-			await obj.EnsureSuccessStatusCodeEnrichedWithCorrelationId();
+			HttpResponseMessage response = await client.PostAsync(path, new StringContent(content, Encoding.UTF8, "application/json"), cancellationToken);
+			ideaLogger.LogTrace("POST {Path} returned status {StatusCode}", path, (int)response.StatusCode);
+			await response.EnsureSuccessStatusCodeEnrichedWithCorrelationId();
 		}
 		catch (OperationCanceledException)
 		{
