@@ -30,32 +30,32 @@ namespace PrideZa.BimLinkHub.LinkClient
 		{
 			if (!string.IsNullOrEmpty(overrideFolder))
 			{
-				string text = Path.Combine(overrideFolder, exeName);
-				if (File.Exists(text))
+				string overridePath = Path.Combine(overrideFolder, exeName);
+				if (File.Exists(overridePath))
 				{
-					return text;
+					return overridePath;
 				}
 			}
 
 			string[] candidateFolders = CandidateFolders;
-			foreach (string text2 in candidateFolders)
+			foreach (string candidateFolder in candidateFolders)
 			{
 				// Candidates are relative to the assembly folder, e.g. "../net10.0/hub.exe" for a
 				// sibling build output.
-				string text3 = Path.Combine(linkFolder, text2, exeName);
-				if (File.Exists(text3))
+				string candidatePath = Path.Combine(linkFolder, candidateFolder, exeName);
+				if (File.Exists(candidatePath))
 				{
-					return Path.GetFullPath(text3);
+					return Path.GetFullPath(candidatePath);
 				}
 			}
 
-			string text4 = installFolder();
-			if (!string.IsNullOrEmpty(text4))
+			string installPath = installFolder();
+			if (!string.IsNullOrEmpty(installPath))
 			{
-				string text5 = Path.Combine(text4, exeName);
-				if (File.Exists(text5))
+				string installedPath = Path.Combine(installPath, exeName);
+				if (File.Exists(installedPath))
 				{
-					return Path.GetFullPath(text5);
+					return Path.GetFullPath(installedPath);
 				}
 			}
 
