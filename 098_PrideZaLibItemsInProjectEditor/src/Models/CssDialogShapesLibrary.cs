@@ -158,11 +158,11 @@ public class CssDialogShapesLibrary
 					_ideaLogger.LogDebug($"GetUserData tableCsss num of Keys {result.Keys.Count}", (Action<IIdeaAttachmentAppender>)null);
 					foreach (KeyValuePair<Table, List<GeneralCrossSection>> item in result)
 					{
-						List<CssShapeDialogValue2> list = (from x in (from x in item.Value
+						List<CssShapeDialogValue2> values = (from x in (from x in item.Value
 							select new CssRefNamed(x.Name, new CssRef.Custom(x.Id, true)))
 							select new CssShapeDialogValue2(x)).ToList();
 						_ideaLogger.LogTrace("GetUserData dialogValues add " + item.Key.Name, (Action<IIdeaAttachmentAppender>)null);
-						dialogValues.Add(new CssShapeDialogValue(item.Key.Name, CssShapeDialogValue.Sources.Custom, list)
+						dialogValues.Add(new CssShapeDialogValue(item.Key.Name, CssShapeDialogValue.Sources.Custom, values)
 						{
 							IsFavorite = favorites.Contains(item.Key.Name)
 						});
@@ -171,15 +171,15 @@ public class CssDialogShapesLibrary
 			});
 		}
 		// This query runs for every custom shape id, including the general cross-section id.
-		Dictionary<Table, List<CrossSection>> dictionary = await this._userMprlService.CssQueryService.GetAllAndTables(shape.DialogInputs.CustomShapeGuid);
-		_ideaLogger.LogDebug($"GetUserData tableCsss num of Keys {dictionary.Keys.Count}", (Action<IIdeaAttachmentAppender>)null);
-		foreach (KeyValuePair<Table, List<CrossSection>> item2 in dictionary)
+		Dictionary<Table, List<CrossSection>> customTables = await this._userMprlService.CssQueryService.GetAllAndTables(shape.DialogInputs.CustomShapeGuid);
+		_ideaLogger.LogDebug($"GetUserData tableCsss num of Keys {customTables.Keys.Count}", (Action<IIdeaAttachmentAppender>)null);
+		foreach (KeyValuePair<Table, List<CrossSection>> item2 in customTables)
 		{
-			List<CssShapeDialogValue2> list2 = (from x in (from x in item2.Value
+			List<CssShapeDialogValue2> values = (from x in (from x in item2.Value
 				select new CssRefNamed(x.Name, new CssRef.Custom(x.Id, false)))
 				select new CssShapeDialogValue2(x)).ToList();
 			_ideaLogger.LogTrace("GetUserData dialogValues add " + item2.Key.Name, (Action<IIdeaAttachmentAppender>)null);
-			dialogValues.Add(new CssShapeDialogValue(item2.Key.Name, CssShapeDialogValue.Sources.Custom, list2)
+			dialogValues.Add(new CssShapeDialogValue(item2.Key.Name, CssShapeDialogValue.Sources.Custom, values)
 			{
 				IsFavorite = favorites.Contains(item2.Key.Name)
 			});
@@ -235,7 +235,7 @@ public class CssDialogShapesLibrary
 	/// </summary>
 	private static List<string> GetFavoritesCss()
 	{
-		List<string> list = new List<string>();
+		List<string> favorites = new List<string>();
 		XmlDocument xmlDocument = new XmlDocument();
 		string favoritesCrossSections = SharedAppSettings.Default.FavoritesCrossSections;
 		// LoadXml throws on an empty or malformed setting, which makes initialisation fail.
@@ -243,9 +243,9 @@ public class CssDialogShapesLibrary
 		foreach (XmlElement item in xmlDocument.SelectNodes("//css"))
 		{
 			string attribute = item.GetAttribute("name");
-			list.Add(attribute);
+			favorites.Add(attribute);
 		}
-		return list;
+		return favorites;
 	}
 }
 public record CssShapeDialogValue2(CssRefNamed Value)
