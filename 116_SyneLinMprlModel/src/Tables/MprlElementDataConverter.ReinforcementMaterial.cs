@@ -47,8 +47,8 @@ namespace SyneLin.MprlModel.Tables
                         {
 							ctype = (GALVENO.StructModel.CodeEditions.ConcreteCodeEdition)System.Enum.Parse(typeof(GALVENO.StructModel.CodeEditions.ConcreteCodeEdition), propCodeEdition.Value as string);
                         }
-                        var val = new MprlMaterialReinforcementECEN();
-                        val.CodeEdition = ctype;
+                        var reinforcement = new MprlMaterialReinforcementECEN();
+                        reinforcement.CodeEdition = ctype;
 
                         var propFyk = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementECEN.Fyk));
                         var propCoeffFtkByFyk = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementECEN.CoeffFtkByFyk));
@@ -68,19 +68,19 @@ namespace SyneLin.MprlModel.Tables
 
                         // The unboxing casts need the stored value to be a boxed double exactly; a
                         // boxed int or float throws InvalidCastException rather than converting.
-                        val.Fyk = (double)propFyk.Value;
-                        val.CoeffFtkByFyk = (double)propCoeffFtkByFyk.Value;
-                        val.Epsuk = (double)propEpsuk.Value;
-                        val.Ftk = (double)propFtk.Value;
+                        reinforcement.Fyk = (double)propFyk.Value;
+                        reinforcement.CoeffFtkByFyk = (double)propCoeffFtkByFyk.Value;
+                        reinforcement.Epsuk = (double)propEpsuk.Value;
+                        reinforcement.Ftk = (double)propFtk.Value;
                         // The enum-like properties are held as strings and mapped through the
                         // ConvertReinf helpers; "as string" gives null for a non-string value, and
                         // that null goes to the helper.
-                        val.Class = ConvertReinfClass(propClass.Value as string);
-                        val.Type = ConvertReinfType(propType.Value as string);
-                        val.Fabrication = ConvertReinfFabrication(propFabrication.Value as string);
-                        val.DiagramType = ConvertReinfDiagramType(propDiagramType.Value as string);
-                        val.BarSurface = ConvertReinfBarSurface(propBarSurface.Value as string);
-                        mat = val;
+                        reinforcement.Class = ConvertReinfClass(propClass.Value as string);
+                        reinforcement.Type = ConvertReinfType(propType.Value as string);
+                        reinforcement.Fabrication = ConvertReinfFabrication(propFabrication.Value as string);
+                        reinforcement.DiagramType = ConvertReinfDiagramType(propDiagramType.Value as string);
+                        reinforcement.BarSurface = ConvertReinfBarSurface(propBarSurface.Value as string);
+                        mat = reinforcement;
                         break;
                     }
                 // The ACI branch and the US branch below read the same three names, Fy, Fu and
@@ -88,7 +88,7 @@ namespace SyneLin.MprlModel.Tables
                 // which design code applies.
                 case CountryCode.American:
                     {
-                        var val = new MprlMaterialReinforcementACI();
+                        var reinforcement = new MprlMaterialReinforcementACI();
                         var propFy = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementACI.Fy));
                         var propFu = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementACI.Fu));
                         var propEpssu = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementACI.Epssu));
@@ -96,15 +96,15 @@ namespace SyneLin.MprlModel.Tables
                         {
                             return null;
                         }
-                        val.Fy = (double)propFy.Value;
-                        val.Fu = (double)propFu.Value;
-                        val.Epssu = (double)propEpssu.Value;
-                        mat = val;
+                        reinforcement.Fy = (double)propFy.Value;
+                        reinforcement.Fu = (double)propFu.Value;
+                        reinforcement.Epssu = (double)propEpssu.Value;
+                        mat = reinforcement;
                         break;
                     }
                 case CountryCode.AUS:
                     {
-                        var val = new MprlMaterialReinforcementAUS();
+                        var reinforcement = new MprlMaterialReinforcementAUS();
 
                         var propFsy = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementAUS.Fsy));
                         var propFsu = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementAUS.Fsu));
@@ -115,9 +115,9 @@ namespace SyneLin.MprlModel.Tables
                         {
                             return null;
                         }
-                        val.Fsy = (double)propFsy.Value;
-                        val.Fsu = (double)propFsu.Value;
-                        val.EpsilonSu = (double)propEpsilonSu.Value;
+                        reinforcement.Fsy = (double)propFsy.Value;
+                        reinforcement.Fsu = (double)propFsu.Value;
+                        reinforcement.EpsilonSu = (double)propEpsilonSu.Value;
 						// Unlike the Enum.Parse calls elsewhere, TryParse does not throw:
 						// unreadable ductility text leaves res at the enum's default value, and
 						// that default is stored without any sign of failure.
@@ -125,13 +125,13 @@ namespace SyneLin.MprlModel.Tables
 						// The direct (string) cast throws when the stored value is not a string,
 						// whereas the other branches use "as string".
 						System.Enum.TryParse((string)propDuctilityClass.Value, out res);
-						val.DuctilityClass = res;
-                        mat = val;
+						reinforcement.DuctilityClass = res;
+                        mat = reinforcement;
                         break;
                     }
                 case CountryCode.SIA:
                     {
-                        var val = new MprlMaterialReinforcementSIA();
+                        var reinforcement = new MprlMaterialReinforcementSIA();
 
                         var propFsk = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementSIA.Fsk));
                         var propCoeffFtkByFsk = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementSIA.CoeffFtkByFsk));
@@ -148,20 +148,20 @@ namespace SyneLin.MprlModel.Tables
                             return null;
                         }
 
-                        val.Fsk = (double)propFsk.Value;
-                        val.CoeffFtkByFsk = (double)propCoeffFtkByFsk.Value;
-                        val.Epsuk = (double)propEpsuk.Value;
-                        val.Epsud = (double)propEpsud.Value;
-                        val.Ftk = (double)propFtk.Value; ;
+                        reinforcement.Fsk = (double)propFsk.Value;
+                        reinforcement.CoeffFtkByFsk = (double)propCoeffFtkByFsk.Value;
+                        reinforcement.Epsuk = (double)propEpsuk.Value;
+                        reinforcement.Epsud = (double)propEpsud.Value;
+                        reinforcement.Ftk = (double)propFtk.Value; ;
                         // The Swiss branch has its own converters for Type, Fabrication and Class
                         // but shares the European converters for DiagramType and BarSurface.
-                        val.Type = ConvertReinfTypeSIA(propType.Value as string);
-                        val.Fabrication = ConvertReinfFabricationSIA(propFabrication.Value as string);
-                        val.Class = ConvertReinfClassSIA(propClass.Value as string);
-                        val.DiagramType = ConvertReinfDiagramType(propDiagramType.Value as string);
-                        val.BarSurface = ConvertReinfBarSurface(propBarSurface.Value as string);
+                        reinforcement.Type = ConvertReinfTypeSIA(propType.Value as string);
+                        reinforcement.Fabrication = ConvertReinfFabricationSIA(propFabrication.Value as string);
+                        reinforcement.Class = ConvertReinfClassSIA(propClass.Value as string);
+                        reinforcement.DiagramType = ConvertReinfDiagramType(propDiagramType.Value as string);
+                        reinforcement.BarSurface = ConvertReinfBarSurface(propBarSurface.Value as string);
 
-                        mat = val;
+                        mat = reinforcement;
 
                         break;
                     }
@@ -169,7 +169,7 @@ namespace SyneLin.MprlModel.Tables
                 // and its ultimate strain EpsufULS are all required.
                 case CountryCode.GFRP:
                     {
-                        var val = new MprlMaterialReinforcementGFRP();
+                        var reinforcement = new MprlMaterialReinforcementGFRP();
 
                         var propFfk0 = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementGFRP.Ffk0));
                         var propFfk = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementGFRP.Ffk));
@@ -179,16 +179,16 @@ namespace SyneLin.MprlModel.Tables
                         {
                             return null;
                         }
-                        val.Ffk0 = (double)propFfk0.Value;
-                        val.Ffk = (double)propFfk.Value;
-                        val.EpsufULS = (double)propEpsufULS.Value;
+                        reinforcement.Ffk0 = (double)propFfk0.Value;
+                        reinforcement.Ffk = (double)propFfk.Value;
+                        reinforcement.EpsufULS = (double)propEpsufULS.Value;
 
-                        mat = val;
+                        mat = reinforcement;
                         break;
                     }
                 case CountryCode.AASHTO:
                     {
-                        var val = new MprlMaterialReinforcementAASHTO();
+                        var reinforcement = new MprlMaterialReinforcementAASHTO();
                         var propFy = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementAASHTO.Fy));
                         var propFu = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementAASHTO.Fu));
                         var propEpssu = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementAASHTO.Epssu));
@@ -196,15 +196,15 @@ namespace SyneLin.MprlModel.Tables
                         {
                             return null;
                         }
-                        val.Fy = (double)propFy.Value;
-                        val.Fu = (double)propFu.Value;
-                        val.Epssu = (double)propEpssu.Value;
-                        mat = val;
+                        reinforcement.Fy = (double)propFy.Value;
+                        reinforcement.Fu = (double)propFu.Value;
+                        reinforcement.Epssu = (double)propEpssu.Value;
+                        mat = reinforcement;
                         break;
                     }
                 case CountryCode.Canada:
                     {
-                        var val = new MprlMaterialReinforcementCAN();
+                        var reinforcement = new MprlMaterialReinforcementCAN();
 
                         var propFsy = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementCAN.Fsy));
                         var propFsu = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementCAN.Fsu));
@@ -214,9 +214,9 @@ namespace SyneLin.MprlModel.Tables
                         {
                             return null;
                         }
-                        val.Fsy = (double)propFsy.Value;
-                        val.Fsu = (double)propFsu.Value;
-                        val.Epssu = (double)propEpssu.Value;
+                        reinforcement.Fsy = (double)propFsy.Value;
+                        reinforcement.Fsu = (double)propFsu.Value;
+                        reinforcement.Epssu = (double)propEpssu.Value;
 
                         // GradeType is optional: when it is absent the property keeps whatever
                         // value the new object was constructed with. When it is present,
@@ -224,9 +224,9 @@ namespace SyneLin.MprlModel.Tables
                         var propGradeType = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterialReinforcementCAN.GradeType));
                         if (propGradeType != null)
                         {
-                            val.GradeType = (GALVENO.StructModel.Libraries.Material.Canadian.GradeType)System.Enum.Parse(typeof(GALVENO.StructModel.Libraries.Material.Canadian.GradeType), propGradeType.Value as string);
+                            reinforcement.GradeType = (GALVENO.StructModel.Libraries.Material.Canadian.GradeType)System.Enum.Parse(typeof(GALVENO.StructModel.Libraries.Material.Canadian.GradeType), propGradeType.Value as string);
                         }
-                        mat = val;
+                        mat = reinforcement;
                         break;
                     }
                 default:
