@@ -16,25 +16,25 @@ namespace SyneLin.MprlModel.Tables
 	{
 		public static IMprlElement ConvertMaterialConcrete(MprlElementData source)
 		{
-			IMprlMaterialConcreteAUS obj = new MprlMaterialConcreteAUS();
-			PropertyDescriptor property = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteAUS.Fc");
-			PropertyDescriptor property2 = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteAUS.Fcm");
-			PropertyDescriptor property3 = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteAUS.EpsilonCp");
+			IMprlMaterialConcreteAUS material = new MprlMaterialConcreteAUS();
+			PropertyDescriptor propFc = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteAUS.Fc");
+			PropertyDescriptor propFcm = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteAUS.Fcm");
+			PropertyDescriptor propEpsilonCp = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteAUS.EpsilonCp");
 			// All three lookups happen before any assignment, so a missing record returns null
 			// without touching the new object.
-			if (property == null || property2 == null || property3 == null)
+			if (propFc == null || propFcm == null || propEpsilonCp == null)
 			{
 				return null;
 			}
 			// Each cast needs the stored value to be a boxed double; a boxed int or float would
 			// throw.
-			obj.Fc = (double)property.Value;
-			obj.Fcm = (double)property2.Value;
-			obj.EpsilonCp = (double)property3.Value;
+			material.Fc = (double)propFc.Value;
+			material.Fcm = (double)propFcm.Value;
+			material.EpsilonCp = (double)propEpsilonCp.Value;
 			// Common data is filled only after the required values are known to be present.
-			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.AUS, source);
-			MprlElementDataConverterCommon.FillCommonMprlElementProperties(obj as IMprlElement, source);
-			return obj as IMprlElement;
+			MprlElementDataConverterCommon.FillCommonMaterialProperties(material as IMprlMaterial, CountryCode.AUS, source);
+			MprlElementDataConverterCommon.FillCommonMprlElementProperties(material as IMprlElement, source);
+			return material as IMprlElement;
 		}
 	}
 }

@@ -16,45 +16,45 @@ namespace SyneLin.MprlModel.Tables
 	{
 		public static IMprlElement ConvertMaterialConcrete(MprlElementData source)
 		{
-			IMprlMaterialConcreteCAN obj = new MprlMaterialConcreteCAN();
+			IMprlMaterialConcreteCAN material = new MprlMaterialConcreteCAN();
 			PropertyDescriptor property = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteCAN.Fc");
 			if (property == null)
 			{
 				return null;
 			}
-			obj.Fc = (double)property.Value;
+			material.Fc = (double)property.Value;
 			// Each optional record that is absent leaves the matching property at its constructor
 			// default rather than zero.
 			property = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteCAN.Fr");
 			if (property != null)
 			{
-				obj.Fr = (double)property.Value;
+				material.Fr = (double)property.Value;
 			}
 			property = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteCAN.Fct");
 			if (property != null)
 			{
-				obj.Fct = (double)property.Value;
+				material.Fct = (double)property.Value;
 			}
 			property = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteCAN.Epscp");
 			if (property != null)
 			{
-				obj.Epscp = (double)property.Value;
+				material.Epscp = (double)property.Value;
 			}
 			property = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteCAN.Epscu");
 			if (property != null)
 			{
-				obj.Epscu = (double)property.Value;
+				material.Epscu = (double)property.Value;
 			}
 			// This record is unboxed as bool, so a stored value of any other type throws.
 			property = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteCAN.CalculateDependentValues");
 			if (property != null)
 			{
-				obj.CalculateDependentValues = (bool)property.Value;
+				material.CalculateDependentValues = (bool)property.Value;
 			}
 			// Common data is filled after the specific values, so it runs only when Fc was found.
-			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.Canada, source);
-			MprlElementDataConverterCommon.FillCommonMprlElementProperties(obj as IMprlElement, source);
-			return obj as IMprlElement;
+			MprlElementDataConverterCommon.FillCommonMaterialProperties(material as IMprlMaterial, CountryCode.Canada, source);
+			MprlElementDataConverterCommon.FillCommonMprlElementProperties(material as IMprlElement, source);
+			return material as IMprlElement;
 		}
 	}
 }
