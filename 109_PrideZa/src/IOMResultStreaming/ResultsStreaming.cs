@@ -129,8 +129,7 @@ namespace PrideZa.IOMResultStreaming
 			// Reading always restarts at position zero, so the stream must be seekable and hold
 			// nothing before the packed data.
 			stream.Seek(0, SeekOrigin.Begin);
-			T obj = await MessagePackSerializer.DeserializeAsync<T>(stream, _serializerOptions);
-			return obj;
+			return await MessagePackSerializer.DeserializeAsync<T>(stream, _serializerOptions);
 		}
 
         public static Stream Serialize<T>(T obj)
@@ -144,8 +143,7 @@ namespace PrideZa.IOMResultStreaming
         public static T Deserialize<T>(Stream stream)
         {
             stream.Seek(0, SeekOrigin.Begin);
-            T obj = MessagePackSerializer.Deserialize<T>(stream, _serializerOptions);
-            return obj;
+            return MessagePackSerializer.Deserialize<T>(stream, _serializerOptions);
         }
     }
 
