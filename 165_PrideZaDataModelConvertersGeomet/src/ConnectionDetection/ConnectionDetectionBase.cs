@@ -466,7 +466,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		{
 			double num2 = Geometry3DMath.Distance(endpoint, memberConnection.ConnectionPoint);
 			(double, double, double) item = (Math.Round(memberConnection.ConnectionPoint.X, 6), Math.Round(memberConnection.ConnectionPoint.Y, 6), Math.Round(memberConnection.ConnectionPoint.Z, 6));
-			if (detectedConnection == null || num2 < num - 1E-09 || (Math.Abs(num2 - num) <= 1E-09 && item.CompareTo(tuple) < 0))
+			if (detectedConnection == null || num2 < num - GeometryTieTolerance || (Math.Abs(num2 - num) <= GeometryTieTolerance && item.CompareTo(tuple) < 0))
 			{
 				num = num2;
 				detectedConnection = memberConnection;
@@ -475,7 +475,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		}
 		if (detectedConnection == here)
 		{
-			return num <= 0.5;
+			return num <= MemberEndTerminationMargin;
 		}
 		return false;
 	}
@@ -824,7 +824,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 					(double, double, double) item = (Math.Round(location.X, 6), Math.Round(location.Y, 6), Math.Round(location.Z, 6));
 					// Nearest within the gate wins. On a 1e-9 tie, the smaller rounded location
 					// wins.
-					if (num < 0 || num4 < num2 - 1E-09 || (Math.Abs(num4 - num2) <= 1E-09 && item.CompareTo(tuple) < 0))
+					if (num < 0 || num4 < num2 - GeometryTieTolerance || (Math.Abs(num4 - num2) <= GeometryTieTolerance && item.CompareTo(tuple) < 0))
 					{
 						num2 = num4;
 						num = i2;
@@ -1091,7 +1091,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		{
 			double num = Math.Min(Geometry3DMath.Distance(start, joint.Location), Geometry3DMath.Distance(end, joint.Location));
 			// Only near misses are logged, those within three times the capture distance.
-			if (!(num > (joint.HalfSize + cssHalfExtent) * 3.0))
+			if (!(num > (joint.HalfSize + cssHalfExtent) * NearMissFactor))
 			{
 				_logger.JointMemberRejected(JointLabel(joint.Location), member.Name, num, joint.HalfSize, cssHalfExtent);
 			}
@@ -1752,7 +1752,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 							double num = value3.X - value4.X;
 							double num2 = value3.Y - value4.Y;
 							double num3 = value3.Z - value4.Z;
-							if (num * num + num2 * num2 + num3 * num3 < 1E-08)
+							if (num * num + num2 * num2 + num3 * num3 < DistinctnessToleranceMetres * DistinctnessToleranceMetres)
 							{
 								hashSet.Add(value2[j]);
 								hashSet.Add(value2[k]);
@@ -1840,7 +1840,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		double num4 = Math.Sqrt(num * num + num2 * num2 + num3 * num3);
 		if (num4 > 1e-12)
 		{
-			return Math.Abs(num3 / num4) >= 0.966;
+			return Math.Abs(num3 / num4) >= VerticalCosThreshold;
 		}
 		return false;
 	}
@@ -1862,7 +1862,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		double num4 = Math.Sqrt(num * num + num2 * num2 + num3 * num3);
 		if (num4 > 1e-12)
 		{
-			return Math.Abs(num3 / num4) <= 0.03400000000000003;
+			return Math.Abs(num3 / num4) <= 1.0 - VerticalCosThreshold;
 		}
 		return false;
 	}
@@ -1912,9 +1912,9 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 			return false;
 		}
 		double num5 = ((point.X - p0.X) * num + (point.Y - p0.Y) * num2 + (point.Z - p0.Z) * num3) / num4;
-		if (num5 > 0.001)
+		if (num5 > FootEndMargin)
 		{
-			return num5 < num4 - 0.001;
+			return num5 < num4 - FootEndMargin;
 		}
 		return false;
 	}
