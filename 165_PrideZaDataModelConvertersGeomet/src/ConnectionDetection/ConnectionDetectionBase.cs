@@ -203,11 +203,11 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		// Counts how many welds and fastener grids reference each id, whether member or plate. The
 		// count is passed on as memberJoinCount and ranks bearing candidates in SelectBearing.
 		Dictionary<Guid, int> platePullCount = new Dictionary<Guid, int>();
-		foreach (Entity item2 in allComponents)
+		foreach (Entity component in allComponents)
 		{
-			if (item2 is Weld || item2 is FastenerGrid)
+			if (component is Weld || component is FastenerGrid)
 			{
-				foreach (Guid referencedId in GetReferencedIds(item2))
+				foreach (Guid referencedId in GetReferencedIds(component))
 				{
 					platePullCount[referencedId] = platePullCount.GetValueOrDefault(referencedId) + 1;
 				}
@@ -216,15 +216,15 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		_logger?.DetectionStarted(GetType().Name, allMembers.Count, allComponents.Count, _tolerance, _componentSearchRadius, _defaultCssHalfSize);
 		// Joints come from member endpoints only. Components are assigned to them afterwards and
 		// never create a joint.
-		List<JointData> list = BuildJoints(allMembers);
-		List<JointResult> list2 = BuildDetectedConnections(list, allMembers, platePullCount);
-		(Dictionary<int, List<Entity>> byJointIndex, List<Entity> unassigned, Dictionary<Guid, int> componentToJoint, HashSet<Guid> cutRecoveredPlates) = AssignComponents(allComponents, list2);
-		(list2, byJointIndex) = MergeCrossPlateSubJoints(allComponents, list2, byJointIndex, componentToJoint, platePullCount);
-		(list2, byJointIndex) = MergeNonFabricatedSatelliteJoints(list2, byJointIndex, platePullCount, cutRecoveredPlates);
-		(list2, byJointIndex) = MergeCoincidentMemberSetJoints(list2, byJointIndex, platePullCount);
+		List<JointData> joints = BuildJoints(allMembers);
+		List<JointResult> jointResults = BuildDetectedConnections(joints, allMembers, platePullCount);
+		(Dictionary<int, List<Entity>> byJointIndex, List<Entity> unassigned, Dictionary<Guid, int> componentToJoint, HashSet<Guid> cutRecoveredPlates) = AssignComponents(allComponents, jointResults);
+		(jointResults, byJointIndex) = MergeCrossPlateSubJoints(allComponents, jointResults, byJointIndex, componentToJoint, platePullCount);
+		(jointResults, byJointIndex) = MergeNonFabricatedSatelliteJoints(jointResults, byJointIndex, platePullCount, cutRecoveredPlates);
+		(jointResults, byJointIndex) = MergeCoincidentMemberSetJoints(jointResults, byJointIndex, platePullCount);
 		// Names "C 1", "C 2", … follow the joint order after all merges. Discarding and splitting
 		// later leave gaps but do not renumber.
-		List<DetectedConnection> source = list2.Select(delegate (JointResult jr, int i)
+		List<DetectedConnection> numbered = jointResults.Select(delegate (JointResult jr, int i)
 		{
 			List<Entity> value;
 			IReadOnlyList<Entity> manufacturingComponents = ((!byJointIndex.TryGetValue(i, out value)) ? Array.Empty<Entity>() : ((IReadOnlyList<Entity>)value));
@@ -239,48 +239,48 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		}).ToList();
 		// Leaked members are dropped before the two-member filter, so a joint that loses members
 		// here can fall below two and be discarded.
-		List<DetectedConnection> list3 = DropLeakedMembers(source);
+		List<DetectedConnection> leakChecked = DropLeakedMembers(numbered);
 		// A joint with fewer than two members survives only if it holds an anchor grid, as at a
 		// column base.
-		List<DetectedConnection> connections = (from c in list3
+		List<DetectedConnection> connections = (from c in leakChecked
 			where c.ConnectedMembers.Count >= 2 || HasAnchorGrid(c.ManufacturingComponents)
 			select c).ToList();
 		if (_logger != null)
 		{
-			foreach (DetectedConnection item3 in from c in list3
+			foreach (DetectedConnection discarded in from c in leakChecked
 				where c.ConnectedMembers.Count < 2 && !HasAnchorGrid(c.ManufacturingComponents)
 				select c)
 			{
-				_logger.JointDiscardedSingleMember(item3.Name, MemberNames(item3), item3.ManufacturingComponents.Count);
+				_logger.JointDiscardedSingleMember(discarded.Name, MemberNames(discarded), discarded.ManufacturingComponents.Count);
 			}
 		}
 		// Must run before SplitJoint, which sees the final IsContinuous flags.
 		connections = ReclassifyOvershootContinuityAsTerminating(connections);
-		List<DetectedConnection> list4 = new List<DetectedConnection>(connections.Count);
-		Dictionary<string, string> node = new Dictionary<string, string>();
-		foreach (DetectedConnection item4 in connections)
+		List<DetectedConnection> split = new List<DetectedConnection>(connections.Count);
+		Dictionary<string, string> nodeLabelByName = new Dictionary<string, string>();
+		foreach (DetectedConnection unsplit in connections)
 		{
 			// The label is taken from the point before splitting and projection. Every split piece
 			// shares its parent's node label, even after its point moves.
-			string nodeLabel = JointLabel(item4.ConnectionPoint);
-			IReadOnlyList<DetectedConnection> readOnlyList = SplitJoint(item4);
-			if (_logger != null && readOnlyList.Count > 1)
+			string nodeLabel = JointLabel(unsplit.ConnectionPoint);
+			IReadOnlyList<DetectedConnection> pieces = SplitJoint(unsplit);
+			if (_logger != null && pieces.Count > 1)
 			{
-				_logger.JointSplit(item4.Name, readOnlyList.Count, string.Join(" | ", readOnlyList.Select((DetectedConnection p) => p.Name + ": " + MemberNames(p))));
+				_logger.JointSplit(unsplit.Name, pieces.Count, string.Join(" | ", pieces.Select((DetectedConnection p) => p.Name + ": " + MemberNames(p))));
 			}
-			foreach (DetectedConnection item5 in readOnlyList)
+			foreach (DetectedConnection piece in pieces)
 			{
-				node[item5.Name] = nodeLabel;
+				nodeLabelByName[piece.Name] = nodeLabel;
 			}
-			list4.AddRange(readOnlyList);
+			split.AddRange(pieces);
 		}
-		connections = list4;
+		connections = split;
 		// Projection comes last so that sibling collisions are judged on the split pieces.
 		connections = ProjectConnectionPointsOntoBearingCentroidAxis(connections, endPositions);
 		ConnectionMapping connectionMapping = new ConnectionMapping
 		{
 			Connections = connections,
-			UnassignedManufacturingComponents = unassigned.Concat(from c in list3
+			UnassignedManufacturingComponents = unassigned.Concat(from c in leakChecked
 				where c.ConnectedMembers.Count < 2 && !HasAnchorGrid(c.ManufacturingComponents)
 				from comp in c.ManufacturingComponents
 				select comp).ToList()
@@ -292,14 +292,14 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 				Point3D connectionPoint = connection.ConnectionPoint;
 				// Falls back to the current point only for a name that did not go through the
 				// split loop.
-				string node2 = (node.TryGetValue(connection.Name, out var value) ? value : JointLabel(connectionPoint));
-				_logger.DetectedConnectionSummary(connection.Name, connectionPoint.X, connectionPoint.Y, connectionPoint.Z, node2, MemberRoles(connection));
+				string label = (nodeLabelByName.TryGetValue(connection.Name, out var value) ? value : JointLabel(connectionPoint));
+				_logger.DetectedConnectionSummary(connection.Name, connectionPoint.X, connectionPoint.Y, connectionPoint.Z, label, MemberRoles(connection));
 			}
 			foreach (Entity unassignedManufacturingComponent in connectionMapping.UnassignedManufacturingComponents)
 			{
 				_logger.ComponentUnassigned(unassignedManufacturingComponent.GetType().Name, (unassignedManufacturingComponent as ISourceComponentIdentified)?.SourceId ?? 0, unassignedManufacturingComponent.Id);
 			}
-			_logger.DetectionFinished(list.Count, connections.Count, connectionMapping.UnassignedManufacturingComponents.Count);
+			_logger.DetectionFinished(joints.Count, connections.Count, connectionMapping.UnassignedManufacturingComponents.Count);
 		}
 		return connectionMapping;
 	}
@@ -336,33 +336,33 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 			{
 				foreach (Guid referencedId in GetReferencedIds(manufacturingComponent))
 				{
-					if (!homesByMember.TryGetValue(referencedId, out var value))
+					if (!homesByMember.TryGetValue(referencedId, out var homes))
 					{
-						homesByMember[referencedId] = value = new HashSet<int>();
+						homesByMember[referencedId] = homes = new HashSet<int>();
 					}
-					value.Add(j);
+					homes.Add(j);
 				}
 			}
 		}
 		Dictionary<Guid, List<DetectedConnection>> candidatesByMember = new Dictionary<Guid, List<DetectedConnection>>();
-		foreach (DetectedConnection item in candidates)
+		foreach (DetectedConnection candidate in candidates)
 		{
-			foreach (DetectedMember connectedMember in item.ConnectedMembers)
+			foreach (DetectedMember connectedMember in candidate.ConnectedMembers)
 			{
-				if (!candidatesByMember.TryGetValue(connectedMember.Member.Id, out var value2))
+				if (!candidatesByMember.TryGetValue(connectedMember.Member.Id, out var memberCandidates))
 				{
-					candidatesByMember[connectedMember.Member.Id] = value2 = new List<DetectedConnection>();
+					candidatesByMember[connectedMember.Member.Id] = memberCandidates = new List<DetectedConnection>();
 				}
-				value2.Add(item);
+				memberCandidates.Add(candidate);
 			}
 		}
-		List<DetectedConnection> list = new List<DetectedConnection>(candidates.Count);
+		List<DetectedConnection> result = new List<DetectedConnection>(candidates.Count);
 		for (int i = 0; i < candidates.Count; i++)
 		{
 			DetectedConnection c = candidates[i];
 			if (c.ConnectedMembers.Count < 2)
 			{
-				list.Add(c);
+				result.Add(c);
 				continue;
 			}
 			// A member is kept if any of these hold: it is bearing, it is continuous, or it is not
@@ -373,19 +373,19 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 			if (_logger != null && keep.Count != c.ConnectedMembers.Count && keep.Count > 0)
 			{
 				HashSet<Guid> keptIds = keep.Select((DetectedMember k) => k.Member.Id).ToHashSet();
-				foreach (DetectedMember item2 in c.ConnectedMembers.Where((DetectedMember dm) => !keptIds.Contains(dm.Member.Id)))
+				foreach (DetectedMember leaked in c.ConnectedMembers.Where((DetectedMember dm) => !keptIds.Contains(dm.Member.Id)))
 				{
-					_logger.ConnectedMemberLeaked(c.Name, item2.Member.Name);
+					_logger.ConnectedMemberLeaked(c.Name, leaked.Member.Name);
 				}
 			}
 			// If every member would be dropped, the original list is kept so the connection is not
 			// emptied.
-			list.Add((keep.Count == c.ConnectedMembers.Count) ? c : (c with
+			result.Add((keep.Count == c.ConnectedMembers.Count) ? c : (c with
 			{
 				ConnectedMembers = ((keep.Count > 0) ? ((IReadOnlyList<DetectedMember>)keep) : c.ConnectedMembers)
 			}));
 		}
-		return list;
+		return result;
 	}
 
 	/// <summary>
@@ -394,43 +394,43 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	/// </summary>
 	private List<DetectedConnection> ReclassifyOvershootContinuityAsTerminating(List<DetectedConnection> connections)
 	{
-		Dictionary<Guid, List<DetectedConnection>> dictionary = new Dictionary<Guid, List<DetectedConnection>>();
+		Dictionary<Guid, List<DetectedConnection>> connectionsByMember = new Dictionary<Guid, List<DetectedConnection>>();
 		foreach (DetectedConnection connection in connections)
 		{
 			foreach (DetectedMember connectedMember in connection.ConnectedMembers)
 			{
-				if (!dictionary.TryGetValue(connectedMember.Member.Id, out var value))
+				if (!connectionsByMember.TryGetValue(connectedMember.Member.Id, out var memberConnections))
 				{
-					dictionary[connectedMember.Member.Id] = value = new List<DetectedConnection>();
+					connectionsByMember[connectedMember.Member.Id] = memberConnections = new List<DetectedConnection>();
 				}
-				value.Add(connection);
+				memberConnections.Add(connection);
 			}
 		}
-		List<DetectedConnection> list = new List<DetectedConnection>(connections.Count);
-		foreach (DetectedConnection connection2 in connections)
+		List<DetectedConnection> result = new List<DetectedConnection>(connections.Count);
+		foreach (DetectedConnection connection in connections)
 		{
-			List<DetectedMember> list2 = null;
-			for (int i = 0; i < connection2.ConnectedMembers.Count; i++)
+			List<DetectedMember> reclassified = null;
+			for (int i = 0; i < connection.ConnectedMembers.Count; i++)
 			{
-				DetectedMember detectedMember = connection2.ConnectedMembers[i];
-				if (detectedMember.IsContinuous && TerminatesAtOwnedConnection(detectedMember.Member, connection2, dictionary[detectedMember.Member.Id]))
+				DetectedMember detectedMember = connection.ConnectedMembers[i];
+				if (detectedMember.IsContinuous && TerminatesAtOwnedConnection(detectedMember.Member, connection, connectionsByMember[detectedMember.Member.Id]))
 				{
-					if (list2 == null)
+					if (reclassified == null)
 					{
-						list2 = new List<DetectedMember>(connection2.ConnectedMembers);
+						reclassified = new List<DetectedMember>(connection.ConnectedMembers);
 					}
-					list2[i] = detectedMember with
+					reclassified[i] = detectedMember with
 					{
 						IsContinuous = false
 					};
 				}
 			}
-			list.Add((list2 != null) ? (connection2 with
+			result.Add((reclassified != null) ? (connection with
 			{
-				ConnectedMembers = list2
-			}) : connection2);
+				ConnectedMembers = reclassified
+			}) : connection);
 		}
-		return list;
+		return result;
 	}
 
 	/// <summary>
@@ -459,23 +459,23 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	/// </summary>
 	private static bool EndpointOwnedHere(Point3D endpoint, DetectedConnection here, List<DetectedConnection> memberConnections)
 	{
-		DetectedConnection detectedConnection = null;
-		double num = double.MaxValue;
-		(double, double, double) tuple = default((double, double, double));
+		DetectedConnection nearest = null;
+		double nearestDistance = double.MaxValue;
+		(double, double, double) nearestKey = default((double, double, double));
 		foreach (DetectedConnection memberConnection in memberConnections)
 		{
-			double num2 = Geometry3DMath.Distance(endpoint, memberConnection.ConnectionPoint);
-			(double, double, double) item = (Math.Round(memberConnection.ConnectionPoint.X, 6), Math.Round(memberConnection.ConnectionPoint.Y, 6), Math.Round(memberConnection.ConnectionPoint.Z, 6));
-			if (detectedConnection == null || num2 < num - GeometryTieTolerance || (Math.Abs(num2 - num) <= GeometryTieTolerance && item.CompareTo(tuple) < 0))
+			double distance = Geometry3DMath.Distance(endpoint, memberConnection.ConnectionPoint);
+			(double, double, double) key = (Math.Round(memberConnection.ConnectionPoint.X, 6), Math.Round(memberConnection.ConnectionPoint.Y, 6), Math.Round(memberConnection.ConnectionPoint.Z, 6));
+			if (nearest == null || distance < nearestDistance - GeometryTieTolerance || (Math.Abs(distance - nearestDistance) <= GeometryTieTolerance && key.CompareTo(nearestKey) < 0))
 			{
-				num = num2;
-				detectedConnection = memberConnection;
-				tuple = item;
+				nearestDistance = distance;
+				nearest = memberConnection;
+				nearestKey = key;
 			}
 		}
-		if (detectedConnection == here)
+		if (nearest == here)
 		{
-			return num <= MemberEndTerminationMargin;
+			return nearestDistance <= MemberEndTerminationMargin;
 		}
 		return false;
 	}
@@ -534,54 +534,54 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 			return (joints, byJoint);
 		}
 		Dictionary<Guid, Entity> byId = new Dictionary<Guid, Entity>();
-		foreach (Entity item in allComponents)
+		foreach (Entity component in allComponents)
 		{
-			byId[item.Id] = item;
+			byId[component.Id] = component;
 		}
 		// Runs first so that fastener assemblies already moved to one node no longer bridge two
 		// nodes.
 		MoveFastenerAssembliesBetweenFramingNodes(allComponents, joints, byJoint, componentToJoint, byId);
 		UnionFind unionFind = new UnionFind(joints.Count);
-		bool flag = false;
-		foreach (Entity item2 in allComponents)
+		bool fused = false;
+		foreach (Entity joiner in allComponents)
 		{
-			if (!(item2 is Weld) && !(item2 is FastenerGrid))
+			if (!(joiner is Weld) && !(joiner is FastenerGrid))
 			{
 				continue;
 			}
-			List<int> list = BridgedJoints(item2, componentToJoint, byId);
-			if (list.Count < 2)
+			List<int> bridged = BridgedJoints(joiner, componentToJoint, byId);
+			if (bridged.Count < 2)
 			{
 				continue;
 			}
 			// A fastener within the search radius of every plate it references is trusted to fuse
 			// joints beyond the gate. Such a case is logged.
-			bool flag2 = item2 is FastenerGrid fastener && FastenerReachesOperands(fastener, byId);
-			for (int i = 0; i < list.Count; i++)
+			bool reaches = joiner is FastenerGrid fastener && FastenerReachesOperands(fastener, byId);
+			for (int i = 0; i < bridged.Count; i++)
 			{
-				for (int j = i + 1; j < list.Count; j++)
+				for (int j = i + 1; j < bridged.Count; j++)
 				{
-					int num = list[i];
-					int num2 = list[j];
-					if (unionFind.Find(num) != unionFind.Find(num2))
+					int a = bridged[i];
+					int b = bridged[j];
+					if (unionFind.Find(a) != unionFind.Find(b))
 					{
-						double num3 = NodeLocalGate(joints[num].Joint, joints[num2].Joint);
-						double num4 = Geometry3DMath.Distance(joints[num].Joint.Location, joints[num2].Joint.Location);
-						if (num4 <= num3 || flag2)
+						double gate = NodeLocalGate(joints[a].Joint, joints[b].Joint);
+						double distance = Geometry3DMath.Distance(joints[a].Joint.Location, joints[b].Joint.Location);
+						if (distance <= gate || reaches)
 						{
-							if (num4 > num3)
+							if (distance > gate)
 							{
-								_logger?.SubJointsFusedByFastenerBeyondGate(JointLabel(joints[num].Joint.Location), JointLabel(joints[num2].Joint.Location), num4, num3);
+								_logger?.SubJointsFusedByFastenerBeyondGate(JointLabel(joints[a].Joint.Location), JointLabel(joints[b].Joint.Location), distance, gate);
 							}
-							unionFind.Union(num, num2);
-							flag = true;
+							unionFind.Union(a, b);
+							fused = true;
 						}
 					}
 				}
 			}
 		}
 		// When nothing fused, the original indices stay valid and no rebuild is done.
-		if (!flag)
+		if (!fused)
 		{
 			return (joints, byJoint);
 		}
@@ -594,15 +594,15 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	/// </summary>
 	private static List<int> BridgedJoints(Entity component, IReadOnlyDictionary<Guid, int> componentToJoint, IReadOnlyDictionary<Guid, Entity> componentById)
 	{
-		List<int> list = (from id in GetReferencedIds(component)
+		List<int> jointIndices = (from id in GetReferencedIds(component)
 				where componentById.TryGetValue(id, out var value) && value is Plate
 				where componentToJoint.ContainsKey(id)
 				select componentToJoint[id]).ToList();
-		if (componentToJoint.TryGetValue(component.Id, out var value2))
+		if (componentToJoint.TryGetValue(component.Id, out var ownJoint))
 		{
-			list.Add(value2);
+			jointIndices.Add(ownJoint);
 		}
-		return list.Distinct().ToList();
+		return jointIndices.Distinct().ToList();
 	}
 
 	/// <summary>
@@ -623,11 +623,11 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		{
 			// Links each weld, fastener or cut to the plates it joins or cuts. Chains through
 			// shared plates form one assembly.
-			foreach (Guid item in JoinerOperands(component) ?? CutCuttingObject(component) ?? Array.Empty<Guid>())
+			foreach (Guid operandId in JoinerOperands(component) ?? CutCuttingObject(component) ?? Array.Empty<Guid>())
 			{
-				if (componentById.TryGetValue(item, out var value) && value is Plate)
+				if (componentById.TryGetValue(operandId, out var value) && value is Plate)
 				{
-					unionFindG.Union(component.Id, item);
+					unionFindG.Union(component.Id, operandId);
 				}
 			}
 		}
@@ -635,44 +635,44 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		bool IsAnchoring(int joint) => joints[joint].DetectedMembers.Count((DetectedMember dm) => dm.Role == ConnectedElementRole.Connected && !dm.IsContinuous) >= 2;
 		foreach (Entity fastener in allComponents)
 		{
-			if (!(fastener is FastenerGrid fastener2) || !FastenerReachesOperands(fastener2, componentById))
+			if (!(fastener is FastenerGrid grid) || !FastenerReachesOperands(grid, componentById))
 			{
 				continue;
 			}
-			List<int> list = BridgedJoints(fastener2, componentToJoint, componentById);
+			List<int> bridged = BridgedJoints(grid, componentToJoint, componentById);
 			// Only fasteners bridging exactly two joints are considered.
-			if (list.Count != 2)
+			if (bridged.Count != 2)
 			{
 				continue;
 			}
-			int a = list[0];
-			int num = list[1];
-			double num2 = NodeLocalGate(joints[a].Joint, joints[num].Joint);
-			double num3 = Geometry3DMath.Distance(joints[a].Joint.Location, joints[num].Joint.Location);
+			int a = bridged[0];
+			int b = bridged[1];
+			double gate = NodeLocalGate(joints[a].Joint, joints[b].Joint);
+			double distance = Geometry3DMath.Distance(joints[a].Joint.Location, joints[b].Joint.Location);
 			// Moves only when the joints are beyond the gate and both are anchoring. Anything
 			// closer is left to the fusion in MergeCrossPlateSubJoints.
-			if (num3 <= num2 || !IsAnchoring(a) || !IsAnchoring(num))
+			if (distance <= gate || !IsAnchoring(a) || !IsAnchoring(b))
 			{
 				continue;
 			}
-			Guid assembly = unionFindG.Find(fastener2.Id);
-			List<Entity> list2 = allComponents.Where((Entity c) => unionFindG.Contains(c.Id) && unionFindG.Find(c.Id) == assembly).ToList();
-			int num4 = AssemblyHome(list2, a, num, joints, byJoint);
+			Guid assembly = unionFindG.Find(grid.Id);
+			List<Entity> assemblyParts = allComponents.Where((Entity c) => unionFindG.Contains(c.Id) && unionFindG.Find(c.Id) == assembly).ToList();
+			int home = AssemblyHome(assemblyParts, a, b, joints, byJoint);
 			// Only the assembly parts currently in the losing joint are moved. Parts elsewhere
 			// stay where they are.
-			int source = ((num4 == a) ? num : a);
-			List<Entity> list3 = list2.Where(delegate (Entity c)
+			int source = ((home == a) ? b : a);
+			List<Entity> moving = assemblyParts.Where(delegate (Entity c)
 			{
-				int value3;
-				return componentToJoint.TryGetValue(c.Id, out value3) && value3 == source;
+				int jointIndex;
+				return componentToJoint.TryGetValue(c.Id, out jointIndex) && jointIndex == source;
 			}).ToList();
-			foreach (Entity item2 in list3)
+			foreach (Entity part in moving)
 			{
-				byJoint[source].Remove(item2);
-				byJoint[num4].Add(item2);
-				componentToJoint[item2.Id] = num4;
+				byJoint[source].Remove(part);
+				byJoint[home].Add(part);
+				componentToJoint[part.Id] = home;
 			}
-			_logger?.FastenerAssemblyMovedBetweenNodes(JointLabel(joints[source].Joint.Location), JointLabel(joints[num4].Joint.Location), num3, num2, list3.Count);
+			_logger?.FastenerAssemblyMovedBetweenNodes(JointLabel(joints[source].Joint.Location), JointLabel(joints[home].Joint.Location), distance, gate, moving.Count);
 		}
 	}
 
@@ -692,31 +692,31 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 			select dm.Member.Id into id
 			where set.Contains(id)
 			select id).ToHashSet();
-		int num = membersA.Count((Guid id) => !membersB.Contains(id));
-		int num2 = membersB.Count((Guid id) => !membersA.Contains(id));
-		if (num != num2)
+		int onlyInA = membersA.Count((Guid id) => !membersB.Contains(id));
+		int onlyInB = membersB.Count((Guid id) => !membersA.Contains(id));
+		if (onlyInA != onlyInB)
 		{
-			if (num > num2)
+			if (onlyInA > onlyInB)
 			{
 				return a;
 			}
 			return b;
 		}
-		int num3 = (byJoint.TryGetValue(a, out var value) ? value.Count : 0);
-		int num4 = (byJoint.TryGetValue(b, out var value2) ? value2.Count : 0);
-		if (num3 != num4)
+		int componentsInA = (byJoint.TryGetValue(a, out var componentsA) ? componentsA.Count : 0);
+		int componentsInB = (byJoint.TryGetValue(b, out var componentsB) ? componentsB.Count : 0);
+		if (componentsInA != componentsInB)
 		{
-			if (num3 > num4)
+			if (componentsInA > componentsInB)
 			{
 				return a;
 			}
 			return b;
 		}
-		Point3D location = joints[a].Joint.Location;
-		Point3D location2 = joints[b].Joint.Location;
-		(double, double, double) item = (Math.Round(location.X, 6), Math.Round(location.Y, 6), Math.Round(location.Z, 6));
-		(double, double, double) t = (Math.Round(location2.X, 6), Math.Round(location2.Y, 6), Math.Round(location2.Z, 6));
-		if (item.CompareTo(t) > 0)
+		Point3D locationA = joints[a].Joint.Location;
+		Point3D locationB = joints[b].Joint.Location;
+		(double, double, double) keyA = (Math.Round(locationA.X, 6), Math.Round(locationA.Y, 6), Math.Round(locationA.Z, 6));
+		(double, double, double) keyB = (Math.Round(locationB.X, 6), Math.Round(locationB.Y, 6), Math.Round(locationB.Z, 6));
+		if (keyA.CompareTo(keyB) > 0)
 		{
 			return b;
 		}
@@ -730,39 +730,39 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	/// </summary>
 	private (List<JointResult>, Dictionary<int, List<Entity>>) FuseJointGroups(UnionFind uf, List<JointResult> joints, Dictionary<int, List<Entity>> byJoint, IReadOnlyDictionary<Guid, int> memberJoinCount)
 	{
-		Dictionary<int, List<int>> dictionary = new Dictionary<int, List<int>>();
+		Dictionary<int, List<int>> groups = new Dictionary<int, List<int>>();
 		for (int i = 0; i < joints.Count; i++)
 		{
 			int key = uf.Find(i);
-			if (!dictionary.TryGetValue(key, out var value))
+			if (!groups.TryGetValue(key, out var value))
 			{
-				dictionary[key] = value = new List<int>();
+				groups[key] = value = new List<int>();
 			}
 			value.Add(i);
 		}
-		List<JointResult> list = new List<JointResult>();
-		Dictionary<int, List<Entity>> dictionary2 = new Dictionary<int, List<Entity>>();
-		int num = 0;
-		foreach (List<int> value2 in dictionary.Values)
+		List<JointResult> fusedJoints = new List<JointResult>();
+		Dictionary<int, List<Entity>> fusedByJoint = new Dictionary<int, List<Entity>>();
+		int newIndex = 0;
+		foreach (List<int> groupIndices in groups.Values)
 		{
-			if (value2.Count == 1)
+			if (groupIndices.Count == 1)
 			{
-				int key2 = value2[0];
-				list.Add(joints[key2]);
-				dictionary2[num] = (byJoint.TryGetValue(key2, out var value3) ? value3 : new List<Entity>());
-				num++;
+				int only = groupIndices[0];
+				fusedJoints.Add(joints[only]);
+				fusedByJoint[newIndex] = (byJoint.TryGetValue(only, out var components) ? components : new List<Entity>());
+				newIndex++;
 				continue;
 			}
-			JointData fusedJoint = MergeJointData(value2.Select((int i) => joints[i].Joint));
+			JointData fusedJoint = MergeJointData(groupIndices.Select((int i) => joints[i].Joint));
 			// A member is continuous in the fused joint only if it was continuous in every
 			// sub-joint where it appears.
-			List<(Member Member, bool continuous)> tuples = (from dm in value2.SelectMany((int i) => joints[i].DetectedMembers)
+			List<(Member Member, bool continuous)> tuples = (from dm in groupIndices.SelectMany((int i) => joints[i].DetectedMembers)
 				group dm by dm.Member.Id into g
 				select (g.First().Member, continuous: g.All((DetectedMember dm) => dm.IsContinuous))).ToList();
-			List<(Member, bool)> list2 = (from x in tuples
+			List<(Member, bool)> candidates = (from x in tuples
 				where ClassifyRole(x.Member, x.continuous, fusedJoint) != ConnectedElementRole.Ignored
 				select x).ToList();
-			Member bearing = SelectBearing(list2, fusedJoint, memberJoinCount, EndPositions);
+			Member bearing = SelectBearing(candidates, fusedJoint, memberJoinCount, EndPositions);
 			List<DetectedMember> detectedMembers = (from x in tuples
 				select new DetectedMember
 				{
@@ -771,12 +771,12 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 					IsContinuous = x.continuous,
 					IsBearing = (x.Member == bearing)
 				}).ToList();
-			list.Add(new JointResult(fusedJoint, detectedMembers));
+			fusedJoints.Add(new JointResult(fusedJoint, detectedMembers));
 			// A component present in several sub-joints appears once.
-			dictionary2[num] = value2.SelectMany((int i) => byJoint.TryGetValue(i, out var value4) ? ((IEnumerable<Entity>)value4) : Enumerable.Empty<Entity>()).Distinct().ToList();
-			num++;
+			fusedByJoint[newIndex] = groupIndices.SelectMany((int i) => byJoint.TryGetValue(i, out var value4) ? ((IEnumerable<Entity>)value4) : Enumerable.Empty<Entity>()).Distinct().ToList();
+			newIndex++;
 		}
-		return (list, dictionary2);
+		return (fusedJoints, fusedByJoint);
 	}
 
 	/// <summary>
@@ -791,54 +791,54 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		{
 			return (joints, byJoint);
 		}
-		bool[] array = new bool[joints.Count];
+		bool[] fabricated = new bool[joints.Count];
 		for (int i = 0; i < joints.Count; i++)
 		{
-			array[i] = byJoint.TryGetValue(i, out var value) && IsFabricated(value);
+			fabricated[i] = byJoint.TryGetValue(i, out var value) && IsFabricated(value);
 		}
 		UnionFind unionFind = new UnionFind(joints.Count);
-		bool flag = false;
+		bool fused = false;
 		for (int j = 0; j < joints.Count; j++)
 		{
 			// Joints with no components are never attached, and neither are fabricated ones.
-			if (array[j] || !byJoint.TryGetValue(j, out var value2) || value2.Count == 0)
+			if (fabricated[j] || !byJoint.TryGetValue(j, out var components) || components.Count == 0)
 			{
 				continue;
 			}
 			HashSet<Guid> satMembers = (from m in joints[j].DetectedMembers
 				select m.Member.Id).ToHashSet();
-			int num = -1;
-			double num2 = double.MaxValue;
-			(double, double, double) tuple = default((double, double, double));
+			int nearest = -1;
+			double nearestDistance = double.MaxValue;
+			(double, double, double) nearestKey = default((double, double, double));
 			for (int i2 = 0; i2 < joints.Count; i2++)
 			{
-				if (i2 == j || !array[i2] || !joints[i2].DetectedMembers.Any((DetectedMember m) => satMembers.Contains(m.Member.Id)))
+				if (i2 == j || !fabricated[i2] || !joints[i2].DetectedMembers.Any((DetectedMember m) => satMembers.Contains(m.Member.Id)))
 				{
 					continue;
 				}
-				double num3 = NodeLocalGate(joints[j].Joint, joints[i2].Joint);
-				double num4 = Geometry3DMath.Distance(joints[j].Joint.Location, joints[i2].Joint.Location);
-				if (!(num4 > num3))
+				double gate = NodeLocalGate(joints[j].Joint, joints[i2].Joint);
+				double distance = Geometry3DMath.Distance(joints[j].Joint.Location, joints[i2].Joint.Location);
+				if (!(distance > gate))
 				{
 					Point3D location = joints[i2].Joint.Location;
-					(double, double, double) item = (Math.Round(location.X, 6), Math.Round(location.Y, 6), Math.Round(location.Z, 6));
+					(double, double, double) key = (Math.Round(location.X, 6), Math.Round(location.Y, 6), Math.Round(location.Z, 6));
 					// Nearest within the gate wins. On a 1e-9 tie, the smaller rounded location
 					// wins.
-					if (num < 0 || num4 < num2 - GeometryTieTolerance || (Math.Abs(num4 - num2) <= GeometryTieTolerance && item.CompareTo(tuple) < 0))
+					if (nearest < 0 || distance < nearestDistance - GeometryTieTolerance || (Math.Abs(distance - nearestDistance) <= GeometryTieTolerance && key.CompareTo(nearestKey) < 0))
 					{
-						num2 = num4;
-						num = i2;
-						tuple = item;
+						nearestDistance = distance;
+						nearest = i2;
+						nearestKey = key;
 					}
 				}
 			}
-			if (num >= 0)
+			if (nearest >= 0)
 			{
-				unionFind.Union(j, num);
-				flag = true;
+				unionFind.Union(j, nearest);
+				fused = true;
 			}
 		}
-		if (!flag)
+		if (!fused)
 		{
 			return (joints, byJoint);
 		}
@@ -855,36 +855,36 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		{
 			return (joints, byJoint);
 		}
-		HashSet<Guid>[] array = new HashSet<Guid>[joints.Count];
+		HashSet<Guid>[] cutMemberSets = new HashSet<Guid>[joints.Count];
 		for (int i = 0; i < joints.Count; i++)
 		{
-			array[i] = (from m in joints[i].DetectedMembers
+			cutMemberSets[i] = (from m in joints[i].DetectedMembers
 				where m.Role == ConnectedElementRole.Connected
 				select m.Member.Id).ToHashSet();
 		}
 		UnionFind unionFind = new UnionFind(joints.Count);
-		bool flag = false;
+		bool fused = false;
 		for (int j = 0; j < joints.Count; j++)
 		{
-			if (array[j].Count < 2)
+			if (cutMemberSets[j].Count < 2)
 			{
 				continue;
 			}
 			for (int k = j + 1; k < joints.Count; k++)
 			{
 				// Comparing counts first is a cheap prefilter ahead of SetEquals.
-				if (unionFind.Find(j) != unionFind.Find(k) && array[k].Count == array[j].Count && array[j].SetEquals(array[k]))
+				if (unionFind.Find(j) != unionFind.Find(k) && cutMemberSets[k].Count == cutMemberSets[j].Count && cutMemberSets[j].SetEquals(cutMemberSets[k]))
 				{
-					double num = NodeLocalGate(joints[j].Joint, joints[k].Joint);
-					if (!(Geometry3DMath.Distance(joints[j].Joint.Location, joints[k].Joint.Location) > num))
+					double gate = NodeLocalGate(joints[j].Joint, joints[k].Joint);
+					if (!(Geometry3DMath.Distance(joints[j].Joint.Location, joints[k].Joint.Location) > gate))
 					{
 						unionFind.Union(j, k);
-						flag = true;
+						fused = true;
 					}
 				}
 			}
 		}
-		if (!flag)
+		if (!fused)
 		{
 			return (joints, byJoint);
 		}
@@ -903,12 +903,12 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 			if (componentById.TryGetValue(referencedId, out var value) && value is Plate plate)
 			{
 				result = true;
-				double num = double.MaxValue;
+				double nearestDistance = double.MaxValue;
 				foreach (Point3D platePosition in GetPlatePositions(plate))
 				{
-					num = Math.Min(num, Geometry3DMath.Distance(fastener.LCS.Origin, platePosition));
+					nearestDistance = Math.Min(nearestDistance, Geometry3DMath.Distance(fastener.LCS.Origin, platePosition));
 				}
-				if (num > _componentSearchRadius)
+				if (nearestDistance > _componentSearchRadius)
 				{
 					return false;
 				}
@@ -924,10 +924,10 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	/// </summary>
 	private JointData MergeJointData(IEnumerable<JointData> group)
 	{
-		List<JointData> list = group.ToList();
-		Point3D centroid = Centroid(list.Select((JointData j) => j.Location).ToList());
-		double num = list.Max((JointData j) => j.HalfSize + Geometry3DMath.Distance(j.Location, centroid));
-		return new JointData(centroid, num, num + _componentSearchRadius);
+		List<JointData> subJoints = group.ToList();
+		Point3D centroid = Centroid(subJoints.Select((JointData j) => j.Location).ToList());
+		double halfSize = subJoints.Max((JointData j) => j.HalfSize + Geometry3DMath.Distance(j.Location, centroid));
+		return new JointData(centroid, halfSize, halfSize + _componentSearchRadius);
 	}
 
 	/// <summary>
@@ -938,24 +938,24 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	private List<JointData> BuildJoints(IReadOnlyList<Member> allMembers)
 	{
 		List<(Point3D Point, Member Member)> endpoints = new List<(Point3D, Member)>();
-		foreach (Member allMember in allMembers)
+		foreach (Member member in allMembers)
 		{
-			if (allMember.ConnectedMemberType == ConnectedElementRole.Ignored || allMember.ConnectedMemberType == ConnectedElementRole.Ignored)
+			if (member.ConnectedMemberType == ConnectedElementRole.Ignored || member.ConnectedMemberType == ConnectedElementRole.Ignored)
 			{
 				continue;
 			}
-			if (Stubs.Contains(allMember.Id))
+			if (Stubs.Contains(member.Id))
 			{
 				continue;
 			}
-			(Point3D, Point3D)? tuple2 = TryGetEndpoints(allMember, EndPositions);
-			if (!tuple2.HasValue)
+			(Point3D, Point3D)? ends = TryGetEndpoints(member, EndPositions);
+			if (!ends.HasValue)
 			{
 				continue;
 			}
-			(Point3D start, Point3D end) = tuple2.Value;
-			endpoints.Add((start, allMember));
-			endpoints.Add((end, allMember));
+			(Point3D start, Point3D end) = ends.Value;
+			endpoints.Add((start, member));
+			endpoints.Add((end, member));
 		}
 		if (endpoints.Count == 0)
 		{
@@ -972,31 +972,31 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 				}
 			}
 		}
-		Dictionary<int, List<int>> dictionary = new Dictionary<int, List<int>>();
+		Dictionary<int, List<int>> endpointsByRoot = new Dictionary<int, List<int>>();
 		for (int k = 0; k < endpoints.Count; k++)
 		{
 			int key = unionFind.Find(k);
-			if (!dictionary.TryGetValue(key, out var value))
+			if (!endpointsByRoot.TryGetValue(key, out var value))
 			{
-				dictionary[key] = value = new List<int>();
+				endpointsByRoot[key] = value = new List<int>();
 			}
 			value.Add(k);
 		}
-		List<JointData> list = new List<JointData>();
-		foreach (List<int> value2 in dictionary.Values)
+		List<JointData> joints = new List<JointData>();
+		foreach (List<int> cluster in endpointsByRoot.Values)
 		{
-			List<Point3D> list2 = value2.Select((int i) => endpoints[i].Point).ToList();
-			List<Member> list3 = value2.Select((int i) => endpoints[i].Member).Distinct().ToList();
-			Point3D centroid = Centroid(list2);
+			List<Point3D> points = cluster.Select((int i) => endpoints[i].Point).ToList();
+			List<Member> members = cluster.Select((int i) => endpoints[i].Member).Distinct().ToList();
+			Point3D centroid = Centroid(points);
 			// GetCssHalfSize returns the full largest section dimension, so the cube is at least
 			// that wide in each half-extent.
-			double num = ((list3.Count > 0) ? list3.Max(GetCssHalfSize) : _defaultCssHalfSize);
+			double cssHalfSize = ((members.Count > 0) ? members.Max(GetCssHalfSize) : _defaultCssHalfSize);
 			// For example, a spread of 0.02 with tolerance 0.1 and a section of 0.3 gives a half
 			// size of max(0.12, 0.3) = 0.3 and a component half size of 0.3 + 0.4 = 0.7.
-			double num2 = Math.Max(list2.Max((Point3D p) => Geometry3DMath.Distance(p, centroid)) + _tolerance, num);
-			list.Add(new JointData(centroid, num2, num2 + _componentSearchRadius));
+			double halfSize = Math.Max(points.Max((Point3D p) => Geometry3DMath.Distance(p, centroid)) + _tolerance, cssHalfSize);
+			joints.Add(new JointData(centroid, halfSize, halfSize + _componentSearchRadius));
 		}
-		return list;
+		return joints;
 	}
 
 	/// <summary>
@@ -1007,73 +1007,73 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	/// </summary>
 	private List<JointResult> BuildDetectedConnections(IReadOnlyList<JointData> joints, IReadOnlyList<Member> allMembers, IReadOnlyDictionary<Guid, int> memberJoinCount)
 	{
-		Dictionary<JointData, List<(Member Member, bool IsContinuous)>> dictionary = joints.ToDictionary((JointData j) => j, (JointData _) => new List<(Member, bool)>());
-		foreach (Member allMember in allMembers)
+		Dictionary<JointData, List<(Member Member, bool IsContinuous)>> membersByJoint = joints.ToDictionary((JointData j) => j, (JointData _) => new List<(Member, bool)>());
+		foreach (Member member in allMembers)
 		{
-			(Point3D, Point3D)? tuple = TryGetEndpoints(allMember, EndPositions);
-			if (!tuple.HasValue)
+			(Point3D, Point3D)? ends = TryGetEndpoints(member, EndPositions);
+			if (!ends.HasValue)
 			{
 				continue;
 			}
-			(Point3D, Point3D) value = tuple.Value;
-			Point3D item = value.Item1;
-			Point3D item2 = value.Item2;
-			double cssHalfExtent = GetCssHalfExtent(allMember);
+			(Point3D, Point3D) pair = ends.Value;
+			Point3D start = pair.Item1;
+			Point3D end = pair.Item2;
+			double cssHalfExtent = GetCssHalfExtent(member);
 			foreach (JointData joint in joints)
 			{
-				bool flag = joint.Contains(item);
-				bool flag2 = joint.Contains(item2);
-				if (flag || flag2)
+				bool startInside = joint.Contains(start);
+				bool endInside = joint.Contains(end);
+				if (startInside || endInside)
 				{
-					dictionary[joint].Add((allMember, false));
-					LogJointMember(joint, allMember, "endpoint", item, item2);
+					membersByJoint[joint].Add((member, false));
+					LogJointMember(joint, member, "endpoint", start, end);
 				}
-				else if (SegmentIntersectsBox(item, item2, joint.Location, joint.HalfSize + cssHalfExtent))
+				else if (SegmentIntersectsBox(start, end, joint.Location, joint.HalfSize + cssHalfExtent))
 				{
-					bool item3 = PassesBeyondFoot(item, item2, joint.Location);
-					dictionary[joint].Add((allMember, item3));
-					LogJointMember(joint, allMember, item3 ? "through" : "beside", item, item2);
+					bool passesThrough = PassesBeyondFoot(start, end, joint.Location);
+					membersByJoint[joint].Add((member, passesThrough));
+					LogJointMember(joint, member, passesThrough ? "through" : "beside", start, end);
 				}
 				else
 				{
-					LogJointMemberRejected(joint, allMember, item, item2, cssHalfExtent);
+					LogJointMemberRejected(joint, member, start, end, cssHalfExtent);
 				}
 			}
 		}
-		List<JointResult> list = new List<JointResult>();
-		foreach (JointData joint2 in joints)
+		List<JointResult> results = new List<JointResult>();
+		foreach (JointData joint in joints)
 		{
-			List<(Member Member, bool IsContinuous)> list2 = dictionary[joint2];
+			List<(Member Member, bool IsContinuous)> members = membersByJoint[joint];
 			// A joint with no members produces no result. Later indices refer to the filtered
 			// list, not to the `joints` order.
-			if (list2.Count == 0)
+			if (members.Count == 0)
 			{
 				continue;
 			}
 			// Foot-end members may not bear, but they are still listed as members.
-			List<(Member, bool)> candidates = (from x in list2
-				where ClassifyRole(x.Member, x.IsContinuous, joint2) != ConnectedElementRole.Ignored
+			List<(Member, bool)> candidates = (from x in members
+				where ClassifyRole(x.Member, x.IsContinuous, joint) != ConnectedElementRole.Ignored
 				select x).ToList();
-			Member bearing = SelectBearing(candidates, joint2, memberJoinCount, EndPositions);
+			Member bearing = SelectBearing(candidates, joint, memberJoinCount, EndPositions);
 			// A member captured twice keeps its first entry.
-			List<DetectedMember> list3 = (from x in list2.DistinctBy(m => m.Member.Id)
+			List<DetectedMember> detectedMembers = (from x in members.DistinctBy(m => m.Member.Id)
 				select new DetectedMember
 				{
 					Member = x.Member,
-					Role = ClassifyRole(x.Member, x.IsContinuous, joint2),
+					Role = ClassifyRole(x.Member, x.IsContinuous, joint),
 					IsContinuous = x.IsContinuous,
 					IsBearing = (x.Member == bearing)
 				}).ToList();
 			if (_logger != null)
 			{
-				foreach (DetectedMember item4 in list3.Where((DetectedMember dm) => dm.Role != ConnectedElementRole.Connected))
+				foreach (DetectedMember notStructural in detectedMembers.Where((DetectedMember dm) => dm.Role != ConnectedElementRole.Connected))
 				{
-					_logger.JointMemberNotStructural(JointLabel(joint2.Location), item4.Member.Name, item4.Role.ToString(), item4.IsContinuous);
+					_logger.JointMemberNotStructural(JointLabel(joint.Location), notStructural.Member.Name, notStructural.Role.ToString(), notStructural.IsContinuous);
 				}
 			}
-			list.Add(new JointResult(joint2, list3));
+			results.Add(new JointResult(joint, detectedMembers));
 		}
-		return list;
+		return results;
 	}
 
 	private void LogJointMember(JointData joint, Member member, string how, Point3D start, Point3D end)
@@ -1089,11 +1089,11 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	{
 		if (_logger != null)
 		{
-			double num = Math.Min(Geometry3DMath.Distance(start, joint.Location), Geometry3DMath.Distance(end, joint.Location));
+			double gap = Math.Min(Geometry3DMath.Distance(start, joint.Location), Geometry3DMath.Distance(end, joint.Location));
 			// Only near misses are logged, those within three times the capture distance.
-			if (!(num > (joint.HalfSize + cssHalfExtent) * NearMissFactor))
+			if (!(gap > (joint.HalfSize + cssHalfExtent) * NearMissFactor))
 			{
-				_logger.JointMemberRejected(JointLabel(joint.Location), member.Name, num, joint.HalfSize, cssHalfExtent);
+				_logger.JointMemberRejected(JointLabel(joint.Location), member.Name, gap, joint.HalfSize, cssHalfExtent);
 			}
 		}
 	}
@@ -1115,16 +1115,16 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		}
 		if (member.ConnectedMemberType == ConnectedElementRole.Ignored)
 		{
-			(Point3D, Point3D)? tuple = TryGetEndpoints(member, EndPositions);
-			if (!tuple.HasValue || (joint.ContainsComponent(tuple.Value.Item1) && joint.ContainsComponent(tuple.Value.Item2)))
+			(Point3D, Point3D)? ends = TryGetEndpoints(member, EndPositions);
+			if (!ends.HasValue || (joint.ContainsComponent(ends.Value.Item1) && joint.ContainsComponent(ends.Value.Item2)))
 			{
 				return ConnectedElementRole.Ignored;
 			}
 		}
 		if (!isContinuous)
 		{
-			(Point3D, Point3D)? tuple2 = TryGetEndpoints(member, EndPositions);
-			if (tuple2.HasValue && joint.Contains(tuple2.Value.Item1) && joint.Contains(tuple2.Value.Item2))
+			(Point3D, Point3D)? ends = TryGetEndpoints(member, EndPositions);
+			if (ends.HasValue && joint.Contains(ends.Value.Item1) && joint.Contains(ends.Value.Item2))
 			{
 				return ConnectedElementRole.Ignored;
 			}
@@ -1160,20 +1160,20 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 				value.Add(j);
 			}
 		}
-		foreach (Entity allComponent in allComponents)
+		foreach (Entity component in allComponents)
 		{
 			// Spatial hits are recorded in `assigned`. Only components outside that set may be
 			// moved in the final pass.
-			int num = FindJointBySpatial(allComponent, joints, EndPositions);
-			if (num >= 0)
+			int jointIndex = FindJointBySpatial(component, joints, EndPositions);
+			if (jointIndex >= 0)
 			{
-				byJoint[num].Add(allComponent);
-				componentToJoint[allComponent.Id] = num;
-				assigned.Add(allComponent.Id);
+				byJoint[jointIndex].Add(component);
+				componentToJoint[component.Id] = jointIndex;
+				assigned.Add(component.Id);
 			}
 		}
 		Dictionary<Guid, Entity> componentById = allComponents.ToDictionary((Entity c) => c.Id);
-		HashSet<Guid> hashSet = new HashSet<Guid>(from c in allComponents
+		HashSet<Guid> unplaced = new HashSet<Guid>(from c in allComponents
 			select c.Id into id
 			where !componentToJoint.ContainsKey(id)
 			select id);
@@ -1181,52 +1181,52 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		// first claimant in sorted order wins.
 		Dictionary<Guid, int> Claimed(Func<Entity, IEnumerable<Guid>?> claimed)
 		{
-			Dictionary<Guid, int> dictionary = new Dictionary<Guid, int>();
-			foreach (Entity allComponent2 in allComponents)
+			Dictionary<Guid, int> claims = new Dictionary<Guid, int>();
+			foreach (Entity claimant in allComponents)
 			{
-				IEnumerable<Guid> enumerable = claimed(allComponent2);
-				int value2;
-				if (enumerable != null && componentToJoint.TryGetValue(allComponent2.Id, out value2))
+				IEnumerable<Guid> claimedIds = claimed(claimant);
+				int claimantJoint;
+				if (claimedIds != null && componentToJoint.TryGetValue(claimant.Id, out claimantJoint))
 				{
-					foreach (Guid claimedId in enumerable)
+					foreach (Guid claimedId in claimedIds)
 					{
-						dictionary.TryAdd(claimedId, value2);
+						claims.TryAdd(claimedId, claimantJoint);
 					}
 				}
 			}
-			return dictionary;
+			return claims;
 		}
 		// Only plates are recovered here. byCut marks plates recovered solely through a cut, and
 		// these are not treated as fabrication later.
 		bool Recover(Dictionary<Guid, int> plateOwnerJoint, bool byCut)
 		{
 			bool result = false;
-			foreach (Guid item2 in hashSet.ToList())
+			foreach (Guid plateId in unplaced.ToList())
 			{
-				if (componentById[item2] is Plate plate && plateOwnerJoint.TryGetValue(item2, out var value3))
+				if (componentById[plateId] is Plate plate && plateOwnerJoint.TryGetValue(plateId, out var ownerJoint))
 				{
-					byJoint[value3].Add(plate);
-					componentToJoint[item2] = value3;
-					hashSet.Remove(item2);
+					byJoint[ownerJoint].Add(plate);
+					componentToJoint[plateId] = ownerJoint;
+					unplaced.Remove(plateId);
 					result = true;
 					if (byCut)
 					{
-						cutRecoveredPlates.Add(item2);
+						cutRecoveredPlates.Add(plateId);
 					}
-					_logger?.PlateRecoveredByReference(plate.Name, byCut ? "cut" : "weld/fastener", JointLabel(joints[value3].Joint.Location));
+					_logger?.PlateRecoveredByReference(plate.Name, byCut ? "cut" : "weld/fastener", JointLabel(joints[ownerJoint].Joint.Location));
 				}
 			}
 			return result;
 		}
 		void RecoverToFixpoint()
 		{
-			bool flag2;
+			bool changed;
 			do
 			{
 				bool propagated = PropagateFromAssigned();
-				flag2 = propagated | (hashSet.Count > 0 && Recover(Claimed(ConnectionDetectionBase.JoinerOperands), byCut: false));
+				changed = propagated | (unplaced.Count > 0 && Recover(Claimed(ConnectionDetectionBase.JoinerOperands), byCut: false));
 			}
-			while (flag2);
+			while (changed);
 		}
 		// Cut recovery is the last resort. After each success, the weld and fastener fixpoint is
 		// rerun, since new plates can place more components.
@@ -1234,83 +1234,83 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		do
 		{
 			RecoverToFixpoint();
-			recoveredByCut = hashSet.Count > 0 && Recover(Claimed(ConnectionDetectionBase.CutCuttingObject), byCut: true);
+			recoveredByCut = unplaced.Count > 0 && Recover(Claimed(ConnectionDetectionBase.CutCuttingObject), byCut: true);
 		}
 		while (recoveredByCut);
-		bool flag;
+		bool moved;
 		do
 		{
-			flag = false;
-			foreach (Entity allComponent3 in allComponents)
+			moved = false;
+			foreach (Entity joiner in allComponents)
 			{
 				// Only welds and fasteners placed by reference are considered.
-				if (!(allComponent3 is Weld || allComponent3 is FastenerGrid) || assigned.Contains(allComponent3.Id) || !componentToJoint.TryGetValue(allComponent3.Id, out var value2))
+				if (!(joiner is Weld || joiner is FastenerGrid) || assigned.Contains(joiner.Id) || !componentToJoint.TryGetValue(joiner.Id, out var currentJoint))
 				{
 					continue;
 				}
-				int value4 = -1;
-				bool flag8 = true;
-				bool flag3 = false;
-				foreach (Guid referencedId in GetReferencedIds(allComponent3))
+				int sharedJoint = -1;
+				bool allPlacedTogether = true;
+				bool hasPlate = false;
+				foreach (Guid referencedId in GetReferencedIds(joiner))
 				{
-					if (!componentById.TryGetValue(referencedId, out var value5) || !(value5 is Plate))
+					if (!componentById.TryGetValue(referencedId, out var referencedComponent) || !(referencedComponent is Plate))
 					{
 						continue;
 					}
-					if (!componentToJoint.TryGetValue(referencedId, out var value6))
+					if (!componentToJoint.TryGetValue(referencedId, out var plateJoint))
 					{
-						flag8 = false;
+						allPlacedTogether = false;
 						break;
 					}
-					flag3 = true;
-					if (value4 < 0)
+					hasPlate = true;
+					if (sharedJoint < 0)
 					{
-						value4 = value6;
+						sharedJoint = plateJoint;
 					}
-					else if (value6 != value4)
+					else if (plateJoint != sharedJoint)
 					{
-						flag8 = false;
+						allPlacedTogether = false;
 						break;
 					}
 				}
 				// Moves only when every referenced plate is placed, at least one is a plate, and
 				// all of them share one joint different from the current one.
-				if (flag8 && flag3 && value4 != value2)
+				if (allPlacedTogether && hasPlate && sharedJoint != currentJoint)
 				{
-					byJoint[value2].Remove(allComponent3);
-					byJoint[value4].Add(allComponent3);
-					componentToJoint[allComponent3.Id] = value4;
-					flag = true;
+					byJoint[currentJoint].Remove(joiner);
+					byJoint[sharedJoint].Add(joiner);
+					componentToJoint[joiner.Id] = sharedJoint;
+					moved = true;
 				}
 			}
 		}
-		while (flag);
-		List<Entity> item = hashSet.Select((Guid id) => componentById[id]).ToList();
-		return (byJoint, item, componentToJoint, cutRecoveredPlates);
+		while (moved);
+		List<Entity> unassignedComponents = unplaced.Select((Guid id) => componentById[id]).ToList();
+		return (byJoint, unassignedComponents, componentToJoint, cutRecoveredPlates);
 		bool PropagateFromAssigned()
 		{
 			bool result = false;
-			bool flag2 = true;
-			while (flag2 && hashSet.Count > 0)
+			bool changed = true;
+			while (changed && unplaced.Count > 0)
 			{
-				flag2 = false;
-				List<Guid> list = new List<Guid>();
-				foreach (Guid item2 in hashSet)
+				changed = false;
+				List<Guid> placedIds = new List<Guid>();
+				foreach (Guid componentId in unplaced)
 				{
 					// Cuts by work plane are placed only spatially, never through the things they
 					// reference.
-					if (!(componentById[item2] is CutByWorkPlane) && FindJointByReference(componentById[item2], componentToJoint, memberToJoints, joints, EndPositions) is int value3)
+					if (!(componentById[componentId] is CutByWorkPlane) && FindJointByReference(componentById[componentId], componentToJoint, memberToJoints, joints, EndPositions) is int jointIndex)
 					{
-						byJoint[value3].Add(componentById[item2]);
-						componentToJoint[item2] = value3;
-						list.Add(item2);
-						flag2 = true;
+						byJoint[jointIndex].Add(componentById[componentId]);
+						componentToJoint[componentId] = jointIndex;
+						placedIds.Add(componentId);
+						changed = true;
 						result = true;
 					}
 				}
-				foreach (Guid item3 in list)
+				foreach (Guid placedId in placedIds)
 				{
-					hashSet.Remove(item3);
+					unplaced.Remove(placedId);
 				}
 			}
 			return result;
@@ -1325,20 +1325,20 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	{
 		IReadOnlyList<Point3D> spatialPositions = GetSpatialPositions(component, endPositions);
 		int result = -1;
-		double num = double.MaxValue;
-		foreach (Point3D item in spatialPositions)
+		double nearestDistanceSquared = double.MaxValue;
+		foreach (Point3D position in spatialPositions)
 		{
 			for (int i = 0; i < joints.Count; i++)
 			{
-				if (joints[i].Joint.ContainsComponent(item))
+				if (joints[i].Joint.ContainsComponent(position))
 				{
-					double num2 = item.X - joints[i].Joint.Location.X;
-					double num3 = item.Y - joints[i].Joint.Location.Y;
-					double num4 = item.Z - joints[i].Joint.Location.Z;
-					double num5 = num2 * num2 + num3 * num3 + num4 * num4;
-					if (num5 < num)
+					double dx = position.X - joints[i].Joint.Location.X;
+					double dy = position.Y - joints[i].Joint.Location.Y;
+					double dz = position.Z - joints[i].Joint.Location.Z;
+					double distanceSquared = dx * dx + dy * dy + dz * dz;
+					if (distanceSquared < nearestDistanceSquared)
 					{
-						num = num5;
+						nearestDistanceSquared = distanceSquared;
 						result = i;
 					}
 				}
@@ -1363,15 +1363,15 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	protected static Point3D? NearestMemberEndpointToPlane(Member member, WorkPlane plane, MemberEndPositions endPositions)
 	{
 		(Point3D, Point3D)? tuple = TryGetEndpoints(member, endPositions);
-		(Point3D, Point3D) valueOrDefault;
-		bool? valueOrDefault2;
+		(Point3D, Point3D) ends;
+		bool? startNearest;
 		if (tuple.HasValue)
 		{
-			valueOrDefault = tuple.GetValueOrDefault();
-			valueOrDefault2 = endPositions.IsStartNearestToPlane(member, plane);
-			if (valueOrDefault2.HasValue)
+			ends = tuple.GetValueOrDefault();
+			startNearest = endPositions.IsStartNearestToPlane(member, plane);
+			if (startNearest.HasValue)
 			{
-				return valueOrDefault2.GetValueOrDefault() ? valueOrDefault.Item1 : valueOrDefault.Item2;
+				return startNearest.GetValueOrDefault() ? ends.Item1 : ends.Item2;
 			}
 		}
 		return null;
@@ -1401,21 +1401,21 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	/// </summary>
 	private static IReadOnlyList<Point3D> GetPlatePositions(Plate plate)
 	{
-		List<Point3D> list = new List<Point3D>();
-		list.Add(plate.LCS.Origin);
+		List<Point3D> positions = new List<Point3D>();
+		positions.Add(plate.LCS.Origin);
 		PolyLine2D outline = plate.Geometry?.Outline;
 		if (outline == null)
 		{
-			return list;
+			return positions;
 		}
 		Point2D startPoint = outline.StartPoint;
-		list.Add(Transform2Dto3D(startPoint, plate.LCS));
+		positions.Add(Transform2Dto3D(startPoint, plate.LCS));
 		foreach (Segment2D segment in outline.Segments)
 		{
 			startPoint = segment.EndPoint;
-			list.Add(Transform2Dto3D(startPoint, plate.LCS));
+			positions.Add(Transform2Dto3D(startPoint, plate.LCS));
 		}
-		return list;
+		return positions;
 	}
 
 	/// <summary>
@@ -1428,35 +1428,35 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	{
 		foreach (Guid referencedId in GetReferencedIds(component))
 		{
-			if (componentToJoint.TryGetValue(referencedId, out var value))
+			if (componentToJoint.TryGetValue(referencedId, out var componentJoint))
 			{
-				return value;
+				return componentJoint;
 			}
-			if (memberToJoints.TryGetValue(referencedId, out var value2))
+			if (memberToJoints.TryGetValue(referencedId, out var memberJoints))
 			{
-				if (value2.Count == 1)
+				if (memberJoints.Count == 1)
 				{
-					return value2[0];
+					return memberJoints[0];
 				}
 				IReadOnlyList<Point3D> tieBreakPositions = GetTieBreakPositions(component, endPositions);
 				if (tieBreakPositions.Count == 0)
 				{
-					return value2[0];
+					return memberJoints[0];
 				}
-				int result = value2[0];
-				double num = double.MaxValue;
-				foreach (Point3D item in tieBreakPositions)
+				int result = memberJoints[0];
+				double nearestDistanceSquared = double.MaxValue;
+				foreach (Point3D position in tieBreakPositions)
 				{
-					foreach (int item2 in value2)
+					foreach (int jointIndex in memberJoints)
 					{
-						double num2 = item.X - joints[item2].Joint.Location.X;
-						double num3 = item.Y - joints[item2].Joint.Location.Y;
-						double num4 = item.Z - joints[item2].Joint.Location.Z;
-						double num5 = num2 * num2 + num3 * num3 + num4 * num4;
-						if (num5 < num)
+						double dx = position.X - joints[jointIndex].Joint.Location.X;
+						double dy = position.Y - joints[jointIndex].Joint.Location.Y;
+						double dz = position.Z - joints[jointIndex].Joint.Location.Z;
+						double distanceSquared = dx * dx + dy * dy + dz * dz;
+						if (distanceSquared < nearestDistanceSquared)
 						{
-							num = num5;
-							result = item2;
+							nearestDistanceSquared = distanceSquared;
+							result = jointIndex;
 						}
 					}
 				}
@@ -1569,22 +1569,22 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 			}
 			return false;
 		}
-		List<(Member Member, bool IsContinuous)> list = candidates.Where(x => x.IsContinuous).ToList();
-		if (list.Count == 1)
+		List<(Member Member, bool IsContinuous)> continuous = candidates.Where(x => x.IsContinuous).ToList();
+		if (continuous.Count == 1)
 		{
-			return list[0].Member;
+			return continuous[0].Member;
 		}
-		List<(Member Member, bool IsContinuous)> candidates2 = ((list.Count > 0) ? list : candidates.ToList());
-		List<(Member Member, bool IsContinuous)> list2 = candidates2.Where(x => IsVertical(x.Member, endPositions)).ToList();
-		if (list2.Count > 0)
+		List<(Member Member, bool IsContinuous)> pool = ((continuous.Count > 0) ? continuous : candidates.ToList());
+		List<(Member Member, bool IsContinuous)> vertical = pool.Where(x => IsVertical(x.Member, endPositions)).ToList();
+		if (vertical.Count > 0)
 		{
-			List<(Member Member, bool IsContinuous)> below = list2.Where(x => ReachesBelowJoint(x.Member)).ToList();
-			return ((below.Count > 0) ? below : list2)
+			List<(Member Member, bool IsContinuous)> below = vertical.Where(x => ReachesBelowJoint(x.Member)).ToList();
+			return ((below.Count > 0) ? below : vertical)
 				.OrderByDescending(x => JoinCount(x.Member))
 				.ThenBy(x => MemberGeometryKey(x.Member, endPositions))
 				.First().Member;
 		}
-		return candidates2
+		return pool
 			.OrderByDescending(x => MemberCssSize(x.Member))
 			.ThenByDescending(x => JoinCount(x.Member))
 			.ThenByDescending(x => IsHorizontal(x.Member, endPositions))
@@ -1599,17 +1599,17 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	protected static (double aX, double aY, double aZ, double bX, double bY, double bZ, double length) MemberGeometryKey(Member member, MemberEndPositions endPositions)
 	{
 		double R(double v) => Math.Round(v, 6);
-		(Point3D, Point3D)? tuple = TryGetEndpoints(member, endPositions);
-		if (!tuple.HasValue)
+		(Point3D, Point3D)? ends = TryGetEndpoints(member, endPositions);
+		if (!ends.HasValue)
 		{
 			return (aX: double.MaxValue, aY: double.MaxValue, aZ: double.MaxValue, bX: double.MaxValue, bY: double.MaxValue, bZ: double.MaxValue, length: 0.0);
 		}
-		var (p, q) = (tuple.Value.Item1, tuple.Value.Item2);
-		(Point3D, Point3D) tuple2 = ((Lexicographic(p).CompareTo(Lexicographic(q)) <= 0) ? (p, q) : (q, p));
-		Point3D item = tuple2.Item1;
-		Point3D item2 = tuple2.Item2;
-		double length = Math.Sqrt((item2.X - item.X) * (item2.X - item.X) + (item2.Y - item.Y) * (item2.Y - item.Y) + (item2.Z - item.Z) * (item2.Z - item.Z));
-		return (aX: R(item.X), aY: R(item.Y), aZ: R(item.Z), bX: R(item2.X), bY: R(item2.Y), bZ: R(item2.Z), length: R(length));
+		var (p, q) = (ends.Value.Item1, ends.Value.Item2);
+		(Point3D, Point3D) ordered = ((Lexicographic(p).CompareTo(Lexicographic(q)) <= 0) ? (p, q) : (q, p));
+		Point3D first = ordered.Item1;
+		Point3D second = ordered.Item2;
+		double length = Math.Sqrt((second.X - first.X) * (second.X - first.X) + (second.Y - first.Y) * (second.Y - first.Y) + (second.Z - first.Z) * (second.Z - first.Z));
+		return (aX: R(first.X), aY: R(first.Y), aZ: R(first.Z), bX: R(second.X), bY: R(second.Y), bZ: R(second.Z), length: R(length));
 	}
 
 	private static (double X, double Y, double Z) Lexicographic(Point3D p) => (Math.Round(p.X, 6), Math.Round(p.Y, 6), Math.Round(p.Z, 6));
@@ -1637,57 +1637,57 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	{
 		(Point3D Point, bool Decisive)? ProjectSingle(DetectedConnection c)
 		{
-			DetectedMember detectedMember = c.ConnectedMembers.FirstOrDefault((DetectedMember m) => m.IsBearing);
-			if (detectedMember == null)
+			DetectedMember bearingMember = c.ConnectedMembers.FirstOrDefault((DetectedMember m) => m.IsBearing);
+			if (bearingMember == null)
 			{
 				return null;
 			}
-			MemberSegment memberSegment = FindNearestLinearSegment(detectedMember.Member, c.ConnectionPoint);
-			if (memberSegment == null)
+			MemberSegment bearingSegment = FindNearestLinearSegment(bearingMember.Member, c.ConnectionPoint);
+			if (bearingSegment == null)
 			{
 				return null;
 			}
-			Shape? shape = (memberSegment.StartCrossSection as SingleMaterialCrossSection)?.Shape as Shape;
-			MemberSegment memberSegment2 = null;
-			Shape? shape2 = null;
+			Shape? bearingShape = (bearingSegment.StartCrossSection as SingleMaterialCrossSection)?.Shape as Shape;
+			MemberSegment decisiveSegment = null;
+			Shape? decisiveShape = null;
 			// Largest section first, so the decisive partner is the main framing member. The
 			// geometry key breaks ties deterministically.
-			foreach (DetectedMember item in from dm in c.ConnectedMembers
+			foreach (DetectedMember candidate in from dm in c.ConnectedMembers
 				where !dm.IsBearing && dm.Role == ConnectedElementRole.Connected
 				orderby MemberCssSize(dm.Member) descending, MemberGeometryKey(dm.Member, endPositions)
 				select dm)
 			{
-				memberSegment2 = FindNearestLinearSegment(item.Member, c.ConnectionPoint);
-				if (memberSegment2 != null)
+				decisiveSegment = FindNearestLinearSegment(candidate.Member, c.ConnectionPoint);
+				if (decisiveSegment != null)
 				{
-					shape2 = (memberSegment2.StartCrossSection as SingleMaterialCrossSection)?.Shape as Shape;
+					decisiveShape = (decisiveSegment.StartCrossSection as SingleMaterialCrossSection)?.Shape as Shape;
 					break;
 				}
 			}
-			Point3D? point = null;
-			if (memberSegment2 != null)
+			Point3D? intersection = null;
+			if (decisiveSegment != null)
 			{
-				point = MemberCentroidAxisProjection.IntersectBearingWithDecisive(memberSegment.Segment.StartPoint, memberSegment.Segment.EndPoint, memberSegment.Lcs, memberSegment.EccentricityBegin, memberSegment.EccentricityEnd, memberSegment.EccentricityReference, shape, memberSegment.InsertionPoint, memberSegment2.Segment.StartPoint, memberSegment2.Segment.EndPoint, memberSegment2.Lcs, memberSegment2.EccentricityBegin, memberSegment2.EccentricityEnd, memberSegment2.EccentricityReference, shape2, memberSegment2.InsertionPoint);
+				intersection = MemberCentroidAxisProjection.IntersectBearingWithDecisive(bearingSegment.Segment.StartPoint, bearingSegment.Segment.EndPoint, bearingSegment.Lcs, bearingSegment.EccentricityBegin, bearingSegment.EccentricityEnd, bearingSegment.EccentricityReference, bearingShape, bearingSegment.InsertionPoint, decisiveSegment.Segment.StartPoint, decisiveSegment.Segment.EndPoint, decisiveSegment.Lcs, decisiveSegment.EccentricityBegin, decisiveSegment.EccentricityEnd, decisiveSegment.EccentricityReference, decisiveShape, decisiveSegment.InsertionPoint);
 			}
-			if (point.HasValue)
+			if (intersection.HasValue)
 			{
-				return (point.Value, true);
+				return (intersection.Value, true);
 			}
-			Point3D? point2 = MemberCentroidAxisProjection.ProjectOntoCentroidAxis(memberSegment.Segment.StartPoint, memberSegment.Segment.EndPoint, memberSegment.Lcs, memberSegment.EccentricityBegin, memberSegment.EccentricityEnd, memberSegment.EccentricityReference, shape, memberSegment.InsertionPoint, c.ConnectionPoint);
-			if (!point2.HasValue)
+			Point3D? axisPoint = MemberCentroidAxisProjection.ProjectOntoCentroidAxis(bearingSegment.Segment.StartPoint, bearingSegment.Segment.EndPoint, bearingSegment.Lcs, bearingSegment.EccentricityBegin, bearingSegment.EccentricityEnd, bearingSegment.EccentricityReference, bearingShape, bearingSegment.InsertionPoint, c.ConnectionPoint);
+			if (!axisPoint.HasValue)
 			{
 				return null;
 			}
-			return (point2.GetValueOrDefault(), false);
+			return (axisPoint.GetValueOrDefault(), false);
 		}
-		(Point3D Point, bool Decisive)?[] array = new (Point3D Point, bool Decisive)?[connections.Count];
+		(Point3D Point, bool Decisive)?[] singleProjections = new (Point3D Point, bool Decisive)?[connections.Count];
 		for (int i = 0; i < connections.Count; i++)
 		{
-			array[i] = ProjectSingle(connections[i]);
+			singleProjections[i] = ProjectSingle(connections[i]);
 		}
 		// Only non-decisive projections enter the collision check. Decisive intersections are
 		// always applied.
-		Point3D?[] projected = array.Select(delegate ((Point3D Point, bool Decisive)? p)
+		Point3D?[] projected = singleProjections.Select(delegate ((Point3D Point, bool Decisive)? p)
 		{
 			if (!p.HasValue || p.GetValueOrDefault().Decisive)
 			{
@@ -1698,10 +1698,10 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		HashSet<int> siblingCollisions = FindSiblingCollisions(connections, projected);
 		for (int k = 0; k < connections.Count; k++)
 		{
-			(Point3D Point, bool Decisive)? val = array[k];
-			if (val.HasValue)
+			(Point3D Point, bool Decisive)? projection = singleProjections[k];
+			if (projection.HasValue)
 			{
-				var (value, _) = val.GetValueOrDefault();
+				var (value, _) = projection.GetValueOrDefault();
 				if (!siblingCollisions.Contains(k))
 				{
 					connections[k] = connections[k] with
@@ -1720,49 +1720,49 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	/// </summary>
 	private static HashSet<int> FindSiblingCollisions(List<DetectedConnection> connections, Point3D?[] projected)
 	{
-		HashSet<int> hashSet = new HashSet<int>();
-		Dictionary<string, List<int>> dictionary = new Dictionary<string, List<int>>();
+		HashSet<int> collisions = new HashSet<int>();
+		Dictionary<string, List<int>> siblingsByPrefix = new Dictionary<string, List<int>>();
 		for (int i = 0; i < connections.Count; i++)
 		{
 			string key = NodePrefix(connections[i].Name);
-			if (!dictionary.TryGetValue(key, out var value))
+			if (!siblingsByPrefix.TryGetValue(key, out var value))
 			{
-				dictionary[key] = value = new List<int>();
+				siblingsByPrefix[key] = value = new List<int>();
 			}
 			value.Add(i);
 		}
-		foreach (List<int> value2 in dictionary.Values)
+		foreach (List<int> siblings in siblingsByPrefix.Values)
 		{
-			if (value2.Count < 2)
+			if (siblings.Count < 2)
 			{
 				continue;
 			}
-			for (int j = 0; j < value2.Count; j++)
+			for (int j = 0; j < siblings.Count; j++)
 			{
-				for (int k = j + 1; k < value2.Count; k++)
+				for (int k = j + 1; k < siblings.Count; k++)
 				{
-					Point3D? point = projected[value2[j]];
+					Point3D? point = projected[siblings[j]];
 					if (point.HasValue)
 					{
-						Point3D value3 = point.GetValueOrDefault();
-						point = projected[value2[k]];
+						Point3D first = point.GetValueOrDefault();
+						point = projected[siblings[k]];
 						if (point.HasValue)
 						{
-							Point3D value4 = point.GetValueOrDefault();
-							double num = value3.X - value4.X;
-							double num2 = value3.Y - value4.Y;
-							double num3 = value3.Z - value4.Z;
-							if (num * num + num2 * num2 + num3 * num3 < DistinctnessToleranceMetres * DistinctnessToleranceMetres)
+							Point3D second = point.GetValueOrDefault();
+							double dx = first.X - second.X;
+							double dy = first.Y - second.Y;
+							double dz = first.Z - second.Z;
+							if (dx * dx + dy * dy + dz * dz < DistinctnessToleranceMetres * DistinctnessToleranceMetres)
 							{
-								hashSet.Add(value2[j]);
-								hashSet.Add(value2[k]);
+								collisions.Add(siblings[j]);
+								collisions.Add(siblings[k]);
 							}
 						}
 					}
 				}
 			}
 		}
-		return hashSet;
+		return collisions;
 	}
 
 	/// <summary>
@@ -1770,12 +1770,12 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	/// </summary>
 	private static string NodePrefix(string name)
 	{
-		int num = name.LastIndexOf('.');
-		if (num <= 0)
+		int lastDot = name.LastIndexOf('.');
+		if (lastDot <= 0)
 		{
 			return name;
 		}
-		return name.Substring(0, num);
+		return name.Substring(0, lastDot);
 	}
 
 	/// <summary>
@@ -1786,7 +1786,7 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	private static MemberSegment? FindNearestLinearSegment(Member member, Point3D point)
 	{
 		MemberSegment result = null;
-		double num = double.PositiveInfinity;
+		double nearestDistanceSquared = double.PositiveInfinity;
 		foreach (MemberSegment memberSegment in member.MemberSegments)
 		{
 			if (!(memberSegment?.Segment is LineSegment3D lineSegment3D))
@@ -1795,26 +1795,26 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 			}
 			Point3D startPoint = lineSegment3D.StartPoint;
 			Point3D endPoint = lineSegment3D.EndPoint;
-			double num2 = endPoint.X - startPoint.X;
-			double num3 = endPoint.Y - startPoint.Y;
-			double num4 = endPoint.Z - startPoint.Z;
-			double num5 = num2 * num2 + num3 * num3 + num4 * num4;
-			if (!(num5 <= 1E-10))
+			double dx = endPoint.X - startPoint.X;
+			double dy = endPoint.Y - startPoint.Y;
+			double dz = endPoint.Z - startPoint.Z;
+			double lengthSquared = dx * dx + dy * dy + dz * dz;
+			if (!(lengthSquared <= 1E-10))
 			{
-				double num6 = point.X - startPoint.X;
-				double num7 = point.Y - startPoint.Y;
-				double num8 = point.Z - startPoint.Z;
-				double num9 = Math.Clamp((num6 * num2 + num7 * num3 + num8 * num4) / num5, 0.0, 1.0);
-				double num10 = startPoint.X + num9 * num2;
-				double num11 = startPoint.Y + num9 * num3;
-				double num12 = startPoint.Z + num9 * num4;
-				double num13 = point.X - num10;
-				double num14 = point.Y - num11;
-				double num15 = point.Z - num12;
-				double num16 = num13 * num13 + num14 * num14 + num15 * num15;
-				if (num16 < num)
+				double px = point.X - startPoint.X;
+				double py = point.Y - startPoint.Y;
+				double pz = point.Z - startPoint.Z;
+				double t = Math.Clamp((px * dx + py * dy + pz * dz) / lengthSquared, 0.0, 1.0);
+				double footX = startPoint.X + t * dx;
+				double footY = startPoint.Y + t * dy;
+				double footZ = startPoint.Z + t * dz;
+				double ex = point.X - footX;
+				double ey = point.Y - footY;
+				double ez = point.Z - footZ;
+				double distanceSquared = ex * ex + ey * ey + ez * ez;
+				if (distanceSquared < nearestDistanceSquared)
 				{
-					num = num16;
+					nearestDistanceSquared = distanceSquared;
 					result = memberSegment;
 				}
 			}
@@ -1833,14 +1833,14 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		{
 			return false;
 		}
-		var (point, point2) = (tuple.Value.Item1, tuple.Value.Item2);
-		double num = point2.X - point.X;
-		double num2 = point2.Y - point.Y;
-		double num3 = point2.Z - point.Z;
-		double num4 = Math.Sqrt(num * num + num2 * num2 + num3 * num3);
-		if (num4 > 1e-12)
+		var (start, end) = (tuple.Value.Item1, tuple.Value.Item2);
+		double dx = end.X - start.X;
+		double dy = end.Y - start.Y;
+		double dz = end.Z - start.Z;
+		double length = Math.Sqrt(dx * dx + dy * dy + dz * dz);
+		if (length > 1e-12)
 		{
-			return Math.Abs(num3 / num4) >= VerticalCosThreshold;
+			return Math.Abs(dz / length) >= VerticalCosThreshold;
 		}
 		return false;
 	}
@@ -1855,14 +1855,14 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		{
 			return false;
 		}
-		var (point, point2) = (tuple.Value.Item1, tuple.Value.Item2);
-		double num = point2.X - point.X;
-		double num2 = point2.Y - point.Y;
-		double num3 = point2.Z - point.Z;
-		double num4 = Math.Sqrt(num * num + num2 * num2 + num3 * num3);
-		if (num4 > 1e-12)
+		var (start, end) = (tuple.Value.Item1, tuple.Value.Item2);
+		double dx = end.X - start.X;
+		double dy = end.Y - start.Y;
+		double dz = end.Z - start.Z;
+		double length = Math.Sqrt(dx * dx + dy * dy + dz * dz);
+		if (length > 1e-12)
 		{
-			return Math.Abs(num3 / num4) <= 1.0 - VerticalCosThreshold;
+			return Math.Abs(dz / length) <= 1.0 - VerticalCosThreshold;
 		}
 		return false;
 	}
@@ -1878,18 +1878,18 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		{
 			return null;
 		}
-		var (point, point2) = (tuple.Value.Item1, tuple.Value.Item2);
-		double num = (point.X - joint.X) * (point.X - joint.X) + (point.Y - joint.Y) * (point.Y - joint.Y) + (point.Z - joint.Z) * (point.Z - joint.Z);
-		Point3D point3 = (((point2.X - joint.X) * (point2.X - joint.X) + (point2.Y - joint.Y) * (point2.Y - joint.Y) + (point2.Z - joint.Z) * (point2.Z - joint.Z) >= num) ? point2 : point);
-		double num2 = point3.X - joint.X;
-		double num3 = point3.Y - joint.Y;
-		double num4 = point3.Z - joint.Z;
-		double num5 = Math.Sqrt(num2 * num2 + num3 * num3 + num4 * num4);
-		if (num5 < 1E-09)
+		var (start, end) = (tuple.Value.Item1, tuple.Value.Item2);
+		double startDistanceSquared = (start.X - joint.X) * (start.X - joint.X) + (start.Y - joint.Y) * (start.Y - joint.Y) + (start.Z - joint.Z) * (start.Z - joint.Z);
+		Point3D farEnd = (((end.X - joint.X) * (end.X - joint.X) + (end.Y - joint.Y) * (end.Y - joint.Y) + (end.Z - joint.Z) * (end.Z - joint.Z) >= startDistanceSquared) ? end : start);
+		double dx = farEnd.X - joint.X;
+		double dy = farEnd.Y - joint.Y;
+		double dz = farEnd.Z - joint.Z;
+		double length = Math.Sqrt(dx * dx + dy * dy + dz * dz);
+		if (length < 1E-09)
 		{
 			return null;
 		}
-		return new Vector3D(num2 / num5, num3 / num5, num4 / num5);
+		return new Vector3D(dx / length, dy / length, dz / length);
 	}
 
 	protected static (Point3D Start, Point3D End)? TryGetEndpoints(Member member, MemberEndPositions endPositions)
@@ -1903,18 +1903,18 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	/// </summary>
 	private static bool PassesBeyondFoot(Point3D p0, Point3D p1, Point3D point)
 	{
-		double num = p1.X - p0.X;
-		double num2 = p1.Y - p0.Y;
-		double num3 = p1.Z - p0.Z;
-		double num4 = Math.Sqrt(num * num + num2 * num2 + num3 * num3);
-		if (num4 < 1e-12)
+		double dx = p1.X - p0.X;
+		double dy = p1.Y - p0.Y;
+		double dz = p1.Z - p0.Z;
+		double length = Math.Sqrt(dx * dx + dy * dy + dz * dz);
+		if (length < 1e-12)
 		{
 			return false;
 		}
-		double num5 = ((point.X - p0.X) * num + (point.Y - p0.Y) * num2 + (point.Z - p0.Z) * num3) / num4;
-		if (num5 > FootEndMargin)
+		double along = ((point.X - p0.X) * dx + (point.Y - p0.Y) * dy + (point.Z - p0.Z) * dz) / length;
+		if (along > FootEndMargin)
 		{
-			return num5 < num4 - FootEndMargin;
+			return along < length - FootEndMargin;
 		}
 		return false;
 	}
@@ -1941,16 +1941,16 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 		{
 			return Math.Abs(e) <= h;
 		}
-		double val = (0.0 - h - e) / d;
-		double val2 = (h - e) / d;
-		if (val > val2)
+		double tEnter = (0.0 - h - e) / d;
+		double tExit = (h - e) / d;
+		if (tEnter > tExit)
 		{
-			double num = val2;
-			val2 = val;
-			val = num;
+			double swap = tExit;
+			tExit = tEnter;
+			tEnter = swap;
 		}
-		tMin = Math.Max(tMin, val);
-		tMax = Math.Min(tMax, val2);
+		tMin = Math.Max(tMin, tEnter);
+		tMax = Math.Min(tMax, tExit);
 		return tMin <= tMax;
 	}
 
@@ -1959,21 +1959,21 @@ public abstract class ConnectionDetectionBase : IConnectionDetectionStrategy
 	/// </summary>
 	private static Point3D Centroid(IReadOnlyList<Point3D> points)
 	{
-		double num = 0.0;
-		double num2 = 0.0;
-		double num3 = 0.0;
+		double sumX = 0.0;
+		double sumY = 0.0;
+		double sumZ = 0.0;
 		foreach (Point3D point in points)
 		{
-			num += point.X;
-			num2 += point.Y;
-			num3 += point.Z;
+			sumX += point.X;
+			sumY += point.Y;
+			sumZ += point.Z;
 		}
 		int count = points.Count;
 		return new Point3D
 		{
-			X = num / count,
-			Y = num2 / count,
-			Z = num3 / count
+			X = sumX / count,
+			Y = sumY / count,
+			Z = sumZ / count
 		};
 	}
 
