@@ -132,16 +132,16 @@ internal static class ShapeCharacteristics
 		}
 		else if (shape is SteelRolledT steelRolledT)
 		{
-			Point2D startPoint2 = polygons[0][0];
+			Point2D startPoint = polygons[0][0];
 			// For a rolled T the shear centre sits at the flange mid-thickness, on the symmetry
 			// axis. MirrorY flips the flange above or below the centroid.
-			double num = Math.Abs(startPoint2.Y - chars.Cgy) - steelRolledT.FlangeThickness / 2.0;
+			double shearCentreY = Math.Abs(startPoint.Y - chars.Cgy) - steelRolledT.FlangeThickness / 2.0;
 			if (steelRolledT.MirrorY)
 			{
-				num = 0.0 - num;
+				shearCentreY = 0.0 - shearCentreY;
 			}
 			chars.x0 = 0.0;
-			chars.y0 = num;
+			chars.y0 = shearCentreY;
 		}
 		else if (shape is SteelRolledAngle steelRolledAngle)
 		{
@@ -149,35 +149,35 @@ internal static class ShapeCharacteristics
 			// Picks the bounding edges nearest the centroid, which are the outer faces of the
 			// heel. The shear centre is taken half a thickness inside them, where the two leg
 			// mid-lines cross.
-			double num2 = ((!(Math.Abs(regionBounds.MinX - chars.Cgx) <= Math.Abs(regionBounds.MaxX - chars.Cgx))) ? regionBounds.MaxX : regionBounds.MinX);
-			double num3 = ((!(Math.Abs(regionBounds.MinY - chars.Cgy) <= Math.Abs(regionBounds.MaxY - chars.Cgy))) ? regionBounds.MaxY : regionBounds.MinY);
-			chars.x0 = num2 - chars.Cgx + Math.Sign(chars.Cgx - num2) * steelRolledAngle.Thickness / 2.0;
-			chars.y0 = num3 - chars.Cgy + Math.Sign(chars.Cgy - num3) * steelRolledAngle.Thickness / 2.0;
+			double heelX = ((!(Math.Abs(regionBounds.MinX - chars.Cgx) <= Math.Abs(regionBounds.MaxX - chars.Cgx))) ? regionBounds.MaxX : regionBounds.MinX);
+			double heelY = ((!(Math.Abs(regionBounds.MinY - chars.Cgy) <= Math.Abs(regionBounds.MaxY - chars.Cgy))) ? regionBounds.MaxY : regionBounds.MinY);
+			chars.x0 = heelX - chars.Cgx + Math.Sign(chars.Cgx - heelX) * steelRolledAngle.Thickness / 2.0;
+			chars.y0 = heelY - chars.Cgy + Math.Sign(chars.Cgy - heelY) * steelRolledAngle.Thickness / 2.0;
 		}
 		else if (shape is SteelWeldedT steelWeldedT)
 		{
-			RegionCharacteristics.RegionBounds regionBounds2 = RegionCharacteristics.Bounds(polygons);
+			RegionCharacteristics.RegionBounds regionBounds = RegionCharacteristics.Bounds(polygons);
 			// The shear centre is placed at the flange mid-thickness. The sign keeps the
 			// half-thickness step pointing back towards the centroid whichever way the T is
 			// mirrored.
-			double num4 = (steelWeldedT.MirrorY ? regionBounds2.MinY : regionBounds2.MaxY) - chars.Cgy;
-			num4 -= Math.Sign(num4) * steelWeldedT.FlangeThickness / 2.0;
+			double shearCentreY = (steelWeldedT.MirrorY ? regionBounds.MinY : regionBounds.MaxY) - chars.Cgy;
+			shearCentreY -= Math.Sign(shearCentreY) * steelWeldedT.FlangeThickness / 2.0;
 			chars.x0 = 0.0;
-			chars.y0 = num4;
+			chars.y0 = shearCentreY;
 		}
 		else if (shape is SteelWeldedAsymI steelWeldedAsymI)
 		{
-			RegionCharacteristics.RegionBounds regionBounds3 = RegionCharacteristics.Bounds(polygons);
-			double num5 = Math.Abs(regionBounds3.MaxY - steelWeldedAsymI.TopFlangeThickness / 2.0 - chars.Cgy);
-			double num6 = Math.Abs(regionBounds3.MinY + steelWeldedAsymI.BottomFlangeThickness / 2.0 - chars.Cgy);
+			RegionCharacteristics.RegionBounds regionBounds = RegionCharacteristics.Bounds(polygons);
+			double topFlangeArm = Math.Abs(regionBounds.MaxY - steelWeldedAsymI.TopFlangeThickness / 2.0 - chars.Cgy);
+			double bottomFlangeArm = Math.Abs(regionBounds.MinY + steelWeldedAsymI.BottomFlangeThickness / 2.0 - chars.Cgy);
 			double topFlangeWidth = steelWeldedAsymI.TopFlangeWidth;
 			double bottomFlangeWidth = steelWeldedAsymI.BottomFlangeWidth;
 			// Lateral inertias of each flange, t*b^3/12. The shear centre lies between the
 			// flanges, weighted by these inertias, and is divided by chars.Iy.
-			double num7 = steelWeldedAsymI.TopFlangeThickness * (topFlangeWidth * topFlangeWidth * topFlangeWidth) / 12.0;
-			double num8 = steelWeldedAsymI.BottomFlangeThickness * (bottomFlangeWidth * bottomFlangeWidth * bottomFlangeWidth) / 12.0;
+			double topFlangeInertia = steelWeldedAsymI.TopFlangeThickness * (topFlangeWidth * topFlangeWidth * topFlangeWidth) / 12.0;
+			double bottomFlangeInertia = steelWeldedAsymI.BottomFlangeThickness * (bottomFlangeWidth * bottomFlangeWidth * bottomFlangeWidth) / 12.0;
 			chars.x0 = 0.0;
-			chars.y0 = (num5 * num7 - num6 * num8) / chars.Iy;
+			chars.y0 = (topFlangeArm * topFlangeInertia - bottomFlangeArm * bottomFlangeInertia) / chars.Iy;
 		}
 		else if (shape is GeneralColdFormed || shape is SteelColdFormedC || shape is SteelColdFormedU || shape is SteelColdFormedZ || shape is SteelColdFormedZed || shape is SteelColdFormedSigma || shape is SteelColdFormedL || shape is SteelColdFormedLgen || shape is SteelColdFormedOmega || shape is SteelColdFormedCp)
 		{
@@ -189,35 +189,35 @@ internal static class ShapeCharacteristics
 	{
 		if (shape is SteelRolledI steelRolledI)
 		{
-			double section = Math.Abs(chars.Ix / (steelRolledI.Height / 2.0));
-			double section2 = Math.Abs(chars.Iy / (steelRolledI.Width / 2.0));
-			AssignBySymmetry(ref chars, polygons, section, section2);
+			double welX = Math.Abs(chars.Ix / (steelRolledI.Height / 2.0));
+			double welY = Math.Abs(chars.Iy / (steelRolledI.Width / 2.0));
+			AssignBySymmetry(ref chars, polygons, welX, welY);
 		}
 		else if (shape is SteelRolledRectangularHollowSection steelRolledRectangularHollowSection)
 		{
-			double section3 = Math.Abs(chars.Ix / (steelRolledRectangularHollowSection.Height / 2.0));
-			double section4 = Math.Abs(chars.Iy / (steelRolledRectangularHollowSection.Width / 2.0));
-			AssignBySymmetry(ref chars, polygons, section3, section4);
+			double welX = Math.Abs(chars.Ix / (steelRolledRectangularHollowSection.Height / 2.0));
+			double welY = Math.Abs(chars.Iy / (steelRolledRectangularHollowSection.Width / 2.0));
+			AssignBySymmetry(ref chars, polygons, welX, welY);
 		}
 		else if (shape is SteelRolledChannel steelRolledChannel)
 		{
 			RegionCharacteristics.RegionBounds regionBounds = RegionCharacteristics.Bounds(polygons);
-			double section5 = Math.Abs(chars.Ix / (steelRolledChannel.Height / 2.0));
-			double section6 = Math.Abs(chars.Iy / ExtremeFibre(Math.Max(Math.Abs(regionBounds.MaxX - chars.Cgx), Math.Abs(regionBounds.MinX - chars.Cgx))));
-			AssignBySymmetry(ref chars, polygons, section5, section6);
+			double welX = Math.Abs(chars.Ix / (steelRolledChannel.Height / 2.0));
+			double welY = Math.Abs(chars.Iy / ExtremeFibre(Math.Max(Math.Abs(regionBounds.MaxX - chars.Cgx), Math.Abs(regionBounds.MinX - chars.Cgx))));
+			AssignBySymmetry(ref chars, polygons, welX, welY);
 		}
 		else if (shape is SteelRolledT steelRolledT)
 		{
-			RegionCharacteristics.RegionBounds regionBounds2 = RegionCharacteristics.Bounds(polygons);
-			double section7 = Math.Abs(chars.Ix / ExtremeFibre(Math.Max(Math.Abs(regionBounds2.MaxY - chars.Cgy), Math.Abs(regionBounds2.MinY - chars.Cgy))));
-			double section8 = Math.Abs(chars.Iy / (steelRolledT.Width / 2.0));
-			AssignBySymmetry(ref chars, polygons, section7, section8);
+			RegionCharacteristics.RegionBounds regionBounds = RegionCharacteristics.Bounds(polygons);
+			double welX = Math.Abs(chars.Ix / ExtremeFibre(Math.Max(Math.Abs(regionBounds.MaxY - chars.Cgy), Math.Abs(regionBounds.MinY - chars.Cgy))));
+			double welY = Math.Abs(chars.Iy / (steelRolledT.Width / 2.0));
+			AssignBySymmetry(ref chars, polygons, welX, welY);
 		}
 		else if (shape is SteelRolledCircularHollowSection steelRolledCircularHollowSection)
 		{
-			double num = Math.Abs(chars.Ix / steelRolledCircularHollowSection.Radius);
-			chars.Wel1 = num;
-			chars.Wel2 = num;
+			double wel = Math.Abs(chars.Ix / steelRolledCircularHollowSection.Radius);
+			chars.Wel1 = wel;
+			chars.Wel2 = wel;
 			(chars.Wpl1, chars.Wpl2) = RegionCharacteristics.CalculateWplBothAxes(polygons);
 		}
 		else if (shape is SteelRolledRectangle steelRolledRectangle)
@@ -241,13 +241,13 @@ internal static class ShapeCharacteristics
 		}
 		else if (shape is SteelRolledCircularSection steelRolledCircularSection)
 		{
-			double num2 = steelRolledCircularSection.Diameter / 2.0;
-			chars.Wel1 = Math.Abs(chars.Ix / num2);
+			double radius = steelRolledCircularSection.Diameter / 2.0;
+			chars.Wel1 = Math.Abs(chars.Ix / radius);
 			chars.Wel2 = chars.Wel1;
 			// 4r/(3*pi) is the centroid distance of a half disc, so Wpl = 2 * (pi*r^2/2) *
 			// 4r/(3*pi) = 4r^3/3.
-			double num3 = 4.0 * num2 / (3.0 * Math.PI);
-			chars.Wpl1 = 2.0 * Math.PI * (num2 * num2) * 0.5 * num3;
+			double halfDiscArm = 4.0 * radius / (3.0 * Math.PI);
+			chars.Wpl1 = 2.0 * Math.PI * (radius * radius) * 0.5 * halfDiscArm;
 			chars.Wpl2 = chars.Wpl1;
 		}
 		else if (shape is SteelRolledAngle)
@@ -260,63 +260,63 @@ internal static class ShapeCharacteristics
 			double flangeWidth = steelWeldedI.FlangeWidth;
 			double webHeight = steelWeldedI.WebHeight;
 			double webThickness = steelWeldedI.WebThickness;
-			double num4 = flangeThickness * flangeWidth * (webHeight + flangeThickness) + webHeight * webThickness * (webHeight / 4.0);
-			double num5 = 2.0 * flangeThickness * flangeWidth * flangeWidth / 4.0;
-			double num6 = chars.Ix / (flangeThickness + webHeight / 2.0);
-			double num7 = chars.Iy / (flangeWidth / 2.0);
+			double wplX = flangeThickness * flangeWidth * (webHeight + flangeThickness) + webHeight * webThickness * (webHeight / 4.0);
+			double wplY = 2.0 * flangeThickness * flangeWidth * flangeWidth / 4.0;
+			double welX = chars.Ix / (flangeThickness + webHeight / 2.0);
+			double welY = chars.Iy / (flangeWidth / 2.0);
 			if (IsAlphaZero(in chars))
 			{
-				chars.Wpl1 = num4;
-				chars.Wpl2 = num5;
-				chars.Wel1 = num6;
-				chars.Wel2 = num7;
+				chars.Wpl1 = wplX;
+				chars.Wpl2 = wplY;
+				chars.Wel1 = welX;
+				chars.Wel2 = welY;
 			}
 			else
 			{
-				chars.Wpl2 = num4;
-				chars.Wpl1 = num5;
-				chars.Wel2 = num6;
-				chars.Wel1 = num7;
+				chars.Wpl2 = wplX;
+				chars.Wpl1 = wplY;
+				chars.Wel2 = welX;
+				chars.Wel1 = welY;
 			}
 		}
 		else if (shape is SteelWeldedT steelWeldedT)
 		{
-			double flangeThickness2 = steelWeldedT.FlangeThickness;
-			double flangeWidth2 = steelWeldedT.FlangeWidth;
-			double webHeight2 = steelWeldedT.WebHeight;
-			double webThickness2 = steelWeldedT.WebThickness;
+			double flangeThickness = steelWeldedT.FlangeThickness;
+			double flangeWidth = steelWeldedT.FlangeWidth;
+			double webHeight = steelWeldedT.WebHeight;
+			double webThickness = steelWeldedT.WebThickness;
 			ReadOnlySpan<(double, double)> rectangles = (stackalloc[]
 			{
-				(flangeWidth2, flangeThickness2),
-				(webThickness2, webHeight2)
+				(flangeWidth, flangeThickness),
+				(webThickness, webHeight)
 			});
-			double item = CalculateWplStacked(rectangles);
+			double wplX = CalculateWplStacked(rectangles);
 			// About the weak axis the T is stacked sideways: flange outstand, web plus flange,
 			// flange outstand.
-			ReadOnlySpan<(double, double)> rectangles2 = (stackalloc[]
+			ReadOnlySpan<(double, double)> weakAxisRectangles = (stackalloc[]
 			{
-				(flangeThickness2, (flangeWidth2 - webThickness2) / 2.0),
-				(webHeight2 + flangeThickness2, webThickness2),
-				(flangeThickness2, (flangeWidth2 - webThickness2) / 2.0)
+				(flangeThickness, (flangeWidth - webThickness) / 2.0),
+				(webHeight + flangeThickness, webThickness),
+				(flangeThickness, (flangeWidth - webThickness) / 2.0)
 			});
-			double item2 = CalculateWplStacked(rectangles2);
+			double wplY = CalculateWplStacked(weakAxisRectangles);
 			RegionCharacteristics.RegionBounds regionBounds = RegionCharacteristics.Bounds(polygons);
-			double val = Math.Max(Math.Abs(regionBounds.MaxY - chars.Cgy), Math.Abs(regionBounds.MinY - chars.Cgy));
-			double section = Math.Abs(chars.Ix / ExtremeFibre(val));
-			double section2 = Math.Abs(chars.Iy / (flangeWidth2 / 2.0));
+			double extremeY = Math.Max(Math.Abs(regionBounds.MaxY - chars.Cgy), Math.Abs(regionBounds.MinY - chars.Cgy));
+			double welX = Math.Abs(chars.Ix / ExtremeFibre(extremeY));
+			double welY = Math.Abs(chars.Iy / (flangeWidth / 2.0));
 			if (IsAlphaZero(in chars))
 			{
-				chars.Wpl1 = item;
-				chars.Wpl2 = item2;
-				chars.Wel1 = section;
-				chars.Wel2 = section2;
+				chars.Wpl1 = wplX;
+				chars.Wpl2 = wplY;
+				chars.Wel1 = welX;
+				chars.Wel2 = welY;
 			}
 			else
 			{
-				chars.Wpl2 = item;
-				chars.Wpl1 = item2;
-				chars.Wel2 = section;
-				chars.Wel1 = section2;
+				chars.Wpl2 = wplX;
+				chars.Wpl1 = wplY;
+				chars.Wel2 = welX;
+				chars.Wel1 = welY;
 			}
 		}
 		else if (shape is SteelWeldedAsymI steelWeldedAsymI)
@@ -325,35 +325,35 @@ internal static class ShapeCharacteristics
 			double topFlangeWidth = steelWeldedAsymI.TopFlangeWidth;
 			double bottomFlangeThickness = steelWeldedAsymI.BottomFlangeThickness;
 			double bottomFlangeWidth = steelWeldedAsymI.BottomFlangeWidth;
-			double webHeight3 = steelWeldedAsymI.WebHeight;
-			double webThickness3 = steelWeldedAsymI.WebThickness;
-			ReadOnlySpan<(double, double)> rectangles3 = (stackalloc[]
+			double webHeight = steelWeldedAsymI.WebHeight;
+			double webThickness = steelWeldedAsymI.WebThickness;
+			ReadOnlySpan<(double, double)> rectangles = (stackalloc[]
 			{
 				(topFlangeWidth, topFlangeThickness),
-				(webThickness3, webHeight3),
+				(webThickness, webHeight),
 				(bottomFlangeWidth, bottomFlangeThickness)
 			});
-			double item3 = CalculateWplStacked(rectangles3);
-			double item4 = topFlangeThickness * topFlangeWidth * topFlangeWidth / 4.0 + bottomFlangeThickness * bottomFlangeWidth * bottomFlangeWidth / 4.0 + webHeight3 * webThickness3 * webThickness3 / 4.0;
-			RegionCharacteristics.RegionBounds regionBounds2 = RegionCharacteristics.Bounds(polygons);
-			double val2 = Math.Max(Math.Abs(regionBounds2.MaxY - chars.Cgy), Math.Abs(regionBounds2.MinY - chars.Cgy));
-			double section3 = Math.Abs(chars.Ix / ExtremeFibre(val2));
+			double wplX = CalculateWplStacked(rectangles);
+			double wplY = topFlangeThickness * topFlangeWidth * topFlangeWidth / 4.0 + bottomFlangeThickness * bottomFlangeWidth * bottomFlangeWidth / 4.0 + webHeight * webThickness * webThickness / 4.0;
+			RegionCharacteristics.RegionBounds regionBounds = RegionCharacteristics.Bounds(polygons);
+			double extremeY = Math.Max(Math.Abs(regionBounds.MaxY - chars.Cgy), Math.Abs(regionBounds.MinY - chars.Cgy));
+			double welX = Math.Abs(chars.Ix / ExtremeFibre(extremeY));
 			// The elastic modulus about the weak axis uses the half-width of the wider flange as
 			// the extreme fibre.
-			double section4 = Math.Abs(chars.Iy / Math.Max(bottomFlangeWidth / 2.0, topFlangeWidth / 2.0));
+			double welY = Math.Abs(chars.Iy / Math.Max(bottomFlangeWidth / 2.0, topFlangeWidth / 2.0));
 			if (IsAlphaZero(in chars))
 			{
-				chars.Wpl1 = item3;
-				chars.Wpl2 = item4;
-				chars.Wel1 = section3;
-				chars.Wel2 = section4;
+				chars.Wpl1 = wplX;
+				chars.Wpl2 = wplY;
+				chars.Wel1 = welX;
+				chars.Wel2 = welY;
 			}
 			else
 			{
-				chars.Wpl2 = item3;
-				chars.Wpl1 = item4;
-				chars.Wel2 = section3;
-				chars.Wel1 = section4;
+				chars.Wpl2 = wplX;
+				chars.Wpl1 = wplY;
+				chars.Wel2 = welX;
+				chars.Wel1 = welY;
 			}
 		}
 		else if (shape is GeneralColdFormed || shape is SteelColdFormedC || shape is SteelColdFormedU || shape is SteelColdFormedZ || shape is SteelColdFormedZed || shape is SteelColdFormedSigma || shape is SteelColdFormedL || shape is SteelColdFormedLgen || shape is SteelColdFormedOmega || shape is SteelColdFormedCp || shape is SteelColdFormedRegPolygon)
@@ -362,9 +362,9 @@ internal static class ShapeCharacteristics
 		}
 		else if (shape is SteelColdFormedRhs steelColdFormedRhs)
 		{
-			double section5 = Math.Abs(chars.Ix / (steelColdFormedRhs.Height / 2.0));
-			double section6 = Math.Abs(chars.Iy / (steelColdFormedRhs.Width / 2.0));
-			AssignBySymmetry(ref chars, polygons, section5, section6);
+			double welX = Math.Abs(chars.Ix / (steelColdFormedRhs.Height / 2.0));
+			double welY = Math.Abs(chars.Iy / (steelColdFormedRhs.Width / 2.0));
+			AssignBySymmetry(ref chars, polygons, welX, welY);
 		}
 	}
 
@@ -374,127 +374,126 @@ internal static class ShapeCharacteristics
 		{
 			// Ratio is long side over short side, so it is always at least 1. Example: 100 x 20
 			// gives ratio 5, beta 0.291, and It = 0.291 * 100 * 20^3 = 232800.
-			double val = Math.Max(steelRolledRectangle.Width, steelRolledRectangle.Height);
-			double val2 = Math.Min(steelRolledRectangle.Width, steelRolledRectangle.Height);
-			chars.It = RectangleTorsionBeta(val / val2) * val * (val2 * val2 * val2);
+			double longSide = Math.Max(steelRolledRectangle.Width, steelRolledRectangle.Height);
+			double shortSide = Math.Min(steelRolledRectangle.Width, steelRolledRectangle.Height);
+			chars.It = RectangleTorsionBeta(longSide / shortSide) * longSide * (shortSide * shortSide * shortSide);
 		}
 		else if (shape is SteelRolledCircularSection steelRolledCircularSection)
 		{
-			double num = steelRolledCircularSection.Diameter / 2.0;
-			double num2 = num * num;
-			chars.It = Math.PI * (num2 * num2) * 0.5;
+			double radius = steelRolledCircularSection.Diameter / 2.0;
+			double radiusSquared = radius * radius;
+			chars.It = Math.PI * (radiusSquared * radiusSquared) * 0.5;
 		}
 		else if (shape is SteelRolledChannel steelRolledChannel)
 		{
-			double num3 = steelRolledChannel.Height - steelRolledChannel.FlangeThickness;
+			double flangeDistance = steelRolledChannel.Height - steelRolledChannel.FlangeThickness;
 			double e = steelRolledChannel.Width - steelRolledChannel.WebThickness * 0.5;
 			double webThickness = steelRolledChannel.WebThickness;
 			double flangeThickness = steelRolledChannel.FlangeThickness;
 			// Open thin-walled sum of b*t^3/3, with the web measured between flange mid-lines.
-			chars.It = (2.0 * steelRolledChannel.Width * (flangeThickness * flangeThickness * flangeThickness) + num3 * (webThickness * webThickness * webThickness)) / 3.0;
-			double num4 = 1.0 / (2.0 + num3 * webThickness / (3.0 * e * flangeThickness));
-			chars.Iw = num3 * num3 * (e * e * e) * flangeThickness * ((1.0 - 3.0 * num4) / 6.0 + num4 * num4 / 2.0 * (1.0 + num3 * webThickness / (6.0 * e * flangeThickness)));
+			chars.It = (2.0 * steelRolledChannel.Width * (flangeThickness * flangeThickness * flangeThickness) + flangeDistance * (webThickness * webThickness * webThickness)) / 3.0;
+			double shearCentreRatio = 1.0 / (2.0 + flangeDistance * webThickness / (3.0 * e * flangeThickness));
+			chars.Iw = flangeDistance * flangeDistance * (e * e * e) * flangeThickness * ((1.0 - 3.0 * shearCentreRatio) / 6.0 + shearCentreRatio * shearCentreRatio / 2.0 * (1.0 + flangeDistance * webThickness / (6.0 * e * flangeThickness)));
 		}
 		else if (shape is SteelRolledAngle steelRolledAngle)
 		{
 			double thickness = steelRolledAngle.Thickness;
-			double num5 = steelRolledAngle.Width - thickness / 2.0;
-			double num6 = steelRolledAngle.Height - thickness / 2.0;
-			chars.It = (num6 + num5) * (thickness * thickness * thickness) / 3.0;
+			double legWidth = steelRolledAngle.Width - thickness / 2.0;
+			double legHeight = steelRolledAngle.Height - thickness / 2.0;
+			chars.It = (legHeight + legWidth) * (thickness * thickness * thickness) / 3.0;
 			chars.Iw = 0.0;
 		}
 		else if (shape is SteelRolledI steelRolledI)
 		{
-			double num7 = steelRolledI.Height - steelRolledI.FlangeThickness;
+			double flangeDistance = steelRolledI.Height - steelRolledI.FlangeThickness;
 			double width = steelRolledI.Width;
-			double webThickness2 = steelRolledI.WebThickness;
-			double flangeThickness2 = steelRolledI.FlangeThickness;
-			chars.It = (2.0 * width * flangeThickness2 * flangeThickness2 * flangeThickness2 + num7 * webThickness2 * webThickness2 * webThickness2) / 3.0;
-			chars.Iw = num7 * num7 * width * width * width * flangeThickness2 / 24.0;
+			double webThickness = steelRolledI.WebThickness;
+			double flangeThickness = steelRolledI.FlangeThickness;
+			chars.It = (2.0 * width * flangeThickness * flangeThickness * flangeThickness + flangeDistance * webThickness * webThickness * webThickness) / 3.0;
+			chars.Iw = flangeDistance * flangeDistance * width * width * width * flangeThickness / 24.0;
 		}
 		else if (shape is SteelRolledT steelRolledT)
 		{
-			double num8 = steelRolledT.Height - steelRolledT.FlangeThickness * 0.5;
-			double width2 = steelRolledT.Width;
-			double webThickness3 = steelRolledT.WebThickness;
-			double flangeThickness3 = steelRolledT.FlangeThickness;
-			chars.It = (width2 * (flangeThickness3 * flangeThickness3 * flangeThickness3) + num8 * (webThickness3 * webThickness3 * webThickness3)) / 3.0;
-			chars.Iw = width2 * width2 * width2 * (flangeThickness3 * flangeThickness3 * flangeThickness3) / 144.0 + num8 * num8 * num8 * (webThickness3 * webThickness3 * webThickness3) / 36.0;
+			double webLength = steelRolledT.Height - steelRolledT.FlangeThickness * 0.5;
+			double width = steelRolledT.Width;
+			double webThickness = steelRolledT.WebThickness;
+			double flangeThickness = steelRolledT.FlangeThickness;
+			chars.It = (width * (flangeThickness * flangeThickness * flangeThickness) + webLength * (webThickness * webThickness * webThickness)) / 3.0;
+			chars.Iw = width * width * width * (flangeThickness * flangeThickness * flangeThickness) / 144.0 + webLength * webLength * webLength * (webThickness * webThickness * webThickness) / 36.0;
 		}
 		else if (shape is SteelRolledRectangularHollowSection steelRolledRectangularHollowSection)
 		{
-			// Bredt's closed-section formula It = 4*Am^2 / (perimeter/t). num9 is the mid-line
+			// Bredt's closed-section formula It = 4*Am^2 / (perimeter/t). perimeterOverThickness is the mid-line
 			// perimeter over thickness, with straight sides shortened by the corners and a
-			// quarter-circle at each corner. num12 is the area enclosed by the mid-line, minus the
+			// quarter-circle at each corner. enclosedArea is the area enclosed by the mid-line, minus the
 			// square-corner excess over the rounded corners. The radius is floored at 0.0001 so a
 			// zero radius still gives a finite corner arc.
-			double val = Math.Max(steelRolledRectangularHollowSection.InnerRadius, 0.0001);
-			double num9 = 2.0 * (steelRolledRectangularHollowSection.Height - 2.0 * steelRolledRectangularHollowSection.Thickness - 2.0 * val) / steelRolledRectangularHollowSection.Thickness + 2.0 * (steelRolledRectangularHollowSection.Width - 2.0 * steelRolledRectangularHollowSection.Thickness - 2.0 * val) / steelRolledRectangularHollowSection.Thickness + Math.PI * (steelRolledRectangularHollowSection.Thickness + 2.0 * val) / steelRolledRectangularHollowSection.Thickness;
-			double num10 = steelRolledRectangularHollowSection.Thickness + 2.0 * val;
-			double num11 = steelRolledRectangularHollowSection.Thickness * 0.5 + val;
-			double num12 = (steelRolledRectangularHollowSection.Width - steelRolledRectangularHollowSection.Thickness) * (steelRolledRectangularHollowSection.Height - steelRolledRectangularHollowSection.Thickness) - (num10 * num10 - Math.PI * (num11 * num11));
-			chars.It = 4.0 * (num12 * num12) / num9;
+			double radius = Math.Max(steelRolledRectangularHollowSection.InnerRadius, 0.0001);
+			double perimeterOverThickness = 2.0 * (steelRolledRectangularHollowSection.Height - 2.0 * steelRolledRectangularHollowSection.Thickness - 2.0 * radius) / steelRolledRectangularHollowSection.Thickness + 2.0 * (steelRolledRectangularHollowSection.Width - 2.0 * steelRolledRectangularHollowSection.Thickness - 2.0 * radius) / steelRolledRectangularHollowSection.Thickness + Math.PI * (steelRolledRectangularHollowSection.Thickness + 2.0 * radius) / steelRolledRectangularHollowSection.Thickness;
+			double cornerSquare = steelRolledRectangularHollowSection.Thickness + 2.0 * radius;
+			double cornerRadius = steelRolledRectangularHollowSection.Thickness * 0.5 + radius;
+			double enclosedArea = (steelRolledRectangularHollowSection.Width - steelRolledRectangularHollowSection.Thickness) * (steelRolledRectangularHollowSection.Height - steelRolledRectangularHollowSection.Thickness) - (cornerSquare * cornerSquare - Math.PI * (cornerRadius * cornerRadius));
+			chars.It = 4.0 * (enclosedArea * enclosedArea) / perimeterOverThickness;
 			chars.Iw = 0.0;
 		}
 		else if (shape is SteelRolledCircularHollowSection steelRolledCircularHollowSection)
 		{
 			// Closed thin tube: It = 4*Am^2 / (2*pi*rm/t), where rm is the mid-line radius and Am
 			// = pi*rm^2.
-			double num13 = Math.PI * (2.0 * steelRolledCircularHollowSection.Radius - steelRolledCircularHollowSection.Thickness) / steelRolledCircularHollowSection.Thickness;
-			double num14 = steelRolledCircularHollowSection.Radius - steelRolledCircularHollowSection.Thickness * 0.5;
-			double num15 = Math.PI * (num14 * num14);
-			chars.It = 4.0 * (num15 * num15) / num13;
+			double perimeterOverThickness = Math.PI * (2.0 * steelRolledCircularHollowSection.Radius - steelRolledCircularHollowSection.Thickness) / steelRolledCircularHollowSection.Thickness;
+			double midRadius = steelRolledCircularHollowSection.Radius - steelRolledCircularHollowSection.Thickness * 0.5;
+			double enclosedArea = Math.PI * (midRadius * midRadius);
+			chars.It = 4.0 * (enclosedArea * enclosedArea) / perimeterOverThickness;
 			chars.Iw = 0.0;
 		}
 		else if (shape is SteelColdFormedRhs steelColdFormedRhs)
 		{
-			double val3 = Math.Max(steelColdFormedRhs.InnerRadius, 0.0001);
-			double num16 = 2.0 * (steelColdFormedRhs.Height - 2.0 * steelColdFormedRhs.Thickness - 2.0 * val3) / steelColdFormedRhs.Thickness + 2.0 * (steelColdFormedRhs.Width - 2.0 * steelColdFormedRhs.Thickness - 2.0 * val3) / steelColdFormedRhs.Thickness + Math.PI * (steelColdFormedRhs.Thickness + 2.0 * val3) / steelColdFormedRhs.Thickness;
-			double num17 = steelColdFormedRhs.Thickness + 2.0 * val3;
-			double num18 = steelColdFormedRhs.Thickness * 0.5 + val3;
-			double num19 = (steelColdFormedRhs.Width - steelColdFormedRhs.Thickness) * (steelColdFormedRhs.Height - steelColdFormedRhs.Thickness) - (num17 * num17 - Math.PI * (num18 * num18));
-			chars.It = 4.0 * (num19 * num19) / num16;
+			double radius = Math.Max(steelColdFormedRhs.InnerRadius, 0.0001);
+			double perimeterOverThickness = 2.0 * (steelColdFormedRhs.Height - 2.0 * steelColdFormedRhs.Thickness - 2.0 * radius) / steelColdFormedRhs.Thickness + 2.0 * (steelColdFormedRhs.Width - 2.0 * steelColdFormedRhs.Thickness - 2.0 * radius) / steelColdFormedRhs.Thickness + Math.PI * (steelColdFormedRhs.Thickness + 2.0 * radius) / steelColdFormedRhs.Thickness;
+			double cornerSquare = steelColdFormedRhs.Thickness + 2.0 * radius;
+			double cornerRadius = steelColdFormedRhs.Thickness * 0.5 + radius;
+			double enclosedArea = (steelColdFormedRhs.Width - steelColdFormedRhs.Thickness) * (steelColdFormedRhs.Height - steelColdFormedRhs.Thickness) - (cornerSquare * cornerSquare - Math.PI * (cornerRadius * cornerRadius));
+			chars.It = 4.0 * (enclosedArea * enclosedArea) / perimeterOverThickness;
 			chars.Iw = 0.0;
 		}
 		else if (shape is SteelWeldedI steelWeldedI)
 		{
-			double num20 = steelWeldedI.WebThickness;
-			double num21 = steelWeldedI.FlangeThickness;
-			double num22 = num20 * num20;
-			double num23 = num21 * num21;
-			double num24 = -0.042 + 0.2204 * num20 / num21 - 0.0725 * num22 / num23;
-			double num25 = (num23 + 0.25 * num22) / num21;
+			double webThickness = steelWeldedI.WebThickness;
+			double flangeThickness = steelWeldedI.FlangeThickness;
+			double webThicknessSquared = webThickness * webThickness;
+			double flangeThicknessSquared = flangeThickness * flangeThickness;
+			double junctionFactor = -0.042 + 0.2204 * webThickness / flangeThickness - 0.0725 * webThicknessSquared / flangeThicknessSquared;
+			double junctionSize = (flangeThicknessSquared + 0.25 * webThicknessSquared) / flangeThickness;
 			// Flange and web b*t^3/3 terms, plus a correction for the two web-flange junctions.
-			// num24 is the junction factor and num25 is the junction size.
-			chars.It = 2.0 / 3.0 * steelWeldedI.FlangeWidth * (num23 * num21) + 1.0 / 3.0 * steelWeldedI.WebHeight * (num22 * num20) + 2.0 * num24 * (num25 * num25 * (num25 * num25)) - 0.42 * (num23 * num23);
-			double num26 = steelWeldedI.WebHeight + num21;
+			chars.It = 2.0 / 3.0 * steelWeldedI.FlangeWidth * (flangeThicknessSquared * flangeThickness) + 1.0 / 3.0 * steelWeldedI.WebHeight * (webThicknessSquared * webThickness) + 2.0 * junctionFactor * (junctionSize * junctionSize * (junctionSize * junctionSize)) - 0.42 * (flangeThicknessSquared * flangeThicknessSquared);
+			double flangeDistance = steelWeldedI.WebHeight + flangeThickness;
 			// Iw = Iy * hs^2 / 4, with hs the distance between flange mid-planes. This reads
 			// chars.Iy, so integration must already have run.
-			chars.Iw = chars.Iy * (num26 * num26) / 4.0;
+			chars.Iw = chars.Iy * (flangeDistance * flangeDistance) / 4.0;
 		}
 		else if (shape is SteelWeldedT steelWeldedT)
 		{
-			double num27 = steelWeldedT.WebHeight + steelWeldedT.FlangeThickness / 2.0;
-			double flangeThickness4 = steelWeldedT.FlangeThickness;
-			double webThickness4 = steelWeldedT.WebThickness;
-			chars.It = 1.0 / 3.0 * (steelWeldedT.FlangeWidth * (flangeThickness4 * flangeThickness4 * flangeThickness4) + num27 * (webThickness4 * webThickness4 * webThickness4));
+			double webLength = steelWeldedT.WebHeight + steelWeldedT.FlangeThickness / 2.0;
+			double flangeThickness = steelWeldedT.FlangeThickness;
+			double webThickness = steelWeldedT.WebThickness;
+			chars.It = 1.0 / 3.0 * (steelWeldedT.FlangeWidth * (flangeThickness * flangeThickness * flangeThickness) + webLength * (webThickness * webThickness * webThickness));
 			chars.Iw = 0.0;
 		}
 		else if (shape is SteelWeldedAsymI steelWeldedAsymI)
 		{
 			double topFlangeThickness = steelWeldedAsymI.TopFlangeThickness;
 			double bottomFlangeThickness = steelWeldedAsymI.BottomFlangeThickness;
-			double webThickness5 = steelWeldedAsymI.WebThickness;
+			double webThickness = steelWeldedAsymI.WebThickness;
 			double topFlangeWidth = steelWeldedAsymI.TopFlangeWidth;
 			double bottomFlangeWidth = steelWeldedAsymI.BottomFlangeWidth;
-			double num28 = steelWeldedAsymI.WebHeight + topFlangeThickness / 2.0 + bottomFlangeThickness / 2.0;
-			chars.It = 1.0 / 3.0 * (topFlangeWidth * (topFlangeThickness * topFlangeThickness * topFlangeThickness) + bottomFlangeWidth * (bottomFlangeThickness * bottomFlangeThickness * bottomFlangeThickness) + num28 * (webThickness5 * webThickness5 * webThickness5));
-			double num29 = topFlangeWidth / bottomFlangeWidth;
+			double flangeDistance = steelWeldedAsymI.WebHeight + topFlangeThickness / 2.0 + bottomFlangeThickness / 2.0;
+			chars.It = 1.0 / 3.0 * (topFlangeWidth * (topFlangeThickness * topFlangeThickness * topFlangeThickness) + bottomFlangeWidth * (bottomFlangeThickness * bottomFlangeThickness * bottomFlangeThickness) + flangeDistance * (webThickness * webThickness * webThickness));
+			double widthRatio = topFlangeWidth / bottomFlangeWidth;
 			// Share of the warping taken by the top flange, from the ratio of flange lateral
 			// stiffnesses (b^3 * t). Equal flanges give 0.5, which reduces to the symmetric hs^2 *
 			// t * b^3 / 24.
-			double num30 = 1.0 / (1.0 + num29 * num29 * num29 * (topFlangeThickness / bottomFlangeThickness));
-			chars.Iw = num28 * num28 * topFlangeThickness * (topFlangeWidth * topFlangeWidth * topFlangeWidth) * num30 / 12.0;
+			double topFlangeShare = 1.0 / (1.0 + widthRatio * widthRatio * widthRatio * (topFlangeThickness / bottomFlangeThickness));
+			chars.Iw = flangeDistance * flangeDistance * topFlangeThickness * (topFlangeWidth * topFlangeWidth * topFlangeWidth) * topFlangeShare / 12.0;
 		}
 	}
 
@@ -511,28 +510,28 @@ internal static class ShapeCharacteristics
 			chars.x0 = 0.0;
 			chars.y0 = 0.0;
 			(double wx, double wy) tuple = RegionCharacteristics.CalculateWplBothAxes(polygons);
-			double item = tuple.wx;
-			double item2 = tuple.wy;
+			double wplX = tuple.wx;
+			double wplY = tuple.wy;
 			RegionCharacteristics.RegionBounds regionBounds = RegionCharacteristics.Bounds(polygons);
-			double val = Math.Max(Math.Abs(regionBounds.MaxY - chars.Cgy), Math.Abs(regionBounds.MinY - chars.Cgy));
-			double val2 = Math.Max(Math.Abs(regionBounds.MaxX - chars.Cgx), Math.Abs(regionBounds.MinX - chars.Cgx));
-			double num = Math.Abs(chars.Ix / ExtremeFibre(val));
-			double num2 = Math.Abs(chars.Iy / ExtremeFibre(val2));
+			double extremeY = Math.Max(Math.Abs(regionBounds.MaxY - chars.Cgy), Math.Abs(regionBounds.MinY - chars.Cgy));
+			double extremeX = Math.Max(Math.Abs(regionBounds.MaxX - chars.Cgx), Math.Abs(regionBounds.MinX - chars.Cgx));
+			double welX = Math.Abs(chars.Ix / ExtremeFibre(extremeY));
+			double welY = Math.Abs(chars.Iy / ExtremeFibre(extremeX));
 			if (IsComposedAlphaZero(in chars))
 			{
-				chars.Wpl1 = item;
-				chars.Wpl2 = item2;
-				chars.Wel1 = num;
-				chars.Wel2 = num2;
+				chars.Wpl1 = wplX;
+				chars.Wpl2 = wplY;
+				chars.Wel1 = welX;
+				chars.Wel2 = welY;
 				chars.Av1 = characteristics.Av1 * 2.0;
 				chars.Av2 = characteristics.Av2 * 2.0;
 			}
 			else
 			{
-				chars.Wpl1 = item2;
-				chars.Wpl2 = item;
-				chars.Wel1 = num2;
-				chars.Wel2 = num;
+				chars.Wpl1 = wplY;
+				chars.Wpl2 = wplX;
+				chars.Wel1 = welY;
+				chars.Wel2 = welX;
 				chars.Av1 = characteristics.Av2 * 2.0;
 				chars.Av2 = characteristics.Av1 * 2.0;
 			}
@@ -555,55 +554,55 @@ internal static class ShapeCharacteristics
 					Height = steelRolledAngle.Width
 				};
 			}
-			CharacteristicsData characteristics2 = CalculateData(steelRolledAngle);
-			double num3 = SingleProfileOffsetX(polygons, chars.Cgx);
+			CharacteristicsData characteristics = CalculateData(steelRolledAngle);
+			double offsetX = SingleProfileOffsetX(polygons, chars.Cgx);
 			double thickness = steelRolledAngle.Thickness;
 			double width = steelRolledAngle.Width;
 			double height = steelRolledAngle.Height;
-			chars.It = characteristics2.It * 2.0;
-			chars.Iw = characteristics2.Iw * 2.0;
+			chars.It = characteristics.It * 2.0;
+			chars.Iw = characteristics.Iw * 2.0;
 			chars.x0 = 0.0;
-			chars.y0 = characteristics2.y0;
+			chars.y0 = characteristics.y0;
 			// 0.9 * (leg - t) * t per leg, the same rule used for single angles, doubled for two
 			// angles.
-			double val3 = 0.9 * (width - thickness) * thickness;
-			double num4 = 0.9 * (height - thickness) * thickness;
+			double shearAreaY = 0.9 * (width - thickness) * thickness;
+			double shearAreaZ = 0.9 * (height - thickness) * thickness;
 			ReadOnlySpan<(double, double)> rectangles = (stackalloc[]
 			{
 				(2.0 * thickness, height - thickness),
 				(2.0 * width, thickness)
 			});
-			double item3 = CalculateWplStacked(rectangles);
+			double wplX = CalculateWplStacked(rectangles);
 			// Plastic modulus about the axis between the profiles: each profile's whole area acts
 			// at its own centroid's distance from the pair's centroid.
-			double wplOfCombined = Math.Abs(characteristics2.A * num3) * 2.0;
-			RegionCharacteristics.RegionBounds regionBounds2 = RegionCharacteristics.Bounds(polygons);
-			double val4 = Math.Max(Math.Abs(regionBounds2.MaxY - chars.Cgy), Math.Abs(regionBounds2.MinY - chars.Cgy));
-			double val5 = Math.Max(Math.Abs(regionBounds2.MaxX - chars.Cgx), Math.Abs(regionBounds2.MinX - chars.Cgx));
-			double num5 = Math.Abs(chars.Ix / ExtremeFibre(val4));
-			double num6 = Math.Abs(chars.Iy / ExtremeFibre(val5));
+			double wplOfCombined = Math.Abs(characteristics.A * offsetX) * 2.0;
+			RegionCharacteristics.RegionBounds regionBounds = RegionCharacteristics.Bounds(polygons);
+			double extremeY = Math.Max(Math.Abs(regionBounds.MaxY - chars.Cgy), Math.Abs(regionBounds.MinY - chars.Cgy));
+			double extremeX = Math.Max(Math.Abs(regionBounds.MaxX - chars.Cgx), Math.Abs(regionBounds.MinX - chars.Cgx));
+			double welX = Math.Abs(chars.Ix / ExtremeFibre(extremeY));
+			double welY = Math.Abs(chars.Iy / ExtremeFibre(extremeX));
 			if (IsComposedAlphaZero(in chars))
 			{
-				chars.Wpl1 = item3;
+				chars.Wpl1 = wplX;
 				chars.Wpl2 = wplOfCombined;
-				chars.Wel1 = num5;
-				chars.Wel2 = num6;
-				chars.Av1 = val3 * 2.0;
-				chars.Av2 = num4 * 2.0;
+				chars.Wel1 = welX;
+				chars.Wel2 = welY;
+				chars.Av1 = shearAreaY * 2.0;
+				chars.Av2 = shearAreaZ * 2.0;
 			}
 			else
 			{
-				chars.Wpl2 = item3;
+				chars.Wpl2 = wplX;
 				chars.Wpl1 = wplOfCombined;
-				chars.Wel2 = num5;
-				chars.Wel1 = num6;
-				chars.Av1 = num4 * 2.0;
-				chars.Av2 = val3 * 2.0;
+				chars.Wel2 = welX;
+				chars.Wel1 = welY;
+				chars.Av1 = shearAreaZ * 2.0;
+				chars.Av2 = shearAreaY * 2.0;
 			}
 		}
 		else if (shape is SteelRolledTICut steelRolledTICut)
 		{
-			SteelRolledT shape2 = new SteelRolledT
+			SteelRolledT tShape = new SteelRolledT
 			{
 				Width = ((ComposedShapeBase<SteelRolledI>)steelRolledTICut).Subshape.Width,
 				Height = steelRolledTICut.CutHeight,
@@ -615,46 +614,46 @@ internal static class ShapeCharacteristics
 				WebEdgeRadius = 0.0001,
 				MirrorY = steelRolledTICut.MirrorY
 			};
-			ApplyShearArea(shape2, ref chars);
-			ApplyShearCentre(shape2, polygons, ref chars);
-			ApplySectionModulus(shape2, polygons, ref chars);
-			ApplyTorsion(shape2, ref chars);
+			ApplyShearArea(tShape, ref chars);
+			ApplyShearCentre(tShape, polygons, ref chars);
+			ApplySectionModulus(tShape, polygons, ref chars);
+			ApplyTorsion(tShape, ref chars);
 			chars.Iw = 0.0;
 		}
 		else if (shape is SteelRolledDoubleU steelRolledDoubleU)
 		{
-			CharacteristicsData characteristics3 = CalculateData(((ComposedShapeBase<SteelRolledChannel>)steelRolledDoubleU).Subshape);
-			double num7 = SingleProfileOffsetX(polygons, chars.Cgx);
-			chars.It = characteristics3.It * 2.0;
-			chars.Iw = characteristics3.Iw * 2.0;
+			CharacteristicsData characteristics = CalculateData(((ComposedShapeBase<SteelRolledChannel>)steelRolledDoubleU).Subshape);
+			double offsetX = SingleProfileOffsetX(polygons, chars.Cgx);
+			chars.It = characteristics.It * 2.0;
+			chars.Iw = characteristics.Iw * 2.0;
 			chars.x0 = 0.0;
 			chars.y0 = 0.0;
 			// Twice one channel's Wpl1 is taken as the pair's plastic modulus about the axis both
 			// channels share.
-			double val6 = characteristics3.Wpl1 * 2.0;
-			double val7 = Math.Abs(characteristics3.A * num7) * 2.0;
-			RegionCharacteristics.RegionBounds regionBounds3 = RegionCharacteristics.Bounds(polygons);
-			double val8 = Math.Max(Math.Abs(regionBounds3.MaxY - chars.Cgy), Math.Abs(regionBounds3.MinY - chars.Cgy));
-			double val9 = Math.Max(Math.Abs(regionBounds3.MaxX - chars.Cgx), Math.Abs(regionBounds3.MinX - chars.Cgx));
-			double num8 = Math.Abs(chars.Ix / ExtremeFibre(val8));
-			double num9 = Math.Abs(chars.Iy / ExtremeFibre(val9));
+			double wplX = characteristics.Wpl1 * 2.0;
+			double wplY = Math.Abs(characteristics.A * offsetX) * 2.0;
+			RegionCharacteristics.RegionBounds regionBounds = RegionCharacteristics.Bounds(polygons);
+			double extremeY = Math.Max(Math.Abs(regionBounds.MaxY - chars.Cgy), Math.Abs(regionBounds.MinY - chars.Cgy));
+			double extremeX = Math.Max(Math.Abs(regionBounds.MaxX - chars.Cgx), Math.Abs(regionBounds.MinX - chars.Cgx));
+			double welX = Math.Abs(chars.Ix / ExtremeFibre(extremeY));
+			double welY = Math.Abs(chars.Iy / ExtremeFibre(extremeX));
 			if (IsComposedAlphaZero(in chars))
 			{
-				chars.Wpl1 = val6;
-				chars.Wpl2 = val7;
-				chars.Wel1 = num8;
-				chars.Wel2 = num9;
-				chars.Av1 = characteristics3.Av1 * 2.0;
-				chars.Av2 = characteristics3.Av2 * 2.0;
+				chars.Wpl1 = wplX;
+				chars.Wpl2 = wplY;
+				chars.Wel1 = welX;
+				chars.Wel2 = welY;
+				chars.Av1 = characteristics.Av1 * 2.0;
+				chars.Av2 = characteristics.Av2 * 2.0;
 			}
 			else
 			{
-				chars.Wpl2 = val6;
-				chars.Wpl1 = val7;
-				chars.Wel2 = num8;
-				chars.Wel1 = num9;
-				chars.Av1 = characteristics3.Av2 * 2.0;
-				chars.Av2 = characteristics3.Av1 * 2.0;
+				chars.Wpl2 = wplX;
+				chars.Wpl1 = wplY;
+				chars.Wel2 = welX;
+				chars.Wel1 = welY;
+				chars.Av1 = characteristics.Av2 * 2.0;
+				chars.Av2 = characteristics.Av1 * 2.0;
 			}
 		}
 	}
@@ -665,12 +664,12 @@ internal static class ShapeCharacteristics
 	/// </summary>
 	private static void ApplyThinWallSectionModulus(Point2D[][] polygons, ref CharacteristicsData chars)
 	{
-		Point2D[][] array = new Point2D[polygons.Length][];
+		Point2D[][] rotated = new Point2D[polygons.Length][];
 		for (int i = 0; i < polygons.Length; i++)
 		{
-			array[i] = RotateToPrincipal(polygons[i], chars.Cgx, chars.Cgy, chars.Alpha);
+			rotated[i] = RotateToPrincipal(polygons[i], chars.Cgx, chars.Cgy, chars.Alpha);
 		}
-		RegionCharacteristics.RegionBounds regionBounds = RegionCharacteristics.Bounds(array);
+		RegionCharacteristics.RegionBounds regionBounds = RegionCharacteristics.Bounds(rotated);
 		chars.Wel1 = chars.I1 / ExtremeFibre(Math.Max(Math.Abs(regionBounds.MinY), Math.Abs(regionBounds.MaxY)));
 		chars.Wel2 = chars.I2 / ExtremeFibre(Math.Max(Math.Abs(regionBounds.MinX), Math.Abs(regionBounds.MaxX)));
 	}
@@ -684,68 +683,68 @@ internal static class ShapeCharacteristics
 	/// </summary>
 	internal static double CalculateWplStacked(ReadOnlySpan<(double b, double h)> rectangles)
 	{
-		double num = 0.0;
+		double totalArea = 0.0;
 		for (int i = 0; i < rectangles.Length; i++)
 		{
-			num += rectangles[i].h * rectangles[i].b;
+			totalArea += rectangles[i].h * rectangles[i].b;
 		}
-		double num2 = 0.0;
-		double num3 = 0.0;
-		double num4 = 0.0;
-		double val = 0.0;
-		bool flag = false;
-		int num5 = 0;
+		double heightBelow = 0.0;
+		double areaBelow = 0.0;
+		double neutralAxis = 0.0;
+		double neededHeight = 0.0;
+		bool found = false;
+		int splitIndex = 0;
 		for (int j = 0; j < rectangles.Length; j++)
 		{
-			(double, double) tuple = rectangles[j];
-			double item = tuple.Item1;
-			double item2 = tuple.Item2;
+			(double, double) rectangle = rectangles[j];
+			double width = rectangle.Item1;
+			double height = rectangle.Item2;
 			// Height inside rectangle j needed to make up the rest of the half area. If it is
 			// below that rectangle's height, the neutral axis lies inside it.
-			val = (num / 2.0 - num3) / item;
-			if (val < item2)
+			neededHeight = (totalArea / 2.0 - areaBelow) / width;
+			if (neededHeight < height)
 			{
-				num4 = num2 + val;
-				flag = true;
-				num5 = j;
+				neutralAxis = heightBelow + neededHeight;
+				found = true;
+				splitIndex = j;
 				break;
 			}
-			num2 += item2;
-			num3 += item2 * item;
+			heightBelow += height;
+			areaBelow += height * width;
 		}
 		// Returns 0 when no rectangle reaches half the area before the list ends, for example with
 		// an empty span.
-		if (!flag)
+		if (!found)
 		{
 			return 0.0;
 		}
-		double num6 = 0.0;
-		double num7 = 0.0;
-		for (int k = 0; k < num5; k++)
+		double offset = 0.0;
+		double momentBelow = 0.0;
+		for (int k = 0; k < splitIndex; k++)
 		{
-			(double, double) tuple2 = rectangles[k];
-			double item3 = tuple2.Item1;
-			double item4 = tuple2.Item2;
-			num7 += item4 * item3 * (num4 - item4 / 2.0 - num6);
-			num6 += item4;
+			(double, double) rectangle = rectangles[k];
+			double width = rectangle.Item1;
+			double height = rectangle.Item2;
+			momentBelow += height * width * (neutralAxis - height / 2.0 - offset);
+			offset += height;
 		}
-		// The part of the split rectangle below the axis has lever arm (num4 - num6) / 2.
-		num7 += rectangles[num5].b * (num4 - num6) * ((num4 - num6) / 2.0);
-		double item5 = num7 / (num / 2.0);
+		// The part of the split rectangle below the axis has lever arm (neutralAxis - offset) / 2.
+		momentBelow += rectangles[splitIndex].b * (neutralAxis - offset) * ((neutralAxis - offset) / 2.0);
+		double armBelow = momentBelow / (totalArea / 2.0);
 		// The part of the split rectangle above the axis. Rectangles further up add their centroid
 		// distance above the axis.
-		double num8 = rectangles[num5].b * (rectangles[num5].h - (num4 - num6)) * ((rectangles[num5].h - (num4 - num6)) / 2.0);
-		double num9 = rectangles[num5].h - (num4 - num6);
-		for (int l = num5 + 1; l < rectangles.Length; l++)
+		double momentAbove = rectangles[splitIndex].b * (rectangles[splitIndex].h - (neutralAxis - offset)) * ((rectangles[splitIndex].h - (neutralAxis - offset)) / 2.0);
+		double offsetAbove = rectangles[splitIndex].h - (neutralAxis - offset);
+		for (int l = splitIndex + 1; l < rectangles.Length; l++)
 		{
-			(double, double) tuple3 = rectangles[l];
-			double item6 = tuple3.Item1;
-			double item7 = tuple3.Item2;
-			num8 += item7 * item6 * (item7 / 2.0 + num9);
-			num9 += item7;
+			(double, double) rectangle = rectangles[l];
+			double width = rectangle.Item1;
+			double height = rectangle.Item2;
+			momentAbove += height * width * (height / 2.0 + offsetAbove);
+			offsetAbove += height;
 		}
-		double item8 = num8 / (num / 2.0);
-		return num / 2.0 * (item5 + item8);
+		double armAbove = momentAbove / (totalArea / 2.0);
+		return totalArea / 2.0 * (armBelow + armAbove);
 	}
 
 	/// <summary>
@@ -755,42 +754,42 @@ internal static class ShapeCharacteristics
 	private static void AssignBySymmetry(ref CharacteristicsData chars, Point2D[][] polygons, double wx, double wy)
 	{
 		(double wx, double wy) tuple = RegionCharacteristics.CalculateWplBothAxes(polygons);
-		double item = tuple.wx;
-		double item2 = tuple.wy;
+		double wplX = tuple.wx;
+		double wplY = tuple.wy;
 		if (IsAlphaZero(in chars))
 		{
 			chars.Wel1 = wx;
 			chars.Wel2 = wy;
-			chars.Wpl1 = item;
-			chars.Wpl2 = item2;
+			chars.Wpl1 = wplX;
+			chars.Wpl2 = wplY;
 		}
 		else
 		{
 			chars.Wel1 = wy;
 			chars.Wel2 = wx;
-			chars.Wpl1 = item2;
-			chars.Wpl2 = item;
+			chars.Wpl1 = wplY;
+			chars.Wpl2 = wplX;
 		}
 	}
 
 	private static void CalculateAngleSectionModulus(Point2D[][] polygons, ref CharacteristicsData chars)
 	{
-		Point2D[][] array = new Point2D[polygons.Length][];
+		Point2D[][] rotated = new Point2D[polygons.Length][];
 		for (int i = 0; i < polygons.Length; i++)
 		{
-			array[i] = RotateToPrincipal(polygons[i], chars.Cgx, chars.Cgy, chars.Alpha);
+			rotated[i] = RotateToPrincipal(polygons[i], chars.Cgx, chars.Cgy, chars.Alpha);
 		}
-		RegionCharacteristics.RegionBounds regionBounds = RegionCharacteristics.Bounds(array);
+		RegionCharacteristics.RegionBounds regionBounds = RegionCharacteristics.Bounds(rotated);
 		// An angle has two different fibre distances on each principal axis. Taking the minimum
 		// modulus uses the farther fibre. A bound of exactly zero would make one quotient
 		// infinite, and Min then returns the other one.
-		double val = Math.Abs(chars.I1 / regionBounds.MaxY);
-		double val2 = Math.Abs(chars.I1 / regionBounds.MinY);
-		double val3 = Math.Abs(chars.I2 / regionBounds.MinX);
-		double val4 = Math.Abs(chars.I2 / regionBounds.MaxX);
-		chars.Wel1 = Math.Min(val, val2);
-		chars.Wel2 = Math.Min(val3, val4);
-		(chars.Wpl1, chars.Wpl2) = RegionCharacteristics.CalculateWplBothAxes(array);
+		double wel1AtMaxY = Math.Abs(chars.I1 / regionBounds.MaxY);
+		double wel1AtMinY = Math.Abs(chars.I1 / regionBounds.MinY);
+		double wel2AtMinX = Math.Abs(chars.I2 / regionBounds.MinX);
+		double wel2AtMaxX = Math.Abs(chars.I2 / regionBounds.MaxX);
+		chars.Wel1 = Math.Min(wel1AtMaxY, wel1AtMinY);
+		chars.Wel2 = Math.Min(wel2AtMinX, wel2AtMaxX);
+		(chars.Wpl1, chars.Wpl2) = RegionCharacteristics.CalculateWplBothAxes(rotated);
 	}
 
 	/// <summary>
@@ -799,16 +798,16 @@ internal static class ShapeCharacteristics
 	/// </summary>
 	private static Point2D[] RotateToPrincipal(Point2D[] polygon, double cgx, double cgy, double alpha)
 	{
-		double num = Math.Cos(0.0 - alpha);
-		double num2 = Math.Sin(0.0 - alpha);
-		Point2D[] array = new Point2D[polygon.Length];
+		double cos = Math.Cos(0.0 - alpha);
+		double sin = Math.Sin(0.0 - alpha);
+		Point2D[] rotated = new Point2D[polygon.Length];
 		for (int i = 0; i < polygon.Length; i++)
 		{
-			double num3 = polygon[i].X - cgx;
-			double num4 = polygon[i].Y - cgy;
-			array[i] = new Point2D(num3 * num - num4 * num2, num3 * num2 + num4 * num);
+			double dx = polygon[i].X - cgx;
+			double dy = polygon[i].Y - cgy;
+			rotated[i] = new Point2D(dx * cos - dy * sin, dx * sin + dy * cos);
 		}
-		return array;
+		return rotated;
 	}
 
 	private static double ExtremeFibre(double distance)
@@ -847,19 +846,19 @@ internal static class ShapeCharacteristics
 		{
 			// The fillet radius is floored at 0.0001 so a zero radius still takes part in the
 			// shear-area terms.
-			double num = Math.Max(steelRolledI.WebFlangeRadius, 0.0001);
+			double radius = Math.Max(steelRolledI.WebFlangeRadius, 0.0001);
 			ay = steelRolledI.FlangeThickness * steelRolledI.Width * 2.0;
 			// Web shear area: total area minus both flanges, plus back (tw + 2r) * tf for the web
 			// and fillets within the flanges.
-			az = chars.A - 2.0 * steelRolledI.Width * steelRolledI.FlangeThickness + (steelRolledI.WebThickness + 2.0 * num) * steelRolledI.FlangeThickness;
+			az = chars.A - 2.0 * steelRolledI.Width * steelRolledI.FlangeThickness + (steelRolledI.WebThickness + 2.0 * radius) * steelRolledI.FlangeThickness;
 			return true;
 		}
 		if (shape is SteelRolledChannel steelRolledChannel)
 		{
-			double num2 = Math.Max(steelRolledChannel.WebFlangeRadius, 0.0001);
+			double radius = Math.Max(steelRolledChannel.WebFlangeRadius, 0.0001);
 			ay = steelRolledChannel.FlangeThickness * steelRolledChannel.Width * 2.0;
 			// The last term is the area of two fillets, r^2 * (4 - pi) / 4 each.
-			az = steelRolledChannel.WebThickness * (steelRolledChannel.Height - steelRolledChannel.FlangeThickness) + num2 * steelRolledChannel.FlangeThickness + 2.0 * (num2 * num2 / 4.0 * (4.0 - Math.PI));
+			az = steelRolledChannel.WebThickness * (steelRolledChannel.Height - steelRolledChannel.FlangeThickness) + radius * steelRolledChannel.FlangeThickness + 2.0 * (radius * radius / 4.0 * (4.0 - Math.PI));
 			return true;
 		}
 		if (shape is SteelRolledAngle steelRolledAngle)
@@ -870,57 +869,57 @@ internal static class ShapeCharacteristics
 		}
 		if (shape is SteelRolledCircularHollowSection steelRolledCircularHollowSection)
 		{
-			double num3 = 2.0 * Math.PI * (steelRolledCircularHollowSection.Radius - steelRolledCircularHollowSection.Thickness / 2.0) * steelRolledCircularHollowSection.Thickness;
+			double area = 2.0 * Math.PI * (steelRolledCircularHollowSection.Radius - steelRolledCircularHollowSection.Thickness / 2.0) * steelRolledCircularHollowSection.Thickness;
 			// For a thin tube the shear area is 2A/pi in either direction.
-			ay = 2.0 * num3 / Math.PI;
+			ay = 2.0 * area / Math.PI;
 			az = ay;
 			return true;
 		}
 		if (shape is SteelRolledRectangularHollowSection steelRolledRectangularHollowSection)
 		{
-			double num4 = Math.Max(steelRolledRectangularHollowSection.InnerRadius, 0.0001);
-			double num5 = Math.Max(steelRolledRectangularHollowSection.OuterRadius, 0.0001);
+			double innerRadius = Math.Max(steelRolledRectangularHollowSection.InnerRadius, 0.0001);
+			double outerRadius = Math.Max(steelRolledRectangularHollowSection.OuterRadius, 0.0001);
 			// Mid-line length times thickness gives the wall area. It is split between the axes in
 			// proportion to width and height.
-			double num6 = (num4 + steelRolledRectangularHollowSection.Thickness / 2.0) * 2.0 * Math.PI + 2.0 * (steelRolledRectangularHollowSection.Width - 2.0 * num5) + 2.0 * (steelRolledRectangularHollowSection.Height - 2.0 * num5);
-			num6 *= steelRolledRectangularHollowSection.Thickness;
-			ay = num6 * steelRolledRectangularHollowSection.Width / (steelRolledRectangularHollowSection.Width + steelRolledRectangularHollowSection.Height);
-			az = num6 * steelRolledRectangularHollowSection.Height / (steelRolledRectangularHollowSection.Width + steelRolledRectangularHollowSection.Height);
+			double wallArea = (innerRadius + steelRolledRectangularHollowSection.Thickness / 2.0) * 2.0 * Math.PI + 2.0 * (steelRolledRectangularHollowSection.Width - 2.0 * outerRadius) + 2.0 * (steelRolledRectangularHollowSection.Height - 2.0 * outerRadius);
+			wallArea *= steelRolledRectangularHollowSection.Thickness;
+			ay = wallArea * steelRolledRectangularHollowSection.Width / (steelRolledRectangularHollowSection.Width + steelRolledRectangularHollowSection.Height);
+			az = wallArea * steelRolledRectangularHollowSection.Height / (steelRolledRectangularHollowSection.Width + steelRolledRectangularHollowSection.Height);
 			return true;
 		}
 		if (shape is SteelColdFormedRhs steelColdFormedRhs)
 		{
-			double num7 = Math.Max(steelColdFormedRhs.InnerRadius, 0.0001);
+			double innerRadius = Math.Max(steelColdFormedRhs.InnerRadius, 0.0001);
 			// The outer radius here is derived as inner radius plus thickness, from the unfloored
 			// inner radius.
-			double num8 = steelColdFormedRhs.InnerRadius + steelColdFormedRhs.Thickness;
-			double num9 = (num7 + steelColdFormedRhs.Thickness / 2.0) * 2.0 * Math.PI + 2.0 * (steelColdFormedRhs.Width - 2.0 * num8) + 2.0 * (steelColdFormedRhs.Height - 2.0 * num8);
-			num9 *= steelColdFormedRhs.Thickness;
-			ay = num9 * steelColdFormedRhs.Width / (steelColdFormedRhs.Width + steelColdFormedRhs.Height);
-			az = num9 * steelColdFormedRhs.Height / (steelColdFormedRhs.Width + steelColdFormedRhs.Height);
+			double outerRadius = steelColdFormedRhs.InnerRadius + steelColdFormedRhs.Thickness;
+			double wallArea = (innerRadius + steelColdFormedRhs.Thickness / 2.0) * 2.0 * Math.PI + 2.0 * (steelColdFormedRhs.Width - 2.0 * outerRadius) + 2.0 * (steelColdFormedRhs.Height - 2.0 * outerRadius);
+			wallArea *= steelColdFormedRhs.Thickness;
+			ay = wallArea * steelColdFormedRhs.Width / (steelColdFormedRhs.Width + steelColdFormedRhs.Height);
+			az = wallArea * steelColdFormedRhs.Height / (steelColdFormedRhs.Width + steelColdFormedRhs.Height);
 			return true;
 		}
 		if (shape is SteelRolledT steelRolledT)
 		{
-			double num10 = Math.Max(steelRolledT.WebFlangeRadius, 0.0001);
+			double radius = Math.Max(steelRolledT.WebFlangeRadius, 0.0001);
 			ay = steelRolledT.Width * steelRolledT.FlangeThickness;
-			az = chars.A - steelRolledT.Width * steelRolledT.FlangeThickness + (steelRolledT.WebThickness + 2.0 * num10) * 0.5 * steelRolledT.FlangeThickness;
+			az = chars.A - steelRolledT.Width * steelRolledT.FlangeThickness + (steelRolledT.WebThickness + 2.0 * radius) * 0.5 * steelRolledT.FlangeThickness;
 			return true;
 		}
 		if (shape is SteelRolledRectangle steelRolledRectangle)
 		{
-			double num11 = steelRolledRectangle.Width * steelRolledRectangle.Height;
+			double area = steelRolledRectangle.Width * steelRolledRectangle.Height;
 			// 5/6 is the shear factor for a solid rectangle and 0.85 the one used for a solid
 			// circle.
-			ay = 5.0 / 6.0 * num11;
+			ay = 5.0 / 6.0 * area;
 			az = ay;
 			return true;
 		}
 		if (shape is SteelRolledCircularSection steelRolledCircularSection)
 		{
-			double num12 = steelRolledCircularSection.Diameter / 2.0;
-			double num13 = Math.PI * num12 * num12;
-			ay = 0.85 * num13;
+			double radius = steelRolledCircularSection.Diameter / 2.0;
+			double area = Math.PI * radius * radius;
+			ay = 0.85 * area;
 			az = ay;
 			return true;
 		}
