@@ -515,34 +515,34 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.American)
 		{
 			MprlMaterialConcreteACI mprlMaterialConcreteACI = new MprlMaterialConcreteACI();
-			double value2 = 0.0;
-			if (TryParseNumber("Fc", record, unitCoeff, tblHeader, ref value2))
+			double value = 0.0;
+			if (TryParseNumber("Fc", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteACI.Fc = value2;
+				mprlMaterialConcreteACI.Fc = value;
 			}
-			if (TryParseNumber("Eps_0", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Eps_0", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteACI.Eps_0 = value2;
+				mprlMaterialConcreteACI.Eps_0 = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteACI.Poisson = value2;
+				mprlMaterialConcreteACI.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteACI.SpecificHeat = value2;
+				mprlMaterialConcreteACI.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteACI.ThermalConductivity = value2;
+				mprlMaterialConcreteACI.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteACI.ThermalExpansion = value2;
+				mprlMaterialConcreteACI.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteACI.UnitMass = value2;
+				mprlMaterialConcreteACI.UnitMass = value;
 			}
 			// E is derived from the unit mass and Fc, where Fc / 1e6 converts it to MPa. For
 			// example, UnitMass 2400 and Fc 30e6 give 2400^1.5 × 0.043 × √30 ≈ 27691, so E ≈
@@ -555,13 +555,13 @@ public static class CSVParser
 			// E and G columns are read only after the derivation, so explicit CSV values take
 			// precedence over the computed ones. Moving these reads above the derivation would
 			// discard them.
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteACI.E = value2;
+				mprlMaterialConcreteACI.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteACI.G = value2;
+				mprlMaterialConcreteACI.G = value;
 			}
 			mprlMaterialConcreteACI.Name = name;
 			mprlMaterialConcreteACI.UniqueElementId = uniqueId;
@@ -570,47 +570,47 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AASHTO)
 		{
 			MprlMaterialConcreteAASHTO mprlMaterialConcreteAASHTO = new MprlMaterialConcreteAASHTO();
-			double value3 = 0.0;
-			if (TryParseNumber("Fc", record, unitCoeff, tblHeader, ref value3))
+			double value = 0.0;
+			if (TryParseNumber("Fc", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAASHTO.Fc = value3;
+				mprlMaterialConcreteAASHTO.Fc = value;
 			}
-			if (TryParseNumber("Eps_0", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("Eps_0", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAASHTO.Eps_0 = value3;
+				mprlMaterialConcreteAASHTO.Eps_0 = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAASHTO.Poisson = value3;
+				mprlMaterialConcreteAASHTO.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAASHTO.SpecificHeat = value3;
+				mprlMaterialConcreteAASHTO.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAASHTO.ThermalConductivity = value3;
+				mprlMaterialConcreteAASHTO.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAASHTO.ThermalExpansion = value3;
+				mprlMaterialConcreteAASHTO.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAASHTO.UnitMass = value3;
+				mprlMaterialConcreteAASHTO.UnitMass = value;
 			}
 			// The same derivation as for ACI, and it likewise must run before the explicit E and G
 			// columns are read.
-			double num2 = Math.Pow(mprlMaterialConcreteAASHTO.UnitMass, 1.5) * 0.043 * Math.Sqrt(mprlMaterialConcreteAASHTO.Fc / 1000000.0);
-			mprlMaterialConcreteAASHTO.E = num2 * 1000000.0;
+			double modulusMPa = Math.Pow(mprlMaterialConcreteAASHTO.UnitMass, 1.5) * 0.043 * Math.Sqrt(mprlMaterialConcreteAASHTO.Fc / 1000000.0);
+			mprlMaterialConcreteAASHTO.E = modulusMPa * 1000000.0;
 			mprlMaterialConcreteAASHTO.G = mprlMaterialConcreteAASHTO.E / (2.0 * (1.0 + mprlMaterialConcreteAASHTO.Poisson));
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAASHTO.E = value3;
+				mprlMaterialConcreteAASHTO.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAASHTO.G = value3;
+				mprlMaterialConcreteAASHTO.G = value;
 			}
 			mprlMaterialConcreteAASHTO.Name = name;
 			mprlMaterialConcreteAASHTO.UniqueElementId = uniqueId;
@@ -619,54 +619,54 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.Canada)
 		{
 			MprlMaterialConcreteCAN mprlMaterialConcreteCAN = new MprlMaterialConcreteCAN();
-			double value4 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value4))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCAN.E = value4;
+				mprlMaterialConcreteCAN.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCAN.G = value4;
+				mprlMaterialConcreteCAN.G = value;
 			}
-			if (TryParseNumber("Fc", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Fc", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCAN.Fc = value4;
+				mprlMaterialConcreteCAN.Fc = value;
 			}
-			if (TryParseNumber("Fr", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Fr", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCAN.Fr = value4;
+				mprlMaterialConcreteCAN.Fr = value;
 			}
-			if (TryParseNumber("Fct", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Fct", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCAN.Fct = value4;
+				mprlMaterialConcreteCAN.Fct = value;
 			}
-			if (TryParseNumber("Epscp", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Epscp", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCAN.Epscp = value4;
+				mprlMaterialConcreteCAN.Epscp = value;
 			}
-			if (TryParseNumber("Epscu", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Epscu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCAN.Epscu = value4;
+				mprlMaterialConcreteCAN.Epscu = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCAN.Poisson = value4;
+				mprlMaterialConcreteCAN.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCAN.SpecificHeat = value4;
+				mprlMaterialConcreteCAN.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCAN.ThermalConductivity = value4;
+				mprlMaterialConcreteCAN.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCAN.ThermalExpansion = value4;
+				mprlMaterialConcreteCAN.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCAN.UnitMass = value4;
+				mprlMaterialConcreteCAN.UnitMass = value;
 			}
 			mprlMaterialConcreteCAN.Name = name;
 			mprlMaterialConcreteCAN.UniqueElementId = uniqueId;
@@ -675,38 +675,38 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AUS)
 		{
 			MprlMaterialConcreteAUS mprlMaterialConcreteAUS = new MprlMaterialConcreteAUS();
-			double value5 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value5))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAUS.E = value5;
+				mprlMaterialConcreteAUS.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAUS.G = value5;
+				mprlMaterialConcreteAUS.G = value;
 			}
-			if (TryParseNumber("Fc", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Fc", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAUS.Fc = value5;
+				mprlMaterialConcreteAUS.Fc = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAUS.Poisson = value5;
+				mprlMaterialConcreteAUS.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAUS.SpecificHeat = value5;
+				mprlMaterialConcreteAUS.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAUS.ThermalConductivity = value5;
+				mprlMaterialConcreteAUS.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAUS.ThermalExpansion = value5;
+				mprlMaterialConcreteAUS.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteAUS.UnitMass = value5;
+				mprlMaterialConcreteAUS.UnitMass = value;
 			}
 			mprlMaterialConcreteAUS.Name = name;
 			mprlMaterialConcreteAUS.UniqueElementId = uniqueId;
@@ -715,38 +715,38 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.RUS)
 		{
 			MprlMaterialConcreteRUS mprlMaterialConcreteRUS = new MprlMaterialConcreteRUS();
-			double value6 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value6))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteRUS.E = value6;
+				mprlMaterialConcreteRUS.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteRUS.G = value6;
+				mprlMaterialConcreteRUS.G = value;
 			}
-			if (TryParseNumber("Fck", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("Fck", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteRUS.Fck = value6;
+				mprlMaterialConcreteRUS.Fck = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteRUS.Poisson = value6;
+				mprlMaterialConcreteRUS.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteRUS.SpecificHeat = value6;
+				mprlMaterialConcreteRUS.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteRUS.ThermalConductivity = value6;
+				mprlMaterialConcreteRUS.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteRUS.ThermalExpansion = value6;
+				mprlMaterialConcreteRUS.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteRUS.UnitMass = value6;
+				mprlMaterialConcreteRUS.UnitMass = value;
 			}
 			mprlMaterialConcreteRUS.Name = name;
 			mprlMaterialConcreteRUS.UniqueElementId = uniqueId;
@@ -755,86 +755,86 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.GFRP)
 		{
 			MprlMaterialConcreteGFRP mprlMaterialConcreteGFRP = new MprlMaterialConcreteGFRP();
-			double value7 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value7))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.E = value7;
+				mprlMaterialConcreteGFRP.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.G = value7;
+				mprlMaterialConcreteGFRP.G = value;
 			}
-			if (TryParseNumber("Ecm", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("Ecm", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.Ecm = value7;
+				mprlMaterialConcreteGFRP.Ecm = value;
 			}
-			if (TryParseNumber("Epsc1", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("Epsc1", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.Epsc1 = value7;
+				mprlMaterialConcreteGFRP.Epsc1 = value;
 			}
-			if (TryParseNumber("Epsc2", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("Epsc2", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.Epsc2 = value7;
+				mprlMaterialConcreteGFRP.Epsc2 = value;
 			}
-			if (TryParseNumber("Epsc3", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("Epsc3", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.Epsc3 = value7;
+				mprlMaterialConcreteGFRP.Epsc3 = value;
 			}
-			if (TryParseNumber("Epscu1", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("Epscu1", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.Epscu1 = value7;
+				mprlMaterialConcreteGFRP.Epscu1 = value;
 			}
-			if (TryParseNumber("Epscu2", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("Epscu2", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.Epscu2 = value7;
+				mprlMaterialConcreteGFRP.Epscu2 = value;
 			}
-			if (TryParseNumber("Epscu3", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("Epscu3", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.Epscu3 = value7;
+				mprlMaterialConcreteGFRP.Epscu3 = value;
 			}
-			if (TryParseNumber("Fck", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("Fck", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.Fck = value7;
+				mprlMaterialConcreteGFRP.Fck = value;
 			}
-			if (TryParseNumber("Fcm", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("Fcm", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.Fcm = value7;
+				mprlMaterialConcreteGFRP.Fcm = value;
 			}
-			if (TryParseNumber("Fctk_0_05", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("Fctk_0_05", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.Fctk_0_05 = value7;
+				mprlMaterialConcreteGFRP.Fctk_0_05 = value;
 			}
-			if (TryParseNumber("Fctk_0_95", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("Fctk_0_95", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.Fctk_0_95 = value7;
+				mprlMaterialConcreteGFRP.Fctk_0_95 = value;
 			}
-			if (TryParseNumber("Fctm", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("Fctm", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.Fctm = value7;
+				mprlMaterialConcreteGFRP.Fctm = value;
 			}
-			if (TryParseNumber("NFactor", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("NFactor", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.NFactor = value7;
+				mprlMaterialConcreteGFRP.NFactor = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.Poisson = value7;
+				mprlMaterialConcreteGFRP.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.SpecificHeat = value7;
+				mprlMaterialConcreteGFRP.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.ThermalConductivity = value7;
+				mprlMaterialConcreteGFRP.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.ThermalExpansion = value7;
+				mprlMaterialConcreteGFRP.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteGFRP.UnitMass = value7;
+				mprlMaterialConcreteGFRP.UnitMass = value;
 			}
 			mprlMaterialConcreteGFRP.Name = name;
 			mprlMaterialConcreteGFRP.UniqueElementId = uniqueId;
@@ -843,42 +843,42 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.CHN)
 		{
 			MprlMaterialConcreteCHN mprlMaterialConcreteCHN = new MprlMaterialConcreteCHN();
-			double value8 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value8))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCHN.E = value8;
+				mprlMaterialConcreteCHN.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCHN.G = value8;
+				mprlMaterialConcreteCHN.G = value;
 			}
-			if (TryParseNumber("Fc", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("Fc", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCHN.Fc = value8;
+				mprlMaterialConcreteCHN.Fc = value;
 			}
-			if (TryParseNumber("Ft", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("Ft", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCHN.Ft = value8;
+				mprlMaterialConcreteCHN.Ft = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCHN.Poisson = value8;
+				mprlMaterialConcreteCHN.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCHN.SpecificHeat = value8;
+				mprlMaterialConcreteCHN.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCHN.ThermalConductivity = value8;
+				mprlMaterialConcreteCHN.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCHN.ThermalExpansion = value8;
+				mprlMaterialConcreteCHN.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteCHN.UnitMass = value8;
+				mprlMaterialConcreteCHN.UnitMass = value;
 			}
 			mprlMaterialConcreteCHN.Name = name;
 			mprlMaterialConcreteCHN.UniqueElementId = uniqueId;
@@ -887,50 +887,50 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.India)
 		{
 			MprlMaterialConcreteIND mprlMaterialConcreteIND = new MprlMaterialConcreteIND();
-			double value9 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value9))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteIND.E = value9;
+				mprlMaterialConcreteIND.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteIND.G = value9;
+				mprlMaterialConcreteIND.G = value;
 			}
-			if (TryParseNumber("Ecm", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("Ecm", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteIND.Ecm = value9;
+				mprlMaterialConcreteIND.Ecm = value;
 			}
-			if (TryParseNumber("Fck", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("Fck", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteIND.Fck = value9;
+				mprlMaterialConcreteIND.Fck = value;
 			}
-			if (TryParseNumber("Epsc2", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("Epsc2", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteIND.Epsc2 = value9;
+				mprlMaterialConcreteIND.Epsc2 = value;
 			}
-			if (TryParseNumber("Epscu2", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("Epscu2", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteIND.Epscu2 = value9;
+				mprlMaterialConcreteIND.Epscu2 = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteIND.Poisson = value9;
+				mprlMaterialConcreteIND.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteIND.SpecificHeat = value9;
+				mprlMaterialConcreteIND.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteIND.ThermalConductivity = value9;
+				mprlMaterialConcreteIND.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteIND.ThermalExpansion = value9;
+				mprlMaterialConcreteIND.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteIND.UnitMass = value9;
+				mprlMaterialConcreteIND.UnitMass = value;
 			}
 			mprlMaterialConcreteIND.Name = name;
 			mprlMaterialConcreteIND.UniqueElementId = uniqueId;
@@ -939,43 +939,43 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.HKG)
 		{
 			MprlMaterialConcreteHKG mprlMaterialConcreteHKG = new MprlMaterialConcreteHKG();
-			double value10 = 0.0;
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value10))
+			double value = 0.0;
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteHKG.G = value10;
+				mprlMaterialConcreteHKG.G = value;
 			}
 			// For this code the Ecm column supplies E.
-			if (TryParseNumber("Ecm", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("Ecm", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteHKG.E = value10;
+				mprlMaterialConcreteHKG.E = value;
 			}
-			if (TryParseNumber("Epscu2", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("Epscu2", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteHKG.Epscu2 = value10;
+				mprlMaterialConcreteHKG.Epscu2 = value;
 			}
-			if (TryParseNumber("Fcu", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("Fcu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteHKG.Fcu = value10;
+				mprlMaterialConcreteHKG.Fcu = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteHKG.Poisson = value10;
+				mprlMaterialConcreteHKG.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteHKG.SpecificHeat = value10;
+				mprlMaterialConcreteHKG.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteHKG.ThermalConductivity = value10;
+				mprlMaterialConcreteHKG.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteHKG.ThermalExpansion = value10;
+				mprlMaterialConcreteHKG.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialConcreteHKG.UnitMass = value10;
+				mprlMaterialConcreteHKG.UnitMass = value;
 			}
 			mprlMaterialConcreteHKG.Name = name;
 			mprlMaterialConcreteHKG.UniqueElementId = uniqueId;
@@ -1054,50 +1054,50 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.SIA)
 		{
 			MprlMaterialSteelSIA mprlMaterialSteelSIA = new MprlMaterialSteelSIA();
-			double value2 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value2))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelSIA.E = value2;
+				mprlMaterialSteelSIA.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelSIA.G = value2;
+				mprlMaterialSteelSIA.G = value;
 			}
-			if (TryParseNumber("fu", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("fu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelSIA.fu = value2;
+				mprlMaterialSteelSIA.fu = value;
 			}
-			if (TryParseNumber("fy", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("fy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelSIA.fy = value2;
+				mprlMaterialSteelSIA.fy = value;
 			}
-			if (TryParseNumber("fy40", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("fy40", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelSIA.fy40 = value2;
+				mprlMaterialSteelSIA.fy40 = value;
 			}
-			if (TryParseNumber("fu40", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("fu40", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelSIA.fu40 = value2;
+				mprlMaterialSteelSIA.fu40 = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelSIA.Poisson = value2;
+				mprlMaterialSteelSIA.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelSIA.SpecificHeat = value2;
+				mprlMaterialSteelSIA.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelSIA.ThermalConductivity = value2;
+				mprlMaterialSteelSIA.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelSIA.ThermalExpansion = value2;
+				mprlMaterialSteelSIA.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelSIA.UnitMass = value2;
+				mprlMaterialSteelSIA.UnitMass = value;
 			}
 			mprlMaterialSteelSIA.Name = name;
 			mprlMaterialSteelSIA.UniqueElementId = uniqueId;
@@ -1106,50 +1106,50 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.American)
 		{
 			MprlMaterialSteelASTM mprlMaterialSteelASTM = new MprlMaterialSteelASTM();
-			double value3 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value3))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelASTM.E = value3;
+				mprlMaterialSteelASTM.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelASTM.G = value3;
+				mprlMaterialSteelASTM.G = value;
 			}
-			if (TryParseNumber("fu", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("fu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelASTM.fu = value3;
+				mprlMaterialSteelASTM.fu = value;
 			}
-			if (TryParseNumber("fy", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("fy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelASTM.fy = value3;
+				mprlMaterialSteelASTM.fy = value;
 			}
-			if (TryParseNumber("Ry", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("Ry", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelASTM.Ry = value3;
+				mprlMaterialSteelASTM.Ry = value;
 			}
-			if (TryParseNumber("Rt", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("Rt", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelASTM.Rt = value3;
+				mprlMaterialSteelASTM.Rt = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelASTM.Poisson = value3;
+				mprlMaterialSteelASTM.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelASTM.SpecificHeat = value3;
+				mprlMaterialSteelASTM.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelASTM.ThermalConductivity = value3;
+				mprlMaterialSteelASTM.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelASTM.ThermalExpansion = value3;
+				mprlMaterialSteelASTM.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelASTM.UnitMass = value3;
+				mprlMaterialSteelASTM.UnitMass = value;
 			}
 			mprlMaterialSteelASTM.Name = name;
 			mprlMaterialSteelASTM.UniqueElementId = uniqueId;
@@ -1158,50 +1158,50 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AASHTO)
 		{
 			MprlMaterialSteelAASHTO mprlMaterialSteelAASHTO = new MprlMaterialSteelAASHTO();
-			double value4 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value4))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAASHTO.E = value4;
+				mprlMaterialSteelAASHTO.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAASHTO.G = value4;
+				mprlMaterialSteelAASHTO.G = value;
 			}
-			if (TryParseNumber("fu", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("fu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAASHTO.fu = value4;
+				mprlMaterialSteelAASHTO.fu = value;
 			}
-			if (TryParseNumber("fy", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("fy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAASHTO.fy = value4;
+				mprlMaterialSteelAASHTO.fy = value;
 			}
-			if (TryParseNumber("Ry", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Ry", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAASHTO.Ry = value4;
+				mprlMaterialSteelAASHTO.Ry = value;
 			}
-			if (TryParseNumber("Rt", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Rt", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAASHTO.Rt = value4;
+				mprlMaterialSteelAASHTO.Rt = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAASHTO.Poisson = value4;
+				mprlMaterialSteelAASHTO.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAASHTO.SpecificHeat = value4;
+				mprlMaterialSteelAASHTO.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAASHTO.ThermalConductivity = value4;
+				mprlMaterialSteelAASHTO.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAASHTO.ThermalExpansion = value4;
+				mprlMaterialSteelAASHTO.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAASHTO.UnitMass = value4;
+				mprlMaterialSteelAASHTO.UnitMass = value;
 			}
 			mprlMaterialSteelAASHTO.Name = name;
 			mprlMaterialSteelAASHTO.UniqueElementId = uniqueId;
@@ -1210,54 +1210,54 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.Canada)
 		{
 			MprlMaterialSteelCAN mprlMaterialSteelCAN = new MprlMaterialSteelCAN();
-			double value5 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value5))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCAN.E = value5;
+				mprlMaterialSteelCAN.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCAN.G = value5;
+				mprlMaterialSteelCAN.G = value;
 			}
-			if (TryParseNumber("fu", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("fu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCAN.fu = value5;
+				mprlMaterialSteelCAN.fu = value;
 			}
-			if (TryParseNumber("fy", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("fy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCAN.fy = value5;
+				mprlMaterialSteelCAN.fy = value;
 			}
-			if (TryParseNumber("Ry", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Ry", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCAN.Ry = value5;
+				mprlMaterialSteelCAN.Ry = value;
 			}
-			if (TryParseNumber("Rt", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Rt", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCAN.Rt = value5;
+				mprlMaterialSteelCAN.Rt = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCAN.Poisson = value5;
+				mprlMaterialSteelCAN.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCAN.SpecificHeat = value5;
+				mprlMaterialSteelCAN.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCAN.ThermalConductivity = value5;
+				mprlMaterialSteelCAN.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCAN.ThermalExpansion = value5;
+				mprlMaterialSteelCAN.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCAN.UnitMass = value5;
+				mprlMaterialSteelCAN.UnitMass = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCAN.UnitMass = value5;
+				mprlMaterialSteelCAN.UnitMass = value;
 			}
 			mprlMaterialSteelCAN.Name = name;
 			mprlMaterialSteelCAN.UniqueElementId = uniqueId;
@@ -1266,50 +1266,50 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AUS)
 		{
 			MprlMaterialSteelAUS mprlMaterialSteelAUS = new MprlMaterialSteelAUS();
-			double value6 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value6))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAUS.E = value6;
+				mprlMaterialSteelAUS.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAUS.G = value6;
+				mprlMaterialSteelAUS.G = value;
 			}
-			if (TryParseNumber("fu", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("fu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAUS.fu = value6;
+				mprlMaterialSteelAUS.fu = value;
 			}
-			if (TryParseNumber("fy", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("fy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAUS.fy = value6;
+				mprlMaterialSteelAUS.fy = value;
 			}
-			if (TryParseNumber("PhiOMFy", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("PhiOMFy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAUS.PhiOMFy = value6;
+				mprlMaterialSteelAUS.PhiOMFy = value;
 			}
-			if (TryParseNumber("PhiOMFu", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("PhiOMFu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAUS.PhiOMFu = value6;
+				mprlMaterialSteelAUS.PhiOMFu = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAUS.Poisson = value6;
+				mprlMaterialSteelAUS.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAUS.SpecificHeat = value6;
+				mprlMaterialSteelAUS.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAUS.ThermalConductivity = value6;
+				mprlMaterialSteelAUS.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAUS.ThermalExpansion = value6;
+				mprlMaterialSteelAUS.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelAUS.UnitMass = value6;
+				mprlMaterialSteelAUS.UnitMass = value;
 			}
 			mprlMaterialSteelAUS.MaterialStrengthList = GetStringValue("MaterialStrengthList", record, tblHeader);
 			mprlMaterialSteelAUS.Name = name;
@@ -1319,57 +1319,57 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.RUS)
 		{
 			MprlMaterialSteelRUS mprlMaterialSteelRUS = new MprlMaterialSteelRUS();
-			double value7 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value7))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelRUS.E = value7;
+				mprlMaterialSteelRUS.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelRUS.G = value7;
+				mprlMaterialSteelRUS.G = value;
 			}
-			if (TryParseNumber("Run", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("Run", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelRUS.Run = value7;
+				mprlMaterialSteelRUS.Run = value;
 			}
-			if (TryParseNumber("Ryn", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("Ryn", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelRUS.Ryn = value7;
+				mprlMaterialSteelRUS.Ryn = value;
 			}
-			if (TryParseNumber("GammaM", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("GammaM", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelRUS.GammaM = value7;
+				mprlMaterialSteelRUS.GammaM = value;
 			}
 			// MaterialStrengthList is always assigned, even when absent, so it is overwritten with
 			// an empty string.
 			mprlMaterialSteelRUS.MaterialStrengthList = GetStringValue("MaterialStrengthList", record, tblHeader);
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelRUS.Poisson = value7;
+				mprlMaterialSteelRUS.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelRUS.SpecificHeat = value7;
+				mprlMaterialSteelRUS.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelRUS.ThermalConductivity = value7;
+				mprlMaterialSteelRUS.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelRUS.ThermalExpansion = value7;
+				mprlMaterialSteelRUS.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelRUS.UnitMass = value7;
+				mprlMaterialSteelRUS.UnitMass = value;
 			}
-			if (TryParseNumber("GammaOVfy", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("GammaOVfy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelRUS.GammaOVfy = value7;
+				mprlMaterialSteelRUS.GammaOVfy = value;
 			}
-			if (TryParseNumber("GammaOVfu", record, unitCoeff, tblHeader, ref value7))
+			if (TryParseNumber("GammaOVfu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelRUS.GammaOVfu = value7;
+				mprlMaterialSteelRUS.GammaOVfu = value;
 			}
 			mprlMaterialSteelRUS.Name = name;
 			mprlMaterialSteelRUS.UniqueElementId = uniqueId;
@@ -1378,54 +1378,54 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.CHN)
 		{
 			MprlMaterialSteelCHN mprlMaterialSteelCHN = new MprlMaterialSteelCHN();
-			double value8 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value8))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCHN.E = value8;
+				mprlMaterialSteelCHN.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCHN.G = value8;
+				mprlMaterialSteelCHN.G = value;
 			}
-			if (TryParseNumber("fu", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("fu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCHN.fu = value8;
+				mprlMaterialSteelCHN.fu = value;
 			}
-			if (TryParseNumber("fy", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("fy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCHN.fy = value8;
+				mprlMaterialSteelCHN.fy = value;
 			}
-			if (TryParseNumber("f", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("f", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCHN.f = value8;
+				mprlMaterialSteelCHN.f = value;
 			}
-			if (TryParseNumber("PhiOMFy", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("PhiOMFy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCHN.PhiOMFy = value8;
+				mprlMaterialSteelCHN.PhiOMFy = value;
 			}
-			if (TryParseNumber("PhiOMFu", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("PhiOMFu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCHN.PhiOMFu = value8;
+				mprlMaterialSteelCHN.PhiOMFu = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCHN.Poisson = value8;
+				mprlMaterialSteelCHN.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCHN.SpecificHeat = value8;
+				mprlMaterialSteelCHN.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCHN.ThermalConductivity = value8;
+				mprlMaterialSteelCHN.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCHN.ThermalExpansion = value8;
+				mprlMaterialSteelCHN.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value8))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelCHN.UnitMass = value8;
+				mprlMaterialSteelCHN.UnitMass = value;
 			}
 			mprlMaterialSteelCHN.MaterialStrengthList = GetStringValue("MaterialStrengthList", record, tblHeader);
 			mprlMaterialSteelCHN.Name = name;
@@ -1435,51 +1435,51 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.India)
 		{
 			MprlMaterialSteelIND mprlMaterialSteelIND = new MprlMaterialSteelIND();
-			double value9 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value9))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelIND.E = value9;
+				mprlMaterialSteelIND.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelIND.G = value9;
+				mprlMaterialSteelIND.G = value;
 			}
-			if (TryParseNumber("fu", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("fu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelIND.fu = value9;
+				mprlMaterialSteelIND.fu = value;
 			}
-			if (TryParseNumber("fy", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("fy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelIND.fy = value9;
+				mprlMaterialSteelIND.fy = value;
 			}
 			mprlMaterialSteelIND.MaterialStrengthList = GetStringValue("MaterialStrengthList", record, tblHeader);
-			if (TryParseNumber("GammaOVfy", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("GammaOVfy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelIND.GammaOVfy = value9;
+				mprlMaterialSteelIND.GammaOVfy = value;
 			}
-			if (TryParseNumber("GammaOVfu", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("GammaOVfu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelIND.GammaOVfu = value9;
+				mprlMaterialSteelIND.GammaOVfu = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelIND.Poisson = value9;
+				mprlMaterialSteelIND.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelIND.SpecificHeat = value9;
+				mprlMaterialSteelIND.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelIND.ThermalConductivity = value9;
+				mprlMaterialSteelIND.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelIND.ThermalExpansion = value9;
+				mprlMaterialSteelIND.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value9))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelIND.UnitMass = value9;
+				mprlMaterialSteelIND.UnitMass = value;
 			}
 			mprlMaterialSteelIND.Name = name;
 			mprlMaterialSteelIND.UniqueElementId = uniqueId;
@@ -1488,50 +1488,50 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.HKG)
 		{
 			MprlMaterialSteelHKG mprlMaterialSteelHKG = new MprlMaterialSteelHKG();
-			double value10 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value10))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelHKG.E = value10;
+				mprlMaterialSteelHKG.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelHKG.G = value10;
+				mprlMaterialSteelHKG.G = value;
 			}
-			if (TryParseNumber("Us", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("Us", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelHKG.Us = value10;
+				mprlMaterialSteelHKG.Us = value;
 			}
-			if (TryParseNumber("Ys", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("Ys", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelHKG.Ys = value10;
+				mprlMaterialSteelHKG.Ys = value;
 			}
-			if (TryParseNumber("GammaOVfy", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("GammaOVfy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelHKG.GammaOVfy = value10;
+				mprlMaterialSteelHKG.GammaOVfy = value;
 			}
-			if (TryParseNumber("GammaOVfu", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("GammaOVfu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelHKG.GammaOVfu = value10;
+				mprlMaterialSteelHKG.GammaOVfu = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelHKG.Poisson = value10;
+				mprlMaterialSteelHKG.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelHKG.SpecificHeat = value10;
+				mprlMaterialSteelHKG.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelHKG.ThermalConductivity = value10;
+				mprlMaterialSteelHKG.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelHKG.ThermalExpansion = value10;
+				mprlMaterialSteelHKG.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value10))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialSteelHKG.UnitMass = value10;
+				mprlMaterialSteelHKG.UnitMass = value;
 			}
 			mprlMaterialSteelHKG.MaterialStrengthList = GetStringValue("MaterialStrengthList", record, tblHeader);
 			mprlMaterialSteelHKG.Name = name;
@@ -1601,32 +1601,32 @@ public static class CSVParser
 			{
 				mprlMaterialReinforcementECEN.CoeffFtkByFyk = value;
 			}
-			ReinfClass result2;
+			ReinfClass reinfClass;
 			// Enum names are matched case-sensitively, and numeric strings are also accepted. A
 			// missing or unrecognised cell leaves the property at its constructed default.
-			if (Enum.TryParse<ReinfClass>(GetStringValue("Class", record, tblHeader), out result2))
+			if (Enum.TryParse<ReinfClass>(GetStringValue("Class", record, tblHeader), out reinfClass))
 			{
-				mprlMaterialReinforcementECEN.Class = result2;
+				mprlMaterialReinforcementECEN.Class = reinfClass;
 			}
-			ReinfType result3;
-			if (Enum.TryParse<ReinfType>(GetStringValue("Type", record, tblHeader), out result3))
+			ReinfType reinfType;
+			if (Enum.TryParse<ReinfType>(GetStringValue("Type", record, tblHeader), out reinfType))
 			{
-				mprlMaterialReinforcementECEN.Type = result3;
+				mprlMaterialReinforcementECEN.Type = reinfType;
 			}
-			ReinfFabrication result4;
-			if (Enum.TryParse<ReinfFabrication>(GetStringValue("Fabrication", record, tblHeader), out result4))
+			ReinfFabrication fabrication;
+			if (Enum.TryParse<ReinfFabrication>(GetStringValue("Fabrication", record, tblHeader), out fabrication))
 			{
-				mprlMaterialReinforcementECEN.Fabrication = result4;
+				mprlMaterialReinforcementECEN.Fabrication = fabrication;
 			}
-			ReinfDiagramType result5;
-			if (Enum.TryParse<ReinfDiagramType>(GetStringValue("DiagramType", record, tblHeader), out result5))
+			ReinfDiagramType diagramType;
+			if (Enum.TryParse<ReinfDiagramType>(GetStringValue("DiagramType", record, tblHeader), out diagramType))
 			{
-				mprlMaterialReinforcementECEN.DiagramType = result5;
+				mprlMaterialReinforcementECEN.DiagramType = diagramType;
 			}
-			ReinfBarSurface result6;
-			if (Enum.TryParse<ReinfBarSurface>(GetStringValue("BarSurface", record, tblHeader), out result6))
+			ReinfBarSurface barSurface;
+			if (Enum.TryParse<ReinfBarSurface>(GetStringValue("BarSurface", record, tblHeader), out barSurface))
 			{
-				mprlMaterialReinforcementECEN.BarSurface = result6;
+				mprlMaterialReinforcementECEN.BarSurface = barSurface;
 			}
 			mprlMaterialReinforcementECEN.CodeEdition = result;
 			mprlMaterialReinforcementECEN.Name = name;
@@ -1636,79 +1636,79 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.SIA)
 		{
 			MprlMaterialReinforcementSIA mprlMaterialReinforcementSIA = new MprlMaterialReinforcementSIA();
-			double value2 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value2))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementSIA.E = value2;
+				mprlMaterialReinforcementSIA.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementSIA.G = value2;
+				mprlMaterialReinforcementSIA.G = value;
 			}
-			if (TryParseNumber("Epsuk", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Epsuk", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementSIA.Epsuk = value2;
+				mprlMaterialReinforcementSIA.Epsuk = value;
 			}
-			if (TryParseNumber("Epsud", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Epsud", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementSIA.Epsud = value2;
+				mprlMaterialReinforcementSIA.Epsud = value;
 			}
-			if (TryParseNumber("Ftk", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Ftk", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementSIA.Ftk = value2;
+				mprlMaterialReinforcementSIA.Ftk = value;
 			}
-			if (TryParseNumber("Fsk", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Fsk", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementSIA.Fsk = value2;
+				mprlMaterialReinforcementSIA.Fsk = value;
 			}
-			if (TryParseNumber("CoeffFtkByFsk", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("CoeffFtkByFsk", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementSIA.CoeffFtkByFsk = value2;
+				mprlMaterialReinforcementSIA.CoeffFtkByFsk = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementSIA.Poisson = value2;
+				mprlMaterialReinforcementSIA.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementSIA.SpecificHeat = value2;
+				mprlMaterialReinforcementSIA.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementSIA.ThermalConductivity = value2;
+				mprlMaterialReinforcementSIA.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementSIA.ThermalExpansion = value2;
+				mprlMaterialReinforcementSIA.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementSIA.UnitMass = value2;
+				mprlMaterialReinforcementSIA.UnitMass = value;
 			}
-			GALVENO.StructModel.Libraries.Material.SIA.ReinfClassSIA result7;
-			if (Enum.TryParse<GALVENO.StructModel.Libraries.Material.SIA.ReinfClassSIA>(GetStringValue("Class", record, tblHeader), out result7))
+			GALVENO.StructModel.Libraries.Material.SIA.ReinfClassSIA reinfClass;
+			if (Enum.TryParse<GALVENO.StructModel.Libraries.Material.SIA.ReinfClassSIA>(GetStringValue("Class", record, tblHeader), out reinfClass))
 			{
-				mprlMaterialReinforcementSIA.Class = result7;
+				mprlMaterialReinforcementSIA.Class = reinfClass;
 			}
-			GALVENO.StructModel.Libraries.Material.SIA.ReinfTypeSIA result8;
-			if (Enum.TryParse<GALVENO.StructModel.Libraries.Material.SIA.ReinfTypeSIA>(GetStringValue("Type", record, tblHeader), out result8))
+			GALVENO.StructModel.Libraries.Material.SIA.ReinfTypeSIA reinfType;
+			if (Enum.TryParse<GALVENO.StructModel.Libraries.Material.SIA.ReinfTypeSIA>(GetStringValue("Type", record, tblHeader), out reinfType))
 			{
-				mprlMaterialReinforcementSIA.Type = result8;
+				mprlMaterialReinforcementSIA.Type = reinfType;
 			}
-			GALVENO.StructModel.Libraries.Material.SIA.ReinfFabricationSIA result9;
-			if (Enum.TryParse<GALVENO.StructModel.Libraries.Material.SIA.ReinfFabricationSIA>(GetStringValue("Fabrication", record, tblHeader), out result9))
+			GALVENO.StructModel.Libraries.Material.SIA.ReinfFabricationSIA fabrication;
+			if (Enum.TryParse<GALVENO.StructModel.Libraries.Material.SIA.ReinfFabricationSIA>(GetStringValue("Fabrication", record, tblHeader), out fabrication))
 			{
-				mprlMaterialReinforcementSIA.Fabrication = result9;
+				mprlMaterialReinforcementSIA.Fabrication = fabrication;
 			}
-			ReinfDiagramType result10;
-			if (Enum.TryParse<ReinfDiagramType>(GetStringValue("DiagramType", record, tblHeader), out result10))
+			ReinfDiagramType diagramType;
+			if (Enum.TryParse<ReinfDiagramType>(GetStringValue("DiagramType", record, tblHeader), out diagramType))
 			{
-				mprlMaterialReinforcementSIA.DiagramType = result10;
+				mprlMaterialReinforcementSIA.DiagramType = diagramType;
 			}
-			ReinfBarSurface result11;
-			if (Enum.TryParse<ReinfBarSurface>(GetStringValue("BarSurface", record, tblHeader), out result11))
+			ReinfBarSurface barSurface;
+			if (Enum.TryParse<ReinfBarSurface>(GetStringValue("BarSurface", record, tblHeader), out barSurface))
 			{
-				mprlMaterialReinforcementSIA.BarSurface = result11;
+				mprlMaterialReinforcementSIA.BarSurface = barSurface;
 			}
 			mprlMaterialReinforcementSIA.Name = name;
 			mprlMaterialReinforcementSIA.UniqueElementId = uniqueId;
@@ -1717,47 +1717,47 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.GFRP)
 		{
 			MprlMaterialReinforcementGFRP mprlMaterialReinforcementGFRP = new MprlMaterialReinforcementGFRP();
-			double value3 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value3))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementGFRP.E = value3;
+				mprlMaterialReinforcementGFRP.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementGFRP.G = value3;
+				mprlMaterialReinforcementGFRP.G = value;
 			}
 			// The header text must match exactly, including the space and the comma.
-			if (TryParseNumber("Epsu f,ULS", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("Epsu f,ULS", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementGFRP.EpsufULS = value3;
+				mprlMaterialReinforcementGFRP.EpsufULS = value;
 			}
-			if (TryParseNumber("ffk0", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("ffk0", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementGFRP.Ffk0 = value3;
+				mprlMaterialReinforcementGFRP.Ffk0 = value;
 			}
-			if (TryParseNumber("ffk", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("ffk", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementGFRP.Ffk = value3;
+				mprlMaterialReinforcementGFRP.Ffk = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementGFRP.Poisson = value3;
+				mprlMaterialReinforcementGFRP.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementGFRP.SpecificHeat = value3;
+				mprlMaterialReinforcementGFRP.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementGFRP.ThermalConductivity = value3;
+				mprlMaterialReinforcementGFRP.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementGFRP.ThermalExpansion = value3;
+				mprlMaterialReinforcementGFRP.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementGFRP.UnitMass = value3;
+				mprlMaterialReinforcementGFRP.UnitMass = value;
 			}
 			mprlMaterialReinforcementGFRP.Name = name;
 			mprlMaterialReinforcementGFRP.UniqueElementId = uniqueId;
@@ -1766,46 +1766,46 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.American)
 		{
 			MprlMaterialReinforcementACI mprlMaterialReinforcementACI = new MprlMaterialReinforcementACI();
-			double value4 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value4))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementACI.E = value4;
+				mprlMaterialReinforcementACI.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementACI.G = value4;
+				mprlMaterialReinforcementACI.G = value;
 			}
-			if (TryParseNumber("Epssu", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Epssu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementACI.Epssu = value4;
+				mprlMaterialReinforcementACI.Epssu = value;
 			}
-			if (TryParseNumber("Fy", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Fy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementACI.Fy = value4;
+				mprlMaterialReinforcementACI.Fy = value;
 			}
-			if (TryParseNumber("Fu", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Fu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementACI.Fu = value4;
+				mprlMaterialReinforcementACI.Fu = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementACI.Poisson = value4;
+				mprlMaterialReinforcementACI.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementACI.SpecificHeat = value4;
+				mprlMaterialReinforcementACI.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementACI.ThermalConductivity = value4;
+				mprlMaterialReinforcementACI.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementACI.ThermalExpansion = value4;
+				mprlMaterialReinforcementACI.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementACI.UnitMass = value4;
+				mprlMaterialReinforcementACI.UnitMass = value;
 			}
 			mprlMaterialReinforcementACI.Name = name;
 			mprlMaterialReinforcementACI.UniqueElementId = uniqueId;
@@ -1814,46 +1814,46 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AASHTO)
 		{
 			MprlMaterialReinforcementAASHTO mprlMaterialReinforcementAASHTO = new MprlMaterialReinforcementAASHTO();
-			double value5 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value5))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementAASHTO.E = value5;
+				mprlMaterialReinforcementAASHTO.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementAASHTO.G = value5;
+				mprlMaterialReinforcementAASHTO.G = value;
 			}
-			if (TryParseNumber("Epssu", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Epssu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementAASHTO.Epssu = value5;
+				mprlMaterialReinforcementAASHTO.Epssu = value;
 			}
-			if (TryParseNumber("Fy", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Fy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementAASHTO.Fy = value5;
+				mprlMaterialReinforcementAASHTO.Fy = value;
 			}
-			if (TryParseNumber("Fu", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Fu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementAASHTO.Fu = value5;
+				mprlMaterialReinforcementAASHTO.Fu = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementAASHTO.Poisson = value5;
+				mprlMaterialReinforcementAASHTO.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementAASHTO.SpecificHeat = value5;
+				mprlMaterialReinforcementAASHTO.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementAASHTO.ThermalConductivity = value5;
+				mprlMaterialReinforcementAASHTO.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementAASHTO.ThermalExpansion = value5;
+				mprlMaterialReinforcementAASHTO.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementAASHTO.UnitMass = value5;
+				mprlMaterialReinforcementAASHTO.UnitMass = value;
 			}
 			mprlMaterialReinforcementAASHTO.Name = name;
 			mprlMaterialReinforcementAASHTO.UniqueElementId = uniqueId;
@@ -1862,46 +1862,46 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.Canada)
 		{
 			MprlMaterialReinforcementCAN mprlMaterialReinforcementCAN = new MprlMaterialReinforcementCAN();
-			double value6 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value6))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementCAN.E = value6;
+				mprlMaterialReinforcementCAN.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementCAN.G = value6;
+				mprlMaterialReinforcementCAN.G = value;
 			}
-			if (TryParseNumber("Epssu", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("Epssu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementCAN.Epssu = value6;
+				mprlMaterialReinforcementCAN.Epssu = value;
 			}
-			if (TryParseNumber("Fsy", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("Fsy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementCAN.Fsy = value6;
+				mprlMaterialReinforcementCAN.Fsy = value;
 			}
-			if (TryParseNumber("Fsu", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("Fsu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementCAN.Fsu = value6;
+				mprlMaterialReinforcementCAN.Fsu = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementCAN.Poisson = value6;
+				mprlMaterialReinforcementCAN.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementCAN.SpecificHeat = value6;
+				mprlMaterialReinforcementCAN.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementCAN.ThermalConductivity = value6;
+				mprlMaterialReinforcementCAN.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementCAN.ThermalExpansion = value6;
+				mprlMaterialReinforcementCAN.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value6))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlMaterialReinforcementCAN.UnitMass = value6;
+				mprlMaterialReinforcementCAN.UnitMass = value;
 			}
 			mprlMaterialReinforcementCAN.Name = name;
 			mprlMaterialReinforcementCAN.UniqueElementId = uniqueId;
@@ -2235,76 +2235,76 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.SIA)
 		{
 			MprlSteelStrandsSIA mprlSteelStrandsSIA = new MprlSteelStrandsSIA();
-			double value2 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value2))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.E = value2;
+				mprlSteelStrandsSIA.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.G = value2;
+				mprlSteelStrandsSIA.G = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.Poisson = value2;
+				mprlSteelStrandsSIA.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.SpecificHeat = value2;
+				mprlSteelStrandsSIA.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.ThermalConductivity = value2;
+				mprlSteelStrandsSIA.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.ThermalExpansion = value2;
+				mprlSteelStrandsSIA.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.UnitMass = value2;
+				mprlSteelStrandsSIA.UnitMass = value;
 			}
 			mprlSteelStrandsSIA.Name = name;
-			if (TryParseNumber("Epsuk", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Epsuk", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.Epsuk = value2;
+				mprlSteelStrandsSIA.Epsuk = value;
 			}
-			if (TryParseNumber("Area", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Area", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.Area = value2;
+				mprlSteelStrandsSIA.Area = value;
 			}
-			if (TryParseNumber("DiagramType", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("DiagramType", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.DiagramType = (ReinfDiagramType)value2;
+				mprlSteelStrandsSIA.DiagramType = (ReinfDiagramType)value;
 			}
-			if (TryParseNumber("Diameter", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Diameter", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.Diameter = value2;
+				mprlSteelStrandsSIA.Diameter = value;
 			}
-			if (TryParseNumber("Fp01k", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Fp01k", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.Fp01k = value2;
+				mprlSteelStrandsSIA.Fp01k = value;
 			}
-			if (TryParseNumber("Fpk", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Fpk", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.Fpk = value2;
+				mprlSteelStrandsSIA.Fpk = value;
 			}
 			mprlSteelStrandsSIA.MaterialType = MaterialType.Prestress;
-			if (TryParseNumber("Type", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Type", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.Type = (GALVENO.StructModel.Libraries.Material.SIA.PrestressSteelTypeSIA)(int)value2;
+				mprlSteelStrandsSIA.Type = (GALVENO.StructModel.Libraries.Material.SIA.PrestressSteelTypeSIA)(int)value;
 			}
-			if (TryParseNumber("NumberOfWires", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("NumberOfWires", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.NumberOfWires = (int)value2;
+				mprlSteelStrandsSIA.NumberOfWires = (int)value;
 			}
-			if (TryParseNumber("RelaxationTableType", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("RelaxationTableType", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.RelaxationTableType = (GALVENO.StructModel.Libraries.Material.SIA.RelaxationTableSIAType)(int)value2;
+				mprlSteelStrandsSIA.RelaxationTableType = (GALVENO.StructModel.Libraries.Material.SIA.RelaxationTableSIAType)(int)value;
 			}
-			if (TryParseNumber("SurfaceCharacteristic", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("SurfaceCharacteristic", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsSIA.SurfaceCharacteristic = (GALVENO.StructModel.Libraries.Material.SIA.SurfaceCharacteristicTypeSIA)(int)value2;
+				mprlSteelStrandsSIA.SurfaceCharacteristic = (GALVENO.StructModel.Libraries.Material.SIA.SurfaceCharacteristicTypeSIA)(int)value;
 			}
 			mprlSteelStrandsSIA.UniqueElementId = uniqueId;
 			return mprlSteelStrandsSIA;
@@ -2312,80 +2312,80 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.American)
 		{
 			MprlSteelStrandsACI mprlSteelStrandsACI = new MprlSteelStrandsACI();
-			double value3 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value3))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.E = value3;
+				mprlSteelStrandsACI.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.G = value3;
+				mprlSteelStrandsACI.G = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.Poisson = value3;
+				mprlSteelStrandsACI.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.SpecificHeat = value3;
+				mprlSteelStrandsACI.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.ThermalConductivity = value3;
+				mprlSteelStrandsACI.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.ThermalExpansion = value3;
+				mprlSteelStrandsACI.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.UnitMass = value3;
+				mprlSteelStrandsACI.UnitMass = value;
 			}
 			mprlSteelStrandsACI.Name = name;
-			if (TryParseNumber("Epspu", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("Epspu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.Epspu = value3;
+				mprlSteelStrandsACI.Epspu = value;
 			}
-			if (TryParseNumber("Area", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("Area", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.Area = value3;
+				mprlSteelStrandsACI.Area = value;
 			}
-			if (TryParseNumber("DiagramType", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("DiagramType", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.DiagramType = (ReinfDiagramType)value3;
+				mprlSteelStrandsACI.DiagramType = (ReinfDiagramType)value;
 			}
-			if (TryParseNumber("Diameter", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("Diameter", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.Diameter = value3;
+				mprlSteelStrandsACI.Diameter = value;
 			}
-			if (TryParseNumber("Fpy", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("Fpy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.Fpy = value3;
+				mprlSteelStrandsACI.Fpy = value;
 			}
-			if (TryParseNumber("Fpu", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("Fpu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.Fpu = value3;
+				mprlSteelStrandsACI.Fpu = value;
 			}
 			mprlSteelStrandsACI.MaterialType = MaterialType.Prestress;
-			if (TryParseNumber("Type", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("Type", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.Type = (GALVENO.StructModel.Libraries.Material.American.PrestressSteelTypeACI)(int)value3;
+				mprlSteelStrandsACI.Type = (GALVENO.StructModel.Libraries.Material.American.PrestressSteelTypeACI)(int)value;
 			}
-			if (TryParseNumber("NumberOfWires", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("NumberOfWires", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.NumberOfWires = (int)value3;
+				mprlSteelStrandsACI.NumberOfWires = (int)value;
 			}
-			if (TryParseNumber("Production", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("Production", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.Production = (GALVENO.StructModel.Libraries.Material.American.ProductionType)(int)value3;
+				mprlSteelStrandsACI.Production = (GALVENO.StructModel.Libraries.Material.American.ProductionType)(int)value;
 			}
-			if (TryParseNumber("RelaxationTableType", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("RelaxationTableType", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.RelaxationTableType = (GALVENO.StructModel.Libraries.Material.American.RelaxationTableTypeACI)(int)value3;
+				mprlSteelStrandsACI.RelaxationTableType = (GALVENO.StructModel.Libraries.Material.American.RelaxationTableTypeACI)(int)value;
 			}
-			if (TryParseNumber("SurfaceCharacteristic", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("SurfaceCharacteristic", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsACI.SurfaceCharacteristic = (GALVENO.StructModel.Libraries.Material.American.SurfaceCharacteristicTypeACI)(int)value3;
+				mprlSteelStrandsACI.SurfaceCharacteristic = (GALVENO.StructModel.Libraries.Material.American.SurfaceCharacteristicTypeACI)(int)value;
 			}
 			mprlSteelStrandsACI.UniqueElementId = uniqueId;
 			return mprlSteelStrandsACI;
@@ -2393,80 +2393,80 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.AASHTO)
 		{
 			MprlSteelStrandsAASHTO mprlSteelStrandsAASHTO = new MprlSteelStrandsAASHTO();
-			double value4 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value4))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.E = value4;
+				mprlSteelStrandsAASHTO.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.G = value4;
+				mprlSteelStrandsAASHTO.G = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.Poisson = value4;
+				mprlSteelStrandsAASHTO.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.SpecificHeat = value4;
+				mprlSteelStrandsAASHTO.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.ThermalConductivity = value4;
+				mprlSteelStrandsAASHTO.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.ThermalExpansion = value4;
+				mprlSteelStrandsAASHTO.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.UnitMass = value4;
+				mprlSteelStrandsAASHTO.UnitMass = value;
 			}
 			mprlSteelStrandsAASHTO.Name = name;
-			if (TryParseNumber("Epspu", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Epspu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.Epspu = value4;
+				mprlSteelStrandsAASHTO.Epspu = value;
 			}
-			if (TryParseNumber("Area", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Area", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.Area = value4;
+				mprlSteelStrandsAASHTO.Area = value;
 			}
-			if (TryParseNumber("DiagramType", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("DiagramType", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.DiagramType = (ReinfDiagramType)value4;
+				mprlSteelStrandsAASHTO.DiagramType = (ReinfDiagramType)value;
 			}
-			if (TryParseNumber("Diameter", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Diameter", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.Diameter = value4;
+				mprlSteelStrandsAASHTO.Diameter = value;
 			}
-			if (TryParseNumber("Fpy", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Fpy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.Fpy = value4;
+				mprlSteelStrandsAASHTO.Fpy = value;
 			}
-			if (TryParseNumber("Fpu", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Fpu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.Fpu = value4;
+				mprlSteelStrandsAASHTO.Fpu = value;
 			}
 			mprlSteelStrandsAASHTO.MaterialType = MaterialType.Prestress;
-			if (TryParseNumber("Type", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Type", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.Type = (GALVENO.StructModel.Libraries.Material.AASHTO.PrestressSteelTypeAASHTO)(int)value4;
+				mprlSteelStrandsAASHTO.Type = (GALVENO.StructModel.Libraries.Material.AASHTO.PrestressSteelTypeAASHTO)(int)value;
 			}
-			if (TryParseNumber("NumberOfWires", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("NumberOfWires", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.NumberOfWires = (int)value4;
+				mprlSteelStrandsAASHTO.NumberOfWires = (int)value;
 			}
-			if (TryParseNumber("Production", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Production", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.Production = (GALVENO.StructModel.Libraries.Material.AASHTO.ProductionType)(int)value4;
+				mprlSteelStrandsAASHTO.Production = (GALVENO.StructModel.Libraries.Material.AASHTO.ProductionType)(int)value;
 			}
-			if (TryParseNumber("RelaxationTableType", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("RelaxationTableType", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.RelaxationTableType = (GALVENO.StructModel.Libraries.Material.AASHTO.RelaxationTableTypeAASHTO)(int)value4;
+				mprlSteelStrandsAASHTO.RelaxationTableType = (GALVENO.StructModel.Libraries.Material.AASHTO.RelaxationTableTypeAASHTO)(int)value;
 			}
-			if (TryParseNumber("SurfaceCharacteristic", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("SurfaceCharacteristic", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsAASHTO.SurfaceCharacteristic = (GALVENO.StructModel.Libraries.Material.AASHTO.SurfaceCharacteristicTypeAASHTO)(int)value4;
+				mprlSteelStrandsAASHTO.SurfaceCharacteristic = (GALVENO.StructModel.Libraries.Material.AASHTO.SurfaceCharacteristicTypeAASHTO)(int)value;
 			}
 			mprlSteelStrandsAASHTO.UniqueElementId = uniqueId;
 			return mprlSteelStrandsAASHTO;
@@ -2474,80 +2474,80 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && countryCode == CountryCode.Canada)
 		{
 			MprlSteelStrandsCAN mprlSteelStrandsCAN = new MprlSteelStrandsCAN();
-			double value5 = 0.0;
-			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value5))
+			double value = 0.0;
+			if (TryParseNumber("E", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.E = value5;
+				mprlSteelStrandsCAN.E = value;
 			}
-			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("G", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.G = value5;
+				mprlSteelStrandsCAN.G = value;
 			}
-			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Poisson", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.Poisson = value5;
+				mprlSteelStrandsCAN.Poisson = value;
 			}
-			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("SpecificHeat", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.SpecificHeat = value5;
+				mprlSteelStrandsCAN.SpecificHeat = value;
 			}
-			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("ThermalConductivity", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.ThermalConductivity = value5;
+				mprlSteelStrandsCAN.ThermalConductivity = value;
 			}
-			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("ThermalExpansion", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.ThermalExpansion = value5;
+				mprlSteelStrandsCAN.ThermalExpansion = value;
 			}
-			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("UnitMass", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.UnitMass = value5;
+				mprlSteelStrandsCAN.UnitMass = value;
 			}
 			mprlSteelStrandsCAN.Name = name;
-			if (TryParseNumber("Epspu", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Epspu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.Epspu = value5;
+				mprlSteelStrandsCAN.Epspu = value;
 			}
-			if (TryParseNumber("Area", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Area", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.Area = value5;
+				mprlSteelStrandsCAN.Area = value;
 			}
-			if (TryParseNumber("DiagramType", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("DiagramType", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.DiagramType = (ReinfDiagramType)value5;
+				mprlSteelStrandsCAN.DiagramType = (ReinfDiagramType)value;
 			}
-			if (TryParseNumber("Diameter", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Diameter", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.Diameter = value5;
+				mprlSteelStrandsCAN.Diameter = value;
 			}
-			if (TryParseNumber("Fpy", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Fpy", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.Fpy = value5;
+				mprlSteelStrandsCAN.Fpy = value;
 			}
-			if (TryParseNumber("Fpu", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Fpu", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.Fpu = value5;
+				mprlSteelStrandsCAN.Fpu = value;
 			}
 			mprlSteelStrandsCAN.MaterialType = MaterialType.Prestress;
-			if (TryParseNumber("Type", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Type", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.Type = (GALVENO.StructModel.Libraries.Material.Canadian.PrestressSteelTypeCAN)(int)value5;
+				mprlSteelStrandsCAN.Type = (GALVENO.StructModel.Libraries.Material.Canadian.PrestressSteelTypeCAN)(int)value;
 			}
-			if (TryParseNumber("NumberOfWires", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("NumberOfWires", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.NumberOfWires = (int)value5;
+				mprlSteelStrandsCAN.NumberOfWires = (int)value;
 			}
-			if (TryParseNumber("Production", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("Production", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.Production = (GALVENO.StructModel.Libraries.Material.Canadian.ProductionType)(int)value5;
+				mprlSteelStrandsCAN.Production = (GALVENO.StructModel.Libraries.Material.Canadian.ProductionType)(int)value;
 			}
-			if (TryParseNumber("RelaxationTableType", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("RelaxationTableType", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.RelaxationTableType = (GALVENO.StructModel.Libraries.Material.Canadian.RelaxationTableTypeCAN)(int)value5;
+				mprlSteelStrandsCAN.RelaxationTableType = (GALVENO.StructModel.Libraries.Material.Canadian.RelaxationTableTypeCAN)(int)value;
 			}
-			if (TryParseNumber("SurfaceCharacteristic", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("SurfaceCharacteristic", record, unitCoeff, tblHeader, ref value))
 			{
-				mprlSteelStrandsCAN.SurfaceCharacteristic = (GALVENO.StructModel.Libraries.Material.Canadian.SurfaceCharacteristicTypeCAN)(int)value5;
+				mprlSteelStrandsCAN.SurfaceCharacteristic = (GALVENO.StructModel.Libraries.Material.Canadian.SurfaceCharacteristicTypeCAN)(int)value;
 			}
 			mprlSteelStrandsCAN.UniqueElementId = uniqueId;
 			return mprlSteelStrandsCAN;
@@ -2608,22 +2608,22 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && fastenerType == FastenerType.Nut)
 		{
 			Nut nut = new Nut();
-			double value2 = 0.0;
-			if (TryParseNumber("InternalDiameter", record, unitCoeff, tblHeader, ref value2))
+			double value = 0.0;
+			if (TryParseNumber("InternalDiameter", record, unitCoeff, tblHeader, ref value))
 			{
-				nut.InternalDiameter = value2;
+				nut.InternalDiameter = value;
 			}
-			if (TryParseNumber("ExternalDiameter", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("ExternalDiameter", record, unitCoeff, tblHeader, ref value))
 			{
-				nut.ExternalDiameter = value2;
+				nut.ExternalDiameter = value;
 			}
-			if (TryParseNumber("Thickness", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Thickness", record, unitCoeff, tblHeader, ref value))
 			{
-				nut.Thickness = value2;
+				nut.Thickness = value;
 			}
-			if (TryParseNumber("Diameter", record, unitCoeff, tblHeader, ref value2))
+			if (TryParseNumber("Diameter", record, unitCoeff, tblHeader, ref value))
 			{
-				nut.Diameter = value2;
+				nut.Diameter = value;
 			}
 			nut.Name = name;
 			nut.UniqueElementId = uniqueId;
@@ -2633,18 +2633,18 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && fastenerType == FastenerType.Washer)
 		{
 			Washer washer = new Washer();
-			double value3 = 0.0;
-			if (TryParseNumber("InternalDiameter", record, unitCoeff, tblHeader, ref value3))
+			double value = 0.0;
+			if (TryParseNumber("InternalDiameter", record, unitCoeff, tblHeader, ref value))
 			{
-				washer.InternalDiameter = value3;
+				washer.InternalDiameter = value;
 			}
-			if (TryParseNumber("ExternalDiameter", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("ExternalDiameter", record, unitCoeff, tblHeader, ref value))
 			{
-				washer.ExternalDiameter = value3;
+				washer.ExternalDiameter = value;
 			}
-			if (TryParseNumber("Thickness", record, unitCoeff, tblHeader, ref value3))
+			if (TryParseNumber("Thickness", record, unitCoeff, tblHeader, ref value))
 			{
-				washer.Thickness = value3;
+				washer.Thickness = value;
 			}
 			washer.Name = name;
 			washer.UniqueElementId = uniqueId;
@@ -2662,42 +2662,42 @@ public static class CSVParser
 			// cell throws.
 			boltAssembly.WasherAtHeat = bool.Parse(GetStringValue("WasherAtHead", record, tblHeader));
 			boltAssembly.WasherAtNut = bool.Parse(GetStringValue("WasherAtNut", record, tblHeader));
-			double value4 = 0.0;
-			if (TryParseNumber("Diameter", record, unitCoeff, tblHeader, ref value4))
+			double value = 0.0;
+			if (TryParseNumber("Diameter", record, unitCoeff, tblHeader, ref value))
 			{
-				boltAssembly.Diameter = value4;
+				boltAssembly.Diameter = value;
 			}
-			if (TryParseNumber("BoreHole", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("BoreHole", record, unitCoeff, tblHeader, ref value))
 			{
-				boltAssembly.BoreHole = value4;
+				boltAssembly.BoreHole = value;
 			}
-			if (TryParseNumber("HeadDiameter", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("HeadDiameter", record, unitCoeff, tblHeader, ref value))
 			{
-				boltAssembly.HeadDiameter = value4;
+				boltAssembly.HeadDiameter = value;
 			}
-			if (TryParseNumber("DiagonalHeadDiameter", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("DiagonalHeadDiameter", record, unitCoeff, tblHeader, ref value))
 			{
-				boltAssembly.DiagonalHeadDiameter = value4;
+				boltAssembly.DiagonalHeadDiameter = value;
 			}
-			if (TryParseNumber("HeadHeight", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("HeadHeight", record, unitCoeff, tblHeader, ref value))
 			{
-				boltAssembly.HeadHeight = value4;
+				boltAssembly.HeadHeight = value;
 			}
-			if (TryParseNumber("Area", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("Area", record, unitCoeff, tblHeader, ref value))
 			{
-				boltAssembly.GrossCssArea = value4;
+				boltAssembly.GrossCssArea = value;
 			}
-			if (TryParseNumber("TensileStressArea", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("TensileStressArea", record, unitCoeff, tblHeader, ref value))
 			{
-				boltAssembly.TensileStressArea = value4;
+				boltAssembly.TensileStressArea = value;
 			}
-			if (TryParseNumber("NutThickness", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("NutThickness", record, unitCoeff, tblHeader, ref value))
 			{
-				boltAssembly.NutThickness = value4;
+				boltAssembly.NutThickness = value;
 			}
-			if (TryParseNumber("WasherThickness", record, unitCoeff, tblHeader, ref value4))
+			if (TryParseNumber("WasherThickness", record, unitCoeff, tblHeader, ref value))
 			{
-				boltAssembly.WasherThickness = value4;
+				boltAssembly.WasherThickness = value;
 			}
 			// Preloaded is also mandatory and fails the row if its column is missing or not a
 			// boolean.
@@ -2710,28 +2710,28 @@ public static class CSVParser
 		if (StorageTypeHelper.IsStorageXamlOrUserXaml(storage) && fastenerType == FastenerType.Pin)
 		{
 			Pin pin = new Pin();
-			double value5 = 0.0;
-			if (TryParseNumber("Diameter", record, unitCoeff, tblHeader, ref value5))
+			double value = 0.0;
+			if (TryParseNumber("Diameter", record, unitCoeff, tblHeader, ref value))
 			{
-				pin.Diameter = value5;
+				pin.Diameter = value;
 			}
-			if (TryParseNumber("HoleDiameter", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("HoleDiameter", record, unitCoeff, tblHeader, ref value))
 			{
-				pin.HoleDiameter = value5;
+				pin.HoleDiameter = value;
 			}
 			// The PinCap column is mandatory. The cap dimensions that follow remain optional.
 			pin.HasPinCap = bool.Parse(GetStringValue("PinCap", record, tblHeader));
-			if (TryParseNumber("PinCapDiameter", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("PinCapDiameter", record, unitCoeff, tblHeader, ref value))
 			{
-				pin.PinCapDiameter = value5;
+				pin.PinCapDiameter = value;
 			}
-			if (TryParseNumber("PinCapThickness", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("PinCapThickness", record, unitCoeff, tblHeader, ref value))
 			{
-				pin.PinCapThickness = value5;
+				pin.PinCapThickness = value;
 			}
-			if (TryParseNumber("PinOverlap", record, unitCoeff, tblHeader, ref value5))
+			if (TryParseNumber("PinOverlap", record, unitCoeff, tblHeader, ref value))
 			{
-				pin.PinOverlap = value5;
+				pin.PinOverlap = value;
 			}
 			pin.Name = name;
 			pin.UniqueElementId = uniqueId;
