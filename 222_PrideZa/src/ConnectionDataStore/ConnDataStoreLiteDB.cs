@@ -303,8 +303,7 @@ namespace PrideZa.ConnectionDataStore
 						// The Guid is validated here, before any transaction starts, so a
 						// malformed ConnectionId leaves the store untouched. Later Guid.Parse
 						// calls on the same value rely on this check.
-						Exception ex = new Exception("Store : ConnectionId = '" + connectionOverview.ConnectionId + "' is not a valid Guid");
-						throw ex;
+						throw new Exception("Store : ConnectionId = '" + connectionOverview.ConnectionId + "' is not a valid Guid");
 					}
 				}
 				else
@@ -350,7 +349,6 @@ namespace PrideZa.ConnectionDataStore
 						if (connectionRecord.HasConnData)
 						{
 							connectionRecord.ConId = connectionOverview.ConnData.Id;
-							ConnectionRecord connectionRecord2 = connectionRecord;
 							bool? hasLoad;
 							if (connectionOverview == null)
 							{
@@ -364,8 +362,7 @@ namespace PrideZa.ConnectionDataStore
 								// reaches GetValueOrDefault and yields false.
 								hasLoad = ((connData != null) ? new bool?(connData.IsAnyActiveLoad()) : null);
 							}
-							connectionRecord2.HasLoad = hasLoad.GetValueOrDefault();
-							ConnectionRecord connectionRecord3 = connectionRecord;
+							connectionRecord.HasLoad = hasLoad.GetValueOrDefault();
 							bool? flag;
 							if (connectionOverview == null)
 							{
@@ -376,7 +373,7 @@ namespace PrideZa.ConnectionDataStore
 								ConnData connData2 = connectionOverview.ConnData;
 								flag = ((connData2 != null) ? new bool?(connData2.OpCommands.Any()) : null);
 							}
-							connectionRecord3.HasOperations = flag.GetValueOrDefault();
+							connectionRecord.HasOperations = flag.GetValueOrDefault();
 							ConDataRecord connDataRecord = new ConDataRecord
 							{
 								Id = connectionId2,
@@ -451,10 +448,9 @@ namespace PrideZa.ConnectionDataStore
 					Db.Commit();
 				}
 			}
-			catch (Exception ex3)
+			catch (Exception ex)
 			{
-				Exception ex2 = ex3;
-				ideaLogger.LogWarning("Store : failed, rolling back changes", ex2, (Action<IIdeaAttachmentAppender>)null);
+				ideaLogger.LogWarning("Store : failed, rolling back changes", ex, (Action<IIdeaAttachmentAppender>)null);
 				Db.Rollback();
 				throw;
 			}
@@ -540,9 +536,8 @@ namespace PrideZa.ConnectionDataStore
 					ConnectionCollection.Update(existingConnectionRecord);
 				}
 			}
-			catch (Exception ex1)
+			catch (Exception ex)
 			{
-				Exception ex = ex1;
 				ideaLogger.LogWarning("Modify failed", ex, (Action<IIdeaAttachmentAppender>)null);
 				throw;
 			}
@@ -560,16 +555,14 @@ namespace PrideZa.ConnectionDataStore
 				}
 				Modify(existingRecord);
 			}
-			catch (KeyNotFoundException ex1)
+			catch (KeyNotFoundException ex)
 			{
-				KeyNotFoundException ex = ex1;
 				ideaLogger.LogInformation("Modify failed", (Exception)ex, (Action<IIdeaAttachmentAppender>)null);
 				throw;
 			}
-			catch (Exception ex3)
+			catch (Exception ex)
 			{
-				Exception ex2 = ex3;
-				ideaLogger.LogWarning("Modify failed", ex2, (Action<IIdeaAttachmentAppender>)null);
+				ideaLogger.LogWarning("Modify failed", ex, (Action<IIdeaAttachmentAppender>)null);
 				throw;
 			}
 		}
@@ -944,10 +937,9 @@ namespace PrideZa.ConnectionDataStore
 					throw;
 				}
 			}
-			catch (Exception ex3)
+			catch (Exception ex)
 			{
-				Exception ex2 = ex3;
-				ideaLogger.LogWarning("TryModifyConDesignGroup failed", ex2, (Action<IIdeaAttachmentAppender>)null);
+				ideaLogger.LogWarning("TryModifyConDesignGroup failed", ex, (Action<IIdeaAttachmentAppender>)null);
 				throw;
 			}
 		}
@@ -1063,7 +1055,6 @@ namespace PrideZa.ConnectionDataStore
 				ConnDataCollection.Update(connDataRecord);
 				existingRecord.Name = connectionPoint.Name;
 				existingRecord.HasConnData = true;
-				ConnectionRecord connectionRecord = existingRecord;
 				bool? flag;
 				if (connectionOverview == null)
 				{
@@ -1074,16 +1065,14 @@ namespace PrideZa.ConnectionDataStore
 					ConnData connData = connectionOverview.ConnData;
 					if (connData == null)
 					{
-						bool? flag2 = null;
-						flag = flag2;
+						flag = null;
 					}
 					else
 					{
 						Dictionary<int, OpCommandData> opCommands = connData.OpCommands;
 						if (opCommands == null)
 						{
-							bool? flag2 = null;
-							flag = flag2;
+							flag = null;
 						}
 						else
 						{
@@ -1091,8 +1080,7 @@ namespace PrideZa.ConnectionDataStore
 						}
 					}
 				}
-				connectionRecord.HasOperations = flag.GetValueOrDefault();
-				ConnectionRecord connectionRecord2 = existingRecord;
+				existingRecord.HasOperations = flag.GetValueOrDefault();
 				bool? hasLoad;
 				if (connectionOverview == null)
 				{
@@ -1103,7 +1091,7 @@ namespace PrideZa.ConnectionDataStore
 					ConnData connData2 = connectionOverview.ConnData;
 					hasLoad = ((connData2 != null) ? new bool?(connData2.IsAnyActiveLoad()) : null);
 				}
-				connectionRecord2.HasLoad = hasLoad.GetValueOrDefault();
+				existingRecord.HasLoad = hasLoad.GetValueOrDefault();
 			}
 			else if (!existingRecord.HasConnData && connectionOverview.ConnData != null)
 			{
@@ -1117,7 +1105,6 @@ namespace PrideZa.ConnectionDataStore
 				};
 				ConnDataCollection.Insert(connDataRecord2);
 				existingRecord.HasConnData = true;
-				ConnectionRecord connectionRecord3 = existingRecord;
 				bool? flag3;
 				if (connectionOverview == null)
 				{
@@ -1128,16 +1115,14 @@ namespace PrideZa.ConnectionDataStore
 					ConnData connData3 = connectionOverview.ConnData;
 					if (connData3 == null)
 					{
-						bool? flag2 = null;
-						flag3 = flag2;
+						flag3 = null;
 					}
 					else
 					{
 						Dictionary<int, OpCommandData> opCommands2 = connData3.OpCommands;
 						if (opCommands2 == null)
 						{
-							bool? flag2 = null;
-							flag3 = flag2;
+							flag3 = null;
 						}
 						else
 						{
@@ -1145,8 +1130,7 @@ namespace PrideZa.ConnectionDataStore
 						}
 					}
 				}
-				connectionRecord3.HasOperations = flag3.GetValueOrDefault();
-				ConnectionRecord connectionRecord4 = existingRecord;
+				existingRecord.HasOperations = flag3.GetValueOrDefault();
 				bool? hasLoad2;
 				if (connectionOverview == null)
 				{
@@ -1157,7 +1141,7 @@ namespace PrideZa.ConnectionDataStore
 					ConnData connData4 = connectionOverview.ConnData;
 					hasLoad2 = ((connData4 != null) ? new bool?(connData4.IsAnyActiveLoad()) : null);
 				}
-				connectionRecord4.HasLoad = hasLoad2.GetValueOrDefault();
+				existingRecord.HasLoad = hasLoad2.GetValueOrDefault();
 			}
 			else if (existingRecord.HasConnData || connectionOverview.ConnData != null)
 			{
