@@ -363,17 +363,17 @@ namespace PrideZa.ConnectionDataStore
 								hasLoad = ((connData != null) ? new bool?(connData.IsAnyActiveLoad()) : null);
 							}
 							connectionRecord.HasLoad = hasLoad.GetValueOrDefault();
-							bool? flag;
+							bool? hasOperations;
 							if (connectionOverview == null)
 							{
-								flag = false;
+								hasOperations = false;
 							}
 							else
 							{
-								ConnData connData2 = connectionOverview.ConnData;
-								flag = ((connData2 != null) ? new bool?(connData2.OpCommands.Any()) : null);
+								ConnData connData = connectionOverview.ConnData;
+								hasOperations = ((connData != null) ? new bool?(connData.OpCommands.Any()) : null);
 							}
-							connectionRecord.HasOperations = flag.GetValueOrDefault();
+							connectionRecord.HasOperations = hasOperations.GetValueOrDefault();
 							ConDataRecord connDataRecord = new ConDataRecord
 							{
 								Id = connectionId2,
@@ -1055,32 +1055,32 @@ namespace PrideZa.ConnectionDataStore
 				ConnDataCollection.Update(connDataRecord);
 				existingRecord.Name = connectionPoint.Name;
 				existingRecord.HasConnData = true;
-				bool? flag;
+				bool? hasOperations;
 				if (connectionOverview == null)
 				{
-					flag = false;
+					hasOperations = false;
 				}
 				else
 				{
 					ConnData connData = connectionOverview.ConnData;
 					if (connData == null)
 					{
-						flag = null;
+						hasOperations = null;
 					}
 					else
 					{
 						Dictionary<int, OpCommandData> opCommands = connData.OpCommands;
 						if (opCommands == null)
 						{
-							flag = null;
+							hasOperations = null;
 						}
 						else
 						{
-							flag = new bool?(opCommands.Any());
+							hasOperations = new bool?(opCommands.Any());
 						}
 					}
 				}
-				existingRecord.HasOperations = flag.GetValueOrDefault();
+				existingRecord.HasOperations = hasOperations.GetValueOrDefault();
 				bool? hasLoad;
 				if (connectionOverview == null)
 				{
@@ -1088,8 +1088,8 @@ namespace PrideZa.ConnectionDataStore
 				}
 				else
 				{
-					ConnData connData2 = connectionOverview.ConnData;
-					hasLoad = ((connData2 != null) ? new bool?(connData2.IsAnyActiveLoad()) : null);
+					ConnData connData = connectionOverview.ConnData;
+					hasLoad = ((connData != null) ? new bool?(connData.IsAnyActiveLoad()) : null);
 				}
 				existingRecord.HasLoad = hasLoad.GetValueOrDefault();
 			}
@@ -1098,50 +1098,50 @@ namespace PrideZa.ConnectionDataStore
 				ideaLogger.LogDebug($"UpdateConnDataRecord : store new ConnData for connection {existingRecord.ConnIdentifier}  connectionPointId = {connectionPoint.Id}", (Action<IIdeaAttachmentAppender>)null);
 				// Uses the overview's ConnectionId. Store sets ConnIdentifier to this same Guid
 				// afterwards, so the keys agree.
-				ConDataRecord connDataRecord2 = new ConDataRecord
+				ConDataRecord connDataRecord = new ConDataRecord
 				{
 					Id = Guid.Parse(connectionOverview.ConnectionId),
 					ConnData = connectionOverview.ConnData
 				};
-				ConnDataCollection.Insert(connDataRecord2);
+				ConnDataCollection.Insert(connDataRecord);
 				existingRecord.HasConnData = true;
-				bool? flag3;
+				bool? hasOperations;
 				if (connectionOverview == null)
 				{
-					flag3 = false;
+					hasOperations = false;
 				}
 				else
 				{
-					ConnData connData3 = connectionOverview.ConnData;
-					if (connData3 == null)
+					ConnData connData = connectionOverview.ConnData;
+					if (connData == null)
 					{
-						flag3 = null;
+						hasOperations = null;
 					}
 					else
 					{
-						Dictionary<int, OpCommandData> opCommands2 = connData3.OpCommands;
-						if (opCommands2 == null)
+						Dictionary<int, OpCommandData> opCommands = connData.OpCommands;
+						if (opCommands == null)
 						{
-							flag3 = null;
+							hasOperations = null;
 						}
 						else
 						{
-							flag3 = new bool?(opCommands2.Any());
+							hasOperations = new bool?(opCommands.Any());
 						}
 					}
 				}
-				existingRecord.HasOperations = flag3.GetValueOrDefault();
-				bool? hasLoad2;
+				existingRecord.HasOperations = hasOperations.GetValueOrDefault();
+				bool? hasLoad;
 				if (connectionOverview == null)
 				{
-					hasLoad2 = false;
+					hasLoad = false;
 				}
 				else
 				{
-					ConnData connData4 = connectionOverview.ConnData;
-					hasLoad2 = ((connData4 != null) ? new bool?(connData4.IsAnyActiveLoad()) : null);
+					ConnData connData = connectionOverview.ConnData;
+					hasLoad = ((connData != null) ? new bool?(connData.IsAnyActiveLoad()) : null);
 				}
-				existingRecord.HasLoad = hasLoad2.GetValueOrDefault();
+				existingRecord.HasLoad = hasLoad.GetValueOrDefault();
 			}
 			else if (existingRecord.HasConnData || connectionOverview.ConnData != null)
 			{
