@@ -267,72 +267,72 @@ namespace AnalysisModel
 		public override string ToString()
 		{
 			string format = "{0,-8}{1,-8}{2,-8}{3,-8}{4,-8}{5,-8}{6,-8}{7,-8}{8,-8}{9,-8}";
-			string text = string.Empty;
-			string p = NastranFormat.DoubleToStringFormated(epsp);
-			string p2 = NastranFormat.DoubleToStringFormated(epsw);
-			string p3 = NastranFormat.DoubleToStringFormated(ftol);
-			string p4 = NastranFormat.DoubleToStringFormated(fmax);
-			string text2 = string.Empty;
+			string card = string.Empty;
+			string epspText = NastranFormat.DoubleToStringFormated(epsp);
+			string epswText = NastranFormat.DoubleToStringFormated(epsw);
+			string ftolText = NastranFormat.DoubleToStringFormated(ftol);
+			string fmaxText = NastranFormat.DoubleToStringFormated(fmax);
+			string exconText = string.Empty;
 			if (excon)
 			{
-				text2 = "YES";
+				exconText = "YES";
 			}
 			else
 			{
-				text2 = "NO";
+				exconText = "NO";
 			}
-			string text3 = "NO";
+			string ucritText = "NO";
 			if (ucrit)
 			{
 				// The critical-point output field is "NO", "YES", or "BOTH" when post-critical
 				// output is also requested.
-				text3 = ((!postcrit) ? "YES" : "BOTH");
+				ucritText = ((!postcrit) ? "YES" : "BOTH");
 			}
-			string text4 = string.Empty;
-			string text5 = (usenslp ? "YES" : string.Empty);
+			string incrementsText = string.Empty;
+			string nslpText = (usenslp ? "YES" : string.Empty);
 			// The shape-check fields are written only when arc length is off. The same condition
 			// must be kept on both lines.
-			string text6 = ((!checkShape || arclength) ? string.Empty : "YES");
-			string text7 = ((!checkShape || arclength) ? string.Empty : NastranFormat.DoubleToStringFormated(0.0));
+			string shapeCheckText = ((!checkShape || arclength) ? string.Empty : "YES");
+			string shapeCheckValueText = ((!checkShape || arclength) ? string.Empty : NastranFormat.DoubleToStringFormated(0.0));
 			// Counts the lines written so far, so the optional usenslp line always ends up as the
 			// fourth line.
-			int num = 0;
+			int linesWritten = 0;
 			if (nlacalculation)
 			{
 				// "ALL" needs both excon and exconAll. Clearing either one falls back to "YES".
-				text2 = "ALL";
+				exconText = "ALL";
 				if (!exconAll)
 				{
-					text2 = "YES";
+					exconText = "YES";
 				}
 				if (!excon)
 				{
-					text2 = "YES";
+					exconText = "YES";
 				}
-				int val = numIn;
+				int increments = numIn;
 				// The shape check forces an increment count of at least 10. For example, numIn 4
 				// is written as 10.
 				if (checkShape && !arclength)
 				{
-					val = Math.Max(val, 10);
+					increments = Math.Max(increments, 10);
 				}
-				text4 = val.ToString();
-				text = string.Format(CultureInfo.InvariantCulture, format, "NLPARM6", id, miter, p, p2, mbis, mdiv, text4, text2, (ucrit || arclength || checkShape || usenslp) ? "+" : string.Empty);
-				num++;
+				incrementsText = increments.ToString();
+				card = string.Format(CultureInfo.InvariantCulture, format, "NLPARM6", id, miter, epspText, epswText, mbis, mdiv, incrementsText, exconText, (ucrit || arclength || checkShape || usenslp) ? "+" : string.Empty);
+				linesWritten++;
 				// The second line is written only when it has content. Its "+" is set only if an
 				// arc-length or usenslp line follows.
 				if (ucrit || arclength || checkShape)
 				{
-					text = text + "\n" + string.Format(CultureInfo.InvariantCulture, format, "+", string.Empty, string.Empty, string.Empty, text3, p3, p4, text6, text7, (arclength || usenslp) ? "+" : string.Empty);
-					num++;
+					card = card + "\n" + string.Format(CultureInfo.InvariantCulture, format, "+", string.Empty, string.Empty, string.Empty, ucritText, ftolText, fmaxText, shapeCheckText, shapeCheckValueText, (arclength || usenslp) ? "+" : string.Empty);
+					linesWritten++;
 				}
 				if (arclength)
 				{
-					string p5 = NastranFormat.DoubleToStringFormated(psi);
-					string p6 = NastranFormat.DoubleToStringFormated(lambdlst);
-					string p7 = NastranFormat.DoubleToStringFormated(mdlam);
-					text = text + "\n" + string.Format(CultureInfo.InvariantCulture, format, "+", "YES", p5, p6, p7, nmincr, string.Empty, string.Empty, string.Empty, usenslp ? "+" : string.Empty);
-					num++;
+					string psiText = NastranFormat.DoubleToStringFormated(psi);
+					string lambdlstText = NastranFormat.DoubleToStringFormated(lambdlst);
+					string mdlamText = NastranFormat.DoubleToStringFormated(mdlam);
+					card = card + "\n" + string.Format(CultureInfo.InvariantCulture, format, "+", "YES", psiText, lambdlstText, mdlamText, nmincr, string.Empty, string.Empty, string.Empty, usenslp ? "+" : string.Empty);
+					linesWritten++;
 				}
 			}
 			else
@@ -341,28 +341,28 @@ namespace AnalysisModel
 				// switches on output with that count.
 				if (numIn > 0)
 				{
-					text2 = (exconAll ? "ALL" : "YES");
-					text3 = "YES";
-					text4 = numIn.ToString();
+					exconText = (exconAll ? "ALL" : "YES");
+					ucritText = "YES";
+					incrementsText = numIn.ToString();
 				}
-				string text8 = string.Format(CultureInfo.InvariantCulture, format, "NLPARM6", id, miter, p, p2, mbis, mdiv, text4, text2, "+");
-				string text9 = string.Format(CultureInfo.InvariantCulture, format, "+", string.Empty, string.Empty, string.Empty, text3, p3, p4, text6, text7, usenslp ? "+" : string.Empty);
-				num = 2;
-				text = text8 + "\n" + text9;
+				string firstLine = string.Format(CultureInfo.InvariantCulture, format, "NLPARM6", id, miter, epspText, epswText, mbis, mdiv, incrementsText, exconText, "+");
+				string secondLine = string.Format(CultureInfo.InvariantCulture, format, "+", string.Empty, string.Empty, string.Empty, ucritText, ftolText, fmaxText, shapeCheckText, shapeCheckValueText, usenslp ? "+" : string.Empty);
+				linesWritten = 2;
+				card = firstLine + "\n" + secondLine;
 			}
 			if (usenslp)
 			{
 				// Pads with empty continuation lines up to three lines. For example, if one line
 				// was written, two blank lines are added before the usenslp line.
-				for (int i = 0; i < 3 - num; i++)
+				for (int i = 0; i < 3 - linesWritten; i++)
 				{
-					string text10 = string.Format(CultureInfo.InvariantCulture, format, "+", string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, "+");
-					text = text + "\n" + text10;
+					string blankLine = string.Format(CultureInfo.InvariantCulture, format, "+", string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, "+");
+					card = card + "\n" + blankLine;
 				}
-				string text11 = string.Format(CultureInfo.InvariantCulture, format, "+", string.Empty, text5, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
-				text = text + "\n" + text11;
+				string nslpLine = string.Format(CultureInfo.InvariantCulture, format, "+", string.Empty, nslpText, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+				card = card + "\n" + nslpLine;
 			}
-			return text;
+			return card;
 		}
 	}
 }

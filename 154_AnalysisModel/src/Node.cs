@@ -52,14 +52,14 @@ namespace AnalysisModel
 		{
 			if (LongFormat)
 			{
-				string p = NastranFormat.DoubleToAnExtendFormatedString(base.X);
-				string p2 = NastranFormat.DoubleToAnExtendFormatedString(base.Y);
-				string p3 = NastranFormat.DoubleToAnExtendFormatedString(base.Z);
+				string xText = NastranFormat.DoubleToAnExtendFormatedString(base.X);
+				string yText = NastranFormat.DoubleToAnExtendFormatedString(base.Y);
+				string zText = NastranFormat.DoubleToAnExtendFormatedString(base.Z);
 				// In long form, five 16-character fields do not fit on one line. Z always goes
 				// onto a "*" continuation line, followed by McID when it is set.
-				string text = string.Format(CultureInfo.InvariantCulture, "{0,-8}{1,-16}{2,-16}{3,-16}{4,-16}{5,-8}", "GRID*", base.Id, "0", p, p2, "*");
-				string text2 = string.Format(CultureInfo.InvariantCulture, "{0,-8}{1,-16}{2,-16}{3,-16}{4,-16}{5,-8}", "*", p3, McID < 1 ? string.Empty : McID, string.Empty, string.Empty, string.Empty);
-				return text + "\n" + text2;
+				string firstLine = string.Format(CultureInfo.InvariantCulture, "{0,-8}{1,-16}{2,-16}{3,-16}{4,-16}{5,-8}", "GRID*", base.Id, "0", xText, yText, "*");
+				string continuationLine = string.Format(CultureInfo.InvariantCulture, "{0,-8}{1,-16}{2,-16}{3,-16}{4,-16}{5,-8}", "*", zText, McID < 1 ? string.Empty : McID, string.Empty, string.Empty, string.Empty);
+				return firstLine + "\n" + continuationLine;
 			}
 			if (McID < 1)
 			{
