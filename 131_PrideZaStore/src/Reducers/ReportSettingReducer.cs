@@ -41,19 +41,19 @@ namespace PrideZa.Store.Reducers
 			if (action is EditProjectDataAction editProjectDataAction)
 			{
 				ideaLogger.LogDebug("EditProjectDataAction");
-				ReportSettingsState newState2 = state.ReportSettingsState.Clone();
-				UpdateProjectInformation(editProjectDataAction.NewProjectData, newState2);
-				return newState2;
+				ReportSettingsState newState = state.ReportSettingsState.Clone();
+				UpdateProjectInformation(editProjectDataAction.NewProjectData, newState);
+				return newState;
 			}
 			if (action is IncludeSelectedConnectionsInReportAction includeSelectedConnections)
 			{
 				ideaLogger.LogDebug("IncludeSelectedConnectionsInReportAction");
-				ReportSettingsState newState2 = state.ReportSettingsState.Clone();
+				ReportSettingsState newState = state.ReportSettingsState.Clone();
 				ideaLogger.LogDebug("IncludeSelectedConnectionsInReportAction " + includeSelectedConnections.SelectedItemsInReportEnum.ToString());
 				// The mode is stored on the selected profile only; the other profiles keep their
 				// own mode.
-				newState2.ReportSettings[newState2.SelectedProfileId].SelectedItemsInReport = includeSelectedConnections.SelectedItemsInReportEnum;
-				IReportSettings reportSettings = newState2.ReportSettings[newState2.SelectedProfileId];
+				newState.ReportSettings[newState.SelectedProfileId].SelectedItemsInReport = includeSelectedConnections.SelectedItemsInReportEnum;
+				IReportSettings reportSettings = newState.ReportSettings[newState.SelectedProfileId];
 				if (includeSelectedConnections.SelectedItemsInReportEnum == SelectedItemsInReportEnum.SELECTED)
 				{
 					// Only selected connection points count, and ids are compared as strings
@@ -76,17 +76,17 @@ namespace PrideZa.Store.Reducers
 				}
 				else
 				{
-					foreach (KeyValuePair<string, IReportSettingNode> item2 in reportSettings.ReportSettingNodes)
+					foreach (KeyValuePair<string, IReportSettingNode> item in reportSettings.ReportSettingNodes)
 					{
-						if (item2.Value is ConnectionReportSetting connReportSetting2)
+						if (item.Value is ConnectionReportSetting connReportSetting)
 						{
 							// Any mode other than SELECTED turns every connection back on in the
 							// report.
-							connReportSetting2.DisableInReport = false;
+							connReportSetting.DisableInReport = false;
 						}
 					}
 				}
-				return newState2;
+				return newState;
 			}
 			if (action is SelectItemsAction)
 			{
@@ -97,19 +97,19 @@ namespace PrideZa.Store.Reducers
 			}
 			if (action is ProjectCreatedAction projectCreatedAction)
 			{
-				ReportSettingsState newState3 = projectCreatedAction.ReportSettingsState;
+				ReportSettingsState newState = projectCreatedAction.ReportSettingsState;
 				// Reading CurrentReportSettings before the project data is copied in; the value
 				// itself is discarded.
-				_ = newState3.CurrentReportSettings;
-				UpdateProjectInformation(projectCreatedAction.Project.ServiceInputParam.ProjectData, newState3);
-				return newState3;
+				_ = newState.CurrentReportSettings;
+				UpdateProjectInformation(projectCreatedAction.Project.ServiceInputParam.ProjectData, newState);
+				return newState;
 			}
 			if (action is ProjectOpenedAction projectOpenedAction)
 			{
-				ReportSettingsState newState4 = projectOpenedAction.ReportSettingsState;
-				_ = newState4.CurrentReportSettings;
-				UpdateProjectInformation(projectOpenedAction.Project.ServiceInputParam.ProjectData, newState4);
-				return newState4;
+				ReportSettingsState newState = projectOpenedAction.ReportSettingsState;
+				_ = newState.CurrentReportSettings;
+				UpdateProjectInformation(projectOpenedAction.Project.ServiceInputParam.ProjectData, newState);
+				return newState;
 			}
 			if (action is SetConnectionGroupingAction)
 			{
@@ -128,35 +128,35 @@ namespace PrideZa.Store.Reducers
 			if (action is ChangeTypeOfReportAction changeTypeOfReportAction)
 			{
 				ideaLogger.LogDebug("ChangeTypeOfReportAction");
-				ReportSettingsState newState5 = state.ReportSettingsState.Clone();
+				ReportSettingsState newState = state.ReportSettingsState.Clone();
 				ideaLogger.LogDebug("ChangeTypeOfReportAction TypeOfReport:" + changeTypeOfReportAction.TypeOfReport.ToString());
-				newState5.ReportSettings[newState5.SelectedProfileId].TypeOfReport = changeTypeOfReportAction.TypeOfReport;
-				return newState5;
+				newState.ReportSettings[newState.SelectedProfileId].TypeOfReport = changeTypeOfReportAction.TypeOfReport;
+				return newState;
 			}
 			if (action is SelectReportSettingsProfileAction selectReportSettingsProfileAction)
 			{
 				ideaLogger.LogDebug("SelectReportSettingsProfileAction");
-				ReportSettingsState newState6 = state.ReportSettingsState.Clone();
+				ReportSettingsState newState = state.ReportSettingsState.Clone();
 				// An unknown profile id leaves the selection unchanged, but a cloned state is
 				// still returned.
-				if (newState6.ReportSettings.ContainsKey(selectReportSettingsProfileAction.ReportSettings.Id))
+				if (newState.ReportSettings.ContainsKey(selectReportSettingsProfileAction.ReportSettings.Id))
 				{
 					ideaLogger.LogDebug($"SelectReportSettingsProfileAction set profile {selectReportSettingsProfileAction.ReportSettings.ProfileName} of Id: {selectReportSettingsProfileAction.ReportSettings.Id}");
-					newState6.SelectedProfileId = selectReportSettingsProfileAction.ReportSettings.Id;
+					newState.SelectedProfileId = selectReportSettingsProfileAction.ReportSettings.Id;
 				}
-				return newState6;
+				return newState;
 			}
 			if (action is DeleteReportSettingsAction deleteReportSettingsAction)
 			{
 				ideaLogger.LogDebug("DeleteReportSettingsAction");
-				ReportSettingsState newState7 = state.ReportSettingsState.Clone();
-				if (newState7.ReportSettings.ContainsKey(deleteReportSettingsAction.ReportSettings.Id))
+				ReportSettingsState newState = state.ReportSettingsState.Clone();
+				if (newState.ReportSettings.ContainsKey(deleteReportSettingsAction.ReportSettings.Id))
 				{
 					ideaLogger.LogDebug($"DeleteReportSettingsAction remove {deleteReportSettingsAction.ReportSettings.ProfileName} of Id: {deleteReportSettingsAction.ReportSettings.Id}");
-					newState7.ReportSettings.Remove(deleteReportSettingsAction.ReportSettings.Id);
+					newState.ReportSettings.Remove(deleteReportSettingsAction.ReportSettings.Id);
 					// At least one profile must always exist, so deleting the last one creates a
 					// default profile with id 1 and selects it.
-					if (newState7.ReportSettings.Count == 0)
+					if (newState.ReportSettings.Count == 0)
 					{
 						ideaLogger.LogDebug("DeleteReportSettingsAction add new default");
 						ReportSettings.ReportSettings reportSettings = new ReportSettings.ReportSettings
@@ -164,39 +164,39 @@ namespace PrideZa.Store.Reducers
 							Id = 1
 						};
 						reportSettings.SetDefaultTreeStructure(_sharedSettingsProvider);
-						newState7.ReportSettings.Add(1, reportSettings);
-						newState7.SelectedProfileId = 1;
+						newState.ReportSettings.Add(1, reportSettings);
+						newState.SelectedProfileId = 1;
 					}
 					// If the deleted profile was the selected one, selection moves to the first
 					// remaining entry in dictionary enumeration order.
-					if (newState7.SelectedProfileId == deleteReportSettingsAction.ReportSettings.Id)
+					if (newState.SelectedProfileId == deleteReportSettingsAction.ReportSettings.Id)
 					{
 						ideaLogger.LogDebug($"DeleteReportSettingsAction set  {deleteReportSettingsAction.ReportSettings.ProfileName} of Id: {deleteReportSettingsAction.ReportSettings.Id}");
-						newState7.SelectedProfileId = newState7.ReportSettings.First().Value.Id;
+						newState.SelectedProfileId = newState.ReportSettings.First().Value.Id;
 					}
 				}
-				return newState7;
+				return newState;
 			}
 			if (action is AddReportSettingsAction addReportSettingsAction)
 			{
 				ideaLogger.LogDebug("AddReportSettingsAction");
-				ReportSettingsState newState8 = state.ReportSettingsState.Clone();
+				ReportSettingsState newState = state.ReportSettingsState.Clone();
 				// A profile whose id already exists is ignored entirely; it is neither replaced
 				// nor selected.
-				if (!newState8.ReportSettings.ContainsKey(addReportSettingsAction.ReportSettings.Id))
+				if (!newState.ReportSettings.ContainsKey(addReportSettingsAction.ReportSettings.Id))
 				{
 					ideaLogger.LogDebug($"AddReportSettingsAction profile {addReportSettingsAction.ReportSettings.ProfileName} of Id: {addReportSettingsAction.ReportSettings.Id}");
-					newState8.ReportSettings.Add(addReportSettingsAction.ReportSettings.Id, addReportSettingsAction.ReportSettings);
-					newState8.SelectedProfileId = addReportSettingsAction.ReportSettings.Id;
+					newState.ReportSettings.Add(addReportSettingsAction.ReportSettings.Id, addReportSettingsAction.ReportSettings);
+					newState.SelectedProfileId = addReportSettingsAction.ReportSettings.Id;
 				}
-				return newState8;
+				return newState;
 			}
 			if (action is ChangeGlobalReportSetupAction changeGlobalReportSetupAction)
 			{
 				ideaLogger.LogDebug("ChangeGlobalReportSetupAction");
-				ReportSettingsState newState9 = state.ReportSettingsState.Clone();
-				newState9.CurrentReportSettings.ReportSetup = changeGlobalReportSetupAction.ReportSetup;
-				return newState9;
+				ReportSettingsState newState = state.ReportSettingsState.Clone();
+				newState.CurrentReportSettings.ReportSetup = changeGlobalReportSetupAction.ReportSetup;
+				return newState;
 			}
 			if (action is AddNodeReportSectionsAction addReportSectionsAction)
 			{
@@ -208,32 +208,32 @@ namespace PrideZa.Store.Reducers
 			if (action is ChangeNodeReportSectionsAction changeReportSectionsAction)
 			{
 				ideaLogger.LogDebug("ChangeNodeReportSectionsAction");
-				ReportSettingsState result2 = state.ReportSettingsState.Clone();
+				ReportSettingsState result = state.ReportSettingsState.Clone();
 				foreach (IReportSettingNode reportSettingNode in changeReportSectionsAction.ReportSettingNodes)
 				{
-					result2.CurrentReportSettings.ChangeNodeItem(reportSettingNode);
+					result.CurrentReportSettings.ChangeNodeItem(reportSettingNode);
 				}
-				return result2;
+				return result;
 			}
 			if (action is ChangeNodeReportSetupAction changeReportSetupAction)
 			{
 				ideaLogger.LogDebug("ChangeNodeReportSetupAction");
-				ReportSettingsState result3 = state.ReportSettingsState.Clone();
-				IReportDataSetupNode reportDataSetc = result3.CurrentReportSettings.FindNode(changeReportSetupAction.ReportDataSetupNode) as IReportDataSetupNode;
+				ReportSettingsState result = state.ReportSettingsState.Clone();
+				IReportDataSetupNode reportDataSetc = result.CurrentReportSettings.FindNode(changeReportSetupAction.ReportDataSetupNode) as IReportDataSetupNode;
 				// FindNode must return an IReportDataSetupNode here; any other result leaves this
 				// reference null and the assignment throws.
 				reportDataSetc.ReportSetup = changeReportSetupAction.ReportSetup;
-				return result3;
+				return result;
 			}
 			if (action is FetchUpdatedReportSettingsAction)
 			{
 				ideaLogger.LogDebug("FetchUpdatedReportSettingsAction");
-				ReportSettingsState result4 = state.ReportSettingsState.Clone();
+				ReportSettingsState result = state.ReportSettingsState.Clone();
 				Report updatedData = _sharedSettingsProvider.GetAllReportData();
 				// Only the currently selected profile receives the shared report settings; other
 				// profiles are left unchanged.
-				UpdateProjectReportSettings(updatedData, result4);
-				return result4;
+				UpdateProjectReportSettings(updatedData, result);
+				return result;
 			}
 			return state.ReportSettingsState;
 		}

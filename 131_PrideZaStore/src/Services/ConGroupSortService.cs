@@ -35,22 +35,22 @@ public class ConGroupSortService : IConGroupSortService
 		{
 			// A connection in a design group takes the typology of that group's master connection,
 			// so all members of one design group land under the same typology branch.
-			string text = e.Value?.ProjItemConnectionData?.ConnectionRecord?.TypologyCode_V2;
-			string text2 = e.Value?.ProjItemConnectionData?.ConnectionRecord?.TypologyCodeExtended;
+			string typologyCode = e.Value?.ProjItemConnectionData?.ConnectionRecord?.TypologyCode_V2;
+			string typologyCodeExtended = e.Value?.ProjItemConnectionData?.ConnectionRecord?.TypologyCodeExtended;
 			// int.MinValue marks a connection outside any design group; later steps split on
 			// DesignGroupId >= 0 versus < 0.
 			int designGroupId = int.MinValue;
-			if (state.ConnectionsState.States.TryGetValue(e.Key, out var value) && state.ConnectionsState.TryGetConGroupState(value, out var conGroupState) && conGroupState.MasterConnectionId.HasValue && state.ConnectionsState.States.TryGetValue(conGroupState.MasterConnectionId.Value, out var value2))
+			if (state.ConnectionsState.States.TryGetValue(e.Key, out var connectionState) && state.ConnectionsState.TryGetConGroupState(connectionState, out var conGroupState) && conGroupState.MasterConnectionId.HasValue && state.ConnectionsState.States.TryGetValue(conGroupState.MasterConnectionId.Value, out var masterState))
 			{
 				designGroupId = conGroupState.Id;
-				text = value2.ProjItemConnectionData.ConnectionRecord.TypologyCode_V2;
-				text2 = value2.ProjItemConnectionData.ConnectionRecord.TypologyCodeExtended;
+				typologyCode = masterState.ProjItemConnectionData.ConnectionRecord.TypologyCode_V2;
+				typologyCodeExtended = masterState.ProjItemConnectionData.ConnectionRecord.TypologyCodeExtended;
 			}
 			return new MappedConnectionState
 			{
 				Id = e.Key,
-				TypologyCode = text,
-				TypologyCodeExtended = text2,
+				TypologyCode = typologyCode,
+				TypologyCodeExtended = typologyCodeExtended,
 				DesignGroupId = designGroupId,
 				MemberCount = e.Value.ProjItemConnectionData.ConnectionRecord.TypologyCodeExtended?.Count((char f) => f == ']') ?? 0
 			};
@@ -71,9 +71,9 @@ public class ConGroupSortService : IConGroupSortService
 		{
 			// Connections in a design group are nested under a user-made group per group id; the
 			// rest hang directly under the root.
-			List<MappedConnectionState> list2 = list.Where((MappedConnectionState e) => e.DesignGroupId >= 0).ToList();
-			List<MappedConnectionState> list3 = list.Where((MappedConnectionState e) => e.DesignGroupId < 0).ToList();
-			conGroupSortResult.MainConnectionGroup.Groups = list2.GroupBy((MappedConnectionState e) => e.DesignGroupId).OrderBy((IGrouping<int, MappedConnectionState> e) => e.Key).Select(delegate(IGrouping<int, MappedConnectionState> e)
+			List<MappedConnectionState> inDesignGroups = list.Where((MappedConnectionState e) => e.DesignGroupId >= 0).ToList();
+			List<MappedConnectionState> outsideDesignGroups = list.Where((MappedConnectionState e) => e.DesignGroupId < 0).ToList();
+			conGroupSortResult.MainConnectionGroup.Groups = inDesignGroups.GroupBy((MappedConnectionState e) => e.DesignGroupId).OrderBy((IGrouping<int, MappedConnectionState> e) => e.Key).Select(delegate(IGrouping<int, MappedConnectionState> e)
 			{
 				// A missing group state falls back to the generic group title rather than failing.
 				string name = state.ConnectionsState.ConGroupStates.TryGetValue(e.Key, out var value) ? value.Name : Resources.Group;
@@ -84,7 +84,7 @@ public class ConGroupSortService : IConGroupSortService
 				group.IsExpanded = !collapsedGroups.Any((SortedConGroup f) => f.Id == group.Id);
 				return group;
 			}).ToList();
-			conGroupSortResult.MainConnectionGroup.ConnectionIds = list3.Select((MappedConnectionState e) => e.Id).ToList();
+			conGroupSortResult.MainConnectionGroup.ConnectionIds = outsideDesignGroups.Select((MappedConnectionState e) => e.Id).ToList();
 			break;
 		}
 		case ConnectionGroupingOptions.Typology:
@@ -100,7 +100,7 @@ public class ConGroupSortService : IConGroupSortService
 				typologyGroup.ConnectionIds = e.Where((MappedConnectionState f) => f.DesignGroupId < 0).Select((MappedConnectionState f) => f.Id).ToList();
 				typologyGroup.Groups = e.Where((MappedConnectionState f) => f.DesignGroupId >= 0).GroupBy((MappedConnectionState f) => f.DesignGroupId).OrderBy((IGrouping<int, MappedConnectionState> m) => m.Key).Select(delegate(IGrouping<int, MappedConnectionState> f)
 				{
-					string name = state.ConnectionsState.ConGroupStates.TryGetValue(f.Key, out var value2) ? value2.Name : Resources.Group;
+					string name = state.ConnectionsState.ConGroupStates.TryGetValue(f.Key, out var conGroupState) ? conGroupState.Name : Resources.Group;
 					// The member count passed here is taken from the first connection of the
 					// enclosing typology group, not of the design group.
 					SortedConGroup group = new SortedConGroup(++designGroupCounter, GroupLevel.UserMade, name, e.First().MemberCount)
