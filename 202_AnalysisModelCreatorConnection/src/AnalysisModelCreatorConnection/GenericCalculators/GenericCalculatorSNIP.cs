@@ -18,19 +18,19 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
 
 		internal static double BoltTensionResistance(double connectorFu, double connectorTensileArea, double phiBoltTensionShear)
 		{
-			var num1 = GetDesignTensileStrength(connectorFu);
-			return num1 * connectorTensileArea * phiBoltTensionShear;
+			var tensileStrength = GetDesignTensileStrength(connectorFu);
+			return tensileStrength * connectorTensileArea * phiBoltTensionShear;
 		}
 
 		internal static double BoltShearResistance(double connectorFy, double connectorFu, string boltAssemblyName, int numOfBolts,
 			double connectorGrossArea, double phiBoltTensionShear)
 		{
-			var num1 = GetDesignShearStrength(connectorFy, connectorFu);
+			var shearStrength = GetDesignShearStrength(connectorFy, connectorFu);
 			// Any assembly name containing "A" is treated as accuracy class A; every other name,
 			// including an empty one, falls back to class B.
 			var gamaB = GetGamaB_Shear(!boltAssemblyName.Contains("A") ? AccuracyClassSNIP.B : AccuracyClassSNIP.A, numOfBolts);
 
-			return num1 * connectorGrossArea * gamaB * phiBoltTensionShear;
+			return shearStrength * connectorGrossArea * gamaB * phiBoltTensionShear;
 		}
 
 		internal static double GetBoltTighteningCoeff(double boreHole, double diameter,
@@ -188,8 +188,8 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
 			}
 			else
 			{
-				var result1 = 0.0;
-				var result2 = 0.0;
+				var edgeFactor = 0.0;
+				var spacingFactor = 0.0;
 
 				if (Ryn <= 285 * Math.Pow(10, 6))
 				{
@@ -200,11 +200,11 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
 					}
 					else if (relativeEdgeDist <= 2)
 					{
-						result1 = 0.4 * relativeEdgeDist + 0.2;
+						edgeFactor = 0.4 * relativeEdgeDist + 0.2;
 					}
 					else
 					{
-						result1 = 1.0;
+						edgeFactor = 1.0;
 					}
 
 					if (relativeBoltSpacing < (Double)40 / 20)
@@ -215,11 +215,11 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
 					}
 					else if (relativeBoltSpacing <= (Double)50 / 20)
 					{
-						result2 = 0.4 * relativeBoltSpacing;
+						spacingFactor = 0.4 * relativeBoltSpacing;
 					}
 					else
 					{
-						result2 = 1.0;
+						spacingFactor = 1.0;
 					}
 				}
 				else if (Ryn > 285 * Math.Pow(10, 6) && Ryn <= 375 * Math.Pow(10, 6))
@@ -231,11 +231,11 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
 					}
 					else if (relativeEdgeDist <= (Double)2)
 					{
-						result1 = 0.5 * relativeEdgeDist;
+						edgeFactor = 0.5 * relativeEdgeDist;
 					}
 					else
 					{
-						result1 = 1.0;
+						edgeFactor = 1.0;
 					}
 
 					if (relativeBoltSpacing < (Double)40 / 20)
@@ -246,17 +246,17 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
 					}
 					else if (relativeBoltSpacing <= ((Double)50 / 20))
 					{
-						result2 = (0.5 * relativeBoltSpacing - 0.25);
+						spacingFactor = (0.5 * relativeBoltSpacing - 0.25);
 					}
 					else
 					{
-						result2 = 1.0;
+						spacingFactor = 1.0;
 					}
 				}
 				else
 				{
 					// For the highest steel range only the spacing can set a factor, because
-					// result1 stays zero and is dropped by the filter below.
+					// edgeFactor stays zero and is dropped by the filter below.
 					if (relativeEdgeDist < (Double)37 / 20)
 					{
 						detailingChecks.AppendDetailingCheck(DetailingCheckHelper
@@ -271,15 +271,15 @@ namespace AnalysisModelCreatorConnection.GenericCalculators
 					}
 					else
 					{
-						result2 = 1.0;
+						spacingFactor = 1.0;
 					}
 				}
 
-				// Zero in result1/result2 means "not set", either because a detailing check failed
-				// or because the steel branch never assigns result1; filtering zeros keeps that
+				// Zero in edgeFactor/spacingFactor means "not set", either because a detailing check failed
+				// or because the steel branch never assigns edgeFactor; filtering zeros keeps that
 				// from winning the Min. With gammaB still double.MaxValue, an all-zero list yields
 				// MaxValue, which the failed-checks return below also produces.
-				gammaB = new List<double> { gammaB, result1, result2 }.Where(g => g != 0.0).Min();
+				gammaB = new List<double> { gammaB, edgeFactor, spacingFactor }.Where(g => g != 0.0).Min();
 				if (accuracyClassSNIP == AccuracyClassSNIP.B)
 				{
 					gammaB *= 0.9;
