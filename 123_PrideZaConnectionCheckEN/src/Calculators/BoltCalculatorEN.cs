@@ -147,7 +147,7 @@ public class BoltCalculatorEN
         ctx.BoltBearingResistanceParametersEN = new BoltBearingResistanceParametersEN();
         // Starts at MaxValue so the first plate with geometry data always becomes the decisive
         // one.
-        double num = double.MaxValue;
+        double minResistanceToForce = double.MaxValue;
         for (int i = 0; i < allConnectedPlates.Count; i++)
         {
             var currentPlate = allConnectedPlates[i].Plate;
@@ -168,27 +168,27 @@ public class BoltCalculatorEN
                 double factorK = GetFactorK1(bolt_e2, p2, ctx.BoreHoleDiameter, thickness);
                 double factorForVeryThinPlateKt = GetFactorForVeryThinPlateKt(thickness);
                 double factorForHighStrengthSteelKm = GetFactorForHighStrengthSteelKm(fy);
-                bool flag = IsLimitedDeformationApplied(codeEditionData.SteelEdition, steelSettings);
-                double factorAlphaBRed = GetFactorAlphaBRed(flag, factorAlphaB, fy);
+                bool limitedDeformation = IsLimitedDeformationApplied(codeEditionData.SteelEdition, steelSettings);
+                double factorAlphaBRed = GetFactorAlphaBRed(limitedDeformation, factorAlphaB, fy);
                 // Under limited deformation the reduced alphaB replaces alphaB. The unreduced
                 // alphaB is still passed to Kb below.
-                double num2 = (flag ? factorAlphaBRed : factorAlphaB);
+                double alphaB = (limitedDeformation ? factorAlphaBRed : factorAlphaB);
                 double factorForSlottedHolesKb = GetFactorForSlottedHolesKb(codeEditionData.SteelEdition, factorAlphaB, connector, currentPlate);
-                double num3 = BoltBearingResistance(codeEditionData.SteelEdition, ctx.ConnectorDiameter, fu, thickness, ctx.Gamma_M2_EN, num2, factorK, factorForVeryThinPlateKt, factorForHighStrengthSteelKm, factorForSlottedHolesKb);
+                double bearingResistance = BoltBearingResistance(codeEditionData.SteelEdition, ctx.ConnectorDiameter, fu, thickness, ctx.Gamma_M2_EN, alphaB, factorK, factorForVeryThinPlateKt, factorForHighStrengthSteelKm, factorForSlottedHolesKb);
                 // Add throws if two connected plates share the same UniqueId.
-                ctx.BoltBearingResistancesByPlateID.Add(currentPlate.UniqueId, num3);
+                ctx.BoltBearingResistancesByPlateID.Add(currentPlate.UniqueId, bearingResistance);
                 // BoltBearForces is indexed by plate position, so it must line up with
                 // allConnectedPlates. A zero force gives an infinite ratio, so that plate governs
                 // only when no other does.
-                if (num == double.MaxValue || num3 / ctx.BoltBearForces[i] < num)
+                if (minResistanceToForce == double.MaxValue || bearingResistance / ctx.BoltBearForces[i] < minResistanceToForce)
                 {
-                    num = num3 / ctx.BoltBearForces[i];
-                    ctx.BoltBearingResistance = num3;
+                    minResistanceToForce = bearingResistance / ctx.BoltBearForces[i];
+                    ctx.BoltBearingResistance = bearingResistance;
                     ctx.BoltBearingForce = ctx.BoltBearForces[i];
                     BoltBearingResistanceParametersEN bOLTBearingResistance = ctx.BoltBearingResistanceParametersEN;
                     bOLTBearingResistance.AlphaB = factorAlphaB;
                     bOLTBearingResistance.AlphaBRed = factorAlphaBRed;
-                    bOLTBearingResistance.UseLimitedDeformationsDueToBearing = flag;
+                    bOLTBearingResistance.UseLimitedDeformationsDueToBearing = limitedDeformation;
                     bOLTBearingResistance.K1 = factorK;
                     bOLTBearingResistance.Kt = factorForVeryThinPlateKt;
                     bOLTBearingResistance.Km = factorForHighStrengthSteelKm;
@@ -385,9 +385,9 @@ public class BoltCalculatorEN
     {
         // The bolt needs a diameter of at least 6 mm and fu of no more than 1000 MPa, both
         // compared with a 1e-10 tolerance.
-        bool num = ctx.ConnectorDiameter.IsGreaterOrEqual(0.006, 1e-10);
-        bool flag = ctx.ConnectorFu.IsLesserOrEqual(1e9, 1e-10);
-        return num && flag;
+        bool diameterLargeEnough = ctx.ConnectorDiameter.IsGreaterOrEqual(0.006, 1e-10);
+        bool fuSmallEnough = ctx.ConnectorFu.IsLesserOrEqual(1e9, 1e-10);
+        return diameterLargeEnough && fuSmallEnough;
     }
 
     private bool AreThinPlatesValid()
