@@ -97,15 +97,15 @@ public class WeldCalculatorIS
 		ctx.Fn = double.MinValue;
 		foreach (var item in weldStressElems.Values)
 		{
-			var num = Math.Sqrt(Math.Pow(item.SigmaPerpendicular, 2.0) + Math.Pow(item.Tauy, 2.0));
+			var sigmaPerpendicular = Math.Sqrt(Math.Pow(item.SigmaPerpendicular, 2.0) + Math.Pow(item.Tauy, 2.0));
 			var taux = item.Taux;
-			// Combined stress sqrt(sigma_perp^2 + 3*tau_par^2); e.g. num 100 and taux 50 give
+			// Combined stress sqrt(sigma_perp^2 + 3*tau_par^2); e.g. sigmaPerpendicular 100 and taux 50 give
 			// sqrt(10000 + 7500) ≈ 132.3.
-			var num2 = Math.Sqrt(Math.Pow(num, 2.0) + 3.0 * Math.Pow(taux, 2.0));
-			if (num2 > ctx.Fn)
+			var combinedStress = Math.Sqrt(Math.Pow(sigmaPerpendicular, 2.0) + 3.0 * Math.Pow(taux, 2.0));
+			if (combinedStress > ctx.Fn)
 			{
-				ctx.Fn = num2;
-				ctx.SigmaPerpendicular = num;
+				ctx.Fn = combinedStress;
+				ctx.SigmaPerpendicular = sigmaPerpendicular;
 				ctx.Taux = Math.Abs(taux);
 				ctx.WeldElemArea = item.ElementArea;
 			}
