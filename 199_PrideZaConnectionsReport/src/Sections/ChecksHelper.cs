@@ -55,15 +55,15 @@ namespace PrideZa.Connections.Report.Sections
 
 		public static bool AreAnchorsTensionedAndCompressed(CheckResultsData results)
 		{
-			bool? flag = results?.BoltsAnchor?.Any<KeyValuePair<int, BoltCheckResData>>();
+			bool? hasAnchors = results?.BoltsAnchor?.Any<KeyValuePair<int, BoltCheckResData>>();
 			// Both anchor maps must be non-null and non-empty; any null along the way counts as
 			// false.
-			if (!flag.HasValue || !flag.GetValueOrDefault())
+			if (!hasAnchors.HasValue || !hasAnchors.GetValueOrDefault())
 			{
 				return false;
 			}
-			bool? flag2 = results?.BoltsAnchorCompression?.Any();
-			return flag2.HasValue && flag2.GetValueOrDefault();
+			bool? hasAnchorCompression = results?.BoltsAnchorCompression?.Any();
+			return hasAnchorCompression.HasValue && hasAnchorCompression.GetValueOrDefault();
 		}
 	}
 }
