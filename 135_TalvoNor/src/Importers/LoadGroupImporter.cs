@@ -40,7 +40,7 @@ namespace TalvoNor.Importers
 
             // Any other id receives the same fixed factors: psi 0.7/0.5/0.3, gamma 1.35/1/1.5 and
             // dzeta 0.85. The id is also used as the name.
-            var result2 = new IdeaLoadGroup(id)
+            var loadGroup = new IdeaLoadGroup(id)
             {
                 Name = id,
                 Relation = Relation.And,
@@ -55,7 +55,7 @@ namespace TalvoNor.Importers
             };
 
             ideaLogger.LogInformation($"Created load group with id '{id}'");
-            return result2;
+            return loadGroup;
         }
     }
 }
