@@ -208,13 +208,12 @@ namespace PrideZa.MprlModelManufacturers
 			this.catalogFiles.Clear();
 			foreach (ValueTuple<string, ImportFile> valueTuple in list)
 			{
-				string text;
+				string catalogFile;
 				ImportFile item;
-				(text, item) = valueTuple;
-				string text2 = text;
+				(catalogFile, item) = valueTuple;
 				GeneralAnchorCatalog generalAnchorCatalog = AnchorGradeCatalogMapper.ToModel(item);
 				this.catalogs.Add(generalAnchorCatalog);
-				this.catalogFiles[generalAnchorCatalog] = text2;
+				this.catalogFiles[generalAnchorCatalog] = catalogFile;
 			}
 			return true;
 		}
