@@ -101,18 +101,18 @@ namespace PrideZa.Geometry;
 	/// <summary>Creates a new polyline with reversed traversal direction.</summary>
 	public PolyLine3D Reverse()
 	{
-		Segment3D[] array = new Segment3D[_segments.Length];
+		Segment3D[] reversed = new Segment3D[_segments.Length];
 		for (int i = 0; i < _segments.Length; i++)
 		{
 			// Walks from the last segment to the first, so the new first segment is the old last
 			// one.
-			Segment3D obj = _segments[^(i + 1)];
+			Segment3D original = _segments[^(i + 1)];
 			// Swapping the endpoints through the With methods keeps the concrete segment type, so
 			// an arc stays an arc with its own intermediate data.
-			array[i] = obj.WithStartPoint(obj.EndPoint).WithEndPoint(obj.StartPoint);
+			reversed[i] = original.WithStartPoint(original.EndPoint).WithEndPoint(original.StartPoint);
 		}
 		// ClosedTolerance is copied so that reversing does not reset a custom tolerance to 1e-10.
-		return new PolyLine3D(array)
+		return new PolyLine3D(reversed)
 		{
 			ClosedTolerance = ClosedTolerance
 		};
@@ -121,13 +121,13 @@ namespace PrideZa.Geometry;
 	/// <summary>Creates a new polyline by appending a single segment at the end.</summary>
 	public PolyLine3D Append(Segment3D segment)
 	{
-		Segment3D[] array = new Segment3D[_segments.Length + 1];
+		Segment3D[] appended = new Segment3D[_segments.Length + 1];
 		for (int i = 0; i < _segments.Length; i++)
 		{
-			array[i] = _segments[i];
+			appended[i] = _segments[i];
 		}
-		array[^1] = segment;
-		return new PolyLine3D(array)
+		appended[^1] = segment;
+		return new PolyLine3D(appended)
 		{
 			ClosedTolerance = ClosedTolerance
 		};
@@ -155,12 +155,12 @@ namespace PrideZa.Geometry;
 
 	private static double ComputeLength(Segment3D[] segments)
 	{
-		double num = 0.0;
+		double total = 0.0;
 		foreach (Segment3D segment3D in segments)
 		{
-			num += segment3D.Length;
+			total += segment3D.Length;
 		}
-		return num;
+		return total;
 	}
 
 	/// <summary>
@@ -168,16 +168,16 @@ namespace PrideZa.Geometry;
 	/// </summary>
 	private static double ComputeMinSegmentLength(Segment3D[] segments)
 	{
-		double num = segments[0].Length;
+		double minLength = segments[0].Length;
 		for (int i = 1; i < segments.Length; i++)
 		{
 			double length = segments[i].Length;
-			if (length < num)
+			if (length < minLength)
 			{
-				num = length;
+				minLength = length;
 			}
 		}
-		return num;
+		return minLength;
 	}
 
 	public override string ToString()

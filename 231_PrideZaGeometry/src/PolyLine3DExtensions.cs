@@ -8,12 +8,12 @@ public static class PolyLine3DExtensions
 {
 	public static PolyLine3D TransformToGCS(this PolyLine3D polyline, Matrix44 matrix)
 	{
-		Segment3D[] array = new Segment3D[polyline.Count];
+		Segment3D[] transformed = new Segment3D[polyline.Count];
 		for (int i = 0; i < polyline.Count; i++)
 		{
-			array[i] = TransformSegmentToGCS(matrix, polyline.GetSegment(i));
+			transformed[i] = TransformSegmentToGCS(matrix, polyline.GetSegment(i));
 		}
-		return new PolyLine3D(array)
+		return new PolyLine3D(transformed)
 		{
 			ClosedTolerance = polyline.ClosedTolerance
 		};
@@ -21,12 +21,12 @@ public static class PolyLine3DExtensions
 
 	public static PolyLine3D TransformToLCS(this PolyLine3D polyline, Matrix44 matrix)
 	{
-		Segment3D[] array = new Segment3D[polyline.Count];
+		Segment3D[] transformed = new Segment3D[polyline.Count];
 		for (int i = 0; i < polyline.Count; i++)
 		{
-			array[i] = TransformSegmentToLCS(matrix, polyline.GetSegment(i));
+			transformed[i] = TransformSegmentToLCS(matrix, polyline.GetSegment(i));
 		}
-		return new PolyLine3D(array)
+		return new PolyLine3D(transformed)
 		{
 			ClosedTolerance = polyline.ClosedTolerance
 		};
@@ -62,12 +62,12 @@ public static class PolyLine3DExtensions
 		{
 			return polyline;
 		}
-		Segment3D[] array = new Segment3D[polyline.Count];
+		Segment3D[] moved = new Segment3D[polyline.Count];
 		for (int i = 0; i < polyline.Count; i++)
 		{
-			array[i] = Move(polyline.GetSegment(i), displacement);
+			moved[i] = Move(polyline.GetSegment(i), displacement);
 		}
-		return new PolyLine3D(array)
+		return new PolyLine3D(moved)
 		{
 			ClosedTolerance = polyline.ClosedTolerance
 		};

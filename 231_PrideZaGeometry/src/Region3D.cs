@@ -56,14 +56,14 @@ namespace PrideZa.Geometry;
 		{
 			throw new ArgumentNullException("opening");
 		}
-		PolyLine3D[] array = new PolyLine3D[_openings.Length + 1];
+		PolyLine3D[] openings = new PolyLine3D[_openings.Length + 1];
 		for (int i = 0; i < _openings.Length; i++)
 		{
-			array[i] = _openings[i];
+			openings[i] = _openings[i];
 		}
-		array[^1] = opening;
+		openings[^1] = opening;
 		// A new region is built, which recomputes the center point from the same outline.
-		return new Region3D(Outline, array);
+		return new Region3D(Outline, openings);
 	}
 
 	/// <summary>
@@ -73,18 +73,17 @@ namespace PrideZa.Geometry;
 	/// </summary>
 	private Point3D ComputeCenterPoint()
 	{
-		ReadOnlySpan<Segment3D> readOnlySpan = Outline.AsSpan();
-		int num = readOnlySpan.Length;
-		Vector256<double> vector = Vector256<double>.Zero;
-		ReadOnlySpan<Segment3D> readOnlySpan2 = readOnlySpan;
-		for (int i = 0; i < readOnlySpan2.Length; i++)
+		ReadOnlySpan<Segment3D> segments = Outline.AsSpan();
+		int count = segments.Length;
+		Vector256<double> sum = Vector256<double>.Zero;
+		for (int i = 0; i < segments.Length; i++)
 		{
-			Segment3D segment3D = readOnlySpan2[i];
+			Segment3D segment3D = segments[i];
 			// Lane 3 of every point is expected to be 0, so the unused lane stays 0 and the
 			// division leaves it at 0.
-			vector += segment3D.StartPoint.InternalVector;
+			sum += segment3D.StartPoint.InternalVector;
 		}
-		return new Point3D(vector / Vector256.Create((double)num));
+		return new Point3D(sum / Vector256.Create((double)count));
 	}
 
 	public override string ToString()
