@@ -40,30 +40,30 @@ internal class ConnectionConverter : IConnectionConverter
 		MemberConverter memberConverter = new MemberConverter(_memberMapProvider);
 		// Converting the beams first fills the member map and member cross-sections that the
 		// operation converters read through the factory.
-		List<Member> list = dataContract.Beams.Values.Select((BeamData beamData) => memberConverter.Convert(beamData, _crossSectionProvider)).ToList();
+		List<Member> members = dataContract.Beams.Values.Select((BeamData beamData) => memberConverter.Convert(beamData, _crossSectionProvider)).ToList();
 		Dictionary<int, WorkPlaneOperation> workPlaneMap = new Dictionary<int, WorkPlaneOperation>();
 		Dictionary<int, global::PrideZa.DataModel.Connection.Operations.Operation> operationMap = new Dictionary<int, global::PrideZa.DataModel.Connection.Operations.Operation>();
 		OperationConverterFactory converterFactory = new OperationConverterFactory(memberConverter.MemberMap, workPlaneMap, operationMap, _materialProvider, _fastenerProvider, _crossSectionProvider, memberConverter.MemberCrossSections);
 		// Commands are ordered by id so the output order is stable and matches the order of the
 		// stored ids.
-		List<OpCommandData> list2 = dataContract.OpCommands.Values.OrderBy((OpCommandData c) => c.Id).ToList();
-		global::PrideZa.DataModel.Connection.Operations.Operation[] array = new global::PrideZa.DataModel.Connection.Operations.Operation[list2.Count];
+		List<OpCommandData> commands = dataContract.OpCommands.Values.OrderBy((OpCommandData c) => c.Id).ToList();
+		global::PrideZa.DataModel.Connection.Operations.Operation[] operations = new global::PrideZa.DataModel.Connection.Operations.Operation[commands.Count];
 		// First pass: operations of the four referenceable command types are converted first, so
 		// they are already in the operation map when others resolve targets against it.
-		for (int i = 0; i < list2.Count; i++)
+		for (int i = 0; i < commands.Count; i++)
 		{
-			if (IsReferenceable(list2[i]))
+			if (IsReferenceable(commands[i]))
 			{
-				array[i] = ConvertOne(list2[i], converterFactory, operationMap);
+				operations[i] = ConvertOne(commands[i], converterFactory, operationMap);
 			}
 		}
 		// Second pass fills the remaining slots; each operation keeps its index in the id-sorted
 		// list, so the output order is the same as without the two passes.
-		for (int j = 0; j < list2.Count; j++)
+		for (int j = 0; j < commands.Count; j++)
 		{
-			if (!IsReferenceable(list2[j]))
+			if (!IsReferenceable(commands[j]))
 			{
-				array[j] = ConvertOne(list2[j], converterFactory, operationMap);
+				operations[j] = ConvertOne(commands[j], converterFactory, operationMap);
 			}
 		}
 		// Analysis type is worked out once, because the load effects conversion needs it too.
@@ -73,8 +73,8 @@ internal class ConnectionConverter : IConnectionConverter
 			Id = dataContract.HeaderData.ConnectionID,
 			Name = dataContract.HeaderData.Name,
 			Description = dataContract.HeaderData.Description,
-			Members = EntityList.CreateRange<Member>(list),
-			Operations = EntityList.CreateRange<global::PrideZa.DataModel.Connection.Operations.Operation>(array),
+			Members = EntityList.CreateRange<Member>(members),
+			Operations = EntityList.CreateRange<global::PrideZa.DataModel.Connection.Operations.Operation>(operations),
 			LoadEffects = LoadEffectsConverter.Convert(dataContract, analysisType, _memberMapProvider),
 			AnalysisType = analysisType,
 			DesignCode = DesignCodeMap.ToDesignCode(dataContract.HeaderData.DesignCode),

@@ -34,7 +34,7 @@ internal class MemberConverter
 		var createDef = LibItemDefine.Empty;
 		segmentCmd.CreateMyDefine(createDef);
 
-		var obj = new BeamData
+		var beamData = new BeamData
 		{
 			Data = createDef.InitData,
 			CommandId = ConnectionCmdTypes.CreateSegmentCommandGuid,
@@ -44,32 +44,32 @@ internal class MemberConverter
 			Deactive = !member.IsActive,
 		};
 
-		obj.Data.WriteObject(
+		beamData.Data.WriteObject(
 			1,
 			crossSectionProvider.GetCrossSection(member.CrossSection));
-		obj.Data.WriteBool(12, member.MirrorY);
-		obj.Data.WriteBool(13, member.MirrorZ);
+		beamData.Data.WriteBool(12, member.MirrorY);
+		beamData.Data.WriteBool(13, member.MirrorZ);
 		// Only line geometry is inserted on the centerline; every other geometric type goes on the
 		// top line.
-		obj.Data.WriteEnum(
+		beamData.Data.WriteEnum(
 			7,
 			member.GeometricType == PrideZa.DataModel.Connection.Geometry.GeometricType.Line
 				? SegInsertPointType.Centerline
 				: SegInsertPointType.Topline);
-		obj.Data.WriteEnum(
+		beamData.Data.WriteEnum(
 			8,
 			ConvertModelType(member.ModelType));
-		obj.Data.WriteEnum(
+		beamData.Data.WriteEnum(
 			21,
 			ConvertDefinedBy(member.DefinedBy));
-		obj.Data.WriteDouble(2, member.Direction);
-		obj.Data.WriteDouble(3, member.Pitch);
-		obj.Data.WriteDouble(4, member.Rotation);
+		beamData.Data.WriteDouble(2, member.Direction);
+		beamData.Data.WriteDouble(3, member.Pitch);
+		beamData.Data.WriteDouble(4, member.Rotation);
 		// The offset X goes in slot 14, away from Y and Z in slots 5 and 6.
-		obj.Data.WriteDouble(14, member.Offset.X);
-		obj.Data.WriteDouble(5, member.Offset.Y);
-		obj.Data.WriteDouble(6, member.Offset.Z);
-		obj.Data.WriteEnum(
+		beamData.Data.WriteDouble(14, member.Offset.X);
+		beamData.Data.WriteDouble(5, member.Offset.Y);
+		beamData.Data.WriteDouble(6, member.Offset.Z);
+		beamData.Data.WriteEnum(
 			30,
 			member.Align == MemberAlignment.TopRow
 				? AlignmentType.TopRight
@@ -80,7 +80,7 @@ internal class MemberConverter
 		{
 			if (member.AlignedPlate is { } alignedPlate)
 			{
-				obj.Data.WriteObject(
+				beamData.Data.WriteObject(
 					31,
 					new PlateWithSideCmdProp
 					{
@@ -94,7 +94,7 @@ internal class MemberConverter
 				// A missing related member or one without an id gives beam id 0 in the composite
 				// id.
 				int actualId = relatedPlate.Member is { } m && memberIdMap.TryGetValue(m.Id, out int id) ? id : 0;
-				obj.Data.WriteObject(
+				beamData.Data.WriteObject(
 					32,
 					new PlateWithSideCmdProp
 					{
@@ -104,15 +104,15 @@ internal class MemberConverter
 			}
 		}
 
-		obj.Data.WriteObject(27, ConvertVector(member.AxisX));
-		obj.Data.WriteObject(28, ConvertVector(member.AxisY));
-		obj.Data.WriteObject(29, ConvertVector(member.AxisZ));
+		beamData.Data.WriteObject(27, ConvertVector(member.AxisX));
+		beamData.Data.WriteObject(28, ConvertVector(member.AxisY));
+		beamData.Data.WriteObject(29, ConvertVector(member.AxisZ));
 
-		obj.Data.WriteEnum(
+		beamData.Data.WriteEnum(
 			26,
 			ConvertConnectedBy(member.ConnectedBy));
 
-		return obj;
+		return beamData;
 	}
 
 	/// <summary>
