@@ -1946,9 +1946,9 @@ namespace SyneLin.ConnectionService.Service
 					{
 						// Only cross-sections whose material is steel are added to the contract.
 						// Concrete and bolt-grade materials produce no cross-section entry.
-						if (param.Materials[material.Id] is MatSteel item2)
+						if (param.Materials[material.Id] is MatSteel matSteel)
 						{
-							AddCssToContractData(item.Key, item2.Id, item.Value.Name, CssIomToICrossSection(item.Value, item2), connectionDataContract);
+							AddCssToContractData(item.Key, matSteel.Id, item.Value.Name, CssIomToICrossSection(item.Value, matSteel), connectionDataContract);
 						}
 					}
 				}
