@@ -216,7 +216,7 @@ public class EntityDictionary<TKey, TValue>
     public EntityDictionary<TKey, TValue> AddRange(IEnumerable<KeyValuePair<TKey, TValue>> pairs)
     {
         var items = _items;
-        var local = _locals;
+        var locals = _locals;
         var keyLocals = _keyLocals;
 
         foreach (var pair in pairs)
@@ -224,14 +224,14 @@ public class EntityDictionary<TKey, TValue>
             items = items.Add(pair.Key, pair.Value.Id);
             // Add on the immutable maps is expected to throw on a duplicate key, so a repeated key
             // or a value entity already present in the range fails the whole call.
-            local = local.Add(pair.Value.Id, pair.Value);
+            locals = locals.Add(pair.Value.Id, pair.Value);
             if (IsEntityKey)
             {
                 keyLocals = keyLocals.Add(GetKeyId(pair.Key), pair.Key);
             }
         }
 
-        return With(items, local, keyLocals);
+        return With(items, locals, keyLocals);
     }
 
     /// <summary>
@@ -240,20 +240,20 @@ public class EntityDictionary<TKey, TValue>
     public EntityDictionary<TKey, TValue> AddRange(ReadOnlySpan<KeyValuePair<TKey, TValue>> pairs)
     {
         var items = _items;
-        var local = _locals;
+        var locals = _locals;
         var keyLocals = _keyLocals;
 
         foreach (var pair in pairs)
         {
             items = items.Add(pair.Key, pair.Value.Id);
-            local = local.Add(pair.Value.Id, pair.Value);
+            locals = locals.Add(pair.Value.Id, pair.Value);
             if (IsEntityKey)
             {
                 keyLocals = keyLocals.Add(GetKeyId(pair.Key), pair.Key);
             }
         }
 
-        return With(items, local, keyLocals);
+        return With(items, locals, keyLocals);
     }
 
     /// <summary>
@@ -340,10 +340,10 @@ public class EntityDictionary<TKey, TValue>
         var items = _items.Remove(key);
         // If two keys share one value id, this drops the local instance for both; the other key
         // then resolves through the accessor.
-        var local = _locals.Remove(value);
+        var locals = _locals.Remove(value);
         var keyLocals = EntityDictionary<TKey, TValue>.IsEntityKey ? _keyLocals.Remove(GetKeyId(key)) : _keyLocals;
 
-        return With(items, local, keyLocals);
+        return With(items, locals, keyLocals);
     }
 
     /// <summary>
@@ -352,14 +352,14 @@ public class EntityDictionary<TKey, TValue>
     public EntityDictionary<TKey, TValue> RemoveRange(IEnumerable<TKey> keys)
     {
         var items = _items;
-        var local = _locals;
+        var locals = _locals;
         var keyLocals = _keyLocals;
         foreach (var key in keys)
         {
             if (items.TryGetValue(key, out Guid value))
             {
                 items = items.Remove(key);
-                local = local.Remove(value);
+                locals = locals.Remove(value);
                 if (EntityDictionary<TKey, TValue>.IsEntityKey)
                 {
                     keyLocals = keyLocals.Remove(GetKeyId(key));
@@ -367,7 +367,7 @@ public class EntityDictionary<TKey, TValue>
             }
         }
 
-        return With(items, local, keyLocals);
+        return With(items, locals, keyLocals);
     }
 
     /// <summary>
@@ -394,7 +394,7 @@ public class EntityDictionary<TKey, TValue>
     public EntityDictionary<TKey, TValue> SetItems(IEnumerable<KeyValuePair<TKey, TValue>> items)
     {
         var newItems = _items;
-        var local = _locals;
+        var locals = _locals;
         var keyLocals = _keyLocals;
         foreach (var item in items)
         {
@@ -402,18 +402,18 @@ public class EntityDictionary<TKey, TValue>
             {
                 // Dropping the replaced id first keeps the later Add from throwing when the same
                 // value is set again.
-                local = local.Remove(removedValueId);
+                locals = locals.Remove(removedValueId);
             }
 
             newItems = newItems.SetItem(item.Key, item.Value.Id);
-            local = local.Add(item.Value.Id, item.Value);
+            locals = locals.Add(item.Value.Id, item.Value);
             if (EntityDictionary<TKey, TValue>.IsEntityKey)
             {
                 keyLocals = keyLocals.SetItem(GetKeyId(item.Key), item.Key);
             }
         }
 
-        return With(newItems, local, keyLocals);
+        return With(newItems, locals, keyLocals);
     }
 
     /// <summary>

@@ -287,9 +287,9 @@ public static class EntityListExtensions
         if ((uint)index > (uint)list.Count) ThrowHelpers.ThrowArgumentOutOfRange(nameof(index));
         if (count < 0 || index + count > list.Count) ThrowHelpers.ThrowArgumentOutOfRange(nameof(count));
         // Split at index to discard head, then split at count to remove tail.
-        var v1 = list.GetVector().Split(index).Item2;
-        var v2 = v1.Split(count).Item1;
-        return list.CreateFromVector(v2);
+        var tail = list.GetVector().Split(index).Item2;
+        var window = tail.Split(count).Item1;
+        return list.CreateFromVector(window);
     }
 
     public static TSelf Reverse<TItem, TSelf>(this EntityListNestedBase<TItem, TSelf> list)
