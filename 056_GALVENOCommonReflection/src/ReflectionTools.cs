@@ -81,24 +81,24 @@ namespace GALVENO.Common.Reflection
 
             // The side chosen here decides which names are tried. Names present only on the other
             // side are ignored, and excluded names are checked against the iterated side.
-            foreach (PropertyDescriptor iterProperties in (useTargetProperties
+            foreach (PropertyDescriptor iteratedProperty in (useTargetProperties
                                                 ? targetProperties
                                                 : sourceProperties))
             {
-                if (excludedProperties == null || !excludedProperties.Contains(iterProperties.Name))
+                if (excludedProperties == null || !excludedProperties.Contains(iteratedProperty.Name))
                 {
                     PropertyDescriptor sourceProperty = (useTargetProperties
-                                                             ? sourceProperties.Find(iterProperties.Name, false)
-                                                             : iterProperties);
+                                                             ? sourceProperties.Find(iteratedProperty.Name, false)
+                                                             : iteratedProperty);
                     PropertyDescriptor targetProperty = (useTargetProperties
-                                                             ? iterProperties
-                                                             : targetProperties.Find(iterProperties.Name, false));
+                                                             ? iteratedProperty
+                                                             : targetProperties.Find(iteratedProperty.Name, false));
                     // A name missing on either side, or a read-only target, is skipped without
                     // error.
                     if (sourceProperty != null && targetProperty != null && !targetProperty.IsReadOnly)
                     {
-                        object va = sourceProperty.GetValue(source);
-                        targetProperty.SetValue(target, va);
+                        object value = sourceProperty.GetValue(source);
+                        targetProperty.SetValue(target, value);
                     }
                 }
             }
@@ -191,12 +191,12 @@ namespace GALVENO.Common.Reflection
                         // With copyValueTypesOnly, the test is made on the target property's type.
                         if (!copyValueTypesOnly || targetProperty.PropertyType.IsValueType)
                         {
-                            object va = sourceProperty.GetValue(source);
+                            object value = sourceProperty.GetValue(source);
                             object valueBefore = targetProperty.GetValue(target);
 
                             // The setter is called only when the value differs by Equals.
-                            if (!Equals(va, valueBefore))
-                                targetProperty.SetValue(target, va);
+                            if (!Equals(value, valueBefore))
+                                targetProperty.SetValue(target, value);
                         }
                     }
                 }
@@ -210,28 +210,28 @@ namespace GALVENO.Common.Reflection
             PropertyDescriptorCollection sourceProperties = TypeDescriptor.GetProperties(source);
             PropertyDescriptorCollection targetProperties = TypeDescriptor.GetProperties(target);
 
-            foreach (PropertyDescriptor iterProperties in sourceProperties)
+            foreach (PropertyDescriptor iteratedProperty in sourceProperties)
             {
                 // Properties marked NotForAutoCopy are never copied.
-                if (!iterProperties.Attributes.Contains(dontCopyAttributeObj))
+                if (!iteratedProperty.Attributes.Contains(dontCopyAttributeObj))
                 {
-                    PropertyDescriptor targetDescriptor=targetProperties.Find(iterProperties.Name, false);
+                    PropertyDescriptor targetDescriptor=targetProperties.Find(iteratedProperty.Name, false);
                     if (targetDescriptor != null)
                     {
-                        object valueObj = iterProperties.GetValue(source);
+                        object sourceValue = iteratedProperty.GetValue(source);
                         if (targetDescriptor.PropertyType.IsValueType)
                         {
                             object targetValue = targetDescriptor.GetValue(target);
                             // For value-type targets, values whose text form already matches are
                             // skipped, so the setter is not called. Both null also counts as a
                             // match.
-                            if ((valueObj == null && targetValue == null) || (valueObj!=null && targetValue!=null && valueObj.ToString() == targetValue.ToString()))
+                            if ((sourceValue == null && targetValue == null) || (sourceValue!=null && targetValue!=null && sourceValue.ToString() == targetValue.ToString()))
                                 continue; //Don't set a value
                         }
                         // Read-only targets are skipped silently rather than raising an error.
                         if (!targetDescriptor.IsReadOnly)
                         {
-                            targetDescriptor.SetValue(target, valueObj);    
+                            targetDescriptor.SetValue(target, sourceValue);    
                         }
                     }
                 }
@@ -417,16 +417,16 @@ namespace GALVENO.Common.Reflection
             // all three must expose these properties.
             PropertyDescriptorCollection sourceProperties = TypeDescriptor.GetProperties(sourceObj1);
 
-            foreach (PropertyDescriptor iterProperties in sourceProperties)
+            foreach (PropertyDescriptor iteratedProperty in sourceProperties)
             {
                 // Only properties marked Interpolable and typed exactly double are blended; all
                 // others on target are left untouched.
-                if (iterProperties.Attributes.Contains(interpolableAttribute))
+                if (iteratedProperty.Attributes.Contains(interpolableAttribute))
                 {
-                    if (iterProperties.PropertyType == typeof(double))
+                    if (iteratedProperty.PropertyType == typeof(double))
                     {
-                        double valDouble1 = (double)iterProperties.GetValue(sourceObj1);
-                        double valDouble2 = (double)iterProperties.GetValue(sourceObj2);
+                        double valDouble1 = (double)iteratedProperty.GetValue(sourceObj1);
+                        double valDouble2 = (double)iteratedProperty.GetValue(sourceObj2);
 
                         // Linear blend where value/distance is the fraction from the first object
                         // to the second. With 10 and 20, value 0.5 and distance 1 give 15; value 2
@@ -434,7 +434,7 @@ namespace GALVENO.Common.Reflection
                         // a distance of 0 throws nothing but yields infinity or NaN.
                         double valueInterpolated = valDouble1 + value * ((valDouble2 - valDouble1) / distance);
           
-                        iterProperties.SetValue(target, valueInterpolated);
+                        iteratedProperty.SetValue(target, valueInterpolated);
                     }
                 }
             }
@@ -449,11 +449,11 @@ namespace GALVENO.Common.Reflection
 
             PropertyDescriptorCollection sourceProperties = TypeDescriptor.GetProperties(sourceObj1);
 
-            foreach (PropertyDescriptor iterProperties in sourceProperties)
+            foreach (PropertyDescriptor iteratedProperty in sourceProperties)
             {
-                if (iterProperties.Attributes.Contains(interpolableAttribute))
+                if (iteratedProperty.Attributes.Contains(interpolableAttribute))
                 {
-                    if (iterProperties.PropertyType == typeof(double))
+                    if (iteratedProperty.PropertyType == typeof(double))
                     {
                        return true;
                     }
