@@ -1042,7 +1042,7 @@ internal sealed class WordDomStyler
   // Column widths declared by a width marker in the table's first cell; values that do not
   // parse count as undeclared.
   private static readonly string WidthMarkerPattern =
-    Regex.Escape("\u2060tw:") + "([0-9,]*)" + Regex.Escape("\u2060");
+    Regex.Escape(ReportHtmlPreprocessor.ColumnWidthMarkerStart) + "([0-9,]*)" + Regex.Escape(ReportHtmlPreprocessor.MarkerEnd);
 
   private static int[] ReadDeclaredWidths(Table table)
   {
