@@ -55,9 +55,7 @@ namespace SyneLin.Controls
 			sb.Append("</ResourceDictionary>");
 
 
-			ResourceDictionary rd = (ResourceDictionary) XamlReader.Parse(sb.ToString());
-
-			return rd;
+			return (ResourceDictionary) XamlReader.Parse(sb.ToString());
 		}
 	}
 }
