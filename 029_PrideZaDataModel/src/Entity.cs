@@ -118,21 +118,21 @@ public abstract record Entity : IEquatable<Entity>
         // Every copy counts as dirty until it is attached, including copies of attached entities.
         IsDirty = true;
 
-        int k = _entityDescription.EntityCount;
-        _entityCrates = k == 0 ? [] : new EntityCrate[k];
+        int entityCount = _entityDescription.EntityCount;
+        _entityCrates = entityCount == 0 ? [] : new EntityCrate[entityCount];
         // Crates are structs, so this copies their values; later writes to the copy's crates do
         // not affect the source.
         CopySlots(_entityCrates, other._entityCrates);
 
-        int m = _entityDescription.CollectionCount;
-        if (m == 0)
+        int collectionCount = _entityDescription.CollectionCount;
+        if (collectionCount == 0)
         {
             _entityCollections = [];
             return;
         }
         // If the copy has an accessor, every collection is re-attached to it; otherwise the
         // references are shared.
-        _entityCollections = new IEntityCollectionInternal[m];
+        _entityCollections = new IEntityCollectionInternal[collectionCount];
         if (EntityAcessor is null)
         {
             // Detached copy: nothing to attach, the collections are copied as they are.

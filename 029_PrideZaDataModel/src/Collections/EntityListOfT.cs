@@ -211,7 +211,7 @@ namespace PrideZa.DataModel.Collections
 
 		public EntityList<T> RemoveAll(Predicate<T> match)
 		{
-			var b = RrbVector<EntityCrate>.CreateBuilder();
+			var builder = RrbVector<EntityCrate>.CreateBuilder();
 			foreach (var crate in _items)
 			{
 				// Crates that resolve to null are always kept, since the predicate cannot be asked
@@ -219,10 +219,10 @@ namespace PrideZa.DataModel.Collections
 				var entity = crate.Entity is not null ? (T)crate.Entity : _entityAccessor?.GetById<T>(crate.Id);
 				if (entity is null || !match(entity))
 				{
-					b.Append(crate);
+					builder.Append(crate);
 				}
 			}
-			return With(b.Create());
+			return With(builder.Create());
 		}
 
 		public EntityList<T> RemoveAt(int index) => With(_items.RemoveAt(index));
