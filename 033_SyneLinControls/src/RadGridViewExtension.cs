@@ -36,13 +36,13 @@ namespace SyneLin.Controls
         {
             // Reads the non-public ItemsScrollViewer property by reflection; returns null if the
             // property is absent or of another type.
-            PropertyInfo fieldInfo = typeof(GridViewDataControl).GetProperty("ItemsScrollViewer", BindingFlags.Instance | BindingFlags.NonPublic);
+            PropertyInfo scrollViewerProperty = typeof(GridViewDataControl).GetProperty("ItemsScrollViewer", BindingFlags.Instance | BindingFlags.NonPublic);
             
-            if (fieldInfo != null)
+            if (scrollViewerProperty != null)
             {
-	            object t = fieldInfo.GetValue(context, null);
-	            if (t is GridViewScrollViewer)
-		            return t as GridViewScrollViewer;
+	            object scrollViewer = scrollViewerProperty.GetValue(context, null);
+	            if (scrollViewer is GridViewScrollViewer)
+		            return scrollViewer as GridViewScrollViewer;
             }
 			
 			return null;

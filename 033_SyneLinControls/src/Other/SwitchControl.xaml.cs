@@ -60,10 +60,10 @@ namespace SyneLin.Controls.Other
         {
             // The TextBlock's DataContext follows SelectedItem, so the Text binding below reads
             // DisplayMemberPath from the selected item; an empty path shows the item itself.
-            var b = new Binding("SelectedItem") { Source = this, Mode = BindingMode.OneWay };
-            (sender as TextBlock).SetBinding(FrameworkElement.DataContextProperty, b);
-            var t = new Binding(this.DisplayMemberPath ?? "");
-            (sender as TextBlock).SetBinding(TextBlock.TextProperty, t);
+            var dataContextBinding = new Binding("SelectedItem") { Source = this, Mode = BindingMode.OneWay };
+            (sender as TextBlock).SetBinding(FrameworkElement.DataContextProperty, dataContextBinding);
+            var textBinding = new Binding(this.DisplayMemberPath ?? "");
+            (sender as TextBlock).SetBinding(TextBlock.TextProperty, textBinding);
         }
     }
 }

@@ -11,9 +11,9 @@ namespace SyneLin.Controls.CartesianChart.Helpers
         /// </summary>
         public static SolidColorBrush FrozenSolidBrush(Color color)
         {
-            var x = new SolidColorBrush(color);
-            x.Freeze();
-            return x;
+            var brush = new SolidColorBrush(color);
+            brush.Freeze();
+            return brush;
         }
 
 		/// <summary>
