@@ -71,7 +71,7 @@ public abstract record Entity : IEquatable<Entity>
     /// Accessor of the storage the entity is attached to.
     /// </summary>
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    internal IEntityAccessor? EntityAcessor { get; private init; }
+    internal IEntityAccessor? EntityAccessor { get; private init; }
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     internal EntityDescriptor Descriptor => _entityDescription;
@@ -84,7 +84,7 @@ public abstract record Entity : IEquatable<Entity>
         // Cached per type: the reflection walk over the property descriptors runs once,
         // not once per entity construction.
         _entityDescription = PropertyDescriptionCache.Get(GetType());
-        EntityAcessor = null;
+        EntityAccessor = null;
 
         int entityCount = _entityDescription.EntityCount;
         // Types without reference properties share the empty array instead of allocating one per
@@ -114,7 +114,7 @@ public abstract record Entity : IEquatable<Entity>
 
         // A copy of an attached entity reads through a snapshot of the accessor, not the original
         // accessor itself.
-        EntityAcessor = other.EntityAcessor?.GetSnapshot();
+        EntityAccessor = other.EntityAccessor?.GetSnapshot();
         // Every copy counts as dirty until it is attached, including copies of attached entities.
         IsDirty = true;
 
@@ -133,7 +133,7 @@ public abstract record Entity : IEquatable<Entity>
         // If the copy has an accessor, every collection is re-attached to it; otherwise the
         // references are shared.
         _entityCollections = new IEntityCollectionInternal[collectionCount];
-        if (EntityAcessor is null)
+        if (EntityAccessor is null)
         {
             // Detached copy: nothing to attach, the collections are copied as they are.
             CopySlots(_entityCollections, other._entityCollections);
@@ -141,7 +141,7 @@ public abstract record Entity : IEquatable<Entity>
         }
 
         // Attached copy: each collection is attached to the copy's accessor.
-        CopyLists(_entityCollections, other._entityCollections, EntityAcessor);
+        CopyLists(_entityCollections, other._entityCollections, EntityAccessor);
     }
 
     /// <summary>
@@ -160,7 +160,7 @@ public abstract record Entity : IEquatable<Entity>
 
         // Fetch resolves an id-only crate through the accessor and caches the result in the crate
         // slot.
-        T? result = _entityCrates[propertyIndex].Fetch<T>(EntityAcessor);
+        T? result = _entityCrates[propertyIndex].Fetch<T>(EntityAccessor);
         // An empty crate gives null here, so a required reference that was never set throws.
         if (result is null)
         {
@@ -181,7 +181,7 @@ public abstract record Entity : IEquatable<Entity>
             ThrowHelpers.ThrowPropertyNotFound(propertyName);
         }
 
-        return _entityCrates[propertyIndex].Fetch<T>(EntityAcessor);
+        return _entityCrates[propertyIndex].Fetch<T>(EntityAccessor);
     }
 
     protected void SetRef<T>(T value, [CallerMemberName] string propertyName = "") where T : Entity
@@ -337,7 +337,7 @@ public abstract record Entity : IEquatable<Entity>
     {
         // The `with` copy goes through the custom copy constructor; the flags set here override
         // what it set.
-        Entity attached = this with { EntityAcessor = entityAccessor, IsDirty = false };
+        Entity attached = this with { EntityAccessor = entityAccessor, IsDirty = false };
         for (int i = 0; i < _entityCrates.Length; i++)
         {
             // Stored crates keep only ids, except for new dirty entities that the storage does not
@@ -374,7 +374,7 @@ public abstract record Entity : IEquatable<Entity>
         {
             // Crates match on id only, so a resolved crate and an id-only crate with the same
             // target are equal.
-            if (!_entityCrates[i].Equals(other._entityCrates[i], EntityAcessor))
+            if (!_entityCrates[i].Equals(other._entityCrates[i], EntityAccessor))
             {
                 return false;
             }
@@ -566,7 +566,7 @@ public abstract record Entity : IEquatable<Entity>
                 {
                     // Fetch needs an accessor when the crate holds only an id, and throws if there
                     // is none.
-                    Entity? attached = crate.Fetch<Entity>(EntityAcessor);
+                    Entity? attached = crate.Fetch<Entity>(EntityAccessor);
                     if (attached is not null)
                     {
                         // Nested clones are not remapped, so the clone's crate points at the same
@@ -587,7 +587,7 @@ public abstract record Entity : IEquatable<Entity>
                 // Non-aggregate collections stay shared with the original through the `with` copy.
                 if (src is not null && prop.RelationFlags.HasFlag(RelationFlags.Aggregate))
                 {
-                    root._entityCollections[prop.Index] = src.MapLocal(EntityAcessor, e => e.DeepCloneAggregates(idRemap, transform));
+                    root._entityCollections[prop.Index] = src.MapLocal(EntityAccessor, e => e.DeepCloneAggregates(idRemap, transform));
                 }
             }
         }
