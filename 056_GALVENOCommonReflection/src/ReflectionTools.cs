@@ -205,7 +205,7 @@ namespace GALVENO.Common.Reflection
 
         private static void CopyProperties(object source, ref object target)
         {
-            NotForAutoCopy dontCopyAttributeObj = new NotForAutoCopy();
+            NotForAutoCopy notForAutoCopyAttribute = new NotForAutoCopy();
 
             PropertyDescriptorCollection sourceProperties = TypeDescriptor.GetProperties(source);
             PropertyDescriptorCollection targetProperties = TypeDescriptor.GetProperties(target);
@@ -213,7 +213,7 @@ namespace GALVENO.Common.Reflection
             foreach (PropertyDescriptor iteratedProperty in sourceProperties)
             {
                 // Properties marked NotForAutoCopy are never copied.
-                if (!iteratedProperty.Attributes.Contains(dontCopyAttributeObj))
+                if (!iteratedProperty.Attributes.Contains(notForAutoCopyAttribute))
                 {
                     PropertyDescriptor targetDescriptor=targetProperties.Find(iteratedProperty.Name, false);
                     if (targetDescriptor != null)
