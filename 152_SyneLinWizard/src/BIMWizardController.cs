@@ -305,11 +305,11 @@ namespace SyneLin.Wizard
 			{
 				var rsControl = newWizardPage as ResultClassControl;
 				var combOld = actPage as CombinationInputControl;
-				foreach (ContainerItemRC item in rsControl.AllContainerItemRC)
+				foreach (ContainerItemRC resultClass in rsControl.AllContainerItemRC)
 				{
-					foreach (ContainerItemRC item2 in item.ItemsRC)
+					foreach (ContainerItemRC childResultClass in resultClass.ItemsRC)
 					{
-						foreach (ContainerItem lcContainer in item2.Items)
+						foreach (ContainerItem lcContainer in childResultClass.Items)
 						{
 							if (lcContainer.TypeContainerItem == TypeContainerItem.ContainerTypeOfCombi_EC)
 							{
@@ -340,20 +340,20 @@ namespace SyneLin.Wizard
 					if (item.TypeContainerItem == TypeContainerItem.ContainerTypeOfCombi_EC)
 					{
 
-						foreach (ContainerItem item2 in item.Items)
+						foreach (ContainerItem combinationEntry in item.Items)
 						{
-							bool addTypComb = false;
-							foreach (ContainerItem item3 in rsControl.ItemsLcAll)
+							bool typeCombListed = false;
+							foreach (ContainerItem listedCombination in rsControl.ItemsLcAll)
 							{
-								if (item.TypeOfCombi_EC == item3.TypeOfCombi_EC)
+								if (item.TypeOfCombi_EC == listedCombination.TypeOfCombi_EC)
 								{
-									addTypComb = true;
+									typeCombListed = true;
 									break;
 								}
 							}
 
 
-							if (!addTypComb)
+							if (!typeCombListed)
 							{
 								rsControl.ItemsLcAll.Add(item);
 								item.ItemsLC.AddRange(item.Items);
