@@ -22,7 +22,7 @@ public class MeshWithEdge : IdeaMesh
     /// </summary>
     public MeshWithEdge(Mesh source, Line[] customLines = null, bool computeSourceEdges = true) : base(source)
     {
-        var temp = new List<devDept.Geometry.Point3D>();
+        var edgePoints = new List<devDept.Geometry.Point3D>();
 
         if (computeSourceEdges)
         {
@@ -35,8 +35,8 @@ public class MeshWithEdge : IdeaMesh
                     var p1 = source.Vertices[indexLine.V1];
                     var p2 = source.Vertices[indexLine.V2];
 
-                    temp.Add(p1);
-                    temp.Add(p2);
+                    edgePoints.Add(p1);
+                    edgePoints.Add(p2);
                 }
         }
 
@@ -44,14 +44,14 @@ public class MeshWithEdge : IdeaMesh
         {
             foreach (var line in customLines)
             {
-                temp.Add(line.StartPoint);
-                temp.Add(line.EndPoint);
+                edgePoints.Add(line.StartPoint);
+                edgePoints.Add(line.EndPoint);
             }
         }
 
         // This changes the source mesh passed in; the points are already copied by then.
         source.LightWeight = true;
-        _points = temp.ToArray();
+        _points = edgePoints.ToArray();
         ColorMethod = colorMethodType.byLayer;
     }
 
