@@ -93,9 +93,9 @@ public class PolyLineToPointCloudFactory
             {
                 // The last dash is clipped at the segment end, e.g. length 0.25 with dashed
                 // pattern gives 0-0.1 and 0.15-0.25.
-                double end1 = Math.Min(pos + patternLength, length);
+                double dashEnd = Math.Min(pos + patternLength, length);
                 Point3D p1 = start + (delta * pos);
-                Point3D p2 = start + (delta * end1);
+                Point3D p2 = start + (delta * dashEnd);
 
                 targetList.Add((float)p1.X);
                 targetList.Add((float)p1.Y);
