@@ -75,18 +75,18 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
 
             // Capacity is the pair count, but failed pairs are skipped, so the result can hold
             // fewer meshes than regions.
-            List<devDept.Eyeshot.Entities.Mesh> res = new List<devDept.Eyeshot.Entities.Mesh>(regionsStart.Count);
+            List<devDept.Eyeshot.Entities.Mesh> meshes = new List<devDept.Eyeshot.Entities.Mesh>(regionsStart.Count);
             for (int i = 0; i < regionsStart.Count; i++)
             {
                 Region2D cssStart = regionsStart[i];
                 Region2D cssEnd = regionsEnd[i];
-                devDept.Eyeshot.Entities.Mesh res1;
+                devDept.Eyeshot.Entities.Mesh mesh;
 
                 // Equal sections are extruded straight along the segment; any difference, even in
                 // openings alone, takes the slower loft path.
                 if (cssEnd == cssStart)
                 {
-                    res1 = ExtrudePrismatic(
+                    mesh = ExtrudePrismatic(
                         cssStart,
                         levelOfDetail,
                         begin,
@@ -101,7 +101,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
                 {
                     // The end rotation is used only by the loft path; prismatic extrusion applies
                     // the start rotation along the whole length.
-                    devDept.Eyeshot.Entities.Brep tmp = LoftTapered(
+                    devDept.Eyeshot.Entities.Brep loft = LoftTapered(
                         cssStart,
                         cssEnd,
                         levelOfDetail,
@@ -116,7 +116,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
                     // pairs are still converted.
                     try
                     {
-                        res1 = tmp?.ConvertToMesh(tolerance, deviationAngle, nature, true);
+                        mesh = loft?.ConvertToMesh(tolerance, deviationAngle, nature, true);
                     }
                     catch (Exception)
                     {
@@ -124,16 +124,16 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
                     }
                 }
 
-                if (res1 != null)
+                if (mesh != null)
                 {
                     // The smoothing angle is in radians, about 45 degrees, so edges sharper than
                     // that stay hard when shaded.
-                    res1.SmoothingAngle = 0.79;
-                    res.Add(res1);
+                    mesh.SmoothingAngle = 0.79;
+                    meshes.Add(mesh);
                 }
             }
 
-            return res;
+            return meshes;
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
                 throw new ArgumentException("Number of regions in beginning and end must be same");
             }
 
-            List<devDept.Eyeshot.Entities.Brep> res = new List<devDept.Eyeshot.Entities.Brep>();
+            List<devDept.Eyeshot.Entities.Brep> solids = new List<devDept.Eyeshot.Entities.Brep>();
             (devDept.Geometry.Point3D begin, devDept.Geometry.Point3D end) = GetTargetPoints(
                 segmentStartPoint.ToEyeshot(),
                 segmentEndPoint.ToEyeshot(),
@@ -189,7 +189,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
             {
                 Region2D cssStart = regionsStart[i];
                 Region2D cssEnd = regionsEnd[i];
-                devDept.Eyeshot.Entities.Brep tmp = cssEnd == cssStart
+                devDept.Eyeshot.Entities.Brep solid = cssEnd == cssStart
                     ? ExtrudePrismatic(
                         cssStart,
                         levelOfDetail,
@@ -202,13 +202,13 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
                             region.ExtrudeAsBrep(extrusionVector, 0.0, tolerance))
                     : LoftTapered(cssStart, cssEnd, levelOfDetail, begin, end, rotationXStart, rotationXEnd, mirrorY, mirrorZ);
 
-                if (tmp != null)
+                if (solid != null)
                 {
-                    res.Add(tmp);
+                    solids.Add(solid);
                 }
             }
 
-            return res;
+            return solids;
         }
 
         /// <summary>
@@ -288,10 +288,10 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
             catch (NullReferenceException)
             {
                 // https://forum.devdept.com/topic/4704-nullreferenceexception-createdcurveonmeshseparated/
-                devDept.Eyeshot.Entities.Brep tmp2 = region.ExtrudeAsBrep(extrusionVector, 0.0, tolerance);
+                devDept.Eyeshot.Entities.Brep fallbackSolid = region.ExtrudeAsBrep(extrusionVector, 0.0, tolerance);
                 // The fallback builds a solid and meshes it instead, returning null when no solid
                 // results.
-                return tmp2?.ConvertToMesh(tolerance, deviationAngle, nature, true);
+                return fallbackSolid?.ConvertToMesh(tolerance, deviationAngle, nature, true);
             }
         }
 
