@@ -194,16 +194,16 @@ namespace SyneLin.Wizard
 
 					case "LoadGroupControl":
 						page = new LoadGroupCaseControl();
-						((page as UserControl) as LoadGroupCaseControl).Width = 860;
-						((page as UserControl) as LoadGroupCaseControl).Height = 600;
+						(page as LoadGroupCaseControl).Width = 860;
+						(page as LoadGroupCaseControl).Height = 600;
 						((page as LoadGroupCaseControl)).
 							Initialize(true, myData.AllLCList[TypeBridge.IdeaConcreteCom], myData.AllPhaseList, myData.AllUserTypeOfBridge, myData.ProjectData.TypeBridge, false, myData.LastIdLoadGroup);
 						page.PageLayout = myPageLayout;
 						break;
 					case "CombinationControl":
 						page = new CombinationInputControl();
-						((page as UserControl) as CombinationInputControl).Width = 860;
-						((page as UserControl) as CombinationInputControl).Height = 600;
+						(page as CombinationInputControl).Width = 860;
+						(page as CombinationInputControl).Height = 600;
 
 						// Any design code except SIA is treated as the Eurocode variant for the
 						// combination page.
@@ -215,8 +215,8 @@ namespace SyneLin.Wizard
 						break;
 					case "ResultClassControl":
 						page = new ResultClassControl();
-						((page as UserControl) as ResultClassControl).Width = 860;
-						((page as UserControl) as ResultClassControl).Height = 600;
+						(page as ResultClassControl).Width = 860;
+						(page as ResultClassControl).Height = 600;
 						// The new result class page starts its id from the largest existing
 						// result-class id, or 0 when there are none.
 						IReadOnlyDictionary<int, IResultClass> rc = myData.IdeaProject.ServiceInputParam.StructuralModel.ContainerStorage.GetContainer<IResultClass>().GetElements();
@@ -250,14 +250,14 @@ namespace SyneLin.Wizard
 							idMemResCls = resultClassProv.DictResultClass.Values.FirstOrDefault().Id;
 						}
 
-						((page as UserControl) as ResultClassControl).Initialize(myData.AllRCList, AcIdResClass, myData.AllCombiListForRc,
+						(page as ResultClassControl).Initialize(myData.AllRCList, AcIdResClass, myData.AllCombiListForRc,
 							idMemResCls, TypeOfCombi_EC_UI.ULS, itemsResultClassADD, this.expandCheckBoxRC);
 						page.PageLayout = myPageLayout;
 						break;
 					case "DesignCodePageControl":
 						page = new DesignCodePageBIMWizard(this.myData);
-						((page as UserControl) as DesignCodePageBIMWizard).Width = 860;
-						((page as UserControl) as DesignCodePageBIMWizard).Height = 500;
+						(page as DesignCodePageBIMWizard).Width = 860;
+						(page as DesignCodePageBIMWizard).Height = 500;
 						break;
 					case "FirstPageBIM":
 						page = new FirstPageBIMWizard(this.myData);
@@ -265,8 +265,8 @@ namespace SyneLin.Wizard
 						break;
 					default:
 						page = new FirstPageBIMWizard(this.myData);
-						((page as UserControl) as FirstPageBIMWizard).Width = 860;
-						((page as UserControl) as FirstPageBIMWizard).Height = 600;
+						(page as FirstPageBIMWizard).Width = 860;
+						(page as FirstPageBIMWizard).Height = 600;
 						page.PageLayout = myPageLayout;
 						break;
 				}
