@@ -236,13 +236,13 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
             where T : class
         {
             // Contour conversion failure yields null, which both callers treat as a skipped pair.
-            if (!css.ToCurves(true, out devDept.Eyeshot.Entities.CompositeCurve css1, out var css2))
+            if (!css.ToCurves(true, out devDept.Eyeshot.Entities.CompositeCurve outline, out var openings))
             {
                 return null;
             }
 
             GetExtrusionTolerances(levelOfDetail, css, out double tolerance, out double deviationAngle);
-            devDept.Eyeshot.Entities.Region r = SimplifyRegion(css1, css2, levelOfDetail, false);
+            devDept.Eyeshot.Entities.Region r = SimplifyRegion(outline, openings, levelOfDetail, false);
             MoveRegionToTargetPlace(r, startPoint, rotationX, mirrorY, mirrorZ);
             // The region is regenerated at the chord tolerance before extrusion; the retry path
             // below skips this step.
@@ -259,7 +259,7 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
             {
                 // On any extrusion failure, the call is retried once with the full full-detail
                 // region. A second failure propagates.
-                r = SimplifyRegion(css1, css2, LevelOfDetail.Full, false);
+                r = SimplifyRegion(outline, openings, LevelOfDetail.Full, false);
                 MoveRegionToTargetPlace(r, startPoint, rotationX, mirrorY, mirrorZ);
                 return extrude(r, extrusionVector, tolerance);
             }
@@ -319,16 +319,16 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
             bool mirrorY,
             bool mirrorZ)
         {
-            if (!cssStart.ToCurves(true, out devDept.Eyeshot.Entities.CompositeCurve css1, out var css2)
-                || !cssEnd.ToCurves(true, out devDept.Eyeshot.Entities.CompositeCurve css3, out var css4))
+            if (!cssStart.ToCurves(true, out devDept.Eyeshot.Entities.CompositeCurve startOutline, out var startOpenings)
+                || !cssEnd.ToCurves(true, out devDept.Eyeshot.Entities.CompositeCurve endOutline, out var endOpenings))
             {
                 return null;
             }
 
             // Only outlines are lofted here, with empty opening lists. Openings are lofted one by
             // one below and subtracted.
-            devDept.Eyeshot.Entities.Region r1start = SimplifyRegion(css1, new List<devDept.Eyeshot.Entities.CompositeCurve>(), levelOfDetail, true);
-            devDept.Eyeshot.Entities.Region r1end = SimplifyRegion(css3, new List<devDept.Eyeshot.Entities.CompositeCurve>(), levelOfDetail, true);
+            devDept.Eyeshot.Entities.Region r1start = SimplifyRegion(startOutline, new List<devDept.Eyeshot.Entities.CompositeCurve>(), levelOfDetail, true);
+            devDept.Eyeshot.Entities.Region r1end = SimplifyRegion(endOutline, new List<devDept.Eyeshot.Entities.CompositeCurve>(), levelOfDetail, true);
 
             MoveRegionToTargetPlace(r1start, startPoint, rotationXStart, mirrorY, mirrorZ);
             MoveRegionToTargetPlace(r1end, endPoint, rotationXEnd, mirrorY, mirrorZ);
@@ -341,17 +341,17 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
                 return null;
             }
 
-            for (var i = 0; i < css2.Count; i++)
+            for (var i = 0; i < startOpenings.Count; i++)
             {
-                devDept.Eyeshot.Entities.CompositeCurve startChildCrv = css2[i];
+                devDept.Eyeshot.Entities.CompositeCurve startChildCrv = startOpenings[i];
                 // Openings are paired by index; any surplus openings on the start side are ignored
                 // once the end side runs out.
-                if (css4.Count - 1 < i)
+                if (endOpenings.Count - 1 < i)
                 {
                     break;
                 }
 
-                devDept.Eyeshot.Entities.CompositeCurve endChildCrv = css4[i];
+                devDept.Eyeshot.Entities.CompositeCurve endChildCrv = endOpenings[i];
                 devDept.Eyeshot.Entities.Region r2start = SimplifyRegion(startChildCrv, new List<devDept.Eyeshot.Entities.CompositeCurve>(), levelOfDetail, true);
                 devDept.Eyeshot.Entities.Region r2end = SimplifyRegion(endChildCrv, new List<devDept.Eyeshot.Entities.CompositeCurve>(), levelOfDetail, true);
 
