@@ -43,16 +43,16 @@ namespace PrideZa.Common.EyeshotRenderer.Core.Observing
 			{
 				// On a leaf swap, the handler moves from the old collection to the new one. If the
 				// new value does not raise collection events, _leaf keeps pointing at the old one.
-				if (s.OldValue is INotifyCollectionChanged n1)
+				if (s.OldValue is INotifyCollectionChanged oldCollection)
 				{
-					n1.CollectionChanged -= _handler;
+					oldCollection.CollectionChanged -= _handler;
 				}
 
-				if (s.NewValue is INotifyCollectionChanged n2)
+				if (s.NewValue is INotifyCollectionChanged newCollection)
 				{
-					_leaf = n2;
+					_leaf = newCollection;
 
-					n2.CollectionChanged += _handler;
+					newCollection.CollectionChanged += _handler;
 				}
 			});
 
