@@ -327,15 +327,15 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
 
             // Only outlines are lofted here, with empty opening lists. Openings are lofted one by
             // one below and subtracted.
-            devDept.Eyeshot.Entities.Region r1start = SimplifyRegion(startOutline, new List<devDept.Eyeshot.Entities.CompositeCurve>(), levelOfDetail, true);
-            devDept.Eyeshot.Entities.Region r1end = SimplifyRegion(endOutline, new List<devDept.Eyeshot.Entities.CompositeCurve>(), levelOfDetail, true);
+            devDept.Eyeshot.Entities.Region startOutlineRegion = SimplifyRegion(startOutline, new List<devDept.Eyeshot.Entities.CompositeCurve>(), levelOfDetail, true);
+            devDept.Eyeshot.Entities.Region endOutlineRegion = SimplifyRegion(endOutline, new List<devDept.Eyeshot.Entities.CompositeCurve>(), levelOfDetail, true);
 
-            MoveRegionToTargetPlace(r1start, startPoint, rotationXStart, mirrorY, mirrorZ);
-            MoveRegionToTargetPlace(r1end, endPoint, rotationXEnd, mirrorY, mirrorZ);
+            MoveRegionToTargetPlace(startOutlineRegion, startPoint, rotationXStart, mirrorY, mirrorZ);
+            MoveRegionToTargetPlace(endOutlineRegion, endPoint, rotationXEnd, mirrorY, mirrorZ);
 
             // Loft uses start contours followed by end contours, so both regions must yield
             // matching contour counts and order.
-            devDept.Eyeshot.Entities.Brep parentBrep = devDept.Eyeshot.Entities.Brep.Loft([.. r1start.ContourList, .. r1end.ContourList]);
+            devDept.Eyeshot.Entities.Brep parentBrep = devDept.Eyeshot.Entities.Brep.Loft([.. startOutlineRegion.ContourList, .. endOutlineRegion.ContourList]);
             if (parentBrep == null)
             {
                 return null;
@@ -352,13 +352,13 @@ namespace PrideZa.Common.EyeshotRenderer.Core.ShapeFactories
                 }
 
                 devDept.Eyeshot.Entities.CompositeCurve endChildCrv = endOpenings[i];
-                devDept.Eyeshot.Entities.Region r2start = SimplifyRegion(startChildCrv, new List<devDept.Eyeshot.Entities.CompositeCurve>(), levelOfDetail, true);
-                devDept.Eyeshot.Entities.Region r2end = SimplifyRegion(endChildCrv, new List<devDept.Eyeshot.Entities.CompositeCurve>(), levelOfDetail, true);
+                devDept.Eyeshot.Entities.Region startOpeningRegion = SimplifyRegion(startChildCrv, new List<devDept.Eyeshot.Entities.CompositeCurve>(), levelOfDetail, true);
+                devDept.Eyeshot.Entities.Region endOpeningRegion = SimplifyRegion(endChildCrv, new List<devDept.Eyeshot.Entities.CompositeCurve>(), levelOfDetail, true);
 
-                MoveRegionToTargetPlace(r2start, startPoint, rotationXStart, mirrorY, mirrorZ);
-                MoveRegionToTargetPlace(r2end, endPoint, rotationXEnd, mirrorY, mirrorZ);
+                MoveRegionToTargetPlace(startOpeningRegion, startPoint, rotationXStart, mirrorY, mirrorZ);
+                MoveRegionToTargetPlace(endOpeningRegion, endPoint, rotationXEnd, mirrorY, mirrorZ);
 
-                devDept.Eyeshot.Entities.Brep childBrep = devDept.Eyeshot.Entities.Brep.Loft([.. r2start.ContourList, .. r2end.ContourList]);
+                devDept.Eyeshot.Entities.Brep childBrep = devDept.Eyeshot.Entities.Brep.Loft([.. startOpeningRegion.ContourList, .. endOpeningRegion.ContourList]);
                 if (childBrep != null)
                 {
                     // Only the first piece of the difference is kept, and a failed cut leaves the
