@@ -16,7 +16,7 @@ namespace SyneLin.MprlModel.Tables
 	{
 		public static IMprlElement ConvertMaterialConcrete(MprlElementData source)
 		{
-			IMprlMatConcreteAASHTO obj = new MprlMaterialConcreteAASHTO();
+			IMprlMatConcreteAASHTO material = new MprlMaterialConcreteAASHTO();
 			// FirstOrDefault takes the first record with this name, so any later duplicates are
 			// ignored.
 			PropertyDescriptor property = source.Data.FirstOrDefault(x => x.Name == "IMprlMatConcreteAASHTO.Fc");
@@ -24,17 +24,17 @@ namespace SyneLin.MprlModel.Tables
 			{
 				return null;
 			}
-			obj.Fc = (double)property.Value;
+			material.Fc = (double)property.Value;
 			// Eps_0 is optional; when its record is absent the property keeps its default from the
 			// constructor.
 			property = source.Data.FirstOrDefault(x => x.Name == "IMprlMatConcreteAASHTO.Eps_0");
 			if (property != null)
 			{
-				obj.Eps_0 = (double)property.Value;
+				material.Eps_0 = (double)property.Value;
 			}
-			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.AASHTO, source);
-			MprlElementDataConverterCommon.FillCommonMprlElementProperties(obj as IMprlElement, source);
-			return obj as IMprlElement;
+			MprlElementDataConverterCommon.FillCommonMaterialProperties(material as IMprlMaterial, CountryCode.AASHTO, source);
+			MprlElementDataConverterCommon.FillCommonMprlElementProperties(material as IMprlElement, source);
+			return material as IMprlElement;
 		}
 	}
 }

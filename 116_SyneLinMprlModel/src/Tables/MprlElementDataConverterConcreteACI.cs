@@ -15,7 +15,7 @@ namespace SyneLin.MprlModel.Tables
 	{
 		public static IMprlElement ConvertMaterialConcrete(MprlElementData source)
 		{
-			IMprlMatConcreteACI obj = new MprlMaterialConcreteACI();
+			IMprlMatConcreteACI material = new MprlMaterialConcreteACI();
 			// A missing Fc record makes the whole conversion return null, before any common data
 			// is filled.
 			PropertyDescriptor property = source.Data.FirstOrDefault(x => x.Name == "IMprlMatConcreteACI.Fc");
@@ -23,17 +23,17 @@ namespace SyneLin.MprlModel.Tables
 			{
 				return null;
 			}
-			obj.Fc = (double)property.Value;
+			material.Fc = (double)property.Value;
 			// The unboxing cast throws if the stored value is not a boxed double, even when the
 			// name matches.
 			property = source.Data.FirstOrDefault(x => x.Name == "IMprlMatConcreteACI.Eps_0");
 			if (property != null)
 			{
-				obj.Eps_0 = (double)property.Value;
+				material.Eps_0 = (double)property.Value;
 			}
-			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.American, source);
-			MprlElementDataConverterCommon.FillCommonMprlElementProperties(obj as IMprlElement, source);
-			return obj as IMprlElement;
+			MprlElementDataConverterCommon.FillCommonMaterialProperties(material as IMprlMaterial, CountryCode.American, source);
+			MprlElementDataConverterCommon.FillCommonMprlElementProperties(material as IMprlElement, source);
+			return material as IMprlElement;
 		}
 	}
 }

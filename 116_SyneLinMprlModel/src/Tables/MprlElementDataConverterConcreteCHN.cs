@@ -15,19 +15,19 @@ namespace SyneLin.MprlModel.Tables
 	{
 		public static IMprlElement ConvertMaterialConcrete(MprlElementData source)
 		{
-			IMprlMaterialConcreteCHN obj = new MprlMaterialConcreteCHN();
-			PropertyDescriptor property = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteCHN.Fc");
-			PropertyDescriptor property2 = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteCHN.Ft");
-			if (property == null || property2 == null)
+			IMprlMaterialConcreteCHN material = new MprlMaterialConcreteCHN();
+			PropertyDescriptor propFc = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteCHN.Fc");
+			PropertyDescriptor propFt = source.Data.FirstOrDefault(x => x.Name == "IMprlMaterialConcreteCHN.Ft");
+			if (propFc == null || propFt == null)
 			{
 				return null;
 			}
-			obj.Fc = (double)property.Value;
-			obj.Ft = (double)property2.Value;
+			material.Fc = (double)propFc.Value;
+			material.Ft = (double)propFt.Value;
 			// The element view is taken once and reused for filling the common element data and
 			// for the return value.
-			IMprlElement result = obj as IMprlElement;
-			MprlElementDataConverterCommon.FillCommonMaterialProperties(obj as IMprlMaterial, CountryCode.CHN, source);
+			IMprlElement result = material as IMprlElement;
+			MprlElementDataConverterCommon.FillCommonMaterialProperties(material as IMprlMaterial, CountryCode.CHN, source);
 			MprlElementDataConverterCommon.FillCommonMprlElementProperties(result, source);
 			return result;
 		}
