@@ -283,23 +283,23 @@ internal class CrossSectionImporter : BaseImporter<IIdeaCrossSection>
 		// later, as a fallback thickness.
 		double min = 9e99, min2nd = 9e99, min3rd = 9e99;
 		var line = new GALVENO.Geometry2D.PolyLine2D(augPolyline.Vertices.Length);
-		var dist = new System.Windows.Point(0, 0);
-		foreach (var item2 in augPolyline.Vertices)
+		var previousPoint = new System.Windows.Point(0, 0);
+		foreach (var vertex in augPolyline.Vertices)
 		{
 			if (start)
 			{
-				line.StartPoint = new System.Windows.Point(item2.x.MilimetersToMeters(), item2.y.MilimetersToMeters());
+				line.StartPoint = new System.Windows.Point(vertex.x.MilimetersToMeters(), vertex.y.MilimetersToMeters());
 				// The start point seeds the previous-vertex tracker, so the first edge length is
 				// measured from it.
-				dist = (System.Windows.Point)line.StartPoint;
+				previousPoint = (System.Windows.Point)line.StartPoint;
 				start = false;
 			}
 			else
 			{
-				var point = new System.Windows.Point(item2.x.MilimetersToMeters(), item2.y.MilimetersToMeters());
+				var point = new System.Windows.Point(vertex.x.MilimetersToMeters(), vertex.y.MilimetersToMeters());
 				line.Segments.Add(new GALVENO.Geometry2D.LineSegment2D(point));
 
-				var l = GALVENO.Extension.Distance(point, dist);
+				var l = GALVENO.Extension.Distance(point, previousPoint);
 				if (l < min)
 				{
 					min3rd = min2nd;
@@ -315,7 +315,7 @@ internal class CrossSectionImporter : BaseImporter<IIdeaCrossSection>
 				{
 					min3rd = l;
 				}
-				dist = point;
+				previousPoint = point;
 			}
 		}
 		// Closing the polyline adds the closing edge, but that edge's length is not counted among
@@ -323,22 +323,22 @@ internal class CrossSectionImporter : BaseImporter<IIdeaCrossSection>
 		line.Close();
 
 		var line2 = new GALVENO.Geometry2D.PolyLine2D(polyline.Vertices.Length);
-		dist = new System.Windows.Point(0, 0);
+		previousPoint = new System.Windows.Point(0, 0);
 		start = true;
-		foreach (var item2 in polyline.Vertices)
+		foreach (var vertex in polyline.Vertices)
 		{
 			if (start)
 			{
-				line2.StartPoint = new System.Windows.Point(item2.x.MilimetersToMeters(), item2.y.MilimetersToMeters());
-				dist = (System.Windows.Point)line2.StartPoint;
+				line2.StartPoint = new System.Windows.Point(vertex.x.MilimetersToMeters(), vertex.y.MilimetersToMeters());
+				previousPoint = (System.Windows.Point)line2.StartPoint;
 				start = false;
 			}
 			else
 			{
-				var point = new System.Windows.Point(item2.x.MilimetersToMeters(), item2.y.MilimetersToMeters());
+				var point = new System.Windows.Point(vertex.x.MilimetersToMeters(), vertex.y.MilimetersToMeters());
 				line2.Segments.Add(new GALVENO.Geometry2D.LineSegment2D(point));
 
-				var l = GALVENO.Extension.Distance(point, dist);
+				var l = GALVENO.Extension.Distance(point, previousPoint);
 				if (l < min)
 				{
 					min3rd = min2nd;
@@ -354,7 +354,7 @@ internal class CrossSectionImporter : BaseImporter<IIdeaCrossSection>
 				{
 					min3rd = l;
 				}
-				dist = point;
+				previousPoint = point;
 			}
 		}
 		line2.Close();
