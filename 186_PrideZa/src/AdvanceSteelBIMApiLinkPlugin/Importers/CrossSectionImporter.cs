@@ -282,22 +282,22 @@ internal class CrossSectionImporter : BaseImporter<IIdeaCrossSection>
 		// The three shortest edges are tracked across both polygons. Only the shortest is used
 		// later, as a fallback thickness.
 		double min = 9e99, min2nd = 9e99, min3rd = 9e99;
-		var line = new GALVENO.Geometry2D.PolyLine2D(augPolyline.Vertices.Length);
+		var augPolyline2D = new GALVENO.Geometry2D.PolyLine2D(augPolyline.Vertices.Length);
 		var previousPoint = new System.Windows.Point(0, 0);
 		foreach (var vertex in augPolyline.Vertices)
 		{
 			if (start)
 			{
-				line.StartPoint = new System.Windows.Point(vertex.x.MilimetersToMeters(), vertex.y.MilimetersToMeters());
+				augPolyline2D.StartPoint = new System.Windows.Point(vertex.x.MilimetersToMeters(), vertex.y.MilimetersToMeters());
 				// The start point seeds the previous-vertex tracker, so the first edge length is
 				// measured from it.
-				previousPoint = (System.Windows.Point)line.StartPoint;
+				previousPoint = (System.Windows.Point)augPolyline2D.StartPoint;
 				start = false;
 			}
 			else
 			{
 				var point = new System.Windows.Point(vertex.x.MilimetersToMeters(), vertex.y.MilimetersToMeters());
-				line.Segments.Add(new GALVENO.Geometry2D.LineSegment2D(point));
+				augPolyline2D.Segments.Add(new GALVENO.Geometry2D.LineSegment2D(point));
 
 				var l = GALVENO.Extension.Distance(point, previousPoint);
 				if (l < min)
@@ -320,23 +320,23 @@ internal class CrossSectionImporter : BaseImporter<IIdeaCrossSection>
 		}
 		// Closing the polyline adds the closing edge, but that edge's length is not counted among
 		// the minimums.
-		line.Close();
+		augPolyline2D.Close();
 
-		var line2 = new GALVENO.Geometry2D.PolyLine2D(polyline.Vertices.Length);
+		var polyline2D = new GALVENO.Geometry2D.PolyLine2D(polyline.Vertices.Length);
 		previousPoint = new System.Windows.Point(0, 0);
 		start = true;
 		foreach (var vertex in polyline.Vertices)
 		{
 			if (start)
 			{
-				line2.StartPoint = new System.Windows.Point(vertex.x.MilimetersToMeters(), vertex.y.MilimetersToMeters());
-				previousPoint = (System.Windows.Point)line2.StartPoint;
+				polyline2D.StartPoint = new System.Windows.Point(vertex.x.MilimetersToMeters(), vertex.y.MilimetersToMeters());
+				previousPoint = (System.Windows.Point)polyline2D.StartPoint;
 				start = false;
 			}
 			else
 			{
 				var point = new System.Windows.Point(vertex.x.MilimetersToMeters(), vertex.y.MilimetersToMeters());
-				line2.Segments.Add(new GALVENO.Geometry2D.LineSegment2D(point));
+				polyline2D.Segments.Add(new GALVENO.Geometry2D.LineSegment2D(point));
 
 				var l = GALVENO.Extension.Distance(point, previousPoint);
 				if (l < min)
@@ -357,7 +357,7 @@ internal class CrossSectionImporter : BaseImporter<IIdeaCrossSection>
 				previousPoint = point;
 			}
 		}
-		line2.Close();
+		polyline2D.Close();
 
 
 		// When neither thickness value is set, the shortest outline edge stands in for the plate
@@ -377,7 +377,7 @@ internal class CrossSectionImporter : BaseImporter<IIdeaCrossSection>
 
 		// The recognition tolerance is 30% of the thickness. For example, a thickness of 2 mm
 		// gives a tolerance of 0.6 mm. Only the first recognised part is converted.
-		if (GALVENO.Geometry2D.RegionRecognition.TryGetCenterlineOfOpenCFSection(line, thickness, out var partls, thickness * 0.3))
+		if (GALVENO.Geometry2D.RegionRecognition.TryGetCenterlineOfOpenCFSection(augPolyline2D, thickness, out var partls, thickness * 0.3))
 		{
 			outline.StartPoint = new Point2D() { X = partls[0].StartPoint.X, Y = partls[0].StartPoint.Y };
 			foreach (var item in partls[0].Segments)
@@ -402,7 +402,7 @@ internal class CrossSectionImporter : BaseImporter<IIdeaCrossSection>
 			}
 			return css;
 		}
-		else if (GALVENO.Geometry2D.RegionRecognition.TryGetCenterlineOfOpenCFSection(line2, thickness, out partls, thickness * 0.3))
+		else if (GALVENO.Geometry2D.RegionRecognition.TryGetCenterlineOfOpenCFSection(polyline2D, thickness, out partls, thickness * 0.3))
 		{
 			outline.StartPoint = new Point2D() { X = partls[0].StartPoint.X, Y = partls[0].StartPoint.Y };
 			foreach (var item in partls[0].Segments)
