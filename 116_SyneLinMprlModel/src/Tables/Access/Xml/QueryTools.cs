@@ -560,8 +560,8 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                             // The header is matched by element id, not by reference. When no
                             // header matches, Remove is called with null and the table is left
                             // unchanged.
-                            var heade = table.Elements.FirstOrDefault(item => item.UniqueElementId == header.UniqueElementId);
-                            table.Elements.Remove(heade);
+                            var storedHeader = table.Elements.FirstOrDefault(item => item.UniqueElementId == header.UniqueElementId);
+                            table.Elements.Remove(storedHeader);
                             // Returns after the first table with the matching id, even when the
                             // header was not found in it.
                             return;
@@ -785,8 +785,8 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                             // A name already present in the target table blocks the add; the scan
                             // then moves on to other groups, and the method returns false since
                             // table ids are looked up in each group.
-                            IMprlElementHeader heade = table.Elements.FirstOrDefault(item => item.Name == header.Name);
-                            if (heade == null)
+                            IMprlElementHeader sameNameHeader = table.Elements.FirstOrDefault(item => item.Name == header.Name);
+                            if (sameNameHeader == null)
                             {
                                 // no element with same name => safe to add
                                 if (root.FastenersIndex.Contains(element.UniqueElementId))
@@ -824,8 +824,8 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                         IMprlElementHeaderTable table = group.Tables.FirstOrDefault(x => x.UniqueTableID == header.DatabaseTableUniqueId);
                         if (table != null)
                         {
-                            IMprlElementHeader heade = table.Elements.FirstOrDefault(item => item.Name == header.Name);
-                            if (heade == null)
+                            IMprlElementHeader sameNameHeader = table.Elements.FirstOrDefault(item => item.Name == header.Name);
+                            if (sameNameHeader == null)
                             {
                                 // no element with same name => safe to add
                                 if (root.CrossSectionIndex.Contains(element.UniqueElementId))
@@ -862,8 +862,8 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                         IMprlElementHeaderTable table = group.Tables.FirstOrDefault(x => x.UniqueTableID == header.DatabaseTableUniqueId);
                         if (table != null)
                         {
-                            IMprlElementHeader heade = table.Elements.FirstOrDefault(item => item.Name == header.Name);
-                            if (heade == null)
+                            IMprlElementHeader sameNameHeader = table.Elements.FirstOrDefault(item => item.Name == header.Name);
+                            if (sameNameHeader == null)
                             {
                                 // no element with same name => safe to add
                                 if (root.PlateThicknessIndex.Contains(element.UniqueElementId))
@@ -896,8 +896,8 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                         IMprlElementHeaderTable table = group.Tables.FirstOrDefault(x => x.UniqueTableID == header.DatabaseTableUniqueId);
                         if (table != null)
                         {
-                            IMprlElementHeader heade = table.Elements.FirstOrDefault(item => item.Name == header.Name);
-                            if (heade == null)
+                            IMprlElementHeader sameNameHeader = table.Elements.FirstOrDefault(item => item.Name == header.Name);
+                            if (sameNameHeader == null)
                             {
                                 // no element with same name => safe to add
                                 if (root.SteelStrandsIndex.Contains(element.UniqueElementId))
@@ -929,8 +929,8 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                         IMprlElementHeaderTable table = group.Tables.FirstOrDefault(x => x.UniqueTableID == header.DatabaseTableUniqueId);
                         if (table != null)
                         {
-                            IMprlElementHeader heade = table.Elements.FirstOrDefault(item => item.Name == header.Name);
-                            if (heade == null)
+                            IMprlElementHeader sameNameHeader = table.Elements.FirstOrDefault(item => item.Name == header.Name);
+                            if (sameNameHeader == null)
                             {
                                 // no element with same name => safe to add
                                 if (root.MaterialIndex.Contains(element.UniqueElementId))
@@ -1008,8 +1008,8 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                         IMprlElementHeaderTable table = group.Tables.FirstOrDefault(x => x.UniqueTableID == header.DatabaseTableUniqueId);
                         if (table != null)
                         {
-                            IMprlElementHeader heade = table.Elements.FirstOrDefault(item => item.Name == header.Name);
-                            if (heade == null)
+                            IMprlElementHeader sameNameHeader = table.Elements.FirstOrDefault(item => item.Name == header.Name);
+                            if (sameNameHeader == null)
                             {
                                 // no element with same name => safe to add
                                 if (root.FastenersIndex.Contains(element.UniqueElementId))
@@ -1045,8 +1045,8 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                         IMprlElementHeaderTable table = group.Tables.FirstOrDefault(x => x.UniqueTableID == header.DatabaseTableUniqueId);
                         if (table != null)
                         {
-                            IMprlElementHeader heade = table.Elements.FirstOrDefault(item => item.Name == header.Name);
-                            if (heade == null)
+                            IMprlElementHeader sameNameHeader = table.Elements.FirstOrDefault(item => item.Name == header.Name);
+                            if (sameNameHeader == null)
                             {
                                 // no element with same name => safe to add
                                 if (root.MaterialIndex.Contains(element.UniqueElementId))
@@ -1078,8 +1078,8 @@ namespace SyneLin.MprlModel.Tables.Access.Xml
                         IMprlElementHeaderTable table = group.Tables.FirstOrDefault(x => x.UniqueTableID == header.DatabaseTableUniqueId);
                         if (table != null)
                         {
-                            IMprlElementHeader heade = table.Elements.FirstOrDefault(item => item.Name == header.Name);
-                            if (heade == null)
+                            IMprlElementHeader sameNameHeader = table.Elements.FirstOrDefault(item => item.Name == header.Name);
+                            if (sameNameHeader == null)
                             {
                                 // no element with same name => safe to add
                                 if (root.SteelStrandsIndex.Contains(element.UniqueElementId))
