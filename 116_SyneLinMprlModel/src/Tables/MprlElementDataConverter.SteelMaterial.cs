@@ -32,10 +32,10 @@ public static partial class MprlElementDataConverter
         // Enum.Parse is case-sensitive here and throws on a null string or on text that matches no
         // member. A missing descriptor returns null, but a malformed one raises an exception to
         // the caller.
-        var cc = (GALVENO.CountryCode)Enum.Parse(typeof(GALVENO.CountryCode), (countryPd.Value as string)!);
+        var countryCode = (GALVENO.CountryCode)Enum.Parse(typeof(GALVENO.CountryCode), (countryPd.Value as string)!);
         // A country code with no case below leaves result null, so the method returns null without
         // reading any of the shared elastic or thermal values.
-        switch (cc)
+        switch (countryCode)
         {
             case GALVENO.CountryCode.ECEN:
                 {
@@ -303,7 +303,7 @@ public static partial class MprlElementDataConverter
         if (result is not null)
         {
             var mat = result as IMprlMaterial;
-            PropertyDescriptor? pd = source.Data.FirstOrDefault(x => x.Name == $"{nameof(IMprlMaterial)}.{nameof(IMprlMaterial.E)}");
+            PropertyDescriptor? ePd = source.Data.FirstOrDefault(x => x.Name == $"{nameof(IMprlMaterial)}.{nameof(IMprlMaterial.E)}");
             PropertyDescriptor? gPd = source.Data.FirstOrDefault(x => x.Name == $"{nameof(IMprlMaterial)}.{nameof(IMprlMaterial.G)}");
             PropertyDescriptor? poissonprPd = source.Data.FirstOrDefault(x => x.Name == $"{nameof(IMprlMaterial)}.{nameof(IMprlMaterial.Poisson)}");
             PropertyDescriptor? specificHeatPd = source.Data.FirstOrDefault(x => x.Name == $"{nameof(IMprlMaterial)}.{nameof(IMprlMaterial.SpecificHeat)}");
@@ -311,7 +311,7 @@ public static partial class MprlElementDataConverter
             PropertyDescriptor? thermalExpansionPd = source.Data.FirstOrDefault(x => x.Name == $"{nameof(IMprlMaterial)}.{nameof(IMprlMaterial.ThermalExpansion)}");
             PropertyDescriptor? unitMassPd = source.Data.FirstOrDefault(x => x.Name == $"{nameof(IMprlMaterial)}.{nameof(IMprlMaterial.UnitMass)}");
 
-            if (pd == null || gPd == null || poissonprPd == null || specificHeatPd == null || thermalConductivityPd == null
+            if (ePd == null || gPd == null || poissonprPd == null || specificHeatPd == null || thermalConductivityPd == null
                 || thermalExpansionPd == null || unitMassPd == null)
             {
                 return null;
@@ -322,8 +322,8 @@ public static partial class MprlElementDataConverter
             result!.Name = source.Name;
             // The parsed enum is written back, not the raw string, so the element carries the same
             // code that chose its type.
-            mat!.CountryCode = cc;
-            mat.E = (double)pd.Value!;
+            mat!.CountryCode = countryCode;
+            mat.E = (double)ePd.Value!;
             mat.G = (double)gPd.Value!;
             mat.Poisson = (double)poissonprPd.Value!;
             mat.SpecificHeat = (double)specificHeatPd.Value!;
