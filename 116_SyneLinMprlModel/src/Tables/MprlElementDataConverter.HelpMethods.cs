@@ -67,20 +67,20 @@ namespace SyneLin.MprlModel.Tables
                                 // Delta keys nest two indices, row i then delta j, so each row
                                 // owns its own numbered delta entries.
                                 var ratio = GetData(dataMap, $"{materialType}" + ConST.UserRelaxRatioCol + i + ConST.UserRelaxDeltaCol + j + ConST.UserRelaxDeltaColRatio);
-                                var temp = GetData(dataMap, $"{materialType}" + ConST.UserRelaxRatioCol + i + ConST.UserRelaxDeltaCol + j + ConST.UserRelaxDeltaColT);
+                                var deltaTData = GetData(dataMap, $"{materialType}" + ConST.UserRelaxRatioCol + i + ConST.UserRelaxDeltaCol + j + ConST.UserRelaxDeltaColT);
                                 // Incomplete delta entries are dropped one by one, so the delta
                                 // table may hold fewer entries than the stored count.
-                                if (ratio is not null && temp is not null)
+                                if (ratio is not null && deltaTData is not null)
                                 {
                                     // Note the crossed names: the value stored under the T suffix
                                     // becomes DeltaT and the one under the ratio suffix becomes
                                     // RelativeRelaxation.
-                                    var tbl = new MprlRatioDeltaTable
+                                    var deltaEntry = new MprlRatioDeltaTable
                                     {
-                                        DeltaT = (double)temp.Value,
+                                        DeltaT = (double)deltaTData.Value,
                                         RelativeRelaxation = (double)ratio.Value
                                     };
-                                    ratioTable.DeltaTable.Add(tbl);
+                                    ratioTable.DeltaTable.Add(deltaEntry);
                                 }
                             }
                         }
@@ -99,17 +99,17 @@ namespace SyneLin.MprlModel.Tables
                         // The same delta ratio and T suffixes as the per-row tables are reused
                         // here under the common column prefix.
                         var ratio = GetData(dataMap, $"{materialType}" + ConST.UserRelaxCommonDeltaCol +j + ConST.UserRelaxDeltaColRatio);
-                        var temp = GetData(dataMap, $"{materialType}" + ConST.UserRelaxCommonDeltaCol + j + ConST.UserRelaxDeltaColT);
-                        if (ratio is not null && temp is not null)
+                        var deltaTData = GetData(dataMap, $"{materialType}" + ConST.UserRelaxCommonDeltaCol + j + ConST.UserRelaxDeltaColT);
+                        if (ratio is not null && deltaTData is not null)
                         {
-                            var tbl = new MprlRatioDeltaTable
+                            var deltaEntry = new MprlRatioDeltaTable
                             {
-                                DeltaT = (double)temp.Value,
+                                DeltaT = (double)deltaTData.Value,
                                 RelativeRelaxation = (double)ratio.Value
                             };
                             // As with per-row deltas, an entry missing either value is skipped and
                             // the following entries keep their order.
-                            relaxationTable.CommonDeltaTable.Add(tbl);
+                            relaxationTable.CommonDeltaTable.Add(deltaEntry);
                         }
                     }
                 }
