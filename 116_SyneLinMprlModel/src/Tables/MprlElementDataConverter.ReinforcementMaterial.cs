@@ -25,8 +25,8 @@ namespace SyneLin.MprlModel.Tables
         /// </summary>
         private static IMprlElement ConvertMaterialReinforcement(MprlElementData source)
         {
-            var prop = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterial.CountryCode));
-            if (prop == null)
+            var propCountryCode = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterial.CountryCode));
+            if (propCountryCode == null)
             {
                 return null;
             }
@@ -34,7 +34,7 @@ namespace SyneLin.MprlModel.Tables
             IMprlElement mat = null;
             // Enum.Parse throws when the text matches no CountryCode member, so an unknown code
             // fails here rather than reaching the default branch.
-            var countryCode = (CountryCode)System.Enum.Parse(typeof(CountryCode), prop.Value as string);
+            var countryCode = (CountryCode)System.Enum.Parse(typeof(CountryCode), propCountryCode.Value as string);
             switch (countryCode)
             {
                 case CountryCode.ECEN:
@@ -119,13 +119,13 @@ namespace SyneLin.MprlModel.Tables
                         reinforcement.Fsu = (double)propFsu.Value;
                         reinforcement.EpsilonSu = (double)propEpsilonSu.Value;
 						// Unlike the Enum.Parse calls elsewhere, TryParse does not throw:
-						// unreadable ductility text leaves res at the enum's default value, and
+						// unreadable ductility text leaves ductilityClass at the enum's default value, and
 						// that default is stored without any sign of failure.
-						GALVENO.StructModel.Libraries.Material.AUS.DuctilityClassTypeAUS res;
+						GALVENO.StructModel.Libraries.Material.AUS.DuctilityClassTypeAUS ductilityClass;
 						// The direct (string) cast throws when the stored value is not a string,
 						// whereas the other branches use "as string".
-						System.Enum.TryParse((string)propDuctilityClass.Value, out res);
-						reinforcement.DuctilityClass = res;
+						System.Enum.TryParse((string)propDuctilityClass.Value, out ductilityClass);
+						reinforcement.DuctilityClass = ductilityClass;
                         mat = reinforcement;
                         break;
                     }
@@ -239,9 +239,9 @@ namespace SyneLin.MprlModel.Tables
             if (mat != null)
             {
                 // The general physical properties live on IMprlMaterial, so each branch's class is
-                // expected to implement it; if one does not, gen is null and the first write
+                // expected to implement it; if one does not, generalMaterial is null and the first write
                 // through it throws.
-                var gen = mat as IMprlMaterial;
+                var generalMaterial = mat as IMprlMaterial;
                 var propE = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterial.E));
                 var propG = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterial.G));
                 var propPoisson = source.Data.FirstOrDefault(x => x.Name == nameof(IMprlMaterial.Poisson));
@@ -262,14 +262,14 @@ namespace SyneLin.MprlModel.Tables
                 mat.Name = source.Name;
                 // CountryCode is written back from the parsed value rather than read as a separate
                 // property, so it always matches the branch that built the object.
-                gen.CountryCode = countryCode;
-                gen.E = (double)propE.Value;
-                gen.G = (double)propG.Value;
-                gen.Poisson = (double)propPoisson.Value;
-                gen.SpecificHeat = (double)propSpecificHeat.Value;
-                gen.ThermalConductivity = (double)propThermalConductivity.Value;
-                gen.ThermalExpansion = (double)propThermalExpansion.Value;
-                gen.UnitMass = (double)propUnitMass.Value;
+                generalMaterial.CountryCode = countryCode;
+                generalMaterial.E = (double)propE.Value;
+                generalMaterial.G = (double)propG.Value;
+                generalMaterial.Poisson = (double)propPoisson.Value;
+                generalMaterial.SpecificHeat = (double)propSpecificHeat.Value;
+                generalMaterial.ThermalConductivity = (double)propThermalConductivity.Value;
+                generalMaterial.ThermalExpansion = (double)propThermalExpansion.Value;
+                generalMaterial.UnitMass = (double)propUnitMass.Value;
 
                 // An empty id in the source gets a fresh Guid, so every converted material carries
                 // a non-empty id. As a result, converting the same id-less record twice gives two
