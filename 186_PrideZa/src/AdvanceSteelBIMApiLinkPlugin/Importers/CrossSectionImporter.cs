@@ -299,21 +299,21 @@ internal class CrossSectionImporter : BaseImporter<IIdeaCrossSection>
 				var point = new System.Windows.Point(vertex.x.MilimetersToMeters(), vertex.y.MilimetersToMeters());
 				augPolyline2D.Segments.Add(new GALVENO.Geometry2D.LineSegment2D(point));
 
-				var l = GALVENO.Extension.Distance(point, previousPoint);
-				if (l < min)
+				var edgeLength = GALVENO.Extension.Distance(point, previousPoint);
+				if (edgeLength < min)
 				{
 					min3rd = min2nd;
 					min2nd = min;
-					min = l;
+					min = edgeLength;
 				}
-				else if (l < min2nd)
+				else if (edgeLength < min2nd)
 				{
 					min3rd = min2nd;
-					min2nd = l;
+					min2nd = edgeLength;
 				}
-				else if (l < min3rd)
+				else if (edgeLength < min3rd)
 				{
-					min3rd = l;
+					min3rd = edgeLength;
 				}
 				previousPoint = point;
 			}
@@ -338,21 +338,21 @@ internal class CrossSectionImporter : BaseImporter<IIdeaCrossSection>
 				var point = new System.Windows.Point(vertex.x.MilimetersToMeters(), vertex.y.MilimetersToMeters());
 				polyline2D.Segments.Add(new GALVENO.Geometry2D.LineSegment2D(point));
 
-				var l = GALVENO.Extension.Distance(point, previousPoint);
-				if (l < min)
+				var edgeLength = GALVENO.Extension.Distance(point, previousPoint);
+				if (edgeLength < min)
 				{
 					min3rd = min2nd;
 					min2nd = min;
-					min = l;
+					min = edgeLength;
 				}
-				else if (l < min2nd)
+				else if (edgeLength < min2nd)
 				{
 					min3rd = min2nd;
-					min2nd = l;
+					min2nd = edgeLength;
 				}
-				else if (l < min3rd)
+				else if (edgeLength < min3rd)
 				{
-					min3rd = l;
+					min3rd = edgeLength;
 				}
 				previousPoint = point;
 			}
@@ -367,9 +367,9 @@ internal class CrossSectionImporter : BaseImporter<IIdeaCrossSection>
 			thickness = min;
 		}
 
-		var cc = new CrossSectionComponent();
-		cc.Material = Get<IIdeaMaterial>(materialNo);
-		cc.Phase = 0;
+		var component = new CrossSectionComponent();
+		component.Material = Get<IIdeaMaterial>(materialNo);
+		component.Phase = 0;
 
 		var region = new Region2D();
 		var outline = new PolyLine2D();
@@ -390,10 +390,10 @@ internal class CrossSectionImporter : BaseImporter<IIdeaCrossSection>
 			{
 				outline.Segments.Add(new LineSegment2D() { EndPoint = outline.StartPoint });
 			}
-			cc.Geometry = region;
+			component.Geometry = region;
 
 			var css = new CrossSectionByComoponets(profileType.InternalName);
-			css.Components.Add(cc);
+			css.Components.Add(component);
 			// Only a centre line of exactly four segments is accepted. Any other count returns
 			// null, even though the second polygon is not tried afterwards.
 			if (outline.Segments.Count != 4)
@@ -413,10 +413,10 @@ internal class CrossSectionImporter : BaseImporter<IIdeaCrossSection>
 			{
 				outline.Segments.Add(new LineSegment2D() { EndPoint = outline.StartPoint });
 			}
-			cc.Geometry = region;
+			component.Geometry = region;
 
 			var css = new CrossSectionByComoponets(profileType.InternalName);
-			css.Components.Add(cc);
+			css.Components.Add(component);
 			if (outline.Segments.Count != 4)
 			{
 				return null;
