@@ -29,23 +29,23 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Importers
         /// </summary>
         public override IIdeaAnchorGrid Create(string id)
         {
-            var o = Model.GetItemByHandler(id) as Autodesk.AdvanceSteel.Modelling.AnchorPattern;
-            if (o != null)
+            var anchorPattern = Model.GetItemByHandler(id) as Autodesk.AdvanceSteel.Modelling.AnchorPattern;
+            if (anchorPattern != null)
             {
                 // Falls back to the top diameter when no head diameter is set; model values are
                 // millimetres and are converted to metres.
-                var diameter = (o.BoltHeadDiameter > 0 ? o.BoltHeadDiameter : o.MaxTopDiameter).MilimetersToMeters();
-                var boltAssembly = new BoltAssemblyByParameters(o.Handle)
+                var diameter = (anchorPattern.BoltHeadDiameter > 0 ? anchorPattern.BoltHeadDiameter : anchorPattern.MaxTopDiameter).MilimetersToMeters();
+                var boltAssembly = new BoltAssemblyByParameters(anchorPattern.Handle)
                 {
-                    Diameter = o.ScrewDiameter.MilimetersToMeters(),
+                    Diameter = anchorPattern.ScrewDiameter.MilimetersToMeters(),
                     HeadDiameter = diameter,
                     DiagonalHeadDiameter = diameter, // not defined
-                    HeadHeight = (o.BoltHeadHeight > 0 ? o.BoltHeadHeight : o.ScrewDiameter).MilimetersToMeters(),
-                    BoreHole = (o.ScrewDiameter + o.HoleTolerance).MilimetersToMeters(),
-                    TensileStressArea = AstorJointsCalculation.Instance.getBoltTensileStressArea(o.ScrewBoltType.ToString(), o.ScrewDiameter, true),
-                    NutThickness = (o.NutHeight > 0 ? o.NutHeight : o.MaxTopDiameter).MilimetersToMeters(),
-                    Standard = o.Standard,
-                    BoltGradeNo = o.Material,
+                    HeadHeight = (anchorPattern.BoltHeadHeight > 0 ? anchorPattern.BoltHeadHeight : anchorPattern.ScrewDiameter).MilimetersToMeters(),
+                    BoreHole = (anchorPattern.ScrewDiameter + anchorPattern.HoleTolerance).MilimetersToMeters(),
+                    TensileStressArea = AstorJointsCalculation.Instance.getBoltTensileStressArea(anchorPattern.ScrewBoltType.ToString(), anchorPattern.ScrewDiameter, true),
+                    NutThickness = (anchorPattern.NutHeight > 0 ? anchorPattern.NutHeight : anchorPattern.MaxTopDiameter).MilimetersToMeters(),
+                    Standard = anchorPattern.Standard,
+                    BoltGradeNo = anchorPattern.Material,
                 };
 
                 // A head equal to the shank diameter fails the design tool's plausibility check,
@@ -62,7 +62,7 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Importers
                     boltAssembly.DiagonalHeadDiameter = boltAssembly.HeadDiameter * 1.25;
                 }
 
-                o.CS.GetCoordSystem(out Point3d origin, out Vector3d x, out Vector3d y, out Vector3d z);
+                anchorPattern.CS.GetCoordSystem(out Point3d origin, out Vector3d x, out Vector3d y, out Vector3d z);
                 // Y and Z axes are reversed while X is kept, which preserves a right-handed
                 // system.
                 y = y.Negate();
@@ -92,7 +92,7 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Importers
                 List<IIdeaObjectConnectable> connectedParts = new List<IIdeaObjectConnectable>();
                 // Only plates and beams are passed as connected parts; other connected elements
                 // are dropped.
-                var parts = Model.GetConnectedElements(o);
+                var parts = Model.GetConnectedElements(anchorPattern);
                 foreach (var part in parts)
                 {
                     var partId = IdentifierHelper.GetFilerObjHandler(part);
@@ -107,7 +107,7 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Importers
                 }
 
                 // Each midpoint becomes a node keyed by its point id, one position per anchor.
-                o.GetMidpoints(out Point3d[] points);
+                anchorPattern.GetMidpoints(out Point3d[] points);
                 List<IIdeaNode> nodes = new List<IIdeaNode>();
                 foreach (var point in points)
                 {
@@ -118,7 +118,7 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Importers
 
                 IIdeaConcreteBlock block = null;
                 // A directly linked footing takes precedence over one found by extents.
-                var concreteBlock = Model.GetConcreteBlock(o);
+                var concreteBlock = Model.GetConcreteBlock(anchorPattern);
                 if (concreteBlock != null)
                 {
                     block = Get<IIdeaConcreteBlock>(new StringIdentifier<IIdeaConcreteBlock>(concreteBlock.Handle));
@@ -126,7 +126,7 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Importers
                 else
                 {
                     // try to find encompassing block
-                    concreteBlock = Model.GetIntersectFooting(o.GeomExtents);
+                    concreteBlock = Model.GetIntersectFooting(anchorPattern.GeomExtents);
                     if (concreteBlock != null)
                     {
                         block = Get<IIdeaConcreteBlock>(new StringIdentifier<IIdeaConcreteBlock>(concreteBlock.Handle));
@@ -146,7 +146,7 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Importers
                     ShearInThread = false,
                     BoltShearType = BoltShearType.Standard,
                     BoltAssembly = boltAssembly,
-                    Length = o.ScrewLength.MilimetersToMeters(),
+                    Length = anchorPattern.ScrewLength.MilimetersToMeters(),
                 };
 
                 return anchorGrid;

@@ -29,11 +29,11 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Importers
         /// </summary>
         public override IIdeaBoltGrid Create(string id)
         {
-            var o = Model.GetItemByHandler(id) as ScrewBoltPattern;
-            if (o != null)
+            var boltPattern = Model.GetItemByHandler(id) as ScrewBoltPattern;
+            if (boltPattern != null)
             {
                 // Unlike anchors, the pattern's axes are passed unchanged.
-                o.CS.GetCoordSystem(out Point3d origin, out Vector3d vX, out Vector3d vY, out Vector3d vZ);
+                boltPattern.CS.GetCoordSystem(out Point3d origin, out Vector3d vX, out Vector3d vY, out Vector3d vZ);
 
                 CoordSystemByVector coordSystemByVector = new CoordSystemByVector
                 {
@@ -59,21 +59,21 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Importers
 
                 // Head, nut and diagonal sizes are copied as given with no fallback when they are
                 // zero; diagonal head diameter reuses the head diameter.
-                var boltAssembly = new BoltAssemblyByParameters(o.Handle)
+                var boltAssembly = new BoltAssemblyByParameters(boltPattern.Handle)
                 {
-                    Diameter = o.ScrewDiameter.MilimetersToMeters(),
-                    HeadDiameter = o.BoltHeadDiameter.MilimetersToMeters(),
-                    DiagonalHeadDiameter = o.BoltHeadDiameter.MilimetersToMeters(), // not defined
-                    HeadHeight = o.BoltHeadHeight.MilimetersToMeters(),
-                    BoreHole = (o.ScrewDiameter + o.HoleTolerance).MilimetersToMeters(),
-                    TensileStressArea = AstorJointsCalculation.Instance.getBoltTensileStressArea(o.ScrewBoltType.ToString(), o.ScrewDiameter, true),
-                    NutThickness = o.NutHeight.MilimetersToMeters(),
-                    Standard = o.Standard,
-                    BoltGradeNo = o.Material
+                    Diameter = boltPattern.ScrewDiameter.MilimetersToMeters(),
+                    HeadDiameter = boltPattern.BoltHeadDiameter.MilimetersToMeters(),
+                    DiagonalHeadDiameter = boltPattern.BoltHeadDiameter.MilimetersToMeters(), // not defined
+                    HeadHeight = boltPattern.BoltHeadHeight.MilimetersToMeters(),
+                    BoreHole = (boltPattern.ScrewDiameter + boltPattern.HoleTolerance).MilimetersToMeters(),
+                    TensileStressArea = AstorJointsCalculation.Instance.getBoltTensileStressArea(boltPattern.ScrewBoltType.ToString(), boltPattern.ScrewDiameter, true),
+                    NutThickness = boltPattern.NutHeight.MilimetersToMeters(),
+                    Standard = boltPattern.Standard,
+                    BoltGradeNo = boltPattern.Material
                 };
 
                 List<IIdeaObjectConnectable> connectedParts = new List<IIdeaObjectConnectable>();
-                var parts = Model.GetConnectedElements(o);
+                var parts = Model.GetConnectedElements(boltPattern);
                 // Keys use GetFilerObjHandler so they match the owner-prefixed identifiers built
                 // when the joint was collected.
                 foreach (var part in parts)
@@ -90,7 +90,7 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Importers
                 }
 
                 // One node per bolt midpoint; the origin is registered as a separate point id.
-                o.GetMidpoints(out Point3d[] points);
+                boltPattern.GetMidpoints(out Point3d[] points);
                 List<IIdeaNode> nodes = new List<IIdeaNode>();
                 foreach (var point in points)
                 {
@@ -108,7 +108,7 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Importers
                     ShearInThread = false,
                     BoltShearType = BoltShearType.Standard,
                     BoltAssembly = boltAssembly,
-                    Length = o.ScrewLength.MilimetersToMeters()
+                    Length = boltPattern.ScrewLength.MilimetersToMeters()
                 };
 
                 return boltGrid;

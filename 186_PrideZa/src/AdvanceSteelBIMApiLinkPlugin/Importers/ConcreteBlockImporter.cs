@@ -23,17 +23,17 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Importers
         /// </summary>
         public override IIdeaConcreteBlock Create(string id)
         {
-            var o = Model.GetItemByHandler(id) as FootingIsolated;
-            if (o != null)
+            var footing = Model.GetItemByHandler(id) as FootingIsolated;
+            if (footing != null)
             {
                 // Footing thickness becomes the block height; all sizes are converted from
                 // millimetres to metres.
                 var block = new ConcreteBlock(id)
                 {
-                    MaterialNo = o.Material,
-                    Height = o.Thickness.MilimetersToMeters(),
-                    Lenght = o.Length.MilimetersToMeters(),
-                    Width = o.Width.MilimetersToMeters(),
+                    MaterialNo = footing.Material,
+                    Height = footing.Thickness.MilimetersToMeters(),
+                    Lenght = footing.Length.MilimetersToMeters(),
+                    Width = footing.Width.MilimetersToMeters(),
                 };
                 return block;
             }

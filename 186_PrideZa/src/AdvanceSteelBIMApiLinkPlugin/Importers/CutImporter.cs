@@ -27,11 +27,11 @@ internal class CutImporter : BaseImporter<IIdeaCut>
         var cut = new Cut(id);
         if (objFromRep != null && objFromRep.IsKindOf(TalvoNor.eObjectType.kBeamMultiContourNotch))
         {
-            var f = (BeamMultiContourNotch)objFromRep;
+            var notch = (BeamMultiContourNotch)objFromRep;
 
             // When a plate with the same polygon and normal exists, that plate is taken as the
             // cutting object, and the weld is looked up between it and the member.
-            var plateByPolyline = Model.GetSamePlateByPolyline(f.GetPolygon(), f.Normal);
+            var plateByPolyline = Model.GetSamePlateByPolyline(notch.GetPolygon(), notch.Normal);
             if (plateByPolyline != null)
             {
                 cut.CuttingObjectNo = plateByPolyline.Handle;
@@ -45,9 +45,9 @@ internal class CutImporter : BaseImporter<IIdeaCut>
 
             // For a notch driven by a construction other than custom coordinates, the first driver
             // that is not the modified member itself becomes the cutter.
-            if (f.HasDrivingPassiveConstructionObject && f.Recipe.Type != Autodesk.AdvanceSteel.Modelling.eRecipeType.kCustCoord)
+            if (notch.HasDrivingPassiveConstructionObject && notch.Recipe.Type != Autodesk.AdvanceSteel.Modelling.eRecipeType.kCustCoord)
             {
-                var objectIds = (f.DrivingPassiveConstructionObject as Autodesk.AdvanceSteel.ConstructionTypes.UserAutoConstructionObject)?.Drivers.ToList();
+                var objectIds = (notch.DrivingPassiveConstructionObject as Autodesk.AdvanceSteel.ConstructionTypes.UserAutoConstructionObject)?.Drivers.ToList();
                 // If the driving construction is not a user auto construction, there is no cut.
                 if (objectIds == null)
                 {
