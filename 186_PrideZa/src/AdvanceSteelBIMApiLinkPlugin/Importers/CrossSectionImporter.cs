@@ -377,10 +377,10 @@ internal class CrossSectionImporter : BaseImporter<IIdeaCrossSection>
 
 		// The recognition tolerance is 30% of the thickness. For example, a thickness of 2 mm
 		// gives a tolerance of 0.6 mm. Only the first recognised part is converted.
-		if (GALVENO.Geometry2D.RegionRecognition.TryGetCenterlineOfOpenCFSection(augPolyline2D, thickness, out var partls, thickness * 0.3))
+		if (GALVENO.Geometry2D.RegionRecognition.TryGetCenterlineOfOpenCFSection(augPolyline2D, thickness, out var centerlines, thickness * 0.3))
 		{
-			outline.StartPoint = new Point2D() { X = partls[0].StartPoint.X, Y = partls[0].StartPoint.Y };
-			foreach (var item in partls[0].Segments)
+			outline.StartPoint = new Point2D() { X = centerlines[0].StartPoint.X, Y = centerlines[0].StartPoint.Y };
+			foreach (var item in centerlines[0].Segments)
 			{
 				outline.Segments.Add(new LineSegment2D() { EndPoint = new Point2D() { X = item.EndPoint.X, Y = item.EndPoint.Y } });
 			}
@@ -402,10 +402,10 @@ internal class CrossSectionImporter : BaseImporter<IIdeaCrossSection>
 			}
 			return css;
 		}
-		else if (GALVENO.Geometry2D.RegionRecognition.TryGetCenterlineOfOpenCFSection(polyline2D, thickness, out partls, thickness * 0.3))
+		else if (GALVENO.Geometry2D.RegionRecognition.TryGetCenterlineOfOpenCFSection(polyline2D, thickness, out centerlines, thickness * 0.3))
 		{
-			outline.StartPoint = new Point2D() { X = partls[0].StartPoint.X, Y = partls[0].StartPoint.Y };
-			foreach (var item in partls[0].Segments)
+			outline.StartPoint = new Point2D() { X = centerlines[0].StartPoint.X, Y = centerlines[0].StartPoint.Y };
+			foreach (var item in centerlines[0].Segments)
 			{
 				outline.Segments.Add(new LineSegment2D() { EndPoint = new Point2D() { X = item.EndPoint.X, Y = item.EndPoint.Y } });
 			}
