@@ -19,9 +19,9 @@ namespace SyneLin.MprlModel.Tables
         /// </summary>
         public static bool CreateContainer(MprlDBRoot root, TableContainerType containerType)
         {
-            var containerTyp = root.TableTypeContainerList.Where(item => item.ContainerType == containerType).FirstOrDefault();
+            var existingContainer = root.TableTypeContainerList.Where(item => item.ContainerType == containerType).FirstOrDefault();
 
-            if (containerTyp != null) return false;
+            if (existingContainer != null) return false;
 
             root.TableTypeContainerList.Add(new MprlTableTypeContainer(containerType));
             return true;
@@ -33,28 +33,28 @@ namespace SyneLin.MprlModel.Tables
         /// </summary>
         public static Guid CreateElementHeaderTable(MprlDBRoot root, TableContainerType containerType, string tableGroupName, string tableName, Guid tableUniqueID)
         {
-            var containerTyp = root.TableTypeContainerList.Where(item => item.ContainerType == containerType).FirstOrDefault();
+            var existingContainer = root.TableTypeContainerList.Where(item => item.ContainerType == containerType).FirstOrDefault();
 
-            if (containerTyp == null)
+            if (existingContainer == null)
             {
                 MprlDBFactory.CreateContainer(root, containerType);
             }
 
             // First is safe here because the container was either found or added just above.
-            var containerTypenew = root.TableTypeContainerList.Where(item => item.ContainerType == containerType).First();
+            var container = root.TableTypeContainerList.Where(item => item.ContainerType == containerType).First();
 
             // Groups are matched by name only; the first group with that name is reused.
-            var group = containerTypenew.Groups.Where(item => item.Name == tableGroupName).FirstOrDefault();
+            var group = container.Groups.Where(item => item.Name == tableGroupName).FirstOrDefault();
 
             if (group == null)
             {
                 group = new MprlTableGroup();
                 group.Name = tableGroupName;
 
-                containerTypenew.Groups.Add(group);
+                container.Groups.Add(group);
             }
 
-            return CreateElementHeaderTable(containerTypenew, group, tableName, tableUniqueID);
+            return CreateElementHeaderTable(container, group, tableName, tableUniqueID);
         }
 
         public static Guid CreateElementHeaderTable(MprlTableTypeContainer container, MprlTableGroup group, string tableName, Guid tableUniqueID)
