@@ -87,13 +87,13 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Utils
                                 }
                             }
 
-                            Beam b = filerObject as Beam;
-                            if (b == null)
+                            Beam beam = filerObject as Beam;
+                            if (beam == null)
                             {
                                 break;
                             }
 
-                            var features = b.GetFeatures(true);
+                            var features = beam.GetFeatures(true);
                             foreach (var featureId in features)
                             {
                                 var fobj = model.GetItemByObjectId(featureId);
@@ -112,16 +112,16 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Utils
 
                                     // Cut keys are "beamHandle;featureHandle" so the same feature
                                     // is not added twice when the beam is reached more than once.
-                                    if (identifiers.Exists(x => (x as StringIdentifier<IIdeaCut>)?.Id == b.Handle + ";" + fobj.Handle))
+                                    if (identifiers.Exists(x => (x as StringIdentifier<IIdeaCut>)?.Id == beam.Handle + ";" + fobj.Handle))
                                     {
                                         continue;
                                     }
 
-                                    identifiers.Add(new StringIdentifier<IIdeaCut>(b.Handle + ";" + fobj.Handle));
+                                    identifiers.Add(new StringIdentifier<IIdeaCut>(beam.Handle + ";" + fobj.Handle));
                                 }
                                 else if (ftype == FilerObject.eObjectType.kBeamShortening)
                                 {
-                                    if (identifiers.Exists(x => (x as StringIdentifier<IIdeaCut>)?.Id == b.Handle + ";" + fobj.Handle))
+                                    if (identifiers.Exists(x => (x as StringIdentifier<IIdeaCut>)?.Id == beam.Handle + ";" + fobj.Handle))
                                     {
                                         continue;
                                     }
@@ -131,8 +131,8 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Utils
                                     // the point is kept.
                                     if (connectionPoint != null)
                                     {
-                                        var sp = b.GetPointAtStart();
-                                        var ep = b.GetPointAtEnd();
+                                        var sp = beam.GetPointAtStart();
+                                        var ep = beam.GetPointAtEnd();
                                         var distE = connectionPoint.DistanceTo(ep);
                                         var distS = connectionPoint.DistanceTo(sp);
                                         Beam.eEnd end;
@@ -155,7 +155,7 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Utils
                                         }
                                     }
 
-                                    identifiers.Add(new StringIdentifier<IIdeaCut>(b.Handle + ";" + fobj.Handle));
+                                    identifiers.Add(new StringIdentifier<IIdeaCut>(beam.Handle + ";" + fobj.Handle));
                                 }
                             }
                         }
@@ -213,10 +213,10 @@ namespace PrideZa.AdvanceSteelBIMApiLinkPlugin.Utils
         {
             if (string.IsNullOrEmpty(constructionObjectHandle))
             {
-                ConstructionElement obj = filerObject as ConstructionElement;
-                if (obj != null && obj.HasDrivingPassiveConstructionObject)
+                ConstructionElement constructionElement = filerObject as ConstructionElement;
+                if (constructionElement != null && constructionElement.HasDrivingPassiveConstructionObject)
                 {
-                    constructionObjectHandle = obj.DrivingPassiveConstructionObject.Handle;
+                    constructionObjectHandle = constructionElement.DrivingPassiveConstructionObject.Handle;
                 }
             }
 
