@@ -46,5 +46,14 @@ namespace Catalogue.Tests
                 """));
             Assert.Equal(["IPE"], Assert.IsType<List<string>>(list));
         }
+
+        [Fact]
+        public void A_type_outside_the_catalogue_model_is_refused()
+        {
+            var ex = Assert.Throws<MprlXamlSubsetException>(() => MprlXamlSubsetReader.Load(System.Xml.Linq.XDocument.Parse("""
+                <s:UriBuilder Host="example" xmlns:s="clr-namespace:System;assembly=System.Private.Uri" />
+                """)));
+            Assert.Contains("System.UriBuilder", ex.Message);
+        }
     }
 }

@@ -41,6 +41,17 @@ namespace SyneLin.MprlModel.StorageManager
 			new ConcurrentDictionary<ValueTuple<string, string, int>, Type>();
 
 		/// <summary>
+		/// The only assemblies whose types a file may construct: the MPRL model, the code editions and
+		/// elements it holds, and the core library for its lists.
+		/// </summary>
+		private static readonly Assembly[] modelAssemblies =
+		{
+			typeof(object).Assembly,
+			typeof(SyneLin.MprlModel.Tables.Xml.MprlDBRoot).Assembly,
+			typeof(GALVENO.StructModel.CodeEditions.CodeEditionData).Assembly,
+		};
+
+		/// <summary>
 		/// Constructs the document root from an MPRL stream.
 		/// </summary>
 		/// <param name="xmlReader">Positioned over the document element.</param>
@@ -687,6 +698,12 @@ namespace SyneLin.MprlModel.StorageManager
 			{
 				throw Unsupported(element, "unknown type",
 					"no type '" + memberName + "' in assembly '" + assemblyName + "'.");
+			}
+
+			if (Array.IndexOf(modelAssemblies, found.Assembly) < 0)
+			{
+				throw Unsupported(element, "type outside the MPRL model",
+					"'" + found.FullName + "' in assembly '" + found.Assembly.GetName().Name + "' is not an MPRL model type.");
 			}
 
 			return found;
