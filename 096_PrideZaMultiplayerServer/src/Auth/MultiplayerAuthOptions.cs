@@ -12,6 +12,7 @@ namespace PrideZa.Multiplayer.Server.Auth
     {
         public MultiplayerAuthMode Mode { get; set; }
         public string? Authority { get; set; }
+        public string? Audience { get; set; }
         public string? DevSigningKey { get; set; }
         public string DevIssuer { get; set; } = "multiplayer-local-dev";
 
@@ -29,6 +30,7 @@ namespace PrideZa.Multiplayer.Server.Auth
                 Mode = mode,
                 Authority = Environment.GetEnvironmentVariable("MULTIPLAYER__AUTH_AUTHORITY")
                        ?? Environment.GetEnvironmentVariable("AUTH_AUTHORITY"),
+                Audience = Environment.GetEnvironmentVariable("MULTIPLAYER__AUTH_AUDIENCE"),
                 DevSigningKey = Environment.GetEnvironmentVariable("MULTIPLAYER__AUTH_DEVKEY"),
             };
         }
@@ -81,8 +83,8 @@ namespace PrideZa.Multiplayer.Server.Auth
                 StringComparison.OrdinalIgnoreCase);
 
         /// <summary>
-        /// Fails fast on a half-configured setup. Production mode needs an Authority, and LocalDev
-        /// mode needs a DevSigningKey.
+        /// Fails fast on a half-configured setup. Production mode needs an Authority and an Audience,
+        /// and LocalDev mode needs a DevSigningKey.
         /// </summary>
         public void Validate()
         {
@@ -93,6 +95,9 @@ namespace PrideZa.Multiplayer.Server.Auth
                     "MULTIPLAYER__AUTH=production requires a non-empty Authority (MULTIPLAYER__AUTH_AUTHORITY / AUTH_AUTHORITY). " +
                     "Without it the server cannot validate JWTs and every request would fail as if auth were down. " +
                     "Set the Authority for this environment, or use a different auth mode.");
+            if (Mode == MultiplayerAuthMode.Production && string.IsNullOrWhiteSpace(Audience))
+                throw new InvalidOperationException(
+                    "MULTIPLAYER__AUTH=production requires the audience this server's tokens are issued for (MULTIPLAYER__AUTH_AUDIENCE).");
             if (Mode == MultiplayerAuthMode.LocalDev && string.IsNullOrWhiteSpace(DevSigningKey))
             {
                 throw new InvalidOperationException(

@@ -45,9 +45,9 @@ public static class MultiplayerAuthExtensions
 				if (options.Mode == MultiplayerAuthMode.Production)
 				{
 					jwt.Authority = options.Authority;
-					// Audience is not validated in OIDC mode; issuer and signing keys come from
-					// the authority's metadata.
-					_ = jwt.TokenValidationParameters = new TokenValidationParameters { ValidateAudience = false };
+					// The token must be issued for the configured audience; issuer and signing keys
+					// come from the authority's metadata.
+					_ = jwt.TokenValidationParameters = new TokenValidationParameters { ValidAudience = options.Audience };
 				}
 				else
 				{
