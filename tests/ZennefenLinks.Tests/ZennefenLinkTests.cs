@@ -149,6 +149,18 @@ public class ZennefenLinkTests : IDisposable
     }
 
     [Fact]
+    public async Task AnEarthquakeLoadCase_IsExportedAsSeismic()
+    {
+        RfemModel frame = RfemModels.Frame(_folder);
+        frame.load_cases.Add(new load_case { no = 3, name = "Earthquake", action_category = "ACTION_CATEGORY_EARTHQUAKE_LOAD_E" });
+
+        ModelBIM bim = await Export(frame);
+
+        SyneLin.OpenModel.Loading.LoadCase earthquake = bim.Model!.LoadCase.Single(l => l.Name == "LC3 Earthquake");
+        Assert.Equal(SyneLin.OpenModel.Loading.VariableType.Seismic, earthquake.Variable);
+    }
+
+    [Fact]
     public void TheProgramsPort_IsTakenFromTheLinksConfigFile_AndABadOneFallsBackTo8081()
     {
         string? dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");

@@ -116,13 +116,15 @@ namespace PrideZa.ZennefenLink.Importers
             else if (action.Contains("EARTHQUAKE"))
             {
                 lt = LoadCaseType.Variable;
-                ls = LoadCaseSubType.Wind;
+                ls = LoadCaseSubType.Snow;
+                vs = VariableType.Seismic;
             }
             else if (action.StartsWith("ACTION_CATEGORY_SEISMIC_AE", StringComparison.Ordinal))
             {
                 lt = LoadCaseType.Variable;
                 ls = LoadCaseSubType.Snow;
-                // Only this branch marks the case seismic; all others keep the static default.
+                // This branch and the earthquake one mark the case seismic; all others keep the
+                // static default.
                 vs = VariableType.Seismic;
             }
             else
