@@ -10,8 +10,8 @@ namespace PrideZa.Multiplayer.Transport;
 /// convergence pipeline be exercised across in-process clients without a SignalR server.
 /// </summary>
 /// <remarks>
-/// By default a submitted operation is delivered to every connected client
-/// synchronously. Setting <see cref="DeferDeliveries"/> instead enqueues it, so a host
+/// By default a submitted operation is delivered to every client connected to its
+/// project synchronously. Setting <see cref="DeferDeliveries"/> instead enqueues it, so a host
 /// can start several clients' submits before any is processed and then call
 /// <see cref="FlushDeliveries"/>.
 /// </remarks>

@@ -95,8 +95,8 @@ public sealed class InMemorySyncTransport : ISyncTransport, IAsyncDisposable
         // Before ConnectAsync this is the empty string, so the bus keys the operation under an
         // empty project identifier.
         operation.ProjectId = _projectId;
-        // With immediate delivery, this call runs every client's OperationReceived handler, this
-        // client's included, before it returns.
+        // With immediate delivery, this call runs the OperationReceived handler of every client
+        // connected to the same project, this client's included, before it returns.
         _bus.Publish(operation);
         return Task.CompletedTask;
     }
@@ -121,9 +121,16 @@ public sealed class InMemorySyncTransport : ISyncTransport, IAsyncDisposable
     }
 
     /// <summary>
-    /// Handlers run on the publisher's or flusher's thread, synchronously.
+    /// Handlers run on the publisher's or flusher's thread, synchronously; operations of other
+    /// projects than the one this transport is connected to are not passed on.
     /// </summary>
-    internal void Deliver(SyncOperation operation) => OperationReceived?.Invoke(operation);
+    internal void Deliver(SyncOperation operation)
+    {
+        if (operation.ProjectId == _projectId)
+        {
+            OperationReceived?.Invoke(operation);
+        }
+    }
 
     private void SetState(ConnectionState state)
     {
