@@ -76,6 +76,16 @@ public class ProjectExportTests
 		Assert.Null(onBeam.GetInternalForces(loadCases["LC1"]));
 	}
 
+	/// <summary>An arc of a section's outline keeps its point on the arc beside its end point.</summary>
+	[Fact]
+	public void ArcOfAnOutline_KeepsItsPointOnTheArc()
+	{
+		var arc = new PrideZa.DataModel.Converters.StructuralModel.Geometry2D.Segment2DConverter().Convert(
+			new GALVENO.Geometry2D.CircularArcSegment2D(new System.Windows.Point(2, 0), new System.Windows.Point(1, 1)));
+
+		Assert.Equal(new PrideZa.DataModel.Common.Geometry2D.Point2D(1, 1), Assert.IsType<PrideZa.DataModel.Common.Geometry2D.ArcSegment2D>(arc).Point);
+	}
+
 	private sealed class SolverResults(InternalForcesReadResult results) : IInternalForcesReader
 	{
 		public InternalForcesReadResult ReadForces(string folderPath) => results;

@@ -12,8 +12,8 @@ public class Segment2DConverter
     /// <returns>Converted segment (LineSegment2D or ArcSegment2D).</returns>
     public Segment2D Convert(GALVENO.Geometry2D.ISegment2D segment)
     {
-        // Only end points are copied; each segment starts where the previous one ended, and arcs
-        // keep no other geometry here.
+        // End points are copied, and an arc's point on the arc; each segment starts where the
+        // previous one ended.
         return segment switch
         {
             GALVENO.Geometry2D.LineSegment2D lineSegment => new PrideZa.DataModel.Common.Geometry2D.LineSegment2D
@@ -22,7 +22,8 @@ public class Segment2DConverter
             },
             GALVENO.Geometry2D.CircularArcSegment2D arcSegment => new PrideZa.DataModel.Common.Geometry2D.ArcSegment2D
             {
-                EndPoint = new Point2D { X = arcSegment.EndPoint.X, Y = arcSegment.EndPoint.Y }
+                EndPoint = new Point2D { X = arcSegment.EndPoint.X, Y = arcSegment.EndPoint.Y },
+                Point = new Point2D { X = arcSegment.Point.X, Y = arcSegment.Point.Y }
             },
             _ => throw new NotSupportedException($"Segment type '{segment.GetType().Name}' is not supported.")
         };
