@@ -80,4 +80,15 @@ public class ReinforcementTests
         extreme.InternalForces.Add(new InputLoad(new FixedImpulse(), CombinationType.QPerm, default, 10));
         Assert.Throws<InvalidOperationException>(() => section.Clone());
     }
+
+    [Fact]
+    public void Editing_a_cloned_sections_shear_data_leaves_the_original_alone()
+    {
+        var section = new ReinforcedCssCheckSection();
+        var clone = (ReinforcedCssCheckSection)section.Clone();
+
+        ((CheckSectionDesignDataEN)clone.DesignData).ShearData.Bw = 0.3;
+
+        Assert.Equal(0.2, ((CheckSectionDesignDataEN)section.DesignData).ShearData.Bw);
+    }
 }

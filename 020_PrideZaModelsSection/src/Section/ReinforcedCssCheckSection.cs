@@ -59,8 +59,9 @@ namespace PrideZa.Models.Section.Section
             c.CheckMemberId = CheckMemberId;
 
             // The cast throws if DesignData holds a type other than CheckSectionDesignDataEN. The
-            // empty with-expression copies the record itself.
-            c.DesignData = ((CheckSectionDesignDataEN)DesignData) with { };
+            // with-expressions copy the record and its settable shear and torsion data.
+            CheckSectionDesignDataEN designDataEN = (CheckSectionDesignDataEN)DesignData;
+            c.DesignData = designDataEN with { ShearData = designDataEN.ShearData with { }, FireDesignShearData = designDataEN.FireDesignShearData with { }, TorsionData = designDataEN.TorsionData with { }, FireDesignTorsionData = designDataEN.FireDesignTorsionData with { } };
 
             return c;
         }

@@ -76,7 +76,7 @@ public record CheckSectionDesignDataEN : ICheckSectionDesignData
 /// Each value has a User flag beside it. The flag marks whether the value was entered by the user
 /// or left at the given default.
 /// </summary>
-public class CheckSectionShearDesignDataEN
+public record CheckSectionShearDesignDataEN
 {
     public bool UserBw { get; set; }
 
@@ -96,7 +96,7 @@ public class CheckSectionShearDesignDataEN
 }
 
 
-public class CheckSectionTorsionDesignDataEN
+public record CheckSectionTorsionDesignDataEN
 {
     public TorsionMethod TorsionCssMethod { get; set; }
 }
