@@ -60,6 +60,9 @@ namespace DesignData.SDS2.Setup
 
     public class RailShape : Shape
     {
+        public double Depth { get; set; }
+        public double HeadWidthTop { get; set; }
+        public double HeadWidthBottom { get; set; }
         public double BaseThicknessAtEdge { get; set; }
         public double BaseThicknessAtCenter { get; set; }
     }

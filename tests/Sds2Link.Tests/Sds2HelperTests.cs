@@ -44,6 +44,8 @@ public class Sds2HelperTests
 		// A welded box takes the wider of its flanges.
 		Assert.Equal((20 * In, 14 * In, 1 * In), CssSizeHelper.GetCssSizes(new WeldedBoxShape { Depth = 20, TopFlangeWidth = 12, BtmFlangeWidth = 14, TopFlangeThickness = 1 }));
 		Assert.Equal((0.0, 0.0, 0.0), CssSizeHelper.GetCssSizes(new CruciformShape()));
+		// A rail spans its depth and the wider of its head widths.
+		Assert.Equal((6 * In, 5.5 * In, 0.7 * In), CssSizeHelper.GetCssSizes(new RailShape { Depth = 6, HeadWidthTop = 2.5, HeadWidthBottom = 5.5, BaseThicknessAtEdge = 0.5, BaseThicknessAtCenter = 0.7 }));
 	}
 
 	[Fact]

@@ -46,9 +46,8 @@ namespace PrideZa.SDS2BIMApiLink.Utils
             }
             if (shape is RailShape railShape)
             {
-                // For rails the first two values are both BaseThicknessAtEdge, not the head widths
-                // or depth.
-                return (railShape.BaseThicknessAtEdge.InchesToMeters(), railShape.BaseThicknessAtEdge.InchesToMeters(), railShape.BaseThicknessAtCenter.InchesToMeters());
+                // The wider of the two head widths sets the width, as for a welded box.
+                return (railShape.Depth.InchesToMeters(), Math.Max(railShape.HeadWidthTop.InchesToMeters(), railShape.HeadWidthBottom.InchesToMeters()), railShape.BaseThicknessAtCenter.InchesToMeters());
             }
             // The derived rolled types must be tested before the generic RolledShape fallback,
             // which returns a square of Depth with zero thickness.
