@@ -51,6 +51,25 @@ public class SectionCheckResultsTests
     }
 
     [Fact]
+    public void A_governing_torsion_check_is_reported_as_torsion()
+    {
+        var extreme = new SectionExtremeResult();
+        extreme.ShearCheck[CombinationType.Undefined] = Shear(0.5);
+        extreme.TorsionCheck[CombinationType.Undefined] = new TorsionCheckResult(new InternalForce(), null, null, null,
+            new TorsionResistanceOfCompressionField(0, 0, 0, 0, 0, 0, 0, 1.1, CheckResult.Failed), CombinationType.Undefined, null)
+        {
+            TorsionResistanceFundamentalCombinationCalculationInfo = new(),
+            TorsionResistanceOfShearReinforcementCalculationInfo = new(),
+            TorsionResistanceOfLongitudinalReinforcementCalculationInfo = new(),
+            TorsionResistanceOfCompressionFieldCalculationInfo = new(),
+        };
+        extreme.EvaluateResults();
+
+        Assert.Equal(CheckResult.Failed, extreme.Result);
+        Assert.Equal(CalculationType.Torsion, extreme.Check);
+    }
+
+    [Fact]
     public void Capacity_utilization_follows_the_evaluation_method_and_the_sign_of_the_load()
     {
         var load = new InternalForce(400e3, 0, 0, 0, -50e3, 0);

@@ -36,8 +36,8 @@ public class TorsionCheckResult : IResultCheckBase
     public required TorsionResistanceOfCompressionFieldCalculationInfo TorsionResistanceOfCompressionFieldCalculationInfo { get; set; }
 
     /// <summary>
-    /// EffectiveTorsionSection is not set here and stays null until assigned. CalculatorId and
-    /// Check are get-only and never assigned in this class, so they keep their default values.
+    /// EffectiveTorsionSection is not set here and stays null until assigned. CalculatorId is
+    /// get-only and never assigned in this class, so it keeps its default value.
     /// </summary>
     public TorsionCheckResult(InternalForce load, TorsionStressOverCrossSection torsionalStressOverCrossSection, TorsionResistanceOfShearReinforcement torsionalResistanceOfShearReinforcement, TorsionResistanceOfLongReinforcement torsionResistanceOfLongReinforcement, TorsionResistanceOfCompressionField compressionField, CombinationType combination, NonConformityInSection nonConformity)
     {
@@ -128,7 +128,7 @@ public class TorsionCheckResult : IResultCheckBase
 	/// <summary>
 	/// The flag refers to which type of check it is.
 	/// </summary>
-	public CalculationType Check { get; }
+	public CalculationType Check => CalculationType.Torsion;
 
 	/// <summary>
 	/// Load combination type.
