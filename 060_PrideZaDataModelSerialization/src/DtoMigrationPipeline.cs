@@ -113,8 +113,13 @@ public sealed class DtoMigrationPipeline
                 // its owner is current.
                 if (!deferred.Contains(slot.Instance) && TryAdvance(slot, set, out var migrated))
                 {
-                    advanced.Add(slot.Instance, migrated);
-                    set.Advanced(slot.Instance, migrated);
+                    // A step that bumped the instance in place returned it as it is, and mapping an
+                    // instance to itself would send the chain follows round for ever.
+                    if (!ReferenceEquals(migrated, slot.Instance))
+                    {
+                        advanced.Add(slot.Instance, migrated);
+                        set.Advanced(slot.Instance, migrated);
+                    }
                     progressed = true;
                 }
             }

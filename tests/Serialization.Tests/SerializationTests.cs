@@ -86,6 +86,38 @@ public class SerializationTests
             member.EndNormalization);
     }
 
+    sealed class CounterDto : EntityDto
+    {
+        public int Step { get; set; } = 1;
+        public override string TypeId => "counter";
+        public override int Version => Step;
+    }
+
+    // A step that raises the version of the instance it is given and returns that same instance.
+    sealed class CounterStepInPlace : IDtoMigration
+    {
+        public string TypeId => "counter";
+        public int FromVersion => 1;
+
+        public IVersionedDto Apply(IVersionedDto source, IDtoMigrationSet set)
+        {
+            ((CounterDto)source).Step++;
+            return source;
+        }
+    }
+
+    [Fact]
+    public void StepThatRaisesTheVersionInPlaceSettles()
+    {
+        var types = DtoTypeRegistry.Build([new("counter", 1, typeof(CounterDto), false), new("counter", 2, typeof(CounterDto), true)]);
+        var pipeline = new DtoMigrationPipeline(types, [new CounterStepInPlace()]);
+
+        var upgrade = Task.Run(() => pipeline.UpgradeAll([new CounterDto()]));
+
+        Assert.True(upgrade.Wait(TimeSpan.FromSeconds(10)), "the migration did not finish");
+        Assert.Equal(2, Assert.Single(upgrade.Result).Version);
+    }
+
     [Fact]
     public async Task UnknownTypeNameFailsWithFormatError()
     {
