@@ -89,6 +89,28 @@ public class RepositoryTransactionTests
     }
 
     [Fact]
+    public async Task HandlerThatThrowsIsRemovedAndTheOthersStillRun()
+    {
+        using var root = new DataModelRoot();
+        var failing = 0;
+        var notified = 0;
+        using var broken = root.Notifications.Subscribe(_ =>
+        {
+            failing++;
+            throw new InvalidOperationException("handler failed");
+        });
+        using var subscription = root.Notifications.Subscribe(_ => notified++);
+        var repository = root.GetRepository();
+
+        await Assert.ThrowsAsync<InvalidOperationException>(
+            () => root.ExecuteInTransactionAsync(() => repository.Update(new Part { Name = "first" })));
+        await root.ExecuteInTransactionAsync(() => repository.Update(new Part { Name = "second" }));
+
+        Assert.Equal(1, failing);
+        Assert.Equal(2, notified);
+    }
+
+    [Fact]
     public async Task RemovingAggregateRootRemovesItsPartsButAReferencedPartCannotGo()
     {
         using var root = new DataModelRoot();

@@ -67,6 +67,8 @@ internal class NotificationManager : INotifications, IChangeHandler, IDisposable
         TimeSpan routing = Stopwatch.GetElapsedTime(started);
 
         var pending = new List<Task>();
+        // The subscriber behind each pending task, at the same index.
+        var pendingSubscribers = new List<Subscriber>();
         for (int index = 0; index < subscribers.Count; index++)
         {
             Subscriber subscriber = subscribers[index];
@@ -83,11 +85,25 @@ internal class NotificationManager : INotifications, IChangeHandler, IDisposable
             if (subset == null)
                 continue;
 
-            var execution = _notificationExecutor.Execute(subscriber.Method, subset, subscriber.Token, cancellationToken);
+            Task execution;
+            try
+            {
+                execution = _notificationExecutor.Execute(subscriber.Method, subset, subscriber.Token, cancellationToken);
+            }
+            catch (Exception exception)
+            {
+                // A handler that throws before returning a task fails like one whose task faults,
+                // so the handlers after it still run.
+                execution = Task.FromException(exception);
+            }
+
             // Tasks that already succeeded are not awaited. A faulted or canceled task is kept, so
             // WhenAll rethrows its failure.
             if (!execution.IsCompletedSuccessfully)
+            {
                 pending.Add(execution);
+                pendingSubscribers.Add(subscriber);
+            }
         }
 
         if (deadSubscribers != null)
@@ -101,7 +117,22 @@ internal class NotificationManager : INotifications, IChangeHandler, IDisposable
         }
 
         if (pending.Count > 0)
-            await Task.WhenAll(pending).ConfigureAwait(false);
+        {
+            try
+            {
+                await Task.WhenAll(pending).ConfigureAwait(false);
+            }
+            catch
+            {
+                // Handlers that threw are removed before their failure is rethrown.
+                var failed = pendingSubscribers.Where((_, index) => pending[index].IsFaulted).ToHashSet();
+                lock (_lock)
+                {
+                    _subscribers = _subscribers.RemoveAll(failed.Contains);
+                }
+                throw;
+            }
+        }
 
         // The delivery time includes awaiting every handler. It is not recorded if a handler
         // throws, since WhenAll rethrows before this line.
