@@ -562,7 +562,7 @@ public abstract record Entity : IEquatable<Entity>
 
                 // Aggregated references are cloned recursively; other references are only remapped
                 // by id.
-                if (prop.RelationFlags.HasFlag(RelationFlags.Aggregate))
+                if (prop.RelationFlags.HasFlag(Internal.RelationFlags.Aggregate))
                 {
                     // Fetch needs an accessor when the crate holds only an id, and throws if there
                     // is none.
@@ -584,10 +584,15 @@ public abstract record Entity : IEquatable<Entity>
             else if (prop.PropertyType == EntityPropertyType.EntityCollection)
             {
                 IEntityCollectionInternal? src = _entityCollections[prop.Index];
-                // Non-aggregate collections stay shared with the original through the `with` copy.
-                if (src is not null && prop.RelationFlags.HasFlag(RelationFlags.Aggregate))
+                // Non-aggregate collections are not cloned: they stay shared with the original
+                // through the `with` copy, and a remap only re-points their references by id.
+                if (src is not null && prop.RelationFlags.HasFlag(Internal.RelationFlags.Aggregate))
                 {
                     root._entityCollections[prop.Index] = src.MapLocal(EntityAccessor, e => e.DeepCloneAggregates(idRemap, transform));
+                }
+                else if (src is not null && idRemap is not null)
+                {
+                    root._entityCollections[prop.Index] = root._entityCollections[prop.Index]!.WithRemapped(idRemap);
                 }
             }
         }

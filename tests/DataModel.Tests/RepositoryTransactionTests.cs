@@ -1,5 +1,6 @@
 using PrideZa.DataModel;
 using PrideZa.DataModel.Attributes;
+using PrideZa.DataModel.Collections;
 using PrideZa.DataModel.Notifications;
 
 namespace DataModel.Tests;
@@ -18,6 +19,16 @@ public record Assembly : Entity
     {
         get => GetRef<Part>(nameof(Main));
         init => SetRef(value, nameof(Main));
+    }
+}
+
+public record Group : Entity
+{
+    [Reference]
+    public EntityList<Part> Members
+    {
+        get => GetRefList<Part>();
+        init => SetRefList(value);
     }
 }
 
@@ -108,6 +119,29 @@ public class RepositoryTransactionTests
 
         Assert.Equal(1, failing);
         Assert.Equal(2, notified);
+    }
+
+    [Fact]
+    public async Task DeepCloneWithARemapPointsAListOfReferencesAtTheNewIds()
+    {
+        using var root = new DataModelRoot();
+        var repository = root.GetRepository();
+        var column = new Part { Name = "column" };
+        var copy = new Part { Name = "column copy" };
+        var group = new Group { Members = [column, new Part { Name = "beam" }] };
+        await root.ExecuteInTransactionAsync(() =>
+        {
+            repository.Update(copy);
+            repository.Update(group);
+        });
+
+        var clone = repository.GetById<Group>(group.Id)
+            .DeepCloneAggregates(new Dictionary<Guid, Guid> { [column.Id] = copy.Id })
+            .WithId(Guid.NewGuid());
+        await root.ExecuteInTransactionAsync(() => repository.Update(clone));
+
+        Assert.Equal(["column copy", "beam"], repository.GetById<Group>(clone.Id).Members.Select(p => p.Name));
+        Assert.Equal(["column", "beam"], repository.GetById<Group>(group.Id).Members.Select(p => p.Name));
     }
 
     [Fact]

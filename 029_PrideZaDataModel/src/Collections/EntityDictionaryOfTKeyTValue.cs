@@ -569,6 +569,41 @@ public class EntityDictionary<TKey, TValue>
     }
 
 
+    IEntityCollectionInternal IEntityCollectionInternal.WithRemapped(IReadOnlyDictionary<Guid, Guid> idRemap)
+    {
+        var items = _items;
+        var locals = _locals;
+        var keyLocals = _keyLocals;
+
+        foreach (var item in _items)
+        {
+            var key = item.Key;
+            var value = item.Value;
+            bool keyChanged = false;
+            // A remapped key becomes a placeholder, as AddEntityKeyReference makes, and a remapped
+            // value an id; both are then read through the accessor.
+            if (EntityDictionary<TKey, TValue>.IsEntityKey && idRemap.TryGetValue(GetKeyId(item.Key), out Guid keyId))
+            {
+                key = (TKey)(object)EntityFactory.Create(typeof(TKey), keyId);
+                keyLocals = keyLocals.Remove(GetKeyId(item.Key));
+                keyChanged = true;
+            }
+
+            if (idRemap.TryGetValue(item.Value, out Guid valueId))
+            {
+                value = valueId;
+                locals = locals.Remove(item.Value);
+            }
+
+            if (value != item.Value || keyChanged)
+            {
+                items = items.Remove(item.Key).Add(key, value);
+            }
+        }
+
+        return ReferenceEquals(items, _items) ? this : With(items, locals, keyLocals);
+    }
+
     IEntityCollectionInternal IEntityCollectionInternal.WithRemoved(Guid id)
     {
         var items = _items;

@@ -261,6 +261,17 @@ namespace PrideZa.DataModel.Collections
 			return (IEntityCollectionInternal)Create(builder.Create());
 		}
 
+		IEntityCollectionInternal IEntityCollectionInternal.WithRemapped(IReadOnlyDictionary<Guid, Guid> idRemap)
+		{
+			var builder = _items.ToBuilder();
+			for (int i = 0; i < _items.Count; i++)
+			{
+				builder[i] = (TItem)((IEntityCollectionInternal)_items[i]).WithRemapped(idRemap);
+			}
+
+			return (IEntityCollectionInternal)Create(builder.Create());
+		}
+
 		IEntityCollectionInternal IEntityCollectionInternal.WithRemoved(Guid id)
 		{
 			// Only the first nested collection that changes is replaced; later collections holding

@@ -346,6 +346,25 @@ namespace PrideZa.DataModel.Collections
 			return new EntityList<T>(null, builder.Create());
 		}
 
+		IEntityCollectionInternal IEntityCollectionInternal.WithRemapped(IReadOnlyDictionary<Guid, Guid> idRemap)
+		{
+			var builder = RrbVector<EntityCrate>.CreateBuilder();
+			var changed = false;
+			foreach (var crate in _items)
+			{
+				// A remapped crate keeps only the new id and the type, so the target is read when
+				// it is needed.
+				if (idRemap.TryGetValue(crate.Id, out Guid newId))
+				{
+					builder.Append(new EntityCrate(newId, crate.Type!));
+					changed = true;
+				}
+				else
+					builder.Append(crate);
+			}
+			return changed ? With(builder.Create()) : this;
+		}
+
 		IEntityCollectionInternal IEntityCollectionInternal.WithRemoved(Guid id)
 		{
 			var found = false;

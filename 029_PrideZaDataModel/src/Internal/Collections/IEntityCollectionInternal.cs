@@ -56,4 +56,10 @@ internal interface IEntityCollectionInternal
     /// <param name="entityAccessor">Entity accessor used to attach the staged collection.</param>
     /// <param name="clone">Returns the replacement or <c>null</c> to leave the element unchanged.</param>
     IEntityCollectionInternal MapLocal(IEntityAccessor entityAccessor, Func<Entity, Entity?> clone);
+
+    /// <summary>
+    ///     Gets a copy of the collection where each reference whose id is in <paramref name="idRemap"/> points,
+    ///     by id only, at the mapped id; <c>this</c> when no reference is remapped.
+    /// </summary>
+    IEntityCollectionInternal WithRemapped(IReadOnlyDictionary<Guid, Guid> idRemap);
 }
