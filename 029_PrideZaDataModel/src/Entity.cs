@@ -478,7 +478,7 @@ public abstract record Entity : IEquatable<Entity>
         for (int i = 0; i < _entityDescription.Properties.Length; i++)
         {
             EntityPropertyDescriptor prop = _entityDescription.Properties[i];
-            bool loose = prop.RelationFlags.HasFlag(RelationFlags.Loose);
+            bool loose = prop.RelationFlags.HasFlag(Internal.RelationFlags.Loose);
             if (prop.PropertyType == EntityPropertyType.Entity)
             {
                 if (loose && copy._entityCrates[prop.Index].Id == removedId)

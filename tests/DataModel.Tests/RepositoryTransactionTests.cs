@@ -32,6 +32,16 @@ public record Group : Entity
     }
 }
 
+public record Label : Entity
+{
+    [Loose]
+    public Part? Target
+    {
+        get => GetRefNullable<Part>(nameof(Target));
+        init => SetRef(value, nameof(Target));
+    }
+}
+
 public class RepositoryTransactionTests
 {
     [Fact]
@@ -159,6 +169,19 @@ public class RepositoryTransactionTests
 
         await root.ExecuteInTransactionAsync(() => Assert.True(repository.Remove(assembly.Id)));
         Assert.Empty(repository.GetAll());
+    }
+
+    [Fact]
+    public async Task RemovingALooselyReferencedPartClearsTheReference()
+    {
+        using var root = new DataModelRoot();
+        var repository = root.GetRepository();
+        var label = new Label { Target = new Part { Name = "column" } };
+        await root.ExecuteInTransactionAsync(() => repository.Update(label));
+
+        await root.ExecuteInTransactionAsync(() => Assert.True(repository.Remove(label.Target!.Id)));
+
+        Assert.Null(repository.GetById<Label>(label.Id).Target);
     }
 
     [Fact]
