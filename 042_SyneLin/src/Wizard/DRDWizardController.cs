@@ -309,12 +309,13 @@ namespace SyneLin.Wizard
 				CreateFrameData(null);
 			}
 
-			FrameData frdata = ((myData as BIMWizardVMDRDesign).FrameData);
+			FrameData frdata = ((myData as BIMWizardVMDRDesign)?.FrameData);
 
 			if (MprlSimpleService.MprlStorage == null)
 				MprlSimpleService.InitializeDataStorage(null, null);
 
-			dataWizardVM.UpdateToDRD(frdata, (myData as BIMWizardVMDRDesign).ExportLC);
+			if (myData is BIMWizardVMDRDesign)
+				dataWizardVM.UpdateToDRD(frdata, (myData as BIMWizardVMDRDesign).ExportLC);
 
             IIdeaContainer container = GetContainer();
 
