@@ -54,8 +54,8 @@ public class CodeReferenceProviderAmerican : CodeReferenceProviderBase, ICodeRef
         => GetReference(key, common, cultureInfo);
 
     /// <summary>
-    /// Several editions share one table here, so AISC360_2005 reads the 360-10 column and
-    /// AISC360_2022 reads the 360-16 column.
+    /// The ASD and LRFD editions of one AISC 360 issue share its table, so AISC_360_22_ASD and
+    /// AISC_360_22_LRFD both read the 360-22 column.
     /// </summary>
     private Dictionary<ReferenceSteel, string> GetSteelResource(SteelCodeEdition codeEdition)
         => codeEdition switch
