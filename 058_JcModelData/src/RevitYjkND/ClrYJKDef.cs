@@ -580,7 +580,7 @@ namespace RevitYjkND
         }
         public unsafe void SetElementID(int id)
         {
-            cYjkData_Load_SetElementID(m_CYjkData_Load, id);
+            cYjkData_Load_SetElementIDFixed(m_CYjkData_Load, id);
         }
         public unsafe void SetdefID(int defid)
         {
@@ -592,7 +592,7 @@ namespace RevitYjkND
         }
         public unsafe void SetElementidNew(int id)
         {
-            cYjkData_Load_SetElementIDFixed(m_CYjkData_Load, (uint)id);
+            cYjkData_Load_SetElementID(m_CYjkData_Load, (uint)id);
         }
         /// <summary>
         /// A negative id wraps in the uint cast, so -2 arrives as 4294967294.
