@@ -184,10 +184,10 @@ namespace AnalysisModelCreator
             IList<IRegion3D> regions = new List<IRegion3D>();
             foreach (IElement2D elem in elems2D)
             {
-                // Only the edge result matches. A point strictly inside a region, or outside it,
-                // yields no region.
-                if (GeomOperation.IsPointOn(elem.GeometricRegion, point3D, NodeMergeTolerance)
-                    .Equals(IntersectionResults.PointOnRegionEdge))
+                // A point inside a region or on its edge matches. A point outside it yields no
+                // region.
+                IntersectionResults position = GeomOperation.IsPointOn(elem.GeometricRegion, point3D, NodeMergeTolerance);
+                if (position.Equals(IntersectionResults.Inside) || position.Equals(IntersectionResults.PointOnRegionEdge))
                     regions.Add(elem.GeometricRegion);
             }
             return regions;

@@ -56,9 +56,10 @@ internal static class Frame
 
 	/// <summary>
 	/// A 10 mm steel plate (2D member) in the XY plane, its outline and one opening given as corners; a
-	/// load of <paramref name="loadY"/> and <paramref name="loadZ"/> per m² over it when either is given.
+	/// load of <paramref name="loadY"/> and <paramref name="loadZ"/> per m² over it when either is given;
+	/// a point load of <paramref name="pointLoadZ"/> at <paramref name="pointLoadAt"/> when that is given.
 	/// </summary>
-	public static IStructuralModel Plate(IPoint3D[] outline, IPoint3D[] opening, double loadY = 0, double loadZ = 0)
+	public static IStructuralModel Plate(IPoint3D[] outline, IPoint3D[] opening, double loadY = 0, double loadZ = 0, IPoint3D? pointLoadAt = null, double pointLoadZ = 0)
 	{
 		var storage = new Storage();
 		var steel = new Steel { Id = 1, Name = "S355" };
@@ -69,11 +70,20 @@ internal static class Frame
 		var plate = new PlateElement { Id = 1, GeometricRegion = region, Material = steel, Thickness = 0.01 };
 		member.Elements2D.Add(plate);
 		storage.Add<IMember2D>(1, member);
-		if (loadY != 0 || loadZ != 0)
+		if (loadY != 0 || loadZ != 0 || pointLoadAt != null)
 		{
 			storage.Add<IElement2D>(1, plate);
 			var loadCase = new LoadCase { Id = 1 };
-			loadCase.LoadsOnSurface.Add(new SurfaceLoad { Id = 1, Geometry = region, Fy = loadY, Fz = loadZ });
+			if (loadY != 0 || loadZ != 0)
+			{
+				loadCase.LoadsOnSurface.Add(new SurfaceLoad { Id = 1, Geometry = region, Fy = loadY, Fz = loadZ });
+			}
+
+			if (pointLoadAt != null)
+			{
+				loadCase.LoadsInPoint.Add(new PointLoad { Id = 2, Geometry = pointLoadAt, Fz = pointLoadZ });
+			}
+
 			storage.Add<ILoadCase>(1, loadCase);
 		}
 

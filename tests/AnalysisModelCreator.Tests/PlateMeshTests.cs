@@ -81,6 +81,32 @@ public class PlateMeshTests
 		}
 	}
 
+	/// <summary>
+	/// A point load of -10 kN along Z inside the plate, away from its edges and from any mesh node: it
+	/// is spread onto the nodes of the element that holds it, and those forces add up to the load.
+	/// </summary>
+	[Fact]
+	public void PointLoadInsideThePlateLoadsTheNodesAroundIt()
+	{
+		string dir = Path.Combine(Path.GetTempPath(), "am-plate-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(dir);
+		var analysisModel = AnalysisModelK2.GetInstance(dir);
+		IPoint3D[] opening = [new Point3D(0.1, 0.07, 0), new Point3D(0.2, 0.07, 0), new Point3D(0.2, 0.13, 0), new Point3D(0.1, 0.13, 0)];
+		try
+		{
+			new StructuralAnalysisDispatch().GenerateAnalysisModel(analysisModel, Frame.Plate(Outline, opening, pointLoadAt: new Point3D(0.051, 0.033, 0) { Id = 100 }, pointLoadZ: -10e3), new Frame.Setup { ElementSize = 0.02, NumFemElem1D = 1, NumFemElem1DVariable = 1 });
+
+			var forces = Assert.IsType<SolverLoadCase>(Assert.Single(analysisModel.LoadCases)).ForcesInNode;
+			Assert.NotEmpty(forces);
+			Assert.Equal(-10e3, forces.Sum(f => f.ForceZ), 1e-6);
+		}
+		finally
+		{
+			analysisModel.Dispose();
+			Directory.Delete(dir, true);
+		}
+	}
+
 	/// <summary>A plate whose opening runs across its outline cannot be meshed (the opening's edges cross the outline's): the dispatch stops with the mesh error naming the member.</summary>
 	[Fact]
 	public void PlateWithOpeningAcrossItsOutlineStopsWithTheMeshError()
