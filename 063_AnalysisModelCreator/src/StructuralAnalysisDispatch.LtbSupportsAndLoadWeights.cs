@@ -107,10 +107,10 @@ namespace AnalysisModelCreator
 						}
 					}
 
-					if(GALVENO.Extension.IsGreater(weightPrev, 0) && currentPoint.LeftLcs != null)
+					if(GALVENO.Extension.IsGreater(weightPrev, 0) && nextPoint.LeftLcs != null)
 					{
 						var nodeId = mapNodes[nextPoint.Position];
-						var matrix = new CI.Geometry3D.Matrix44(currentPoint.LeftLcs.VecX, currentPoint.LeftLcs.VecY, currentPoint.LeftLcs.VecZ);
+						var matrix = new CI.Geometry3D.Matrix44(nextPoint.LeftLcs.VecX, nextPoint.LeftLcs.VecY, nextPoint.LeftLcs.VecZ);
 						var ecc2 = CI.Geometry3D.GeomOperation.Subtract(point, nextPoint.Position) + matrix.TransformToGCS(new CI.Geometry3D.Vector3D(0, ecc.X, ecc.Y));
 						mapWeight.Add(nodeId, System.Tuple.Create(weightPrev, ecc2));
 					}
