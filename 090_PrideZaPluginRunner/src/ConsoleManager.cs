@@ -14,6 +14,9 @@ internal sealed class ConsoleManager : IDisposable
     private bool _consoleAllocated;
     private bool _disposed;
 
+    // Holds the handler given to native code, so the collector does not free it while it is set.
+    private Kernel32Native.HandlerRoutineDelegate? _ctrlHandler;
+
     /// <summary>
     /// True for both an attached and an allocated console; Dispose calls FreeConsole in either
     /// case.
@@ -56,7 +59,7 @@ internal sealed class ConsoleManager : IDisposable
     private void SetConsoleHandler()
     {
         _logger.LogTrace("Attaching console control handler");
-        Kernel32Native.SetConsoleCtrlHandler(ConsoleCtlrHandler, true);
+        Kernel32Native.SetConsoleCtrlHandler(_ctrlHandler = ConsoleCtlrHandler, true);
     }
 
     private bool ConsoleCtlrHandler(Kernel32Native.CtrlType ctrlType)

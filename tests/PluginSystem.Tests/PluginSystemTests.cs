@@ -1,4 +1,6 @@
 using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using Grpc.Core;
 using Grpc.Net.Client;
@@ -129,6 +131,29 @@ public class PluginSystemTests
     {
         Assert.Equal(-1, RunRunner());
         Assert.Equal(-2, RunRunner("--port", "1", "--communication-id", "x", "--path", Path.Combine(BaseDir, "missing.dll")));
+    }
+
+    [Fact]
+    public async Task Runner_raises_shutdown_on_ctrl_c_after_a_garbage_collection()
+    {
+        // A host that takes the connection and never answers keeps the runner waiting; the small nursery makes the collector run during its start.
+        var host = new TcpListener(IPAddress.Loopback, 0);
+        host.Start();
+        var startInfo = new ProcessStartInfo("mono") { RedirectStandardOutput = true, RedirectStandardError = true, RedirectStandardInput = true };
+        startInfo.Environment["MONO_GC_PARAMS"] = "nursery-size=64k";
+        foreach (string a in new[] { RunnerExe, "--port", ((IPEndPoint)host.LocalEndpoint).Port.ToString(), "--communication-id", "x", "--path", TestPluginDll })
+        {
+            startInfo.ArgumentList.Add(a);
+        }
+        using var process = Process.Start(startInfo)!;
+        process.StandardError.ReadToEndAsync();
+        using var connection = await host.AcceptTcpClientAsync().WaitAsync(TimeSpan.FromSeconds(30));
+        Process.Start("kill", new[] { "-INT", process.Id.ToString() })!.WaitForExit();
+
+        string? line = await process.StandardOutput.ReadLineAsync().WaitAsync(TimeSpan.FromSeconds(30));
+        process.Kill();
+        host.Stop();
+        Assert.Equal("Shutting down...", line);
     }
 
     private static int RunRunner(params string[] args)
