@@ -49,6 +49,18 @@ public class UserSettingsTests
     }
 
     [Fact]
+    public void ImperialDefaultsPairTheUsConcreteCodeWithNoEurocodeAnnex()
+    {
+        using var folder = new UserSettingsDirectory();
+        using var store = NewStore();
+        var settings = store.GetRequiredSettingsAccessor<GeneralSettings, WindowsUserProvider, GeneralSettingsFactoryProvider>();
+        settings.Write(root => root.Customization.Localization.DefaultUnitSystem, EUnitSystem.Imperial, store.GetRequiredService<WindowsUserProvider>());
+
+        var initial = settings.Fetch(root => root.NewProjectDefaults.InitialSettings);
+        Assert.Equal((Codes.UsConcrete, Subcodes.None), (initial.ConcreteCode, initial.ConcreteSubcode));
+    }
+
+    [Fact]
     public async Task ACancelledFetchOrWriteKeepsTheUserSettingsFile()
     {
         using var folder = new UserSettingsDirectory();

@@ -33,7 +33,7 @@ public class GeneralSettingsImperialFactoryProvider : UnitSystemFactoryProvider<
                 SteelCode = Codes.UsSteel,
                 ConcreteCode = Codes.UsConcrete,
 				SteelSubcode = Subcodes.Aisc36022Lrfd,
-				ConcreteSubcode = Subcodes.EuConcrete,
+				ConcreteSubcode = Subcodes.None,
             }
         },
         PresentationUnits = new PresentationUnits
