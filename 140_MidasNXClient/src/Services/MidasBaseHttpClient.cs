@@ -208,11 +208,11 @@ public abstract class MidasBaseHttpClient : IMidasNXHttpClient, IDisposable
                 _logger.LogDebug($"Midas NX Error: {(int)response.StatusCode} {response.ReasonPhrase}");
                 _logger.LogDebug("Response Body: " + responseBody);
 
-                // A 404 gets its own message, separate from the generic message with code and
-                // reason.
+                // A 404 gets its own message, separate from the generic message with request,
+                // method, code and reason.
                 var errorMessage = response.StatusCode == HttpStatusCode.NotFound
                     ? Resources.MidasNX_ConnectionNotFound
-                    : string.Format(Resources.MidasNX_RequestFailed, (int)response.StatusCode, response.ReasonPhrase);
+                    : string.Format(Resources.MidasNX_RequestFailed, response.RequestMessage?.RequestUri, response.RequestMessage?.Method, (int)response.StatusCode, response.ReasonPhrase);
 
                 throw new HttpRequestException(errorMessage);
             }
