@@ -118,6 +118,22 @@ public class MidasLinkTests : IDisposable
 	}
 
 	[Fact]
+	public async Task SteelEnvelopeCombination_IsRequested_AndGetsTheBeamsResults()
+	{
+		var tables = new Dictionary<string, string>(Frame)
+		{
+			["db/lcom-steel"] = """{"LCOM-STEEL":{"1":{"NAME":"SENV","ACTIVE":"STRENGTH","iTYPE":1,"vCOMB":[{"ANAL":"CBS","LCNAME":"S0","FACTOR":1}]},"2":{"NAME":"S0","ACTIVE":"STRENGTH","iTYPE":0,"vCOMB":[{"ANAL":"ST","LCNAME":"DEAD","FACTOR":1}]}}}""",
+		};
+		var answer = Answer(tables);
+		using var server = new MapiServer(r => r.Body.Contains("SENV(CBS:all)") ? (200, BeamForces().Replace("\"LIVE\"", "\"SENV(all)\"")) : answer(r));
+		ModelBIM bim = Read(await (await Link(server)).GetActiveSelectionModelXMLAsync(CountryCode.ECEN, RequestedItemsType.Entire));
+
+		var envelope = Assert.Single(bim.Model!.LoadCase, l => l.Name == "SENV-steel-envelopecombi");
+		ResultOnMember beam = bim.Results!.ResultOnMembers.Single().Members.Single(r => r.Member!.Id == bim.Model.Member1D[1].Id);
+		Assert.All(beam.Results.Cast<ResultOnSection>(), s => Assert.Contains(s.Results.Cast<ResultOfInternalForces>(), f => f.Loading!.Id == envelope.Id));
+	}
+
+	[Fact]
 	public async Task Selection_ExportsTheSelectedMember_WithADatabaseSectionByName_AndStopsAtAMaterialItCannotType()
 	{
 		var tables = new Dictionary<string, string>(Frame)

@@ -113,8 +113,8 @@ namespace TalvoNor.Importers
         }
 
         /// <summary>
-        /// Order of the result: plain load cases first, then envelope combinations, then the
-        /// others. The per-member results follow this order.
+        /// Order of the result: plain load cases first, then general combinations, then steel
+        /// ones. The per-member results follow this order.
         /// </summary>
         private LoadIdentifier[] GetLoadCases()
         {
@@ -130,12 +130,12 @@ namespace TalvoNor.Importers
             ideaLogger.LogDebug("Getting list of steel loadcombinations");
             this.allSteelLoadCombis = this.client.GetSteelCombinations();
             ideaLogger.LogDebug("Getting list of steel loadcombinations by name");
-            this.client.GetSteelCombinationsByName();
+            var allSteelLoadCombisByName = this.client.GetSteelCombinationsByName();
 
             var loadCases = this.allLoadCases.Select(x => new LoadIdentifier(x.Key, LoadCaseIdentifierType.LoadCase, LoadCombiIdentifierType.None)).ToArray();
-            var envelopeGeneralCombinations = GetCombisAsLoadCases(this.allGeneralLoadCombis, allGeneralLoadCombisByName, true);
-            var commonGeneralCombinations = GetCombisAsLoadCases(this.allGeneralLoadCombis, allGeneralLoadCombisByName, false);
-            return loadCases.Concat(envelopeGeneralCombinations).Concat(commonGeneralCombinations).ToArray();
+            var generalCombinations = GetCombisAsLoadCases(this.allGeneralLoadCombis, allGeneralLoadCombisByName, true);
+            var steelCombinations = GetCombisAsLoadCases(this.allSteelLoadCombis, allSteelLoadCombisByName, false);
+            return loadCases.Concat(generalCombinations).Concat(steelCombinations).ToArray();
         }
 
         /// <summary>
@@ -211,8 +211,8 @@ namespace TalvoNor.Importers
             List<(string, LoadCombiIdentifierType)> envelopeCombis = loadCases.Where(x => x.LoadCaseType == LoadCaseIdentifierType.EnvelopeCombination).Select(x => (x.Id, x.LoadCombiType)).ToList();
             List<(string, LoadCombiIdentifierType)> normalCombis = loadCases.Where(x => x.LoadCaseType == LoadCaseIdentifierType.CombinationInCombination).Select(x => (x.Id, x.LoadCombiType)).ToList();
 
-            // Only general combinations are added to the request. Identifiers of any other
-            // combination type produce no request name, so they get no results.
+            // General combinations are requested with "CB", steel ones with "CBS". Identifiers of
+            // any other combination type produce no request name, so they get no results.
             foreach (var combi in envelopeCombis)
             {
                 if (combi.Item2 == LoadCombiIdentifierType.General)
@@ -221,6 +221,10 @@ namespace TalvoNor.Importers
                     // with the "(all)" suffix that GetLoadCaseNameForResults expects.
                     loadCaseNames.Add(allGeneralLoadCombis[combi.Item1].NAME + "(CB:all)");
                 }
+                else if (combi.Item2 == LoadCombiIdentifierType.SteelDesign)
+                {
+                    loadCaseNames.Add(allSteelLoadCombis[combi.Item1].NAME + "(CBS:all)");
+                }
             }
 
             foreach (var combi in normalCombis)
@@ -228,6 +232,10 @@ namespace TalvoNor.Importers
                 if (combi.Item2 == LoadCombiIdentifierType.General)
                 {
                     loadCaseNames.Add(allGeneralLoadCombis[combi.Item1].NAME + "(CB)");
+                }
+                else if (combi.Item2 == LoadCombiIdentifierType.SteelDesign)
+                {
+                    loadCaseNames.Add(allSteelLoadCombis[combi.Item1].NAME + "(CBS)");
                 }
             }
 
@@ -262,10 +270,10 @@ namespace TalvoNor.Importers
                     loadCaseName = this.allLoadCases[loadCase.Id].NAME;
                     break;
                 case LoadCaseIdentifierType.EnvelopeCombination:
-                    loadCaseName = this.allGeneralLoadCombis[loadCase.Id].NAME + "(all)";
+                    loadCaseName = (loadCase.LoadCombiType == LoadCombiIdentifierType.General ? this.allGeneralLoadCombis : this.allSteelLoadCombis)[loadCase.Id].NAME + "(all)";
                     break;
                 case LoadCaseIdentifierType.CombinationInCombination:
-                    loadCaseName = this.allGeneralLoadCombis[loadCase.Id].NAME;
+                    loadCaseName = (loadCase.LoadCombiType == LoadCombiIdentifierType.General ? this.allGeneralLoadCombis : this.allSteelLoadCombis)[loadCase.Id].NAME;
                     break;
                 default:
                     throw new NotImplementedException("Unknown type of LoadCaseIdentifier detected, can not get results for it");
