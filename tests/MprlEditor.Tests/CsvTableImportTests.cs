@@ -70,6 +70,18 @@ namespace MprlEditor.Tests
 		}
 
 		[Fact]
+		public void A_replacement_that_adds_no_row_keeps_the_old_rows()
+		{
+			var storage = OpenCatalogue();
+			string id = "\"" + Guid.NewGuid() + "\"";
+			MprlTableCsvImporter.Import(storage, TableFile("MPRL table v3.0", Guid.Empty, "\"S235\";" + id + ";210000;235;360"));
+			var other = MprlTableCsvImporter.Import(storage, TableFile("MPRL table v3.0", Guid.NewGuid(), "\"S355\";;210000;355;490"));
+			// The only new row carries the id of the first table's element, so it is refused.
+			Assert.Throws<InvalidOperationException>(() => MprlTableCsvImporter.Import(storage, TableFile("MPRL table v3.0", other.TableId, "\"S460\";" + id + ";210000;460;540"), replace: true));
+			Assert.Equal("S355", storage.GetElement(Assert.Single(storage.GetTable(other.TableId))).Name);
+		}
+
+		[Fact]
 		public void A_row_whose_name_the_table_holds_is_skipped()
 		{
 			var storage = OpenCatalogue();

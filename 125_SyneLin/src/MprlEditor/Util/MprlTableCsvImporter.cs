@@ -86,6 +86,8 @@ namespace SyneLin.MprlEditor.Util
 
 			MprlElementTable index = IndexOf(root, table.ContainerType);
 			int count = index.Count;
+			List<IMprlElementHeader> oldHeaders = mprlTable.Elements.ToList();
+			List<IMprlElement> oldIndex = index.ToList();
 
 			if (replace && !result.TableCreated)
 			{
@@ -118,8 +120,8 @@ namespace SyneLin.MprlEditor.Util
 			}
 
 			// When a new table or a replacement gets no rows, the import fails rather than leaving
-			// an empty table; a new table and a group created for it are taken out again first.
-			// Rows already removed by the replacement are not restored.
+			// an empty table; a new table and a group created for it are taken out again first,
+			// and rows removed by the replacement are put back where they were.
 			if (result.Added == 0)
 			{
 				if (result.TableCreated || result.Replaced > 0)
@@ -129,6 +131,12 @@ namespace SyneLin.MprlEditor.Util
 						group.Tables.Remove(mprlTable);
 						if (result.GroupCreated)
 							container.Groups.Remove(group);
+					}
+					else
+					{
+						index.Clear();
+						oldIndex.ForEach(index.Add);
+						oldHeaders.ForEach(mprlTable.Elements.Add);
 					}
 
 					throw new InvalidOperationException(csvPath + ": every row was skipped, so table '" + mprlTable.Name + "' would be left empty.");
