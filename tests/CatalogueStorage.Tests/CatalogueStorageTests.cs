@@ -144,6 +144,10 @@ public class CatalogueStorageTests : IDisposable
     }
 
     [Fact]
+    public void ChannelSectionMapsToTheChannelShape()
+        => Assert.Equal(GALVENO.MPRL.ShapeTypes.Channel, new CssChannel().CrossSectionType.ToMprlShapeType());
+
+    [Fact]
     public void SteelRecordConvertsWithDefaultOverstrengthAndNeedsAllStrengths()
     {
         var steel = Assert.IsType<MprlMaterialSteelECEN>(MprlElementDataConverter.Convert(

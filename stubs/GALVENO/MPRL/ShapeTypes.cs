@@ -18,6 +18,7 @@ namespace GALVENO.MPRL
         T = 1 << 5,
         WideFlatPlate = 1 << 6,
         Rod = 1 << 7,
-        All = ISection | SquareHollow | RectangularHollow | CircularHollow | Angle | T | WideFlatPlate | Rod
+        Channel = 1 << 8,
+        All = ISection | SquareHollow | RectangularHollow | CircularHollow | Angle | T | WideFlatPlate | Rod | Channel
     }
 }

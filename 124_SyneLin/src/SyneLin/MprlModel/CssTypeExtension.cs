@@ -21,6 +21,8 @@ namespace SyneLin.MprlModel
 					return ShapeTypes.CircularHollow;
 				case CssType.Angle:
 					return ShapeTypes.Angle;
+				case CssType.Channel:
+					return ShapeTypes.Channel;
 				case CssType.T:
 					return ShapeTypes.T;
 				case CssType.WideFlatPlate:
