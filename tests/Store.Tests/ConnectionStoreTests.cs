@@ -175,4 +175,19 @@ public sealed class ConnectionStoreTests : IDisposable
         Assert.Equal(TypeOfReportEnum.BRIEF, none.ReportSettingsState.CurrentReportSettings.TypeOfReport);
         Assert.NotNull(none.ReportSettingsState.CurrentReportSettings.FindNodeById<PrideZa.Store.ReportSettings.ReportNodes.ConnectionParaphReportSetting>("RP_Connections"));
     }
+
+    [Fact]
+    public void Connections_that_fail_another_check_beside_typology_join_no_group()
+    {
+        var failed = new GroupCheck(ConGroupValidationStates.InconsistentTypology | ConGroupValidationStates.MissingMasterConnection);
+        Assert.False(new AddConnsToGroupAction(null!, failed, [point1], null!, storage, null!).CanPointsBeAdded);
+        Assert.False(new CreateConDesignGroupAction(null!, failed, storage, [point1], null!).CanGroupBeCreated);
+    }
+
+    private sealed class GroupCheck(ConGroupValidationStates state) : IConGroupValidationService
+    {
+        public ConGroupValidationResult ValidateGroup(ConGroupState conGroupState, ConnectionsState connectionsState, ConGroupValidationOptions? validationOptions = null) => throw new NotSupportedException();
+
+        public CanBeInGroupValidationResult CanBeAssignedToGroup(IEnumerable<IConnectionPoint> connectionPoints, ConnectionsState connectionsState) => new() { State = state };
+    }
 }

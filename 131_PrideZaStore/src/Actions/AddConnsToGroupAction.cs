@@ -39,10 +39,9 @@ public sealed class AddConnsToGroupAction : SetStorageAction
         ContainerStorageImmutable currentStorage, ConnectionsState connectionsState)
     {
         CanBeInGroupValidationResult validationResult = validationService.CanBeAssignedToGroup(connsToAdd, connectionsState);
-        // An inconsistent-typology result is still accepted, even when other flags are set
-        // alongside it.
+        // An inconsistent-typology result alone is still accepted; any other flag refuses.
         this.CanPointsBeAdded = validationResult.State == ConGroupValidationStates.Valid
-            || validationResult.State.HasFlag(ConGroupValidationStates.InconsistentTypology);
+            || validationResult.State == ConGroupValidationStates.InconsistentTypology;
 
         if (this.CanPointsBeAdded)
         {

@@ -16,10 +16,10 @@ public sealed class CreateConDesignGroupAction : SetStorageAction
     public CreateConDesignGroupAction(IStructuralModelService service, IConGroupValidationService validationService, Model.ContainerStorageImmutable currentStorage, IEnumerable<IConnectionPoint> connectionPointsInGroup, States.ConnectionsState connectionsState)
     {
         var validationResult = validationService.CanBeAssignedToGroup(connectionPointsInGroup, connectionsState);
-        // Creation is allowed on a full pass or when the result includes the inconsistent-typology
-        // flag; otherwise Storage and the new group stay unset.
+        // Creation is allowed on a full pass or when inconsistent typology is the only flag;
+        // otherwise Storage and the new group stay unset.
         CanGroupBeCreated = validationResult.State == ConGroupValidationStates.Valid ||
-                            validationResult.State.HasFlag(ConGroupValidationStates.InconsistentTypology);
+                            validationResult.State == ConGroupValidationStates.InconsistentTypology;
 
         if (CanGroupBeCreated)
         {
