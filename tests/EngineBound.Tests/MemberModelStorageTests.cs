@@ -134,4 +134,10 @@ public class MemberModelStorageTests
 		Assert.Same(system, container.GetElements()[id]);
 		Assert.Same(system, storage.CoordSystems[id]);
 	}
+
+	[Fact]
+	public void Writing_a_storage_its_provider_points_back_at_fails_plainly()
+	{
+		Assert.Throws<NotSupportedException>(() => new ContainerStorageImmutable().CopyTo(new MemoryStream()));
+	}
 }

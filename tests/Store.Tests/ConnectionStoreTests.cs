@@ -154,6 +154,12 @@ public sealed class ConnectionStoreTests : IDisposable
     }
 
     [Fact]
+    public void Writing_a_storage_its_provider_points_back_at_fails_plainly()
+    {
+        Assert.Throws<NotSupportedException>(() => new ContainerStorageImmutable(storage).CopyTo(new MemoryStream()));
+    }
+
+    [Fact]
     public void Deleting_the_last_report_profile_brings_back_a_default_one()
     {
         var model = new StructuralModelInMemory(storage);

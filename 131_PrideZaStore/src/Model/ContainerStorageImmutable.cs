@@ -1255,10 +1255,15 @@ namespace PrideZa.Store.Model {
 
 		/// <summary>
 		/// Writes the provider's current storage, not necessarily this instance. The provider
-		/// points at the storage most recently constructed on it.
+		/// points at the storage most recently constructed on it; when that is this instance,
+		/// there is no other storage to write and it throws.
 		/// </summary>
 		public void CopyTo(Stream stream) {
-			this.storageProvider.GetStorage().CopyTo(stream);
+			IContainerStorage storage = this.storageProvider.GetStorage();
+			if (ReferenceEquals(storage, this)) {
+				throw new NotSupportedException("This storage cannot be written.");
+			}
+			storage.CopyTo(stream);
 		}
 	}
 }

@@ -1806,8 +1806,14 @@ namespace PrideZa.SMemberModel
 		public void CopyTo(Stream stream)
 		{
 			// Writes whatever the provider's current storage is. Because the constructors rebind
-			// the provider, that is normally the store built last on this provider.
-			storageProvider.GetStorage().CopyTo(stream);
+			// the provider, that is normally the store built last on this provider; when that is
+			// this store, there is no other storage to write and it throws.
+			IContainerStorage storage = storageProvider.GetStorage();
+			if (ReferenceEquals(storage, this))
+			{
+				throw new NotSupportedException("This storage cannot be written.");
+			}
+			storage.CopyTo(stream);
 		}
 	}
 }
