@@ -25,10 +25,10 @@ namespace PrideZa.DataModel.Source.CrossSections.Services
 			double eccentricityY,
 			double eccentricityZ)
 		{
-			// Only a single-material section whose shape is already a drawable Shape gets the
-			// centroid offset; a preferred-by-name shape is not resolved to its fallback here, so
-			// it and every other section return the eccentricities unchanged.
-			if (crossSection is SingleMaterialCrossSection { Shape: Shape drawable })
+			// Only a single-material section whose shape is drawable gets the centroid offset; a
+			// preferred-by-name shape is resolved to its fallback, as the geometry factory draws it,
+			// and every other section returns the eccentricities unchanged.
+			if (crossSection is SingleMaterialCrossSection { Shape: var shape } && SourceCrossSectionShape.Drawable(shape) is { } drawable)
 			{
 				var (addY, addZ) = AddedMemberReferenceAnchor.CentroidToReferenceLine(drawable, insertionPoint, mirrorY);
 				// The offset is added on top of the given eccentricities, for example 0.05 m given

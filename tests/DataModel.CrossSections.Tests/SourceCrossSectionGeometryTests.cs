@@ -39,6 +39,17 @@ public class SourceCrossSectionGeometryTests
 	}
 
 	[Fact]
+	public void PreferredByName_GetsItsFallbacksReferenceOffset()
+	{
+		var plain = SourceAddedMemberReferenceAnchor.CombineWithEccentricity(Section(Tee()), PrideZa.DataModel.Common.Enums.InsertionPoints.Centroid, false, 0.05, 0);
+		var preferred = SourceAddedMemberReferenceAnchor.CombineWithEccentricity(
+			Section(new PreferredByNameShape { PreferredByName = "T 200", FallbackCrossSection = Tee() }), PrideZa.DataModel.Common.Enums.InsertionPoints.Centroid, false, 0.05, 0);
+
+		Assert.NotEqual((0.05, 0.0), plain);
+		Assert.Equal(plain, preferred);
+	}
+
+	[Fact]
 	public async Task UnknownCrossSectionType_Throws()
 	{
 		var unknown = new UnknownCrossSection { Name = "X", OriginalId = 2 };
