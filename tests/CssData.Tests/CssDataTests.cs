@@ -157,4 +157,16 @@ public class CssDataTests
         Assert.Equal([new ShapeSteelRectangle(0.2, 0.1), new ShapeSteelRectangle(0.3, 0.05)], read.Select(x => x.Shape));
         Assert.Equal([0, 0.5], read.Select(x => x.Rotation));
     }
+
+    public sealed class Sized { public double Size { get; set; } public bool IsZero => Size == 0; }
+
+    [Fact]
+    public void ActualXml_TypeWithComputedProperty_ReadsBack()
+    {
+        var text = new StringWriter();
+        using (var writer = XmlWriter.Create(text)) ActualXmlSerializer.Serialize(new Sized { Size = 2 }, writer);
+        using var reader = XmlReader.Create(new StringReader(text.ToString()));
+
+        Assert.Equal(2, ActualXmlSerializer.Deserialize<Sized>(reader)!.Size);
+    }
 }

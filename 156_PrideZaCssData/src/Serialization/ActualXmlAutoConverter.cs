@@ -52,7 +52,8 @@ namespace PrideZa.CssData.Serialization
         {
             writer.WriteType(value, superType);
 
-            var properties = value.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance);
+            // only properties that Read can set are written; a computed one is left out
+            var properties = value.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.CanWrite);
             foreach (var property in properties)
             {
                 xmlWriter.WriteStartElement(property.Name);
