@@ -99,6 +99,19 @@ public class StructModelAdapterTests
 	}
 
 	[Fact]
+	public void ToWsData_keeps_each_component_s_dimensions()
+	{
+		var data = new GeneralCrossSectionShapeData([new GeneralCrossSectionShapeData.Component { Id = 1, Shape = new ShapeSteelRectangle(0.3, 0.02) }], new(), []);
+		var ws = new PrideZa.UserMprl.StructModelAdapter.Services.WsDataService(new GALVENO.StructModel.Sync.MaterialContainerConversionTable(new Dictionary<int, string> { [1] = "S 235" }));
+
+		var wsData = data.ToWsData(new PrideZa.CssShapes.Factories.CssInfoFactory2(new PrideZa.UserMprl.StructModelAdapter.Services.CssDefaultsService(Catalogue)),
+			new PrideZa.CssShapes.Factories.CssModelFactory(null!, () => new CssStringFormatter(1000, 1)), [new MatSteelECEN { Id = 1, Name = "S 235" }], ws, Catalogue, _ => 1, GALVENO.CountryCode.ECEN);
+
+		var xs = Outline(ws.CreateSmFromCrossSectionData(wsData.CssComponents[1].CssData).Components.Items.Single().Geometry).Select(p => p.X);
+		Assert.Equal(0.3, xs.Max() - xs.Min(), 9);
+	}
+
+	[Fact]
 	public void ToSM_refuses_a_shape_without_geometry()
 	{
 		Assert.Throws<NotSupportedException>(() => new CssInfo(new ShapeNull(), []).ToSM([], "", Catalogue));

@@ -200,9 +200,9 @@ namespace PrideZa.UserMprl.StructModelAdapter.Conversion
 
             internal static CssComponentsTableItem GetCssComponentWS(GeneralCrossSectionShapeData.Component component, CssInfoFactory2 cssInfoFactory2, CssModelFactory cssModelFactory, IReadOnlyList<IMaterial> materials, WsDataService wsDataService, SyneLin.MPRL.IGetMprlElement getMprlElement, Func<MaterialType, int> materialRes, GALVENO.CountryCode countryCode)
             {
-                // The component is rebuilt from a default definition for its shape id, so only the
-                // shape type reaches the service, not its dimensions.
-                var cssInfo = cssInfoFactory2.CreateDefault(ShapeId.GetId(component.Shape), countryCode);
+                // The default definition for the component's shape id gives its slots; the
+                // component's own shape, with its dimensions, replaces the default shape.
+                var cssInfo = cssInfoFactory2.CreateDefault(ShapeId.GetId(component.Shape), countryCode) with { Shape = component.Shape };
                 // The factory's material callback is mapped to MaterialType before the caller's
                 // materialRes picks the material.
                 var cssModel = cssModelFactory.Create(cssInfo, st => materialRes(st.ToMaterialType()));
