@@ -10,8 +10,8 @@ namespace PrideZa.Multiplayer.Server.Storage
         /// <summary>Operations with a version greater than <paramref name="fromVersionExclusive"/>.</summary>
         IReadOnlyList<SyncOperation> GetDiffs(string projectId, long fromVersionExclusive);
 
-        /// <summary>Full snapshot (empty if none saved yet).</summary>
-        ProjectSnapshot GetSnapshot(string projectId);
+        /// <summary>Full snapshot (null if none saved yet).</summary>
+        ProjectSnapshot? GetSnapshot(string projectId);
 
         /// <summary>Persist a full snapshot.</summary>
         void SaveSnapshot(ProjectSnapshot snapshot);
