@@ -107,6 +107,35 @@ public class GeometricModelConversionTests
         Assert.Equal(new object?[] { "C1", "end", true }, restored.Args.Take(3));
     }
 
+    /// <summary>
+    /// A stiffener from the node to 2 m out, cut by a plane 0.3 m from the node: the stub at its
+    /// start is cut off, so the part kept is the end.
+    /// </summary>
+    [Fact]
+    public async Task StiffenerCutByAWorkPlaneKeepsThePartBeyondThePlane()
+    {
+        var steel = ModelBuilder.Steel();
+        var node = new Point3D(0, 0, 3);
+        var column = ModelBuilder.Member(1, "C1", ModelBuilder.ISection(steel), new Point3D(0, 0, 0), node);
+        var stiffener = ModelBuilder.Member(2, "S1", ModelBuilder.ISection(steel), node, new Point3D(2, 0, 3));
+        var plane = new WorkPlane { Name = "WP", PlanePoint = new Point3D(0.3, 0, 3), NormalVector = new Vector3D(1, 0, 0) };
+        var cut = new CutByWorkPlane { Name = "CUT1", ModifiedObject = stiffener, CuttingObject = plane };
+        var detected = ColumnConnection(node, column, cut) with
+        {
+            ConnectedMembers = new[]
+            {
+                new DetectedMember { Member = column, Role = ConnectedElementRole.Connected, IsContinuous = false, IsBearing = true },
+                new DetectedMember { Member = stiffener, Role = ConnectedElementRole.Stiffening, IsContinuous = false, IsBearing = false },
+            },
+        };
+
+        var (connection, _) = await ConvertAsync(detected);
+
+        var cutOperation = Assert.Single(connection.Design!.Operations.Select(o => o.Operation).OfType<PrideZa.DataModel.Connection.Operations.CutOperation>());
+        var target = Assert.IsType<PrideZa.DataModel.Connection.Targets.StiffeningMemberTarget>(cutOperation.Member);
+        Assert.Equal(PrideZa.DataModel.Connection.Geometry.ConnectedBy.End, target.RemainingPart);
+    }
+
     /// <summary>A 20 mm plate, 0.2 m square, in the global XY plane from <paramref name="origin"/>, with no material.</summary>
     private static Plate SquarePlate(string name, Point3D origin) => new()
     {

@@ -44,14 +44,14 @@ public class CutByWorkPlaneConverter(
             cutByWorkPlane.ModifiedObject is Member modifMember)
         {
             // Only stiffening members with a Member source get a remaining part resolved from
-            // where the member meets the plane. A null result keeps the target's existing
-            // RemainingPart.
+            // where the member meets the plane: the end opposite the cut-off one remains. A null
+            // result keeps the target's existing RemainingPart.
             var cutOffPart = MemberCutPartResolver.CutOffPart(modifMember, cutByWorkPlane.CuttingObject);
             if (cutOffPart.HasValue)
             {
                 // The target is a record, so "with" produces a modified copy that replaces the
                 // local reference.
-                modifiedMember = stiffeningMember with { RemainingPart = cutOffPart.Value };
+                modifiedMember = stiffeningMember with { RemainingPart = cutOffPart.Value == Connection.Geometry.ConnectedBy.Begin ? Connection.Geometry.ConnectedBy.End : Connection.Geometry.ConnectedBy.Begin };
             }
         }
 
