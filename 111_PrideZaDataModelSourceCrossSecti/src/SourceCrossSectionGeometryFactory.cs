@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using PrideZa.DataModel.CrossSections.Services;
@@ -55,7 +56,9 @@ namespace PrideZa.DataModel.Source.CrossSections.Services
 			}
 			if (singleMaterial?.Shape is PreferredByNameShape preferred)
 			{
-				return Task.FromResult(ShapePlateDecomposer.CreatePlates(preferred.FallbackCrossSection));
+				// The fallback's plates take the same MirrorY and MirrorZ as its regions.
+				return Task.FromResult((IReadOnlyList<CrossSectionPlate>)ShapePlateDecomposer.CreatePlates(preferred.FallbackCrossSection)
+					.Select(plate => plate with { CenterLine = Mirror(plate.CenterLine, preferred.MirrorY, preferred.MirrorZ) }).ToArray());
 			}
 
 			return Task.FromResult((IReadOnlyList<CrossSectionPlate>)Array.Empty<CrossSectionPlate>());
@@ -81,6 +84,23 @@ namespace PrideZa.DataModel.Source.CrossSections.Services
 				preferred.MirrorZ,
 				offsetY: 0,
 				offsetZ: 0);
+
+		/// <summary>
+		/// As for regions, MirrorY negates Y and MirrorZ negates X about the centroid origin.
+		/// </summary>
+		private static PolyLine2D Mirror(PolyLine2D polyLine, bool mirrorY, bool mirrorZ)
+		{
+			Point2D At(Point2D p) => new Point2D(mirrorZ ? -p.X : p.X, mirrorY ? -p.Y : p.Y);
+			var segments = new Segment2D[polyLine.Count];
+			for (int i = 0; i < polyLine.Count; i++)
+			{
+				Segment2D segment = polyLine.GetSegment(i);
+				segments[i] = segment is ArcSegment2D arc
+					? new ArcSegment2D(At(arc.StartPoint), At(arc.IntermedPoint), At(arc.EndPoint))
+					: new LineSegment2D(At(segment.StartPoint), At(segment.EndPoint));
+			}
+			return new PolyLine2D(segments);
+		}
 
 		private static Region2D[] CreateFromComponents(GeneralCrossSection gcss)
 		{

@@ -39,6 +39,23 @@ public class SourceCrossSectionGeometryTests
 	}
 
 	[Fact]
+	public async Task PreferredByName_PlatesTakeItsMirror()
+	{
+		static SteelRolledAngle Angle(bool mirrorY) => new() { Height = 0.1, Width = 0.06, Thickness = 0.01, MirrorY = mirrorY };
+		var mirrored = await Factory.CreatePlates(Section(Angle(true)), CancellationToken.None);
+		var preferred = await Factory.CreatePlates(
+			Section(new PreferredByNameShape { PreferredByName = "L 100x60", FallbackCrossSection = Angle(false), MirrorY = true }),
+			CancellationToken.None);
+
+		// The angle's legs lie off its centroid, so the mirror moves the plates.
+		Assert.Equal(2, mirrored.Count);
+		static IEnumerable<double> Ends(IReadOnlyList<PrideZa.DataModel.CrossSections.Services.CrossSectionPlate> plates) => plates
+			.SelectMany(p => new[] { p.CenterLine.StartPoint.X, p.CenterLine.StartPoint.Y, p.CenterLine.EndPoint.X, p.CenterLine.EndPoint.Y })
+			.Select(v => Math.Round(v, 9));
+		Assert.Equal(Ends(mirrored), Ends(preferred));
+	}
+
+	[Fact]
 	public void PreferredByName_GetsItsFallbacksReferenceOffset()
 	{
 		var plain = SourceAddedMemberReferenceAnchor.CombineWithEccentricity(Section(Tee()), PrideZa.DataModel.Common.Enums.InsertionPoints.Centroid, false, 0.05, 0);

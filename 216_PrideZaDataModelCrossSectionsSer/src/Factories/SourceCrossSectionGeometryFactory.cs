@@ -60,11 +60,12 @@ namespace PrideZa.DataModel.CrossSections.Services.Factories
 				{
 					return Task.FromResult(ShapePlateDecomposer.CreatePlates(shape));
 				}
-				// Plates come from the fallback shape with no MirrorY or MirrorZ applied, unlike
+				// Plates come from the fallback shape with its MirrorY and MirrorZ applied, like
 				// the regions from CreateGeometry.
 				if (singleMat.Shape is PreferredByNameShape preferred)
 				{
-					return Task.FromResult(ShapePlateDecomposer.CreatePlates(preferred.FallbackCrossSection));
+					return Task.FromResult((IReadOnlyList<CrossSectionPlate>)ShapePlateDecomposer.CreatePlates(preferred.FallbackCrossSection)
+						.Select(plate => plate with { CenterLine = Mirror(plate.CenterLine, preferred.MirrorY, preferred.MirrorZ) }).ToArray());
 				}
 			}
 			// General and component cross-sections give no plates, only regions.
@@ -100,6 +101,23 @@ namespace PrideZa.DataModel.CrossSections.Services.Factories
 				}
 			}
 			return array;
+		}
+
+		/// <summary>
+		/// As for regions, MirrorY negates Y and MirrorZ negates X about the centroid origin.
+		/// </summary>
+		private static PolyLine2D Mirror(PolyLine2D polyLine, bool mirrorY, bool mirrorZ)
+		{
+			Point2D At(Point2D p) => new Point2D(mirrorZ ? -p.X : p.X, mirrorY ? -p.Y : p.Y);
+			Segment2D[] segments = new Segment2D[polyLine.Count];
+			for (int i = 0; i < polyLine.Count; i++)
+			{
+				Segment2D segment = polyLine.GetSegment(i);
+				segments[i] = segment is ArcSegment2D arc
+					? new ArcSegment2D(At(arc.StartPoint), At(arc.IntermedPoint), At(arc.EndPoint))
+					: new LineSegment2D(At(segment.StartPoint), At(segment.EndPoint));
+			}
+			return new PolyLine2D(segments);
 		}
 
 		private static Region2D[] CreateFromComponents(GeneralCrossSection gcss)
