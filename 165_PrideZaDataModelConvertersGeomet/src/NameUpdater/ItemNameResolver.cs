@@ -15,15 +15,13 @@ namespace PrideZa.DataModel.Converters.Geometric.NameUpdater
 
         public ItemNameResolver()
         {
-            // One table instance is loaded from the embedded resource and shared by all five
-            // material properties, so a change made through one property is seen through the
-            // others.
-            var materialTable = LoadConversionTable(MaterialNameConversionResource);
-            SteelMaterials = materialTable;
-            ConcreteMaterials = materialTable;
-            BoltGrades = materialTable;
-            WeldingMaterials = materialTable;
-            ReinforcementMaterials = materialTable;
+            // Each of the five material properties gets its own table loaded from the embedded
+            // resource, so a change made through one property is not seen through the others.
+            SteelMaterials = LoadConversionTable(MaterialNameConversionResource);
+            ConcreteMaterials = LoadConversionTable(MaterialNameConversionResource);
+            BoltGrades = LoadConversionTable(MaterialNameConversionResource);
+            WeldingMaterials = LoadConversionTable(MaterialNameConversionResource);
+            ReinforcementMaterials = LoadConversionTable(MaterialNameConversionResource);
 
             // Cross-section names come from a separate resource and table, independent of the
             // material table.
