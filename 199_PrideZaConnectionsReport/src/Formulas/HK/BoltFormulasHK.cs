@@ -168,7 +168,7 @@ namespace PrideZa.Connections.Report.Formulas.HK
             fb.NewPlainHtml(resFormulaProvider.GetString("Where"));
             fb.AddNewExplanation(@"k_{bs} =", ToStr(ctx.BoltHoleBearResRedFactor, ConverterType.Coef), null, resFormulaProvider.GetString("HoleCoeff"));
             fb.AddNewExplanation(@"d =", ToStr(ctx.ConnectorDiameter, ConverterType.ThicknessCB), ThicknessUnitStr, resFormulaProvider.GetString("NomDiamBolt"));
-            fb.AddNewExplanation(@"t_p =", ToStr(ctx.CriticalPlateThickness_Bolt, ConverterType.ThicknessCB), ThicknessUnitStr, resFormulaProvider.GetString("ThConPlate"));
+            fb.AddNewExplanation(@"t_p =", ToStr(ctx.CriticalPlateThickness_ConParts, ConverterType.ThicknessCB), ThicknessUnitStr, resFormulaProvider.GetString("ThConPlate"));
             fb.AddNewExplanation(@"p_{bs} =", ToStr(ctx.CriticalPlateBearingStrength_ConParts, ConverterType.Stress), StressUnitStr, resFormulaProvider.GetString("BearStrengthConParts"));
             fb.AddNewExplanation(@"e =", ToStr(ctx.BoltMinEdgeDist, ConverterType.ThicknessCF), LengthUnitStr, resFormulaProvider.GetString("EdgeDist"));
             fb.AddNewExplanation(@"l_c =", ToStr(ctx.BoltMinInterDist, ConverterType.ThicknessCF), LengthUnitStr, resFormulaProvider.GetString("InterDist"));
