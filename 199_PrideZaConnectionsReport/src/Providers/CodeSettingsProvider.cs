@@ -137,16 +137,16 @@ public class CodeSettingsProvider : ICodeSettingsProvider
 			codeReferenceProvider.GetConcrete(ReferenceConcrete.Reinforcement)));
 
 
-		// The fire factor row is shown only when the project enables the fatigue check type. That
-		// pairing comes from the enum and is kept exactly as written. The set is taken by
-		// reference from the constructor, so its contents at call time decide which rows appear.
-		if (this.analysisCheckTypes.Contains(AnalysisCheckType.FATIGUE))
+		// The fire factor row is shown only when the project enables the fire check type. The set
+		// is taken by reference from the constructor, so its contents at call time decide which
+		// rows appear.
+		if (this.analysisCheckTypes.Contains(AnalysisCheckType.FireResistance))
 		{
 			returnList.Add(new CodeSettingsTableRow(
 			$"{connectionChecksResourceProvider.GetString("SafetyFactor")} {ProtocolHelpers.WriteSubscriptValue("γ", "M,fi")}",
 			ccConverter.Convert(calculationEn.Analysis.CodeFactors.GammaMfi, typeof(string), null, cultureInfo).ToString(),
 			ccUnitSign,
-			codeReferenceProvider.GetSteel(ReferenceSteel.Fatigue)));
+			codeReferenceProvider.GetSteel(ReferenceSteel.PartialSafetyFactorForFire)));
 		}
 
 		// The γMu row appears only when seismic checks are part of the analysis. Without it, the
