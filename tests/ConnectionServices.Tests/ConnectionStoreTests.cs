@@ -141,6 +141,18 @@ public class ConnectionStoreTests : IDisposable
 		Assert.ThrowsAny<Exception>(() => store.GetConnData(id));
 	}
 
+	/// <summary>A new connection point whose typology could not be made is stored without its codes.</summary>
+	[Fact]
+	public void ANewPointWithoutTypologyIsStoredWithoutTypologyCodes()
+	{
+		using IConnectionDataStore store = new StoreFactoryLiteDb().GetStore(dir);
+		store.Store(new Point { Id = 4, Name = "CON4" }, null, null, false);
+
+		ConnectionRecord record = store.GetConnection(4);
+		Assert.Equal("CON4", record.Name);
+		Assert.Null(record.TypologyCodeExtended);
+	}
+
 	[Fact]
 	public void ProjectStoresAreCopiedBetweenTheProjectAndItsTempFolder()
 	{

@@ -333,9 +333,9 @@ namespace PrideZa.ConnectionDataStore
 						Name = connectionPoint.Name,
 						IsIdeaConProject = false,
 						ChangesInSM = false,
-						TypologyCode = typology.TypologyCode,
-						TypologyCode_V2 = typology.TypologyCode_V2,
-						TypologyCodeExtended = ConTypologyExtensions.GetExtendedTypologyCode(typology),
+						TypologyCode = typology?.TypologyCode,
+						TypologyCode_V2 = typology?.TypologyCode_V2,
+						TypologyCodeExtended = typology != null ? ConTypologyExtensions.GetExtendedTypologyCode(typology) : null,
 						RepairRevision = 1
 					};
 					ideaLogger.LogDebug($"Store : a record for connectionPointId = {connectionPoint.Id} doesn't exist. Creating a new one.", (Action<IIdeaAttachmentAppender>)null);
