@@ -1,6 +1,7 @@
 // Stand-in for the GALVENO UI engine's message dialogs: an error, a warning (with its buttons) or an
-// information shown through the dialog service as the message dialog with its kind (caller: 215's
-// validation message dialogs). The dialog window itself is not rebuilt.
+// information shown through the dialog service as the message dialog with its kind; the warning gives
+// back the button the user chose (caller: 215's validation message dialogs). The dialog window itself
+// is not rebuilt.
 using System.Windows;
 using Prism.Services.Dialogs;
 
@@ -21,20 +22,22 @@ namespace GALVENO.UI.Common.Dialogs
 		public static void ShowError(this IDialogService dialogService, string message, string title)
 			=> Show(dialogService, message, title, MessageDialogType.Error, MessageBoxButton.OK);
 
-		public static void ShowWarning(this IDialogService dialogService, string message, string title, MessageBoxButton buttons)
+		public static ButtonResult ShowWarning(this IDialogService dialogService, string message, string title, MessageBoxButton buttons)
 			=> Show(dialogService, message, title, MessageDialogType.Warning, buttons);
 
 		public static void ShowInformation(this IDialogService dialogService, string message, string title)
 			=> Show(dialogService, message, title, MessageDialogType.Information, MessageBoxButton.OK);
 
-		private static void Show(IDialogService dialogService, string message, string title, MessageDialogType type, MessageBoxButton buttons)
+		private static ButtonResult Show(IDialogService dialogService, string message, string title, MessageDialogType type, MessageBoxButton buttons)
 		{
 			var parameters = new DialogParameters();
 			parameters.Add("message", message);
 			parameters.Add("title", title);
 			parameters.Add("type", type);
 			parameters.Add("buttons", buttons);
-			dialogService.ShowDialog(MessageDialogName, parameters, _ => { });
+			ButtonResult result = ButtonResult.None;
+			dialogService.ShowDialog(MessageDialogName, parameters, r => result = r.Result);
+			return result;
 		}
 	}
 }

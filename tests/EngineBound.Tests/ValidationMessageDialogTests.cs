@@ -11,10 +11,14 @@ public class ValidationMessageDialogTests
 	{
 		public List<IDialogParameters> Shown { get; } = new();
 
+		/// <summary>The button the user chooses; None as when the dialog is closed.</summary>
+		public ButtonResult Answer { get; set; }
+
 		public void ShowDialog(string name, IDialogParameters parameters, Action<IDialogResult> callback)
 		{
 			Assert.Equal(MessageDialogExtensions.MessageDialogName, name);
 			this.Shown.Add(parameters);
+			callback(new DialogResult(this.Answer));
 		}
 	}
 
@@ -59,6 +63,17 @@ public class ValidationMessageDialogTests
 		Assert.Equal(MessageDialogType.Warning, dialogs.Shown[0].GetValue<MessageDialogType>("type"));
 		Assert.Equal(MessageBoxButton.OKCancel, dialogs.Shown[0].GetValue<MessageBoxButton>("buttons"));
 		Assert.Equal(MessageDialogType.Information, dialogs.Shown[1].GetValue<MessageDialogType>("type"));
+	}
+
+	[Fact]
+	public void The_export_goes_on_when_the_user_confirms_the_warnings_and_stops_when_he_cancels()
+	{
+		var dialogs = new Dialogs { Answer = ButtonResult.OK };
+		var service = new ValidationMessageDialogService(dialogs);
+
+		Assert.False(service.ShowMessagesForExportDetail([Message("Loads differ.", ValidationMessageType.Warning)]));
+		dialogs.Answer = ButtonResult.Cancel;
+		Assert.True(service.ShowMessagesForExportDetail([Message("Loads differ.", ValidationMessageType.Warning)]));
 	}
 
 	[Fact]

@@ -27,11 +27,10 @@ namespace PrideZa.Services.Detail
 
         public bool ShowMessagesForExportDetail(IEnumerable<DetailValidationMessage> messages)
         {
-            ShowMessages(messages, Resources.ExportDetail);
-            // Info-only messages are shown but do not count, so the result is false when there are
-            // only infos.
-            return messages.Any(
-                m => m.MessageType == ValidationMessageType.Error || m.MessageType == ValidationMessageType.Warning);
+            bool cancelled = ShowMessages(messages, Resources.ExportDetail);
+            // Info-only messages are shown but do not count, and warnings count only when the user
+            // cancels them, so the result is false when there are only infos or confirmed warnings.
+            return cancelled || messages.Any(m => m.MessageType == ValidationMessageType.Error);
         }
 
         public bool ShowMessagesForMergeMembers(IEnumerable<DetailValidationMessage> messages)
@@ -41,13 +40,14 @@ namespace PrideZa.Services.Detail
             return true;
         }
 
-        private void ShowMessages(IEnumerable<DetailValidationMessage> messages, string title)
+        /// <summary>Returns true when the user cancels the OK/Cancel warning.</summary>
+        private bool ShowMessages(IEnumerable<DetailValidationMessage> messages, string title)
         {
             // Null or empty input shows no dialog and only logs.
             if (messages == null || !messages.Any())
             {
                 ideaLogger.LogDebug($"No validation messages to show for '{title}'.");
-                return;
+                return false;
             }
 
             var errors = messages.Where(m => m.MessageType == ValidationMessageType.Error).ToList();
@@ -107,12 +107,13 @@ namespace PrideZa.Services.Detail
             }
             else if (warnings.Any())
             {
-                dialogService.ShowWarning(finalMessage, title, MessageBoxButton.OKCancel);
+                return dialogService.ShowWarning(finalMessage, title, MessageBoxButton.OKCancel) != ButtonResult.OK;
             }
             else
             {
                 dialogService.ShowInformation(finalMessage, title);
             }
+            return false;
         }
     }
 }
