@@ -20,7 +20,7 @@ namespace PrideZa.LibItemsInProjectEditor.DataModelAdapter.Conversion
             return null;
         }
 
-        public CssRefNamed ResolveToNamed(CssRef cssRef)
+        public CssRefNamed? ResolveToNamed(CssRef cssRef)
         {
             // Custom references get no named reference, so only MPRL links appear as a parent in
             // the editor.
@@ -35,7 +35,7 @@ namespace PrideZa.LibItemsInProjectEditor.DataModelAdapter.Conversion
             return Task.FromResult(Resolve(cssRef));
         }
 
-        public Task<CssRefNamed> ResolveToNamedAsync(CssRef cssRef, CancellationToken cancellationToken = default)
+        public Task<CssRefNamed?> ResolveToNamedAsync(CssRef cssRef, CancellationToken cancellationToken = default)
         {
             return Task.FromResult(ResolveToNamed(cssRef));
         }

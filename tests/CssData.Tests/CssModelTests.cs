@@ -14,14 +14,14 @@ public class CssModelTests
     /// </summary>
     private sealed class ListResolver(Dictionary<Guid, string> userSections) : ICssRefResolver
     {
-        public CssRefNamed ResolveToNamed(CssRef cssRef) => cssRef switch
+        public CssRefNamed? ResolveToNamed(CssRef cssRef) => cssRef switch
         {
             CssRef.Mprl m => new CssRefNamed(m),
             CssRef.Custom c when userSections.TryGetValue(c.Id, out var name) => new CssRefNamed(name, c),
-            _ => null!,
+            _ => null,
         };
 
-        public Task<CssRefNamed> ResolveToNamedAsync(CssRef cssRef, CancellationToken cancellationToken = default) => Task.FromResult(ResolveToNamed(cssRef));
+        public Task<CssRefNamed?> ResolveToNamedAsync(CssRef cssRef, CancellationToken cancellationToken = default) => Task.FromResult(ResolveToNamed(cssRef));
         public CssRefResult? Resolve(CssRef cssRef) => throw new NotSupportedException();
         public Task<CssRefResult?> ResolveAsync(CssRef cssRef, CancellationToken cancellationToken = default) => throw new NotSupportedException();
     }

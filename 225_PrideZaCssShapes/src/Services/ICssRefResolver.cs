@@ -9,12 +9,11 @@ namespace PrideZa.CssShapes.Services
     public interface ICssRefResolver
     {
         /// <summary>
-        /// Returns null when the reference cannot be resolved; the named variants have no nullable
-        /// return.
+        /// Returns null when the reference cannot be resolved; so do the named variants.
         /// </summary>
         CssRefResult? Resolve(CssRef cssRef);
         Task<CssRefResult?> ResolveAsync(CssRef cssRef, CancellationToken cancellationToken = default);
-        CssRefNamed ResolveToNamed(CssRef cssRef);
-        Task<CssRefNamed> ResolveToNamedAsync(CssRef cssRef, CancellationToken cancellationToken = default);
+        CssRefNamed? ResolveToNamed(CssRef cssRef);
+        Task<CssRefNamed?> ResolveToNamedAsync(CssRef cssRef, CancellationToken cancellationToken = default);
     }
 }
