@@ -319,6 +319,34 @@ public class ConnectionRoundTripTests
 		Assert.Equal(0.08, ring.Radii.Values.Single().Single().Value, 9);
 	}
 
+	/// <summary>
+	/// A connecting plate writes its orthogonal bolt grid, which it hands on with the grid's
+	/// symmetry origin.
+	/// </summary>
+	[Fact]
+	public void ToLegacy_ConnectingPlate_WritesItsOrthogonalBoltGrid()
+	{
+		var library = new LibraryDataMock();
+		Connection connection = PlateBoltsWeldConnection(library);
+		var plate = ((StiffeningPlateOperation)connection.Operations[0]).PlateData;
+		var weld = ((WeldOperation)connection.Operations[2]).Weld;
+		var connectingPlate = new ConnectingPlateOperation
+		{
+			Name = "CP1",
+			IsActive = true,
+			Member = new MemberTarget { Member = connection.Members[1] },
+			ConnectedTo = PrideZa.DataModel.Connection.Operations.ConnectedToType.Plate,
+			TongueType = PrideZa.DataModel.Connection.Operations.TongueType.Plate, GussetPlate = plate, TonguePlate = plate, CapPlateOffset = SideOffsets.Uniform(0.01),
+			GussetPlateWeld = weld, CapPlateWeld = weld, TonguePlateWeld = weld, TongueWeld = weld,
+			BoltGrid = ((BoltGridOperation)connection.Operations[1]).BoltGrid!,
+		};
+
+		ConnData data = ToLegacy(library, connection with { Operations = EntityList.CreateRange<Operation>([connectingPlate]) });
+
+		var rows = data.OpCommands.Values.Single().Data.ReadObject<SyneLin.OpenModel.Parameters.NumberGroups>((int)ConnectorsSubLibCmd3.myID.RowsTop);
+		Assert.Equal([0.05, 0.1], rows.Single().Select(v => v.Value));
+	}
+
 	[Fact]
 	public void ToLegacy_MemberAlreadyInTheIdMap_Throws()
 	{

@@ -90,7 +90,8 @@ namespace PrideZa.DataModel.Converters.Connection.DataModel;
     }
 
     /// <summary>
-    /// Top corners map to Top; bottom corners and Plane to X; Radius to Y.
+    /// Top corners map to Top; bottom corners, Bottom, Plane and the symmetry and reference
+    /// origins to X; Radius to Y.
     /// </summary>
     private static PositionRelatedTo ConvertRelatedTo(
       OriginDimensions originDimensions)
@@ -103,6 +104,9 @@ namespace PrideZa.DataModel.Converters.Connection.DataModel;
         case OriginDimensions.BottomLeft:
         case OriginDimensions.BottomRight:
         case OriginDimensions.Plane:
+        case OriginDimensions.Bottom:
+        case OriginDimensions.BoltGridSymmetry:
+        case OriginDimensions.Reference:
           return PositionRelatedTo.X;
         case OriginDimensions.Radius:
           return PositionRelatedTo.Y;
