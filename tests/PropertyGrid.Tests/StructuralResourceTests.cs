@@ -1,4 +1,5 @@
 using CI.DataModel;
+using GALVENO.StructModel.Libraries.Material;
 using PrideZa.PropertyGrid.Common;
 using PrideZa.PropertyGrid.Core;
 using PrideZa.PropertyGrid.Creator;
@@ -8,9 +9,9 @@ using PGD = PropertyGrid.DescriptionTemplates;
 namespace PropertyGrid.Tests;
 
 /// <summary>
-/// 233's structural-model resources built into a grid. Its material and section panels give their
-/// rows units through 074's UnitParameters, which needs WPF at run time, so the row here is the
-/// unit-free one that every model item gets.
+/// 233's structural-model resources built into a grid: the row that every model item gets, and the
+/// physical properties of a material (FillMaterial's scan for the other material resources loads
+/// WPF types, so its material resource is added alone).
 /// </summary>
 public class StructuralResourceTests
 {
@@ -42,5 +43,18 @@ public class StructuralResourceTests
 		Assert.Equal("text_Name", row.Parameters.Get(PropertyParameter.AutomationId, ""));
 		Assert.Equal(typeof(string), grid.Describe(name).PresentedValueType);
 		Assert.Equal(Group.NoGroup, grid.Describe(name).Group);
+	}
+
+	[Fact]
+	public void Shear_modulus_of_a_material_that_is_no_default_stays_read_only()
+	{
+		var creator = new PropertyGridCreator { SynchronizationContext = new InlineSynchronizationContext() };
+		// As FillMaterial adds it.
+		creator.Add(new PrideZa.PropertyGrid.UI.StructuralModel.Material.MaterialResource());
+		var grid = (PropertyGridService)creator.Create();
+		grid.SetObjects(new MaterialGeneral { Name = "S235", E = 210e9, G = 81e9 });
+
+		Assert.False(grid.Store.State.Properties[grid.Find("E")].Parameters.Get(PropertyParameter.IsReadOnly, true));
+		Assert.True(grid.Store.State.Properties[grid.Find("G")].Parameters.Get(PropertyParameter.IsReadOnly, false));
 	}
 }

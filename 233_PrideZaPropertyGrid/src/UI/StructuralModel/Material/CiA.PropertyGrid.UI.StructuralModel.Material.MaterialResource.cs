@@ -29,6 +29,11 @@ namespace PrideZa.PropertyGrid.UI.StructuralModel.Material
 			"material_physicalproperties";
 
 		/// <summary>
+		/// The shear modulus row, declared read-only; null unless the mode is Full.
+		/// </summary>
+		private Property shearModulus;
+
+		/// <summary>
 		/// Without an argument the full set of physical properties is shown.
 		/// </summary>
 		public MaterialResource() : this(MaterialPhysicalPropertiesMode.Full) { }
@@ -77,12 +82,13 @@ namespace PrideZa.PropertyGrid.UI.StructuralModel.Material
 					.ShouldBeInRange(0, 0.5, _ =>SyneLin.WsLibCssService.Properties.Resources.PoissonValidation, lowerBoundaryIsExclusive:false, upperBoundaryIsExclusive:false);
 
 				// Shown but never edited here, since it is marked read-only.
-				builder.AddProperty(x => x.G, "")
+				shearModulus = builder.AddProperty(x => x.G, "")
 					.WithName("G")
 					.WithGroup(physicalPropertiesExpander)
 					.WithTooltip(() =>Localization.MaterialBaseDescription_ExpShearModulusG_Shear_modulus)
 					.WithUnit(PGUnitType.Stress)
-					.AsReadOnly();
+					.AsReadOnly()
+					.GetProperty();
 
 				builder.AddProperty(x => x.ThermalExpansion, "")
 					.WithName("α")
@@ -139,11 +145,11 @@ namespace PrideZa.PropertyGrid.UI.StructuralModel.Material
 			else
 			{
 				// Rows with conditional editability are skipped so their own rules keep deciding
-				// whether they are read-only; every other row is unlocked again after a
-				// non-default material is selected.
+				// whether they are read-only, and the shear modulus stays read-only as declared;
+				// every other row is unlocked again after a non-default material is selected.
 				foreach (var property in context.Properties)
 				{
-					if (!HasConditionalEditability(property.Value.Parameters))
+					if (!HasConditionalEditability(property.Value.Parameters) && property.Key != shearModulus)
 					{
 						output.Modify(
 							property.Key,
