@@ -115,6 +115,20 @@ public class NewItemWizardTests
         Directory.Delete(folder, true);
     }
 
+    /// <summary>An item of a company set is offered too, after the IDEA set's items.</summary>
+    [Fact]
+    public async Task TheWizardOffersAnItemOfACompanySetAfterTheIdeaSetsItems()
+    {
+        using var userSettings = new UserSettingsDirectory();
+        var company = Data.Set(Guid.NewGuid(), "Company", ConDesignSetType.Company);
+        var (wizard, _, errors, folder) = await ColumnAndBeamWizardAsync(new PropertyGridCreator().Create(), () => { }, company);
+
+        var offered = wizard.DesignItems.CollectionView.Cast<IConnectionDesignItemViewModel>().ToList();
+        Assert.Equal(new[] { "EN end plate", "EN fin plate", "US end plate", "Company end plate" }, offered.Select(item => item.Name));
+        Assert.Empty(errors);
+        Directory.Delete(folder, true);
+    }
+
     private static ComboboxPropertyValue<object, string> Editions(Rows rows, string name)
     {
         var row = rows.Row<ComboboxPropertyValue<object, string>>(name).State;
@@ -124,19 +138,27 @@ public class NewItemWizardTests
 
     /// <summary>
     /// The wizard built by its factory on a grid, loaded as 018's screen loads it, with the column and beam geometry
-    /// picked; its items: an American and three EN items of the IDEA set.
+    /// picked; its items: an American and three EN items of the IDEA set, and an EN item of the other set if given.
     /// </summary>
-    private static async Task<(INewItemWizardViewModel, AddedConnections, Errors, string)> ColumnAndBeamWizardAsync(IPropertyGrid grid, Action onFinished)
+    private static async Task<(INewItemWizardViewModel, AddedConnections, Errors, string)> ColumnAndBeamWizardAsync(IPropertyGrid grid, Action onFinished, ConDesignSet otherSet = null)
     {
         GeometriesWhereThePathManagerLooks();
-        var items = new[]
+        var items = new List<ConDesignItem>
         {
             Item("US end plate", "American", true, FormCode.I),
             Item("EN fin plate", "ECEN", false, FormCode.I),
             Item("EN end plate", "ECEN", true, FormCode.I),
             Item("EN splice", "ECEN", true, FormCode.I, FormCode.I),
         };
-        string folder = Data.IdeaSetFolder(new[] { Data.Set(Data.IdeaSetId, "IDEA", ConDesignSetType.Idea) }, items);
+        var sets = new List<ConDesignSet> { Data.Set(Data.IdeaSetId, "IDEA", ConDesignSetType.Idea) };
+        if (otherSet != null)
+        {
+            sets.Add(otherSet);
+            items.Add(Item(otherSet.Name + " end plate", "ECEN", true, FormCode.I));
+            items[^1].ConDesignSetId = otherSet.Id;
+        }
+
+        string folder = Data.IdeaSetFolder(sets, items);
         var repository = ConDesignRepositoryFactory.CreateLocalRepository(folder, Path.Combine(folder, "cache"), null);
         var settings = new SharedSettingsServiceProvider(new ServiceCollection().AddSteelProjectSettings().AddGeneralSettingsForApi().BuildServiceProvider());
         var metadata = new IdeaSetMetadataSource(folder, "IdeaSetMetadata.json");

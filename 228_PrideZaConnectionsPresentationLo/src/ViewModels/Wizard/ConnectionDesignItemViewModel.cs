@@ -66,7 +66,8 @@ namespace PrideZa.Connections.PresentationLogic.ViewModels.Wizard
 		/// <summary>
 		/// Custom sets sort first (1), then Default (2), All (3) and Common (4); a new set type
 		/// throws until added here. 167's ConDesignSetType holds the common set as Idea (the built-in
-		/// one) and the custom as Private; it has no Default or All set type.
+		/// one) and the custom as Private, with the company's custom sets as Company; it has no
+		/// Default or All set type.
 		/// </summary>
 		public int SortPriorityByDesignSet
 		{
@@ -76,6 +77,7 @@ namespace PrideZa.Connections.PresentationLogic.ViewModels.Wizard
 				{
 					ConDesignSetType.Idea => 4,
 					ConDesignSetType.Private => 1,
+					ConDesignSetType.Company => 1,
 					_ => throw new ArgumentOutOfRangeException(nameof(setType), $"Unexpected value: {setType}")
 				};
 			}
