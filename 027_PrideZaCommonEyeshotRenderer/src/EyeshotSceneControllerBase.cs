@@ -99,8 +99,8 @@ public abstract class EyeshotSceneControllerBase<T> : EyeshotBase<T>
         // Release the ViewModel's pin from the outgoing Model3DGroup before disposing its GeometryModel3Ds.
         await RendererManager.SetViewModel(null);
         await DisposeManagersAsync();
-        // Dispose the old control before creating a new one.
-        _model.Dispose();
+        // Detach the old control's device-lost handler, then dispose it and its entities before creating a new one.
+        DisposeSceneControl();
         // The new instance has none of the event subscriptions or settings of the old one. Those
         // are applied only by the initialization methods.
         _model = new IdeaDesign(_logger);
