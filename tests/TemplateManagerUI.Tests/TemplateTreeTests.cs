@@ -74,4 +74,15 @@ public class TemplateTreeTests : IDisposable
         Assert.Equal("Base plate", manifest.Name);
         Assert.True(vm.IsModified);
     }
+
+    [Fact]
+    public void A_manifest_that_cannot_be_read_is_reported_with_its_file_name()
+    {
+        string path = Path.Combine(root, "Broken.contemp.manifest");
+        File.WriteAllText(path, "not a manifest");
+        var vm = new TemplateVM(path, Guid.NewGuid(), root);
+
+        var error = Assert.Throws<InvalidDataException>(() => vm.Name);
+        Assert.Contains(path, error.Message);
+    }
 }

@@ -35,8 +35,8 @@ namespace SyneLin.TemplateFileManagerUI.VM
         }
 
         /// <summary>
-        /// Defers reading the manifest until Model is first read; if that read fails, Model stays
-        /// null and the next access tries again.
+        /// Defers reading the manifest until Model is first read; if that read fails, Model throws,
+        /// naming the file, and the next access tries again.
         /// </summary>
         public TemplateVM(string manifestFileName, Guid id, string rootFolder)
         {
@@ -183,7 +183,7 @@ namespace SyneLin.TemplateFileManagerUI.VM
         {
             XmlSerializer ser = new XmlSerializer(typeof(TemplateFileManifest));
             // The file stays open until the using block ends; an exception while opening
-            // propagates to the caller.
+            // propagates to the caller, and a file that cannot be read throws naming it.
             using (System.IO.Stream st = new System.IO.FileStream(manifestFN, System.IO.FileMode.Open))
             {
                 try
@@ -191,11 +191,12 @@ namespace SyneLin.TemplateFileManagerUI.VM
                     model = ser.Deserialize(st) as TemplateFileManifest;
                     manifestLoaded = true;
                 }
-                catch
+                catch (Exception ex)
                 {
                     st.Close();
                     model = null;
                     manifestLoaded = false;
+                    throw new InvalidDataException("Error during opening of manifest file: " + manifestFN, ex);
                 }
             }
         }
