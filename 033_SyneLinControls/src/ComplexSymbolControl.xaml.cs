@@ -157,6 +157,9 @@ namespace SyneLin.Controls
                 return;
             }
 
+            // The previous unit's superscript is cleared; only a trailing digit below sets it again.
+            UnitSuperscriptTextBlock.Text = string.Empty;
+
             // A value containing "e-" is shown whole.
             if (value.Contains("e-"))
             {
