@@ -5,6 +5,7 @@ using PrideZa.PropertyGrid.Presentation.Properties;
 using PrideZa.PropertyGrid.Toolkit.Units;
 using PrideZa.PropertyGrid.Types;
 using PrideZa.PropertyGrid.UI;
+using PrideZa.PropertyGrid.UI.BuildingBlocks;
 using PrideZa.PropertyGrid.UI.Controls.ViewModels;
 using PrideZa.PropertyGrid.UI.Layout;
 using PrideZa.PropertyGrid.UI.TypographyParsing;
@@ -79,6 +80,44 @@ public class PropertyGridUITests
 			// Whole numbers take an exponent but no fraction.
 			Assert.Equal(1000, NumberControlInnerViewModelBase<int>.GetValue("1e3").Match(Right: _ => -1, Left: v => v));
 			Assert.True(NumberControlInnerViewModelBase<int>.GetValue("15e-1").IsRight);
+		}
+		finally
+		{
+			CultureInfo.CurrentCulture = culture;
+		}
+	}
+
+	private sealed class UnitSteps : IPGNumberStepsProvider<double>
+	{
+		public bool TryGetNextValue(double value, out double result, bool isLarge)
+		{
+			result = value + 1;
+			return true;
+		}
+
+		public bool TryGetPreviousValue(double value, out double result, bool isLarge)
+		{
+			result = value - 1;
+			return true;
+		}
+	}
+
+	[Fact]
+	public void Stepping_mixed_values_down_starts_from_the_smallest_so_every_value_decreases()
+	{
+		var culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+		try
+		{
+			var editor = new NumberControlInnerViewModelWSteps<double>(new UnitSteps());
+			var written = new List<double>();
+			editor.ValueSet += (value, _, _) => written.Add(value);
+			editor.OnStateChanged(State(PropertyParameters.Empty.Set(PropertyParameter.EnablePropertySteps, true), 5.0));
+			editor.OnStateChanged(State(PropertyParameters.Empty, 2.0, 5.0, 9.0));
+
+			editor.ApplyStepCommand.Execute(new NumberStepRequestEventArgs(StepsAction.Decrease, false));
+
+			Assert.Equal([1.0], written);
 		}
 		finally
 		{

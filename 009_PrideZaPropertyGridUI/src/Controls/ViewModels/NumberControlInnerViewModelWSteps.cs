@@ -203,9 +203,9 @@ namespace PrideZa.PropertyGrid.UI.Controls.ViewModels
 			}
 			case PrideZa.PropertyGrid.UI.BuildingBlocks.StepsAction.Decrease:
 			{
-				// Stepping down from mixed values starts at their maximum, matching the increase
-				// case.
-				T2 initialValue2 = (base._isMixedValues && _mixedMaxValue.HasValue) ? _mixedMaxValue.Value : base.PreviewValue;
+				// Stepping down from mixed values starts at their minimum, so every selected value
+				// ends up at one shared result, as in the increase case.
+				T2 initialValue2 = (base._isMixedValues && _mixedMinValue.HasValue) ? _mixedMinValue.Value : base.PreviewValue;
 				if (!DecreaseEnabled)
 				{
 					break;
