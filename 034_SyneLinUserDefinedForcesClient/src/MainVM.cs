@@ -391,8 +391,7 @@ namespace SyneLin.UserDefinedForces.Client
     }
 
     /// <summary>
-    /// This assumes the new load case has at least one force entry. If its list is empty,
-    /// ActualItem may be empty too, and reading MemberID from it would fail.
+    /// A new load case with no force entries keeps the current member.
     /// </summary>
     private void loadCases_OnChangedActualId(IDiWrapperCollection arg1, int arg2, int arg3)
     {
@@ -401,9 +400,8 @@ namespace SyneLin.UserDefinedForces.Client
       if (fdata != null)
       {
         ActualLoadCase.InternalForces.ActualItem = fdata;
+        ActualMember = ActualLoadCase.InternalForces.ActualItem.MemberID;
       }
-
-      ActualMember = ActualLoadCase.InternalForces.ActualItem.MemberID;
     }
 
     public LoadCaseDataVM ActualLoadCase

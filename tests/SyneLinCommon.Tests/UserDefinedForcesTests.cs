@@ -66,6 +66,18 @@ public class UserDefinedForcesTests
 		Assert.Equal("RedrawUserForces;LoadCase;2;Member1D;7;Component;DisplayForces", commands.Last());
 	}
 
+	[Fact]
+	public void SelectedLoadCaseWithoutForcesIsDrawnOnTheCurrentMember()
+	{
+		var vm = Start(Case(1, (3, 0)), Case(2));
+		vm.OnIdle();
+
+		vm.LoadCases.ActualId = 2;
+		vm.OnIdle();
+
+		Assert.Equal("RedrawUserForces;LoadCase;2;Member1D;3;Component;DisplayForces", commands.Last());
+	}
+
 	[Theory]
 	[InlineData(new[] { 3, 3, 5 }, new[] { 0.0, 2.0, 0.0 }, false, false)]
 	[InlineData(new[] { 3, 3 }, new[] { 2.0, 1.0 }, false, true)]
