@@ -1,8 +1,11 @@
 using System.Net;
 using System.Net.Sockets;
 using GALVENO.StructModel.Structure;
+using GALVENO.UI.Common.Events;
 using PrideZa;
 using PrideZa.AppAutomation;
+using PrideZa.Communication;
+using PrideZa.Mvvm.Messenger;
 using PrideZa.Plugin.Utilities;
 using SyneLin;
 
@@ -56,6 +59,20 @@ public class ModuleRulesTests
 		{
 			taken.Stop();
 		}
+	}
+
+	[Fact]
+	public void EventAggregatorWrapperBuiltByAContainerPublishesTheErrorNotice()
+	{
+		var aggregator = new EventAggregator();
+		StatusMessage? shown = null;
+		aggregator.GetEvent<StatusMessageEvent>().Subscribe(m => shown = m, true);
+
+		// A container builds it through its public constructor.
+		var wrapper = (IEventAggregatorWrapper)Activator.CreateInstance(typeof(EventAggregatorWrapper), aggregator)!;
+		wrapper.GetAndPublish();
+
+		Assert.Equal(("Automation error", 5), (shown?.Text, shown?.Seconds));
 	}
 
 	private sealed class MemberModule : MemberModuleGRPC

@@ -9,7 +9,7 @@ namespace PrideZa.Communication
 	{
 		private readonly IEventAggregator eventAggregator;
 
-		private EventAggregatorWrapper(IEventAggregator eventAggregator)
+		public EventAggregatorWrapper(IEventAggregator eventAggregator)
 		{
 			this.eventAggregator = eventAggregator;
 		}
