@@ -291,7 +291,7 @@ public class CheckBolts : IReportSection
 
         stringBuilder.Append(ProtocolHelpers.WriteChapterHeader(headerLevel: 4, chapterHeader, typeOfChecks));
 
-        // Formulas are generated as plain text and appended straight into the HTML section.
+        // The bolt formulas generator writes the formulas, appended straight into the HTML section.
         FormulasGenerator? formulasGenerator = _codeObjFactory.GetFormulasGenerator(ConnOutputType.Bolt);
 
         stringBuilder.Append(formulasGenerator.GetFormulas(result));
