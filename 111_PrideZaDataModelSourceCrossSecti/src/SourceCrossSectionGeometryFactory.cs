@@ -86,20 +86,12 @@ namespace PrideZa.DataModel.Source.CrossSections.Services
 				offsetZ: 0);
 
 		/// <summary>
-		/// As for regions, MirrorY negates Y and MirrorZ negates X about the centroid origin.
+		/// As CreateGeometry does to the regions: MirrorY, then MirrorZ.
 		/// </summary>
 		private static PolyLine2D Mirror(PolyLine2D polyLine, bool mirrorY, bool mirrorZ)
 		{
-			Point2D At(Point2D p) => new Point2D(mirrorZ ? -p.X : p.X, mirrorY ? -p.Y : p.Y);
-			var segments = new Segment2D[polyLine.Count];
-			for (int i = 0; i < polyLine.Count; i++)
-			{
-				Segment2D segment = polyLine.GetSegment(i);
-				segments[i] = segment is ArcSegment2D arc
-					? new ArcSegment2D(At(arc.StartPoint), At(arc.IntermedPoint), At(arc.EndPoint))
-					: new LineSegment2D(At(segment.StartPoint), At(segment.EndPoint));
-			}
-			return new PolyLine2D(segments);
+			if (mirrorY) polyLine = ShapeGeometryConverter.MirrorPolyLineY(polyLine);
+			return mirrorZ ? ShapeGeometryConverter.MirrorPolyLineZ(polyLine) : polyLine;
 		}
 
 		private static Region2D[] CreateFromComponents(GeneralCrossSection gcss)

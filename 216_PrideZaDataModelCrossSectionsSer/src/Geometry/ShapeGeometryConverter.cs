@@ -1157,7 +1157,7 @@ namespace PrideZa.DataModel.CrossSections.Services.Geometry
 		/// Negates Y. The segment order is kept, so the winding direction of the result is
 		/// reversed.
 		/// </summary>
-		private static PolyLine2D MirrorPolyLineY(PolyLine2D polyLine)
+		internal static PolyLine2D MirrorPolyLineY(PolyLine2D polyLine)
 		{
 			Segment2D[] segments=new Segment2D[polyLine.Count];
 			for(int i=0; i<polyLine.Count; i++)
@@ -1230,7 +1230,7 @@ namespace PrideZa.DataModel.CrossSections.Services.Geometry
 		/// Negates X, which mirrors across the vertical axis. The winding is reversed as with
 		/// MirrorPolyLineY.
 		/// </summary>
-		private static PolyLine2D MirrorPolyLineZ(PolyLine2D polyLine)
+		internal static PolyLine2D MirrorPolyLineZ(PolyLine2D polyLine)
 		{
 			Segment2D[] segments=new Segment2D[polyLine.Count];
 			for(int i=0; i<polyLine.Count; i++)
