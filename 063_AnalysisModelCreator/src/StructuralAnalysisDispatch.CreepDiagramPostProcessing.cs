@@ -57,7 +57,7 @@ namespace AnalysisModelCreator
                     {
                         if (materialReinforcement.DiagramType == GALVENO.StructModel.Libraries.Material.ReinfDiagramType.Custom)
                         {
-                            var diagram = materialReinforcement.UserDiagram;
+                            diagramPointsRf = materialReinforcement.UserDiagram;
                         }
                         else
                         {
