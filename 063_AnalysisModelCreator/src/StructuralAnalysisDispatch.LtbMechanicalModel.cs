@@ -208,7 +208,9 @@ namespace AnalysisModelCreator
                 if (!mapNlaPhysicalType.TryGetValue(key, out var physicalType))
                 {
                     IDictionary<int, ShrinkageCalculationData> shrinkageData = new Dictionary<int, ShrinkageCalculationData>();
-                    if (addShrinkage)
+                    // The relative humidity comes from EC2 member data; a member with member data
+                    // of another kind (e.g. SIA) has none to read, so it gets no shrinkage.
+                    if (addShrinkage && concMemberData is IConcreteMemberDataEc2 concMemberDataEc2)
                     {
                         // Drying starts at 0 unless an EC or SIA setup provides an end of curing.
                         double ageAtBeginningOfDrying = 0;
@@ -253,7 +255,7 @@ namespace AnalysisModelCreator
                                 // situation, at the member's relative humidity.
                                 ret.t = ltbDesignSituation.Age; // Age at beginning of loading Batch
                                 ret.ts = ageAtBeginningOfDrying; // Age at end of curring
-                                ret.rh = (concMemberData as IConcreteMemberDataEc2).RelativeHumidity;
+                                ret.rh = concMemberDataEc2.RelativeHumidity;
                                 ret.Value = shrinkageCalc.CalculateShrinkageCoefficient(ret.t, ret.ts, ret.rh, false, false, null);
                                 shrinkageData.Add(id, ret);
                             }
