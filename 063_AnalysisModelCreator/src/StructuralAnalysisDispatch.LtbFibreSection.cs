@@ -474,6 +474,10 @@ namespace AnalysisModelCreator
                 comp.Components.Add(physical1DComp);
             }
 
+            // The bars are counted before the deduction below removes each bar that lies inside
+            // a concrete fibre.
+            anyReinforcement = reinfComponentsLocal.Count != 0;
+
             // decrease area of concrete
             foreach (Physical1DComp component in structuralComponentsLocal)
             {
@@ -624,11 +628,6 @@ namespace AnalysisModelCreator
                     break;
                 }
             }
-
-            // Bars that lay inside some concrete fibre have been removed above. This is therefore
-            // true only when at least one bar lies in no concrete fibre. With no cross-section
-            // mesh, every bar remains.
-            anyReinforcement = reinfComponentsLocal.Count != 0;
 
             // get all components with small area or empty area
             while (true)
