@@ -193,14 +193,14 @@ namespace AnalysisModelCreator
 						if(!IsInside(loadOnLine, position1))
 						{
 							var r = (loadOnLine.RelativeBeginPosition - position1) / (position2 - position1);
-							impulse2 = loadOnLine.GetImpulseOnPosition(loadOnLine.RelativeBeginPosition);
+							impulse1 = loadOnLine.GetImpulseOnPosition(loadOnLine.RelativeBeginPosition);
 							l1 = length * r;
 						}
 
 						if(!IsInside(loadOnLine, position2))
 						{
 							var r = (loadOnLine.RelativeEndPosition - position1) / (position2 - position1);
-							impulse1 = loadOnLine.GetImpulseOnPosition(loadOnLine.RelativeEndPosition);
+							impulse2 = loadOnLine.GetImpulseOnPosition(loadOnLine.RelativeEndPosition);
 							l2 = length * r;
 						}
 

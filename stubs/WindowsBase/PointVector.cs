@@ -1,6 +1,7 @@
 // Stand-in for WPF's System.Windows.Point, Vector and Rect (WindowsBase) on Linux: the point and vector
 // arithmetic and the union of a rectangle with a point, as 215's wall creator works its 2D outlines
-// through the CI stand-in's geometry.
+// through the CI stand-in's geometry; the sum and difference of vectors, as 063's LTB line loads weight
+// their eccentricities.
 namespace System.Windows;
 
 public partial struct Point
@@ -12,6 +13,10 @@ public partial struct Point
 
 public partial struct Vector
 {
+    public static Vector operator +(Vector a, Vector b) => new Vector(a.X + b.X, a.Y + b.Y);
+
+    public static Vector operator -(Vector a, Vector b) => new Vector(a.X - b.X, a.Y - b.Y);
+
     public static Vector operator *(Vector v, double f) => new Vector(v.X * f, v.Y * f);
 
     public static Vector operator /(Vector v, double f) => new Vector(v.X / f, v.Y / f);

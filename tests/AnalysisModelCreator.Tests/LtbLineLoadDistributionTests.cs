@@ -1,0 +1,42 @@
+using System.Reflection;
+using AnalysisModelCreator.Ltb;
+using CI.Geometry3D;
+using GALVENO.StructModel.Loading;
+using GALVENO.StructModel.Structure;
+
+namespace AnalysisModelCreator.Tests;
+
+/// <summary>
+/// The lateral torsional buckling model lumps a line load on a beam into the beam's axis nodes,
+/// segment by segment, by the lever rule.
+/// </summary>
+public class LtbLineLoadDistributionTests
+{
+	/// <summary>
+	/// A load from 10 at x = 1 rising to 30 at x = 3 on a beam from x = 0 to 4 with axis nodes at 0,
+	/// 2 and 4 starts and ends inside a segment: the node at 0 takes 10/3 (the part from 10 to 20 on
+	/// 1..2) and the node at 4 takes 20/3 (the part from 20 to 30 on 2..3), 40 in all.
+	/// </summary>
+	[Fact]
+	public void LoadStartingAndEndingInsideSegmentsKeepsItsIntensitiesAtItsEnds()
+	{
+		var shares = LineLoadShares(new LoadOnLine { RelativeBeginPosition = 0.25, RelativeEndPosition = 0.75, Bimp = new LoadImpulse(0, 0, 10), Eimp = new LoadImpulse(0, 0, 30) }, 0, 2, 4);
+
+		Assert.Equal(10.0 / 3.0, shares[1], 9);
+		Assert.Equal(20.0 / 3.0, shares[3], 9);
+		Assert.Equal(40.0, shares.Values.Sum(), 9);
+	}
+
+	/// <summary>The Z forces given to the axis nodes (ids 1, 2, ... at the given x) for a load on the beam from 0 to the last x.</summary>
+	private static Dictionary<int, double> LineLoadShares(LoadOnLine load, params double[] axisX)
+	{
+		var points = axisX.Select(x => (IPoint3D)new Point3D(x, 0, 0)).ToList();
+		load.GeometryPolyLine = new PolyLine3D(new ISegment3D[] { new LineSegment3D(points[0], points[^1]) });
+		var mapAxisPoint = points.ToDictionary(p => p, p => new AxisPosition { Position = p, RelPosition = p.X / axisX[^1], LeftLcs = new CoordSystemByVector(), RightLcs = new CoordSystemByVector() });
+		var mapNodes = points.Select((p, i) => (p, i)).ToDictionary(it => it.p, it => it.i + 1);
+		var weights = (IDictionary<int, IList<Tuple<LoadImpulse, Vector3D>>>)typeof(StructuralAnalysisDispatch)
+			.GetMethod("CalculateLineLoadWeight", BindingFlags.Static | BindingFlags.NonPublic)!
+			.Invoke(null, new object[] { load, new List<IMember1D>(), mapAxisPoint, mapNodes })!;
+		return weights.ToDictionary(w => w.Key, w => w.Value.Sum(it => it.Item1.Z));
+	}
+}
