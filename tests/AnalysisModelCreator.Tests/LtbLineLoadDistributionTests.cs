@@ -27,6 +27,19 @@ public class LtbLineLoadDistributionTests
 		Assert.Equal(40.0, shares.Values.Sum(), 9);
 	}
 
+	/// <summary>
+	/// A load rising from 0 to 30 over a segment 2 long: the rise of 30 acts at two thirds of it, so
+	/// the start node takes 10 and the end node 20.
+	/// </summary>
+	[Fact]
+	public void RisingLoadOnASegmentLongerThanOneGivesItsWholeResultant()
+	{
+		var shares = LineLoadShares(new LoadOnLine { Bimp = new LoadImpulse(0, 0, 0), Eimp = new LoadImpulse(0, 0, 30) }, 0, 2);
+
+		Assert.Equal(10.0, shares[1], 9);
+		Assert.Equal(20.0, shares[2], 9);
+	}
+
 	/// <summary>The Z forces given to the axis nodes (ids 1, 2, ... at the given x) for a load on the beam from 0 to the last x.</summary>
 	private static Dictionary<int, double> LineLoadShares(LoadOnLine load, params double[] axisX)
 	{
