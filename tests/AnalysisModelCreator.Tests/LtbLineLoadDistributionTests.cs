@@ -40,16 +40,32 @@ public class LtbLineLoadDistributionTests
 		Assert.Equal(20.0, shares[2], 9);
 	}
 
+	/// <summary>
+	/// A uniform load 0.1 above the axis on a segment 4 long: each node takes the load at that same
+	/// offset, as a point load would be.
+	/// </summary>
+	[Fact]
+	public void UniformLoadOnALongSegmentKeepsItsEccentricity()
+	{
+		var weights = LineLoadWeights(new LoadOnLine { Bimp = new LoadImpulse(0, 0, 10), Eimp = new LoadImpulse(0, 0, 10), ExZ = 0.1, ExZEnd = 0.1 }, 0, 4);
+
+		Assert.Equal(0.1, Assert.Single(weights[1]).Item2.DirectionZ, 9);
+		Assert.Equal(0.1, Assert.Single(weights[2]).Item2.DirectionZ, 9);
+	}
+
 	/// <summary>The Z forces given to the axis nodes (ids 1, 2, ... at the given x) for a load on the beam from 0 to the last x.</summary>
 	private static Dictionary<int, double> LineLoadShares(LoadOnLine load, params double[] axisX)
+		=> LineLoadWeights(load, axisX).ToDictionary(w => w.Key, w => w.Value.Sum(it => it.Item1.Z));
+
+	/// <summary>The loads and their offsets given to the axis nodes (ids 1, 2, ... at the given x).</summary>
+	private static IDictionary<int, IList<Tuple<LoadImpulse, Vector3D>>> LineLoadWeights(LoadOnLine load, params double[] axisX)
 	{
 		var points = axisX.Select(x => (IPoint3D)new Point3D(x, 0, 0)).ToList();
 		load.GeometryPolyLine = new PolyLine3D(new ISegment3D[] { new LineSegment3D(points[0], points[^1]) });
 		var mapAxisPoint = points.ToDictionary(p => p, p => new AxisPosition { Position = p, RelPosition = p.X / axisX[^1], LeftLcs = new CoordSystemByVector(), RightLcs = new CoordSystemByVector() });
 		var mapNodes = points.Select((p, i) => (p, i)).ToDictionary(it => it.p, it => it.i + 1);
-		var weights = (IDictionary<int, IList<Tuple<LoadImpulse, Vector3D>>>)typeof(StructuralAnalysisDispatch)
+		return (IDictionary<int, IList<Tuple<LoadImpulse, Vector3D>>>)typeof(StructuralAnalysisDispatch)
 			.GetMethod("CalculateLineLoadWeight", BindingFlags.Static | BindingFlags.NonPublic)!
 			.Invoke(null, new object[] { load, new List<IMember1D>(), mapAxisPoint, mapNodes })!;
-		return weights.ToDictionary(w => w.Key, w => w.Value.Sum(it => it.Item1.Z));
 	}
 }
