@@ -325,9 +325,9 @@ namespace AnalysisModelCreator
                     }
                     catch (Exception)
                     {
-                        // Any exception drops only this load and the loop moves on to the next
-                        // one.
-                        continue;
+                        // Any exception is passed on, so a load that cannot be distributed stops
+                        // the model instead of leaving the load case without it.
+                        throw;
                     }
                 }
                 else
@@ -505,12 +505,12 @@ namespace AnalysisModelCreator
                             }
                         }
                         // This release is not reached when the constructor or the distribution
-                        // throws, because the catch only continues with the next load.
+                        // throws, because the catch passes the exception on.
                         analysisFreeLoad.ReleaseMem();
                     }
                     catch (Exception)
                     {
-                        continue;
+                        throw;
                     }
                 }
             }
@@ -612,7 +612,7 @@ namespace AnalysisModelCreator
                     }
                     catch (Exception)
                     {
-                        continue;
+                        throw;
                     }
                 }
                 else
