@@ -69,9 +69,6 @@ public class PublisherDlgVM : BindableBase
 
     public PublisherDlgVM(ConDesignItem designItem, byte[] picture, byte[] ideaConProjectData, IConDesignRepository repository, IPublisher publisher, IMementoService mementoService, IErrorHandler errorHandler, IPropertyGrid propertyGrid)
     {
-        // -1 means no remembered selection; the memento load in OnInit may overwrite it before the
-        // design sets are read.
-        CDSIndex = -1;
         MementoService = mementoService;
 
         this.CdiToPublish = designItem;
@@ -173,8 +170,7 @@ public class PublisherDlgVM : BindableBase
     }
 
     /// <summary>
-    /// IndividualSTS sets are held in the list but never offered for selection, so CDSIndex can
-    /// point at an entry the user cannot see.
+    /// IndividualSTS sets are held in the list but never offered for selection.
     /// </summary>
     public IEnumerable<ListItemData> CDSList => myCDSList.Where(x => x.Type != ConDesignSetType.IndividualSTS).Select(x => new ListItemData(x, x.Type.MapDesignSetTypeToName()));
 
@@ -238,18 +234,25 @@ public class PublisherDlgVM : BindableBase
     }
 
     /// <summary>
-    /// Index into the sorted, writable set list, stored by the memento service so the last choice
-    /// is restored next time.
+    /// Id and type of the set chosen last, stored by the memento service so the same set is chosen
+    /// next time; the placeholder sets share the empty id, so the type tells them apart.
     /// </summary>
     [Memento]
-    public int CDSIndex
+    public Guid CDSId
+    {
+        get;
+        set;
+    }
+
+    [Memento]
+    public ConDesignSetType CDSType
     {
         get;
         set;
     }
 
     /// <summary>
-    /// Loading the memento first matters: ReadDesignSets uses CDSIndex to restore the previous
+    /// Loading the memento first matters: ReadDesignSets uses CDSId and CDSType to restore the previous
     /// selection.
     /// </summary>
     public void OnInit()
@@ -265,9 +268,10 @@ public class PublisherDlgVM : BindableBase
 
     public void OnClose()
     {
-        // Recorded as an index, not an id; -1 when nothing is selected, which makes the next open
-        // fall back to the first set.
-        this.CDSIndex = myCDSList.IndexOf(this.CDS);
+        // Recorded by id and type, as the list order depends on the sets present; nothing selected
+        // records the empty id, which makes the next open fall back to the first set.
+        this.CDSId = this.CDS?.Id ?? Guid.Empty;
+        this.CDSType = this.CDS?.Type ?? ConDesignSetType.Private;
 
         this.MementoService?.StoreValues(this);
     }
@@ -285,25 +289,20 @@ public class PublisherDlgVM : BindableBase
                 }
             }
 
-            // Adds placeholders and sorts by type, so the list order, and so CDSIndex, depends on
-            // the set types present.
+            // Adds placeholders and sorts by type, so the list order depends on the set types
+            // present.
             this.FindMissingSet();
 
             // Property notifications and the grid must be set up on the UI thread.
             MessageDialog.ActionTreadSafe(() =>
             {
                 RaisePropertyChanged("CDSList");
-                // A stored index is used only if it is still inside the list; otherwise the first
-                // set is chosen, or the current one is matched again by id.
-                if (CDSIndex != -1 && myCDSList != null && myCDSList.Count > CDSIndex)
+                // The stored set is chosen again while the list still holds it; otherwise the
+                // first set is chosen, or the current one is matched again by id.
+                ConDesignSet remembered = myCDSList.FirstOrDefault(itm => itm.Id == CDSId && itm.Type == CDSType);
+                if (remembered != null)
                 {
-                    try
-                    {
-                        CDS = myCDSList[CDSIndex];
-                    }
-                    catch
-                    {
-                    }
+                    CDS = remembered;
                 }
                 else if (CDS == null)
                 {
