@@ -81,6 +81,7 @@ namespace StaadProLinkPluginInstaller
             var iniService = new IniService(iniFilePath);
             // This is a lazy query, so the later Any reads the ini data again after the removals.
             IEnumerable<Plugin> plugins = iniService.GetIdeaPlugins();
+            bool removed = false;
             // Command and the text it is compared with are both lower-cased, so this match
             // ignores casing; highest numbers go first, as each removal renumbers the later entries.
             foreach (Plugin plugin in plugins.Where(c =>
@@ -89,6 +90,7 @@ namespace StaadProLinkPluginInstaller
                 logger.LogInformation(
                     $"Remove plugin {plugin.Name}: {plugin.Command}");
                 iniService.RemovePlugin(plugin);
+                removed = true;
             }
 
             if (!plugins.Any(IsCurrentPlugin))
@@ -104,6 +106,11 @@ namespace StaadProLinkPluginInstaller
             else
             {
                 logger.LogInformation("Plugin for current version already exists");
+                if (removed)
+                {
+                    FileBackupHelper.CreateBackup(iniFilePath);
+                    iniService.Save();
+                }
             }
         }
 
