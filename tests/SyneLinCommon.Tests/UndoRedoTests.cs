@@ -10,6 +10,12 @@ public class GridSettings
 	[DataMember] public string Title { get; set; } = "a";
 }
 
+[DataContract]
+public class TagSettings
+{
+	[DataMember] public List<string> Tags { get; set; } = new();
+}
+
 public class UndoRedoTests
 {
 	private sealed class RecordingService : IUrClientService
@@ -57,5 +63,18 @@ public class UndoRedoTests
 
 		Assert.Empty(service.Vectors);
 		Assert.Throws<TypeAccessException>(() => client.SetProperty("Title", 1));
+	}
+
+	[Fact]
+	public void ChangedListIsStoredWithUndoVector()
+	{
+		var service = new RecordingService();
+		var client = new UrClientComplex<TagSettings>();
+		((IUrClient)client).ClientService = service;
+		client.SetProperty("Tags", new List<string> { "a" });
+		client.SetProperty("Tags", new List<string> { "b" });
+
+		Assert.Single(service.Vectors);
+		Assert.Equal(new[] { "b" }, client.GetValue().Tags);
 	}
 }

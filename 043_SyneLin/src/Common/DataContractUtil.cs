@@ -10,7 +10,8 @@ namespace SyneLin.Common
 	{
 		/// <summary>
 		/// Nulls compare equal only to nulls. Otherwise equality uses, in order: the value for
-		/// enums, then IEquatable, then a recursive compare of readable [DataMember] properties.
+		/// enums, then IEquatable, then a recursive compare of readable [DataMember] properties,
+		/// or Equals when the type has none (lists, dictionaries, object).
 		/// </summary>
 		public static bool ValueEquals(System.Type t, object o1, object o2)
 		{
@@ -29,16 +30,18 @@ namespace SyneLin.Common
 				return (bool)iequatable.GetMethod("Equals").Invoke(o1, new object[] { o2 });
 			}
 
+			bool compared = false;
 			foreach (System.Reflection.PropertyInfo info in t.GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
 			{
 				if ((info.GetGetMethod() == null) || !info.IsDefined(typeof(System.Runtime.Serialization.DataMemberAttribute), false)) continue;
 
+				compared = true;
 				object value1 = info.GetValue(o1, null);
 				object value2 = info.GetValue(o2, null);
 				if (!ValueEquals(info.PropertyType, value1, value2)) return false;
 			}
 
-			return true;
+			return compared || o1.Equals(o2);
 		}
 
 		/// <summary>
