@@ -15,7 +15,7 @@ public class ConversionTableTests
     }
 
     [Fact]
-    public void A_string_row_needs_the_exact_name_and_ends_the_scan()
+    public void A_string_row_needs_the_whole_name_and_ends_the_scan()
     {
         var table = new MprlNameConversionTable();
         table.Rows.Add(new MprlCTRow { ExprType = ExpressionType.String, Expression = "IPE 200", Mask = "IPE200" });
@@ -23,8 +23,18 @@ public class ConversionTableTests
 
         Assert.True(table.TryConvertName("IPE 200", out var names));
         Assert.Equal(new[] { "IPE200" }, names);
-        Assert.False(table.TryConvertName("ipe 200", out var none));
+        Assert.False(table.TryConvertName("IPE 2000", out var none));
         Assert.Null(none);
         Assert.False(table.TryConvertName(null, out _));
+    }
+
+    [Fact]
+    public void A_string_row_matches_a_name_that_differs_only_in_letter_case()
+    {
+        var table = new MprlNameConversionTable();
+        table.Rows.Add(new MprlCTRow { ExprType = ExpressionType.String, Expression = "IPE 200", Mask = "IPE200" });
+
+        Assert.True(table.TryConvertName("ipe 200", out var names));
+        Assert.Equal(new[] { "IPE200" }, names);
     }
 }

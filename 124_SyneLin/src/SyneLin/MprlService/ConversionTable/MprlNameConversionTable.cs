@@ -55,9 +55,9 @@ namespace SyneLin.MprlService.ConversionTable
 				}
 				else if (item.ExprType == ExpressionType.String)
 				{
-					// String rules need an exact, case-sensitive match. The first match ends the
+					// String rules need the whole name, in any letter case. The first match ends the
 					// scan, but names already added by earlier regex rows are kept.
-					if (elementName == item.Expression)
+					if (string.Equals(elementName, item.Expression, System.StringComparison.OrdinalIgnoreCase))
 					{
 						newNames.Add(item.Mask);
 						break;
