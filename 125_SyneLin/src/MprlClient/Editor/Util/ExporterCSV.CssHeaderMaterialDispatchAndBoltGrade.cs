@@ -29,7 +29,7 @@ namespace SyneLin.MprlClient.Editor.Util
 					table.Add(new List<string>() { "\"Unit\"", "", "\"mm\"", "\"mm\"" });
 					// A coefficient converts the exported number back to metres: 250 mm × 0.001 =
 					// 0.25 m.
-					table.Add(new List<string>() { "\"UnitCoeff\"", "", Convert.ToString(0.001), Convert.ToString(0.001) });
+					table.Add(new List<string>() { "\"UnitCoeff\"", "", Double(0.001), Double(0.001) });
 
 					table.Add(new List<string>() { "\"Data\"" });
 				}
@@ -38,7 +38,7 @@ namespace SyneLin.MprlClient.Editor.Util
 				{
 					table.Add(new List<string>() { "\"Header\"", "\"ElementID\"", "\"D\"" });
 					table.Add(new List<string>() { "\"Unit\"", "", "\"mm\"" });
-					table.Add(new List<string>() { "\"UnitCoeff\"", "", Convert.ToString(0.001) });
+					table.Add(new List<string>() { "\"UnitCoeff\"", "", Double(0.001) });
 					
 					table.Add(new List<string>() { "\"Data\"" });
 				}
@@ -48,7 +48,7 @@ namespace SyneLin.MprlClient.Editor.Util
 					List<string> header = new List<string>() { "\"Header\"", "\"ElementID\"", "\"B\"", "\"D\"", "\"tf\"", "\"tw\"", "\"rw\"", "\"rf\"", "\"taperF\"" };
 					List<string> unit = new List<string>() { "\"Unit\"", "", "\"mm\"", "\"mm\"", "\"mm\"", "\"mm\"", "\"mm\"" , "\"mm\"", "\"rad\"" };
 					// The angle column is already in radians, so its coefficient is 1.
-					List<string> unitCoeff = new List<string>() { "\"UnitCoeff\"", "", Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(1) };
+					List<string> unitCoeff = new List<string>() { "\"UnitCoeff\"", "", Double(0.001), Double(0.001), Double(0.001), Double(0.001), Double(0.001), Double(0.001), Convert.ToString(1) };
 
 					// The sixteen characteristic columns follow the shape's own columns in all
 					// three rows, matching the order in which AppendCharacteristics_Value writes
@@ -68,7 +68,7 @@ namespace SyneLin.MprlClient.Editor.Util
 				{
 					List<string> header = new List<string>() { "\"Header\"", "\"ElementID\"", "\"B\"", "\"D\"", "\"t\"", "\"r1\"", "\"Fabrication\"" };
 					List<string> unit = new List<string>() { "\"Unit\"", "", "\"mm\"", "\"mm\"", "\"mm\"", "\"mm\"", "" };
-					List<string> unitCoeff = new List<string>() { "\"UnitCoeff\"", "", Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001), "" };
+					List<string> unitCoeff = new List<string>() { "\"UnitCoeff\"", "", Double(0.001), Double(0.001), Double(0.001), Double(0.001), "" };
 
 					AppendCharacteristics_Header(header);
 					AppendCharacteristics_Unit(unit);
@@ -85,7 +85,7 @@ namespace SyneLin.MprlClient.Editor.Util
 				{
 					List<string> header = new List<string>() { "\"Header\"", "\"ElementID\"", "\"B\"", "\"D\"", "\"t\"", "\"r1\"", "\"Fabrication\"" };
 					List<string> unit = new List<string>() { "\"Unit\"", "", "\"mm\"", "\"mm\"", "\"mm\"", "\"mm\"", "" };
-					List<string> unitCoeff = new List<string>() { "\"UnitCoeff\"", "", Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001), "" };
+					List<string> unitCoeff = new List<string>() { "\"UnitCoeff\"", "", Double(0.001), Double(0.001), Double(0.001), Double(0.001), "" };
 
 					AppendCharacteristics_Header(header);
 					AppendCharacteristics_Unit(unit);
@@ -102,7 +102,7 @@ namespace SyneLin.MprlClient.Editor.Util
 				{
 					List<string> header = new List<string>() { "\"Header\"", "\"ElementID\"", "\"B\"", "\"D\"", "\"tf\"", "\"tw\"", "\"rw\"", "\"rf\"" , "\"taperF\"" };
 					List<string> unit = new List<string>() { "\"Unit\"", "", "\"mm\"", "\"mm\"", "\"mm\"", "\"mm\"", "\"mm\"", "\"mm\"", "\"rad\"" };
-					List<string> unitCoeff = new List<string>() { "\"UnitCoeff\"", "", Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(1) };
+					List<string> unitCoeff = new List<string>() { "\"UnitCoeff\"", "", Double(0.001), Double(0.001), Double(0.001), Double(0.001), Double(0.001), Double(0.001), Convert.ToString(1) };
 
 					AppendCharacteristics_Header(header);
 					AppendCharacteristics_Unit(unit);
@@ -119,7 +119,7 @@ namespace SyneLin.MprlClient.Editor.Util
 				{
 					table.Add(new List<string>() { "\"Header\"", "\"ElementID\"", "\"D\"", "\"t\"", "\"Fabrication\"" });
 					table.Add(new List<string>() { "\"Unit\"", "", "\"mm\"", "\"mm\"", "" });
-					table.Add(new List<string>() { "\"UnitCoeff\"", "", Convert.ToString(0.001), Convert.ToString(0.001), ""});
+					table.Add(new List<string>() { "\"UnitCoeff\"", "", Double(0.001), Double(0.001), ""});
 					
 					table.Add(new List<string>() { "\"Data\"" });
 				}
@@ -128,7 +128,7 @@ namespace SyneLin.MprlClient.Editor.Util
 				{
 					table.Add(new List<string>() { "\"Header\"", "\"ElementID\"", "\"B\"", "\"D\"", "\"t\"", "\"rw\"", "\"rf\"" });
 					table.Add(new List<string>() { "\"Unit\"", "", "\"mm\"", "\"mm\"", "\"mm\"", "\"mm\"", "\"mm\"" });
-					table.Add(new List<string>() { "\"UnitCoeff\"", "", Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001), Convert.ToString(0.001) });
+					table.Add(new List<string>() { "\"UnitCoeff\"", "", Double(0.001), Double(0.001), Double(0.001), Double(0.001), Double(0.001) });
 
 					table.Add(new List<string>() { "\"Data\"" });
 				}
@@ -292,7 +292,7 @@ namespace SyneLin.MprlClient.Editor.Util
 				//list of units
 				multiTable.Add(new List<string>() { "\"Unit\"", "", "\"MPa\"", "\"MPa\"", "\"-\"", "\"kg/m3\"", "\"K\"", "\"-\"", "\"10e-6/K\"", "\"MPa\"", "\"MPa\"", "\"%\"", "\"MPa\"", "\"MPa\"", "\"MPa\""});
 				//list of units conversion
-				multiTable.Add(new List<string>() { "\"UnitCoeff\"", "", Convert.ToString(1000000), Convert.ToString(1000000), "1", "1", "1", "1", Convert.ToString(0.000001), Convert.ToString(1000000), Convert.ToString(1000000), Convert.ToString(0.01), Convert.ToString(1000000), Convert.ToString(1000000), Convert.ToString(1000000) });
+				multiTable.Add(new List<string>() { "\"UnitCoeff\"", "", Convert.ToString(1000000), Convert.ToString(1000000), "1", "1", "1", "1", Double(0.000001), Convert.ToString(1000000), Convert.ToString(1000000), Double(0.01), Convert.ToString(1000000), Convert.ToString(1000000), Convert.ToString(1000000) });
 				//data section
 			}
 			else
@@ -302,7 +302,7 @@ namespace SyneLin.MprlClient.Editor.Util
 				//list of units
 				multiTable.Add(new List<string>() { "\"Unit\"", "", "\"MPa\"", "\"MPa\"", "\"-\"", "\"kg/m3\"", "\"K\"", "\"-\"", "\"10e-6/K\"", "\"MPa\"", "\"MPa\"", "\"%\"" });
 				//list of units conversion
-				multiTable.Add(new List<string>() { "\"UnitCoeff\"", "", Convert.ToString(1000000), Convert.ToString(1000000), "1", "1", "1", "1", Convert.ToString(0.000001), Convert.ToString(1000000), Convert.ToString(1000000), Convert.ToString(0.01) });
+				multiTable.Add(new List<string>() { "\"UnitCoeff\"", "", Convert.ToString(1000000), Convert.ToString(1000000), "1", "1", "1", "1", Double(0.000001), Convert.ToString(1000000), Convert.ToString(1000000), Double(0.01) });
 				//data section
 			}
 
