@@ -463,6 +463,11 @@ namespace SyneLin.MprlClient.Editor.Util
                     "\"ThermalExpansion\"",
                     "\"ThermalConductivity\"",
                     "\"Fc\"",
+                    "\"Fr\"",
+                    "\"Fct\"",
+                    "\"Epscp\"",
+                    "\"Epscu\"",
+                    "\"CalculateDependentValues\"",
                 });
                 csv.Add(new List<String>
                 {
@@ -476,6 +481,11 @@ namespace SyneLin.MprlClient.Editor.Util
                     "\"-\"",
                     "\"10e-6/K\"",
                     "\"MPa\"",
+                    "\"MPa\"",
+                    "\"MPa\"",
+                    "\"-\"",
+                    "\"-\"",
+                    "\"boolean\"",
                 });
                 csv.Add(new List<String>
                 {
@@ -489,6 +499,11 @@ namespace SyneLin.MprlClient.Editor.Util
                     "1",
                     Double(1e-6),
                     Double(1e6),
+                    Double(1e6),
+                    Double(1e6),
+                    "1",
+                    "1",
+                    "",
                 });
             }
             else if ((element is IMprlMaterialConcreteAUS) ||
@@ -1172,6 +1187,11 @@ namespace SyneLin.MprlClient.Editor.Util
                         row.Add(((double)ReadProperty(mat.Data, "IMprlMaterial.ThermalExpansion") / 1.0).ToString("G", nfi));
                         row.Add(((double)ReadProperty(mat.Data, "IMprlMaterial.ThermalConductivity") / 1e-6).ToString("G", nfi));
                         row.Add(((double)ReadProperty(mat.Data, "IMprlMaterialConcreteCAN.Fc") / 1e6).ToString("G", nfi));
+                        row.Add(((double)ReadProperty(mat.Data, "IMprlMaterialConcreteCAN.Fr") / 1e6).ToString("G", nfi));
+                        row.Add(((double)ReadProperty(mat.Data, "IMprlMaterialConcreteCAN.Fct") / 1e6).ToString("G", nfi));
+                        row.Add(((double)ReadProperty(mat.Data, "IMprlMaterialConcreteCAN.Epscp")).ToString("G", nfi));
+                        row.Add(((double)ReadProperty(mat.Data, "IMprlMaterialConcreteCAN.Epscu")).ToString("G", nfi));
+                        row.Add(Quotation(ReadProperty(mat.Data, "IMprlMaterialConcreteCAN.CalculateDependentValues").ToString()));
                         csv.Add(row);
                     }
                     else if (countryCode == CountryCode.Australian)
