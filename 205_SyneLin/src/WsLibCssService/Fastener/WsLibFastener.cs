@@ -49,7 +49,7 @@ namespace SyneLin.WsLibCssService.Fastener
                 if (mprlElem == null) return new ObjectParam { Value = null };
                 // For bolts the country code is read from the record's own
                 // "IMprlMaterial.CountryCode" property. If that property is absent, ctryCode stays
-                // null and the Enum.Parse below throws.
+                // null and the record is not added.
                 ctryCode = mprlElem.Data.FirstOrDefault(dt => (dt.Name == "IMprlMaterial.CountryCode"));
             }
             else
@@ -68,6 +68,8 @@ namespace SyneLin.WsLibCssService.Fastener
 
             // The null check is placed here so it covers the record produced by either branch.
             if (mprlElem == null) return new ObjectParam { Value = null };
+            // The country code is read before the add, so a record without a valid one is not added.
+            if (ctryCode?.Value == null || !System.Enum.TryParse(ctryCode.Value.ToString(), out CodeType countryCode)) return new ObjectParam { Value = null };
 
             var containerType = TableContainerType.Material;
             var viewModel = new AddMprlElementDataToUserDbVm();
@@ -77,7 +79,7 @@ namespace SyneLin.WsLibCssService.Fastener
 
             var result = new FastenerMprlData
             {
-                CountryCode = (CodeType)(System.Enum.Parse(typeof(CodeType), ctryCode.Value.ToString())),
+                CountryCode = countryCode,
                 Name = viewModel.Result.Name,
                 TableId = viewModel.Result.DatabaseTableUniqueId,
                 Type = fastenerType
