@@ -3,6 +3,7 @@ using GALVENO;
 using SyneLin.MPRL;
 using SyneLin.MprlModel;
 using SyneLin.MprlModel.Material;
+using SyneLin.MprlModel.SteelStrands;
 using PrideZa.DataModel.Converters;
 using PrideZa.DataModel.Converters.Geometric.Diagnostics;
 using PrideZa.DataModel.Materials.PrestressSteel;
@@ -35,37 +36,43 @@ public class PrestressSteelAUSMaterialByNameConverter : ModelItemConverter<Prest
 			throw new ArgumentNullException("source");
 		}
 		_logger.MaterialStarted(prestressSteelAUSMaterialByName.Id);
-		// The filter sets no material type, so any reinforcing-steel entry with an AU country code
-		// and a matching name is accepted.
+		// The search is limited to prestressing-steel entries with an AU country code.
 		IMprlFilter filter = new MprlFilter
 		{
 			ContainerType = TableContainerType.Material,
+			MaterialFilter = MaterialType.Prestress,
 			CountryCodeFilter = CountryCode.AUS
 		};
 		// The lookup passes Guid.Empty, so it is matched by name and filter alone.
-		if (_mprlManager.GetMprlElement(prestressSteelAUSMaterialByName.Name, Guid.Empty, filter) is IMprlElement prestressSteelAUS)
+		if (_mprlManager.GetMprlElement(prestressSteelAUSMaterialByName.Name, Guid.Empty, filter) is IMprlElement prestressSteelAUS && prestressSteelAUS is IMprlPrestressingAUS mprlPrestressingAUS)
 		{
-			// Only the name is taken from the library entry; every strength and physical property
-			// keeps the type's default.
+			// The elastic, thermal, strength and relaxation values come from the library entry; the
+			// entry holds no EpsilonPy, diagram type or equivalent diameter, so these keep the defaults.
 			PrideZa.DataModel.Materials.PrestressSteel.MaterialPrestressSteelAUS materialPrestressSteelAUS = new PrideZa.DataModel.Materials.PrestressSteel.MaterialPrestressSteelAUS
 			{
 				Name = prestressSteelAUS.Name,
+				E = mprlPrestressingAUS.E,
+				Poisson = mprlPrestressingAUS.Poisson,
+				UnitMass = mprlPrestressingAUS.UnitMass,
+				SpecificHeatCapacity = mprlPrestressingAUS.SpecificHeat,
+				ThermalExpansion = mprlPrestressingAUS.ThermalExpansion,
+				ThermalConductivity = mprlPrestressingAUS.ThermalConductivity,
 				IsDefaultMaterial = false,
-				Area = default,
-				Diameter = default,
+				Area = mprlPrestressingAUS.Area,
+				Diameter = mprlPrestressingAUS.Diameter,
 				EquivalentDiameter = default,
 				DiagramType = default,
-				EpsilonPb = default,
+				EpsilonPb = mprlPrestressingAUS.EpsilonPb,
 				EpsilonPy = default,
-				Fpb = default,
-				Fpy = default,
-				Production = default,
-				RelaxationClass = default,
-				RelaxationTableType = default,
-				Type = default,
+				Fpb = mprlPrestressingAUS.Fpb,
+				Fpy = mprlPrestressingAUS.Fpy,
+				Production = (PrideZa.DataModel.Materials.PrestressSteel.ProductionType)mprlPrestressingAUS.Production,
+				RelaxationClass = (PrideZa.DataModel.Materials.PrestressSteel.RelaxationClassType)mprlPrestressingAUS.RelaxationClass,
+				RelaxationTableType = (PrideZa.DataModel.Materials.PrestressSteel.RelaxationTableType)mprlPrestressingAUS.RelaxationTableType,
+				Rho1000 = mprlPrestressingAUS.Rho1000,
+				Type = (PrideZa.DataModel.Materials.PrestressSteel.PrestressSteelTypeAUS)mprlPrestressingAUS.Type,
 			};
-			// The strengths logged here are the defaults of the new material, not values from the
-			// library.
+			// Fpb and Fpy are logged as read from the library entry.
 			_logger.Properties(materialPrestressSteelAUS.Name, materialPrestressSteelAUS.Fpb, materialPrestressSteelAUS.Fpy);
 			_logger.MaterialSucceeded(materialPrestressSteelAUS.Id);
 			return materialPrestressSteelAUS;
