@@ -35,6 +35,14 @@ public class DescriptionTemplateTests
 	}
 
 	[Fact]
+	public void Eurocode_weld_shows_the_correlation_factor_that_its_flag_selects()
+	{
+		// The modified β_(w,mod) is the one used while UseBetaWmod is set, so it is the one shown then.
+		VisibleWhenAttribute Shown(string field) => typeof(PropertyGrid.DescriptionTemplates.Country_Specific.ECEN.WeldingMaterialDescription).GetField(field)!.GetCustomAttribute<VisibleWhenAttribute>()!;
+		Assert.Equal(("UseBetaWmod", true, false), (Shown("BetaWmod").Field, Shown("BetaWmod").Value, Shown("BetaW").Value));
+	}
+
+	[Fact]
 	public void Overstrength_factors_carry_their_own_description_in_every_code()
 	{
 		// The two texts differ, so a swapped pair shows.

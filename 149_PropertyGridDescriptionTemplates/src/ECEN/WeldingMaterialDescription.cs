@@ -27,23 +27,23 @@ namespace PropertyGrid.DescriptionTemplates.Country_Specific.ECEN
         public IdeaCheckBoxItem UseBetaWmod = new IdeaCheckBoxItem("Use β_(w,mod)", string.Empty);
 
         /// <summary>
-        /// This field shows only while UseBetaWmod is true. Its pair below uses the opposite
+        /// This field shows only while UseBetaWmod is false. Its pair below uses the opposite
         /// condition, so only one of them is ever visible.
         /// </summary>
         [InDataModel("BetaW")]
         [Validate(typeof(CorrelationFactorValidator))]
         [Parent("propertiesSpecific")]
-        [VisibleWhen("UseBetaWmod", true)]
+        [VisibleWhen("UseBetaWmod", false)]
         public IdeaUnitTextBoxItem BetaW = new IdeaUnitTextBoxItem("β_w", Resources.MaterialDictionary_BetaW, TypeUnit.Real);
 
         /// <summary>
-        /// This field shows when UseBetaWmod is false. It is stored under its own key, so switching
+        /// This field shows when UseBetaWmod is true. It is stored under its own key, so switching
         /// the flag does not overwrite the other factor.
         /// </summary>
         [InDataModel("BetaWMod")]
         [Validate(typeof(CorrelationFactorValidator))]
         [Parent("propertiesSpecific")]
-        [VisibleWhen("UseBetaWmod", false)]
+        [VisibleWhen("UseBetaWmod", true)]
         public IdeaUnitTextBoxItem BetaWmod =
             new IdeaUnitTextBoxItem("β_(w,mod)", Resources.MaterialDictionary_BetaWMod, TypeUnit.Real);
     }
