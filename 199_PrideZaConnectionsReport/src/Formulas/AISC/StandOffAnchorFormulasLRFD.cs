@@ -141,14 +141,14 @@ namespace PrideZa.Connections.Report.Formulas.AISC
 			FormulasBlock formulasBlock = new(isLog:true);
 			formulasBlock.NewHeader(explanationsResourceProvider.GetString("StandoffInteraction"));
 			// A positive force is labelled as tension; zero or negative is labelled as
-			// compression. P_n below still shows the tension resistance in both cases and only its
-			// label changes.
+			// compression. P_n below shows the tension or the compression resistance by the same
+			// rule, as the interaction value is computed.
 			string str2 = (ctx.BoltTensionForce > 0) ? explanationsResourceProvider.GetString("Nt") : explanationsResourceProvider.GetString("NfStandoff");
 			string str3 = (ctx.BoltTensionForce > 0) ? explanationsResourceProvider.GetString("Tr") : explanationsResourceProvider.GetString("compRes");
 			formulasBlock.NewEquation("\\frac{N}{P_n} + \\frac{M}{M_n} =", S.ToStr(ctx.InteractionTensionShearSteel, ConverterType.RatioExtended), null, str, null, S.ToStr(1.0));
 			formulasBlock.NewPlainHtml(explanationsResourceProvider.GetString("Where"));
 			formulasBlock.AddNewExplanation("N =", S.ToStr(ctx.BoltTensionForce, ConverterType.Force), S.ForceUnitStr, str2);
-			formulasBlock.AddNewExplanation("P_n =", S.ToStr(ctx.BoltTensionResistance, ConverterType.Force), S.ForceUnitStr, str3);
+			formulasBlock.AddNewExplanation("P_n =", S.ToStr((ctx.BoltTensionForce > 0) ? ctx.BoltTensionResistance : ctx.CompressionResistance, ConverterType.Force), S.ForceUnitStr, str3);
 			formulasBlock.AddNewExplanation("M =", S.ToStr(ctx.BoltMomentForce, ConverterType.MomentInSectionStrElementDesign), S.MomentUnitStr, explanationsResourceProvider.GetString("Mf"));
 			formulasBlock.AddNewExplanation("M_n =", S.ToStr(ctx.MomentResistance, ConverterType.MomentInSectionStrElementDesign), S.MomentUnitStr, explanationsResourceProvider.GetString("Mr"));
 			formulasBlock.GetExplanations();
