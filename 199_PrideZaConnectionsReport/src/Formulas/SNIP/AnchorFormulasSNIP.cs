@@ -629,8 +629,8 @@ namespace PrideZa.Connections.Report.Formulas.SNIP
 		/// <inheritdoc />
 		public override string GetTensionShearSteelInteractionFormula(BoltCheckResData ctx)
 		{
-			// This shows the same beta_N and beta_V terms as the combined check but reads
-			// InteractionTensionShearSteel.
+			// The steel interaction keeps only the steel terms N_{ult,s} and V_{ult,s}, the
+			// concrete ones being left to the concrete interaction.
 			string resultChecking = ctx.InteractionTensionShearSteel <= 1 ? FormulasBlock.GetHTMLRel("<=") : FormulasBlock.GetHTMLRel(">");
 
 			FormulasBlock formulaBuilder = new FormulasBlock();
@@ -645,8 +645,8 @@ namespace PrideZa.Connections.Report.Formulas.SNIP
 				this.ToStr(1),
 				null);
 			formulaBuilder.NewPlainHtml(this.explanationsResourceProvider.GetString("Where"));
-			formulaBuilder.AddNewExplanation("\\beta_N = max \\big( \\frac{N_{an}}{N_{ult,s}}; \\frac{N_{an}}{N_{ult,p}}; \\frac{N_{an}}{N_{ult,c}} \\big)", null, null, this.explanationsResourceProvider.GetString("betaN_SNIP"));
-			formulaBuilder.AddNewExplanation("\\beta_V = max \\big( \\frac{V_{an}}{V_{ult,s}}; \\frac{V_{an}}{V_{ult,cp}}; \\frac{V_{an}}{V_{ult,c}} \\big)", null, null, this.explanationsResourceProvider.GetString("betaV_SNIP"));
+			formulaBuilder.AddNewExplanation("\\beta_N = \\frac{N_{an}}{N_{ult,s}}", null, null, this.explanationsResourceProvider.GetString("betaN_SNIP"));
+			formulaBuilder.AddNewExplanation("\\beta_V = \\frac{V_{an}}{V_{ult,s}}", null, null, this.explanationsResourceProvider.GetString("betaV_SNIP"));
 			formulaBuilder.GetExplanations();
 
 			formulaBuilder.NewBlankLine();
