@@ -183,14 +183,22 @@ public class LocalConDesignRepository : IConDesignRepository, IDesignSetSynchron
         var result = new Dictionary<Guid, byte[]>(ids.Count);
 
         // 1) Predefined lokálne - pošli celé pole naraz
-        var ideaIds = ids.Where(ideaSetDataSource.CanGetPictureFromPredefienedSet).ToList();
+        // The predefined files are named by the picture ids of the IDEA set's items, so the
+        // requested item ids are looked up through those items.
+        var ideaItems = (this.LocalConDesignItems ?? Enumerable.Empty<ConDesignItem>())
+            .Where(i => ids.Contains(i.ConDesignItemId) && ideaSetDataSource.CanGetPictureFromPredefienedSet(i.PictureId)).ToList();
+        var ideaIds = ideaItems.Select(i => i.ConDesignItemId).ToList();
 
         ideaLogger.LogTrace($"Trying to get picture from IDEA predefined set...");
-        var ideaResult = await ideaSetDataSource.GetPicturesFromPredefinedSetAsync(ideaIds, cancellationToken)
+        var ideaResult = await ideaSetDataSource.GetPicturesFromPredefinedSetAsync(ideaItems.Select(i => i.PictureId), cancellationToken)
                                                .ConfigureAwait(false);
-        // Copies the result, so cloud entries can be added without touching the source's
-        // dictionary.
-        result = new Dictionary<Guid, byte[]>(ideaResult);
+        // Copies the result under the item ids, so cloud entries can be added without touching
+        // the source's dictionary.
+        foreach (var item in ideaItems)
+        {
+            if (ideaResult.TryGetValue(item.PictureId, out var picture))
+                result[item.ConDesignItemId] = picture;
+        }
         var remaining = ids.Except(ideaIds).ToList();
         if (remaining.Count > 0)
         {

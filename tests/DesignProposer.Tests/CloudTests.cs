@@ -156,13 +156,20 @@ public class CloudTests : IDisposable
     [Fact]
     public async Task PicturesComeFromTheBuiltInSetFirstAndBadCloudPicturesAreLeftOut()
     {
-        Guid local = Guid.NewGuid(), good = Guid.NewGuid(), empty = Guid.NewGuid(), broken = Guid.NewGuid();
-        File.WriteAllBytes(Path.Combine(ideaFolder, $"{local}.png"), new byte[] { 1 });
+        // The built-in picture file is named by the item's picture id, not by its item id.
+        var builtIn = Data.Item("built-in", Data.IdeaSetId, FormCode.I);
+        builtIn.PictureId = Guid.NewGuid();
+        File.WriteAllText(Path.Combine(ideaFolder, "data-items.json"), JsonConvert.SerializeObject(new[] { builtIn }));
+        File.WriteAllBytes(Path.Combine(ideaFolder, $"{builtIn.PictureId}.png"), new byte[] { 1 });
+        Guid local = builtIn.ConDesignItemId, good = Guid.NewGuid(), empty = Guid.NewGuid(), broken = Guid.NewGuid();
         using var server = new TestServer(r => r.PathAndQuery == "/api/9.0/design-items/pictures"
             ? Json(new Dictionary<Guid, string> { [good] = Convert.ToBase64String(new byte[] { 2 }), [empty] = "", [broken] = "not base64!" })
             : new Reply(404));
 
-        var pictures = await Repository(server.BaseUrl).GetPicturesByDesignItemsIdsAsync(new[] { local, good, empty, broken }, CancellationToken.None);
+        var repository = Repository(server.BaseUrl);
+        await repository.InitializeIdeaSetAsync();
+
+        var pictures = await repository.GetPicturesByDesignItemsIdsAsync(new[] { local, good, empty, broken }, CancellationToken.None);
 
         Assert.Equal(new[] { local, good }.OrderBy(id => id), pictures.Keys.OrderBy(id => id));
         Assert.Equal(new byte[] { 1 }, pictures[local]);
