@@ -760,12 +760,12 @@ namespace SyneLin.BimToConnections.Service
         public WsLib.UnsignedLongParam GetTopologyCode(IntParam nodeIdParam)
         {
             // Matches on ConnectionPointId, which holds the node's id, not the connection point's
-            // own id.
+            // own id. A node with no connection point has no members, so its code is 0.
             var con = ReadConnDescriptorsFromModel().Values.FirstOrDefault(d => d.ConnectionPointId == nodeIdParam.Value);
-            var topo = con.GetTopology();
+            var topo = con?.GetTopology();
             return new WsLib.UnsignedLongParam()
             {
-                Value = topo.TopologyCode
+                Value = topo?.TopologyCode ?? 0
             };
         }
 

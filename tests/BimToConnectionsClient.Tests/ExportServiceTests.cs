@@ -73,6 +73,15 @@ namespace BimToConnectionsClient.Tests
 			Assert.Equal("Head", points[3].Name);
 		}
 
+		[Fact]
+		public void ATopologyCodeOfANodeWithoutAJointIsZero()
+		{
+			(_, _, ServiceAccess access, _) = Start();
+
+			Assert.Equal(2UL, access.Service.GetTopologyCode(new IntParam { Value = 2 }).Value & 0xFF);
+			Assert.Equal(0UL, access.Service.GetTopologyCode(new IntParam { Value = 99 }).Value);
+		}
+
 		/// <summary>The client opened on 129's export service, as its module registers it, on the two-member model.</summary>
 		private (Host, ConnectionExportVM, ServiceAccess, Store.Tests.TestServiceInput) Start()
 		{
