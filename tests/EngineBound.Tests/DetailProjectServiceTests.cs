@@ -169,6 +169,18 @@ public sealed class DetailProjectServiceTests : IDisposable
 		Assert.False(File.Exists(archive));
 	}
 
+	/// <summary>215's material factory keeps the editor context that a caller registered in the shared container.</summary>
+	[Fact]
+	public void Material_factory_keeps_the_registered_editor_context()
+	{
+		SharedAppData.Container ??= new IdeaContainer();
+		var context = new SelfDRDesignEditorContextProvider(new DRDDataContract());
+		CreatorTools.GetLibDataFactory(context);
+
+		CreatorTools.GetDRDMaterialFactory();
+		Assert.Same(context, SharedAppData.Container.Resolve<IDRDEditorContextProvider>());
+	}
+
 	private sealed class CombiItem(ILoadCase loadCase) : ICombiItem
 	{
 		public int Id => 1;

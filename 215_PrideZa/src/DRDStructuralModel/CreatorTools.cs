@@ -185,14 +185,15 @@ public static class CreatorTools
 			container.RegisterInstance(resultStreamingFactory);
 		}
 
-		// Every call registers a context provider again, so the most recent caller's provider is
-		// the one the container later resolves; with null, an empty self-provider is used instead.
-		if (contextProvider == null)
+		// Every call with a provider registers it again, so the most recent caller's provider is
+		// the one the container later resolves; with null, an empty self-provider is registered
+		// only when no provider is yet, so a caller's provider is kept.
+		if (contextProvider == null && !container.IsRegistered<IDRDEditorContextProvider>())
 		{
 			contextProvider = new SelfDRDesignEditorContextProvider(null, null, null, null);
             container.RegisterInstance<IDRDEditorContextProvider>(contextProvider);
 		}
-		else
+		else if (contextProvider != null)
 		{
 			container.RegisterInstance<IDRDEditorContextProvider>(contextProvider);
 		}
