@@ -58,7 +58,7 @@ namespace PrideZa.DataModel.Source.CrossSections.Services
 			{
 				// The fallback's plates take the same MirrorY and MirrorZ as its regions.
 				return Task.FromResult((IReadOnlyList<CrossSectionPlate>)ShapePlateDecomposer.CreatePlates(preferred.FallbackCrossSection)
-					.Select(plate => plate with { CenterLine = Mirror(plate.CenterLine, preferred.MirrorY, preferred.MirrorZ) }).ToArray());
+					.Select(plate => plate with { CenterLine = ShapeGeometryConverter.MirrorPolyLine(plate.CenterLine, preferred.MirrorY, preferred.MirrorZ) }).ToArray());
 			}
 
 			return Task.FromResult((IReadOnlyList<CrossSectionPlate>)Array.Empty<CrossSectionPlate>());
@@ -84,15 +84,6 @@ namespace PrideZa.DataModel.Source.CrossSections.Services
 				preferred.MirrorZ,
 				offsetY: 0,
 				offsetZ: 0);
-
-		/// <summary>
-		/// As CreateGeometry does to the regions: MirrorY, then MirrorZ.
-		/// </summary>
-		private static PolyLine2D Mirror(PolyLine2D polyLine, bool mirrorY, bool mirrorZ)
-		{
-			if (mirrorY) polyLine = ShapeGeometryConverter.MirrorPolyLineY(polyLine);
-			return mirrorZ ? ShapeGeometryConverter.MirrorPolyLineZ(polyLine) : polyLine;
-		}
 
 		private static Region2D[] CreateFromComponents(GeneralCrossSection gcss)
 		{

@@ -65,7 +65,7 @@ namespace PrideZa.DataModel.CrossSections.Services.Factories
 				if (singleMat.Shape is PreferredByNameShape preferred)
 				{
 					return Task.FromResult((IReadOnlyList<CrossSectionPlate>)ShapePlateDecomposer.CreatePlates(preferred.FallbackCrossSection)
-						.Select(plate => plate with { CenterLine = Mirror(plate.CenterLine, preferred.MirrorY, preferred.MirrorZ) }).ToArray());
+						.Select(plate => plate with { CenterLine = ShapeGeometryConverter.MirrorPolyLine(plate.CenterLine, preferred.MirrorY, preferred.MirrorZ) }).ToArray());
 				}
 			}
 			// General and component cross-sections give no plates, only regions.
@@ -101,15 +101,6 @@ namespace PrideZa.DataModel.CrossSections.Services.Factories
 				}
 			}
 			return array;
-		}
-
-		/// <summary>
-		/// As CreateGeometry does to the regions: MirrorY, then MirrorZ.
-		/// </summary>
-		private static PolyLine2D Mirror(PolyLine2D polyLine, bool mirrorY, bool mirrorZ)
-		{
-			if (mirrorY) polyLine = ShapeGeometryConverter.MirrorPolyLineY(polyLine);
-			return mirrorZ ? ShapeGeometryConverter.MirrorPolyLineZ(polyLine) : polyLine;
 		}
 
 		private static Region2D[] CreateFromComponents(GeneralCrossSection gcss)

@@ -1154,10 +1154,20 @@ namespace PrideZa.DataModel.CrossSections.Services.Geometry
 		}
 
 		/// <summary>
+		/// MirrorY, then MirrorZ, as CreateGeometry mirrors the regions; the factories mirror the
+		/// plates of a preferred-by-name section with it.
+		/// </summary>
+		internal static PolyLine2D MirrorPolyLine(PolyLine2D polyLine, bool mirrorY, bool mirrorZ)
+		{
+			if(mirrorY) polyLine=MirrorPolyLineY(polyLine);
+			return mirrorZ ? MirrorPolyLineZ(polyLine) : polyLine;
+		}
+
+		/// <summary>
 		/// Negates Y. The segment order is kept, so the winding direction of the result is
 		/// reversed.
 		/// </summary>
-		internal static PolyLine2D MirrorPolyLineY(PolyLine2D polyLine)
+		private static PolyLine2D MirrorPolyLineY(PolyLine2D polyLine)
 		{
 			Segment2D[] segments=new Segment2D[polyLine.Count];
 			for(int i=0; i<polyLine.Count; i++)
@@ -1230,7 +1240,7 @@ namespace PrideZa.DataModel.CrossSections.Services.Geometry
 		/// Negates X, which mirrors across the vertical axis. The winding is reversed as with
 		/// MirrorPolyLineY.
 		/// </summary>
-		internal static PolyLine2D MirrorPolyLineZ(PolyLine2D polyLine)
+		private static PolyLine2D MirrorPolyLineZ(PolyLine2D polyLine)
 		{
 			Segment2D[] segments=new Segment2D[polyLine.Count];
 			for(int i=0; i<polyLine.Count; i++)
