@@ -213,12 +213,13 @@ namespace AnalysisModelCreator
 							// middle, the linear rise at one and two thirds of it. Each node takes
 							// the share scaled by its distance to the far node over length. For a
 							// uniform q on length 4 with l1 = 0 and l2 = 4, each node gets q*4*2/4
-							// = 2q. The eccentricity is weighted the same way and divided by the
-							// node's share of a unit load, so a constant one stays as it is.
+							// = 2q. The eccentricity is its mean weighted the same way: ecc1 plus the
+							// rise's share over the node's share of a unit load, so a constant one
+							// stays as it is.
 							var impulseEli1 = (impulse1 * lengthPart * (length - l2 + lengthPart / 2.0) / length) + ((impulse2 - impulse1) / 2.0 * lengthPart * (length - l2 + lengthPart / 3.0) / length);
-							var eccEli1 = ((ecc1 * lengthPart * (length - l2 + lengthPart / 2.0) / length) + ((ecc2 - ecc1) / 2.0 * lengthPart * (length - l2 + lengthPart / 3.0) / length)) / (lengthPart * (length - l2 + lengthPart / 2.0) / length);
+							var eccEli1 = ecc1 + ((ecc2 - ecc1) / 2.0 * ((length - l2 + lengthPart / 3.0) / (length - l2 + lengthPart / 2.0)));
 							var impulseEli2 = (impulse1 * lengthPart * (l1 + lengthPart / 2.0) / length) + ((impulse2 - impulse1) / 2.0 * lengthPart * (l1 + lengthPart * 2.0 / 3.0) / length);
-							var eccEli2 = ((ecc1 * lengthPart * (l1 + lengthPart / 2.0) / length) + ((ecc2 - ecc1) / 2.0 * lengthPart * (l1 + lengthPart * 2.0 / 3.0) / length)) / (lengthPart * (l1 + lengthPart / 2.0) / length);
+							var eccEli2 = ecc1 + ((ecc2 - ecc1) / 2.0 * ((l1 + lengthPart * 2.0 / 3.0) / (l1 + lengthPart / 2.0)));
 							var ecc21 = CI.Geometry3D.GeomOperation.Subtract(intersection1, prevPoint.Position) + matrix.TransformToGCS(new CI.Geometry3D.Vector3D(0, eccEli1.X, eccEli1.Y));
 							var nodeId = mapNodes[prevPoint.Position];
 							if(!mapWeight.TryGetValue(nodeId, out var l))
